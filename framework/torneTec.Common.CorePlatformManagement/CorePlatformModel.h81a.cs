@@ -26,6 +26,12 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         /// <summary>An element of the model; its roles are the generator name it was made by and those added later.</summary>
         public class Element : IObjectBase
         {
+            /// <summary>
+            /// The kinds of unit the readers put boards into as a "Unit" (IONHandler.CreateBoard's slots): those 223's unit
+            /// generator makes, and a processor board (IONHandlerDS6xxx: a parent that is no unit is no processor board).
+            /// </summary>
+            private static readonly string[] UnitKinds = { "IOUnit", "IOUnitVariant", "ProcessorBoard" };
+
             private readonly List<string> roles = new List<string>();
 
             public Element(params string[] roles)
@@ -35,7 +41,7 @@ namespace torneTec.Common.CorePlatformManagement.Operations
 
             public IEnumerable<string> Roles => this.roles.ToArray();
 
-            public bool IsOfRole(string role) => this.roles.Contains(role);
+            public bool IsOfRole(string role) => this.roles.Contains(role) || (role == "Unit" && this.roles.Any(UnitKinds.Contains));
 
             public override string ToString() => string.Join("/", this.roles);
         }

@@ -180,10 +180,13 @@ namespace torneTec.HostCoreServer.DeviceListProvider
 
     /// <summary>
     /// Stand-in for a real-time device connected to the host: what it answers (serial number, hardware generation,
-    /// names, MAC and IP address) is what it was given.
+    /// names, MAC and IP address) is what it was given. Its handle is also the hardware device access's handle
+    /// (IHimDeviceHandle): the inventory manager (InvMgrSvc) knows the device by its connection handle.
     /// </summary>
-    public sealed class StandInDevice : IHilDeviceHandle
+    public sealed class StandInDevice : IHilDeviceHandle, torneTec.HostCoreServer.HardwareDeviceAccess.IHimDeviceHandle
     {
+        private static long lastConnection;
+
         public StandInDevice(string ipAddress, ulong serialNumber, string hardwareGeneration, string boardName, string aliasName, string macAddress)
         {
             this.LinkInfo = new Ipv4Info(ipAddress, macAddress, serialNumber);
@@ -210,6 +213,20 @@ namespace torneTec.HostCoreServer.DeviceListProvider
 
         /// <summary>Who holds the handle (set by CreateDeviceHandle; null: no handle yet).</summary>
         public string ManagedBy { get; internal set; }
+
+        /// <summary>The subnet mask of the device's IPv4 link (null: none given).</summary>
+        public string SubnetMask { get; set; }
+
+        public IntPtr ConnectionHandle { get; } = new IntPtr(System.Threading.Interlocked.Increment(ref lastConnection));
+
+        /// <summary>The IPv4 link as the hardware device access gives it: address and subnet mask as numbers.</summary>
+        object torneTec.HostCoreServer.HardwareDeviceAccess.IHimDeviceHandle.LinkInfo =>
+            new torneTec.HostCoreServer.HardwareDeviceAccess.HimIpv4Info(Number(this.IPAddress), Number(this.SubnetMask));
+
+        /// <summary>Closing the handle: no one holds it any more.</summary>
+        public void Dispose() => this.ManagedBy = null;
+
+        private static long Number(string address) => address == null ? 0 : BitConverter.ToUInt32(System.Net.IPAddress.Parse(address).GetAddressBytes(), 0);
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using torneTec.Common.MessageHandler;
+using TorneTec.Evdevik.Data;
 using torneTec.HostCoreServer.DeviceListProvider;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.PlatformManagement.Automation;
@@ -188,6 +189,45 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.NotNull(again);
             Assert.NotSame(entity, again);
             synchronizer.RemovePlatformFromSynchronizer("Rack", handle, true);
+        }
+
+        // A board the seeker finds while seeking synchronously (an automation call) is created on the device list's handle; added
+        // to the smart synchronizer with its inventory (as a smart platform adds itself), the device's inventory, as the host's
+        // inventory manager scans it, is adopted into the core model: the DS1007 with the DS2601 in its slot 5.
+        [Fact]
+        public void A_found_platform_added_with_its_inventory_gets_its_processing_unit_and_board()
+        {
+            this.Activate();
+            var inventory = new System.Xml.XmlDocument();
+            inventory.LoadXml("<ROOT><CN INDEX='815'><NAME><VALUE>Bench</VALUE></NAME><PRODUCT><BOARD_TYPE><VALUE>DS1007</VALUE></BOARD_TYPE>" +
+                "<SERIAL_NUMBER><VALUE>815</VALUE></SERIAL_NUMBER></PRODUCT><NETWORK><ION INDEX='5'><SLOT><VALUE>5</VALUE></SLOT><PRODUCT>" +
+                "<BOARD_TYPE><VALUE>DS2601</VALUE></BOARD_TYPE><SERIAL_NUMBER><VALUE>4711</VALUE></SERIAL_NUMBER></PRODUCT></ION></NETWORK></CN></ROOT>");
+            torneTec.HostCoreServer.FeatureClientWrapper.InvMgrSvc.RegisterDevice(this.bench.ConnectionHandle, inventory, null);
+            try
+            {
+                IPlatformObject platform;
+                using (new torneTec.Common.Automation.AutomationFlag())
+                {
+                    platform = Assert.Single(this.Seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { IPAddress = "192.168.140.13" } }));
+                }
+
+                var synchronizer = torneTec.PlatformManagement.PlatformObjects.Utils.SmartSynchronizer.Instance;
+                var entity = synchronizer.AddPlatformToSynchronizer(platform.PoName, (IDisposable)((CoreAdapterPlatform)platform).Handle, false, true);
+
+                var model = synchronizer.Access.DataAspect;
+                bool Is(object element, string role) => ((torneTec.Common.CorePlatformManagement.Operations.CorePlatformModel.Element)element).IsOfRole(role);
+                var unit = Assert.Single(model.GetRelationAccessor("ToConnectedProcessingUnits").Children((IObjectBase)entity));
+                Assert.Equal("Bench", model.GetDataAccessor<object>("Name").GetValue(unit));
+                Assert.Equal("192.168.140.13", model.GetDataAccessor<object>("IPAddress").GetValue(unit));
+                var board = Assert.Single(model.GetRelationAccessor("ToAttachedPorts").Children(unit), x => Is(x, "BackplaneIOBoard"));
+                Assert.Equal("DS2601", model.GetDataAccessor<object>("DSNumber").GetValue(board));
+                var slot = Assert.Single(model.GetRelationAccessor("ToAttachedPorts").Children(unit), x => Is(x, "Slot"));
+                Assert.Equal(5, Convert.ToInt32(model.GetDataAccessor<object>("Number").GetValue(slot)));
+            }
+            finally
+            {
+                torneTec.HostCoreServer.FeatureClientWrapper.InvMgrSvc.UnregisterDevice(this.bench.ConnectionHandle);
+            }
         }
 
         // The recent platform configuration (the automation's view of the recent hardware, as former sessions left it): its

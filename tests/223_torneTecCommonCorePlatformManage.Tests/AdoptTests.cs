@@ -6,7 +6,7 @@ using System.Text;
 using System.Xml;
 using torneTec.Common.CorePlatformManagement.Operations;
 using torneTec.HostCoreServer.FeatureClientWrapper;
-using torneTec.HostCoreServer.HardwareDeviceAccess;
+using torneTec.HostCoreServer.DeviceListProvider;
 using TorneTec.Evdevik.Data;
 using static torneTec.Common.CorePlatformManagement.Operations.Platform;
 using Xunit;
@@ -48,23 +48,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
             Assert.False(result.Succeeded);
         }
 
-        /// <summary>A device the HostCoreServer found: its connection handle and its IPv4 link (this machine).</summary>
-        private sealed class Device : IHimDeviceHandle
-        {
-            public IntPtr ConnectionHandle { get; } = new IntPtr(0x7124);
-
-            public object LinkInfo { get; } = new HimIpv4Info(BitConverter.ToUInt32(IPAddress.Loopback.GetAddressBytes(), 0), BitConverter.ToUInt32(IPAddress.Broadcast.GetAddressBytes(), 0));
-
-            public void Dispose()
-            {
-            }
-        }
-
+        // The device as the host's device list hands it out; the host's inventory manager scans it by its connection handle.
         [Fact]
         public void AddingAPlatformWithItsInventory_AdoptsTheDevicesProcessingUnitIntoTheCoreModel()
         {
             var access = AccessPlatformSynchronisation.CreateAccessInstance();
-            var device = new Device();
+            var device = new StandInDevice(IPAddress.Loopback.ToString(), 101, "DorvoDor", "DS1007", "PU 1", "00-11-22-33-44-01");
             var inventory = new XmlDocument();
             inventory.LoadXml(ProcessingUnit("PU 1", 101));
             InvMgrSvc.RegisterDevice(device.ConnectionHandle, inventory, null);
