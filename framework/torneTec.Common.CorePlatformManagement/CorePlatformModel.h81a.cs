@@ -28,7 +28,7 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         {
             /// <summary>
             /// The kinds of unit the readers put boards into as a "Unit" (IONHandler.CreateBoard's slots): those 223's unit
-            /// generator makes, and a processor board (IONHandlerDS6xxx: a parent that is no unit is no processor board).
+            /// generator makes, and a processor board (IONHandlerRENVERIO33x: a parent that is no unit is no processor board).
             /// </summary>
             private static readonly string[] UnitKinds = { "IOUnit", "IOUnitVariant", "ProcessorBoard" };
 
