@@ -80,3 +80,41 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communicat
         }
     }
 }
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
+{
+    using System.Linq;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+
+    /// <summary>(i134) The check of an instance reference (IAnyInstanceRef.Check(), read by 184's SystemInstance.IsRequired).</summary>
+    public static class AnyInstanceRefCheckLogic
+    {
+        /// <summary>Whether every context element and the target are given and each lies in the one before it: a component
+        /// prototype or port in the composition or component type of the prototype before it (the root composition for a root
+        /// prototype), the target in the interface of a port or in the element before it.</summary>
+        public static bool Check(IAnyInstanceRef iref)
+        {
+            var path = iref.ContextElementRef.Cast<object>().Concat(new object[] { iref.TargetRef.Value }).ToList();
+            if (path.Any(element => element == null))
+            {
+                return false;
+            }
+
+            for (var i = 1; i < path.Count; i++)
+            {
+                var before = path[i - 1];
+                object scope = before is IRootSwCompositionPrototype root ? root.SoftwareCompositionTref.Value
+                    : before is ISwComponentPrototype prototype ? prototype.TypeTref.Value
+                    : before is IPortPrototype port ? port.GetInterface() : before;
+                if (scope == null || !ReferenceEquals((path[i] as IBaseElement)?.Owner, scope))
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+    }
+}

@@ -96,11 +96,13 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuInternalToPhysProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.InternalToPhys(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuPhysToInternalProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.PhysToInternal(s));
 
-            // (h124) The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check.
+            // (h124) The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check;
+            // (i134) the check of an instance reference.
             Operation<IDataMapping>("GetSystemSignalsOrGroups", (s, a) => DataMappingSignalLogic.GetSystemSignalsOrGroups(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface>("IsClassic", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.PortInterfaceLogic.IsClassic(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("RelatedInterfaceElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.RelatedInterfaceElement(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("CheckThis", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.CheckThis(s, (IList<torneTec.SystemDesk.Core.RawMessage>)a[0]));
+            Operation<IAnyInstanceRef>("Check", (s, a) => AnyInstanceRefCheckLogic.Check(s));
             Operation<IAnyInstanceRef>("GetContextPort", (s, a) => AnyInstanceRefContextLogic.GetContextPort(s));
             Operation<IAnyInstanceRef>("GetTargetModeGroup", (s, a) => AnyInstanceRefContextLogic.GetTargetModeGroup(s));
             // (h84c) The component prototype and port a port instance reference names (a delegation connector's inner port).

@@ -115,6 +115,31 @@ namespace SystemAnalysisTests
         }
 
         [Fact]
+        public void ASystemSignalOfAConnectedPortIsRequiredOnTheEcusOfBothEndsAndNoOther()
+        {
+            var model = new TwoComponentSystem();
+            var ecu2 = model.Store.Create<IEcuInstance>("Ecu2", model.System);
+            var toEcu2 = model.System.Mappings.First().SwMappings.AddNew();
+            toEcu2.EcuInstanceRef.Set(ecu2);
+            toEcu2.ComponentIrefs.AddNew().TargetRef.Set(model.B);
+            var speed = model.Store.Create<ISystemSignal>("Speed");
+            var mapping = model.Store.Create<ISenderReceiverToSignalMapping>("SpeedMapping", model.System.Mappings.First());
+            mapping.SystemSignalRef.Set(speed);
+            model.Store.CreatedTypes[(typeof(ISenderReceiverToSignalMapping), typeof(IAnyInstanceRef))] = typeof(IVariableDataPrototypeInSystemInstanceRef);
+            var iref = mapping.DataElementIref.SetNew();
+            iref.ContextElementRef.Add(model.System.RootSoftwareCompositions.First());
+            iref.ContextElementRef.Add(model.A);
+            iref.ContextElementRef.Add(model.Out);
+            iref.TargetRef.Set(((ISenderReceiverInterface)model.Out.GetInterface()).DataElements.First());
+
+            var system = new SystemInstance(model.System);
+
+            Assert.True(system.IsRequired(speed, model.Ecu));
+            Assert.True(system.IsRequired(speed, ecu2));
+            Assert.False(system.IsRequired(speed, model.Store.Create<IEcuInstance>("Ecu3", model.System)));
+        }
+
+        [Fact]
         public void ASystemWithoutRootCompositionHasNoInstanceTree()
         {
             var store = new ModelStore();
