@@ -120,10 +120,20 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetBaseType", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ImplementationDataTypeBaseTypes.GetBaseType(s));
             // (h84) The internal values of value specifications and the internal invalid values of data types.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("GetResultingInternalScalar", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationInternalLogic.GetResultingInternalScalar(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod)a[0], (bool)a[1]));
-            // (h84) The resulting data definition properties of a data prototype: its own (the plain operation of a type reference),
-            // and merged with its data type's (the component type's operation that 260 reads as a helper).
-            Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) => (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value
-                ?? (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)?.SwDataDefProps?.Value); // (h84) a data type's: its own
+            // (h84) The resulting data definition properties of a data prototype: (i134) its own merged with its data type's, the first
+            // that sets a value giving it (a data type's: its own); and the same as the helper that the component type's operation gives.
+            Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) =>
+            {
+                var type = (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype)?.TypeTref.Value;
+                var levels = new[]
+                {
+                    (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value
+                        ?? (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)?.SwDataDefProps?.Value,
+                    (type as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)?.SwDataDefProps?.Value
+                        ?? (type as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType)?.SwDataDefProps?.Value,
+                }.Where(level => level != null).ToList();
+                return levels.Count < 2 ? levels.FirstOrDefault() : generator.CreateInterfaceProxyWithoutTarget(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwDataDefProps), new MergedLevelsInterceptor(levels));
+            });
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType>("GetResultingSwDataDefProps:ISwDataDefPropsHelper", (s, a) =>
             {
                 var prototype = (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype)a[0];
@@ -522,6 +532,27 @@ namespace torneTec.SystemDesk.Model.Domain
                 var target = items.GetType().GetMethod(method.Name, method.GetParameters().Select(p => p.ParameterType).ToArray())
                     ?? throw new NotSupportedException("The model store's list does not offer " + method.Name + ".");
                 invocation.ReturnValue = target.Invoke(items, invocation.Arguments);
+            }
+        }
+
+        /// <summary>(i134) Levels of an element merged: a property reads as that of the first level that sets it (not null, not
+        /// its type's default), else as the first level's; anything else is asked of the first level.</summary>
+        private sealed class MergedLevelsInterceptor : IInterceptor
+        {
+            private readonly IList<object> levels;
+
+            public MergedLevelsInterceptor(IEnumerable<object> levels)
+            {
+                this.levels = levels.ToList();
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                var method = invocation.Method;
+                var unset = method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+                var asked = method.IsSpecialName && method.Name.StartsWith("get_", StringComparison.Ordinal) ? levels : levels.Take(1);
+                var values = asked.Select(level => method.Invoke(level, invocation.Arguments)).ToList();
+                invocation.ReturnValue = values.FirstOrDefault(value => value != null && !Equals(value, unset)) ?? values[0];
             }
         }
 

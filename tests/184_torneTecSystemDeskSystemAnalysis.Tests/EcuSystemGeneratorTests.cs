@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
@@ -62,6 +63,26 @@ namespace SystemAnalysisTests
             // The flat map: A's entry, and the MC support analysis' entry of the measurable data element that A sends.
             Assert.Equal(new[] { "A", "E" }, ecu.GetFlatMap().Instances.Select(i => i.UpstreamReferenceIref.Value.TargetRef.Value.Name));
             Assert.False(ecu.IsAsync.Value);
+            RawMessage.Log.RemoveRange(logged, RawMessage.Log.Count - logged);
+        }
+
+        [Fact]
+        public void ADataElementWithoutPropertiesOfItsOwnIsMeasuredByThePropertiesOfItsType()
+        {
+            var logged = RawMessage.Log.Count;
+            var model = new TwoComponentSystem();
+            model.System.FibexElements.AddNew().FibexElementRef.Set(model.Ecu);
+            var element = ((ISenderReceiverInterface)((IPPortPrototype)model.Out).ProvidedInterfaceTref.Value).DataElements.Single();
+            var type = model.Store.Create<IImplementationDataType>("UInt8");
+            type.SwDataDefProps.SetNew().SwDataDefPropsVariants.AddNew().SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadOnly);
+            element.TypeTref.Set(type);
+            var ecu = new EcuConfiguration("Ecu1") { Project = model.Store.Create<IProject>("Project") };
+            ecu.SourceSystemRef.Set(model.System);
+            ecu.EcuInstanceRef.Set(model.Ecu);
+
+            Assert.True(EcuSystemGenerator.UpdateOrCreateEcuSystemFromAutomation(ecu));
+
+            Assert.Equal(new[] { "A", "E" }, ecu.GetFlatMap().Instances.Select(i => i.UpstreamReferenceIref.Value.TargetRef.Value.Name));
             RawMessage.Log.RemoveRange(logged, RawMessage.Log.Count - logged);
         }
     }
