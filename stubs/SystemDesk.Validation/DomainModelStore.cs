@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.Model.Domain
             Owner = owner;
         }
 
-        public string Name { get; }
+        public virtual string Name { get; }
 
         public IBaseElement Owner { get; }
 
@@ -342,8 +342,10 @@ namespace torneTec.SystemDesk.Model.Domain
             }
         }
 
-        /// <summary>(h84) The short name: the container's name.</summary>
-        public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(Name);
+        /// <summary>(h84) The short name: the container's name; (i134) the name is the short name set last.</summary>
+        public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(base.Name);
+
+        public override string Name => shortName?.Value ?? base.Name;
 
         private ValueProperty<string> shortName;
 

@@ -205,6 +205,31 @@ namespace SystemConfiguratorTests
             Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
         }
 
+        [Fact]
+        public void GenerateEventMappings_OfTwoTimingEvents_WritesTwoTasksNamedAfterTheirPeriodsThatAFreshReaderSees()
+        {
+            var ecu = EcuWithTimedComponent(out var timing, out var component);
+            var behavior = (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ISwcInternalBehavior)timing.Owner;
+            timing.Period.Set(0.005);
+            var slow = ((IStoredElement)timing).StoredState.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T50ms", behavior);
+            var log = behavior.Runnables.AddNew();
+            log.ShortName.Set("Log");
+            slow.StartOnEventRef.Set(log);
+            slow.Period.Set(0.05);
+            behavior.Events.Add(slow);
+            LoadSystemConfigurator();
+
+            Assert.True(SystemConfiguratorComponentAccess.SystemConfigurator.GenerateEventMappings(component, new torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRTEEvent[] { timing, slow }));
+
+            var tasks = ecu.GetModuleConfigurationByDefinitionName("Os", false).Containers.ToList();
+            Assert.Equal(new[] { "Task0_5ms", "Task1_50ms" }, tasks.Select(t => t.Name));
+            var reader = new torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess.RunnableMappingAccess(ecu);
+            reader.Initialize();
+            Assert.Equal(new[] { "Task0_5ms", "Task1_50ms" }, reader.GetOsTasks().Select(t => t.Name));
+            var mappings = ecu.GetModuleConfigurationByDefinitionName("Rte", false).Containers.Single().SubContainers;
+            Assert.Equal(tasks, mappings.Select(m => Reference(m, "RteMappedToTaskRef")));
+        }
+
         // The runnable schedule of the whole ECU configuration, interactive unless the host's command line state says batch:
         // the new task is an OsTask container of the Os module, the mapping an RteEventToTaskMapping of the Rte module.
         [Fact]

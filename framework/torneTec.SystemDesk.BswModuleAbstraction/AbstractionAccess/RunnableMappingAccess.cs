@@ -28,8 +28,22 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             Name = name;
         }
 
-        /// <summary>The short name of the container.</summary>
-        public string Name { get; set; }
+        private string name;
+
+        /// <summary>The short name of the container; (i134) a new name is written as the short name of the container the token
+        /// stands for, where it stands for one.</summary>
+        public string Name
+        {
+            get => name;
+            set
+            {
+                name = value;
+                Container?.ShortName.Set(value);
+            }
+        }
+
+        /// <summary>(i134) The container of the ECU configuration the token stands for (an OS task's OsTask container); null where none.</summary>
+        internal IEcucContainerValue Container { get; set; }
 
         /// <summary>The custom string attributes of the container, by name.</summary>
         public IDictionary<string, string> CustomStringAttributes { get; } = new Dictionary<string, string>();
@@ -441,7 +455,11 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             public ContainerToken Token { get; }
 
             /// <summary>The OsTask container of the task in the Os module; null without Os module.</summary>
-            public IEcucContainerValue Container { get; set; }
+            public IEcucContainerValue Container
+            {
+                get => Token.Container;
+                set => Token.Container = value;
+            }
 
             public long Priority { get; set; }
 
