@@ -10,6 +10,7 @@ using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Action
 using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Groups;
 using torneTec.SystemDesk.Components.BswPluginManager.Dialogs;
 using torneTec.SystemDesk.Components.BswPluginManager.PluginManager;
+using torneTec.SystemDesk.Components.HostServices;
 using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Components.ProjectManager;
 using torneTec.SystemDesk.Core;
@@ -28,6 +29,8 @@ using torneTec.SystemDesk.Model.Domain;
 using Xunit;
 using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration;
 
+// The host's services are one per process: the classes that start them run one after another.
+[Collection("SystemDesk host")]
 public class BswPluginManagerTests
 {
     private const string ExecutableEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/Executable";
@@ -91,15 +94,14 @@ public class BswPluginManagerTests
         public void Set(string newPath, string dest) => path = newPath;
     }
 
-    private sealed class Environment : IEnvironmentManager
+    /// <summary>Starts the host's services (stand-in) on the installation folder with the project open, as SystemDesk does.</summary>
+    internal static HostServicesStandInComponent StartHost(string installation, IProject project = null)
     {
-        public string BuildVersionString => "1.0";
-        public string ApplicationRoot => BswModulesPath;
-        public string ApplicationProgramData => BswModulesPath;
-        public string ApplicationUserDocumentPath => BswModulesPath;
-        public string BswModulesPath { get; set; }
-        public string BswModuleDefsPath => BswModulesPath;
-        public string PythonHome => null;
+        var host = new HostServicesStandInComponent();
+        host.Environment.ApplicationRoot = installation;
+        host.ProjectManager.ActiveProject = project;
+        host.Load();
+        return host;
     }
 
     // The component's own PrepareToStart also registers its parameter-link viewer with the message window, a WPF type
@@ -107,12 +109,12 @@ public class BswPluginManagerTests
     [Fact]
     public void Component_PublishesThePluginManager_WhichStartsOnTheBswModulesFolder()
     {
-        var folder = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        var installation = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        var folder = Path.Combine(installation, "BswModules");
         Directory.CreateDirectory(Path.Combine(folder, "Dio"));
-        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
-        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
         try
         {
+            StartHost(installation);
             new BswPluginManagerComponent().Load();
             var part = Assert.IsType<BswPluginManagerPart>(BswPluginManagerComponentAccess.BswPluginManager);
             Assert.NotNull(BswPluginManagerComponentAccess.BswGenerator);
@@ -129,25 +131,8 @@ public class BswPluginManagerTests
         }
         finally
         {
-            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
-            Directory.Delete(folder, true);
+            Directory.Delete(installation, true);
         }
-    }
-
-    /// <summary>The project manager component of the host: its active project and properties view.</summary>
-    private sealed class ProjectManagerComponent : ComponentBase, IProjectManager, IPropertiesView
-    {
-        public ProjectManagerComponent(IProject project) => ActiveProject = project;
-
-        public IProject ActiveProject { get; }
-
-        public object[] GloballySelectedObjects { get; set; }
-
-        public IPropertiesView PropertiesView => this;
-
-        public IDisposable ClearPropertiesViewTemporarily() => new MemoryStream();
-
-        protected override void CreateAndPublishParts() => PublishedParts[typeof(IProjectManager)] = this;
     }
 
     // RunBswPlugin itself asks no licence (only the context-menu entry is greyed by the licence check), so the action runs.
@@ -156,8 +141,6 @@ public class BswPluginManagerTests
     {
         var folder = Path.Combine(Path.GetTempPath(), "h85f_exe_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
-        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
-        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
         try
         {
             var script = Path.Combine(folder, "generate.sh");
@@ -172,10 +155,10 @@ public class BswPluginManagerTests
             invocation.Command.Set("sh " + script);
             var project = model.Store.Create<IProject>("Proj");
             project.File.Set(Path.Combine(folder, "Proj.sdp"));
-            new ProjectManagerComponent(project).Load();
+            StartHost(folder, project);
             new BswPluginManagerComponent().Load();
             var manager = BswPluginManagerComponentAccess.BswPluginManager;
-            ((BswPluginManagerPart)manager).PrepareToStart(folder);
+            ((BswPluginManagerPart)manager).PrepareToStart(Directory.CreateDirectory(Path.Combine(folder, "BswModules")).FullName);
 
             var started = manager.RunBswPlugin(model.Dio, "Generate");
 
@@ -190,7 +173,6 @@ public class BswPluginManagerTests
         }
         finally
         {
-            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
             Directory.Delete(folder, true);
         }
     }
@@ -213,21 +195,12 @@ public class BswPluginManagerTests
             var model = new Model();
             var project = model.Store.Create<IProject>("Proj");
             project.File.Set(Path.Combine(folder, "Proj.sdp"));
-            new ProjectManagerComponent(project).Load();
+            StartHost(folder, project);
             new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
             new BswPluginManagerComponent().Load();
             var manager = BswPluginManagerComponentAccess.BswPluginManager;
 
-            var previousDirectories = ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>();
-            ServiceProvider.RegisterService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>(new PluginResultTests.WorkingDirectories());
-            try
-            {
-                Assert.True(manager.ImportAndLinkBuildActionManifests(model.Dio, new[] { file }));
-            }
-            finally
-            {
-                ServiceProvider.RegisterService(previousDirectories);
-            }
+            Assert.True(manager.ImportAndLinkBuildActionManifests(model.Dio, new[] { file }));
 
             var manifest = Assert.Single(model.Dio.BuildActionManifests, m => m.Name == "Dio_Gen");
             Assert.Equal(file, ((IBuildActionManifestFileDependent)manifest).SourceFile);
@@ -360,3 +333,4 @@ public class BswPluginManagerTests
         Assert.Equal(new IBuildActionManifestFileDependent[] { model.Manifest }, delete);
     }
 }
+

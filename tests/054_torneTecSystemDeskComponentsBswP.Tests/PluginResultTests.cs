@@ -18,54 +18,9 @@ using torneTec.SystemDesk.Model.Domain;
 using Xunit;
 using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration;
 
+[Collection("SystemDesk host")]
 public class PluginResultTests
 {
-    /// <summary>The project manager component of the host: its active project.</summary>
-    private sealed class ProjectManagerComponent : ComponentBase, IProjectManager
-    {
-        public ProjectManagerComponent(IProject project) => ActiveProject = project;
-
-        public IProject ActiveProject { get; }
-
-        public object[] GloballySelectedObjects { get; set; }
-
-        public IPropertiesView PropertiesView => null;
-
-        protected override void CreateAndPublishParts() => PublishedParts[typeof(IProjectManager)] = this;
-    }
-
-    /// <summary>Writes paths below the project folder with the project folder macro.</summary>
-    internal sealed class WorkingDirectories : IWorkingDirectoryManager
-    {
-        public Macro InstallationDirMacro => new Macro("%InstallationDir%");
-        public Macro ProjectDirMacro => new Macro("%ProjectDir%");
-        public string ResolveWorkingDirectory(string path) => path;
-        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName) => workingDirectory;
-        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
-            string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) => workingDirectory;
-        public string ResolveInstallationDirMacro(string path) => path;
-        public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName) => path;
-        public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
-            path.StartsWith(projectDirectory, StringComparison.Ordinal) ? ProjectDirMacro.Name + path.Substring(projectDirectory.Length) : path;
-        // No V-ECU build defaults are given to this host.
-        public string VEcuBuildScriptTemplate => null;
-        public string VEcuFmuBuildScriptTemplate => null;
-        public string VEcuContainerFile => null;
-        public string VEcuFmuContainerFile => null;
-        public string VEcuBuildDirectory => null;
-    }
-
-    private sealed class Environment : IEnvironmentManager
-    {
-        public string BuildVersionString => "1.0";
-        public string ApplicationRoot => null;
-        public string ApplicationProgramData => null;
-        public string ApplicationUserDocumentPath => null;
-        public string BswModulesPath => null;
-        public string BswModuleDefsPath => null;
-        public string PythonHome => null;
-    }
-
     [Fact]
     public void PluginResult_OnAnEcuConfiguration_CreatesTheModulesBswImplementationWithItsCodeFiles()
     {
@@ -78,37 +33,26 @@ public class PluginResultTests
         var package = store.Create<IARPackage>("EcucValues", ecu);
         var dio = store.Create<IEcucModuleConfigurationValues>("Dio", package);
         dio.ShortName.Set("Dio");
-        new ProjectManagerComponent(project).Load();
-        var previousWorkingDirectories = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
-        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
-        ServiceProvider.RegisterService<IWorkingDirectoryManager>(new WorkingDirectories());
-        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment());
-        try
-        {
-            var input = new BswPluginInput("Generate", null, Enumerable.Empty<BswPluginArgument>(), false, ecu, dio, projectDir, projectDir, projectDir);
-            var result = new BswPluginResults();
-            result.CodeFiles.Add(Path.Combine(projectDir, "Dio.c"));
-            result.CodeFiles.Add(Path.Combine(projectDir, "Dio.h"));
+        BswPluginManagerTests.StartHost(projectDir, project);
 
-            PluginInvoker.ProcessInvocationResult(result, input, ecu, dio);
+        var input = new BswPluginInput("Generate", null, Enumerable.Empty<BswPluginArgument>(), false, ecu, dio, projectDir, projectDir, projectDir);
+        var result = new BswPluginResults();
+        result.CodeFiles.Add(Path.Combine(projectDir, "Dio.c"));
+        result.CodeFiles.Add(Path.Combine(projectDir, "Dio.h"));
 
-            var implementation = Assert.IsAssignableFrom<IBswImplementation>(dio.ModuleDescriptionRef.Value);
-            Assert.Equal("Dio_Impl", implementation.ShortName.Value);
-            var code = Assert.Single(implementation.CodeDescriptors);
-            Assert.Equal("Dio", code.ShortName.Value);
-            Assert.Equal(new[] { "Dio.c", "Dio.h" }, code.ArtifactDescriptors.Select(a => a.ShortLabel.Value));
-            Assert.Equal("%ProjectDir%" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors[0].EngineeringObjectFileUris.Single());
+        PluginInvoker.ProcessInvocationResult(result, input, ecu, dio);
 
-            // A second run describes the files on the same implementation, replacing the old descriptors.
-            result.CodeFiles.RemoveAt(1);
-            PluginInvoker.ProcessInvocationResult(result, input, ecu, dio);
-            Assert.Same(implementation, dio.ModuleDescriptionRef.Value);
-            Assert.Equal("Dio.c", Assert.Single(Assert.Single(implementation.CodeDescriptors).ArtifactDescriptors).ShortLabel.Value);
-        }
-        finally
-        {
-            ServiceProvider.RegisterService<IWorkingDirectoryManager>(previousWorkingDirectories);
-            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
-        }
+        var implementation = Assert.IsAssignableFrom<IBswImplementation>(dio.ModuleDescriptionRef.Value);
+        Assert.Equal("Dio_Impl", implementation.ShortName.Value);
+        var code = Assert.Single(implementation.CodeDescriptors);
+        Assert.Equal("Dio", code.ShortName.Value);
+        Assert.Equal(new[] { "Dio.c", "Dio.h" }, code.ArtifactDescriptors.Select(a => a.ShortLabel.Value));
+        Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors[0].EngineeringObjectFileUris.Single());
+
+        // A second run describes the files on the same implementation, replacing the old descriptors.
+        result.CodeFiles.RemoveAt(1);
+        PluginInvoker.ProcessInvocationResult(result, input, ecu, dio);
+        Assert.Same(implementation, dio.ModuleDescriptionRef.Value);
+        Assert.Equal("Dio.c", Assert.Single(Assert.Single(implementation.CodeDescriptors).ArtifactDescriptors).ShortLabel.Value);
     }
 }

@@ -56,53 +56,24 @@ namespace EcuConfigurationRulesTests
             return ecu;
         }
 
-        /// <summary>The working directory service as the SystemDesk host registers it: resolves the project folder macro.</summary>
-        private sealed class WorkingDirectories : IWorkingDirectoryManager
-        {
-            public Macro InstallationDirMacro => new Macro("%InstallationDir%");
-            public Macro ProjectDirMacro => new Macro("%ProjectDir%");
-            public string ResolveWorkingDirectory(string path) => path;
-            public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName) =>
-                workingDirectory.Replace(ProjectDirMacro.Name, projectFolder);
-            public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
-                string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) =>
-                ResolveWorkingDirectory(workingDirectory, projectFolder, projectName);
-            public string ResolveInstallationDirMacro(string path) => path;
-            public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName) => path;
-            public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) => path;
-            // No V-ECU build defaults are given to this host.
-            public string VEcuBuildScriptTemplate => null;
-            public string VEcuFmuBuildScriptTemplate => null;
-            public string VEcuContainerFile => null;
-            public string VEcuFmuContainerFile => null;
-            public string VEcuBuildDirectory => null;
-        }
-
         [Fact]
         public void HostFindsTheRulesByTheirBaseTypeAndReportsTooManyModulesOnAnEcuConfiguration()
         {
-            var previous = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
-            ServiceProvider.RegisterService<IWorkingDirectoryManager>(new WorkingDirectories());
-            try
+            // The host's services, as SystemDesk registers them when it starts.
+            new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
+            using (var host = Host())
             {
-                using (var host = Host())
-                {
-                    Assert.DoesNotContain("101:1020:1005", MessageIds(host.Validate(EcuWithDioModules(1))));
+                Assert.DoesNotContain("101:1020:1005", MessageIds(host.Validate(EcuWithDioModules(1))));
 
-                    var failing = EcuWithDioModules(2);
-                    var messages = host.Validate(failing).SelectMany(r => r.GetResultsWithMetaInformation())
-                        .Where(m => m.Message.Message.MessageIdentifier == "101:1020:1005").ToList();
-                    var single = Assert.Single(messages);
-                    Assert.Same(failing, single.Info.Entity);
+                var failing = EcuWithDioModules(2);
+                var messages = host.Validate(failing).SelectMany(r => r.GetResultsWithMetaInformation())
+                    .Where(m => m.Message.Message.MessageIdentifier == "101:1020:1005").ToList();
+                var single = Assert.Single(messages);
+                Assert.Same(failing, single.Info.Entity);
 
-                    // A rule fails only where the host hands it an element of a type it does not check.
-                    Assert.All(host.InternalErrorExceptions, e =>
-                        Assert.True(e is ValidationRulesInternalErrorException || e is InvalidCastException, e.ToString()));
-                }
-            }
-            finally
-            {
-                ServiceProvider.RegisterService<IWorkingDirectoryManager>(previous);
+                // A rule fails only where the host hands it an element of a type it does not check.
+                Assert.All(host.InternalErrorExceptions, e =>
+                    Assert.True(e is ValidationRulesInternalErrorException || e is InvalidCastException, e.ToString()));
             }
         }
 

@@ -38,22 +38,20 @@ public class VEcuManagerTests : IDisposable
     private readonly string root = Path.Combine(Path.GetTempPath(), "h85_vecu_" + Guid.NewGuid().ToString("N"));
     private readonly string installDir;
     private readonly string projectDir;
-    private readonly IWorkingDirectoryManager previousWdm;
+    private readonly torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent host = new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent();
     private readonly ILicenseManagement previousLicence;
 
     public VEcuManagerTests()
     {
         installDir = Directory.CreateDirectory(Path.Combine(root, "install")).FullName;
         projectDir = Directory.CreateDirectory(Path.Combine(root, "project")).FullName;
-        previousWdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
         previousLicence = ServiceProvider.TryGetService<ILicenseManagement>();
-        // The host's V-ECU build defaults: this test's own template, container and build folder.
-        ServiceProvider.RegisterService<IWorkingDirectoryManager>(new WorkingDirectories(installDir, projectDir)
-        {
-            VEcuBuildScriptTemplate = "${InstallationDir}/templates/vecu.py.st",
-            VEcuContainerFile = "${ProjectDir}/out/ecu.vecu",
-            VEcuBuildDirectory = "${ProjectDir}/work",
-        });
+        // The host starts on this test's installation folder, with its V-ECU build defaults: the test's own template, container and build folder.
+        host.Environment.ApplicationRoot = installDir;
+        host.WorkingDirectories.VEcuBuildScriptTemplate = "<InstallationDir>/templates/vecu.py.st";
+        host.WorkingDirectories.VEcuContainerFile = "<ProjectDir>/out/ecu.vecu";
+        host.WorkingDirectories.VEcuBuildDirectory = "<ProjectDir>/work";
+        host.Load();
         // The host registers the licence management (the stand-in refuses).
         ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
     }
@@ -72,7 +70,6 @@ public class VEcuManagerTests : IDisposable
     public void Dispose()
     {
         restore.ForEach(r => r());
-        ServiceProvider.RegisterService(previousWdm);
         ServiceProvider.RegisterService(previousLicence);
         try
         {
@@ -83,61 +80,18 @@ public class VEcuManagerTests : IDisposable
         }
     }
 
-    /// <summary>The host's folder macros (the installation and the project folder of this test) and the V-ECU build defaults it was given.</summary>
-    private sealed class WorkingDirectories : IWorkingDirectoryManager
-    {
-        private readonly string installDir;
-        private readonly string projectDir;
-
-        public WorkingDirectories(string installDir, string projectDir)
-        {
-            this.installDir = installDir;
-            this.projectDir = projectDir;
-        }
-
-        public Macro InstallationDirMacro => new Macro("${InstallationDir}");
-
-        public Macro ProjectDirMacro => new Macro("${ProjectDir}");
-
-        public string VEcuBuildScriptTemplate { get; set; }
-
-        public string VEcuFmuBuildScriptTemplate { get; set; }
-
-        public string VEcuContainerFile { get; set; }
-
-        public string VEcuFmuContainerFile { get; set; }
-
-        public string VEcuBuildDirectory { get; set; }
-
-        public string ResolveWorkingDirectory(string path) => path?.Replace(InstallationDirMacro.Name, installDir).Replace(ProjectDirMacro.Name, projectDir);
-
-        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName) => ResolveWorkingDirectory(workingDirectory);
-
-        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
-            string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) => ResolveWorkingDirectory(workingDirectory);
-
-        public string ResolveInstallationDirMacro(string path) => ResolveWorkingDirectory(path);
-
-        public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName)
-        {
-            var folder = macro.Name == ProjectDirMacro.Name ? projectDirectory : installDir;
-            return path.StartsWith(folder, StringComparison.Ordinal) ? macro.Name + path.Substring(folder.Length) : path;
-        }
-
-        public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
-            ReplaceMacroValueByMacro(path, ProjectDirMacro, projectDirectory, projectName);
-    }
-
     /// <summary>A classic V-ECU "Brake" of a project in the test's project folder; its paths resolve with the host's macros.</summary>
     private IClassicVEcu CreateVEcu(ModelStore store, string name = "Brake")
     {
         var project = store.Create<IProject>("Proj");
         project.File.Set(Path.Combine(projectDir, "Proj.sdp"));
+        project.Name.Set("Proj");
+        host.ProjectManager.ActiveProject = project;
         var vEcu = store.Create<IClassicVEcu>(name);
         var state = ((IStoredElement)vEcu).StoredState;
         state.Values["Project"] = project;
         state.Values["Name"] = new ValueProperty<string>(name);
-        state.Values["DefaultBuildScriptFile"] = "${ProjectDir}/BuildScripts/" + name + "_build.py";
+        state.Values["DefaultBuildScriptFile"] = "<ProjectDir>/BuildScripts/" + name + "_build.py";
         var wdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
         // The V-ECU resolves the host's folder macros.
         store.Operation<IVEcu>(nameof(IVEcu.ResolvePath), (v, args) => wdm.ResolveWorkingDirectory((string)args[0]));
@@ -222,7 +176,7 @@ public class VEcuManagerTests : IDisposable
         // Container and build folder are written relative to the script.
         Assert.Equal("container = r'" + Path.Combine("..", "out", "ecu.vecu") + "'", lines[1]);
         Assert.Equal("build = r'" + Path.Combine("..", "work") + "'", lines[2]);
-        Assert.Equal("${ProjectDir}/BuildScripts/Brake_build.py", vEcu.BuildScript.Value);
+        Assert.Equal("<ProjectDir>/BuildScripts/Brake_build.py", vEcu.BuildScript.Value);
     }
 
     [Fact]
@@ -266,33 +220,6 @@ public class VEcuManagerTests : IDisposable
         Assert.False(new LicenseCheck().Check());
     }
 
-    /// <summary>Properties keep what they are set to; the variable description services write the A2L file they are asked for.</summary>
-    private sealed class HostServices : IInterceptor
-    {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        private static readonly ProxyGenerator Proxies = new ProxyGenerator();
-
-        public static T Create<T>() where T : class => Proxies.CreateInterfaceProxyWithoutTarget<T>(new HostServices());
-
-        public void Intercept(IInvocation invocation)
-        {
-            var name = invocation.Method.Name;
-            if (name.StartsWith("set_", StringComparison.Ordinal))
-                values[name.Substring(4)] = invocation.Arguments[0];
-            else if (name.StartsWith("get_", StringComparison.Ordinal))
-                invocation.ReturnValue = values.TryGetValue(name.Substring(4), out var v) ? v : (invocation.Method.ReturnType.IsValueType ? Activator.CreateInstance(invocation.Method.ReturnType) : null);
-            else if (name == nameof(IVariableDescriptionServices.CreateA2LExportOptions))
-                invocation.ReturnValue = Create<IA2LExportOptions>();
-            else if (name == nameof(IVariableDescriptionServices.ExportA2LFile))
-            {
-                File.WriteAllText(((IA2LExportOptions)invocation.Arguments[0]).A2LFileName, "ASAP2_VERSION 1 71");
-                invocation.ReturnValue = true;
-            }
-            else
-                throw new NotSupportedException(name);
-        }
-    }
-
     /// <summary>A model list over one list: each member of the list interfaces runs on it.</summary>
     private sealed class ListOf : IInterceptor
     {
@@ -310,11 +237,6 @@ public class VEcuManagerTests : IDisposable
         }
     }
 
-    private sealed class VariableDescriptionServicesComponent : ComponentBase
-    {
-        protected override void CreateAndPublishParts() => PublishedParts[typeof(IVariableDescriptionServices)] = HostServices.Create<IVariableDescriptionServices>();
-    }
-
     // The CMake project job as 195's callers reach it: VEcuManagerComponentAccess.CMakeProjectCreator finds the part the
     // loaded component published (245's CMakeProjectGenerationPart), with the services PrepareToStart registers.
     [Fact]
@@ -324,7 +246,7 @@ public class VEcuManagerTests : IDisposable
         restore.Add(() => FmuExportSettings.Default.Configuration_FmuExportConfigurations = previousConfigurations);
         FmuExportSettings.Default.Configuration_FmuExportConfigurations = new FmuExportConfigurations
         {
-            Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", CompilerToolchain = "${InstallationDir}/gcc.cmake" } },
+            Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", CompilerToolchain = "<InstallationDir>/gcc.cmake" } },
         };
         Register<IFmuExportConfigurationProvider>(new FmuExportConfigurationProvider());
         Register<IPackageContainerExtractorFactory>(new PackageContainerExtractorFactory());
@@ -335,7 +257,6 @@ public class VEcuManagerTests : IDisposable
         Register<ICMakeListsWriterFactory>(null);
         Register<ICopyService>(null);
         Register<IVEcuFmiAdAccessService>(null);
-        new VariableDescriptionServicesComponent().Load();
         // The host loads the component; its VEcuManagerPart holds a WPF control in a field (the WPF stand-ins load it under Mono).
         new VEcuManagerComponent().Load();
         Assert.IsType<VEcuManagerPart>(VEcuManagerComponentAccess.VEcuManager);
@@ -372,17 +293,6 @@ public class VEcuManagerTests : IDisposable
         Assert.Contains("VariableDescriptions/Brake.a2l", cmake);
         Assert.True(File.Exists(Path.Combine(projectDir, "cmake", "VariableDescriptions", "Brake.a2l")));
     }
-    private sealed class Environment : IEnvironmentManager
-    {
-        public string BuildVersionString => "25.1.0";
-        public string ApplicationRoot => null;
-        public string ApplicationProgramData => null;
-        public string ApplicationUserDocumentPath => null;
-        public string BswModulesPath => null;
-        public string BswModuleDefsPath => null;
-        public string PythonHome => null;
-    }
-
     // The container export of VEcuManagerPart.ExportVEcuContainer (the part itself holds a WPF control): its document creator
     // and validation, whose command the export gives the rule R0006 before it saves the container.
     [Fact]
@@ -390,7 +300,9 @@ public class VEcuManagerTests : IDisposable
     {
         var vEcu = CodeVEcu(new ModelStore());
         var container = Path.Combine(projectDir, "out", "Brake.vecu");
-        var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), new Environment(), HostServices.Create<IVariableDescriptionServices>(), null);
+        // As VEcuManagerPart.ExportVEcuContainer makes it: the host's environment and variable description services.
+        var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), ServiceProvider.TryGetService<IEnvironmentManager>(),
+            VariableDescriptionServicesComponentAccess.VariableDescriptionServices, null);
         restore.Add(TemporaryExportPath.DeleteTemporaryExportPath);
 
         using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, creator))

@@ -134,22 +134,16 @@ namespace RteViewTests
         }
     }
 
-    public class RteViewTests : IDisposable
+    public class RteViewTests
     {
         private const string InstallDir = "/opt/torneTec/SystemDesk";
 
-        private readonly IWorkingDirectoryManager previousWorkingDirectories;
-
-        /// <summary>The host's working-directory manager, as SystemDesk registers it when it starts.</summary>
+        /// <summary>The host's services (stand-in) on its installation folder, as SystemDesk registers them when it starts.</summary>
         public RteViewTests()
         {
-            previousWorkingDirectories = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
-            ServiceProvider.RegisterService<IWorkingDirectoryManager>(new WorkingDirectories());
-        }
-
-        public void Dispose()
-        {
-            ServiceProvider.RegisterService(previousWorkingDirectories);
+            var host = new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent();
+            host.Environment.ApplicationRoot = InstallDir;
+            host.Load();
         }
 
         /// <summary>The RTE view as SystemDesk gets it: the part the loaded RTE view component publishes.</summary>
@@ -563,41 +557,6 @@ namespace RteViewTests
 
             Assert.Equal("No RTE configuration available.", error.Message);
             Assert.Contains(RawMessage.Log.Skip(before), m => m.GetMessageText().Contains("Ecu1"));
-        }
-
-        /// <summary>The host's folder macros: the installation folder (as the RTE view writes it) and the project folder.</summary>
-        private sealed class WorkingDirectories : IWorkingDirectoryManager
-        {
-            public Macro InstallationDirMacro => new Macro("<InstallationDir>");
-
-            public Macro ProjectDirMacro => new Macro("<ProjectDir>");
-
-            public string VEcuBuildScriptTemplate => null;
-
-            public string VEcuFmuBuildScriptTemplate => null;
-
-            public string VEcuContainerFile => null;
-
-            public string VEcuFmuContainerFile => null;
-
-            public string VEcuBuildDirectory => null;
-
-            public string ResolveWorkingDirectory(string path) => ResolveWorkingDirectory(path, string.Empty, string.Empty);
-
-            public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName) =>
-                workingDirectory.Replace(InstallationDirMacro.Name, InstallDir).Replace(ProjectDirMacro.Name, projectFolder);
-
-            public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
-                string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) =>
-                ResolveWorkingDirectory(workingDirectory, projectFolder, projectName);
-
-            public string ResolveInstallationDirMacro(string path) => path.Replace(InstallationDirMacro.Name, InstallDir);
-
-            public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName) =>
-                throw new NotSupportedException("The RTE view writes no folder macros.");
-
-            public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
-                throw new NotSupportedException("The RTE view writes no folder macros.");
         }
     }
 }

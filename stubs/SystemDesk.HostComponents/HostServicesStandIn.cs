@@ -1,0 +1,196 @@
+// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths) with ServiceProvider, and its project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
+using System;
+using System.IO;
+using System.Linq;
+using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.Components.ProjectManager;
+using torneTec.SystemDesk.Components.VariableDescriptionServices;
+using torneTec.SystemDesk.Components.VariableDescriptionServices.A2lHandling;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.Exceptions;
+using torneTec.SystemDesk.Core.Macros;
+using torneTec.SystemDesk.Core.Special;
+using torneTec.SystemDesk.Core.WorkingDirectory;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+
+namespace torneTec.SystemDesk.Components.HostServices
+{
+    /// <summary>
+    /// The host's own services as the host registers them when it starts (<see cref="ComponentBase.Load"/>): the environment
+    /// and working directory manager with <see cref="ServiceProvider"/>, the project manager and variable
+    /// description services for their component accesses. The installation folder is the one the host was started from unless set.
+    /// </summary>
+    public sealed class HostServicesStandInComponent : ComponentBase
+    {
+        public HostServicesStandInComponent()
+        {
+            WorkingDirectories = new WorkingDirectoryStandIn(Environment);
+        }
+
+        public EnvironmentStandIn Environment { get; } = new EnvironmentStandIn();
+
+        public WorkingDirectoryStandIn WorkingDirectories { get; }
+
+        public ProjectManagerStandIn ProjectManager { get; } = new ProjectManagerStandIn();
+
+        protected override void CreateAndPublishParts()
+        {
+            ServiceProvider.RegisterService<IEnvironmentManager>(Environment);
+            ServiceProvider.RegisterService<IWorkingDirectoryManager>(WorkingDirectories);
+            PublishedParts[typeof(IProjectManager)] = ProjectManager;
+            PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
+        }
+    }
+
+    /// <summary>The installation and user folders of the host and its version.</summary>
+    public sealed class EnvironmentStandIn : IEnvironmentManager
+    {
+        public string BuildVersionString => typeof(EnvironmentStandIn).Assembly.GetName().Version.ToString();
+
+        /// <summary>The installation folder: the folder of the running program unless set.</summary>
+        public string ApplicationRoot { get; set; } = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+
+        public string ApplicationProgramData => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "torneTec", "SystemDesk");
+
+        public string ApplicationUserDocumentPath => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "torneTec", "SystemDesk");
+
+        public string BswModulesPath => Path.Combine(ApplicationRoot, "BswModules");
+
+        public string BswModuleDefsPath => Path.Combine(ApplicationRoot, "Bsw", "ModuleDefs");
+
+        public string PythonHome => Path.Combine(ApplicationRoot, "Python");
+    }
+
+    /// <summary>Resolves and writes the folder macros of paths: the installation folder, the project's folder and name.</summary>
+    public sealed class WorkingDirectoryStandIn : IWorkingDirectoryManager
+    {
+        private readonly EnvironmentStandIn environment;
+
+        public WorkingDirectoryStandIn(EnvironmentStandIn environment)
+        {
+            this.environment = environment;
+        }
+
+        public Macro InstallationDirMacro { get; } = new Macro("<InstallationDir>");
+
+        public Macro ProjectDirMacro { get; } = new Macro("<ProjectDir>");
+
+        private static Macro ProjectNameMacro { get; } = new Macro("<ProjectName>");
+
+        // The V-ECU build defaults of the host's settings: none unless set.
+        public string VEcuBuildScriptTemplate { get; set; }
+
+        public string VEcuFmuBuildScriptTemplate { get; set; }
+
+        public string VEcuContainerFile { get; set; }
+
+        public string VEcuFmuContainerFile { get; set; }
+
+        public string VEcuBuildDirectory { get; set; }
+
+        public string ResolveWorkingDirectory(string path)
+        {
+            var project = ProjectManagerComponentAccess.ProjectManager?.ActiveProject;
+            var file = project?.File?.Value;
+            return ResolveWorkingDirectory(path, string.IsNullOrEmpty(file) ? string.Empty : Path.GetDirectoryName(file), project?.Name?.Value ?? string.Empty);
+        }
+
+        /// <summary>The path with its macros replaced; a project macro without a project throws <see cref="MacroResolveException"/>.</summary>
+        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName)
+        {
+            if (workingDirectory == null)
+            {
+                return null;
+            }
+
+            if ((workingDirectory.Contains(ProjectDirMacro.Name) && string.IsNullOrEmpty(projectFolder))
+                || (workingDirectory.Contains(ProjectNameMacro.Name) && string.IsNullOrEmpty(projectName)))
+            {
+                throw new MacroResolveException("The path '" + workingDirectory + "' names the project, but no project is given.");
+            }
+
+            return ResolveInstallationDirMacro(workingDirectory).Replace(ProjectDirMacro.Name, projectFolder).Replace(ProjectNameMacro.Name, projectName);
+        }
+
+        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
+            string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) =>
+            ResolveWorkingDirectory(workingDirectory, projectFolder, projectName);
+
+        public string ResolveInstallationDirMacro(string path) => path?.Replace(InstallationDirMacro.Name, environment.ApplicationRoot);
+
+        public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName)
+        {
+            var folder = macro.Name == ProjectDirMacro.Name ? projectDirectory : macro.Name == InstallationDirMacro.Name ? environment.ApplicationRoot : null;
+            return string.IsNullOrEmpty(folder) || path == null || !path.StartsWith(folder, StringComparison.Ordinal) ? path : macro.Name + path.Substring(folder.Length);
+        }
+
+        public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
+            ReplaceMacroValueByMacro(path, ProjectDirMacro, projectDirectory, projectName);
+    }
+
+    /// <summary>The project manager: the project the user opened (<see cref="ActiveProject"/>) and the selection.</summary>
+    public sealed class ProjectManagerStandIn : IProjectManager, IPropertiesView
+    {
+        public IProject ActiveProject { get; set; }
+
+        public IPropertiesView PropertiesView => this;
+
+        public object[] GloballySelectedObjects { get; set; } = new object[0];
+
+        /// <summary>The properties view shows nothing while a returned scope is open.</summary>
+        public int ClearedCount { get; private set; }
+
+        public IDisposable ClearPropertiesViewTemporarily()
+        {
+            ClearedCount++;
+            return new Scope(() => ClearedCount--);
+        }
+
+        private sealed class Scope : IDisposable
+        {
+            private Action dispose;
+
+            public Scope(Action dispose) => this.dispose = dispose;
+
+            public void Dispose()
+            {
+                dispose?.Invoke();
+                dispose = null;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The variable description services: the A2L file of a V-ECU implementation, written from the standard frame (a project
+    /// and module named after the V-ECU) or from the user's template file. Importing A2L files and describing data types are
+    /// not offered (<see cref="NotSupportedException"/>).
+    /// </summary>
+    public sealed class VariableDescriptionServicesStandIn : IVariableDescriptionServices
+    {
+        public IA2LExportOptions CreateA2LExportOptions(torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl.IVEcuImplementation vEcuImplementation) => new A2LExportOptions(vEcuImplementation);
+
+        public bool ExportA2LFile(IA2LExportOptions options)
+        {
+            if (string.IsNullOrEmpty(options?.A2LFileName)
+                || (options.SelectedA2LTemplateKind == ChoiceCreateVariableDescription.UserDefinedTemplateFile && !File.Exists(options.A2LTemplateFile)))
+            {
+                return false;
+            }
+
+            var name = options.VEcuImplementation?.VEcu?.Name?.Value ?? Path.GetFileNameWithoutExtension(options.A2LFileName);
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(options.A2LFileName)));
+            File.WriteAllText(options.A2LFileName, options.SelectedA2LTemplateKind == ChoiceCreateVariableDescription.UserDefinedTemplateFile
+                ? File.ReadAllText(options.A2LTemplateFile)
+                : "ASAP2_VERSION 1 71\n/begin PROJECT " + name + " \"\"\n  /begin MODULE " + name + " \"\"\n  /end MODULE\n/end PROJECT\n");
+            return true;
+        }
+
+        public void ExportA2LFileInteractive(torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl.IVEcuImplementation vEcuImplementation) => throw new NotSupportedException(nameof(ExportA2LFileInteractive));
+
+        public System.Xml.XmlDocument DescribeDatatype(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType dataType) => throw new NotSupportedException(nameof(DescribeDatatype));
+
+        public string GenerateAdressFormula(System.Xml.XmlDocument typeInfo) => throw new NotSupportedException(nameof(GenerateAdressFormula));
+
+        public void ImportA2LFile(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IInternalBehavior behavior, string fileName) => throw new NotSupportedException(nameof(ImportA2LFile));
+    }
+}
