@@ -13,7 +13,24 @@ namespace torneTec.SystemDesk.Components
     /// <summary>Component access of the automation facade (150).</summary>
     public class AutomationFacadeComponentAccess : BufferedComponentAccess<AutomationFacadeComponentAccess>
     {
-        public static IAutomationFacade AutomationFacade => Get<IAutomationFacade>();
+        private static readonly object HostLoad = new object();
+
+        /// <summary>(i134) The automation facade a loaded component publishes; where none does, the host's own automation facade component is loaded (once).</summary>
+        public static IAutomationFacade AutomationFacade
+        {
+            get
+            {
+                lock (HostLoad)
+                {
+                    if (Get<IAutomationFacade>() == null)
+                    {
+                        new AutomationFacadeComponent().Load();
+                    }
+
+                    return Get<IAutomationFacade>();
+                }
+            }
+        }
     }
 
     /// <summary>Component access of the RTE generation controller.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths) with ServiceProvider, and its project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
+// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths), its Python engine (IronPython) with ServiceProvider, and its project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
 using System;
 using System.IO;
 using System.Linq;
@@ -9,6 +9,7 @@ using torneTec.SystemDesk.Components.VariableDescriptionServices.A2lHandling;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Exceptions;
 using torneTec.SystemDesk.Core.Macros;
+using torneTec.SystemDesk.Core.Scripting;
 using torneTec.SystemDesk.Core.Special;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -16,8 +17,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 namespace torneTec.SystemDesk.Components.HostServices
 {
     /// <summary>
-    /// The host's own services as the host registers them when it starts (<see cref="ComponentBase.Load"/>): the environment
-    /// and working directory manager with <see cref="ServiceProvider"/>, the project manager and variable
+    /// The host's own services as the host registers them when it starts (<see cref="ComponentBase.Load"/>): the environment,
+    /// working directory manager and Python engine with <see cref="ServiceProvider"/>, the project manager and variable
     /// description services for their component accesses. The installation folder is the one the host was started from unless set.
     /// </summary>
     public sealed class HostServicesStandInComponent : ComponentBase
@@ -37,6 +38,7 @@ namespace torneTec.SystemDesk.Components.HostServices
         {
             ServiceProvider.RegisterService<IEnvironmentManager>(Environment);
             ServiceProvider.RegisterService<IWorkingDirectoryManager>(WorkingDirectories);
+            ServiceProvider.RegisterService<IPythonExecutionService>(new PythonExecutionServiceStandIn());
             PublishedParts[typeof(IProjectManager)] = ProjectManager;
             PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
         }

@@ -17,6 +17,7 @@ using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.Core.Services;
 using torneTec.SystemDesk.Core.Special;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
@@ -35,6 +36,8 @@ public class BswPluginManagerTests
 {
     private const string ExecutableEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/Executable";
     private const string MefEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/MefPlugin";
+    private const string PldEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/PldPlugin";
+    private const string PythonEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/PythonScript";
 
     /// <summary>An ECU configuration with one module configuration (Dio) linked to a manifest with the given build actions.</summary>
     private sealed class Model
@@ -170,6 +173,81 @@ public class BswPluginManagerTests
 
             Assert.Equal("97:500:1031", failed.Message.MessageIdentifier);
             Assert.Contains(": 3,", failed.Message.ToString());   // the exit code, in the plug-in failure message
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    /// <summary>The ECU configuration's module Dio (definition /torneTec_Sim/Dio, working in the project folder) of a project in <paramref name="folder"/>, with the host started there.</summary>
+    private static Model ModelInProject(string folder, (string name, string environment) action)
+    {
+        var model = new Model(action);
+        var project = model.Store.Create<IProject>("Proj");
+        project.File.Set(Path.Combine(folder, "Proj.sdp"));
+        project.Name.Set("Proj");
+        ((IStoredElement)model.Ecu).StoredState.Values["Project"] = project;
+        model.Dio.ShortName.Set("Dio");
+        ((IStoredElement)model.Dio).StoredState.Values["DefinitionRefPath"] = "/torneTec_Sim/Dio";
+        // The module's working directory is the project folder, its macro resolved by the host.
+        model.Dio.WorkingDirectory.Set("<ProjectDir>");
+        model.Store.Operation<IUseWorkingDirectory>(nameof(IUseWorkingDirectory.ResolveWorkingDirectory),
+            (m, args) => ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>().ResolveWorkingDirectory(m.WorkingDirectory.Value));
+        StartHost(folder, project);
+        new BswPluginManagerComponent().Load();
+        // The start of the plug-in manager part (the component's own start also registers a WPF viewer Mono cannot load).
+        ((BswPluginManagerPart)BswPluginManagerComponentAccess.BswPluginManager).PrepareToStart(Directory.CreateDirectory(Path.Combine(folder, "BswModules")).FullName);
+        return model;
+    }
+
+    // Issue 134 item 4: a PLD plug-in (here a class of this assembly) runs on a module configuration, which it reads through
+    // SystemDesk's automation facade; the code file it returns is described on the module's BSW implementation.
+    [Fact]
+    public void RunBswPlugin_OfAPldAction_OnAModuleConfiguration_RunsThePluginOnItsAutomationEntity()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_pld_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var model = ModelInProject(folder, ("Generate", PldEnvironment));
+            var invocation = model.Manifest.BuildActions.Single().Invocation.SetNew().Sdgs.AddNew();
+            invocation.Gid.Set("PLD_PLUGIN_INVOCATION");
+            var sds = invocation.SdgContents.SetNew().Sd;
+            foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", nameof(DioPldPlugin.Generate)) })
+            {
+                var sd = sds.AddNew();
+                sd.Gid.Set(gid);
+                sd.Value.Set(value);
+            }
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Generate");
+
+            Assert.Equal("/* Dio */", File.ReadAllText(Path.Combine(folder, "Dio.c")));
+            var code = Assert.Single(Assert.IsAssignableFrom<IBswImplementation>(model.Dio.ModuleDescriptionRef.Value).CodeDescriptors);
+            Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors.Single().EngineeringObjectFileUris.Single());
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    // Issue 134 item 4: a BSW module script (Python) runs in the host's Python engine on the module configuration's automation entity.
+    [Fact]
+    public void RunBswPlugin_OfAPythonScriptAction_RunsTheScriptOnTheModulesAutomationEntity()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_py_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var output = Path.Combine(folder, "configured.txt");
+            var script = Path.Combine(folder, "configure.py");
+            File.WriteAllText(script, "def Execute(context, input):\n    f = open(r'" + output + "', 'w')\n    f.write(context.ShortName)\n    f.close()\n    return None\n");
+            var model = ModelInProject(folder, ("Configure", PythonEnvironment));
+            model.Manifest.BuildActions.Single().Invocation.SetNew().Command.Set(script);
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Configure");
+
+            Assert.Equal("Dio", File.ReadAllText(output));
         }
         finally
         {
@@ -334,3 +412,16 @@ public class BswPluginManagerTests
     }
 }
 
+/// <summary>A PLD plug-in: writes the C file of the module configuration it runs on, named by its automation entity, and returns it.</summary>
+public static class DioPldPlugin
+{
+    public static object Generate(torneTec.SystemDesk.Components.BswAutomationBase.PluginInterface.ICustomBswPluginInput input)
+    {
+        var name = input.ModuleConfiguration.ShortName;
+        var file = Path.Combine(Path.GetDirectoryName(input.ModuleConfigurationCollectionEntity.GetProject().File.Value), name + ".c");
+        File.WriteAllText(file, "/* " + name + " */");
+        var results = new torneTec.SystemDesk.BSWPluginBase.PluginInterface.BswPluginResults();
+        results.CodeFiles.Add(file);
+        return results;
+    }
+}
