@@ -10,12 +10,14 @@ using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Action
 using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Groups;
 using torneTec.SystemDesk.Components.BswPluginManager.Dialogs;
 using torneTec.SystemDesk.Components.BswPluginManager.PluginManager;
+using torneTec.SystemDesk.Components.HostServices;
 using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Components.ProjectManager;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.Core.Services;
 using torneTec.SystemDesk.Core.Special;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
@@ -28,10 +30,14 @@ using torneTec.SystemDesk.Model.Domain;
 using Xunit;
 using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration;
 
+// The host's services are one per process: the classes that start them run one after another.
+[Collection("SystemDesk host")]
 public class BswPluginManagerTests
 {
     private const string ExecutableEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/Executable";
     private const string MefEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/MefPlugin";
+    private const string PldEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/PldPlugin";
+    private const string PythonEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/PythonScript";
 
     /// <summary>An ECU configuration with one module configuration (Dio) linked to a manifest with the given build actions.</summary>
     private sealed class Model
@@ -91,15 +97,14 @@ public class BswPluginManagerTests
         public void Set(string newPath, string dest) => path = newPath;
     }
 
-    private sealed class Environment : IEnvironmentManager
+    /// <summary>Starts the host's services (stand-in) on the installation folder with the project open, as SystemDesk does.</summary>
+    internal static HostServicesStandInComponent StartHost(string installation, IProject project = null)
     {
-        public string BuildVersionString => "1.0";
-        public string ApplicationRoot => BswModulesPath;
-        public string ApplicationProgramData => BswModulesPath;
-        public string ApplicationUserDocumentPath => BswModulesPath;
-        public string BswModulesPath { get; set; }
-        public string BswModuleDefsPath => BswModulesPath;
-        public string PythonHome => null;
+        var host = new HostServicesStandInComponent();
+        host.Environment.ApplicationRoot = installation;
+        host.ProjectManager.ActiveProject = project;
+        host.Load();
+        return host;
     }
 
     // The component's own PrepareToStart also registers its parameter-link viewer with the message window, a WPF type
@@ -107,12 +112,12 @@ public class BswPluginManagerTests
     [Fact]
     public void Component_PublishesThePluginManager_WhichStartsOnTheBswModulesFolder()
     {
-        var folder = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        var installation = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        var folder = Path.Combine(installation, "BswModules");
         Directory.CreateDirectory(Path.Combine(folder, "Dio"));
-        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
-        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
         try
         {
+            StartHost(installation);
             new BswPluginManagerComponent().Load();
             var part = Assert.IsType<BswPluginManagerPart>(BswPluginManagerComponentAccess.BswPluginManager);
             Assert.NotNull(BswPluginManagerComponentAccess.BswGenerator);
@@ -129,25 +134,8 @@ public class BswPluginManagerTests
         }
         finally
         {
-            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
-            Directory.Delete(folder, true);
+            Directory.Delete(installation, true);
         }
-    }
-
-    /// <summary>The project manager component of the host: its active project and properties view.</summary>
-    private sealed class ProjectManagerComponent : ComponentBase, IProjectManager, IPropertiesView
-    {
-        public ProjectManagerComponent(IProject project) => ActiveProject = project;
-
-        public IProject ActiveProject { get; }
-
-        public object[] GloballySelectedObjects { get; set; }
-
-        public IPropertiesView PropertiesView => this;
-
-        public IDisposable ClearPropertiesViewTemporarily() => new MemoryStream();
-
-        protected override void CreateAndPublishParts() => PublishedParts[typeof(IProjectManager)] = this;
     }
 
     // RunBswPlugin itself asks no licence (only the context-menu entry is greyed by the licence check), so the action runs.
@@ -156,8 +144,6 @@ public class BswPluginManagerTests
     {
         var folder = Path.Combine(Path.GetTempPath(), "h85f_exe_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
-        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
-        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
         try
         {
             var script = Path.Combine(folder, "generate.sh");
@@ -172,10 +158,10 @@ public class BswPluginManagerTests
             invocation.Command.Set("sh " + script);
             var project = model.Store.Create<IProject>("Proj");
             project.File.Set(Path.Combine(folder, "Proj.sdp"));
-            new ProjectManagerComponent(project).Load();
+            StartHost(folder, project);
             new BswPluginManagerComponent().Load();
             var manager = BswPluginManagerComponentAccess.BswPluginManager;
-            ((BswPluginManagerPart)manager).PrepareToStart(folder);
+            ((BswPluginManagerPart)manager).PrepareToStart(Directory.CreateDirectory(Path.Combine(folder, "BswModules")).FullName);
 
             var started = manager.RunBswPlugin(model.Dio, "Generate");
 
@@ -190,7 +176,81 @@ public class BswPluginManagerTests
         }
         finally
         {
-            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
+            Directory.Delete(folder, true);
+        }
+    }
+
+    /// <summary>The ECU configuration's module Dio (definition /torneTec_Sim/Dio, working in the project folder) of a project in <paramref name="folder"/>, with the host started there.</summary>
+    private static Model ModelInProject(string folder, (string name, string environment) action)
+    {
+        var model = new Model(action);
+        var project = model.Store.Create<IProject>("Proj");
+        project.File.Set(Path.Combine(folder, "Proj.sdp"));
+        project.Name.Set("Proj");
+        ((IStoredElement)model.Ecu).StoredState.Values["Project"] = project;
+        model.Dio.ShortName.Set("Dio");
+        ((IStoredElement)model.Dio).StoredState.Values["DefinitionRefPath"] = "/torneTec_Sim/Dio";
+        // The module's working directory is the project folder, its macro resolved by the host.
+        model.Dio.WorkingDirectory.Set("<ProjectDir>");
+        model.Store.Operation<IUseWorkingDirectory>(nameof(IUseWorkingDirectory.ResolveWorkingDirectory),
+            (m, args) => ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>().ResolveWorkingDirectory(m.WorkingDirectory.Value));
+        StartHost(folder, project);
+        new BswPluginManagerComponent().Load();
+        // The start of the plug-in manager part (the component's own start also registers a WPF viewer Mono cannot load).
+        ((BswPluginManagerPart)BswPluginManagerComponentAccess.BswPluginManager).PrepareToStart(Directory.CreateDirectory(Path.Combine(folder, "BswModules")).FullName);
+        return model;
+    }
+
+    // Issue 134 item 4: a PLD plug-in (here a class of this assembly) runs on a module configuration, which it reads through
+    // SystemDesk's automation facade; the code file it returns is described on the module's BSW implementation.
+    [Fact]
+    public void RunBswPlugin_OfAPldAction_OnAModuleConfiguration_RunsThePluginOnItsAutomationEntity()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_pld_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var model = ModelInProject(folder, ("Generate", PldEnvironment));
+            var invocation = model.Manifest.BuildActions.Single().Invocation.SetNew().Sdgs.AddNew();
+            invocation.Gid.Set("PLD_PLUGIN_INVOCATION");
+            var sds = invocation.SdgContents.SetNew().Sd;
+            foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", nameof(DioPldPlugin.Generate)) })
+            {
+                var sd = sds.AddNew();
+                sd.Gid.Set(gid);
+                sd.Value.Set(value);
+            }
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Generate");
+
+            Assert.Equal("/* Dio */", File.ReadAllText(Path.Combine(folder, "Dio.c")));
+            var code = Assert.Single(Assert.IsAssignableFrom<IBswImplementation>(model.Dio.ModuleDescriptionRef.Value).CodeDescriptors);
+            Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors.Single().EngineeringObjectFileUris.Single());
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    // Issue 134 item 4: a BSW module script (Python) runs in the host's Python engine on the module configuration's automation entity.
+    [Fact]
+    public void RunBswPlugin_OfAPythonScriptAction_RunsTheScriptOnTheModulesAutomationEntity()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_py_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var output = Path.Combine(folder, "configured.txt");
+            var script = Path.Combine(folder, "configure.py");
+            File.WriteAllText(script, "def Execute(context, input):\n    f = open(r'" + output + "', 'w')\n    f.write(context.ShortName)\n    f.close()\n    return None\n");
+            var model = ModelInProject(folder, ("Configure", PythonEnvironment));
+            model.Manifest.BuildActions.Single().Invocation.SetNew().Command.Set(script);
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Configure");
+
+            Assert.Equal("Dio", File.ReadAllText(output));
+        }
+        finally
+        {
             Directory.Delete(folder, true);
         }
     }
@@ -213,21 +273,12 @@ public class BswPluginManagerTests
             var model = new Model();
             var project = model.Store.Create<IProject>("Proj");
             project.File.Set(Path.Combine(folder, "Proj.sdp"));
-            new ProjectManagerComponent(project).Load();
+            StartHost(folder, project);
             new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
             new BswPluginManagerComponent().Load();
             var manager = BswPluginManagerComponentAccess.BswPluginManager;
 
-            var previousDirectories = ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>();
-            ServiceProvider.RegisterService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>(new PluginResultTests.WorkingDirectories());
-            try
-            {
-                Assert.True(manager.ImportAndLinkBuildActionManifests(model.Dio, new[] { file }));
-            }
-            finally
-            {
-                ServiceProvider.RegisterService(previousDirectories);
-            }
+            Assert.True(manager.ImportAndLinkBuildActionManifests(model.Dio, new[] { file }));
 
             var manifest = Assert.Single(model.Dio.BuildActionManifests, m => m.Name == "Dio_Gen");
             Assert.Equal(file, ((IBuildActionManifestFileDependent)manifest).SourceFile);
@@ -358,5 +409,19 @@ public class BswPluginManagerTests
         wrapper.GetBatchDeleteInfo(model.Dio, out unlink, out delete);
         Assert.Equal(new[] { model.Manifest }, unlink);
         Assert.Equal(new IBuildActionManifestFileDependent[] { model.Manifest }, delete);
+    }
+}
+
+/// <summary>A PLD plug-in: writes the C file of the module configuration it runs on, named by its automation entity, and returns it.</summary>
+public static class DioPldPlugin
+{
+    public static object Generate(torneTec.SystemDesk.Components.BswAutomationBase.PluginInterface.ICustomBswPluginInput input)
+    {
+        var name = input.ModuleConfiguration.ShortName;
+        var file = Path.Combine(Path.GetDirectoryName(input.ModuleConfigurationCollectionEntity.GetProject().File.Value), name + ".c");
+        File.WriteAllText(file, "/* " + name + " */");
+        var results = new torneTec.SystemDesk.BSWPluginBase.PluginInterface.BswPluginResults();
+        results.CodeFiles.Add(file);
+        return results;
     }
 }
