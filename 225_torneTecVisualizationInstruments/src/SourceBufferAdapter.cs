@@ -510,26 +510,23 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     xMax = xValues[i];
                 xSum += xValues[i];
 
-                // The yAxisMin and yAxisMax tests are independent, so a value inside both bounds
-                // is added twice to ySum and samplingCount. The mean stays the plain average when
-                // every value is in range.
+                // The mean takes the values inside both bounds of the y axis, each once.
                 if (yValues[i] >= yAxisMin)
                 {
                     if (yValues[i] < yMin)
                         yMin = yValues[i];
 
-                    ySum += yValues[i];
-                    samplingCount++;
+                    if (yValues[i] <= yAxisMax)
+                    {
+                        ySum += yValues[i];
+                        samplingCount++;
+                    }
                 }
 
                 if (yValues[i] <= yAxisMax)
                 {
                     if (yValues[i] > yMax)
                         yMax = yValues[i];
-
-
-                    ySum += yValues[i];
-                    samplingCount++;
                 }
 
                 // Differences start from the second item, so n items give n - 1 steps.

@@ -47,5 +47,24 @@ namespace PlotChart.Tests
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void StatisticView_MeanIsThatOfTheSamplesInsideTheYAxis()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Plot.XAxis.MinValue = 0;
+                chart.Plot.XAxis.MaxValue = 10;
+                var view = new StatisticView(chart.Container, new System.Drawing.Rectangle(0, 0, 200, 200));
+                view.Signal = chart.Signal;
+                double[] t = Enumerable.Range(0, 11).Select(i => (double)i).ToArray();
+
+                chart.Feed(t, t.Select(v => v * v - 20).ToArray());     // -20 .. 80; the default y axis 79.5..80.5 shows only 80
+
+                string mean = ((TextElement)view.InfoTable.GetCell("YMean", "Text")).Text;
+                Assert.Equal(80, double.Parse(mean, System.Globalization.CultureInfo.CurrentCulture), 6);
+                view.Dispose();
+            }
+        }
     }
 }
