@@ -492,15 +492,20 @@ namespace torneTec.Visualization.Instruments.Plotter
             // path is skipped to avoid a double update.
             if (!signal.SignalStreamEnabled && variableManager is { IsConnected: true } && ValueStore is { } valueStore)
             {
-                signal.ValueChanged(valueStore, SignalVariableType.Default);
+                signal.ValueChanged(valueStore, VariableType);
             }
         }
+
+        /// <summary>
+        /// Which variable of its signal this is, as the signal's buffer adapter is told with its values.
+        /// </summary>
+        internal virtual SignalVariableType VariableType => SignalVariableType.Default;
 
         public void ValueChangedSignalStream()
         {
             if (variableManager is { IsConnected: true } && ValueStore is { } valueStore)
             {
-                signal.ValueChanged(valueStore, SignalVariableType.Default);
+                signal.ValueChanged(valueStore, VariableType);
             }
         }
 
@@ -854,6 +859,8 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
         }
 
+        internal override SignalVariableType VariableType => SignalVariableType.XVariable;
+
         protected SignalVariableX(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
@@ -873,6 +880,8 @@ namespace torneTec.Visualization.Instruments.Plotter
         public SignalVariableY(Signal signal, VariableManagerPlotter variableManager) : base(signal, variableManager)
         {
         }
+
+        internal override SignalVariableType VariableType => SignalVariableType.YVariable;
 
         protected SignalVariableY(SerializationInfo info, StreamingContext context) : base(info, context)
         {

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableAccessLib;
 using torneTec.ControlDesk.Infrastructure.Startup;
@@ -156,6 +159,50 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
 
                 var statistics = signal.ChartSignal.Statistics;
                 Assert.InRange(statistics.NumberOfDataPoints, 17, 19);   // 11.0 .. 15.0, a neighbour at most before
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        [Fact]
+        public void XYPlotterLoadedFromItsLayoutElement_DrawsItsYVariableOverItsXVariable()
+        {
+            IServiceProvider services = StartProgram();
+            var speed = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var pressure = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            MeasuredVariable speedHost = new MeasuredVariable("Rig()://Model/speed", speed), pressureHost = new MeasuredVariable("Rig()://Model/pressure", pressure);
+            IVaVariableAccessManager Manager(object info) =>
+                (IVaVariableAccessManager)(info == pressureHost.Info ? pressureHost : speedHost).GetService(typeof(IVaVariableAccessManager));
+            var manager = Fake.Of<IVaVariableAccessManager>(("GetVariableAccessor", new Func<object[], object>(args =>
+                Manager(args[0]).GetVariableAccessor((IVaVariableInfo)args[0], VaVariableAccessType.Watch))));
+            var plotter = new XYPlotterInstrument { InstrumentContainer = new InstrumentContainer { ContainerWindow = window,
+                ClientComponents = Fake.Of<IServiceProvider>(("GetService", new Func<object[], object>(args => (Type)args[0] == typeof(IVaVariableAccessManager) ? manager : null))) } };
+            services.GetServices<torneTec.Visualization.XMLSerialization.IVisualizationSerializer>().Single(s => s.ElementName == "XYPlotter")
+                .CreateFromElement(XElement.Parse("<XYPlotter><Name>Pressure over speed</Name><SizeAndPosition><X>0</X><Y>0</Y><Width>600</Width><Height>400</Height></SizeAndPosition>" +
+                    "<Border><Enabled>true</Enabled></Border><Background><Color>#FFFFFFFF</Color><Picture /></Background><CaptionsAndOperatingElements /></XYPlotter>"), plotter);
+            plotter.FinishCreating();
+            try
+            {
+                var signal = (XYSignal)((SignalSubCollection)((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0).Signals).Add();
+                signal.GetVariable(SignalVariableType.XVariable).Connect(speedHost.Info);
+                signal.GetVariable(SignalVariableType.YVariable).Connect(pressureHost.Info);
+                window.Show();
+                for (int i = 0; i <= 4; i++)
+                {
+                    speed.Add(i * 0.1, 10 + 10 * i);       // 10..50
+                    pressure.Add(i * 0.1, 3 - 5 * i);      // 3..-17
+                }
+                speedHost.Deliver();
+                pressureHost.Deliver();
+                Application.DoEvents();
+
+                Assert.Equal("Pressure over speed", plotter.Name);
+                // The curve's points are (speed, pressure): x spans 10..50, y 3..-17.
+                var curve = signal.ChartSignal.Statistics;
+                Assert.Equal(5, curve.NumberOfDataPoints);
+                Assert.Equal(new[] { 10.0, 50, -17, 3 }, new[] { curve.XMin, curve.XMax, curve.YMin, curve.YMax });
             }
             finally
             {

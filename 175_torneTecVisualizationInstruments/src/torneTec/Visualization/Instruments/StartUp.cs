@@ -22,6 +22,7 @@ namespace torneTec.Visualization.Instruments
         {
             serviceCollection.AddTransient<IVisualizationSerializer, TimePlotterInstrumentSerializer>();
             serviceCollection.AddTransient<IVisualizationSerializer, IndexPlotterInstrumentSerializer>();
+            serviceCollection.AddTransient<IVisualizationSerializer, XYPlotterInstrumentSerializer>();
         }
     }
 }
