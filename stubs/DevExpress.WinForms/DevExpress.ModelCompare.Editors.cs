@@ -598,12 +598,17 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>The settings of an editor; the members that change the editor act on it.</summary>
-    public partial class RepositoryItem
+    /// <summary>The settings of an editor; the members that change the editor act on it. A designer's initialization of the
+    /// settings is an update of them.</summary>
+    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize
     {
         public RepositoryItem()
         {
         }
+
+        public void BeginInit() => this.BeginUpdate();
+
+        public void EndInit() => this.EndUpdate();
 
         protected RepositoryItem(Control owner)
         {

@@ -622,20 +622,12 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public partial class RepositoryItemCheckEdit : ISupportInitialize
+    public partial class RepositoryItemCheckEdit
     {
         public string Name { get; set; }
 
         /// <summary>How the check box shows a value that is neither true nor false.</summary>
         public Controls.StyleIndeterminate NullStyle { get; set; }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
 }
 

@@ -456,6 +456,9 @@ namespace DevExpress.XtraTreeList
 
     public partial class TreeListMultiSelection
     {
+        /// <summary>The selected node at <paramref name="index"/>; null where there is none.</summary>
+        public new TreeListNode this[int index] => index >= 0 && index < this.Count ? base[index] : null;
+
         public void SelectNodes(IEnumerable<TreeListNode> nodes)
         {
             foreach (var node in nodes)

@@ -1,5 +1,6 @@
 // Stands in for the UI Automation provider interfaces of UIAutomationProvider (.NET Framework; Mono has none): the interfaces
-// a provider implements, with the signatures of the real assembly, so that provider classes load under Mono.
+// a provider implements (fragments and their root, the value pattern), with the signatures of the real assembly, so that
+// provider classes load under Mono.
 namespace System.Windows.Automation.Provider
 {
     [Flags]
@@ -53,5 +54,15 @@ namespace System.Windows.Automation.Provider
         IRawElementProviderFragment ElementProviderFromPoint(double x, double y);
 
         IRawElementProviderFragment GetFocus();
+    }
+
+    /// <summary>The value pattern of an element (199's tree containers and cells implement it).</summary>
+    public interface IValueProvider
+    {
+        bool IsReadOnly { get; }
+
+        string Value { get; }
+
+        void SetValue(string value);
     }
 }

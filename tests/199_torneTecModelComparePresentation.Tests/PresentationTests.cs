@@ -221,6 +221,51 @@ public class PresentationTests : IDisposable
         }
     }
 
+    /// <summary>The launcher's start with two dumps and its accelerated comparison (the dumps are taken as they are): the window loads,
+    /// its Shown handler builds the tree page with both model trees, and a merge reaches the loaded window (OnNodeMerge); then the licence
+    /// timer ends it.</summary>
+    [Fact]
+    public void WindowStart_ShowsBothModelTrees_AndAMergeRunsOnTheLoadedWindow()
+    {
+        RegisterServices();
+        ServiceProvider.Instance.Service<IModelCompareEnvironment>().AcceleratedModelComparison = true;
+        var form = new MainForm { DumpParameters = new ComparisonFileParameter
+        {
+            ReferenceDumpFile = Dump("plant", DumpBlock("Gain", "Gain", "2")),
+            ComparisonDumpFile = Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add")),
+        } };
+        ServiceProvider.Instance.RegisterService<torneTec.ModelCompare.DiffCalcBasics.Services.Interface.ISessionService>(new SessionService(form));
+        try
+        {
+            form.Show();
+
+            System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+            var trees = All(form).OfType<ModelTreeList>().ToList();
+            Assert.Equal(new[] { 2, 3 }, trees.Select(t => t.NodeCount).OrderBy(n => n));
+            MatlabAdapter.CreateMatlabAdapters(torneTec.ModelCompare.CommonHelpers.Interfaces.MatlabConnStrategy.StartNewInstance, null, null);
+            var merge = ServiceProvider.Instance.Service<MergeService>();
+            merge.ComparisonSession = form.ComparisonSession;
+            BasicNode gain = form.ComparisonSession.ComparisonIr.GetAllChildren().Single(n => n.Name == "Gain");
+
+            Assert.True(merge.SetSfProperties(gain, new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> { new System.Collections.Generic.KeyValuePair<string, string>("Gain", "2") }, true, "take the reference gain"));
+            Assert.True(form.ComparisonSession.IsDirty);
+            // The licence stays in force: the window's licence timer, once its messages run, refuses and ends the window.
+            Assert.Throws<LicenseException>(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+            });
+        }
+        finally
+        {
+            MatlabAdapter.DisposeAdapters();
+            form.Dispose();
+        }
+    }
+
     [Fact]
     public void OpenSession_IsRefusedByTheLicenceBeforeTheSessionIsRead()
     {

@@ -107,10 +107,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
 
     public partial class GuiPreferences
     {
-        /// <summary>The built-in preferences: the log-on name of the current user.</summary>
+        /// <summary>The built-in preferences: the log-on name of the current user; the tree's find panel searches both models.</summary>
         public static GuiPreferences GetDefaultObject()
         {
-            return new GuiPreferences { logOnName = Environment.UserName };
+            return new GuiPreferences { logOnName = Environment.UserName, findOptions = new SearchOptions { BothModels = true } };
         }
     }
 

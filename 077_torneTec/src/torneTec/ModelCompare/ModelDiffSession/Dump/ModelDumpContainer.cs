@@ -46,8 +46,9 @@ namespace torneTec.ModelCompare.ModelDiffSession.Dump
             this.error = null;
         }
 
-        /// <summary>Finished without error, with the dump written where a model was given (a container without a model, as the common ancestor of a 2-way comparison, has nothing to write).</summary>
-        public bool SuccessfullyFinished() => this.Finished && this.error == null
+        /// <summary>Finished without error, with the dump written where a model was given (a container without a model, as the common ancestor of a 2-way comparison, has nothing to write);
+        /// a container that no worker runs (the accelerated comparison hands its dump in) is finished with its dump.</summary>
+        public bool SuccessfullyFinished() => (this.Finished || this.worker == null) && this.error == null
             && (string.IsNullOrWhiteSpace(this.Options?.FileInfo?.XmlFilePath) || (this.DumpedFile != null && File.Exists(this.DumpedFile)));
 
         public void Run()
