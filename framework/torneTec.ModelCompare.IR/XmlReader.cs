@@ -27,7 +27,7 @@ namespace torneTec.ModelCompare.IR
         /// <summary>
         /// The model tree of <see cref="XmlFile"/> (of the file registered for <paramref name="modelType"/> when no file is set):
         /// a <see cref="SimulinkNode"/> holding the model's root system (SlRootSystem) with its blocks (Block) and subsystems (System),
-        /// the blocks carrying their parameters (SP, TP) and block type.
+        /// the blocks carrying their parameters (SP, TP) and block type; every node of it belongs to the tree of <paramref name="modelType"/>.
         /// </summary>
         /// <exception cref="IRException">The file cannot be read (FileAccess) or is no model dump (ImportError).</exception>
         public SimulinkNode GenerateIr(ModelType modelType)
@@ -62,6 +62,8 @@ namespace torneTec.ModelCompare.IR
             root.Add(rootSystemNode);
             if (rootSystem != null)
                 AddContent(rootSystemNode, rootSystem);
+            foreach (BasicNode node in root.SelfAndDescendants())
+                node.TreeType = modelType;
             return root;
         }
 

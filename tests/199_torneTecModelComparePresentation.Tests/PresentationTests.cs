@@ -185,14 +185,15 @@ public class PresentationTests : IDisposable
         }
     }
 
-    /// <summary>The tree's "colorize differences" run (IRModelTreeViews.PerformMainHighlight) on the MATLAB stand-in, with a colour that mdiff.ini redefines.</summary>
+    /// <summary>The tree's "colorize differences" run (IRModelTreeViews.PerformMainHighlight) on the MATLAB stand-in, with a colour that mdiff.ini redefines,
+    /// on each tree: the side is that of the tree the node belongs to, as the dump gives it.</summary>
     [Fact]
     public void ColorizeDifferences_EachBlockTakesTheMergeHighlightColourOfItsKind()
     {
         RegisterServices();
         File.WriteAllText(Path.Combine(GlobalData.FullSettingsPath, "mdiff.ini"), "[Colors]\nDeleted=Blue,Cyan\n");
         ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(
-            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3"))));
+            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add"))));
         var comparisonRun = new Comparison(session.AlgorithmParameters);
         comparisonRun.SetComparisonNodes(session.ReferenceIr, session.ComparisonIr, null, session.ReferenceIr, session.ComparisonIr, null);
         comparisonRun.Compare();
@@ -213,6 +214,21 @@ public class PresentationTests : IDisposable
 
                 Assert.Equal(block == "Gain" ? "yellow" : "cyan", matlab.Evaluate("get_param('plant/" + block + "','BackgroundColor')"));
                 Assert.Equal(block == "Gain" ? "black" : "blue", matlab.Evaluate("get_param('plant/" + block + "','ForegroundColor')"));
+            }
+
+            // On the comparison tree a block only there is added (green), a modified one takes the right side's colour (orange).
+            var comparisonMatlab = (MatlabClient)MatlabAdapter.ComparisonAdapter.MatlabAccess;
+            foreach (string block in new[] { "Add", "Gain" })
+            {
+                using (var provider = new HighlightProvider(MatlabAdapter.ComparisonAdapter, session, ModelType.Comparison))
+                {
+                    provider.StartMultipleHighlighting(false, true);
+                    provider.EnsureModelOpen(session.ComparisonIr);
+                    provider.HighlightDifferences(session.ComparisonIr.GetAllChildren().Where(n => n.Name == block).ToList(), false);
+                    Assert.Equal(1, provider.HighlightCounter);
+                }
+
+                Assert.Equal(block == "Add" ? "green" : "orange", comparisonMatlab.Evaluate("get_param('plant_v2/" + block + "','BackgroundColor')"));
             }
         }
         finally
