@@ -606,14 +606,14 @@ namespace DevExpress.XtraEditors.Repository
         {
         }
 
-        public void BeginInit() => this.BeginUpdate();
-
-        public void EndInit() => this.EndUpdate();
-
         protected RepositoryItem(Control owner)
         {
             this.Owner = owner;
         }
+
+        public void BeginInit() => this.BeginUpdate();
+
+        public void EndInit() => this.EndUpdate();
 
         public Control Owner { get; }
 
