@@ -598,8 +598,9 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>The settings of an editor; the members that change the editor act on it.</summary>
-    public partial class RepositoryItem
+    /// <summary>The settings of an editor; the members that change the editor act on it. A designer's initialization of the
+    /// settings is an update of them.</summary>
+    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize
     {
         public RepositoryItem()
         {
@@ -609,6 +610,10 @@ namespace DevExpress.XtraEditors.Repository
         {
             this.Owner = owner;
         }
+
+        public void BeginInit() => this.BeginUpdate();
+
+        public void EndInit() => this.EndUpdate();
 
         public Control Owner { get; }
 

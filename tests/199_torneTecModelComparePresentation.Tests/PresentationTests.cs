@@ -185,14 +185,15 @@ public class PresentationTests : IDisposable
         }
     }
 
-    /// <summary>The tree's "colorize differences" run (IRModelTreeViews.PerformMainHighlight) on the MATLAB stand-in, with a colour that mdiff.ini redefines.</summary>
+    /// <summary>The tree's "colorize differences" run (IRModelTreeViews.PerformMainHighlight) on the MATLAB stand-in, with a colour that mdiff.ini redefines,
+    /// on each tree: the side is that of the tree the node belongs to, as the dump gives it.</summary>
     [Fact]
     public void ColorizeDifferences_EachBlockTakesTheMergeHighlightColourOfItsKind()
     {
         RegisterServices();
         File.WriteAllText(Path.Combine(GlobalData.FullSettingsPath, "mdiff.ini"), "[Colors]\nDeleted=Blue,Cyan\n");
         ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(
-            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3"))));
+            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add"))));
         var comparisonRun = new Comparison(session.AlgorithmParameters);
         comparisonRun.SetComparisonNodes(session.ReferenceIr, session.ComparisonIr, null, session.ReferenceIr, session.ComparisonIr, null);
         comparisonRun.Compare();
@@ -214,10 +215,70 @@ public class PresentationTests : IDisposable
                 Assert.Equal(block == "Gain" ? "yellow" : "cyan", matlab.Evaluate("get_param('plant/" + block + "','BackgroundColor')"));
                 Assert.Equal(block == "Gain" ? "black" : "blue", matlab.Evaluate("get_param('plant/" + block + "','ForegroundColor')"));
             }
+
+            // On the comparison tree a block only there is added (green), a modified one takes the right side's colour (orange).
+            var comparisonMatlab = (MatlabClient)MatlabAdapter.ComparisonAdapter.MatlabAccess;
+            foreach (string block in new[] { "Add", "Gain" })
+            {
+                using (var provider = new HighlightProvider(MatlabAdapter.ComparisonAdapter, session, ModelType.Comparison))
+                {
+                    provider.StartMultipleHighlighting(false, true);
+                    provider.EnsureModelOpen(session.ComparisonIr);
+                    provider.HighlightDifferences(session.ComparisonIr.GetAllChildren().Where(n => n.Name == block).ToList(), false);
+                    Assert.Equal(1, provider.HighlightCounter);
+                }
+
+                Assert.Equal(block == "Add" ? "green" : "orange", comparisonMatlab.Evaluate("get_param('plant_v2/" + block + "','BackgroundColor')"));
+            }
         }
         finally
         {
             MatlabAdapter.DisposeAdapters();
+        }
+    }
+
+    /// <summary>The launcher's start with two dumps and its accelerated comparison (the dumps are taken as they are): the window loads,
+    /// its Shown handler builds the tree page with both model trees, and a merge reaches the loaded window (OnNodeMerge); then the licence
+    /// timer ends it.</summary>
+    [Fact]
+    public void WindowStart_ShowsBothModelTrees_AndAMergeRunsOnTheLoadedWindow()
+    {
+        RegisterServices();
+        ServiceProvider.Instance.Service<IModelCompareEnvironment>().AcceleratedModelComparison = true;
+        var form = new MainForm { DumpParameters = new ComparisonFileParameter
+        {
+            ReferenceDumpFile = Dump("plant", DumpBlock("Gain", "Gain", "2")),
+            ComparisonDumpFile = Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add")),
+        } };
+        ServiceProvider.Instance.RegisterService<torneTec.ModelCompare.DiffCalcBasics.Services.Interface.ISessionService>(new SessionService(form));
+        try
+        {
+            form.Show();
+
+            System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+            var trees = All(form).OfType<ModelTreeList>().ToList();
+            Assert.Equal(new[] { 2, 3 }, trees.Select(t => t.NodeCount).OrderBy(n => n));
+            MatlabAdapter.CreateMatlabAdapters(torneTec.ModelCompare.CommonHelpers.Interfaces.MatlabConnStrategy.StartNewInstance, null, null);
+            var merge = ServiceProvider.Instance.Service<MergeService>();
+            merge.ComparisonSession = form.ComparisonSession;
+            BasicNode gain = form.ComparisonSession.ComparisonIr.GetAllChildren().Single(n => n.Name == "Gain");
+
+            Assert.True(merge.SetSfProperties(gain, new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> { new System.Collections.Generic.KeyValuePair<string, string>("Gain", "2") }, true, "take the reference gain"));
+            Assert.True(form.ComparisonSession.IsDirty);
+            // The licence stays in force: the window's licence timer, once its messages run, refuses and ends the window.
+            Assert.Throws<LicenseException>(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+            });
+        }
+        finally
+        {
+            MatlabAdapter.DisposeAdapters();
+            form.Dispose();
         }
     }
 
