@@ -610,7 +610,16 @@ uint16_t ReadFloat64VectorFromDDKWrapper(void *p, const wch *name, double **vec,
 /* ---- typed access: the wrapper of each kind, its groups, children and properties ---- */
 #define CTOR(K) void *K##K##SecondWrapper(uint32_t h) { return DDObjectWrapper2(h); }
 
-/* Create<Group>Name: creates the group child; Get<Group>Handle: its handle; Has<Group>. */
+/* A group that an object lacks: its reason is left as the last message, as every failed DD call does. */
+static void group_not_found(Obj *o, const char *group)
+{
+    char where[4096], text[4400];
+    if (o) path_of(o, where, sizeof where); else snprintf(where, sizeof where, "(no object)");
+    snprintf(text, sizeof text, "%.4000s has no %.300s.", where, group);
+    add_msg(1, o ? o->h : 0xFFFFFFFF, DD_ERROR_OBJECT_NOT_FOUND, "Object not found", text, "DDObject::GetChildByPath");
+}
+
+/* Create<Group>Name: creates the group child; Get<Group>Handle: its handle (a missing group leaves a message); Has<Group>. */
 #define GROUP(K, G, GKIND)                                                                    \
     uint16_t K##Create##G##NameWrapper(void *p)                                               \
     {                                                                                         \
@@ -623,6 +632,7 @@ uint16_t ReadFloat64VectorFromDDKWrapper(void *p, const wch *name, double **vec,
     {                                                                                         \
         Obj *o = obj_of(p), *c = o ? child(o, #G) : NULL;                                     \
         *err = c ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                         \
+        if (!c) group_not_found(o, #G);                                                       \
         return c ? c->h : 0xFFFFFFFF;                                                         \
     }                                                                                         \
     uint8_t K##Has##G##Wrapper(void *p) { Obj *o = obj_of(p); return o && child(o, #G) ? 1 : 0; }

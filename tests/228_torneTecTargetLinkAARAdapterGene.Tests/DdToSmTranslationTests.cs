@@ -85,11 +85,12 @@ public sealed class DdToSmTranslationTests : IDisposable
         Assert.Equal(("SpeedChanged", "Speed", BaseTypeEnum.UInt16), (changed.Name, changed.TypedefRef.Name, changed.TypedefRef.BaseTypeEnum));
     }
 
-    /// <summary>A DD without the tl_adaptiveplatformtypes module, or without a creator option, is refused with the reason.</summary>
+    /// <summary>A DD without the tl_adaptiveplatformtypes module, without a creator option or without the creator options, is refused with the reason.</summary>
     [Theory]
-    [InlineData("\tSimFrameCodeFolder=out/sim", "Could not get tl_adaptiveplatformtypes Module object in Subsystem")]
-    [InlineData("", "Unexpected DD API error: /Subsystems/Controller/SubsystemInfo/Info/CreatorOptions has no property SimFrameCodeFolder.")]
-    public void Translate_SubsystemWithoutAdaptivePlatformTypes_IsRefusedWithTheReason(string simFrameCodeFolder, string reason)
+    [InlineData("\tSimFrameCodeFolder=out/sim", true, "Could not get tl_adaptiveplatformtypes Module object in Subsystem")]
+    [InlineData("", true, "Unexpected DD API error: /Subsystems/Controller/SubsystemInfo/Info/CreatorOptions has no property SimFrameCodeFolder.")]
+    [InlineData("", false, "Unexpected DD API error: /Subsystems/Controller/SubsystemInfo/Info has no CreatorOptions.")]
+    public void Translate_SubsystemWithoutAdaptivePlatformTypes_IsRefusedWithTheReason(string simFrameCodeFolder, bool withCreatorOptions, string reason)
     {
         const string S = "/Subsystems/Controller";
         var ddFile = Path.Combine(this.dir, "model.dd");
@@ -100,7 +101,7 @@ public sealed class DdToSmTranslationTests : IDisposable
             S + "/SubsystemInfo\tGeneric",
             S + "/SubsystemInfo/Info\tSubsystemInfo\tBlockPath=plant/Controller\tModel=plant",
             S + "/SubsystemInfo/Info/CreatorOptions\tGeneric\tOutputRootFolder=out\tProductionCodeFolder=out/prod" + simFrameCodeFolder,
-        });
+        }.Where(line => withCreatorOptions || !line.Contains("CreatorOptions")));
 
         DdToSmTranslationControl.Boot();
         DdToSmTranslationControl.GetTranslateDdToSmTranslation().Options.DdPath = ddFile;
