@@ -29,7 +29,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             return written;
         }
 
-        /// <summary>The text of one file: header comment, includes, variables, then in the file's namespaces typedefs, classes and functions.</summary>
+        /// <summary>The text of one file: header comment, includes, in the file's namespaces typedefs, then variables, then in the file's namespaces classes and functions.</summary>
         public string Render(CmFile file, bool isHeader)
         {
             var text = new StringBuilder();
@@ -68,6 +68,22 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             }
 
             text.AppendLine();
+            var namespaces = file.NamespaceList ?? new List<string>();
+            // Typedefs go first, in the file's namespaces: the variables below may be of their types.
+            if (file.Typedefs.Count > 0)
+            {
+                OpenNamespaces(text, namespaces);
+                foreach (var type in file.Typedefs)
+                {
+                    text.AppendLine($"typedef {type.BaseType?.Name} {type.Name}");
+                    WriteBlock(text, type.Definition ?? new CodeBlock(), 0, true);
+                    text.AppendLine($"{type.Name};").AppendLine();
+                }
+
+                CloseNamespaces(text, namespaces);
+                text.AppendLine();
+            }
+
             // Variables stand in the namespace of their key (global for an empty key), outside the namespaces of the file; one
             // declared extern is defined in another file.
             foreach (var pair in file.VariablesDic)
@@ -85,19 +101,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
                 text.Append(string.Concat(pair.Key.Select(n => "}\n"))).AppendLine();
             }
 
-            var namespaces = file.NamespaceList ?? new List<string>();
-            foreach (var name in namespaces)
-            {
-                text.AppendLine($"namespace {name} {{");
-            }
-
-            foreach (var type in file.Typedefs)
-            {
-                text.AppendLine($"typedef {type.BaseType?.Name} {type.Name}");
-                WriteBlock(text, type.Definition ?? new CodeBlock(), 0, true);
-                text.AppendLine($"{type.Name};").AppendLine();
-            }
-
+            OpenNamespaces(text, namespaces);
             foreach (var cmClass in file.Classes)
             {
                 text.AppendLine($"class {cmClass.Name}{(string.IsNullOrEmpty(cmClass.InheritFromClass) ? string.Empty : " : public " + cmClass.InheritFromClass)}");
@@ -132,10 +136,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
                 text.AppendLine();
             }
 
-            foreach (var name in Enumerable.Reverse(namespaces))
-            {
-                text.AppendLine($"}} /* namespace {name} */");
-            }
+            CloseNamespaces(text, namespaces);
 
             if (guard != null)
             {
@@ -143,6 +144,22 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             }
 
             return text.ToString();
+        }
+
+        private static void OpenNamespaces(StringBuilder text, List<string> namespaces)
+        {
+            foreach (var name in namespaces)
+            {
+                text.AppendLine($"namespace {name} {{");
+            }
+        }
+
+        private static void CloseNamespaces(StringBuilder text, List<string> namespaces)
+        {
+            foreach (var name in Enumerable.Reverse(namespaces))
+            {
+                text.AppendLine($"}} /* namespace {name} */");
+            }
         }
 
         /// <summary>" = value" of a scalar, " = { values }" of another variable, empty where it has no assignment.</summary>

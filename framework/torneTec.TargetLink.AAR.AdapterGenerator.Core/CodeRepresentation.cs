@@ -228,7 +228,19 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.CodeE
     using System.Collections.Generic;
     using System.Linq;
 
-    public enum TlErrorEnum { NoError, TL_OK, TL_NOT_OK, TL_UPDATE_NOT_OK, FindService, FindServiceFail, GetEventFail, IllegalHandle, InitFail, KvsDbNoNewSampleAvailable, MethodCallFail, StdTypesErrornoneremote, StdTypesErrornonewsamplesavailable, StdTypesErrornoservice, StdTypesErrornotsubscribed, StdTypesErrorproxyinstancenotset, StdTypesErrorservicestatenotavailable, StdTypesErrorskeletoninstancenotset, SubscribeFail, TlResultNoNewData, TlResultNotSubscribed, TlResultOk, TlServiceNotInFullOperationMode, UndefinedFail }
+    /// <summary>
+    /// The TargetLink error kinds. The generator names a kind by what went wrong where (NoError, IllegalHandle, …); each
+    /// of these is one of the kinds the error codes are written for (StdTypesError…), so it stands as that kind's value.
+    /// </summary>
+    public enum TlErrorEnum
+    {
+        StdTypesErrornoneremote, StdTypesErrornonewsamplesavailable, StdTypesErrornoservice, StdTypesErrornotsubscribed, StdTypesErrorproxyinstancenotset,
+        StdTypesErrorservicestatenotavailable, StdTypesErrorskeletoninstancenotset, FindServiceFail, GetEventFail, InitFail, MethodCallFail, UndefinedFail,
+        NoError = StdTypesErrornoneremote, TL_OK = StdTypesErrornoneremote, TlResultOk = StdTypesErrornoneremote,
+        IllegalHandle = StdTypesErrorproxyinstancenotset, TL_NOT_OK = StdTypesErrorproxyinstancenotset, TL_UPDATE_NOT_OK = StdTypesErrorskeletoninstancenotset,
+        FindService = StdTypesErrornoservice, SubscribeFail = StdTypesErrorservicestatenotavailable, TlServiceNotInFullOperationMode = StdTypesErrorservicestatenotavailable,
+        TlResultNotSubscribed = StdTypesErrornotsubscribed, TlResultNoNewData = StdTypesErrornonewsamplesavailable, KvsDbNoNewSampleAvailable = StdTypesErrornonewsamplesavailable,
+    }
 
     /// <summary>A piece of generated code: a line, a preprocessor line or a block of pieces.</summary>
     public abstract class CodeElement
@@ -584,7 +596,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentati
         public string Name { get; set; }
         public string NamespaceString { get; set; }
         public uint Priority { get; set; }
-        public double CycleTime { get; set; }
+        /// <summary>The period as a C++ duration expression (e.g. 10ms).</summary>
+        public string CycleTime { get; set; }
     }
 
     public class ImMethod

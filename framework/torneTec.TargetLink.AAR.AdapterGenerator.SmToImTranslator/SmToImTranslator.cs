@@ -60,6 +60,23 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     {
                         output.SkeletonImplClasses.Add(TranslateSkeletonImplClass(component, port, subsystem, subsystemIndex, module));
                     }
+
+                    foreach (var port in component.DiagnosticProvidePorts)
+                    {
+                        var dataIdentifier = port.DiagnosticDataIdentifierInterfaceRef;
+                        if (port.DataIdentiferIntfImplModule != null && dataIdentifier != null)
+                        {
+                            output.DiagDataIdentifierImplClasses.Add(TranslateDiagImplClass(new ImDiagDataIdentifierImplClass(), port.DataIdentiferIntfImplModule, dataIdentifier.Name, dataIdentifier.Namespace, component, port, subsystem, subsystemIndex, module,
+                                ("Read", dataIdentifier.DiagnosticDataIdentifierInterfaceRead), ("Write", dataIdentifier.DiagnosticDataIdentifierInterfaceWrite)));
+                        }
+
+                        var routine = port.DiagnosticRoutineInterfaceRef;
+                        if (port.RoutineIntfImplModule != null && routine != null)
+                        {
+                            output.DiagRoutineInterfaceImplClasses.Add(TranslateDiagImplClass(new ImDiagRoutineInterfaceImplClass(), port.RoutineIntfImplModule, routine.Name, routine.Namespace, component, port, subsystem, subsystemIndex, module,
+                                ("Start", routine.DiagnosticRoutineStart), ("Stop", routine.DiagnosticRoutineStop), ("RequestResults", routine.DiagnosticRoutineRequestResult)));
+                        }
+                    }
                 }
             }
 
@@ -110,8 +127,13 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 CorrespondingAdapterCodeModule = adapterCodeModule,
             };
             adapterClass.CppFileIncludesList.Add(new ImFile { FileName = module.HeaderFileName });
+            adapterClass.HFileIncludesList.Add(new ImFile { FileName = imEnvironment.CodeGenInfos.AdaptivePlatformtypesName });
+            // The scheduler loop of the class's Run uses these standard headers.
+            adapterClass.CppFileSystemIncludesList.AddRange(new[] { "array", "atomic", "cstdint", "functional", "thread" }.Select(h => new ImFile { FileName = h }));
 
-            foreach (var function in component.AdaptiveFunctions)
+            // A function that implements a provided or diagnostic method runs when the method is called, not by the scheduler.
+            foreach (var function in component.AdaptiveFunctions.Where(f => !f.MethodAccesses.Any(a => a.ServicePort is SmServiceProvidePort)
+                         && f.DiagnosticDataIdentifierAccess.Count + f.DiagnosticRoutineAccess.Count == 0))
             {
                 var scheduler = component.SchedulerConfigs.FirstOrDefault(s => s.AdaptiveAutosarFunctionSrcRef == function.SrcRef);
                 adapterClass.AarFunctions.Add(new ImAarFunction
@@ -119,7 +141,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     Name = function.Name,
                     NamespaceString = NamespaceString(NamespaceList(function.Namespace)),
                     Priority = scheduler?.Priority ?? 0,
-                    CycleTime = scheduler != null && scheduler.Period > 0 ? scheduler.Period : function.SampleTime,
+                    CycleTime = Duration(scheduler != null && scheduler.Period > 0 ? scheduler.Period : function.SampleTime),
                 });
                 if (function.Module != null)
                 {
@@ -155,6 +177,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
 
             module.SourceFile.FileName = component.AdapterModule.SourceFileName;
             module.HeaderFile.FileName = component.AdapterModule.HeaderFileName;
+            module.CppFileIncludesList.Add(new ImFile { FileName = component.AdapterModule.HeaderFileName });
             module.HFileIncludesList.Add(new ImFile { FileName = imEnvironment.CodeGenInfos.AdaptivePlatformtypesName });
             var skeletonPrefix = $"SkeletonContainer_{component.Name}_{subsystem.Name}_Instance.";
             var proxyPrefix = $"ProxyContainer_{component.Name}_{subsystem.Name}_Instance.";
@@ -210,6 +233,32 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     call.GlobalServiceRegisterInstancePrefix = proxyPrefix;
                     call.GlobalServiceRegisterStructElementName = item.ItemName;
                     functions.MethodCallFunctions[call.FunctionName] = call;
+                }
+
+                // A method access through a provide port makes the function the method's implementation, a diagnostic access the
+                // implementation of the diagnostic method; the skeleton or diagnostic class hands the call on to it.
+                foreach (var access in function.MethodAccesses.Where(a => a.ServicePort is SmServiceProvidePort && a.ServicePort.InterfaceRef != null && a.DataProtoTypeRef != null))
+                {
+                    var implementation = TranslateMethodImpl(access.DataProtoTypeRef, access.ServicePort.Name, access.ServicePort.InterfaceRef.Name, access.ServicePort.InterfaceRef.Namespace, null, component, subsystem);
+                    AddMethodImpl(module, implementation, access, function);
+                    if (!module.HFileIncludesNotSilList.Any(f => f.FileName == AraComHeader(access.ServicePort.InterfaceRef, "skeleton").FileName))
+                    {
+                        module.HFileIncludesNotSilList.Add(AraComHeader(access.ServicePort.InterfaceRef, "skeleton"));
+                    }
+                }
+
+                foreach (var access in function.DiagnosticDataIdentifierAccess.Cast<SmServiceAccessDescription<SmMethod>>().Concat(function.DiagnosticRoutineAccess)
+                             .Where(a => a.DiagnosticServicePort != null && a.DataProtoTypeRef != null))
+                {
+                    var port = access.DiagnosticServicePort;
+                    var kind = (access as SmDiagnosticDataIdentifierAccess)?.MethodKind ?? ((SmDiagnosticRoutineInterfaceAccess)access).MethodKind;
+                    var name = port.DiagnosticDataIdentifierInterfaceRef?.Name ?? port.DiagnosticRoutineInterfaceRef?.Name;
+                    var implementation = TranslateMethodImpl(access.DataProtoTypeRef, port.Name, name, port.DiagnosticDataIdentifierInterfaceRef?.Namespace ?? port.DiagnosticRoutineInterfaceRef?.Namespace, kind, component, subsystem);
+                    AddMethodImpl(module, implementation, access, function);
+                    if (!module.HFileIncludesList.Any(f => f.FileName == DiagHeader(name, port.DiagnosticDataIdentifierInterfaceRef?.Namespace ?? port.DiagnosticRoutineInterfaceRef?.Namespace)))
+                    {
+                        module.HFileIncludesList.Add(new ImFile { FileName = DiagHeader(name, port.DiagnosticDataIdentifierInterfaceRef?.Namespace ?? port.DiagnosticRoutineInterfaceRef?.Namespace) });
+                    }
                 }
 
                 foreach (var access in function.PersistencyReadAccesses.Where(a => a.PersistencyPort != null && a.DataProtoTypeRef != null))
@@ -353,6 +402,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     InstanceSpecifier = instance,
                     ServiceIdentifier = $"ara::core::InstanceSpecifier(ara::core::StringView(\"{instance}\"))",
                     ServiceHandleSelection = "auto ServiceHandle = HandleContainer.front();",
+                    // The service is searched asynchronously: its handler makes the proxy and subscribes it to its events.
+                    FindServiceMode = FindServiceModeEnum.Async,
                 };
                 register.GlobalServiceRegisterInitItems.Add(item);
                 register.GlobalServiceRegHList.Add("std::unique_ptr<" + item.FullQualifiedName + "> " + itemName + ";");
@@ -413,9 +464,20 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 IsSetSkeletonInstanceFunctionCallRequired = adapterCodeModule.ContainerElements.SkeletonRegister.GlobalServiceRegisterInitItems.Any(i => i.ServicePortName == port.Name),
             };
             implClass.HFileIncludesList.Add(AraComHeader(port.InterfaceRef, "skeleton"));
-            if (implClass.IsSetSkeletonInstanceFunctionCallRequired)
+            implClass.CppFileIncludesList.Add(new ImFile { FileName = module.HeaderFileName });
+            foreach (var method in port.InterfaceRef.Methods)
+            {
+                implClass.ImMethods.Add(ImplementedMethod(adapterCodeModule, method, port.Name, port.InterfaceRef.Name, port.InterfaceRef.Namespace, null, component, subsystem));
+            }
+
+            if (implClass.IsSetSkeletonInstanceFunctionCallRequired || implClass.ImMethods.Any(m => m.WithBody))
             {
                 implClass.CppFileIncludesList.Add(new ImFile { FileName = adapterCodeModule.HeaderFile.FileName });
+            }
+
+            if (implClass.ImMethods.Count > 0)
+            {
+                implClass.CppFileIncludesList.Add(new ImFile { FileName = "stdexcept" });
             }
 
             foreach (var field in port.InterfaceRef.Fields)
@@ -435,6 +497,138 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
 
             return implClass;
         }
+
+        /// <summary>A period in seconds as a C++ duration literal in the largest whole unit (0.01 gives 10ms).</summary>
+        private static string Duration(double seconds)
+        {
+            long nanoseconds = (long)System.Math.Round(seconds * 1e9);
+            return nanoseconds % 1000000 == 0 ? nanoseconds / 1000000 + "ms" : nanoseconds % 1000 == 0 ? nanoseconds / 1000 + "us" : nanoseconds + "ns";
+        }
+
+        /// <summary>
+        /// The class that implements a diagnostic interface of a diagnostic provide port: named as the header of the port's
+        /// implementation module, derived from the interface's class, offered under the instance specifier of the port; each
+        /// method of the interface (its kind names it in code) hands the call on to the function of the adapter code module
+        /// that a diagnostic access of an adaptive function made, else it throws.
+        /// </summary>
+        private static T TranslateDiagImplClass<T>(T implClass, SmDdModule module, string interfaceName, SmNamespace interfaceNamespace, SmSoftwareComponent component, SmDiagnosticProvidePort port, SmSubsystem subsystem, int subsystemIndex, ImAdapterCodeModule adapterCodeModule, params (string Kind, SmMethod Method)[] methods)
+            where T : ImDiagImplClass
+        {
+            var namespaces = NamespaceList(component.Namespace);
+            var executable = subsystem.Executables.FirstOrDefault(e => e.RootSwComponentPrototype?.RefSoftwareComponentName == component.Name);
+            implClass.ClassName = string.IsNullOrEmpty(module.HeaderFileName) ? module.Name : System.IO.Path.GetFileNameWithoutExtension(module.HeaderFileName);
+            implClass.ShortName = port.Name;
+            implClass.SwcName = component.Name;
+            implClass.ImSubsystemInfoColIndex = subsystemIndex;
+            implClass.Namespace = namespaces;
+            implClass.NamespaceString = NamespaceString(namespaces);
+            implClass.SourceFile = new ImFile { FileName = module.SourceFileName };
+            implClass.HeaderFile = new ImFile { FileName = module.HeaderFileName };
+            implClass.InheritFromClass = NamespaceString(NamespaceList(interfaceNamespace)) + interfaceName + "::" + interfaceName;
+            implClass.InstanceIdentificationSting = executable == null
+                ? component.Name + "/" + port.Name
+                : executable.Name + "/" + executable.RootSwComponentPrototype.Name + "/" + port.Name;
+            implClass.HFileIncludesList.Add(new ImFile { FileName = DiagHeader(interfaceName, interfaceNamespace) });
+            implClass.HFileIncludesList.Add(new ImFile { FileName = ImEnvironment.GetImEnvironment().CodeGenInfos.AdaptivePlatformtypesName });
+            implClass.CppFileIncludesList.Add(new ImFile { FileName = module.HeaderFileName });
+            implClass.CppFileIncludesList.Add(new ImFile { FileName = "stdexcept" });
+            foreach (var (kind, method) in methods.Where(m => m.Method != null))
+            {
+                var imMethod = ImplementedMethod(adapterCodeModule, method, port.Name, interfaceName, interfaceNamespace, kind, component, subsystem);
+                implClass.ImMethods.Add(imMethod);
+                implClass.DiagMethodTypeDict[imMethod] = kind;
+            }
+
+            if (implClass.ImMethods.Any(m => m.WithBody))
+            {
+                implClass.CppFileIncludesList.Add(new ImFile { FileName = adapterCodeModule.HeaderFile.FileName });
+            }
+
+            return implClass;
+        }
+
+        /// <summary>A method of a skeleton or diagnostic class: with a body where the adapter code module implements it.</summary>
+        private static ImMethod ImplementedMethod(ImAdapterCodeModule adapterCodeModule, SmMethod method, string portName, string interfaceName, SmNamespace interfaceNamespace, string diagnosticKind, SmSoftwareComponent component, SmSubsystem subsystem)
+        {
+            var implementation = TranslateMethodImpl(method, portName, interfaceName, interfaceNamespace, diagnosticKind, component, subsystem);
+            adapterCodeModule.FunctionElements.MethodImplFunctions.TryGetValue(implementation.FunctionName, out var implemented);
+            return new ImMethod { DdRef = method.SrcRef, WithBody = implemented != null, MethodImplFunction = implemented ?? implementation };
+        }
+
+        /// <summary>
+        /// The implementation of a provided (or diagnostic) method: it takes the method's inputs (by const reference), calls the
+        /// adaptive function with the inputs and the addresses of locals for the outputs, and fulfils the promise with the
+        /// outputs (unless fire-and-forget); the application errors of the method, by domain, are the errors it may set.
+        /// </summary>
+        private static ImMethodImplFunction TranslateMethodImpl(SmMethod method, string portName, string interfaceName, SmNamespace interfaceNamespace, string diagnosticKind, SmSoftwareComponent component, SmSubsystem subsystem)
+        {
+            var implementation = new ImMethodImplFunction
+            {
+                FunctionName = $"{diagnosticKind ?? "Process"}_{method.Name}_{portName}_{component.Name}_{subsystem.Name}",
+                DataPrototypeName = method.Name,
+                FireAndForget = method.FireAndForget,
+                InterfaceName = interfaceName,
+                FunctionNamespace = NamespaceString(NamespaceList(interfaceNamespace)),
+                IsDiagnosticMethod = diagnosticKind != null,
+                DiagnosticMethodReturnType = diagnosticKind == null ? null : diagnosticKind == "Write" ? "void" : interfaceName + (diagnosticKind == "Read" ? string.Empty : diagnosticKind) + "Output",
+            };
+            int outSuffix = method.OperationArguments.Count;
+            foreach (var argument in method.OperationArguments)
+            {
+                int index = implementation.Names.Count;
+                implementation.Names.Add(new ImIdentifier { Name = argument.Name });
+                var type = TypeName(argument.TypedefRef);
+                if (argument.ArgumentKindEnum != ArgumentDirectionEnum.OUT)
+                {
+                    implementation.MethodInputParams.Add(new ImParam { Name = argument.Name, Type = type, WithReference = true, WithConstCast = true, IndexName = index });
+                }
+
+                if (argument.ArgumentKindEnum == ArgumentDirectionEnum.IN)
+                {
+                    implementation.AdaptiveTlFunctionParams.Add(new ImParam { Type = argument.TypedefRef?.Components.Count > 0 ? "&" : string.Empty, IndexName = index });
+                    continue;
+                }
+
+                var init = argument.ArgumentKindEnum == ArgumentDirectionEnum.INOUT
+                    ? Core.Interfaces.IntermediateRepresentation.Enums.InitTypeEnum.MemberInit
+                    : Core.Interfaces.IntermediateRepresentation.Enums.InitTypeEnum.NoInit;
+                implementation.MethodOutputInitList.Add(new ImParam { Type = type + " ", IndexName = index, IndexAppendix = outSuffix, Init = init });
+                implementation.AdaptiveTlFunctionParams.Add(new ImParam { Type = "&", IndexName = index, IndexAppendix = outSuffix });
+                implementation.MethodPromiseOutputsList.Add(new ImParam { Type = string.Empty, IndexName = index, IndexAppendix = outSuffix });
+            }
+
+            implementation.Names.Add(new ImIdentifier { Name = "Out" });
+            var domains = new Dictionary<SmApApplicationErrorDomain, ImApplicationErrorDomain>();
+            foreach (var error in method.PossibleApApplicationErrors.Concat(method.PossibleApApplicationErrorSets.SelectMany(e => e.ApApplicationErrors)).Where(e => e.ApApplicationErrorDomain != null))
+            {
+                if (!domains.TryGetValue(error.ApApplicationErrorDomain, out var domain))
+                {
+                    domain = domains[error.ApApplicationErrorDomain] = new ImApplicationErrorDomain { Name = error.ApApplicationErrorDomain.Name, DomainNamespace = NamespaceString(NamespaceList(error.ApApplicationErrorDomain.Namespace)) };
+                    implementation.ApApplicationErrorDomainDic[domain] = new Dictionary<long, string>();
+                }
+
+                implementation.ApApplicationErrorDomainDic[domain][error.ErrorCode] = error.Name;
+            }
+
+            return implementation;
+        }
+
+        /// <summary>Puts an implementation into the adapter code module: the access's adaptive function (its header included) and error handling.</summary>
+        private static void AddMethodImpl(ImAdapterCodeModule module, ImMethodImplFunction implementation, SmAccessDescription<SmMethod> access, SmAdaptiveFunction function)
+        {
+            implementation.ErrorHandlingFlag = access.EnableAraErrorCode;
+            implementation.AdaptiveTlFunctionName = function.Name;
+            implementation.AdaptiveTlFunctionNamespace = NamespaceString(NamespaceList(function.Namespace));
+            module.FunctionElements.MethodImplFunctions[implementation.FunctionName] = implementation;
+            foreach (var header in new[] { function.Module?.HeaderFileName, "stdexcept" }.Where(h => h != null && !module.CppFileIncludesList.Any(f => f.FileName == h)))
+            {
+                module.CppFileIncludesList.Add(new ImFile { FileName = header });
+            }
+        }
+
+        /// <summary>The header of the class of a diagnostic interface: "ns/interface.h".</summary>
+        private static string DiagHeader(string interfaceName, SmNamespace interfaceNamespace) =>
+            string.Concat(NamespaceList(interfaceNamespace).Select(n => n + "/")) + interfaceName.ToLowerInvariant() + ".h";
 
         /// <summary>The symbols of a namespace and its parents, outermost first.</summary>
         private static List<string> NamespaceList(SmNamespace smNamespace)

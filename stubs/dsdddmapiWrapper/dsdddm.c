@@ -53,6 +53,10 @@ static const struct { const char *name; int id; } kinds[] = {
     {"PersistencyDatabaseReadAccessDescription", 321}, {"PersistencyDatabaseWriteAccessDescription", 322},
     {"PersistencyRequirePort", 323}, {"PersistencyProvidePort", 324}, {"PersistencyProvideRequirePort", 325}, {"OperationArgument", 135},
     {"MethodAccessDescription", 293}, {"Function", 23}, {"FunctionInstance", 22},
+    {"DiagnosticProvidePort", 347}, {"DiagnosticRoutineInterface", 348}, {"DiagnosticDataIdentifierInterface", 349},
+    {"DiagnosticRoutineAccessDescription", 350}, {"DiagnosticDataIdentifierAccessDescription", 351},
+    {"DiagnosticDataIdentifierInterfaceRead", 357}, {"DiagnosticDataIdentifierInterfaceWrite", 358},
+    {"DiagnosticRoutineInterfaceStart", 359}, {"DiagnosticRoutineInterfaceStop", 360}, {"DiagnosticRoutineInterfaceRequestResult", 361},
 };
 
 static int kind_id(const char *name)

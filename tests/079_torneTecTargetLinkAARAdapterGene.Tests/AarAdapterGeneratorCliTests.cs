@@ -40,6 +40,232 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
     [Fact]
     public void Generate_DdWithAdaptiveComponent_WritesAdapterModuleAdapterClassAndMainFile()
     {
+        this.WriteModel();
+
+        var (exitCode, output) = this.Run("model.dd Controller aar.log");
+
+        Assert.Equal(0, exitCode);
+        Assert.Contains("9 files of the adapter code of subsystem Controller written.", output);
+        var prod = Path.Combine(this.dir, "out", "prod");
+        var adapter = File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp"));
+        Assert.Contains("void Send_SpeedChanged_SpeedOut_Ctrl_Controller(Speed InParam)", adapter);
+        Assert.Contains("#else\n    Sa1_Speed = InParam;\n#endif", adapter.Replace("\r", string.Empty));
+        Assert.Contains("app::proxy::SpeedServiceProxy::StartFindService(", adapter);
+        Assert.Contains("ara::core::InstanceSpecifier(ara::core::StringView(\"Plant/SpeedProvider\")));", adapter);
+        Assert.Contains("app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->SpeedChanged.GetNewSamples(FcnSetOutParam, 1);", adapter);
+        Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
+        Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->Limit.Update(InParam);", adapter);
+        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Limit.Get();", adapter);
+        Assert.Contains("void Call_Reset_SpeedIn_Find_Ctrl_Controller(Speed Target, Speed* Previous)", adapter);
+        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Reset(Target);", adapter);
+        Assert.Contains("*Previous = MethodCallOutArgs.Previous;", adapter);
+        Assert.Contains("ara::per::OpenKeyValueStorage(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/Nvm\")));", adapter);
+        Assert.Contains("auto ResultGetValue = ResultGetKVS.Value()->GetValue<UInt32>(ara::core::StringView(\"Counter\"));", adapter);
+        var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
+        Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", adapterHeader);
+        Assert.Contains("std::unique_ptr<app::proxy::SpeedServiceProxy> SpeedIn_Find;", adapterHeader);
+        var header = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.h"));
+        Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* araCoreError);\n    void Run();", header.Replace("\r", string.Empty));
+        var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
+        Assert.Contains("Step_Entry.callable = Step;", source);
+        Assert.Contains("app::SetSkeletonInstance_SpeedOut_SpeedService_Ctrl_Controller(this);", File.ReadAllText(Path.Combine(prod, "ctrl_speedservice.cpp")));
+        var main = File.ReadAllText(Path.Combine(prod, "main.cpp"));
+        Assert.Contains("app::ctrl_speedservice SpeedOut(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/SpeedOut\")), ara::com::MethodCallProcessingMode::kEvent);", main);
+        Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
+        Assert.Contains("Ctrl.Init(&araCoreError);", main);
+    }
+
+    /// <summary>
+    /// Declarations of the ara:: API, of the proxy, skeleton and diagnostic class of the model's interfaces and of the code
+    /// TargetLink writes for the subsystem (platform types, the component's functions): enough for a syntax check.
+    /// </summary>
+    private static readonly System.Collections.Generic.Dictionary<string, string> Headers = new System.Collections.Generic.Dictionary<string, string>
+    {
+        ["ara/core/initialization.h"] = @"/* Declarations of the ara:: API the adapter files use (syntax check only). */
+#pragma once
+#include <cstdint>
+#include <functional>
+#include <memory>
+#include <string_view>
+#include <vector>
+namespace ara {
+namespace core {
+using StringView = std::string_view;
+class InstanceSpecifier { public: explicit InstanceSpecifier(StringView); };
+class ErrorDomain { public: std::uint64_t Id() const; };
+class ErrorCode { public: ErrorCode(std::int32_t, const ErrorDomain&); std::int32_t Value() const; const ErrorDomain& Domain() const; };
+template <typename T> class Result { public: explicit operator bool() const; bool HasValue() const; T& Value() &; T&& Value() &&; ErrorCode Error() const; };
+template <> class Result<void> { public: explicit operator bool() const; bool HasValue() const; ErrorCode Error() const; };
+template <typename T> class Future { public: T get(); };
+template <typename T> class Promise { public: void set_value(T); void SetError(ErrorCode); Future<T> get_future(); };
+template <> class Promise<void> { public: void set_value(); void SetError(ErrorCode); Future<void> get_future(); };
+Result<void> Initialize();
+Result<void> Deinitialize();
+}
+namespace com {
+class InstanceIdentifier { public: explicit InstanceIdentifier(core::StringView); };
+class FindServiceHandle {};
+template <typename T> using ServiceHandleContainer = std::vector<T>;
+template <typename T> using SamplePtr = std::unique_ptr<T>;
+template <typename T> using SampleAllocateePtr = std::unique_ptr<T>;
+enum class SubscriptionState { kSubscribed, kNotSubscribed, kSubscriptionPending };
+enum class MethodCallProcessingMode { kPoll, kEvent, kEventSingleThread };
+template <typename T> class ProxyEvent {
+public:
+    core::Result<void> Subscribe(std::size_t);
+    SubscriptionState GetSubscriptionState() const;
+    template <typename F> core::Result<std::size_t> GetNewSamples(F&&, std::size_t) { return {}; }
+};
+template <typename T> class ProxyField { public: using FieldType = T; core::Future<T> Get(); core::Future<T> Set(const T&); };
+template <typename T> class SkeletonEvent { public: core::Result<SampleAllocateePtr<T>> Allocate(); void Send(SampleAllocateePtr<T>); void Send(const T&); };
+template <typename T> class SkeletonField {
+public:
+    using FieldType = T;
+    core::Result<void> Update(const T&);
+    core::Result<void> RegisterSetHandler(std::function<core::Future<T>(const T&)>);
+};
+}
+namespace per {
+template <typename T> using SharedHandle = std::shared_ptr<T>;
+class KeyValueStorage {
+public:
+    template <typename T> core::Result<T> GetValue(core::StringView) const;
+    template <typename T> core::Result<void> SetValue(core::StringView, const T&);
+    core::Result<void> SyncToStorage();
+};
+core::Result<SharedHandle<KeyValueStorage>> OpenKeyValueStorage(const core::InstanceSpecifier&);
+}
+}
+",
+        ["ara/exec/execution_client.h"] = @"/* Declarations of ara::exec (syntax check only). */
+#pragma once
+#include ""ara/core/initialization.h""
+namespace ara { namespace exec {
+enum class ExecutionState { kRunning };
+class ExecutionClient { public: core::Result<void> ReportExecutionState(ExecutionState) const; };
+} }
+",
+        ["tl_adaptiveplatformtypes.h"] = @"/* The platform types TargetLink writes for the subsystem (syntax check only). */
+#pragma once
+#include <cstdint>
+typedef std::uint16_t Speed;
+typedef std::uint32_t UInt32;
+typedef struct ErrorCode { UInt32 Code; std::uint64_t Domain; } ErrorCode;
+constexpr std::uint64_t TlErrorDomain = 0xC000000000230001U;
+constexpr std::int32_t TlErrorCode_E_OK = 0;
+constexpr std::int32_t TlErrorCode_E_NoService = 1;
+constexpr std::int32_t TlErrorCode_E_NotSubscribed = 2;
+constexpr std::int32_t TlErrorCode_E_ProxyInstanceNotSet = 3;
+constexpr std::int32_t TlErrorCode_E_SkeletonInstanceNotSet = 4;
+constexpr std::int32_t TlErrorCode_E_ServiceStateNotAvailable = 5;
+constexpr std::int32_t TlErrorCode_E_NoNewSamplesAvailable = 6;
+",
+        ["app/speedservice_proxy.h"] = @"/* The ara::com proxy of SpeedService (syntax check only). */
+#pragma once
+#include ""ara/core/initialization.h""
+#include ""tl_adaptiveplatformtypes.h""
+namespace app { namespace proxy {
+class SpeedServiceProxy {
+public:
+    class HandleType {};
+    struct ResetOutput { Speed Previous; };
+    explicit SpeedServiceProxy(const HandleType&);
+    static ara::core::Result<ara::com::FindServiceHandle> StartFindService(std::function<void(ara::com::ServiceHandleContainer<HandleType>, ara::com::FindServiceHandle)>, ara::core::InstanceSpecifier);
+    static ara::core::Result<ara::com::ServiceHandleContainer<HandleType>> FindService(ara::core::InstanceSpecifier);
+    ara::com::ProxyEvent<Speed> SpeedChanged;
+    ara::com::ProxyField<Speed> Limit;
+    ara::core::Future<ResetOutput> Reset(const Speed&);
+};
+} }
+",
+        ["app/speedservice_skeleton.h"] = @"/* The ara::com skeleton of SpeedService (syntax check only). */
+#pragma once
+#include ""ara/core/initialization.h""
+#include ""tl_adaptiveplatformtypes.h""
+namespace app { namespace skeleton {
+namespace fields { using Limit = ara::com::SkeletonField<Speed>; }
+class SpeedServiceSkeleton {
+public:
+    struct ResetOutput { Speed Previous; };
+    SpeedServiceSkeleton(ara::com::InstanceIdentifier, ara::com::MethodCallProcessingMode);
+    SpeedServiceSkeleton(ara::core::InstanceSpecifier, ara::com::MethodCallProcessingMode);
+    virtual ~SpeedServiceSkeleton();
+    ara::core::Result<void> OfferService();
+    void StopOfferService();
+    ara::com::SkeletonEvent<Speed> SpeedChanged;
+    fields::Limit Limit;
+    virtual ara::core::Future<ResetOutput> Reset(const Speed& Target) = 0;
+};
+} }
+",
+        ["app/diddata.h"] = @"/* The ara::diag class of data identifier DidData (syntax check only). */
+#pragma once
+#include ""ara/core/initialization.h""
+#include ""tl_adaptiveplatformtypes.h""
+namespace ara { namespace diag {
+class MetaInfo {};
+class CancellationHandler {};
+enum class ReentrancyType { kFully, kNot };
+class DataIdentifierReentrancyType { public: DataIdentifierReentrancyType(ReentrancyType, ReentrancyType, ReentrancyType); };
+} }
+namespace app { namespace DidData {
+struct DidDataOutput { Speed Value; };
+class DidData {
+public:
+    DidData(const ara::core::InstanceSpecifier&, ara::diag::DataIdentifierReentrancyType);
+    virtual ~DidData();
+    ara::core::Result<void> Offer();
+    void StopOffer();
+    virtual ara::core::Future<DidDataOutput> Read(const ara::diag::MetaInfo&, ara::diag::CancellationHandler) = 0;
+};
+} }
+",
+        ["ctrl.h"] = @"/* The production code of component Ctrl (syntax check only). */
+#pragma once
+#include ""tl_adaptiveplatformtypes.h""
+namespace app {
+void Step(void);
+void OnReset(Speed Target, Speed* Previous);
+}
+namespace app { void ReadDid(Speed* Value); }
+",
+    };
+
+    [Fact]
+    public void Generate_DdWithAdaptiveComponent_WritesFilesThatCompile()
+    {
+        this.WriteModel();
+        foreach (var header in Headers)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(this.dir, "inc", header.Key)));
+            File.WriteAllText(Path.Combine(this.dir, "inc", header.Key), header.Value);
+        }
+
+        Assert.Equal(0, this.Run("model.dd Controller aar.log").ExitCode);
+
+        // The skeleton and the diagnostic class hand the methods on to the adaptive functions that implement them.
+        var prod = Path.Combine(this.dir, "out", "prod");
+        Assert.Contains("return app::Process_Reset_SpeedOut_Ctrl_Controller(Target);", File.ReadAllText(Path.Combine(prod, "ctrl_speedservice.cpp")));
+        Assert.Contains("return app::Read_Method_Did_Ctrl_Controller();", File.ReadAllText(Path.Combine(prod, "ctrl_diddata.cpp")));
+        Assert.Contains("ReadDid(&Value_Out);", File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp")));
+        foreach (var source in Directory.GetFiles(prod, "*.cpp"))
+        {
+            var start = new ProcessStartInfo("g++", $"-std=c++17 -fsyntax-only -I \"{Path.Combine(this.dir, "inc")}\" \"{source}\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+            };
+            using (var compiler = Process.Start(start))
+            {
+                var errors = compiler.StandardError.ReadToEnd();
+                Assert.True(compiler.WaitForExit(60000));
+                Assert.True(compiler.ExitCode == 0, Path.GetFileName(source) + ": " + errors);
+            }
+        }
+    }
+
+    private void WriteModel()
+    {
         // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
@@ -108,7 +334,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/Autosar\tAutosar",
             S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
             S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
-            C + "\tSoftwareComponent\tComponentType=6\tGeneralNamespaceRef=" + S + "/Namespaces/app",
+            C + "\tSoftwareComponent\tComponentType=6\tGeneralNamespaceRef=" + S + "/Namespaces/app\tModuleRef=" + S + "/ctrl",
             C + "/AdaptiveAutosarFunctions\tGeneric",
             C + "/Ports\tGeneric",
             C + "/Ports/SpeedOut\tServiceProvidePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
@@ -137,39 +363,30 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
                 + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_CountIn",
             C + "/SchedulerConfigs\tGeneric",
             C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
+            // The production code module of Ctrl; OnReset implements method Reset of SpeedOut, ReadDid the Read method of the
+            // data identifier DidData of the diagnostic port Did (class module ctrl_diddata).
+            S + "/ctrl\tModule",
+            S + "/ctrl/ModuleInfo\tGeneric",
+            S + "/ctrl/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl.h",
+            C + "/AdaptiveAutosarFunctions/OnReset\tAdaptiveAutosarFunction\tNameTemplate=$N",
+            C + "/AdaptiveAutosarFunctions/OnReset/AccessDescriptions\tGeneric",
+            C + "/AdaptiveAutosarFunctions/OnReset/AccessDescriptions/ServeReset\tMethodAccessDescription\tEnableARACoreError=0"
+                + "\tMethodRef=" + S + "/Interfaces/SpeedService/Methods/Reset\tServiceProvidePortRef=" + C + "/Ports/SpeedOut",
+            S + "/ctrl_diddata\tModule",
+            S + "/ctrl_diddata/ModuleInfo\tGeneric",
+            S + "/ctrl_diddata/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_diddata.h",
+            S + "/ctrl_diddata/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_diddata.cpp",
+            S + "/Interfaces/DidData\tDiagnosticDataIdentifierInterface\tNamespaceRef=" + S + "/Namespaces/app",
+            S + "/Interfaces/DidData/Read\tDiagnosticDataIdentifierInterfaceRead",
+            S + "/Interfaces/DidData/Read/Method\tOperation\tFireAndForget=0",
+            S + "/Interfaces/DidData/Read/Method/OperationArguments\tGeneric",
+            S + "/Interfaces/DidData/Read/Method/OperationArguments/Value\tOperationArgument\tKind=3\tType=" + S + "/Typedefs/Speed",
+            C + "/Ports/Did\tDiagnosticProvidePort\tDiagnosticDataIdentifierInterfaceRef=" + S + "/Interfaces/DidData",
+            C + "/AdaptiveAutosarFunctions/ReadDid\tAdaptiveAutosarFunction\tNameTemplate=$N",
+            C + "/AdaptiveAutosarFunctions/ReadDid/AccessDescriptions\tGeneric",
+            C + "/AdaptiveAutosarFunctions/ReadDid/AccessDescriptions/ServeRead\tDiagnosticDataIdentifierAccessDescription\tEnableARACoreError=0"
+                + "\tMethodRef=" + S + "/Interfaces/DidData/Read/Method\tDiagnosticProvidePortRef=" + C + "/Ports/Did",
         });
-
-        var (exitCode, output) = this.Run("model.dd Controller aar.log");
-
-        Assert.Equal(0, exitCode);
-        Assert.Contains("7 files of the adapter code of subsystem Controller written.", output);
-        var prod = Path.Combine(this.dir, "out", "prod");
-        var adapter = File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp"));
-        Assert.Contains("void Send_SpeedChanged_SpeedOut_Ctrl_Controller(Speed InParam)", adapter);
-        Assert.Contains("#else\n    Sa1_Speed = InParam;\n#endif", adapter.Replace("\r", string.Empty));
-        Assert.Contains("app::proxy::SpeedServiceProxy::StartFindService(", adapter);
-        Assert.Contains("ara::core::InstanceSpecifier(ara::core::StringView(\"Plant/SpeedProvider\")));", adapter);
-        Assert.Contains("app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->SpeedChanged.GetNewSamples(FcnSetOutParam, 1);", adapter);
-        Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
-        Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->Limit.Update(InParam);", adapter);
-        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Limit.Get();", adapter);
-        Assert.Contains("void Call_Reset_SpeedIn_Find_Ctrl_Controller(Speed Target, Speed* Previous)", adapter);
-        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Reset(Target);", adapter);
-        Assert.Contains("*Previous = MethodCallOutArgs.Previous;", adapter);
-        Assert.Contains("ara::per::OpenKeyValueStorage(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/Nvm\")));", adapter);
-        Assert.Contains("auto ResultGetValue = ResultGetKVS.Value()->GetValue<UInt32>(ara::core::StringView(\"Counter\"));", adapter);
-        var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
-        Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", adapterHeader);
-        Assert.Contains("std::unique_ptr<app::proxy::SpeedServiceProxy> SpeedIn_Find;", adapterHeader);
-        var header = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.h"));
-        Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* araCoreError);\n    void Run();", header.Replace("\r", string.Empty));
-        var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
-        Assert.Contains("Step_Entry.callable = Step;", source);
-        Assert.Contains("app::SetSkeletonInstance_SpeedOut_SpeedService_Ctrl_Controller(this);", File.ReadAllText(Path.Combine(prod, "ctrl_speedservice.cpp")));
-        var main = File.ReadAllText(Path.Combine(prod, "main.cpp"));
-        Assert.Contains("app::ctrl_speedservice SpeedOut(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/SpeedOut\")), ara::com::MethodCallProcessingMode::kEvent);", main);
-        Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
-        Assert.Contains("Ctrl.Init(&araCoreError);", main);
     }
 
     [Theory]
