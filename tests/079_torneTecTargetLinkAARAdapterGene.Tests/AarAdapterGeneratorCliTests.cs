@@ -96,7 +96,7 @@ class ErrorDomain { public: std::uint64_t Id() const; };
 class ErrorCode { public: ErrorCode(std::int32_t, const ErrorDomain&); std::int32_t Value() const; const ErrorDomain& Domain() const; };
 template <typename T> class Result { public: explicit operator bool() const; bool HasValue() const; T& Value() &; T&& Value() &&; ErrorCode Error() const; };
 template <> class Result<void> { public: explicit operator bool() const; bool HasValue() const; ErrorCode Error() const; };
-template <typename T> class Future { public: T get(); };
+template <typename T> class Future { public: T get(); Result<T> GetResult(); };
 template <typename T> class Promise { public: void set_value(T); void SetError(ErrorCode); Future<T> get_future(); };
 template <> class Promise<void> { public: void set_value(); void SetError(ErrorCode); Future<void> get_future(); };
 Result<void> Initialize();
@@ -270,8 +270,9 @@ namespace app { void ReadDid(Speed* Value); }
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
         // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn), and updates field Limit through SpeedOut
-        // and gets it through SpeedIn, calls method Reset through SpeedIn (in simulation: function Reset_Sim) and loads Counter
-        // from the key-value storage of its persistency port Nvm; so its adapter module
+        // and gets it through SpeedIn (these three report their ara::core errors, in simulation from Sa1_Err), calls method
+        // Reset through SpeedIn (in simulation: function Reset_Sim) and loads Counter from the key-value storage of its
+        // persistency port Nvm; so its adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
         // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
@@ -305,6 +306,7 @@ namespace app { void ReadDid(Speed* Value); }
             S + "/ctrl_frame/Variables/Sa1_Limit\tVariable",
             S + "/ctrl_frame/Variables/Sa1_LimitIn\tVariable",
             S + "/ctrl_frame/Variables/Sa1_CountIn\tVariable",
+            S + "/ctrl_frame/Variables/Sa1_Err\tVariable",
             S + "/ctrl_frame/Functions\tGeneric",
             S + "/ctrl_frame/Functions/Reset_Sim\tFunction",
             S + "/ctrl_frame/Functions/Reset_Sim/Instance\tFunctionInstance",
@@ -347,12 +349,12 @@ namespace app { void ReadDid(Speed* Value); }
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/SendSpeed\tEventWriteAccessDescription\tEnableARACoreError=0"
                 + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceProvidePortRef=" + C + "/Ports/SpeedOut"
                 + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Speed",
-            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/ReadSpeed\tEventReadAccessDescription\tEnableARACoreError=0"
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/ReadSpeed\tEventReadAccessDescription\tEnableARACoreError=1\tARACoreErrorVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Err"
                 + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
                 + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_SpeedIn",
-            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/UpdateLimit\tFieldWriteAccessDescription\tEnableARACoreError=0"
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/UpdateLimit\tFieldWriteAccessDescription\tEnableARACoreError=1\tARACoreErrorVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Err"
                 + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceProvidePortRef=" + C + "/Ports/SpeedOut\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Limit",
-            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/GetLimit\tFieldReadAccessDescription\tEnableARACoreError=0"
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/GetLimit\tFieldReadAccessDescription\tEnableARACoreError=1\tARACoreErrorVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Err"
                 + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
                 + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_LimitIn",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/CallReset\tMethodAccessDescription\tEnableARACoreError=0"

@@ -16,7 +16,36 @@ using Xunit;
 public class ImToCmTranslationTests
 {
     [Fact]
-    public void Translate_ModuleWithSendEventFunction_CodeModelHoldsModuleAndFunction()
+    public void Translate_ModuleWithSendEventFunction_CodeModelHoldsModuleAndFunction() => WithEnvironment(this.Translate);
+
+    [Fact]
+    public void Translate_ReceiveEventFunctionWithErrorHandling_ReportsEachErrorByItsCode() => WithEnvironment(() =>
+    {
+        var module = NewModule();
+        module.FunctionElements.ReceiveEventFunctions.Add(new ImReceiveEventFunction
+        {
+            FunctionName = "Receive_SpeedChanged",
+            DataPrototypeName = "SpeedChanged",
+            DataPrototypeTypeDef = "uint16_t",
+            FunctionParams = { new ImParam { Name = "OutParam", Type = "uint16_t", IsPointer = true } },
+            MainParamIsPointer = true,
+            ErrorHandlingFlag = true,
+            FrameVariable = "Sa1_SpeedIn",
+            ErrorFrameVariable = "Sa1_Err",
+            GlobalServiceRegisterInstancePrefix = "ProxyContainer.",
+            GlobalServiceRegisterStructElementName = "SpeedIn",
+        });
+
+        var lines = Lines(Run(module).SourceFile.FunctionDefinitions.Single().FunctionBody).ToList();
+
+        // The error object starts as no error; a proxy not subscribed and a read without new samples are reported by their codes.
+        Assert.Equal("TlAraErr->Code = TlErrorCode_E_OK;", lines.First());
+        Assert.Contains("TlAraErr->Code = TlErrorCode_E_NotSubscribed;", lines);
+        Assert.DoesNotContain(lines, l => l.Trim().EndsWith("= ;"));
+        Assert.Equal("TlAraErr->Code = TlErrorCode_E_NoNewSamplesAvailable;", lines[lines.IndexOf("if (ResultGetNewSamples.Value() == 0)") + 1]);
+    });
+
+    private static void WithEnvironment(System.Action test)
     {
         var imInstance = typeof(ImEnvironment).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
         var smInstance = typeof(SmEnvironment).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
@@ -24,7 +53,7 @@ public class ImToCmTranslationTests
         ServiceProvider.Instance.RegisterService(typeof(IMessageService), new MessageService());
         try
         {
-            this.Translate();
+            test();
         }
         finally
         {
@@ -36,16 +65,36 @@ public class ImToCmTranslationTests
         }
     }
 
-    private void Translate()
+    /// <summary>An adapter code module of component Ctrl in subsystem Controller, the error object TlAraErr (Code, Domain).</summary>
+    private static ImAdapterCodeModule NewModule()
     {
+        var module = new ImAdapterCodeModule { SwcName = "Ctrl", NamespaceString = "::" };
+        module.SourceFile.FileName = "ctrl_controller.cpp";
+        module.HeaderFile.FileName = "ctrl_controller.h";
         var environment = ImEnvironment.GetImEnvironment();
         environment.SubsystemInfoCol.Add(new ImSubsystemInfo { DdSubsystemName = "Controller", SubsystemProductionCodeFolderPath = "out/prod" });
         SmEnvironment.GetSmEnvironment().CodeGenInfos.AutosarVersion = "20-11";
         environment.TlAraCoreError.Name = "TlAraErr";
         environment.TlAraCoreError.TypeName = "TlAraCoreError";
-        var module = new ImAdapterCodeModule { SwcName = "Ctrl", NamespaceString = "::" };
-        module.SourceFile.FileName = "ctrl_controller.cpp";
-        module.HeaderFile.FileName = "ctrl_controller.h";
+        environment.TlAraCoreError.ErrorCode = "Code";
+        environment.TlAraCoreError.Domain = "Domain";
+        return module;
+    }
+
+    private static CmModule Run(ImAdapterCodeModule module)
+    {
+        var input = new ImRoot();
+        input.Modules.Add(module);
+        ImToCmTranslationControl.Boot();
+        CmRoot output = null;
+        Assert.True(ImToCmTranslationControl.Run(input, ref output));
+        ImToCmTranslationControl.Shutdown();
+        return output.CmModuleCol.First();
+    }
+
+    private void Translate()
+    {
+        var module = NewModule();
         module.FunctionElements.SendEventFunctions.Add(new ImSendEventFunction
         {
             FunctionName = "Send_SpeedChanged",
@@ -53,15 +102,7 @@ public class ImToCmTranslationTests
             RegisterInstancePrefix = "ProxyContainer.",
             RegisterStructElementName = "SpeedOut",
         });
-        var input = new ImRoot();
-        input.Modules.Add(module);
-
-        ImToCmTranslationControl.Boot();
-        CmRoot output = null;
-        Assert.True(ImToCmTranslationControl.Run(input, ref output));
-        ImToCmTranslationControl.Shutdown();
-
-        var cmModule = output.CmModuleCol.First();
+        var cmModule = Run(module);
         Assert.Equal(("ctrl_controller.cpp", "out/prod"), (cmModule.SourceFile.FileName, cmModule.SourceFile.FilePath));
         var send = Assert.Single(cmModule.SourceFile.FunctionDefinitions, f => f.FunctionName == "Send_SpeedChanged");
         Assert.Equal(("InParam", "uint16_t"), (send.FunctionParams.First().Name, send.FunctionParams.First().Type));
@@ -69,5 +110,5 @@ public class ImToCmTranslationTests
     }
 
     private static System.Collections.Generic.IEnumerable<string> Lines(CodeBlock block) =>
-        block.CodeElement.SelectMany(e => e is CodeBlock b ? Lines(b) : new[] { e.ToString() });
+        block.CodeElement.SelectMany(e => e is CodeBlock b ? Lines(b) : new[] { e.ToString().Trim() }).Where(l => l.Length > 0);
 }

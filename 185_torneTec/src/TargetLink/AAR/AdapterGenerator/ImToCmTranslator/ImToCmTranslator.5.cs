@@ -29,9 +29,10 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
 
             CodeBody elseBody = new CodeBody();
             // A returned count of zero means the call itself succeeded but no sample was new,
-            // which is reported as a separate TL error rather than as an ara error.
+            // which is reported as a separate TL error rather than as an ara error; the error
+            // block is the body of that if (no else of its own).
             elseBody.Add(new CodeLine("if (ResultGetNewSamples.Value() == 0)"));
-            CreateTlErrorCode(ref elseBody, TlErrorEnum.KvsDbNoNewSampleAvailable);
+            CreateTlErrorCode(ref elseBody, TlErrorEnum.KvsDbNoNewSampleAvailable, null, false);
 
             body.Add(elseBody);
         }
