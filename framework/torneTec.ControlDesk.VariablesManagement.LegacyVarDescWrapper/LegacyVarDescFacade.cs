@@ -20,6 +20,7 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
         private readonly Dictionary<IVariableDescriptionContainerPart, LegacyDescription> parts = new Dictionary<IVariableDescriptionContainerPart, LegacyDescription>();
         private readonly Dictionary<IVariable, LegacyVariable> variables = new Dictionary<IVariable, LegacyVariable>();
         private readonly Dictionary<IA2LMemorySegment, LegacyMemorySegment> segments = new Dictionary<IA2LMemorySegment, LegacyMemorySegment>();
+        private readonly Dictionary<IGroup, LegacyBlockGroup> groups = new Dictionary<IGroup, LegacyBlockGroup>();
 
         public Database Database => this.database;
 
@@ -33,7 +34,7 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
             }
             else
             {
-                var group = new LegacyDescriptionGroup(this.database, container.Name);
+                var group = new LegacyDescriptionGroup(this, container.Name);
                 foreach (var part in container.VariableDescriptions)
                 {
                     group.VariableDescriptions.Add(this.AddPart(part, group, part.Name));
@@ -70,13 +71,18 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
             {
                 this.segments.Remove(segment);
             }
+
+            foreach (var group in this.groups.Where(g => !this.parts.ContainsKey(g.Value.Description.Part)).Select(g => g.Key).ToList())
+            {
+                this.groups.Remove(group);
+            }
         }
 
         public IVDVariable GetLegacyForModern(IVariable modern)
         {
             if (!this.variables.TryGetValue(modern, out var legacy))
             {
-                legacy = new LegacyVariable(this.database, modern, this.PartOf(modern.ParentContainerPart, modern.Name));
+                legacy = this.NewVariable(modern, this.PartOf(modern.ParentContainerPart, modern.Name));
                 this.variables.Add(modern, legacy);
             }
 
@@ -116,7 +122,7 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
         private LegacyDescription AddPart(IVariableDescriptionContainerPart part, IVDBase parent, string name)
         {
-            var legacy = new LegacyDescription(this.database, part, name, parent, () => SegmentsOf(part).Select(this.GetLegacyForModern));
+            var legacy = new LegacyDescription(this, part, name, parent, () => SegmentsOf(part).Select(this.GetLegacyForModern));
             this.parts.Add(part, legacy);
             return legacy;
         }
@@ -157,29 +163,47 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
         private sealed class Information : IVDInformation
         {
-            public Information(string name) => this.Name = name;
+            public Information(string name, object options = null)
+            {
+                this.Name = name;
+                this.OptionsBitfieldSafe = options;
+            }
 
             public string Name { get; }
 
-            public object OptionsBitfieldSafe => null;
+            /// <summary>The description's options (<see cref="VDVariableDescriptionOptionsFlags"/>); null where it has none.</summary>
+            public object OptionsBitfieldSafe { get; }
         }
 
-        private class LegacyDescription : LegacyObject, IVDVariableDescription
+        private class LegacyDescription : LegacyObject, IVDVariableDescription, IVDVariableDescriptionContent
         {
             private readonly Func<IEnumerable<IVDMemorySegment>> memorySegments;
+            private readonly LegacyVarDescFacade facade;
+            private IVDBlockGroup rootNode;
 
-            public LegacyDescription(Database database, IVariableDescriptionContainerPart part, string name, IVDBase parent, Func<IEnumerable<IVDMemorySegment>> memorySegments)
-                : this(database, name, parent)
+            public LegacyDescription(LegacyVarDescFacade facade, IVariableDescriptionContainerPart part, string name, IVDBase parent, Func<IEnumerable<IVDMemorySegment>> memorySegments)
+                : this(facade, name, parent, IsDisabled(part) ? (uint)VDVariableDescriptionOptionsFlags.Disabled : (object)null)
             {
                 this.Part = part;
                 this.memorySegments = memorySegments;
             }
 
-            protected LegacyDescription(Database database, string name, IVDBase parent)
-                : base(database, parent)
+            protected LegacyDescription(LegacyVarDescFacade facade, string name, IVDBase parent, object options = null)
+                : base(facade.database, parent)
             {
-                this.Information = new Information(name);
+                this.facade = facade;
+                this.Information = new Information(name, options);
             }
+
+            /// <summary>The block groups of the part's root group (a group of descriptions: a root of its own, empty).</summary>
+            public IVDBlockGroup RootNode => this.rootNode ??= this.Part?.RootGroup != null
+                ? this.facade.BlockGroupOf(this.Part.RootGroup, this)
+                : new LegacyBlockGroup(this.facade, null, this, this);
+
+            /// <summary>All variables of the part, those of its sub groups included.</summary>
+            public IVDVariables Variables => this.facade.VariablesOf(this.Part == null ? Enumerable.Empty<IVariable>() : AllVariablesOf(this.Part));
+
+            public object FormatSpecificObjects => null;
 
             public IVariableDescriptionContainerPart Part { get; }
 
@@ -192,8 +216,8 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
         private sealed class LegacyDescriptionGroup : LegacyDescription, IVDVariableDescriptionGroup
         {
-            public LegacyDescriptionGroup(Database database, string name)
-                : base(database, name, null)
+            public LegacyDescriptionGroup(LegacyVarDescFacade facade, string name)
+                : base(facade, name, null)
             {
             }
 
@@ -202,12 +226,12 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
             IVDVariableDescriptions IVDVariableDescriptionGroup.VariableDescriptions => this.VariableDescriptions;
         }
 
-        private sealed class LegacyVariable : LegacyObject, IVDVariable
+        private partial class LegacyVariable : LegacyObject, IVDVariable
         {
             private readonly LegacyDescription description;
 
-            public LegacyVariable(Database database, IVariable modern, LegacyDescription description)
-                : base(database, description)
+            public LegacyVariable(Database database, IVariable modern, LegacyDescription description, IVDBase parent)
+                : base(database, parent)
             {
                 this.Modern = modern;
                 this.description = description;
