@@ -9,19 +9,26 @@ using Xunit;
 
 namespace torneTec.SmartExperimentAdapter.Tests
 {
-    // The product configuration as its start registers it: no global configuration, the local one as given.
+    // The product configuration as its start registers it: the local one and the global one (none unless given) as given.
     internal sealed class GivenConfiguration : IConfigurationHelper
     {
         private readonly string local;
+        private readonly string global;
 
-        public GivenConfiguration(string local) => this.local = local;
+        public GivenConfiguration(string local, string global = null)
+        {
+            this.local = local;
+            this.global = global;
+        }
 
-        public XmlDocument GetGlobalConfiguration() => null;
+        public XmlDocument GetGlobalConfiguration() => this.global == null ? null : Load(this.global);
 
-        public XmlDocument GetLocalConfiguration()
+        public XmlDocument GetLocalConfiguration() => Load(this.local);
+
+        private static XmlDocument Load(string xml)
         {
             var document = new XmlDocument();
-            document.LoadXml(this.local);
+            document.LoadXml(xml);
             return document;
         }
     }

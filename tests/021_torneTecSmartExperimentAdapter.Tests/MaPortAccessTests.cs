@@ -25,123 +25,10 @@ using torneTec.SmartExperimentAdapter.AssignmentFacade;
 using torneTec.MessageHandlerWrapper;
 using torneTec.SmartExperimentAdapter.VariableDescription;
 using Xunit;
+using XilVariableInfoFactory = torneTec.Common.XILAPIAccess.Common.Model.VariableInfoFactory;
 
 namespace torneTec.SmartExperimentAdapter.Tests
 {
-    // The registered XIL API platform as platform management hands it to the adapter: it holds the access to its MA port,
-    // which the product starts as the access process (XILAPIAccessProcess; here the stand-in stubs/XILAPIAccessServer),
-    // and gives its name as platform information (the adapter's connect detects its device then).
-    internal sealed class XilApiPlatform : IPlatformObject, IXILAPIPlatform, IPlatformInformation
-    {
-        private readonly XILAPIAccessClient access;
-
-        public XilApiPlatform(XILAPIAccessClient access) => this.access = access;
-
-        public IXILAPIAccess XILAPIAccess => this.access;
-        public string PoName { get; set; } = "MAPort";
-        public bool PoActive { get; set; }
-        public string PoDisplayName { get; set; }
-        public string PoExperimentName { get; set; }
-        public PlatformType ProvidedPlatformType => PlatformType.XIL;
-        PfmPlatformType IPlatformObject.ProvidedPlatformType => PfmPlatformType.XilApi;
-        public object PoInternalInterfaces => this;
-        public ErrorStates VerifyConfiguration() => ErrorStates.noError;
-        public bool Create(object featureManager, object configuration) => true;
-        public void Configure(MAPortConfiguration configuration) => this.access.Configure(configuration);
-        public void StartSimulation() => this.access.StartSimulation();
-        public void Disconnect() => this.access.Disconnect();
-        public void Dispose() => this.access.Dispose();
-        public bool HasPlatformInformation(PlatformInformation information) => information == PlatformInformation.Name;
-        public object GetPlatformInformation(PlatformInformation information) => information == PlatformInformation.Name ? this.PoName : null;
-    }
-
-    // A legacy variable of the experiment's variable description: a scalar, or a value block (vector) of its size.
-    internal class PortVariable : IVDVariableType, IVDVariableAccessibility, IVDVariableDetails
-    {
-        private readonly int size;
-
-        public PortVariable(string name, BaseType baseType, int size = 0, VDAccessibilityConstants accessibility = VDAccessibilityConstants.VDReadWrite)
-        {
-            this.Name = name;
-            this.size = size;
-            this.Typedef = new PortTypedef(baseType);
-            this.Accessibility = accessibility;
-        }
-
-        public string Name { get; }
-        public VDVariableTypeConstants Type => this is IVDValueBlock ? VDVariableTypeConstants.V_VALUE_BLOCK : VDVariableTypeConstants.VD_VARIABLE_TYPE_NUMERIC;
-        public VDAccessibilityConstants Accessibility { get; }
-        public uint? FlagsBitfieldSafe => null;
-        public IVDTypedef Typedef { get; }
-        public ILongs Dimensions
-        {
-            get
-            {
-                var dimensions = new LongsClass();
-                if (this.size > 0)
-                {
-                    dimensions.Add(this.size);
-                }
-
-                return dimensions;
-            }
-        }
-
-        public BaseType BaseType => ((PortTypedef)this.Typedef).BaseType;
-        public string UniqueName => this.Name;
-        public string Description => null;
-        public IVDVariableAddressInfo AddressInfo => null;
-        public IVDVariableDisplay DisplayInfo => null;
-        public IVDVariableLimitInfo LimitInfo => null;
-        public IVDScaling Scaling => null;
-        public object BitCountSafe => null;
-        public object BitOffsetSafe => null;
-        public object OriginSafe => null;
-        public ulong GetVariableInfoBitfield(uint mask) => 0;
-        public Database Database => null;
-        public VDObjectModifiedFlags Modified => VDObjectModifiedFlags.vdObjNotModified;
-        public IVDBase Parent => null;
-        public int Temporary => 0;
-        public IVDVariableDescription VariableDescription => null;
-    }
-
-    internal sealed class PortScalar : PortVariable, IVDScalar
-    {
-        public PortScalar(string name, BaseType baseType)
-            : base(name, baseType)
-        {
-        }
-    }
-
-    internal sealed class PortVector : PortVariable, IVDValueBlock
-    {
-        public PortVector(string name, BaseType baseType, int size, VDAccessibilityConstants accessibility = VDAccessibilityConstants.VDReadWrite)
-            : base(name, baseType, size, accessibility)
-        {
-        }
-
-        public IVDVariables Scalars => null;
-    }
-
-    internal sealed class PortTypedef : IVDTypedef, IVDTypedefBaseType, IVDTypedefComponents
-    {
-        public PortTypedef(BaseType baseType) => this.BaseType = baseType;
-
-        public BaseType BaseType { get; }
-        public string Name => this.BaseType.ToString();
-        public IVDTypedefComponents Components => this;
-        public uint SizeInBytes => 8;
-        public int Count => 0;
-        public IVDTypedefComponent Item(object index) => throw new ArgumentOutOfRangeException(nameof(index));
-        IVDTypedefComponent IVDTypedefComponents.this[int index] => throw new ArgumentOutOfRangeException(nameof(index));
-        public IEnumerator GetEnumerator() => new object[0].GetEnumerator();
-        public Database Database => null;
-        public VDObjectModifiedFlags Modified => VDObjectModifiedFlags.vdObjNotModified;
-        public IVDBase Parent => null;
-        public int Temporary => 0;
-        public IVDVariableDescription VariableDescription => null;
-    }
-
     // A raster (task) of the experiment's variable description.
     internal sealed class PortRaster : IVDRasterInfo
     {
@@ -257,10 +144,11 @@ namespace torneTec.SmartExperimentAdapter.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81b_021_" + Guid.NewGuid().ToString("N"));
         private readonly Progress progress = new Progress();
         private readonly XILAPIExperimentAdapter adapter;
-        private readonly XilApiPlatform platform;
-        private readonly PortScalar speed = new PortScalar("speed", BaseType.Real);
-        private readonly PortVector gains = new PortVector("gains", BaseType.Real, 3);
-
+        private readonly PlatformManagementHost host = new PlatformManagementHost();
+        private readonly XILAPIPlatform platform;
+        private readonly IVDVariableDescription description;
+        private readonly IVDVariable speed;
+        private readonly IVDVariable gains;
 
         public MaPortAccessTests()
         {
@@ -273,8 +161,19 @@ namespace torneTec.SmartExperimentAdapter.Tests
                 "<Variable Name=\"speed\" DataType=\"XilDouble\" Tasks=\"1\" Value=\"0\" Samples=\"1.5 2.5 3.5\" />" +
                 "<Variable Name=\"gains\" DataType=\"XilDouble\" Type=\"XilDimarray\" XSize=\"3\" Value=\"1 2 3\" />" +
                 "<Variable Name=\"table\" DataType=\"XilDouble\" Type=\"XilDimarray\" XSize=\"2\" Readable=\"false\" /></MAPort>");
-            var apiInfo = new ApiInfo(new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" }) { FileExtension = "*.xml", SupportTrigger = true };
-            this.platform = new XilApiPlatform(XILAPIAccessProcess.Start(apiInfo));
+            // the installed MA port implementation, and the simulator behind it registered with platform management
+            var implementation = new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" };
+            var apiInfo = (ApiInfo)ApiInfoFactory.GetInstance(implementation);
+            apiInfo.FileExtension = "*.xml";
+            apiInfo.SupportTrigger = true;
+            this.platform = (XILAPIPlatform)this.host.Register("MAPort", implementation);
+            this.description = ExperimentDescription.Create(configuration, apiInfo,
+                XilVariableInfoFactory.CreateScalar("speed", DataType.XilDouble, true, true, null, "/"),
+                XilVariableInfoFactory.CreateVector("gains", DataType.XilDouble, true, true, null, "/", 3),
+                XilVariableInfoFactory.CreateVector("table", DataType.XilDouble, false, true, null, "/", 2),
+                XilVariableInfoFactory.CreateScalar("Plant/brake", DataType.XilDouble, true, true, null, "/"));
+            this.speed = this.description.Variable("speed");
+            this.gains = this.description.Variable("gains");
             this.platform.Configure(new MAPortConfiguration(configuration, configuration, null));
             this.platform.StartSimulation();
             this.adapter.SetAssignedPlatform(this.platform);
@@ -285,6 +184,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
             this.ReleaseDevice();
             this.adapter.SetAssignedPlatform(null);
             this.platform.Dispose();
+            this.host.Dispose();
             ServiceProvider.Instance.RemoveService(typeof(IProgressWindowFactory));
             Directory.Delete(this.folder, true);
         }
@@ -298,6 +198,16 @@ namespace torneTec.SmartExperimentAdapter.Tests
             store.SetDimensionStartIndex(start, 0, 0);
             store.Value = value;
             return store;
+        }
+
+        [Fact]
+        public void Platform_management_makes_the_registered_simulator_an_XIL_API_platform_on_the_MA_port_of_its_implementation()
+        {
+            var registered = (IXILAPIPlatform)this.host.Platforms.GetPlatformObject("MAPort");
+
+            Assert.Same(this.platform, registered);
+            Assert.Equal("Sim", registered.XILAPIAccess.ApiInfo.MAPortIdentifier.ProductName);
+            Assert.Equal(APIState.SIMULATION_RUNNING, registered.XILAPIAccess.State); // configured and started through the access process
         }
 
         [Fact]
@@ -416,7 +326,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void The_MA_ports_refusal_reaches_the_caller()
         {
-            var refusal = Assert.Throws<XILAPIAccessException>(() => this.Port.Write(new PortScalar("Plant/brake", BaseType.Real), Store(1, 1.0)));
+            var refusal = Assert.Throws<XILAPIAccessException>(() => this.Port.Write(this.description.Variable("Plant/brake"), Store(1, 1.0)));
 
             Assert.Equal("The MA port has no variable 'Plant/brake'.", refusal.Message);
         }
@@ -424,7 +334,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void A_write_only_vector_is_not_calibrated()
         {
-            var table = new PortVector("table", BaseType.Real, 2, VDAccessibilityConstants.VDWrite);
+            var table = this.description.Variable("table");
 
             var refusal = Assert.Throws<NotSupportedException>(() => this.Port.Write(table, Store(2, new object[] { 1.0, 2.0 })));
             Assert.Contains("table", refusal.Message);

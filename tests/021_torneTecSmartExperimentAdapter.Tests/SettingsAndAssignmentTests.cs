@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
 using torneTec.Common.Configuration;
+using torneTec.Common.XILAPIAccess.Proto;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.PlatformAdapterObjects.ReconnectConcepts;
 using torneTec.PlatformManagement;
@@ -52,21 +53,6 @@ namespace torneTec.SmartExperimentAdapter.Tests
             }
         }
 
-        // Platform management's feature manager as it creates the adapter (the ControlDesk host, in no folder): its platform
-        // object access is 196's platform object manager.
-        private sealed class FeatureManager : IFeatureManager
-        {
-            public PlatformObjectManager Platforms { get; } = new PlatformObjectManager();
-            public IPlatformManagementCoordinator Coordinator => null;
-            public IObjectFactory ObjectFactory => null;
-            public object GetFeature(string name) => null;
-            public object GetPlatformObjectAccess() => this.Platforms;
-            public object GetSTAInvoker() => null;
-            public void UpdateGUI(FeatureManagerUpdate update, EventArgs args)
-            {
-            }
-        }
-
         private sealed class GridContext : ITypeDescriptorContext
         {
             public GridContext(object instance) => this.Instance = instance;
@@ -84,15 +70,17 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void The_platform_names_offered_for_the_assignment_are_the_registered_XIL_API_platforms()
         {
-            var host = new FeatureManager();
-            host.Platforms.AddPlatformObject(new OtherPlatform());
-            host.Platforms.AddPlatformObject(new XilApiPlatform(null) { PoName = "HIL bench" });
-            var adapter = new XILAPIExperimentAdapter();
-            adapter.Create(host, null);
+            using (var host = new PlatformManagementHost())
+            {
+                host.Platforms.AddPlatformObject(new OtherPlatform());
+                host.Register("HIL bench", new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" });
+                var adapter = new XILAPIExperimentAdapter();
+                adapter.Create(host, null);
 
-            var names = new XILAPIPlatformNameConverter().GetStandardValues(new GridContext(adapter.AssignmentFacade)).Cast<string>();
+                var names = new XILAPIPlatformNameConverter().GetStandardValues(new GridContext(adapter.AssignmentFacade)).Cast<string>();
 
-            Assert.Equal(new[] { "HIL bench" }, names);
+                Assert.Equal(new[] { "HIL bench" }, names);
+            }
         }
 
         [Fact]

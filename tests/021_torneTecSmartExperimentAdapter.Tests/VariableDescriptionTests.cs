@@ -1,53 +1,59 @@
 using System;
 using System.IO;
 using System.Linq;
+using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.Common.XILAPIAccess.Access;
 using torneTec.Common.XILAPIAccess.Wrapper;
+using torneTec.Common.XILAPIInterfaces.Interfaces.Platform;
 using torneTec.Common.XILAPIAccess.Proto;
 using torneTec.Common.XILAPIInterfaces.Enums;
 using torneTec.ControlDesk.ProgressBar;
 using torneTec.MessageHandlerWrapper;
 using torneTec.SmartExperimentAdapter.VariableDescription;
 using Xunit;
-using XilVariableInfoFactory = torneTec.Common.XILAPIAccess.Common.Model.VariableInfoFactory;
 
 namespace torneTec.SmartExperimentAdapter.Tests
 {
+    // The variable description of an MA port as the XIL API adapter makes it: of a simulator registered with platform management
+    // (the XIL API platform it makes), whose MA port the access process (stand-in) configured from the configuration file.
     public sealed class VariableDescriptionTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81_021_" + Guid.NewGuid().ToString("N"));
+        private readonly PlatformManagementHost host = new PlatformManagementHost();
+        private XILAPIPlatform platform;
 
         public VariableDescriptionTests() => Directory.CreateDirectory(this.folder);
 
-        public void Dispose() => Directory.Delete(this.folder, true);
+        public void Dispose()
+        {
+            this.platform?.Dispose();
+            this.host.Dispose();
+            Directory.Delete(this.folder, true);
+        }
 
-        private (IVariableDescriptionContainer, MaPortStandIn) Create(params VariableInfo[] variables)
+        private (IVariableDescriptionContainer, IXILAPIPlatform) Create(string variables)
         {
             string configuration = Path.Combine(this.folder, "plant.xml");
-            File.WriteAllText(configuration, "<MAPortConfig />");
+            File.WriteAllText(configuration, "<MAPort><Task Name=\"Periodic 1 ms\" ID=\"1\" Rate=\"0.001\" /><Task Name=\"Background\" ID=\"2\" />" + variables + "</MAPort>");
             var identifier = new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "2.1", Version = "2.2.0" };
-            var apiInfo = new ApiInfo(identifier) { SupportTrigger = true };
-            var tasks = new[]
-            {
-                new TaskInfo { Name = "Periodic 1 ms", ID = 1, IsTimeBased = true, Rate = 0.001 },
-                new TaskInfo { Name = "Background", ID = 2, IsTimeBased = false },
-            };
-            var port = new MaPortStandIn(apiInfo, tasks, variables);
+            ((ApiInfo)ApiInfoFactory.GetInstance(identifier)).SupportTrigger = true;
+            this.platform = (XILAPIPlatform)this.host.Register("Bench", identifier);
             var creator = new VariableDescriptionCreator(null, new MessageHandlerWrapperFactory().Create(21, 1, () => "XIL"), null);
-            return (creator.ConfigureMAPortAndCreateVariableDescription(port, new Progress(), configuration), port);
+            using (new AutomationFlag(true)) // an automation client's generation: a port not disconnected is disconnected without asking
+            {
+                return (creator.ConfigureMAPortAndCreateVariableDescription(this.platform, new Progress(), configuration), this.platform);
+            }
         }
 
         [Fact]
         public void Configuring_the_MA_port_makes_its_tasks_and_variables_the_variable_description()
         {
-            var speed = XilVariableInfoFactory.CreateScalar("Plant/Vehicle/speed", DataType.XilDouble, true, true, null, "/");
-            var enable = XilVariableInfoFactory.CreateScalar("Plant/enable", DataType.XilBoolean, true, false, null, "/");
-            var gains = XilVariableInfoFactory.CreateVector("gains", DataType.XilLong, true, true, null, "/", 3);
+            var (container, port) = Create("<Variable Name=\"Plant/Vehicle/speed\" DataType=\"XilDouble\" />" +
+                "<Variable Name=\"Plant/enable\" DataType=\"XilBoolean\" Writable=\"false\" />" +
+                "<Variable Name=\"gains\" DataType=\"XilLong\" Type=\"XilDimarray\" XSize=\"3\" />");
 
-            var (container, port) = Create(speed, enable, gains);
-
-            Assert.Equal(Path.Combine(this.folder, "plant.xml"), port.Configuration.FullPath);
-            Assert.Equal(APIState.DISCONNECTED, port.State); // configured, read and disconnected again
+            Assert.Equal(APIState.DISCONNECTED, port.XILAPIAccess.State); // configured, read and disconnected again
             var part = container.VariableDescriptions.Single();
             var maPort = (XilMaPortData)part.FormatSpecificData.XilMAPortData;
             Assert.Equal("Vendor", maPort.Implementation.VendorName);
@@ -70,7 +76,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void A_read_only_boolean_is_an_output_limited_to_0_and_1()
         {
-            var (container, _) = Create(XilVariableInfoFactory.CreateScalar("enable", DataType.XilBoolean, true, false, null, "/"));
+            var (container, _) = Create("<Variable Name=\"enable\" DataType=\"XilBoolean\" Writable=\"false\" />");
 
             var enable = (ScalarVariable)container.VariableDescriptions.Single().RootGroup.Variables.Single();
             Assert.Equal(VariableKind.Output, enable.Kind);
@@ -83,9 +89,8 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void A_write_only_vector_is_left_out_and_a_write_only_scalar_gets_an_initial_value()
         {
-            var (container, _) = Create(
-                XilVariableInfoFactory.CreateVector("table", DataType.XilDouble, false, true, null, "/", 4),
-                XilVariableInfoFactory.CreateScalar("setpoint", DataType.XilLong, false, true, null, "/"));
+            var (container, _) = Create("<Variable Name=\"table\" DataType=\"XilDouble\" Type=\"XilDimarray\" XSize=\"4\" Readable=\"false\" />" +
+                "<Variable Name=\"setpoint\" DataType=\"XilLong\" Readable=\"false\" />");
 
             var part = (VariableDescriptionContainerPart)container.VariableDescriptions.Single();
             var setpoint = (ScalarVariable)part.RootGroup.Variables.Single();
