@@ -54,4 +54,10 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.AliasSupport.Interface
         /// <summary>Shows the referenced property in its editor.</summary>
         void Show();
     }
+
+    /// <summary>The editor of a document's elements, a service of the frame: shows an element at one of its properties.</summary>
+    public interface IPropertyReferenceEditor
+    {
+        void Show(object element, string dataPropertyName);
+    }
 }

@@ -107,6 +107,7 @@ namespace ModelDeskFrame.Stub
         {
             this.Register<IApplication>(this);
             this.Register<IMNXModelDeskComponentAccess>(this);
+            this.Register<torneTec.ScenarioManagement.ScenarioAccess.Data.AliasSupport.Interfaces.IPropertyReferenceEditor>(new ElementEditor());
             this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
             this.Register<IUndoManager>(new UndoManager());
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);

@@ -178,6 +178,23 @@ public class AliasOverviewTests : IDisposable
     }
 
     [Fact]
+    public void ShowOfATrafficReferenceShowsItsElementInTheFramesEditor()
+    {
+        new ModelDeskFrame.Stub.ModelDeskFrame("5.5").Start();
+        var fellow = new torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Player { Name = "Truck" };
+        var variable = new AliasVariableModel("vFellow");
+        variable.AddReference(fellow.CreateNewAliasVariable("Name", "vFellow", string.Empty));
+        this.maneuver.AliasVariableModels.Add(variable);
+
+        this.Select(reference: this.Variable(new VM_AliasList(this.maneuver, this.manager), "vFellow").PropertyReferenceVMs.Single());
+        this.manager.ShowCommand.Execute(null);
+
+        var editor = (ModelDeskFrame.Stub.ElementEditor)torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IPropertyReferenceEditor>();
+        Assert.Same(fellow, editor.ShownElement);
+        Assert.Equal("Name", editor.ShownProperty);
+    }
+
+    [Fact]
     public void CommentsGetWindowsLineBreaks()
     {
         var speed = this.Variable(this.ManeuverList, "vSpeed");

@@ -70,7 +70,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
         public bool IsValid => owner.IsValid && owner.HasReference(this);
         public IPropertyReference Duplicate() => new PropertyReference(owner, DataPropertyName, Name, Description, Type);
         public bool ReferenceEquals(IPropertyReference other) => other is PropertyReference p && p.owner == owner && p.DataPropertyName == DataPropertyName;
-        public void Show() { }
+        /// <summary>The frame's editor of the element (its service) shows the element at the referenced property.</summary>
+        public void Show() => torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IPropertyReferenceEditor>()?.Show(owner, DataPropertyName);
     }
 }
 
