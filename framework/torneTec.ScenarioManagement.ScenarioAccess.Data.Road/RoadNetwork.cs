@@ -13,7 +13,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Road
     /// A road network file of the RoadGenerator: Road.v55 content (file version 14) written with the unversioned namespaces
     /// ".../Scenario/Road" and ".../Scenario/Common".
     /// </summary>
-    public class RoadNetwork
+    public class RoadNetwork : Interfaces.IRoadNetwork
     {
         public const string CurrentFileVersion = "14";
 
@@ -29,6 +29,40 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Road
         public V55.RoadNetwork Network { get; }
 
         public IList<Junction> Junctions { get; }
+
+        // Issue 136 (item 5): the road network as the scenario vector writer (065) downloads it into the real-time model.
+        public string Name => this.Network.Name;
+
+        /// <summary>The roads: their count, then for each road the count of its reference line segments and, for each segment,
+        /// its length, the x, y and tangent of its start and its radius (0 where it has none).</summary>
+        public IReadOnlyList<double> RoadVector => Counted(this.Network.Roads, road => Counted(road.Segments, segment => new[]
+        {
+            segment.Length, segment.AbsoluteStartPosition?.X ?? 0, segment.AbsoluteStartPosition?.Y ?? 0,
+            segment.AbsoluteStartPosition?.Tangent ?? 0, (segment as V55.CircleBasedSegment)?.Radius ?? 0,
+        }));
+
+        /// <summary>The road objects of the network, its roads and its junctions: their count, then for each its id, position and angles.</summary>
+        public IReadOnlyList<double> DiscreteObjectsVector => Counted(this.Objects, o => new[] { o.ID, o.X, o.Y, o.Z, o.AngleX, o.AngleY, o.AngleZ });
+
+        /// <summary>The roads: their count, then for each road the count of its lane sections and, for each section, its length, its
+        /// offset from the reference line, the width of its centre lane and the count and widths of its lanes.</summary>
+        public IReadOnlyList<double> LaneNetworkVector => Counted(this.Network.Roads, road => Counted(road.LaneSections, section =>
+            new[] { section.Length, section.OffsetReferenceLine, section.CenterLane?.Width ?? 0 }.Concat(Counted(section.Lanes, lane => new[] { lane.Width }))));
+
+        /// <summary>The traffic objects the road objects show (the file names of their paths), in the order of the road objects.</summary>
+        public IEnumerable<string> RoadObjectNames => this.Objects
+            .Select(o => Path.GetFileNameWithoutExtension((o.TrafficObjectContainer?.TrafficObjectPath ?? string.Empty).Replace('\\', '/'))).Where(n => n.Length > 0);
+
+        private IEnumerable<V55.EnvironmentObjects> Objects => (this.Network.ObjectList ?? new V55.EnvironmentObjects[0])
+            .Concat(((IEnumerable<V55.RoadNetworkElement>)this.Network.Roads ?? new V55.Road[0]).Concat(this.Network.Junctions ?? new V55.JunctionList())
+                .SelectMany(element => element.Objects ?? new V55.EnvironmentObjects[0]));
+
+        /// <summary>The count of the items (none where the list is missing), then the values of each item.</summary>
+        private static double[] Counted<T>(IEnumerable<T> items, Func<T, IEnumerable<double>> values)
+        {
+            var list = (items ?? Enumerable.Empty<T>()).ToList();
+            return new double[] { list.Count }.Concat(list.SelectMany(values)).ToArray();
+        }
 
         /// <summary>True when the file reads as a road network of the current file version.</summary>
         public static bool IsValid(string filePath)

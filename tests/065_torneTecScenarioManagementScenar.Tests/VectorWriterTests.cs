@@ -2,17 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
+using System.Xml;
 using torneTec.ScenarioManagement.ScenarioAccess.Common;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Exceptions;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Road;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Road.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Configuration;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces;
 using Xunit;
+using V55 = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
 {
@@ -74,6 +79,31 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
                 Assert.Equal(0.0, Convert.ToDouble(platform.Read("ROAD", "MDLDCom_Road_HostMEMSize")));
                 Assert.Equal(-1.0, Convert.ToDouble(platform.Read("ROAD_SELECT_SWITCH", "SW_Road_Select")));
                 Assert.Equal(0.0, Convert.ToDouble(platform.Read("MODEL_DESK_WRITE_ACCESS", "ModelDesk_WriteAccess")));
+            }
+        }
+
+        [Fact]
+        public void WriteAll_DownloadsTheVectorsOfARoadFileAndATrafficScenario()
+        {
+            using (var platform = new Platform())
+            {
+                var network = new V55.RoadNetwork { Name = "Town", FileVersion = RoadNetwork.CurrentFileVersion };
+                network.Roads.Add(new V55.Road { Segments = { new V55.Straight { Length = 100, AbsoluteStartPosition = new V55.SplineVector { X = 1, Y = 2, Tangent = 90 } } } });
+                string file = Path.Combine(platform.Folder, "Town.rd");
+                using (var writer = XmlWriter.Create(file))
+                {
+                    new DataContractSerializer(typeof(V55.RoadNetwork)).WriteObject(writer, network);
+                }
+                var scenario = new TrafficScenario { Name = "Overtake" };
+                var fellow = new Player { ID = 3, TrafficObjectPath = @"Objects\Car.tro" };
+                fellow.CreateSequence();
+                scenario.PlayerManager.AvailableObjects.Add(fellow);
+
+                Configured(platform).WriteAll(RoadNetwork.DeSerializeRoadNetwork(file), scenario, new Data.TrafficObject.TrafficObjectService());
+
+                Assert.Equal(new[] { 1.0, 1, 100, 1, 2, 90, 0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
+                Assert.Equal(new[] { 1.0, 3, 1, 1, 0, 0 }, platform.Memory("TRAFFIC_SCHEDULER", "MDLDCom_TrafficScheduler_"));
+                Assert.Equal(new object[] { 3.0 }, (IEnumerable<object>)platform.Read("FELLOW_PARAMETERS", "TrafficObject_Type_Fellows"));
             }
         }
 

@@ -521,7 +521,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
         /// <c>FellowsVector</c>, one entry per fellow (its id); backslashes of the path are taken as separators.</summary>
         public void WriteMATFile(string filePath)
         {
-            var fellows = PlayerManager.AvailableObjects.Select(p => (double)p.ID).ToArray();
+            var fellows = FellowsVector.ToArray();
             new MatFileWriter(filePath.Replace('\\', Path.DirectorySeparatorChar),
                 new List<MLArray> { new MLChar("Info", "Traffic: " + Name), new MLDouble("FellowsVector", fellows, fellows.Length) }, true);
         }
