@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.ModelDesk.AliasSupport.Controls;
 using torneTec.ModelDesk.AliasSupport.Data;
+using ModelDeskFrame.Stub;
+using torneTec.Common.ServiceProvider;
 using torneTec.ModelDesk.AliasSupport.Data.Utilities;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.AliasSupport.Interfaces;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -13,7 +16,7 @@ public class AliasOverviewTests : IDisposable
 {
     private readonly AliasListModel maneuver = new AliasListModel(AliasContextType.Maneuver, "Highway.mdt") { Active = true };
     private readonly AliasListModel road = new AliasListModel(AliasContextType.Road, "Ring.rd");
-    private readonly List<string> shown = new List<string>();
+    private readonly VelocityCondition segmentSpeed = new VelocityCondition();
     private readonly ViewManagerAliasOverview manager = new ViewManagerAliasOverview();
     private readonly VM_AliasList maneuverList;
     private readonly VM_AliasList roadList;
@@ -21,7 +24,7 @@ public class AliasOverviewTests : IDisposable
     public AliasOverviewTests()
     {
         var speed = new AliasVariableModel("vSpeed");
-        speed.AddReference(new Reference("Segment1.Speed", this.shown));
+        speed.AddReference(this.segmentSpeed.CreateNewAliasVariable("Value", "Segment1.Speed", "Property Segment1.Speed"));
         this.maneuver.AliasVariableModels.Add(speed);
         this.maneuver.AliasVariableModels.Add(new AliasVariableModel("vAccel"));
         this.road.AliasVariableModels.Add(new AliasVariableModel("rWidth"));
@@ -37,30 +40,11 @@ public class AliasOverviewTests : IDisposable
         InternalClipboard.Instance.SetData(null, AliasContextType.Unknown, null, null);
     }
 
-    /// <summary>A property of a scenario object, as a maneuver document hands it out.</summary>
-    private sealed class Reference : IPropertyReference
+    /// <summary>Starts the ModelDesk frame stand-in; its editor of the documents' elements.</summary>
+    private static ElementEditor StartFrame()
     {
-        private readonly List<string> shown;
-
-        public Reference(string name, List<string> shown)
-        {
-            this.Name = name;
-            this.shown = shown;
-        }
-
-        public string Name { get; }
-
-        public string Description => "Property " + this.Name;
-
-        public PropertyReferenceType Type => PropertyReferenceType.Scalar;
-
-        public bool IsValid => true;
-
-        public IPropertyReference Duplicate() => new Reference(this.Name, this.shown);
-
-        public bool ReferenceEquals(IPropertyReference other) => other?.Name == this.Name;
-
-        public void Show() => this.shown.Add(this.Name);
+        new ModelDeskFrame.Stub.ModelDeskFrame("5.5").Start();
+        return (ElementEditor)ServiceProvider.Instance.GetService<IPropertyReferenceEditor>();
     }
 
     private VM_AliasList ManeuverList => this.maneuverList;
@@ -169,29 +153,16 @@ public class AliasOverviewTests : IDisposable
         this.Select(variable: this.Variable(this.ManeuverList, "vAccel"));
         Assert.False(this.manager.ShowCommand.CanExecute(null));
 
+        var editor = StartFrame();
         this.Select(variable: this.Variable(this.ManeuverList, "vSpeed"));
         this.manager.ShowCommand.Execute(null);
+        Assert.Same(this.segmentSpeed, editor.ShownElement);
+
+        editor = StartFrame();
         this.Select(reference: this.Variable(this.ManeuverList, "vSpeed").PropertyReferenceVMs.Single());
         this.manager.ShowCommand.Execute(null);
-
-        Assert.Equal(new[] { "Segment1.Speed", "Segment1.Speed" }, this.shown);
-    }
-
-    [Fact]
-    public void ShowOfATrafficReferenceShowsItsElementInTheFramesEditor()
-    {
-        new ModelDeskFrame.Stub.ModelDeskFrame("5.5").Start();
-        var fellow = new torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Player { Name = "Truck" };
-        var variable = new AliasVariableModel("vFellow");
-        variable.AddReference(fellow.CreateNewAliasVariable("Name", "vFellow", string.Empty));
-        this.maneuver.AliasVariableModels.Add(variable);
-
-        this.Select(reference: this.Variable(new VM_AliasList(this.maneuver, this.manager), "vFellow").PropertyReferenceVMs.Single());
-        this.manager.ShowCommand.Execute(null);
-
-        var editor = (ModelDeskFrame.Stub.ElementEditor)torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IPropertyReferenceEditor>();
-        Assert.Same(fellow, editor.ShownElement);
-        Assert.Equal("Name", editor.ShownProperty);
+        Assert.Same(this.segmentSpeed, editor.ShownElement);
+        Assert.Equal("Value", editor.ShownProperty);
     }
 
     [Fact]

@@ -46,7 +46,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
 
         public IEnumerable<IPropertyReference> PropertyReferences => references.ToList();
 
-        internal bool HasReference(IPropertyReference reference) => references.Contains(reference);
+        internal bool HasReference(IPropertyReference reference) => references.Any(r => r.ReferenceEquals(reference));
     }
 
     /// <summary>An alias variable of a data property of an element.</summary>
