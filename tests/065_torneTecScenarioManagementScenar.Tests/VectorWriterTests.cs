@@ -9,8 +9,6 @@ using torneTec.ScenarioManagement.ScenarioAccess.Common;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Exceptions;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Road;
-using torneTec.ScenarioManagement.ScenarioAccess.Data.Road.Interfaces;
-using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter;
@@ -23,24 +21,6 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
 {
     public class VectorWriterTests
     {
-        private sealed class Road : IRoadNetwork
-        {
-            public string Name => "Town";
-            public IReadOnlyList<double> RoadVector { get; set; } = new[] { 1.0, 2.0, 3.0 };
-            public IReadOnlyList<double> DiscreteObjectsVector => new[] { 9.0 };
-            public IReadOnlyList<double> LaneNetworkVector => new[] { 8.0 };
-            public IEnumerable<string> RoadObjectNames => new[] { "Tree" };
-        }
-
-        private sealed class Scenario : ITrafficScenario
-        {
-            public string Name => "Overtake";
-            public IReadOnlyList<double> ManeuverSchedulerVector => new[] { 4.0, 5.0 };
-            public IReadOnlyList<double> TrafficSchedulerVector => new[] { 6.0 };
-            public IReadOnlyList<double> FellowsVector => new[] { 7.0, 7.5 };
-            public IEnumerable<string> TrafficObjectNames => new[] { "Car", "Truck" };
-        }
-
         private sealed class TrafficObject : ITrafficObject
         {
             public string Name { get; set; }
@@ -62,48 +42,54 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
             ScenarioVectorWriterFactory.CreateDefaultInstance(platform.Application, Platform.Settings)
                 .Configure(new ScenarioVectorWriterConfig { EnvironmentPathsFilePath = platform.EnvironmentPathsFile, CheckManeuverState = checkManeuverState });
 
+        /// <summary>A road file of the RoadGenerator in the folder (one road of one straight, a road object showing the Tree), read back.</summary>
+        private static RoadNetwork RoadFile(string folder)
+        {
+            var network = new V55.RoadNetwork { Name = "Town", FileVersion = RoadNetwork.CurrentFileVersion };
+            network.Roads.Add(new V55.Road
+            {
+                Segments = { new V55.Straight { Length = 100, AbsoluteStartPosition = new V55.SplineVector { X = 1, Y = 2, Tangent = 90 } } },
+                Objects = new V55.EnvironmentObjects[] { new V55.RoadObject { ID = 4, TrafficObjectContainer = new V55.TrafficObjectContainer { TrafficObjectPath = @"Objects\Tree.tro" } } },
+            });
+            string file = Path.Combine(folder, "Town.rd");
+            using (var writer = XmlWriter.Create(file))
+            {
+                new DataContractSerializer(typeof(V55.RoadNetwork)).WriteObject(writer, network);
+            }
+            return RoadNetwork.DeSerializeRoadNetwork(file);
+        }
+
+        /// <summary>A scenario with a maneuver of one sequence and the fellows Car (id 7, one sequence) and Truck (id 8).</summary>
+        private static TrafficScenario Scenario()
+        {
+            var scenario = new TrafficScenario { Name = "Overtake" };
+            var maneuver = new ASM { ID = 1 };
+            maneuver.CreateSequence();
+            scenario.ManeuverManager.AvailableObjects.Add(maneuver);
+            var car = new Player { ID = 7, TrafficObjectPath = @"Objects\Car.tro" };
+            car.CreateSequence();
+            scenario.PlayerManager.AvailableObjects.Add(car);
+            scenario.PlayerManager.AvailableObjects.Add(new Player { ID = 8, TrafficObjectPath = @"Objects\Truck.tro" });
+            return scenario;
+        }
+
         [Fact]
         public void WriteAll_DownloadsRoadManeuverAndTrafficVectorsToThePlatform()
         {
             using (var platform = new Platform())
             {
-                Configured(platform).WriteAll(new Road(), new Scenario(), new ObjectService());
+                Configured(platform).WriteAll(RoadFile(platform.Folder), Scenario(), new ObjectService());
 
-                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
-                Assert.Equal(new[] { 4.0, 5.0 }, platform.Memory("MANEUVER_SCHEDULER", "MDLDCom_ManeuverScheduler_"));
-                Assert.Equal(new[] { 6.0 }, platform.Memory("TRAFFIC_SCHEDULER", "MDLDCom_TrafficScheduler_"));
+                Assert.Equal(new[] { 1.0, 1, 100, 1, 2, 90, 0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
+                Assert.Equal(new[] { 1.0, 1, 1, 1, 0, 0 }, platform.Memory("MANEUVER_SCHEDULER", "MDLDCom_ManeuverScheduler_"));
+                Assert.Equal(new[] { 2.0, 7, 1, 1, 0, 0, 8, 0 }, platform.Memory("TRAFFIC_SCHEDULER", "MDLDCom_TrafficScheduler_"));
                 Assert.Equal(new[] { 4.0 }, platform.Memory("TRAFFIC_OBJECTS", "MDLDCom_ObjRoad_"));
                 Assert.Equal(new[] { 3.0, 5.0 }, platform.Memory("TRAFFIC_OBJECTS", "MDLDCom_ObjTraffic_"));
-                Assert.Equal(new object[] { 7.0, 7.5 }, (IEnumerable<object>)platform.Read("FELLOW_PARAMETERS", "TrafficObject_Type_Fellows"));
+                Assert.Equal(new object[] { 7.0, 8.0 }, (IEnumerable<object>)platform.Read("FELLOW_PARAMETERS", "TrafficObject_Type_Fellows"));
                 Assert.Equal(2.0, Convert.ToDouble(platform.Read("ROAD", "MDLDCom_Road_HostStatus")));
                 Assert.Equal(0.0, Convert.ToDouble(platform.Read("ROAD", "MDLDCom_Road_HostMEMSize")));
                 Assert.Equal(-1.0, Convert.ToDouble(platform.Read("ROAD_SELECT_SWITCH", "SW_Road_Select")));
                 Assert.Equal(0.0, Convert.ToDouble(platform.Read("MODEL_DESK_WRITE_ACCESS", "ModelDesk_WriteAccess")));
-            }
-        }
-
-        [Fact]
-        public void WriteAll_DownloadsTheVectorsOfARoadFileAndATrafficScenario()
-        {
-            using (var platform = new Platform())
-            {
-                var network = new V55.RoadNetwork { Name = "Town", FileVersion = RoadNetwork.CurrentFileVersion };
-                network.Roads.Add(new V55.Road { Segments = { new V55.Straight { Length = 100, AbsoluteStartPosition = new V55.SplineVector { X = 1, Y = 2, Tangent = 90 } } } });
-                string file = Path.Combine(platform.Folder, "Town.rd");
-                using (var writer = XmlWriter.Create(file))
-                {
-                    new DataContractSerializer(typeof(V55.RoadNetwork)).WriteObject(writer, network);
-                }
-                var scenario = new TrafficScenario { Name = "Overtake" };
-                var fellow = new Player { ID = 3, TrafficObjectPath = @"Objects\Car.tro" };
-                fellow.CreateSequence();
-                scenario.PlayerManager.AvailableObjects.Add(fellow);
-
-                Configured(platform).WriteAll(RoadNetwork.DeSerializeRoadNetwork(file), scenario, new Data.TrafficObject.TrafficObjectService());
-
-                Assert.Equal(new[] { 1.0, 1, 100, 1, 2, 90, 0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
-                Assert.Equal(new[] { 1.0, 3, 1, 1, 0, 0 }, platform.Memory("TRAFFIC_SCHEDULER", "MDLDCom_TrafficScheduler_"));
-                Assert.Equal(new object[] { 3.0 }, (IEnumerable<object>)platform.Read("FELLOW_PARAMETERS", "TrafficObject_Type_Fellows"));
             }
         }
 
@@ -113,16 +99,16 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
             using (var platform = new Platform())
             {
                 var writer = Configured(platform);
-                var road = new Road();
+                var road = RoadFile(platform.Folder);
                 writer.WriteRoad(road, new ObjectService());
                 platform.Write("ROAD", "MDLDCom_Road_HostStatus", 5.0);
 
                 writer.WriteRoad(road, new ObjectService());
                 Assert.Equal(5.0, Convert.ToDouble(platform.Read("ROAD", "MDLDCom_Road_HostStatus")));
 
-                road.RoadVector = new[] { 1.0, 2.0 };
+                road.Network.Roads[0].Segments[0].Length = 20;
                 writer.WriteRoad(road, new ObjectService());
-                Assert.Equal(new[] { 1.0, 2.0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
+                Assert.Equal(new[] { 1.0, 1, 20, 1, 2, 90, 0 }, platform.Memory("ROAD", "MDLDCom_Road_"));
             }
         }
 
@@ -131,7 +117,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
         {
             using (var platform = new Platform(sFunctionStatus: 3))
             {
-                var e = Assert.Throws<ScenarioVectorWriterException>(() => Configured(platform).WriteManeuver(new Scenario()));
+                var e = Assert.Throws<ScenarioVectorWriterException>(() => Configured(platform).WriteManeuver(Scenario()));
 
                 Assert.IsType<TargetPlatformException>(e.InnerException);
                 Assert.Contains("'3'", e.InnerException.Message);
@@ -150,7 +136,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
                 var writer = ScenarioVectorWriterFactory.CreateDefaultInstance(platform.Application, settings)
                     .Configure(new ScenarioVectorWriterConfig { EnvironmentPathsFilePath = platform.EnvironmentPathsFile });
 
-                var e = Assert.Throws<ScenarioVectorWriterException>(() => writer.WriteManeuver(new Scenario()));
+                var e = Assert.Throws<ScenarioVectorWriterException>(() => writer.WriteManeuver(Scenario()));
                 Assert.IsType<TimeoutException>(e.InnerException);
                 Assert.Equal(0.0, Convert.ToDouble(platform.Read("MANEUVER_SCHEDULER", "MDLDCom_ManeuverScheduler_HostStatus")));
             }
