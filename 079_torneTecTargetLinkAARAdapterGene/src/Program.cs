@@ -49,10 +49,13 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
                 System.Console.Error.WriteLine("Error: " + ex.Message + (ex.InnerException == null || ex.Message.Contains(ex.InnerException.Message) ? string.Empty : ex.InnerException.Message));
                 return 1;
             }
+            var fileInfoService = ServiceProvider.Instance.GetService<IFileInfoService>();
             foreach (var file in written)
             {
+                fileInfoService.AddFile(new FileInfoContainer(file));
                 System.Console.WriteLine("Written: " + file);
             }
+            fileInfoService.WriteFileListAsXml("AarAdapterFiles.xml", Path.GetDirectoryName(Path.GetFullPath(options.DataDictionaryPath)));
             System.Console.WriteLine(written.Count + " files of the adapter code of subsystem " + options.SubsystemName + " written.");
             return 0;
         }

@@ -15,6 +15,21 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Base.Interfaces.Services
         string FullPath { get; }
     }
 
+    /// <summary>A generated adapter file: a header by its extension (.h, .hpp), else a source file.</summary>
+    public sealed class FileInfoContainer : IFileInfoContainer
+    {
+        public FileInfoContainer(string fullPath)
+        {
+            FullPath = fullPath;
+            string extension = System.IO.Path.GetExtension(fullPath).ToLowerInvariant();
+            Type = extension == ".h" || extension == ".hpp" ? AdapterFileTypeEnum.HeaderFile : AdapterFileTypeEnum.SourceFile;
+        }
+
+        public AdapterFileTypeEnum Type { get; }
+
+        public string FullPath { get; }
+    }
+
     /// <summary>Collects the generated files and writes their list as an XML file.</summary>
     public interface IFileInfoService
     {

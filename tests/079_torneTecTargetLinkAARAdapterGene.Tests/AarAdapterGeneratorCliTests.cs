@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 /// <summary>Runs AARAdapterGenerator.exe as a user does (under Mono) on files the test makes.</summary>
@@ -73,6 +74,11 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         Assert.Contains("app::ctrl_speedservice SpeedOut(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/SpeedOut\")), ara::com::MethodCallProcessingMode::kEvent);", main);
         Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
         Assert.Contains("Ctrl.Init(&araCoreError);", main);
+        // the list of the written files, each with its kind, beside the DD
+        var list = System.Xml.Linq.XDocument.Load(Path.Combine(this.dir, "AarAdapterFiles.xml")).Descendants("AarAdapterFile").ToList();
+        Assert.Equal(9, list.Count);
+        Assert.Contains(list, f => (string)f.Attribute("path") == Path.Combine(prod, "main.cpp") && (string)f.Attribute("kind") == "SourceFile");
+        Assert.Contains(list, f => ((string)f.Attribute("path")).EndsWith(".h") && (string)f.Attribute("kind") == "HeaderFile");
     }
 
     /// <summary>
