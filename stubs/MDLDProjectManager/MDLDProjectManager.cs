@@ -10,7 +10,7 @@ using torneTec.ProjectExperimentInternalLib5;
 
 namespace MDLDProjectManagerInternalLib
 {
-    public class MDLDProjectManager : _MDLDProjectManager, IProjectManagerCommands, INXNativeModelDeskComponentInitialize, INXNativeModelDeskComponentFinalize,
+    public partial class MDLDProjectManager : _MDLDProjectManager, IProjectManagerCommands, INXNativeModelDeskComponentInitialize, INXNativeModelDeskComponentFinalize,
         IDSNavigatorItemDragDropSupport
     {
         private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
@@ -26,7 +26,12 @@ namespace MDLDProjectManagerInternalLib
 
         public string Name => this.server.Name;
 
-        public void Connect() => this.server.Calls.Add(nameof(this.Connect));
+        /// <summary>Connected, the manager offers its creation of new projects to the frame (issue 136).</summary>
+        public void Connect()
+        {
+            this.server.Calls.Add(nameof(this.Connect));
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.ModelDesk.ProjectManagerMD.Interfaces.IProjectCreator), this);
+        }
 
         public void ConnectToOtherComponents(object punkOwner, object varReserved)
         {

@@ -35,6 +35,15 @@ namespace MDLDProjectManagerHost.Stub
         /// <summary>The navigator items the server lets the user drag (and drop elsewhere).</summary>
         public ISet<object> MovableItems { get; } = new HashSet<object>();
 
+        /// <summary>The ASM demos installed with the project manager, which new projects are made from (issue 136).</summary>
+        public List<torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces.IAsmDemoInfo> AsmDemos { get; } = new List<torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces.IAsmDemoInfo>();
+
+        /// <summary>The platforms the installation knows, by platform type ("VEOS", "Hardware", ...).</summary>
+        public IDictionary<string, List<string>> Platforms { get; } = new Dictionary<string, List<string>>();
+
+        /// <summary>The platform chosen for a model configuration in the specify-platform dialog.</summary>
+        public IDictionary<object, string> ChosenPlatforms { get; } = new Dictionary<object, string>();
+
         /// <summary>The owner handed over by ConnectToOtherComponents, until the connections are removed.</summary>
         public object Owner { get; set; }
     }

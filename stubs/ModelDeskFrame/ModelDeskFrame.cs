@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment and its undo service as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service and its help as services.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -110,7 +110,11 @@ namespace ModelDeskFrame.Stub
             this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
             this.Register<IUndoManager>(new UndoManager());
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
+            this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);
         }
+
+        /// <summary>The frame's help (issue 136).</summary>
+        public FrameHelp Help { get; } = new FrameHelp();
 
         /// <summary>A component makes itself known to the frame under its name.</summary>
         public void Register(object component, string name)

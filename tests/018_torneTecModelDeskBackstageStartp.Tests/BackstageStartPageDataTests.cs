@@ -18,9 +18,20 @@ public class BackstageStartPageDataTests
 
             Assert.True(data.IsInitialized);
             Assert.Same(frame.ProjectManager, data.ProjectManager);
-            Assert.NotNull(data.HelpManager);
+            Assert.Same(frame.Frame.Help, data.HelpManager);
             Assert.NotNull(data.ProjectCreator);
             Assert.Same(frame.Site, data.ComponentSite);
+        }
+    }
+
+    [Fact]
+    public void ANewAsmProjectIsCreatedByTheNativeProjectManager()
+    {
+        using (var frame = new StartPageFrame())
+        {
+            frame.Connect().ProjectCreator.NewAsmProject();
+
+            Assert.Contains(frame.Server.Commands, c => c.Key == "NewAsmProject");
         }
     }
 

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices.ComTypes;
+using MDLDProjectManagerHost.Stub;
 using ModelDeskFrame.Stub;
 using torneTec.Common.Configuration;
-using torneTec.Common.HelpAccess;
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.BackstageStartpageManager;
 using torneTec.ModelDesk.ProjectManagerMD.Interfaces;
@@ -28,8 +28,15 @@ internal sealed class StartPageFrame : IDisposable
         frame.Register<IEnvironmentAccessor2>(new EnvironmentAccessor(Path.Combine(Folder, "ModelDesk.exe")));
         ProjectManager = new ProjectManagerWithoutRecentListEvents(ProjectRoot);
         frame.Register<IDSProjectManager>(ProjectManager);
-        frame.Register<IHelpManager>(new HelpManager());
-        frame.Register<IProjectCreator>(withProjectCreator ? new ProjectCreator() : null);
+        frame.Register<IProjectCreator>(null);
+        if (withProjectCreator)
+        {
+            // The native project manager, put into the frame by its proxy component (146), offers the creation of projects.
+            Server = ProjectManagerServer.Running = new ProjectManagerServer("MDLDProjectManager");
+            new torneTec.ModelDesk.MDLDProjectManagerNXProxy.FrameComponent().SetSite(new FrameComponentSite { Application = frame });
+        }
+
+        Frame = frame;
         MessageDialogService.Clear();
 
         Site = new FrameComponentSite { Application = frame };
@@ -37,6 +44,11 @@ internal sealed class StartPageFrame : IDisposable
     }
 
     private bool siteSet;
+
+    public ModelDeskFrame.Stub.ModelDeskFrame Frame { get; }
+
+    /// <summary>The running native project manager; null without one.</summary>
+    public ProjectManagerServer Server { get; }
 
     public string Folder { get; }
 
@@ -76,6 +88,7 @@ internal sealed class StartPageFrame : IDisposable
             BackstageStartPageData.Uninitialize();
         }
 
+        ProjectManagerServer.Running = null;
         Directory.Delete(Folder, true);
     }
 
@@ -103,19 +116,5 @@ internal sealed class StartPageFrame : IDisposable
         }
 
         void IConnectionPointContainer.EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => EnumConnectionPoints(out ppEnum);
-    }
-
-    private sealed class HelpManager : IHelpManager
-    {
-        public void DisplayHelp(string helpFile, int contextId, HelpCommands command, int parentWindow = 0)
-        {
-        }
-    }
-
-    private sealed class ProjectCreator : IProjectCreator
-    {
-        public void NewAsmProject()
-        {
-        }
     }
 }
