@@ -23,7 +23,7 @@ namespace torneTec.Common.ServiceProvider
             }
         }
 
-        /// <summary>The service registered for the interface with this GUID; null when there is none.</summary>
+        /// <summary>The service registered for the interface with this GUID, by type or by GUID; null when there is none.</summary>
         public object GetService(Guid serviceGuid)
         {
             lock (this.services)
@@ -35,7 +35,11 @@ namespace torneTec.Common.ServiceProvider
                         return entry.Value;
                     }
                 }
-                return null;
+            }
+            // One registry (issue 136): a service registered under the GUID (ISpServiceProvider.RegisterService) is found too.
+            lock (this.servicesByGuid)
+            {
+                return this.servicesByGuid.TryGetValue(serviceGuid, out object service) ? service : null;
             }
         }
 

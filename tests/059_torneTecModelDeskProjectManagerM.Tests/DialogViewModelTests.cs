@@ -1,31 +1,33 @@
-using System.Collections;
+using System.IO;
+using MDLDParameterizationInternalLib;
+using torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models;
 using System.Collections.Generic;
-using torneTec.ModelDesk.DialogsInterfaces;
 using Xunit;
 
 namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
 {
     public class DialogViewModelTests
     {
-        private sealed class PlatformData : IPlatformInfoDialogData
-        {
-            public string PlatformType { get; set; }
-            public ICollection AvailablePlatformNames { get; set; }
-            public string SelectedPlatformName { get; set; }
-        }
-
         [Fact]
-        public void SpecifyPlatform_OffersTheNamedPlatformsAndWritesTheChoiceBack()
+        public void SpecifyPlatform_OffersThePlatformsOfTheProjectManagerAndKeepsTheChoice()
         {
-            var data = new PlatformData { PlatformType = "SCALEXIO", AvailablePlatformNames = new ArrayList { "Rack 1", 7, "Rack 2" } };
+            using var frame = new Frame();
+            frame.UseNativeProjectManager();
+            frame.UseExperiment(PlatformConstants.pcVEOS, Path.Combine(frame.Root, "veos.sdf"), "<Model/>");
+            frame.Server.Platforms["VEOS"] = new List<string> { "VEOS 1", "VEOS 2" };
+
+            // As the check-model page opens the dialog: the data of the project manager, written back on OK.
+            var data = ModelSelection.GetPlatformInfoDialogData();
             var vm = new VM_SpecifyPlatformDialog(data);
-
-            Assert.Equal(new List<string> { "Rack 1", "Rack 2" }, vm.AvailablePlatformNamesList);
+            Assert.Equal("VEOS", vm.PlatformType);
+            Assert.Equal(new List<string> { "VEOS 1", "VEOS 2" }, vm.AvailablePlatformNamesList);
             Assert.False(vm.IsHintVisible);
-            vm.SelectedPlatformName = "Rack 2";
-            Assert.Equal("Rack 2", data.SelectedPlatformName);
+            vm.SelectedPlatformName = "VEOS 2";
+            ModelSelection.SetPlatformInfoDialogData(data);
 
-            Assert.True(new VM_SpecifyPlatformDialog(new PlatformData { AvailablePlatformNames = null }).IsHintVisible);
+            Assert.Equal("VEOS 2", ModelSelection.GetPlatformInfoDialogData().SelectedPlatformName);
+            frame.Server.Platforms.Clear();
+            Assert.True(new VM_SpecifyPlatformDialog(ModelSelection.GetPlatformInfoDialogData()).IsHintVisible);
         }
 
         [Fact]

@@ -27,6 +27,15 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
 
         public ParameterSetConfiguration Configuration { get; private set; }
 
+        /// <summary>The running native project manager, put into the frame by its proxy component (146); null before UseNativeProjectManager.</summary>
+        public MDLDProjectManagerHost.Stub.ProjectManagerServer Server { get; private set; }
+
+        public void UseNativeProjectManager()
+        {
+            Server = MDLDProjectManagerHost.Stub.ProjectManagerServer.Running = new MDLDProjectManagerHost.Stub.ProjectManagerServer("MDLDProjectManager");
+            new torneTec.ModelDesk.MDLDProjectManagerNXProxy.FrameComponent().SetSite(new ModelDeskFrame.Stub.FrameComponentSite { Application = Instance });
+        }
+
         /// <summary>The frame's project manager with the project root folders.</summary>
         public void UseProjectManager(params string[] projectRoots) =>
             Instance.Register<IDSProjectManager>(new ModelDeskFrame.Stub.ModelDeskProjectManager(projectRoots));
@@ -57,6 +66,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
             Instance.Register<IDSProjectManager>(null);
             Instance.Register<IParametersetConfiguration>(null);
             Instance.Register<_MDLDParameterization>(null);
+            MDLDProjectManagerHost.Stub.ProjectManagerServer.Running = null;
             Directory.Delete(Root, true);
         }
     }

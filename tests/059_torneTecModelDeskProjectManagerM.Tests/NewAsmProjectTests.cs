@@ -2,27 +2,22 @@ using System.Collections.Generic;
 using System.IO;
 using torneTec.ModelDesk.ProjectAccessInterfaces.Enums;
 using torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces;
+using MDLDProjectManagerHost.Stub;
 using Xunit;
 
 namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
 {
     public class NewAsmProjectTests
     {
-        private sealed class Demo : IAsmDemoInfo
-        {
-            public string Name { get; set; }
-            public string DisplayName { get; set; }
-            public string Description { get; set; }
-            public Dictionary<PlatformType, string> Files { get; } = new Dictionary<PlatformType, string>();
-            public string GetSimulationFilePath(PlatformType platform) => Files.TryGetValue(platform, out var f) ? f : null;
-        }
-
+        /// <summary>The ASM demos installed with the native project manager.</summary>
         private static List<IAsmDemoInfo> Demos()
         {
-            var brake = new Demo { Name = "Brake", DisplayName = "Brake Demo", Description = "brake system" };
-            brake.Files[PlatformType.Scalexio] = "brake.sdf";
-            var engine = new Demo { Name = "Engine", DisplayName = "Engine Demo", Description = "engine" };
-            return new List<IAsmDemoInfo> { engine, brake };
+            var server = new ProjectManagerServer("MDLDProjectManager");
+            var brake = new AsmDemo("Brake", "Brake Demo", "brake system");
+            brake.SimulationFiles[PlatformType.Scalexio] = "brake.sdf";
+            server.AsmDemos.Add(new AsmDemo("Engine", "Engine Demo", "engine"));
+            server.AsmDemos.Add(brake);
+            return server.AsmDemos;
         }
 
         [Fact]
