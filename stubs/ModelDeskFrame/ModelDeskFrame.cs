@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service and its help as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service, its help and its Python execution contexts as services.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -111,6 +111,7 @@ namespace ModelDeskFrame.Stub
             this.Register<IUndoManager>(new UndoManager());
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
             this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);
+            this.Register<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>(new FramePython());
         }
 
         /// <summary>The frame's help (issue 136).</summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
-using torneTec.Common.HelpAccess;
-using torneTec.Common.PythonInterpreter;
 using torneTec.ModelDesk.BaseLibraries.CommonUtils;
 using torneTec.ModelDesk.BaseLibraries.FrameSupport;
 using Xunit;
@@ -97,58 +95,45 @@ namespace CommonUtilsTests
             Assert.False(noMatlab.IsMatlabOpen);
         }
 
-        /// <summary>Records what the adapter hands to the application's Python execution context.</summary>
-        private sealed class RecordingContext : IPythonExecutionContext, IPythonExecutionContextFactory
+        public class Model
         {
-            public readonly List<string> Calls = new List<string>();
-            public IPythonExecutionContextEvents Events;
-
-            public IPythonExecutionContext CreatExecutionContext() => this;
-
-            public int AdviseEvents(IPythonExecutionContextEvents events) { Events = events; return 7; }
-
-            public void UnadviseEvents(int cookie) => Calls.Add("unadvise " + cookie);
-
-            public void SetVariable(string name, object variable) => Calls.Add("set " + name);
-
-            public void ExecuteCode(string pythonCode, ref string result) { Calls.Add(pythonCode); result = null; }
-
-            public void Delete() => Calls.Add("delete");
+            public string Name { get; set; } = "car";
         }
 
         [Fact]
-        public void RunPythonScripts_ThroughTheApplicationContext_ReportsExceptions()
+        public void RunPythonScripts_ThroughTheFramesContext_GivesOutputAndReportsExceptions()
         {
-            var context = new RecordingContext();
-            Frame.Register<IPythonExecutionContextFactory>(context);
-            var adapter = PythonExecutionAdapter.Create();
-            string stackTrace = null;
-            adapter.ExceptionHappened += (sender, e) => stackTrace = e.StackTrace;
-
-            adapter.SetVariable("model", new object());
-            Assert.Equal(string.Empty, adapter.ExecuteScript(@"C:\it's\run.py"));
-            context.Events.ExceptionOccurred("Traceback: NameError");
-            adapter.Dispose();
-            adapter.Dispose();
-
-            Assert.Equal(new[]
+            string folder = Path.Combine(Path.GetTempPath(), "042_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
             {
-                "set model",
-                @"exec(compile(open('C:\\it\'s\\run.py').read(), 'C:\\it\'s\\run.py', 'exec'))",
-                "unadvise 7",
-                "delete",
-            }, context.Calls);
-            Assert.Equal("Traceback: NameError", stackTrace);
-        }
+                string script = Path.Combine(folder, "it's run.py");
+                File.WriteAllText(script, "print(model.Name, gain)\n");
+                var adapter = PythonExecutionAdapter.Create();
+                string stackTrace = null;
+                adapter.ExceptionHappened += (sender, e) => stackTrace = e.StackTrace;
+                var model = new Model();
 
-        private sealed class HelpManager : IHelpManager { public void DisplayHelp(string helpFile, int contextId, HelpCommands command, int parentWindow = 0) { } }
+                adapter.SetVariable("model", model);
+                adapter.SetVariable("gain", 2.5);
+                Assert.Equal("car 2.5", adapter.ExecuteScript(script).Trim());
+                Assert.Null(stackTrace);
+                adapter.ExecuteCode("undefined_name");
+                Assert.Contains("NameError", stackTrace);
+                adapter.Dispose();
+                adapter.Dispose();
+                Assert.Equal(string.Empty, adapter.ExecuteCode("print('after')"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
 
         [Fact]
         public void HelpAccessAndInvalidPathChars()
         {
-            var help = new HelpManager();
-            Frame.Register<IHelpManager>(help);
-            Assert.Same(help, new HelpManagerHolder().Instance);
+            Assert.Same(Frame.Help, new HelpManagerHolder().Instance);
 
             char[] invalid = PathExtensions.GetInvalidPathChars();
             Assert.Contains('"', invalid);
