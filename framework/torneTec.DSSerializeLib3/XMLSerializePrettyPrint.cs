@@ -67,6 +67,13 @@ namespace torneTec.DSSerializeLib3
                 section = sections.FirstOrDefault(e => e.Name.LocalName == wanted);
             }
 
+            if (section == null && this.mode == StreamMode.DS_STREAM_WRITE && name != null)
+            {
+                // Issue 136 (259): a section opened in a stream being written is made there.
+                this.NewSection(name);
+                return dSTransDataID_t_Values.Result_OK;
+            }
+
             if (section == null)
             {
                 return dSTransDataID_t_Values.Result_NotFound;

@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service, its help and its Python execution contexts as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service, its help, its Python execution contexts and the local settings of the project as services.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -112,7 +112,11 @@ namespace ModelDeskFrame.Stub
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
             this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);
             this.Register<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>(new FramePython());
+            this.Register<torneTec.Common.InterfaceDefinitions.IDSLocalExperimentSettings>(this.LocalSettings);
         }
+
+        /// <summary>The local settings of the active project or experiment (issue 136).</summary>
+        public LocalExperimentSettings LocalSettings { get; } = new LocalExperimentSettings();
 
         /// <summary>The frame's help (issue 136).</summary>
         public FrameHelp Help { get; } = new FrameHelp();

@@ -108,6 +108,29 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
         }
 
         [Fact]
+        public void Open_scripts_are_kept_in_the_frames_local_settings_and_reopened_when_the_experiment_loads()
+        {
+            using var project = new ScriptProject();
+            string a = Path.Combine(project.ExperimentScriptFolder, "a.py");
+            string b = Path.Combine(project.ExperimentScriptFolder, "b.py");
+            File.WriteAllText(a, "x = 1\n");
+            File.WriteAllText(b, "y = 2\n");
+            project.ExperimentScripts.LoadAllScripts();
+            new OpenScriptCommand(project.Scripts, project.InterpreterAdapter, project.Files).Execute(b);
+            string settings = Path.Combine(project.Root, "Exp1.local.xml");
+
+            project.LocalSettings.Open(settings, forExperiment: true, writing: true);
+            project.ExperimentScripts.Clear();
+            project.LocalSettings.Close();
+            Assert.Empty(project.Interpreter.Documents);
+            project.LocalSettings.Open(settings, forExperiment: true, writing: false);
+            project.ExperimentScripts.LoadAllScripts();
+            project.LocalSettings.Close();
+
+            Assert.Equal(new[] { b }, project.Interpreter.Documents.Keys);
+        }
+
+        [Fact]
         public void Run_saves_the_open_script_and_runs_it_with_python()
         {
             using var project = new ScriptProject();

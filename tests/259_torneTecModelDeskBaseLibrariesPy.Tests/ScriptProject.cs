@@ -30,7 +30,10 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             this.Interpreter = new PythonInterpreter();
             this.InterpreterAdapter = new InterpreterAdapter(this.Interpreter, new PythonConvert2To3(), this.Messages);
             this.Features = new Switches();
-            var settings = new ExperimentSettingsAdapter(new NoLocalSettings());
+            // The frame's local settings of the project and experiment, as the component takes them from the frame's services.
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.5").Start();
+            this.LocalSettings = (ModelDeskFrame.Stub.LocalExperimentSettings)torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IDSLocalExperimentSettings>();
+            var settings = new ExperimentSettingsAdapter(this.LocalSettings);
             var hasher = new PythonScriptHasher(this.Features, fileAdapter, this.Navigator);
             this.ProjectScripts = new PythonScriptCollection(this.Navigator, fileAdapter, this.InterpreterAdapter, settings, hasher, PythonScriptContext.Project);
             this.ExperimentScripts = new PythonScriptCollection(this.Navigator, fileAdapter, this.InterpreterAdapter, settings, hasher, PythonScriptContext.Experiment);
@@ -42,6 +45,8 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
         public string Root { get; }
 
         public Navigator Navigator { get; }
+
+        public ModelDeskFrame.Stub.LocalExperimentSettings LocalSettings { get; }
 
         public MessageSubmitter Messages { get; }
 
@@ -89,13 +94,6 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             public bool MayExecuteRunScriptCommand { get; set; } = true;
 
             public bool MayExecuteModifiedProjectExperimentScripts { get; set; } = true;
-        }
-
-        private sealed class NoLocalSettings : IDSLocalExperimentSettings
-        {
-            public int ForExperiment => 0;
-
-            public IDSSerialize Stream => null;
         }
     }
 
