@@ -144,7 +144,7 @@ namespace ModelDeskFrame.Stub
     }
 
     /// <summary>The frame's project manager: the open project, the registered components, project events to advised sinks.</summary>
-    public class ProjectManager : IDSProjectManager, IDSComponentSupport, IConnectionPointContainer, IConnectionPoint
+    public partial class ProjectManager : IDSProjectManager, IDSComponentSupport, IConnectionPointContainer, IConnectionPoint
     {
         private readonly Dictionary<int, IDSProjectManagerEvents> sinks = new Dictionary<int, IDSProjectManagerEvents>();
         private int nextCookie = 1;

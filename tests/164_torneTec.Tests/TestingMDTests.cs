@@ -65,38 +65,6 @@ namespace TestingMDTests
         public void MoveTo(IDSNavigatorItem newParent, int position) { }
     }
 
-    internal sealed class Version : IDsVersion
-    {
-        public void ReservedSlot1() { }
-        public void ReservedSlot2() { }
-        public void ReservedSlot3() { }
-        public void ReservedSlot4() { }
-        public void ReservedSlot5() { }
-        public void ReservedSlot6() { }
-        public void ReservedSlot7() { }
-        public void ReservedSlot8() { }
-        public void ReservedSlot9() { }
-        public string VersionString { get; set; }
-        public int Major => int.Parse(VersionString.Split('.')[0]);
-        public int Minor => int.Parse(VersionString.Split('.')[1]);
-    }
-
-    internal sealed class Step : IDsVersionStep
-    {
-        public IDsVersion SourceVersion { get; set; } = new Version { VersionString = "5.4" };
-        public IDsVersion TargetVersion { get; set; } = new Version { VersionString = "5.5" };
-    }
-
-    internal sealed class MigrationInfo : IDsMigrationSupportInfo
-    {
-        public void ReservedSlot1() { }
-        public void ReservedSlot2() { }
-        public void ReservedSlot3() { }
-        public void ReservedSlot4() { }
-        public IDsVersionStep VersionStep { get; set; } = new Step();
-        public string LogFilePath { get; set; }
-    }
-
     public class TestingMDTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "testingmd164-" + Guid.NewGuid().ToString("N"));
@@ -224,20 +192,20 @@ namespace TestingMDTests
         [Fact]
         public void MigrateAll_ConvertsOldTestFilesWithThePlugins_KeepsValidOnes_AndLogs()
         {
-            var component = new Component();
+            Load(new FrameComponentSite());   // the component adds itself to the frame's project manager
             Directory.CreateDirectory(this.TestingFolder);
             File.WriteAllText(Path.Combine(this.TestingFolder, "Old.eed"), "old test Brake");
             File.WriteAllText(Path.Combine(this.TestingFolder, "Valid.eed"), "<Test Name=\"Valid\" />");
             this.supply.AddFile("TestingMD", "Old.eed", ScopeType.Experiment, ExperimentContentType.ExtendedEnvironmentDefinition, 0);
             this.supply.AddFile("TestingMD", "Valid.eed", ScopeType.Experiment, ExperimentContentType.ExtendedEnvironmentDefinition, 0);
             this.supply.AddFile("TestingMD", "Missing.eed", ScopeType.Experiment, ExperimentContentType.ExtendedEnvironmentDefinition, 0);
-            var info = new MigrationInfo { LogFilePath = Path.Combine(this.root, "migration.log") };
+            string logFile = Path.Combine(this.root, "migration.log");
 
-            Assert.True(component.MigrateAll(info));
+            Assert.True(this.projectManager.MigrateProject("5.4", "5.5", logFile));
 
             Assert.Equal("Brake", Test.DeSerialize(Path.Combine(this.TestingFolder, "Old.mdtest"), true).Name);
             Assert.False(File.Exists(Path.Combine(this.TestingFolder, "Valid.mdtest")));
-            string log = File.ReadAllText(info.LogFilePath);
+            string log = File.ReadAllText(logFile);
             Assert.Contains("'Old.eed' is migrated to version 5.5", log);
             Assert.Contains("'Valid.eed' is migrated to version 5.5", log);
             Assert.Contains("Missing.eed' is missing", log);
@@ -247,15 +215,15 @@ namespace TestingMDTests
         [Fact]
         public void MigrateAll_StopsAtAFileNoPluginConverts()
         {
-            var component = new Component();
+            var component = Load(new FrameComponentSite());
             Directory.CreateDirectory(this.TestingFolder);
             File.WriteAllText(Path.Combine(this.TestingFolder, "Broken.eed"), "no test");
             this.supply.AddFile("TestingMD", "Broken.eed", ScopeType.Experiment, ExperimentContentType.ExtendedEnvironmentDefinition, 0);
-            var info = new MigrationInfo { LogFilePath = Path.Combine(this.root, "migration.log") };
+            string logFile = Path.Combine(this.root, "migration.log");
 
-            Assert.False(component.MigrateAll(info));
-            Assert.Contains("'Broken.eed' could not be migrated to version 5.5", File.ReadAllText(info.LogFilePath));
-            Assert.False(component.MigrateAll(new MigrationInfo { VersionStep = new Step { SourceVersion = null } }));
+            Assert.False(this.projectManager.MigrateProject("5.4", "5.5", logFile));
+            Assert.Contains("'Broken.eed' could not be migrated to version 5.5", File.ReadAllText(logFile));
+            Assert.False(component.MigrateAll(null));
         }
 
         [Fact]

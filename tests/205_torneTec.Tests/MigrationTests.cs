@@ -12,38 +12,6 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
 
         public void Dispose() => this.project.Dispose();
 
-        private sealed class Version : IDsVersion
-        {
-            public void ReservedSlot1() { }
-            public void ReservedSlot2() { }
-            public void ReservedSlot3() { }
-            public void ReservedSlot4() { }
-            public void ReservedSlot5() { }
-            public void ReservedSlot6() { }
-            public void ReservedSlot7() { }
-            public void ReservedSlot8() { }
-            public void ReservedSlot9() { }
-            public string VersionString { get; set; }
-            public int Major => int.Parse(VersionString.Split('.')[0]);
-            public int Minor => int.Parse(VersionString.Split('.')[1]);
-        }
-
-        private sealed class Step : IDsVersionStep
-        {
-            public IDsVersion SourceVersion { get; set; }
-            public IDsVersion TargetVersion { get; set; }
-        }
-
-        private sealed class Info : IDsMigrationSupportInfo
-        {
-            public void ReservedSlot1() { }
-            public void ReservedSlot2() { }
-            public void ReservedSlot3() { }
-            public void ReservedSlot4() { }
-            public IDsVersionStep VersionStep { get; set; }
-            public string LogFilePath { get; set; }
-        }
-
         [Fact]
         public void GetStatusAndStepInfo_ReportMigrationRequiredAndReady()
         {
@@ -53,7 +21,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
 
             Assert.True(status.MigrationRequired);
             Assert.True(status.ReadyForMigration);
-            Assert.NotNull(support.GetStepInfo(new Step()));
+            Assert.NotNull(support.GetStepInfo(null));
         }
 
         [Fact]
@@ -65,10 +33,12 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             this.project.Supply.AddFile(ProjectFixture.Component, Path.Combine("Cars", "Van.tro"), torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces.ScopeType.Experiment,
                 torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces.ExperimentContentType.ECT_TrafficObject, 0);
             string log = Path.Combine(this.project.Root, "migration.log");
-            var info = new Info { LogFilePath = log, VersionStep = new Step { SourceVersion = new Version { VersionString = "5.4" }, TargetVersion = new Version { VersionString = "5.5" } } };
+            // The frame's project manager holds the component (which adds itself when the frame connects it) and migrates.
+            var projectManager = new ModelDeskFrame.Stub.ProjectManager();
+            projectManager.AddComponent(ProjectFixture.Component, new TrafficObjectManager());
 
             var temporary = new System.Collections.Generic.HashSet<string>(Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"));
-            Assert.True(new TrafficObjectManager().MigrateAll(info));
+            Assert.True(projectManager.MigrateProject("5.4", "5.5", log));
             foreach (string left in Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"))
             {
                 if (!temporary.Contains(left))
@@ -105,7 +75,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         {
             string log = Path.Combine(this.project.Root, "migration.log");
 
-            Assert.False(new TrafficObjectManager().MigrateAll(new Info { LogFilePath = log, VersionStep = new Step() }));
+            Assert.False(new TrafficObjectManager().MigrateAll(null));
             Assert.False(File.Exists(log));
         }
     }
