@@ -10,7 +10,7 @@ using MDLDParameterizationInternalLib;
 
 namespace MDLDParameterization.Stub
 {
-    public class ParameterizationComponent : _MDLDParameterization, IDSParameterization
+    public partial class ParameterizationComponent : _MDLDParameterization, IDSParameterization
     {
         private readonly ParameterSetConfiguration configuration;
 
@@ -85,10 +85,13 @@ namespace MDLDParameterization.Stub
 
         public void WriteAllocationParameter(AllocationParameter allocationParameter) => ModelParameters[allocationParameter.AllocationParameterAddress] = allocationParameter;
 
-        // Issue 100 (246): the active parameter set's public interface and the MATLAB to connect to, as they were given.
+        // Issue 100 (246): the active parameter set's public interface, as it was given.
         public IDsPIParameterizationPublic PublicInterface { get; set; }
 
-        public PIMatlabAccess MatlabAccess { get; set; }
+        /// <summary>The MATLAB the parameterization connects to, as chosen in ModelDesk's options (issue 136).</summary>
+        public MatlabSelection Matlab { get; } = new MatlabSelection();
+
+        public PIMatlabAccess MatlabAccess => this.Matlab;
 
         private sealed class Names : ParameterSetNames
         {

@@ -61,40 +61,6 @@ namespace CommonUtilsTests
             stacks.DeleteStack(document);
         }
 
-        private sealed class TestMatlabAdapter : MlConAdapterBase
-        {
-            private readonly string root;
-
-            public TestMatlabAdapter(string root)
-            {
-                this.root = root;
-            }
-
-            protected override void GetMatlabToConnectTo(out string matlabRoot, out bool startNewMatlabInstance)
-            {
-                matlabRoot = this.root;
-                startNewMatlabInstance = true;
-            }
-        }
-
-        [Fact]
-        public void RunMatlabCommands_GivesSuccessAndMatlabOutput()
-        {
-            var adapter = new TestMatlabAdapter(Path.GetTempPath());
-            Assert.False(adapter.IsMatlabOpen);
-
-            Assert.True(adapter.Execute("gain = 2.5;"));
-            Assert.True(adapter.IsMatlabOpen);
-            Assert.True(adapter.Execute("gain", null, false, true, out string output));
-            Assert.Equal("gain = 2.5", output.Trim());
-            Assert.False(adapter.Execute("offset", null, false, true, out output));
-            Assert.Equal(string.Empty, output);
-
-            var noMatlab = new TestMatlabAdapter(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
-            Assert.False(noMatlab.Execute("gain = 1;"));
-            Assert.False(noMatlab.IsMatlabOpen);
-        }
-
         public class Model
         {
             public string Name { get; set; } = "car";

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ModelDeskFrame.Stub;
+using MDLDParameterization.Stub;
 using Moq;
 using MDLDParameterizationInternalLib;
 using torneTec.Common.ServiceProvider;
@@ -107,14 +108,12 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
         [Fact]
         public void ParameterTakesItsFunctionAndSettingFromTheProject()
         {
-            var info = new Mock<PIParameterProcessingInfo>();
-            info.SetupGet(i => i.Function).Returns("f_speed.m");
-            info.SetupGet(i => i.Setting).Returns(string.Empty);
-            info.SetupGet(i => i.Priority).Returns(3);
-            var parameter = new Mock<IDsPIBaseParameterType>();
-            parameter.SetupGet(p => p.ProcessingInfo).Returns(info.Object);
-
-            var md = new ParameterMD(parameter.Object, "Vehicle.Engine.Speed", "Record1", 2);
+            var parameter = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration())).AddRecord("Record1", 2)
+                .AddVector("Vehicle.Engine.Speed", new[] { 0.0 });
+            parameter.AddProcessing();
+            parameter.ProcessingInfo.Function = "f_speed.m";
+            parameter.ProcessingInfo.Priority = 3;
+            var md = new ParameterMD(parameter, "Vehicle.Engine.Speed", "Record1", 2);
 
             Assert.Equal(("Vehicle", "Engine", "Speed"), (md.Hsk, md.Usk, md.Name));
             Assert.Equal($"{this.Storage}f_speed.m", md.Function);
@@ -126,10 +125,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
         public void TheFramesVersionAndParameterizationComponentReachProcessing()
         {
             new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
-            var parameterization = new Mock<IDSParameterization>().Object;
-            var component = new Mock<_MDLDParameterization>();
-            component.SetupGet(c => c.Parameterization).Returns(parameterization);
-            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+            var parameterization = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration()));
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), parameterization);
             try
             {
                 ReadTheFramesServices(parameterization);

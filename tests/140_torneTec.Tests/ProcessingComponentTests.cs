@@ -1,6 +1,6 @@
 using System;
 using MDLDParameterizationInternalLib;
-using Moq;
+using MDLDParameterization.Stub;
 using torneTec.ModelDesk.BaseAutomationInterfaces.Enums;
 using torneTec.ModelDesk.BaseAutomationInterfaces.Interfaces;
 using torneTec.ModelDesk.ProcessingMD.Automation;
@@ -24,14 +24,14 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
         [Fact]
         public void AParametersProcessingAutomationIsMadeForTheParameterModelAndInvalidatedWithItsContainer()
         {
-            var record = new Mock<IDsPIParameterRecord>();
-            var vector = new Mock<IDsPIVectorParameter>();
-            vector.SetupGet(p => p.ParameterAddressWithInstanceID).Returns("Hsk1.Usk1.Gain.ID1");
-            var gain = new VectorParameter(record.Object, vector.Object);
+            // A parameter of the native parameterization component's active parameter set.
+            var record = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration())).AddRecord("Hsk1", 1);
+            var vector = record.AddVector("Hsk1.Usk1.Gain", new[] { 2.0 });
+            var gain = new VectorParameter(record, vector);
             ModelManager.Instance.ParameterModels["Hsk1.Usk1.Gain.ID1"] = gain;
             IProcessingContainerAutomationFactory processing = new ProcessingMD();
 
-            IProcessingAutomationContainer container = processing.Create(vector.Object, DependencyObjectType.BaseParameter);
+            IProcessingAutomationContainer container = processing.Create(vector, DependencyObjectType.BaseParameter);
 
             var automation = Assert.IsType<ParameterProcessingInfoAutomation>(container.AutomationInterface);
             Assert.Same(gain, automation.Parameter);
@@ -39,9 +39,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
             container.Dispose();
             Assert.False(automation.IsValid);
 
-            var unknown = new Mock<IDsPIVectorParameter>();
-            unknown.SetupGet(p => p.ParameterAddressWithInstanceID).Returns("Hsk1.Usk1.Other.ID1");
-            Assert.Throws<NullReferenceException>(() => processing.Create(unknown.Object, DependencyObjectType.BaseParameter));
+            var unknown = record.AddVector("Hsk1.Usk1.Other", new[] { 1.0 });
+            Assert.Throws<NullReferenceException>(() => processing.Create(unknown, DependencyObjectType.BaseParameter));
             Assert.Throws<ArgumentNullException>(() => processing.Create(null, DependencyObjectType.ParameterRecord));
         }
     }

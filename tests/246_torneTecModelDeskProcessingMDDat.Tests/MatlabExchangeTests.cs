@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using MDLDParameterizationInternalLib;
-using Moq;
+using MDLDParameterization.Stub;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.ServiceProvider;
 using torneTec.ModelDesk.ProcessingMD.Messages;
@@ -16,18 +16,15 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
     [Collection("MATLAB")]
     public class MatlabExchangeTests : IDisposable
     {
+        private ParameterizationComponent Parameterization { get; }
+
         public MatlabExchangeTests(MatlabHost matlab)
         {
             new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
-            string root = matlab.Root;
-            int oldMode = 0;
-            var matlabAccess = new Mock<PIMatlabAccess>();
-            matlabAccess.Setup(m => m.GetMatlabToConnectTo(out root, out oldMode));
-            var parameterization = new Mock<IDSParameterization>();
-            parameterization.SetupGet(p => p.MatlabAccess).Returns(matlabAccess.Object);
-            var component = new Mock<_MDLDParameterization>();
-            component.SetupGet(c => c.Parameterization).Returns(parameterization.Object);
-            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+            // The native parameterization component with the MATLAB chosen in the options.
+            this.Parameterization = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration()));
+            this.Parameterization.Matlab.Root = matlab.Root;
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), this.Parameterization);
         }
 
         public void Dispose()

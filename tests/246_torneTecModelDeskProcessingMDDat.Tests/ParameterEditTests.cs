@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using MDLDParameterizationInternalLib;
-using Moq;
+using MDLDParameterization.Stub;
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.ProcessingMD.Data;
 using torneTec.ModelDesk.ProcessingMD.Messages;
@@ -16,14 +16,13 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
         [Fact]
         public void AManualChangeAsksWithDeactivateRemoveKeepAndDeactivateSwitchesTheFunctionOff()
         {
-            var info = new Mock<PIParameterProcessingInfo>();
-            info.SetupAllProperties();
-            info.Object.Function = "Gain.m";
-            info.Object.Status = 1;
-            var vector = new Mock<IDsPIVectorParameter>();
-            vector.SetupGet(p => p.ProcessingInfo).Returns(info.Object);
-            vector.SetupGet(p => p.ParameterAddressWithInstanceID).Returns("Hsk1.Usk1.Gain.ID1");
-            var gain = new VectorParameter(new Mock<IDsPIParameterRecord>().Object, vector.Object);
+            var record = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration())).AddRecord("Hsk1", 1);
+            var vector = record.AddVector("Hsk1.Usk1.Gain", new[] { 1.0 });
+            vector.AddProcessing();
+            var info = vector.ProcessingInfo;
+            info.Function = "Gain.m";
+            info.Status = 1;
+            var gain = new VectorParameter(record, vector);
             AnswerRequestedEventArgs asked = null;
             EventHandler<AnswerRequestedEventArgs> user = (sender, question) =>
             {
@@ -45,8 +44,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             Assert.IsType<VIEW_PARAMETER_VALUE_CHANGED_ON_ACTIVE_FUNCTION_QUESTION>(asked.Message);
             Assert.Equal(new[] { "Deactivate", "Remove", "Keep" },
                 new[] { DialogResultCode.DRC_Yes, DialogResultCode.DRC_No, DialogResultCode.DRC_Cancel }.Select(a => asked.ButtonTexts[a]));
-            Assert.Equal(0, info.Object.Status);
-            Assert.Equal("Gain.m", info.Object.Function);
+            Assert.Equal(0, info.Status);
+            Assert.Equal("Gain.m", info.Function);
         }
     }
 }

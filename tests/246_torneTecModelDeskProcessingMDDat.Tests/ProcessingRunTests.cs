@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using MDLDParameterizationInternalLib;
-using Moq;
+using MDLDParameterization.Stub;
 using torneTec.CmnDSMLConClientDotNet;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.ServiceProvider;
@@ -22,21 +22,18 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
     [Collection("MATLAB")]
     public class ProcessingRunTests : IDisposable
     {
+        private ParameterizationComponent Parameterization { get; }
+
         private readonly string matlabRoot;
 
         public ProcessingRunTests(MatlabHost matlab)
         {
             new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
             this.matlabRoot = matlab.Root;
-            string root = this.matlabRoot;
-            int newInstance = 0;
-            var matlabAccess = new Mock<PIMatlabAccess>();
-            matlabAccess.Setup(m => m.GetMatlabToConnectTo(out root, out newInstance));
-            var parameterization = new Mock<IDSParameterization>();
-            parameterization.SetupGet(p => p.MatlabAccess).Returns(matlabAccess.Object);
-            var component = new Mock<_MDLDParameterization>();
-            component.SetupGet(c => c.Parameterization).Returns(parameterization.Object);
-            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+            // The native parameterization component with the MATLAB chosen in the options.
+            this.Parameterization = new ParameterizationComponent(new ParameterSetConfiguration(new ModelConfiguration()));
+            this.Parameterization.Matlab.Root = matlab.Root;
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), this.Parameterization);
             MessageDialogService.Clear();
         }
 
@@ -59,18 +56,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
         [Fact]
         public void TheParameterStructOfARunIsEvaluatedInMatlabAndReadBack()
         {
-            var record = new Mock<IDsPIParameterRecord>();
-            record.SetupGet(r => r.Name).Returns("Engine");
-            var values = new Mock<PIVectorValue>();
-            values.SetupGet(v => v.Value).Returns(new object[] { 1.5, -2.25, 4.0 });
-            values.SetupGet(v => v.Size).Returns(3);
-            values.SetupGet(v => v.Name).Returns("Gain");
-            var vector = new Mock<IDsPIVectorParameter>();
-            vector.SetupGet(p => p.ParameterAddressWithInstanceID).Returns("Hsk1.Usk1.Gain.ID1");
-            vector.SetupGet(p => p.TypeName).Returns("Vector");
-            vector.SetupGet(p => p.V).Returns(values.Object);
-            vector.Setup(p => p.IsRow()).Returns(true);
-            var gain = new VectorParameter(record.Object, vector.Object);
+            var record = this.Parameterization.AddRecord("Engine", 1);
+            var gain = new VectorParameter(record, record.AddVector("Hsk1.Usk1.Gain", new[] { 1.5, -2.25, 4.0 }));
             ModelManager.Instance.ParameterModels["Hsk1.Usk1.Gain.ID1"] = gain;
 
             ProcExecAdapter.Instance.Test_WriteMatlabStruct();
@@ -84,6 +71,21 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             MlConAdapter.Instance.Execute("dsProcTemp = MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.Record;");
             Assert.Equal("Engine", new string(((CharMxArray)MlConAdapter.Instance.Access.GetVariable("dsProcTemp")).GetValueAsArray()));
             Assert.DoesNotContain(MessageDialogService.Messages, m => m is DATA_SPECIFIC_MSG_COMMAND_EXECUTION_FAILED || m is DATA_STANDARD_MSG_COMMAND_EXECUTION_FAILED);
+        }
+
+        [Fact]
+        public void TheCommonUtilsMatlabAdapterIsProcessingsAndConnectsToTheParameterizationsMatlab()
+        {
+            Assert.Same(MlConAdapter.Instance, torneTec.ModelDesk.BaseLibraries.CommonUtils.MlConAdapterBase.Instance);
+            var adapter = torneTec.ModelDesk.BaseLibraries.CommonUtils.MlConAdapterBase.Instance;
+
+            Assert.True(adapter.Execute("gain = 2.5;"));
+            Assert.True(adapter.IsMatlabOpen);
+            Assert.True(adapter.Execute("gain", null, false, true, out string output));
+            Assert.Equal("gain = 2.5", output.Trim());
+            Assert.False(adapter.Execute("offset", null, false, true, out output));
+            MlConAdapter.Instance.Execute("dsProcTemp = gain;");
+            Assert.Equal(2.5, ((DoubleMxArray)MlConAdapter.Instance.Access.GetVariable("dsProcTemp")).GetValueAsSimpleDataType());
         }
 
         [Fact]
