@@ -1,5 +1,6 @@
 // Added by issue 34 (TestingMD 164): the execution factories TestingMD registers in the FactoryManager at its start
-// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything.
+// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything. Issue 136: the controller
+// factories make the Validation Library's controllers; the engine asks the reporting one at the end of a run.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 
 namespace torneTec.ModelDesk.TestingMD.Execution
@@ -38,10 +39,13 @@ namespace torneTec.ModelDesk.TestingMD.Execution
 
     public interface IValidationControllerFactory : IFactory
     {
+        ValidationController Create(string resultImagePath);
     }
 
+    /// <summary>Makes the validation controller of a validation (issue 136).</summary>
     public class ValidationControllerFactory : IValidationControllerFactory
     {
+        public ValidationController Create(string resultImagePath) => new ValidationController(resultImagePath);
     }
 
     public interface IValidationDataFactory : IFactory
@@ -94,10 +98,13 @@ namespace torneTec.ModelDesk.TestingMD.Execution
 
     public interface IReportingControllerFactory : IFactory
     {
+        ReportingController Create(string reportStoragePath);
     }
 
+    /// <summary>Makes the reporting controller of a run's reports (issue 136).</summary>
     public class ReportingControllerFactory : IReportingControllerFactory
     {
+        public ReportingController Create(string reportStoragePath) => new ReportingController(reportStoragePath);
     }
 
     public interface IReportingDataFactory : IFactory

@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.ModelDesk.TestingMD.Data;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 
 namespace torneTec.ModelDesk.TestingMD.Execution
@@ -62,12 +63,30 @@ namespace torneTec.ModelDesk.TestingMD.Execution
 
             RunningTest = test;
             ExecutionRunning = SimulatedTestCases.Count > 0 || ValidatedTestCases.Count > 0;
+            if (ExecutionRunning)
+            {
+                // Issue 136: the run's controllers, made by the factories TestingMD registered; the scripts subscribe to them.
+                string folder = System.IO.Path.GetDirectoryName(test.AbsFilePath ?? string.Empty) ?? string.Empty;
+                Validation = FactoryManager.Instance.GetFactory<IValidationControllerFactory>()?.Create(folder);
+                Reporting = FactoryManager.Instance.GetFactory<IReportingControllerFactory>()?.Create(folder);
+            }
         }
+
+        /// <summary>The validation controller of the current run (null: none).</summary>
+        public ValidationController Validation { get; private set; }
+
+        /// <summary>The reporting controller of the current run (null: none); the run is reported when it ends.</summary>
+        public ReportingController Reporting { get; private set; }
 
         public bool StopExecution()
         {
             bool wasRunning = ExecutionRunning;
             ExecutionRunning = false;
+            if (wasRunning)
+            {
+                Reporting?.Report(RunningTest);
+            }
+
             RunningTest = null;
             return wasRunning;
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices.ComTypes;
+using torneTec.ModelDesk.TestingMD.ValidationLibrary.Internal;
 using torneTec.Common.Types.InterfaceGenerator;
 using torneTec.ModelDesk.TestingMD.ValidationLibrary;
 using Xunit;
@@ -115,5 +116,43 @@ public class ValidationLibraryTests
         Assert.All(members, m => Assert.True(
             m.Origin.GetMember(m.Member.Name).Any() || m.Origin.GetInterfaces().Any(i => i.GetMember(m.Member.Name).Any()),
             m.Member.DeclaringType.Name + "." + m.Member.Name + " <- " + m.Origin.Name));
+    }
+
+    [Fact]
+    public void ARunsControllersComeFromTestingsFactories_ScriptsSetTheVerdictsAndTheEndOfTheRunIsReported()
+    {
+        var factories = (torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces.IFactoryManagerInternal)
+            torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.FactoryManager.Instance;
+        factories.AddFactory<torneTec.ModelDesk.TestingMD.Execution.IValidationControllerFactory>(new torneTec.ModelDesk.TestingMD.Execution.ValidationControllerFactory(), true);
+        factories.AddFactory<torneTec.ModelDesk.TestingMD.Execution.IReportingControllerFactory>(new torneTec.ModelDesk.TestingMD.Execution.ReportingControllerFactory(), true);
+        var test = new torneTec.ModelDesk.TestingMD.Data.Test { Name = "Brake", AbsFilePath = System.IO.Path.Combine("tests", "Brake.mdtest") };
+        foreach (string name in new[] { "Dry", "Wet" })
+        {
+            var logical = new torneTec.ModelDesk.TestingMD.Data.TestCaseLogical { Name = name };
+            var concrete = new torneTec.ModelDesk.TestingMD.Data.TestCaseConcrete { Name = name + "1", Validate = true };
+            concrete.AddValidationMarker();
+            logical.ConcreteTestCases.Add(concrete);
+            test.LogicalTestCases.Add(logical);
+        }
+
+        test.LogicalTestCases[1].AddExecutionMarker();
+        var engine = new torneTec.ModelDesk.TestingMD.Execution.TestExecutionEngine();
+        engine.StartExecution(test);
+        ITVValidationController validation = engine.Validation;
+        ((ITVValidationEvents)engine.Validation).EvaluateFunction += (sender, id) =>
+            validation.SetFunctionResult(id, validation.ValidationData.CurrentSignals.Find("v").YValues.Max() < 30 ? ValidationVerdict.Passed : ValidationVerdict.Failed, "", "v max");
+        var reports = new List<string>();
+        ITVReportingController reporting = engine.Reporting;
+        ((ITVReportingEvents)engine.Reporting).CreateLogicalTestCaseReport += (sender, id) => reports.Add("ltc " + id);
+        ((ITVReportingEvents)engine.Reporting).CreateTestReport += sender => reports.Add(reporting.ReportingData.Test.Name + " in " + reporting.ReportingData.ReportStoragePath);
+
+        var verdicts = engine.Validation.Validate(test, test.LogicalTestCases[1], 1,
+            new[] { new torneTec.ModelDesk.TestingMD.Execution.ValidationFunction(7, FunctionType.Evaluation), new torneTec.ModelDesk.TestingMD.Execution.ValidationFunction(8, FunctionType.Reporting) },
+            new[] { new torneTec.ModelDesk.TestingMD.Execution.SignalData("v", new[] { 0.0, 1.0 }, new[] { 10.0, 35.0 }) });
+        Assert.Equal(ValidationVerdict.Failed, Assert.Single(verdicts).Value.Verdict);
+        Assert.Equal("Wet", validation.ValidationData.ExecutionMetaData.LogicalTestCaseName);
+        Assert.True(engine.StopExecution());
+
+        Assert.Equal(new[] { "ltc 2", "Brake in tests" }, reports);
     }
 }
