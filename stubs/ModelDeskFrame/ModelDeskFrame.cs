@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment and its undo service as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service, its help, its Python execution contexts and the local settings of the project as services.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -111,7 +111,16 @@ namespace ModelDeskFrame.Stub
             this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
             this.Register<IUndoManager>(new UndoManager());
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
+            this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);
+            this.Register<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>(new FramePython());
+            this.Register<torneTec.Common.InterfaceDefinitions.IDSLocalExperimentSettings>(this.LocalSettings);
         }
+
+        /// <summary>The local settings of the active project or experiment (issue 136).</summary>
+        public LocalExperimentSettings LocalSettings { get; } = new LocalExperimentSettings();
+
+        /// <summary>The frame's help (issue 136).</summary>
+        public FrameHelp Help { get; } = new FrameHelp();
 
         /// <summary>A component makes itself known to the frame under its name.</summary>
         public void Register(object component, string name)
