@@ -95,7 +95,7 @@ namespace torneTec.Veos.Components.Foundation
     /// <summary>
     /// Starts an application: loads the components of the VEOS component assemblies beside the program
     /// (torneTec.Veos.Components*.dll), each as soon as the ports it requires are offered, offers their parts as
-    /// ports, fills the application's [RequiringPort] fields, then runs the application's phases; the VEOS messages
+    /// ports (an on-demand component's part when it is first required), fills the application's [RequiringPort] fields, then runs the application's phases; the VEOS messages
     /// forwarded meanwhile go to the message handling service the application provides.
     /// </summary>
     public sealed class ApplicationEntryPoint : IDisposable
@@ -191,11 +191,7 @@ namespace torneTec.Veos.Components.Foundation
                     {
                         continue;
                     }
-                    if (!component.IsStarted)
-                    {
-                        component.Start();
-                        component.IsStarted = true;
-                    }
+                    // An on-demand component is started by the host when one of its parts is first asked for.
                     foreach (var part in component.CreatedParts)
                     {
                         Offer(part);
@@ -227,6 +223,7 @@ namespace torneTec.Veos.Components.Foundation
                     .Where(f => f.IsDefined(typeof(RequiringPortAttribute), false)))
                 {
                     var port = offered.FirstOrDefault(field.FieldType.IsInstanceOfType)
+                        ?? typeof(ComponentHost).GetMethod(nameof(ComponentHost.GetPart)).MakeGenericMethod(field.FieldType).Invoke(host, null)
                         ?? throw new ComponentActivationException($"No port of type {field.FieldType.FullName} is offered for {type.Name}.{field.Name}.");
                     field.SetValue(target, port);
                 }

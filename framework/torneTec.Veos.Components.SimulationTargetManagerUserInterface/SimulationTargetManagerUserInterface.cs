@@ -1,4 +1,7 @@
 using System;
+using torneTec.Veos.Components.Foundation;
+using torneTec.Veos.Components.Foundation.Contracts;
+using torneTec.Veos.Components.Foundation.DependencyDeclaration.Attributes;
 using torneTec.Veos.Components.SimulationTargetManager;
 using torneTec.Veos.Libraries.VeosCore.UserInterface;
 
@@ -38,11 +41,9 @@ namespace torneTec.Veos.Components.SimulationTargetManagerUserInterface
     /// </summary>
     public sealed class SimulationTargetManagerUserInterfaceService : ISimulationTargetManagerUserInterface
     {
-        private readonly ISimulationTargetManager targetManager;
+        internal ISimulationTargetManager TargetManager { get; set; }
 
-        public SimulationTargetManagerUserInterfaceService(ISimulationTargetManager targetManager) { this.targetManager = targetManager; }
-
-        public ISimulationTargetManagerGui CreateSimulationTargetManagerUserInterface() => new Gui(targetManager);
+        public ISimulationTargetManagerGui CreateSimulationTargetManagerUserInterface() => new Gui(TargetManager);
 
         private sealed class Gui : ISimulationTargetManagerGui, ISimulationTargetManagerGuiResult
         {
@@ -67,6 +68,21 @@ namespace torneTec.Veos.Components.SimulationTargetManagerUserInterface
                 }
                 return this;
             }
+        }
+    }
+
+    /// <summary>Offers the target manager dialog, on the simulation target manager it requires.</summary>
+    public sealed class SimulationTargetManagerUserInterfaceComponent : ComponentBase
+    {
+        [RequiringPort]
+        private ISimulationTargetManager simulationTargetManager;
+
+        public override ComponentPartLifeCycleModel OfferedLifeCycleModel => ComponentPartLifeCycleModel.Provider;
+
+        public override void Start() => GetCreatedComponentPart<SimulationTargetManagerUserInterfaceService>(true).TargetManager = simulationTargetManager;
+
+        public override void Shutdown()
+        {
         }
     }
 }

@@ -51,10 +51,11 @@ public sealed class ApplicationBuildTests : IDisposable
         services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
         var targets = services.GetPart<ISimulationTargetManager>();
         services.OfferPort(targets);
+        services.LoadComponents(typeof(SimulationTargetManagerUserInterfaceComponent).Assembly);
         services.LoadComponents(typeof(SystemBuilderComponent).Assembly);
         systemBuilder = services.GetPart<SystemBuilderService>();
         foreach (var port in new object[] { modelController, coreServices, persistence, systemBuilder, new ValidationControllerService(),
-            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+            targets, services.GetPart<ISimulationTargetManagerUserInterface>(), services.GetPart<ISimulatorExtensionImport>() })
         {
             host.OfferPort(port);
         }

@@ -35,9 +35,11 @@ public sealed class PlayerApplicationControllerTests : IDisposable
         services.LoadComponents(typeof(SimulatorExtensionImportComponent).Assembly);
         services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
         var targets = services.GetPart<ISimulationTargetManager>();
+        services.OfferPort(targets);
+        services.LoadComponents(typeof(SimulationTargetManagerUserInterfaceComponent).Assembly);
 
         foreach (var port in new object[] { modelController, coreServices, persistence, new SystemBuilderService(), new ValidationControllerService(),
-            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+            targets, services.GetPart<ISimulationTargetManagerUserInterface>(), services.GetPart<ISimulatorExtensionImport>() })
         {
             host.OfferPort(port);
         }
@@ -175,8 +177,10 @@ public sealed class PlayerSimulationTests : IDisposable
         services.LoadComponents(typeof(SimulatorExtensionImportComponent).Assembly);
         services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
         var targets = services.GetPart<ISimulationTargetManager>();
+        services.OfferPort(targets);
+        services.LoadComponents(typeof(SimulationTargetManagerUserInterfaceComponent).Assembly);
         foreach (var port in new object[] { modelController, coreServices, persistence, new SystemBuilderService(), new ValidationControllerService(),
-            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+            targets, services.GetPart<ISimulationTargetManagerUserInterface>(), services.GetPart<ISimulatorExtensionImport>() })
         {
             host.OfferPort(port);
         }
