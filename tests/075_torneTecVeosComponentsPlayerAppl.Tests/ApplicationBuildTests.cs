@@ -282,6 +282,41 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains(" FMI2_ActivateTask", exported);
     }
 
+    /// <summary>The ECUC values of a V-ECU's Xcp module: the port and two event channels (10 ms, aperiodic) as the description holds them.</summary>
+    private static readonly string XcpValues = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
+        + "<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>Xcp</SHORT-NAME>"
+        + "<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_FMI3/Xcp</DEFINITION-REF><CONTAINERS>"
+        + XcpContainer("XcpTcpIpConfig", "XcpTcpIpConfig", "XcpTcpIpPort=5555", null)
+        + XcpContainer("XcpConfig", "XcpConfig", string.Empty, XcpContainer("Task10ms", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=0;XcpEventChannelTimeCycle=10;XcpEventChannelTimeUnit=TIMESTAMP_UNIT_1MS", null)
+            + XcpContainer("Background", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1", null))
+        + "</CONTAINERS></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
+
+    private static string XcpContainer(string name, string definition, string parameters, string subContainers) =>
+        $"<ECUC-CONTAINER-VALUE><SHORT-NAME>{name}</SHORT-NAME><DEFINITION-REF>/torneTec_FMI3/Xcp/{definition}</DEFINITION-REF><PARAMETER-VALUES>"
+        + string.Concat(parameters.Split(';', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('='))
+            .Select(p => $"<ECUC-NUMERICAL-PARAM-VALUE><DEFINITION-REF>/torneTec_FMI3/Xcp/{definition}/{p[0]}</DEFINITION-REF><VALUE>{p[1]}</VALUE></ECUC-NUMERICAL-PARAM-VALUE>"))
+        + "</PARAMETER-VALUES>" + (subContainers == null ? string.Empty : $"<SUB-CONTAINERS>{subContainers}</SUB-CONTAINERS>") + "</ECUC-CONTAINER-VALUE>";
+
+    /// <summary>041's frame generator takes the V-ECU's XCP service from the configurations that the preload reads from the description.</summary>
+    [Fact]
+    public void XcpModuleOfTheVecuGivesTheFrameGeneratorItsPortAndEventChannels()
+    {
+        var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteVecu("double SpeedPort, TorquePort;\n",
+            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues))));
+        var configuration = new torneTec.Veos.Libraries.CodeGenerationBase.CodeGeneratorConfiguration();
+        configuration.AddTargetSoftwareConfigurations(vecu.ContainerInfo.TargetSoftwareConfigurations);
+        var frame = (torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator)torneTec.Veos.Libraries.CodeGenerationBase.MetaData.CodeGeneratorLoader
+            .CreateGenerators(typeof(torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator).Assembly, configuration).Single();
+        frame.CreateModuleView();
+
+        var ifData = frame.CreateIfDataSection().Replace("\r\n", "\n");
+
+        Assert.Contains("5555 /* PORT */", ifData);
+        Assert.Contains("2 /* MAX_EVENT_CHANNEL */", ifData);
+        Assert.Contains("\"Task10ms\"", ifData);
+        Assert.Contains("\"Background\"", ifData);
+    }
+
     /// <summary>The built V-ECU joins the open application: saved with it, the kernel loads it on download.</summary>
     [Fact]
     public void BuiltVecuIsAddedToTheOpenApplicationAndDownloadedWithIt()
