@@ -217,17 +217,9 @@ namespace torneTec.Veos.Components.SystemBuilder
         public IBuildController StartAsynchronousBuild(EventHandler<ExecutableApplicationBuildFinishedEventArgs> buildFinished, EventHandler<ExecutableApplicationBuildProgressEventArgs> progressChanged)
         {
             var progress = PrepareSynchronousBuild();
-            int total = Math.Max(1, processBuilders.Count);
-            int done = 0;
+            BuildSequenceAdvanced += (sender, args) => progressChanged?.Invoke(this, new ExecutableApplicationBuildProgressEventArgs(args.ProgressPercentage));
             foreach (ApplicationProcessBuilder builder in processBuilders)
             {
-                builder.BuildAdvanced += (sender, args) =>
-                {
-                    if (args.State != BuildState.Ini && args.State != BuildState.Running)
-                    {
-                        progressChanged?.Invoke(this, new ExecutableApplicationBuildProgressEventArgs(100.0 * Interlocked.Increment(ref done) / total));
-                    }
-                };
                 builder.Settings.NotifyStateChanges = true;
             }
             var build = Task.Run(() =>

@@ -13,6 +13,7 @@ using torneTec.Veos.Libraries.BuilderTypes.IO;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware;
 using torneTec.Veos.Libraries.CodeGenerationBase;
 using torneTec.Veos.Libraries.CodeGenerationBase.MetaData;
+using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
 
 namespace torneTec.Veos.Components.SystemBuilder
@@ -169,7 +170,10 @@ namespace torneTec.Veos.Components.SystemBuilder
             }
         }
 
-        /// <summary>Runs every plug-in generator whose provider the container's configurations name; their files are frame files.</summary>
+        /// <summary>
+        /// Runs every plug-in generator whose provider the container's configurations name; their files are frame files, and each
+        /// writes its part (ports, XCP backend, timing) into the process's topology.
+        /// </summary>
         private static bool GenerateFrameCode(ApplicationProcessBuilder builder, ITargetPlatform platform, string directory)
         {
             var configurations = builder.Source.ContainerInfo?.TargetSoftwareConfigurations;
@@ -177,6 +181,7 @@ namespace torneTec.Veos.Components.SystemBuilder
             {
                 return true;
             }
+            builder.Topology = new ApplicationProcessTopology(builder.MetaData.Name);
             var configuration = new CodeGeneratorConfiguration();
             configuration.AddTargetSoftwareConfigurations(configurations);
             configuration.AddStaticImplementationHelpers(CodeGeneratorPlugins.StaticImplementationHelpers());
@@ -209,6 +214,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                     Output($"{generator.Name}: {file.Name}", false);
                     builder.MakePackage.FrameFiles.Add(file);
                 }
+                (generator as IApplicationProcessTopologyUpdater)?.UpdateTopology(builder.Topology);
             }
             return true;
         }
@@ -263,5 +269,21 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         private static void Output(string message, bool isError) =>
             BuilderCore.FindInstance().OutputMethod?.Invoke(message + Environment.NewLine, isError);
+    }
+
+    /// <summary>The XCP service of a built process: the XCP backend its code generators wrote into its topology.</summary>
+    internal sealed class TopologyXcpService : IXcpService
+    {
+        private readonly ApplicationProcessTopology topology;
+
+        public TopologyXcpService(ApplicationProcessTopology topology) { this.topology = topology; }
+
+        public bool Enabled => topology.XcpBackendServiceAvailable;
+        public bool BackendTcpEnabled => topology.XcpBackendTcpEnabled;
+        public bool ServiceIsExternal => topology.XcpServiceIsExternal;
+        public string TcpIpAddress => topology.XcpTcpIpAddress?.ToString();
+        public ushort TcpPort => topology.XcpPort;
+        public string UdpIpAddress => topology.XcpUdpIpAddress?.ToString();
+        public ushort? UdpPort => topology.XcpUdpPort;
     }
 }

@@ -14,6 +14,8 @@ using torneTec.Veos.Components.SystemBuilder.Delegates;
 using torneTec.Veos.Libraries.BuilderTypes.Build;
 using torneTec.Veos.Libraries.BuilderTypes.Import;
 using torneTec.Veos.Libraries.BuilderTypes.IO;
+using torneTec.Veos.Libraries.BuilderCore.Execution;
+using torneTec.Veos.Libraries.BuilderTypes.Execution;
 using torneTec.Veos.Libraries.CodeGenerationBase;
 using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.FileSystem;
@@ -289,6 +291,9 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public IBuildMetaData MetaData { get; } = new BuildMetaData();
 
+        /// <summary>The topology of the process that the code generators write while it is built.</summary>
+        internal ApplicationProcessTopology Topology { get; set; }
+
         public string TargetBoard { get; private set; }
 
         public string Compiler { get; private set; }
@@ -367,32 +372,46 @@ namespace torneTec.Veos.Components.SystemBuilder
         {
             var state = BuildState.Successful;
             var built = new List<IBuildItemResult<IApplicationProcess>>();
+            // Each process build is a step of the application's build sequence, whose advances give the build's progress.
+            var sequence = new Sequence(MetaData.Name);
             foreach (ApplicationProcessBuilder builder in processBuilders)
+            {
+                sequence.AddStep(builder.MetaData.Name, () =>
+                {
+                    builder.Notify(BuildState.Ini);
+                    builder.Notify(BuildState.Running);
+                    var processState = ApplicationProcessBuild.Run(builder, this);
+                    builder.Notify(processState);
+                    if (processState == BuildState.Successful)
+                    {
+                        built.Add(new BuildItemResult<IApplicationProcess> { State = processState, AssociatedObject = AddBuiltProcess(builder) });
+                    }
+                    else
+                    {
+                        state = BuildState.Error;
+                        if (Configuration.StopOnFirstError)
+                        {
+                            sequence.Freeze();
+                        }
+                    }
+                });
+            }
+            sequence.Advanced += (sender, args) => BuildSequenceAdvanced?.Invoke(sender, args);
+            for (int index = 0; sequence.NextStep != null && !sequence.Frozen; index++)
             {
                 if (progress.IsAborted)
                 {
-                    builder.Notify(BuildState.Stopped);
+                    ((ApplicationProcessBuilder)processBuilders[index]).Notify(BuildState.Stopped);
+                    sequence.Interrupt();
                     return new ExecutableApplicationBuildResult { State = BuildState.Stopped, Creator = this };
                 }
-                builder.Notify(BuildState.Ini);
-                builder.Notify(BuildState.Running);
-                var processState = ApplicationProcessBuild.Run(builder, this);
-                builder.Notify(processState);
-                if (processState == BuildState.Successful)
-                {
-                    built.Add(new BuildItemResult<IApplicationProcess> { State = processState, AssociatedObject = AddBuiltProcess(builder) });
-                }
-                else
-                {
-                    state = BuildState.Error;
-                    if (Configuration.StopOnFirstError)
-                    {
-                        break;
-                    }
-                }
+                sequence.Advance();
             }
             return new ExecutableApplicationBuildResult { State = state, Creator = this, BuiltApplicationProcesses = built };
         }
+
+        /// <summary>Raised after each process build of <see cref="BuildSynchronous"/>, with the progress of the build sequence.</summary>
+        internal event SequenceAdvancedDelegate BuildSequenceAdvanced;
 
         /// <summary>
         /// Adds the built process (named after its build, its source container the preloaded one) to the application in a
@@ -403,6 +422,10 @@ namespace torneTec.Veos.Components.SystemBuilder
             var application = (ExecutableApplicationEntity)Application;
             var process = new ApplicationProcessEntity(Guid.NewGuid()) { Parent = application };
             process.Properties["Name"] = builder.MetaData.Name;
+            if (builder.Topology?.XcpBackendServiceAvailable == true)
+            {
+                process.Properties["XcpService"] = new TopologyXcpService(builder.Topology);
+            }
             var container = builder.Source.Container;
             process.Properties["SourceContainer"] = new ImmutableFactory().CreateSourceContainer(Path.GetFileName(container.FullPath), container.FullPath,
                 File.GetCreationTimeUtc(container.FullPath), null, null);

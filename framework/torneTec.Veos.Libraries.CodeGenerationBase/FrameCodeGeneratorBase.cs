@@ -13,12 +13,18 @@ using torneTec.Veos.Libraries.CodeGenerationBase.MetaData;
 
 namespace torneTec.Veos.Libraries.CodeGenerationBase
 {
+    /// <summary>A code generator that writes its part into the topology of the application process it generates the frame of.</summary>
+    public interface IApplicationProcessTopologyUpdater
+    {
+        bool UpdateTopology(IApplicationProcessTopology topology);
+    }
+
     /// <summary>
     /// Base of the frame code generators. The builder creates the generator from its prototype for one target
     /// software configuration, then calls CreateModuleView, Validate, StartCodeGeneration, UpdateTopology and
     /// GetAccessibleVariables; each runs the matching ...Internal member of the plug-in.
     /// </summary>
-    public abstract class FrameCodeGeneratorBase<TModuleView> : ICodeGenerator where TModuleView : class
+    public abstract class FrameCodeGeneratorBase<TModuleView> : ICodeGenerator, IApplicationProcessTopologyUpdater where TModuleView : class
     {
         private CodeFileCollection generatedFiles;
         private string targetDirectory;

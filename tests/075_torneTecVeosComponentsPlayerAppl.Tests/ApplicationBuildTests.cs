@@ -229,6 +229,9 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
     }
 
     /// <summary>Configures the builder as the player's source import does and runs its asynchronous build to the end.</summary>
+    // The progress the asynchronous build reports: the build sequence's after each process.
+    private readonly System.Collections.Generic.List<double> progress = new System.Collections.Generic.List<double>();
+
     private IExecutableApplicationBuildResult Build(IPreloadResult vecu, string compiler = null)
     {
         var osa = Path.Combine(root, "Demo.osa");
@@ -248,7 +251,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         }
         IExecutableApplicationBuildResult result = null;
         using var finished = new ManualResetEventSlim();
-        builder.StartAsynchronousBuild((s, e) => { result = e.BuildResult; finished.Set(); }, null);
+        builder.StartAsynchronousBuild((s, e) => { result = e.BuildResult; finished.Set(); }, (s, e) => progress.Add(e.PercentageCompleted));
         Assert.True(finished.Wait(TimeSpan.FromMinutes(2)), output.ToString());
         return result;
     }
@@ -260,6 +263,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
 
         Assert.True(result.State == BuildState.Done, output.ToString());
         Assert.Contains("the default target Gcc is used", output.ToString());
+        Assert.Equal(new[] { 100.0 }, progress);
         var build = Path.Combine(root, "VEOS_Build", "Vecu");
         var osConfiguration = File.ReadAllText(Path.Combine(build, "Generated", "Os_Cfg_generated.h"));
         Assert.Contains("Os_Task_Task10ms", osConfiguration);
@@ -315,6 +319,24 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains("2 /* MAX_EVENT_CHANNEL */", ifData);
         Assert.Contains("\"Task10ms\"", ifData);
         Assert.Contains("\"Background\"", ifData);
+    }
+
+    /// <summary>The frame generator writes the V-ECU's XCP backend into the topology of the build, which gives the built process its XCP service.</summary>
+    [Fact]
+    public void BuiltVecuTakesItsXcpServiceFromTheTopologyTheFrameGeneratorWrites()
+    {
+        // The private header of the VEOS installation, as far as the generated XCP service configuration uses it.
+        var veos = "#include <stdint.h>\ntypedef uint8_t VEOS_boolean; typedef uint8_t VEOS_uint8; typedef uint32_t VEOS_uint32;\n"
+            + "#define VEOS_CAL\n#define VEOS_TRUE 1\n#define VEOS_FALSE 0\n#define VEOS_XCP_TIMESTAMP_UNIT_1MS 6\n#define VEOS_XCP_TIMESTAMP_UNIT_10MS 7\n"
+            + "typedef struct { VEOS_boolean Supported; VEOS_uint8 Unit; VEOS_uint32 Ticks; long long SampleTimeNs; VEOS_uint32 MaxSegment; VEOS_uint32 MaxEventChannel; } VEOS_ExpApi_XcpServiceConfigType;\n";
+        var result = Build(systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteVecu("double SpeedPort, TorquePort;\n",
+            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues), ("VEOS_Private.h", veos)))));
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        var xcp = result.BuiltApplicationProcesses.Single().AssociatedObject.ExperimentConfiguration.XcpService.Value;
+        Assert.True(xcp.Enabled);
+        Assert.True(xcp.BackendTcpEnabled);
+        Assert.Equal(5555, xcp.TcpPort);
     }
 
     /// <summary>The built V-ECU joins the open application: saved with it, the kernel loads it on download.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using torneTec.Veos.Libraries.BuilderCore.Execution;
 using torneTec.Veos.Libraries.BuilderTypes.Exceptions;
 using torneTec.Veos.Libraries.BuilderTypes.Execution;
 using torneTec.Veos.Libraries.BuilderTypes.Execution.Events;
@@ -13,35 +14,12 @@ namespace BuilderTypes.Tests
 {
     public class ExecutionAndExceptionTests
     {
-        private sealed class Sequence : ISequence
-        {
-            public event SequenceAdvancedDelegate Advanced { add { } remove { } }
-            public event SequenceCompletedDelegate Success { add { } remove { } }
-            public event SequenceFailedDelegate Fail { add { } remove { } }
-            public event SequenceInterruptedDelegate Interrupted { add { } remove { } }
-            public string Name => "build";
-            public uint WeightTotal { get; set; }
-            public uint Progress { get; set; }
-            public bool Completed => false;
-            public bool Started => true;
-            public bool IsInterrupted => false;
-            public bool CanStart => false;
-            public IEnumerable<ISequenceStep> Steps => Array.Empty<ISequenceStep>();
-            public ISequenceStep ActiveStep => null;
-            public ISequenceStep NextStep { get; set; }
-            public bool Frozen => false;
-            public bool ErrorState => false;
-            public void Advance() { }
-            public void Freeze() { }
-            public void Interrupt() { }
-            public bool TryAdvance() => false;
-        }
-
+        // A step outside any sequence, which the builder's sequences never hand out.
         private sealed class Step : ISequenceStep
         {
             public string Name => "compile";
             public ushort Weight => 1;
-            public ISequence Owner { get; set; }
+            public ISequence Owner => null;
             public bool Performed => true;
             public void Execute() { }
         }
@@ -54,14 +32,41 @@ namespace BuilderTypes.Tests
         [Fact]
         public void AdvancedEventReportsProgressOfTheOwningSequence()
         {
-            var next = new Step();
-            var sequence = new Sequence { WeightTotal = 12, Progress = 3, NextStep = next };
-            var args = new SequenceAdvancedEventArgs(new Step { Owner = sequence });
+            var sequence = new Sequence("build");
+            var performed = new List<string>();
+            sequence.AddStep("compile", () => performed.Add("compile"), 3);
+            var link = sequence.AddStep("link", () => performed.Add("link"), 9);
+            SequenceAdvancedEventArgs args = null;
+            sequence.Advanced += (s, e) => args = e;
+
+            Assert.True(sequence.TryAdvance());
+
+            Assert.Equal(new[] { "compile" }, performed);
             Assert.Same(sequence, args.SequenceExecuted);
             Assert.Equal(25.0, args.ProgressPercentage);
             Assert.Equal(3u, args.Progress);
-            Assert.Same(next, args.NextStepToExecute);
+            Assert.Same(link, args.NextStepToExecute);
             Assert.Equal(3u, new SequenceInterruptedEventArgs(sequence).Progress);
+        }
+
+        [Fact]
+        public void FailedStepLeavesTheSequenceInItsErrorStateAndFrozenOneAdvancesNoFurther()
+        {
+            var failing = new Sequence("build");
+            failing.AddStep("compile", () => throw new InvalidOperationException("compiler failed"));
+            Exception failure = null;
+            failing.Fail += (s, e) => failure = e.SequenceError;
+            var frozen = new Sequence("build");
+            frozen.AddStep("compile", () => { });
+            frozen.Freeze();
+
+            Assert.False(failing.TryAdvance());
+            Assert.False(frozen.TryAdvance());
+
+            Assert.Equal("compiler failed", failure.Message);
+            Assert.True(failing.ErrorState);
+            Assert.False(failing.Completed);
+            Assert.Equal(0u, frozen.Progress);
         }
 
         [Fact]
@@ -70,7 +75,7 @@ namespace BuilderTypes.Tests
             var error = Assert.Throws<ArgumentException>(() => new SequenceStepExecutionErrorEventArgs(new Step(), new Exception()));
             Assert.StartsWith("Sequence step must belong to a sequence.", error.Message);
             Assert.Throws<ArgumentNullException>(() => new SequenceInterruptedEventArgs((ISequence)null));
-            Assert.Throws<ArgumentNullException>(() => new JobCanceledEventArgs(null, new Sequence()));
+            Assert.Throws<ArgumentNullException>(() => new JobCanceledEventArgs(null, new Sequence("build")));
         }
 
         [Fact]
@@ -101,8 +106,8 @@ namespace BuilderTypes.Tests
         [Fact]
         public void CanceledJobExceptionCloneKeepsTheCancellationContext()
         {
-            var sequence = new Sequence();
-            var step = new Step { Owner = sequence };
+            var sequence = new Sequence("build");
+            var step = sequence.AddStep("compile", () => { });
             var clone = new JobCanceledException(null, sequence, step).Clone();
             Assert.Same(sequence, clone.ExecutedSequence);
             Assert.Same(step, clone.ActiveSequenceStep);
