@@ -1,7 +1,7 @@
 // The description of a V-ECU container that the preload reads into the target software configurations of its build: the
 // FMI model description (2.0 or 3.0 co-simulation, 3.0 scheduled execution), the ECUC values of its Os module, the import
 // parameters, the global elements (system timer, task triggerings, counter samplings, service events) that join them, and
-// the simulation frame settings (the FMU's ports) and the XCP service of its Xcp module.
+// the simulation frame settings (the FMU's ports) and the XCP service of its Xcp and Sab modules.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,7 +21,6 @@ using torneTec.Veos.Libraries.TargetSwServices.Interfaces;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Strategy.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
-using torneTec.Veos.Libraries.TargetSwTypes.Backplane.Common;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP;
 using Os = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
@@ -74,7 +73,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 modules.Modules.Add(os);
                 result.Add(modules);
                 result.Add(GlobalElements.Join(os, scheduled));
-                if (XcpConfiguration.Read(archive) is XcpConfiguration xcp)
+                if (XcpConfiguration.Read(EcucValues(archive)) is XcpConfiguration xcp)
                 {
                     result.Add(xcp);
                 }
@@ -93,89 +92,15 @@ namespace torneTec.Veos.Components.SystemBuilder
             result.Add(SimulationFrameSettings.Of(fmu, import));
             return result;
         }
-    }
 
-    /// <summary>
-    /// The XCP service of a V-ECU: the ECUC values of its Xcp module (/torneTec_FMI3/Xcp) in an .arxml entry give the TCP port
-    /// (XcpTcpIpPort, 44001 where unset) and the event channels (XcpEventChannelNumber; the cycle XcpEventChannelTimeCycle in
-    /// XcpEventChannelTimeUnit, 100 ms where unset; cycle 0 is aperiodic). The module holds no memory sections.
-    /// </summary>
-    internal sealed class XcpConfiguration : IXcpConfiguration
-    {
-        private const string Definition = "/torneTec_FMI3/Xcp";
-        private readonly List<IXcpEventChannel> channels = new List<IXcpEventChannel>();
-
-        public ushort TcpPort { get; private set; } = 44001;
-
-        public IAddressCalculationSettings AddressingLayout => null;
-
-        public IEnumerable<IXcpEventChannel> EventChannels => channels;
-
-        public IReadOnlyCollection<IMemorySection> MemorySections { get; } = new IMemorySection[0];
-
-        /// <summary>The Xcp module of the container's .arxml entries; null when none holds it.</summary>
-        public static XcpConfiguration Read(ZipArchive archive)
+        /// <summary>The ECUC values of the container: its .arxml entries.</summary>
+        private static IEnumerable<XDocument> EcucValues(ZipArchive archive)
         {
             foreach (var entry in archive.Entries.Where(e => e.FullName.EndsWith(".arxml", StringComparison.OrdinalIgnoreCase)))
             {
-                XDocument document;
-                using (var stream = entry.Open())
-                {
-                    document = XDocument.Load(stream);
-                }
-                var module = document.Descendants().FirstOrDefault(e => e.Name.LocalName == "ECUC-MODULE-CONFIGURATION-VALUES" && Child(e, "DEFINITION-REF") == Definition);
-                if (module == null)
-                {
-                    continue;
-                }
-                var xcp = new XcpConfiguration();
-                foreach (var container in module.Descendants().Where(e => e.Name.LocalName == "ECUC-CONTAINER-VALUE"))
-                {
-                    switch (Child(container, "DEFINITION-REF"))
-                    {
-                        case Definition + "/XcpTcpIpConfig":
-                            xcp.TcpPort = ushort.Parse(Parameter(container, "XcpTcpIpPort") ?? "44001", CultureInfo.InvariantCulture);
-                            break;
-                        case Definition + "/XcpConfig/XcpEventChannel":
-                            var cycle = ulong.Parse(Parameter(container, "XcpEventChannelTimeCycle") ?? "0", CultureInfo.InvariantCulture);
-                            xcp.channels.Add(new EventChannel
-                            {
-                                Id = ushort.Parse(Parameter(container, "XcpEventChannelNumber"), CultureInfo.InvariantCulture),
-                                Name = Child(container, "SHORT-NAME"),
-                                SampleTimeInSeconds = cycle == 0 ? (double?)null : cycle * SecondsOf(Parameter(container, "XcpEventChannelTimeUnit") ?? "TIMESTAMP_UNIT_100MS"),
-                            });
-                            break;
-                    }
-                }
-                return xcp;
+                using var stream = entry.Open();
+                yield return XDocument.Load(stream);
             }
-            return null;
-        }
-
-        private static string Child(XElement element, string name) => element.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value.Trim();
-
-        /// <summary>The value of the container's own parameter of that name; null when unset.</summary>
-        private static string Parameter(XElement container, string name) =>
-            container.Elements().Where(e => e.Name.LocalName == "PARAMETER-VALUES").Elements()
-                .Where(p => Child(p, "DEFINITION-REF")?.EndsWith("/" + name, StringComparison.Ordinal) == true)
-                .Select(p => Child(p, "VALUE")).FirstOrDefault();
-
-        /// <summary>The seconds of a time stamp unit: TIMESTAMP_UNIT_&lt;1|10|100&gt;&lt;S|MS|US|NS|PS&gt;.</summary>
-        private static double SecondsOf(string unit)
-        {
-            var text = unit.Substring("TIMESTAMP_UNIT_".Length);
-            var digits = new string(text.TakeWhile(char.IsDigit).ToArray());
-            var scale = text.Substring(digits.Length) switch { "S" => 1, "MS" => 1e-3, "US" => 1e-6, "NS" => 1e-9, "PS" => 1e-12, _ => throw new FormatException($"'{unit}' is no XCP time stamp unit.") };
-            return int.Parse(digits, CultureInfo.InvariantCulture) * scale;
-        }
-
-        private sealed class EventChannel : IXcpEventChannel
-        {
-            public ushort Id { get; set; }
-
-            public string Name { get; set; }
-
-            public double? SampleTimeInSeconds { get; set; }
         }
     }
 

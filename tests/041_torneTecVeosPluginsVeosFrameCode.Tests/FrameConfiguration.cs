@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration;
 using torneTec.Veos.Libraries.BuilderTypes.IO;
 using torneTec.Veos.Libraries.BuilderTypes.SimulationTargets;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
 using torneTec.Veos.Libraries.BuilderTypes.Topology;
-using torneTec.Veos.Libraries.TargetSwTypes.Backplane.Common;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP;
 using torneTec.Veos.Libraries.TargetSwTypes.Strategy.SimulationFrame;
@@ -128,33 +128,6 @@ namespace VeosFrame.Tests
         public string DefaultApplicationMode => null;
     }
 
-    internal sealed class EventChannel : IXcpEventChannel
-    {
-        public ushort Id { get; set; }
-        public string Name { get; set; }
-        public double? SampleTimeInSeconds { get; set; }
-    }
-
-    internal sealed class MemorySection : IMemorySection
-    {
-        public string Name => "CAL_SECTION";
-        public string MemorySegmentName => "CAL";
-        public string ForeignReference => "mem/CAL";
-        public byte UniqueId => 0;
-        public byte NumberOfPages => 2;
-        public MemorySectionPrgType PrgType => MemorySectionPrgType.Data;
-        public MemorySectionMemoryType MemoryType => MemorySectionMemoryType.Ram;
-    }
-
-    internal sealed class Xcp : IXcpConfiguration
-    {
-        public ushort TcpPort => 5555;
-        public IAddressCalculationSettings AddressingLayout => null;
-        public List<IXcpEventChannel> Channels { get; } = new List<IXcpEventChannel>();
-        public IEnumerable<IXcpEventChannel> EventChannels => Channels;
-        public IReadOnlyCollection<IMemorySection> MemorySections { get; set; } = new IMemorySection[] { new MemorySection() };
-    }
-
     internal sealed class Platform : IMicroControllerPlatform
     {
         public bool IsMicroControllerSpecific => true;
@@ -190,13 +163,25 @@ namespace VeosFrame.Tests
             return events;
         }
 
-        public static Xcp XcpService()
-        {
-            var xcp = new Xcp();
-            xcp.Channels.Add(new EventChannel { Id = 0, Name = "1ms", SampleTimeInSeconds = 0.001 });
-            xcp.Channels.Add(new EventChannel { Id = 1, Name = "10ms", SampleTimeInSeconds = 0.01 });
-            return xcp;
-        }
+        /// <summary>
+        /// The XCP service as the V-ECU's description gives it: the ECUC values of its Xcp module (port 5555, event channels of 1 ms
+        /// and 10 ms) and of its Sab module (the memory segment CAL of the linker section CAL_SECTION).
+        /// </summary>
+        public static XcpConfiguration XcpService() => XcpConfiguration.Read(new[] { XDocument.Parse(
+            "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS>"
+            + Module("Xcp", Container("XcpTcpIpConfig", "Xcp/XcpTcpIpConfig", "XcpTcpIpPort=5555")
+                + Container("1ms", "Xcp/XcpConfig/XcpEventChannel", "XcpEventChannelNumber=0;XcpEventChannelTimeCycle=1;XcpEventChannelTimeUnit=TIMESTAMP_UNIT_1MS")
+                + Container("10ms", "Xcp/XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1;XcpEventChannelTimeCycle=10;XcpEventChannelTimeUnit=TIMESTAMP_UNIT_1MS"))
+            + Module("Sab", Container("CAL", "Sab/SabMemorySegmentConfiguration/SabMemorySegment", "SabMemorySectionName=CAL_SECTION"))
+            + "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>") });
+
+        private static string Module(string name, string containers) =>
+            $"<ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>{name}</SHORT-NAME><DEFINITION-REF>/torneTec_FMI3/{name}</DEFINITION-REF><CONTAINERS>{containers}</CONTAINERS></ECUC-MODULE-CONFIGURATION-VALUES>";
+
+        private static string Container(string name, string definition, string parameters) =>
+            $"<ECUC-CONTAINER-VALUE><SHORT-NAME>{name}</SHORT-NAME><DEFINITION-REF>/torneTec_FMI3/{definition}</DEFINITION-REF><PARAMETER-VALUES>"
+            + string.Concat(parameters.Split(';').Select(p => p.Split('=')).Select(p => $"<ECUC-TEXTUAL-PARAM-VALUE><DEFINITION-REF>/torneTec_FMI3/{definition}/{p[0]}</DEFINITION-REF><VALUE>{p[1]}</VALUE></ECUC-TEXTUAL-PARAM-VALUE>"))
+            + "</PARAMETER-VALUES></ECUC-CONTAINER-VALUE>";
 
         public static string NewTempDirectory()
         {
