@@ -1,7 +1,7 @@
 // The description of a V-ECU container that the preload reads into the target software configurations of its build: the
 // FMI model description (2.0 or 3.0 co-simulation, 3.0 scheduled execution), the ECUC values of its Os module, the import
 // parameters, the global elements (system timer, task triggerings, counter samplings, service events) that join them, and
-// the simulation frame settings (the FMU's ports).
+// the simulation frame settings (the FMU's ports) and the XCP service of its Xcp and Sab modules.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,6 +21,7 @@ using torneTec.Veos.Libraries.TargetSwServices.Interfaces;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Strategy.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
+using torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP;
 using Os = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
 namespace torneTec.Veos.Components.SystemBuilder
@@ -72,6 +73,10 @@ namespace torneTec.Veos.Components.SystemBuilder
                 modules.Modules.Add(os);
                 result.Add(modules);
                 result.Add(GlobalElements.Join(os, scheduled));
+                if (XcpConfiguration.Read(EcucValues(archive)) is XcpConfiguration xcp)
+                {
+                    result.Add(xcp);
+                }
             }
             else if (fmu == null || fmu is Fmi3SeConfiguration)
             {
@@ -86,6 +91,16 @@ namespace torneTec.Veos.Components.SystemBuilder
             result.Add(import);
             result.Add(SimulationFrameSettings.Of(fmu, import));
             return result;
+        }
+
+        /// <summary>The ECUC values of the container: its .arxml entries.</summary>
+        private static IEnumerable<XDocument> EcucValues(ZipArchive archive)
+        {
+            foreach (var entry in archive.Entries.Where(e => e.FullName.EndsWith(".arxml", StringComparison.OrdinalIgnoreCase)))
+            {
+                using var stream = entry.Open();
+                yield return XDocument.Load(stream);
+            }
         }
     }
 

@@ -51,10 +51,11 @@ public sealed class ApplicationBuildTests : IDisposable
         services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
         var targets = services.GetPart<ISimulationTargetManager>();
         services.OfferPort(targets);
+        services.LoadComponents(typeof(SimulationTargetManagerUserInterfaceComponent).Assembly);
         services.LoadComponents(typeof(SystemBuilderComponent).Assembly);
         systemBuilder = services.GetPart<SystemBuilderService>();
         foreach (var port in new object[] { modelController, coreServices, persistence, systemBuilder, new ValidationControllerService(),
-            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+            targets, services.GetPart<ISimulationTargetManagerUserInterface>(), services.GetPart<ISimulatorExtensionImport>() })
         {
             host.OfferPort(port);
         }
@@ -228,6 +229,9 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
     }
 
     /// <summary>Configures the builder as the player's source import does and runs its asynchronous build to the end.</summary>
+    // The progress the asynchronous build reports: the build sequence's after each process.
+    private readonly System.Collections.Generic.List<double> progress = new System.Collections.Generic.List<double>();
+
     private IExecutableApplicationBuildResult Build(IPreloadResult vecu, string compiler = null)
     {
         var osa = Path.Combine(root, "Demo.osa");
@@ -247,7 +251,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         }
         IExecutableApplicationBuildResult result = null;
         using var finished = new ManualResetEventSlim();
-        builder.StartAsynchronousBuild((s, e) => { result = e.BuildResult; finished.Set(); }, null);
+        builder.StartAsynchronousBuild((s, e) => { result = e.BuildResult; finished.Set(); }, (s, e) => progress.Add(e.PercentageCompleted));
         Assert.True(finished.Wait(TimeSpan.FromMinutes(2)), output.ToString());
         return result;
     }
@@ -259,6 +263,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
 
         Assert.True(result.State == BuildState.Done, output.ToString());
         Assert.Contains("the default target Gcc is used", output.ToString());
+        Assert.Equal(new[] { 100.0 }, progress);
         var build = Path.Combine(root, "VEOS_Build", "Vecu");
         var osConfiguration = File.ReadAllText(Path.Combine(build, "Generated", "Os_Cfg_generated.h"));
         Assert.Contains("Os_Task_Task10ms", osConfiguration);
@@ -279,6 +284,59 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         var exported = ExportedSymbols(Path.Combine(build, "Output", "libVecu.so"));
         Assert.Contains(" Os_PreInit", exported);
         Assert.Contains(" FMI2_ActivateTask", exported);
+    }
+
+    /// <summary>The ECUC values of a V-ECU's Xcp module: the port and two event channels (10 ms, aperiodic) as the description holds them.</summary>
+    private static readonly string XcpValues = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
+        + "<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>Xcp</SHORT-NAME>"
+        + "<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_FMI3/Xcp</DEFINITION-REF><CONTAINERS>"
+        + XcpContainer("XcpTcpIpConfig", "XcpTcpIpConfig", "XcpTcpIpPort=5555", null)
+        + XcpContainer("XcpConfig", "XcpConfig", string.Empty, XcpContainer("Task10ms", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=0;XcpEventChannelTimeCycle=10;XcpEventChannelTimeUnit=TIMESTAMP_UNIT_1MS", null)
+            + XcpContainer("Background", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1", null))
+        + "</CONTAINERS></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
+
+    private static string XcpContainer(string name, string definition, string parameters, string subContainers) =>
+        $"<ECUC-CONTAINER-VALUE><SHORT-NAME>{name}</SHORT-NAME><DEFINITION-REF>/torneTec_FMI3/Xcp/{definition}</DEFINITION-REF><PARAMETER-VALUES>"
+        + string.Concat(parameters.Split(';', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('='))
+            .Select(p => $"<ECUC-NUMERICAL-PARAM-VALUE><DEFINITION-REF>/torneTec_FMI3/Xcp/{definition}/{p[0]}</DEFINITION-REF><VALUE>{p[1]}</VALUE></ECUC-NUMERICAL-PARAM-VALUE>"))
+        + "</PARAMETER-VALUES>" + (subContainers == null ? string.Empty : $"<SUB-CONTAINERS>{subContainers}</SUB-CONTAINERS>") + "</ECUC-CONTAINER-VALUE>";
+
+    /// <summary>041's frame generator takes the V-ECU's XCP service from the configurations that the preload reads from the description.</summary>
+    [Fact]
+    public void XcpModuleOfTheVecuGivesTheFrameGeneratorItsPortAndEventChannels()
+    {
+        var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteVecu("double SpeedPort, TorquePort;\n",
+            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues))));
+        var configuration = new torneTec.Veos.Libraries.CodeGenerationBase.CodeGeneratorConfiguration();
+        configuration.AddTargetSoftwareConfigurations(vecu.ContainerInfo.TargetSoftwareConfigurations);
+        var frame = (torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator)torneTec.Veos.Libraries.CodeGenerationBase.MetaData.CodeGeneratorLoader
+            .CreateGenerators(typeof(torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator).Assembly, configuration).Single();
+        frame.CreateModuleView();
+
+        var ifData = frame.CreateIfDataSection().Replace("\r\n", "\n");
+
+        Assert.Contains("5555 /* PORT */", ifData);
+        Assert.Contains("2 /* MAX_EVENT_CHANNEL */", ifData);
+        Assert.Contains("\"Task10ms\"", ifData);
+        Assert.Contains("\"Background\"", ifData);
+    }
+
+    /// <summary>The frame generator writes the V-ECU's XCP backend into the topology of the build, which gives the built process its XCP service.</summary>
+    [Fact]
+    public void BuiltVecuTakesItsXcpServiceFromTheTopologyTheFrameGeneratorWrites()
+    {
+        // The private header of the VEOS installation, as far as the generated XCP service configuration uses it.
+        var veos = "#include <stdint.h>\ntypedef uint8_t VEOS_boolean; typedef uint8_t VEOS_uint8; typedef uint32_t VEOS_uint32;\n"
+            + "#define VEOS_CAL\n#define VEOS_TRUE 1\n#define VEOS_FALSE 0\n#define VEOS_XCP_TIMESTAMP_UNIT_1MS 6\n#define VEOS_XCP_TIMESTAMP_UNIT_10MS 7\n"
+            + "typedef struct { VEOS_boolean Supported; VEOS_uint8 Unit; VEOS_uint32 Ticks; long long SampleTimeNs; VEOS_uint32 MaxSegment; VEOS_uint32 MaxEventChannel; } VEOS_ExpApi_XcpServiceConfigType;\n";
+        var result = Build(systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteVecu("double SpeedPort, TorquePort;\n",
+            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues), ("VEOS_Private.h", veos)))));
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        var xcp = result.BuiltApplicationProcesses.Single().AssociatedObject.ExperimentConfiguration.XcpService.Value;
+        Assert.True(xcp.Enabled);
+        Assert.True(xcp.BackendTcpEnabled);
+        Assert.Equal(5555, xcp.TcpPort);
     }
 
     /// <summary>The built V-ECU joins the open application: saved with it, the kernel loads it on download.</summary>
