@@ -1,7 +1,8 @@
 // Added by issue 126: the variable-object coordinator's part of ControlDesk's start: it makes the one coordinator of the
 // platforms' simple signal values, its modify handler (which is also the current-value access) and the device coordinator,
 // which the components ask the application's services for (249's composition: ISimpleSignalValueProvider, _ModifyHandler,
-// _DeviceCoordinator).
+// _DeviceCoordinator); the coordinator is also registered in the application's registry, where the variable access manager
+// (216) reads it as ISimpleSignalValueProvider and ISignalBufferProvider.
 namespace torneTec.VOCoordinator
 {
     using Microsoft.Extensions.DependencyInjection;
@@ -13,14 +14,21 @@ namespace torneTec.VOCoordinator
     {
         public void OnStarting(IStartupPhases startupPhases)
         {
-            startupPhases.RegisterServices.AddCallback(services => services
-                .AddSingleton<VariableObjectCoordinator>()
+            startupPhases.RegisterServices.AddCallback(services => Register(services, new VariableObjectCoordinator()));
+        }
+
+        private static void Register(IServiceCollection services, VariableObjectCoordinator coordinator)
+        {
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(ISimpleSignalValueProvider), coordinator);
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(ISignalBufferProvider), coordinator);
+            services
+                .AddSingleton(coordinator)
                 .AddSingleton<ISimpleSignalValueProvider>(p => p.GetRequiredService<VariableObjectCoordinator>())
                 .AddSingleton(p => new ModifyHandler(p.GetRequiredService<ISimpleSignalValueProvider>()))
                 .AddSingleton<_ModifyHandler>(p => p.GetRequiredService<ModifyHandler>())
                 .AddSingleton<ICurrentValueAccess>(p => p.GetRequiredService<ModifyHandler>())
                 .AddSingleton<DeviceCoordinator>()
-                .AddSingleton<_DeviceCoordinator>(p => p.GetRequiredService<DeviceCoordinator>()));
+                .AddSingleton<_DeviceCoordinator>(p => p.GetRequiredService<DeviceCoordinator>());
         }
     }
 }

@@ -10,12 +10,13 @@ namespace torneTec.VOCoordinator
 
     /// <summary>
     /// The coordinator of the variable objects of the running platforms: hands out the simple (current) value of a
-    /// platform's variable. Signal buffers (measured rasters) it does not hold.
+    /// platform's variable and the signal buffers of the rasters it is measured in (the first one added is its default).
     /// </summary>
     public class VariableObjectCoordinator : ISimpleSignalValueProvider, ISignalBufferProvider
     {
         private readonly Dictionary<string, RealTimePlatform.RealTimePlatform> platforms = new Dictionary<string, RealTimePlatform.RealTimePlatform>();
         private readonly Dictionary<(string, string), SimpleSignalValue> values = new Dictionary<(string, string), SimpleSignalValue>();
+        private readonly Dictionary<(string, string), List<SignalBuffer>> buffers = new Dictionary<(string, string), List<SignalBuffer>>();
 
         public void AddPlatform(string deviceName, RealTimePlatform.RealTimePlatform platform) => platforms[deviceName] = platform;
 
@@ -26,9 +27,40 @@ namespace torneTec.VOCoordinator
         public object GetSimpleSignalValue(string deviceName, string variableName) =>
             values.TryGetValue((deviceName, variableName), out var value) ? value : null;
 
-        public ISignalBuffer GetDefaultSignalBuffer(string deviceName, string variableName) => null;
+        /// <summary>Measures a variable added before in a raster of its platform.</summary>
+        public void AddRaster(string deviceName, string variableName, string rasterName)
+        {
+            if (!buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters))
+            {
+                buffers[(deviceName, variableName)] = rasters = new List<SignalBuffer>();
+            }
 
-        public ISignalBuffer GetSignalBuffer(string deviceName, string variableName, string rasterName) => null;
+            rasters.Add(new SignalBuffer(values[(deviceName, variableName)], rasterName));
+        }
+
+        public ISignalBuffer GetDefaultSignalBuffer(string deviceName, string variableName) =>
+            buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) ? rasters[0] : null;
+
+        public ISignalBuffer GetSignalBuffer(string deviceName, string variableName, string rasterName) =>
+            buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) ? rasters.Find(b => b.RasterName == rasterName) : null;
+    }
+
+    /// <summary>The buffer of a variable measured in one raster: the variable's value object and its latest raw value.</summary>
+    public class SignalBuffer : ISignalBuffer, _SignalBuffer
+    {
+        private readonly SimpleSignalValue value;
+
+        public SignalBuffer(SimpleSignalValue value, string rasterName)
+        {
+            this.value = value;
+            RasterName = rasterName;
+        }
+
+        public object VariableObject => value;
+
+        public string RasterName { get; }
+
+        public object SourceValue => value.CurrentValueSrc;
     }
 
     /// <summary>

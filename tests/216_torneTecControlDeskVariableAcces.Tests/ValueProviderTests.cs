@@ -1,86 +1,80 @@
-using System.Collections.Generic;
+using torneTec.Common.Configuration;
+using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.VariableAccessManager;
 using torneTec.COORDINAOTRINTERFACESLib2;
+using torneTec.ValueStoreKernelLib3;
+using torneTec.VOCoordinator;
 using Xunit;
 
-// The value providers look up the coordinator's signal buffers and simple values (a host: here answered from what the test gave it).
+// The value providers look up the signal buffers and simple values of the coordinator that ControlDesk's start made (its
+// platforms: the platform stand-in).
 public partial class VariableAccessHelpersTests
 {
-    private sealed class CoordinatorVariable : _VariableObject
+    private static void WithStartedCoordinator(System.Action<VariableObjectCoordinator, RealTimePlatform.RealTimePlatform> job)
     {
-        public object Variable => null;
-        public RefPageStatus GetRefPageStatus() => RefPageStatus.VO_NEVER_REFPAGE;
-    }
-
-    private sealed class Buffer : ISignalBuffer, _SignalBuffer, _SimpleSignalValue
-    {
-        public object VariableObject { get; } = new CoordinatorVariable();
-        public string RasterName => string.Empty;
-        public object SourceValue => null;
-        public object CurrentValueSrc => null;
-        public object CurrentValueConv => null;
-        public object WorkPageValueSrc { get; set; }
-        public object WorkPageValueConv { get; set; }
-        public object RefPageValueSrc => null;
-        public object RefPageValueConv => null;
-        public object DelayedModifyValueSrc { get; set; }
-        public object DelayedModifyValueConv { get; set; }
-    }
-
-    private sealed class Coordinator : ISignalBufferProvider, ISimpleSignalValueProvider
-    {
-        public readonly Dictionary<(string, string, string), Buffer> Buffers = new Dictionary<(string, string, string), Buffer>();   // raster "" = default
-        public ISignalBuffer GetDefaultSignalBuffer(string deviceName, string variableName) => Find(deviceName, variableName, string.Empty);
-        public ISignalBuffer GetSignalBuffer(string deviceName, string variableName, string rasterName) => Find(deviceName, variableName, rasterName);
-        public object GetSimpleSignalValue(string deviceName, string variableName) => Find(deviceName, variableName, string.Empty);
-        private Buffer Find(string d, string v, string r) => Buffers.TryGetValue((d, v, r), out var b) ? b : null;
+        var settings = new MemorySettings();
+        ServiceAccess.RegisterService<IReadSettings>(settings);
+        ServiceAccess.RegisterService<IWriteSettings>(settings);
+        StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator);
+        var device = new RealTimePlatform.RealTimePlatform();
+        coordinator.AddPlatform("Rig", device);
+        try
+        {
+            job(coordinator, device);
+        }
+        finally
+        {
+            StopControlDesk(manager);
+            VariableAccessOptions.Instance.Init();
+            ServiceAccess.UnregisterService<IReadSettings>();
+            ServiceAccess.UnregisterService<IWriteSettings>();
+        }
     }
 
     [Fact]
     public void SignalBuffer_FallsBackToTheDefaultRasterThenToTheAlternativeName()
     {
-        var coordinator = new Coordinator();
-        var inDefaultRaster = coordinator.Buffers[("Rig", "x", string.Empty)] = new Buffer();
-        var underPath = coordinator.Buffers[("Rig", "Model/y", string.Empty)] = new Buffer();
-        ServiceProvider.Instance.AddService<ISignalBufferProvider>(coordinator);
-        try
+        WithStartedCoordinator((coordinator, device) =>
         {
+            coordinator.AddVariable("Rig", "x", null);
+            coordinator.AddRaster("Rig", "x", "10ms");
+            coordinator.AddRaster("Rig", "x", "1s");
+            coordinator.AddVariable("Rig", "Model/y", null);
+            coordinator.AddRaster("Rig", "Model/y", "1ms");
+            device.Write("x", 3.0);
+
+            // The raster does not measure it: the variable's default (first) raster.
             var provider = new SignalBufferProvider(variablesAreUnique: true);
-            Assert.Same(inDefaultRaster, provider.GetValueProvider("Rig", "100ms", "x", true, null, false));
+            var inDefaultRaster = (_SignalBuffer)provider.GetValueProvider("Rig", "100ms", "x", true, null, false);
+            Assert.Equal("10ms", inDefaultRaster.RasterName);
             Assert.Same(inDefaultRaster.VariableObject, provider.VariableObject);
             Assert.Equal("x", provider.VariableName);
+            Assert.Equal(3.0, ((IValueStore)inDefaultRaster.SourceValue).Value);
+            Assert.Equal("1s", ((_SignalBuffer)new SignalBufferProvider(true).GetValueProvider("Rig", "1s", "x", false, null, false)).RasterName);
 
             // Without the fallback the raster must hold it.
             Assert.Null(new SignalBufferProvider(true).GetValueProvider("Rig", "100ms", "x", false, null, false));
 
             // Unique variable names: a name without its path is found under the alternative (full) name.
             provider = new SignalBufferProvider(variablesAreUnique: true);
-            Assert.Same(underPath, provider.GetValueProvider("Rig", "10ms", "y", true, "Model/y", true));
+            var underPath = (_SignalBuffer)provider.GetValueProvider("Rig", "10ms", "y", true, "Model/y", true);
+            Assert.Equal("1ms", underPath.RasterName);
             Assert.Same(underPath.VariableObject, provider.VariableObject);
-        }
-        finally
-        {
-            ServiceProvider.Instance.RemoveService<ISignalBufferProvider>();
-        }
+        });
     }
 
     [Fact]
     public void SimpleSignalValue_IsLookedUpByDeviceAndName()
     {
-        var coordinator = new Coordinator();
-        var value = coordinator.Buffers[("Rig", "x", string.Empty)] = new Buffer();
-        ServiceProvider.Instance.AddService<ISimpleSignalValueProvider>(coordinator);
-        try
+        WithStartedCoordinator((coordinator, device) =>
         {
+            coordinator.AddVariable("Rig", "x", null);
             var provider = new SimpleSignalValueProvider(false);
-            Assert.Same(value, provider.GetValueProvider("Rig", string.Empty, "x", false, null, false));
-            Assert.Same(value.VariableObject, provider.VariableObject);
+            var value = (_SimpleSignalValue)provider.GetValueProvider("Rig", string.Empty, "x", false, null, false);
+            Assert.Same(coordinator.GetSimpleSignalValue("Rig", "x"), value);
+            Assert.Same(value, provider.VariableObject);
             Assert.Null(new SimpleSignalValueProvider(false).GetValueProvider(string.Empty, string.Empty, "x", true, null, false));
             Assert.Null(new SimpleSignalValueProvider(false).GetValueProvider("Rig", string.Empty, "z", true, null, false));
-        }
-        finally
-        {
-            ServiceProvider.Instance.RemoveService<ISimpleSignalValueProvider>();
-        }
+        });
     }
 }
