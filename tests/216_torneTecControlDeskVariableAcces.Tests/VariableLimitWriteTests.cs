@@ -39,13 +39,9 @@ public partial class VariableAccessHelpersTests
         };
         Resolver.Variables[("Rig", "x")] = x;
         var device = new RealTimePlatform.RealTimePlatform();
-        var coordinator = new VariableObjectCoordinator();
+        StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator);
         coordinator.AddPlatform("Rig", device);
         coordinator.AddVariable("Rig", "x", x);
-        ServiceProvider.Instance.AddService<ISimpleSignalValueProvider>(coordinator);
-        ServiceProvider.Instance.AddService<ISignalBufferProvider>(coordinator);
-        var manager = new VariableAccessManager();
-        manager.Initialize(null, "ControlDesk", "en");
         try
         {
             var accessor = (VariableAccessor)manager.GetVariableAccessor(manager.GetVariableInfo("SCALEXIO()://x"), VaVariableAccessType.Simple);
@@ -57,12 +53,7 @@ public partial class VariableAccessHelpersTests
         {
             WriteOperationsCollector.Instance.Active = false;
             VariableAccessOptions.Instance.DelayedModeActive = false;
-            manager.Clear();
-            manager.UnInitialize();
-            ServiceProvider.Instance.RemoveService<IVariableVisualizationOptionsChangedEvents>();
-            ServiceProvider.Instance.RemoveService<IVariableAddresses3>();
-            ServiceProvider.Instance.RemoveService<ISimpleSignalValueProvider>();
-            ServiceProvider.Instance.RemoveService<ISignalBufferProvider>();
+            StopControlDesk(manager);
             ServiceProvider.Instance.RemoveService<IPlatformNameProvider>();
             Experiment = null;
             Resolver.Descriptions.Clear();

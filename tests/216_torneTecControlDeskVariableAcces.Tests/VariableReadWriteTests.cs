@@ -1,13 +1,16 @@
+using System;
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.PlatformServices;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableAccessLib;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ControlDesk.Options;
 using torneTec.ControlDesk.VariableAccessManager;
 using torneTec.COORDINAOTRINTERFACESLib2;
 using torneTec.Symbolic2ByteItfs;
+using torneTec.Visualization.Layouter;
 using torneTec.VOCoordinator;
 using Xunit;
 
@@ -15,6 +18,62 @@ using Xunit;
 // through the scaling, raw values on the platform (the coordinator's value objects, on the platform stand-in).
 public partial class VariableAccessHelpersTests
 {
+    // ControlDesk's start (as App.OnStartup runs it) over the parts the manager reads (the coordinator, the sequence
+    // controller) and 216's own: the manager and the coordinator are those the start made.
+    private static IServiceProvider StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator)
+    {
+        var starter = new Starter(Starter.FindStartups(new[]
+        {
+            typeof(torneTec.VOCoordinator.StartUp).Assembly, typeof(torneTec.ControlDeskSequenceController.StartUp).Assembly, typeof(VariableAccessManager).Assembly,
+        }));
+        IServiceProvider provider = starter.RegisterServices();
+        ServiceAccess.RegisterService(provider);
+        starter.InitializeBackend();
+        manager = (VariableAccessManager)ServiceAccess.GetService<IVaVariableAccessManager>();
+        coordinator = (VariableObjectCoordinator)ServiceProvider.Instance.GetService<ISignalBufferProvider>();
+        return provider;
+    }
+
+    private static void StopControlDesk(VariableAccessManager manager)
+    {
+        manager.Clear();
+        manager.UnInitialize();
+        ServiceProvider.Instance.RemoveService<IVariableVisualizationOptionsChangedEvents>();
+        ServiceProvider.Instance.RemoveService<IVariableAddresses3>();
+        ServiceProvider.Instance.RemoveService<ISimpleSignalValueProvider>();
+        ServiceProvider.Instance.RemoveService<ISignalBufferProvider>();
+        ServiceAccess.UnregisterService<IVaVariableAccessManager>();
+        ServiceAccess.UnregisterService<IServiceProvider>();
+    }
+
+    [Fact]
+    public void Start_MakesTheOneInitializedManagerAndCoordinatorWhereTheirReadersLook()
+    {
+        var settings = new MemorySettings();
+        ServiceAccess.RegisterService<IReadSettings>(settings);
+        ServiceAccess.RegisterService<IWriteSettings>(settings);
+        IServiceProvider provider = StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator);
+        try
+        {
+            // 171 reads the registry, the instruments (007, 175) their container's components, 249 the start's services.
+            Assert.NotNull(manager);
+            Assert.Same(manager, provider.GetService(typeof(IVaVariableAccessManager)));
+            Assert.Same(manager, new InstrumentContainer().ClientComponents.GetService(typeof(IVaVariableAccessManager)));
+            // The initialization registered the options where 070's options page reads them.
+            Assert.Same(VariableAccessOptions.Instance, ServiceAccess.GetService<IVariableVisualizationOptionsChangedEvents>());
+            // 216's value providers read the coordinator from the registry, as simple values and as signal buffers.
+            Assert.Same(provider.GetService(typeof(VariableObjectCoordinator)), coordinator);
+            Assert.Same(coordinator, ServiceProvider.Instance.GetService<ISimpleSignalValueProvider>());
+        }
+        finally
+        {
+            StopControlDesk(manager);
+            VariableAccessOptions.Instance.Init();
+            ServiceAccess.UnregisterService<IReadSettings>();
+            ServiceAccess.UnregisterService<IWriteSettings>();
+        }
+    }
+
     [Fact]
     public void Manager_WritesAPhysicalValueAsRawToThePlatformAndReadsItBack()
     {
@@ -36,13 +95,9 @@ public partial class VariableAccessHelpersTests
         };
         Resolver.Variables[("Rig", "x")] = x;
         var device = new RealTimePlatform.RealTimePlatform();
-        var coordinator = new VariableObjectCoordinator();
+        StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator);
         coordinator.AddPlatform("Rig", device);
         coordinator.AddVariable("Rig", "x", x);
-        ServiceProvider.Instance.AddService<ISimpleSignalValueProvider>(coordinator);
-        ServiceProvider.Instance.AddService<ISignalBufferProvider>(coordinator);
-        var manager = new VariableAccessManager();
-        manager.Initialize(null, "ControlDesk", "en");
         try
         {
             IVaVariableInfo info = manager.GetVariableInfo("SCALEXIO()://x");
@@ -56,12 +111,7 @@ public partial class VariableAccessHelpersTests
         }
         finally
         {
-            manager.Clear();
-            manager.UnInitialize();
-            ServiceProvider.Instance.RemoveService<IVariableVisualizationOptionsChangedEvents>();
-            ServiceProvider.Instance.RemoveService<IVariableAddresses3>();
-            ServiceProvider.Instance.RemoveService<ISimpleSignalValueProvider>();
-            ServiceProvider.Instance.RemoveService<ISignalBufferProvider>();
+            StopControlDesk(manager);
             ServiceProvider.Instance.RemoveService<IPlatformNameProvider>();
             Experiment = null;
             Resolver.Descriptions.Clear();

@@ -1,7 +1,12 @@
 // Added by issue 126: the variable access manager's part of ControlDesk's start: it offers the manager's options as the
 // variable visualization options (the one instance the manager registers at its initialization), which 249's composition
-// asks the application's services for.
+// asks the application's services for. Issue 131: it makes the application's one manager when the services are registered
+// (in the application's registry, where 171 reads it, and in the start's services, which the instruments' containers hand
+// on) and initializes it with the backend, after the other parts registered the services it reads.
+using System.Globalization;
 using Microsoft.Extensions.DependencyInjection;
+using torneTec.Common.Types.Utilities;
+using torneTec.Common.VariableAccessLib;
 using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ControlDesk.Options;
 
@@ -11,8 +16,13 @@ namespace torneTec.ControlDesk.VariableAccessManager
     {
         public void OnStarting(IStartupPhases startupPhases)
         {
+            var manager = new VariableAccessManager();
             startupPhases.RegisterServices.AddCallback(services =>
-                services.AddSingleton<IVariableVisualizationOptionsChangedEvents>(VariableAccessOptions.Instance));
+            {
+                ServiceAccess.RegisterService<IVaVariableAccessManager>(manager);
+                services.AddSingleton<IVariableVisualizationOptionsChangedEvents>(VariableAccessOptions.Instance).AddSingleton<IVaVariableAccessManager>(manager);
+            });
+            startupPhases.InitializeBackend.AddCallback(_ => manager.Initialize(null, "ControlDesk", CultureInfo.CurrentUICulture.Name));
         }
     }
 }
