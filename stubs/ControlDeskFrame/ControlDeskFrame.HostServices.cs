@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using ModelDeskFrame.Stub;
 using torneTec.Common.Configuration;
+using torneTec.Common.FrameComponent;
 using torneTec.Common.Help;
 using torneTec.Common.PlatformServices;
 using torneTec.ControlDesk.ContextMenu;
@@ -31,28 +32,29 @@ namespace ControlDeskFrame.Stub
 
         /// <summary>
         /// Offers the frame's services on the components' sites (those the caller did not export already): context menus,
-        /// progress windows, help, the user settings, the project manager and the platform management.
+        /// progress windows, help, the user settings (those of the given environment, else ControlDesk.ini in the settings
+        /// folder), the project manager and the platform management.
         /// </summary>
-        private void PublishHostServices()
+        public void PublishHostServices(IComponentServices services, IEnvironmentAccessor2 environment = null)
         {
-            var settings = new EnvironmentAccessor(Path.Combine(SettingsFolder, Name + ".exe"));
-            Offer<ILegacyContextMenu>(LegacyContextMenu);
-            Offer<torneTec.ControlDesk.ProgressBar.IProgressWindowFactory>(ProgressWindows);
-            Offer<IHelpDesk>(new HelpDeskAccess(Name, 0, 0));
-            Offer<IReadSettings>(settings.ReadSettings);
-            Offer<IWriteSettings>(settings.WriteSettings);
-            Offer<IDSProjectManager>(new ModelDeskProjectManager(ProjectRoot));
-            Offer<IExperimentPlatformAccess>(PlatformManagement);
-            Offer<IPlatformNameProvider>(PlatformManagement);
-            Offer<IPlatformSystemProvider>(PlatformManagement);
-            Offer<IPlatformManagementCoordinator>(PlatformManagement);
+            var settings = environment ?? new EnvironmentAccessor(Path.Combine(SettingsFolder, Name + ".exe"));
+            Offer<ILegacyContextMenu>(services, LegacyContextMenu);
+            Offer<torneTec.ControlDesk.ProgressBar.IProgressWindowFactory>(services, ProgressWindows);
+            Offer<IHelpDesk>(services, new HelpDeskAccess(Name, 0, 0));
+            Offer<IReadSettings>(services, settings.ReadSettings);
+            Offer<IWriteSettings>(services, settings.WriteSettings);
+            Offer<IDSProjectManager>(services, new ModelDeskProjectManager(ProjectRoot));
+            Offer<IExperimentPlatformAccess>(services, PlatformManagement);
+            Offer<IPlatformNameProvider>(services, PlatformManagement);
+            Offer<IPlatformSystemProvider>(services, PlatformManagement);
+            Offer<IPlatformManagementCoordinator>(services, PlatformManagement);
         }
 
-        private void Offer<T>(T service) where T : class
+        private static void Offer<T>(IComponentServices services, T service) where T : class
         {
-            if (!ExportedServices.ContainsKey(typeof(T)))
+            if (services.TryGetExport<T>() == null)
             {
-                ExportedServices[typeof(T)] = service;
+                services.Export(service);
             }
         }
 
@@ -63,5 +65,16 @@ namespace ControlDeskFrame.Stub
             host.Features["CalculateHardwareLicense"] = new RefusingCalculateHardwareLicense();
             return host;
         }
+    }
+
+    /// <summary>
+    /// The ControlDesk frame's services as a frame component: the first of ControlDesk's component list (015), it offers them
+    /// on the sites of the components that the start's frame loads after it, as the stand-in frame offers them to its own; the
+    /// user settings are those of the frame's environment.
+    /// </summary>
+    public sealed class ControlDeskFrameServices : IFrameComponent
+    {
+        public void SetSite(IFrameComponentSite site) =>
+            new ControlDeskFrame().PublishHostServices(site.Services, site.Services.TryGetExport<IEnvironmentAccessor2>());
     }
 }

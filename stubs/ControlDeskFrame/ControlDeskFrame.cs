@@ -130,7 +130,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>Loads the components as the frame does at start-up: site, connections, user interface, finalized initialization, start-up completed.</summary>
         public void Start(params IFrameComponent[] components)
         {
-            PublishHostServices();
+            PublishHostServices(new ComponentSite(this));
             foreach (IFrameComponent component in components)
             {
                 ComponentSite site = new ComponentSite(this);
