@@ -204,13 +204,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
                 var converter = new LegacyVarDescWrapperConverter(model);
 
                 this.Name = converter.GetLegacyForModern(this.Speed).UniqueName;
-                var coordinator = new VariableObjectCoordinator();
+                // The coordinator, its modify handler and the device coordinator that ControlDesk's start makes (framework VOCoordinator).
+                IServiceProvider services = new torneTec.ControlDesk.Infrastructure.Startup.Starter(
+                    torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(new[] { typeof(torneTec.VOCoordinator.StartUp).Assembly })).RegisterServices();
+                var coordinator = (VariableObjectCoordinator)services.GetService(typeof(VariableObjectCoordinator));
                 coordinator.AddPlatform("Platform()", this.Target);
                 coordinator.AddVariable("Platform()", this.Name, this.Speed);
                 coordinator.AddPlatform("__Calculated", this.Calculated);
                 coordinator.AddVariable("__Calculated", this.Name, this.Speed);
-                var handler = new ModifyHandler(coordinator);
-                var devices = new DeviceCoordinator();
+                var handler = (ModifyHandler)services.GetService(typeof(ModifyHandler));
+                var devices = (DeviceCoordinator)services.GetService(typeof(DeviceCoordinator));
                 var provider = new Fake<IPlatformNameProvider>();
                 provider.Answers["GetPlatformDisplayName"] = _ => "Rig";
                 var adapter = new PlatformManagementAdapter(provider.Object, new Fake<IExperimentPlatformAccess>().Object, devices, null);

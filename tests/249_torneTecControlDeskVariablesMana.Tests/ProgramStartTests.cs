@@ -39,6 +39,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             ServiceAccess.UnregisterService<IVariablesManagementToolAutomationProvider>();
             ServiceAccess.UnregisterService<ISequenceController>();
             ServiceAccess.UnregisterService<IServiceProvider>();
+            ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
+            ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
+            ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
             MessageDialogService.Clear();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", this.dataHome);
             Directory.Delete(this.folder, true);
@@ -54,6 +57,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
                 typeof(ProductModeService).Assembly, typeof(torneTec.ControlDesk.VariableAccessManager.StartUp).Assembly,
                 typeof(torneTec.ControlDesk.GlobalSearch.GlobalSearchIndex).Assembly,
             }));
+            // The frame's user settings where the parts' backend reads them (in the program the NX frame adapter's start puts the
+            // INI file beside the program there): here the frame's ControlDesk.ini in the test's folder.
+            var settings = new torneTec.Common.Configuration.EnvironmentAccessor(Path.Combine(this.folder, "ControlDesk.exe"));
+            ServiceAccess.RegisterService(settings.ReadSettings);
+            ServiceAccess.RegisterService(settings.WriteSettings);
             IServiceProvider services = starter.RegisterServices();
             ServiceAccess.RegisterService<IServiceProvider>(services);
             starter.InitializeBackend();
