@@ -50,9 +50,10 @@ namespace ControlDeskFrame.Stub
             Offer<IPlatformManagementCoordinator>(services, PlatformManagement);
         }
 
-        private static void Offer<T>(IComponentServices services, T service) where T : class
+        // A service the caller exported (also as null: none offered) stays.
+        private void Offer<T>(IComponentServices services, T service) where T : class
         {
-            if (services.TryGetExport<T>() == null)
+            if (services.TryGetExport<T>() == null && !ExportedServices.ContainsKey(typeof(T)))
             {
                 services.Export(service);
             }

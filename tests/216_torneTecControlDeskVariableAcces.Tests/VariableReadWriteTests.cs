@@ -58,7 +58,8 @@ public partial class VariableAccessHelpersTests
             // 171 reads the registry, the instruments (007, 175) their container's components, 249 the start's services.
             Assert.NotNull(manager);
             Assert.Same(manager, provider.GetService(typeof(IVaVariableAccessManager)));
-            Assert.Same(manager, new InstrumentContainer().ClientComponents.GetService(typeof(IVaVariableAccessManager)));
+            var instrument = new torneTec.Visualization.Instruments.NumericInput.NumericInputInstrument { InstrumentContainer = new InstrumentContainer() };
+            Assert.Same(manager, instrument.ConnectionObjectInternal.VarAccessManager);
             // The initialization registered the options where 070's options page reads them.
             Assert.Same(VariableAccessOptions.Instance, ServiceAccess.GetService<IVariableVisualizationOptionsChangedEvents>());
             // 216's value providers read the coordinator from the registry, as simple values and as signal buffers.
