@@ -1,4 +1,4 @@
-// Stand-in for the ControlDesk frame (host application): the services it offers its components on their sites (issue 126, the host services 249's composition asks for).
+// Stand-in for the ControlDesk frame (host application): the services it offers its components on their sites (issue 126, the host services 249's composition asks for), also on the sites of the program's frame (ControlDeskFrameServices, issue 131).
 using System;
 using System.IO;
 using ModelDeskFrame.Stub;
