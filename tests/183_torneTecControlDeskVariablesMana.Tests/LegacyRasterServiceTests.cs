@@ -44,8 +44,8 @@ public class LegacyRasterServiceTests : IDisposable
     public void GetRasterInfoFromVariableDescription_GivesTheLegacyRasterOfTheDescription()
     {
         var definition = Raster("10ms", this.ecu, id: 7);
-        this.platform.Add("10ms", definition);
-        this.service.Add(this.description, this.platform);
+        this.platform.Add(definition);
+        this.service.Add(this.description, this.platform.Rasters);
 
         IVDRasterInfo info = this.service.GetRasterInfoFromVariableDescription(this.description, "10ms");
 
@@ -59,9 +59,9 @@ public class LegacyRasterServiceTests : IDisposable
     [Fact]
     public void GetRasterInfos_ListsOneLegacyRasterPerGroupByName()
     {
-        this.platform.Add("10ms", Raster("10ms", this.ecu));
-        this.platform.Add("angle", Raster("angle", this.ecu, type: AcquisitionType.Event, cycle: null, unit: TimeUnit.Unknown));
-        this.service.Add(this.description, this.platform);
+        this.platform.Add(Raster("10ms", this.ecu));
+        this.platform.Add(Raster("angle", this.ecu, type: AcquisitionType.Event, cycle: null, unit: TimeUnit.Unknown));
+        this.service.Add(this.description, this.platform.Rasters);
 
         IVDRasterInfos infos = this.service.GetRasterInfos(this.description);
 
@@ -81,8 +81,8 @@ public class LegacyRasterServiceTests : IDisposable
     [Fact]
     public void ContainsRaster_TellsWhetherTheGroupExists()
     {
-        this.platform.Add("10ms", Raster("10ms", this.ecu));
-        this.service.Add(this.description, this.platform);
+        this.platform.Add(Raster("10ms", this.ecu));
+        this.service.Add(this.description, this.platform.Rasters);
         var variable = new Platform.Variable { VariableDescription = this.description };
 
         Assert.True(this.service.ContainsRasterFromVariableDescription(this.description, "10ms"));
@@ -98,8 +98,8 @@ public class LegacyRasterServiceTests : IDisposable
         var sub = new Platform.Description("ecu_sub");
         _ = new Platform.DescriptionGroup("mp", sub);
         this.platform.Modern[sub] = this.ecu;
-        this.platform.Add("10ms", Raster("10ms", other, id: 1), Raster("10ms", this.ecu, id: 2));
-        this.service.Add(sub, this.platform);
+        this.platform.Add(Raster("10ms", other, id: 1), Raster("10ms", this.ecu, id: 2));
+        this.service.Add(sub, this.platform.Rasters);
 
         Assert.Equal(2, this.service.GetRasterInfoFromVariableDescription(sub, "10ms").RasterID);
     }
@@ -111,28 +111,19 @@ public class LegacyRasterServiceTests : IDisposable
         var sub = new Platform.Description("ecu_sub");
         var group = new Platform.DescriptionGroup("mp", sub);
         this.platform.Modern[sub] = this.ecu;
-        this.service.Add(group, this.platform);
+        this.service.Add(group, this.platform.Rasters);
         this.service.AdviceRasterEvents(sink);
-        var raster = this.platform.Add("10ms", Raster("10ms", this.ecu));
 
-        this.platform.Added(raster);
+        var raster = this.platform.Add(Raster("10ms", this.ecu));
         var info = sink.Added.Single();
         Assert.Same(sub, info.VariableDescription);
         Assert.NotNull(this.service.GetRaster(info));
         this.platform.Removed(raster);
         this.service.UnadviceRasterEvents(sink);
-        this.platform.Added(this.platform.Add("1ms", Raster("1ms", this.ecu)));
+        this.platform.Add(Raster("1ms", this.ecu));
 
         Assert.Equal(new[] { "+10ms", "-10ms" }, sink.Calls);
         Assert.Null(this.service.GetRaster(info));
-    }
-
-    [Fact]
-    public void RasterAdded_SingleDescriptionWithoutRaster_Throws()
-    {
-        this.service.Add(this.description, this.platform);
-
-        Assert.Throws<InvalidOperationException>(() => this.platform.Added(this.platform.Add("empty")));
     }
 
     [Fact]
@@ -143,8 +134,8 @@ public class LegacyRasterServiceTests : IDisposable
         this.platform.Modern[legacy] = calculated;
         this.platform.PlatformIds["Platform 1"] = "P1";
         this.platform.ActiveParts["P1"] = this.ecu;
-        this.platform.Add("10ms", Raster("10ms", new VariableDescriptionContainerPart(this.model, "bus"), id: 1), Raster("10ms", this.ecu, id: 2));
-        this.service.Add(this.description, this.platform);
+        this.platform.Add(Raster("10ms", new VariableDescriptionContainerPart(this.model, "bus"), id: 1), Raster("10ms", this.ecu, id: 2));
+        this.service.Add(this.description, this.platform.Rasters);
 
         Assert.Equal(2, this.service.GetRasterInfoFromVariable(legacy, "10ms").RasterID);
         Assert.Null(this.service.GetRasterInfoFromVariable(legacy, "1ms"));
@@ -153,8 +144,8 @@ public class LegacyRasterServiceTests : IDisposable
     [Fact]
     public void Remove_ForgetsTheDescription()
     {
-        this.platform.Add("10ms", Raster("10ms", this.ecu, id: null));
-        this.service.Add(this.description, this.platform);
+        this.platform.Add(Raster("10ms", this.ecu, id: null));
+        this.service.Add(this.description, this.platform.Rasters);
         var info = this.service.GetRasterInfoFromVariableDescription(this.description, "10ms");
 
         this.service.Remove(this.description);

@@ -5,16 +5,18 @@ using System.Threading.Tasks;
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.PlatformServices;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
+using torneTec.Common.VariableFramework.RasterService.Interfaces.Provider;
+using torneTec.Common.VariableFramework.RasterService.Provider;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Model;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 
 /// <summary>
-/// A platform's rasters as the platform management offers them, and the variables management's experiment with its
+/// A platform's rasters (the program's raster service over the rasters the test gives), and the variables management's experiment with its
 /// legacy variable descriptions, for the legacy raster service.
 /// </summary>
-public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarDescWrapperConverter, IActiveExperiment, IPlatformNameProvider
+public sealed class Platform : IVariablesManagement, ILegacyVarDescWrapperConverter, IActiveExperiment, IPlatformNameProvider
 {
     // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
     torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
@@ -30,35 +32,20 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
     // The rename notice of the platform names (issue 89); this double renames nothing.
     event torneTec.Common.PlatformServices.PlatformRenamedHandler torneTec.Common.PlatformServices.IPlatformNameProviderEvents.PlatformRenamed { add { } remove { } }
 
-    public readonly List<IRasterGroup> RasterGroups = new List<IRasterGroup>();
+    public readonly RasterService Rasters = new RasterService(null);
     public readonly Dictionary<object, object> Modern = new Dictionary<object, object>();
     public readonly Dictionary<string, string> PlatformIds = new Dictionary<string, string>();
     public readonly Dictionary<string, IVariableDescriptionContainerPart> ActiveParts = new Dictionary<string, IVariableDescriptionContainerPart>();
 
-    public event RasterGroupEventHandler RasterAdded;
-    public event RasterGroupEventHandler RasterRemoved;
-
-    public Group Add(string name, params Definition[] rasters)
+    /// <summary>Adds the rasters as one provider of the platform's raster service (which announces their groups).</summary>
+    public IRasterProvider Add(params Definition[] rasters)
     {
-        var group = new Group { Name = name, Rasters = rasters };
-        this.RasterGroups.Add(group);
-        return group;
+        var provider = new Provider { Rasters = rasters };
+        this.Rasters.AddProvider(provider);
+        return provider;
     }
 
-    public void Added(IRasterGroup group) => this.RasterAdded?.Invoke(this, group);
-
-    public void Removed(IRasterGroup group)
-    {
-        this.RasterGroups.Remove(group);
-        this.RasterRemoved?.Invoke(this, group);
-    }
-
-    public Task<IReadOnlyList<IRasterGroup>> Groups => Task.FromResult<IReadOnlyList<IRasterGroup>>(this.RasterGroups.ToList());
-    public Task<IRasterGroup> GetRasterGroup(string name) => Task.FromResult(this.RasterGroups.FirstOrDefault(g => g.Name == name));
-
-    // A calculated variable is measured in the groups of the platform it is calculated on.
-    public Task<IRasterGroup> GetRasterGroup(ICalculatedVariable variable, string name) =>
-        Task.FromResult(this.RasterGroups.FirstOrDefault(g => g.Name == name && g.Rasters.Any(r => this.PlatformIds.TryGetValue(variable.RasterSource, out var id) && r.Part == this.ActiveParts[id])));
+    public void Removed(IRasterProvider provider) => this.Rasters.RemoveProvider(provider);
 
     ILegacyVarDescWrapperConverter IVariablesManagement.VarDescWrapperConverter => this;
     IActiveExperiment IVariablesManagement.ActiveExperiment => this;
@@ -90,9 +77,8 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
         public torneTec.Common.BasicVarDesc.IVDVariableDescription VarDescWrapper => null;
     }
 
-    public sealed class Group : IRasterGroup
+    public sealed class Provider : IRasterProvider
     {
-        public string Name { get; set; }
         public IReadOnlyList<IRasterDefinition> Rasters { get; set; }
     }
 

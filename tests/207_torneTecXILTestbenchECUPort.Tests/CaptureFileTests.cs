@@ -31,7 +31,7 @@ public sealed class CaptureFileTests : IDisposable
         var speed = ecu.Add(new ScalarVariable(ecu.Model, "speed", ecu.Scalar(NumberFormat.Signed, 2)) { Scaling = scaling, IsReadable = true });
         var stream = new Stream("speed");
         var configuration = new CaptureConfiguration { SignalCluster = new Cluster(new[] { 100.0, 100.01, 100.02 }, new short[] { 10, 20, 30 }) };
-        configuration.CaptureVariableInfos.Add(new CaptureVariableInfo(default, stream, speed, new ECUPortVariableInfo(speed, ecu), ValueRepresentation.Physical));
+        configuration.CaptureVariableInfos.Add(new CaptureVariableInfo(default, stream, speed, new ECUPortVariableInfo(speed, ecu.RasterService), ValueRepresentation.Physical));
         var file = Path.Combine(this.folder, "capture.mf4");
 
         // As the capture's Start hands its MDF writer to the capture thread, and Stop ends it.

@@ -1,11 +1,11 @@
-using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
+using torneTec.Common.VariableFramework.RasterService.Provider;
+using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
-/// <summary>A small ECU description (one part of the file "ecu.a2l") and the rasters its platform offers.</summary>
-internal sealed class EcuModel : IRasterService
+/// <summary>A small ECU description (one part of the file "ecu.a2l") and the raster service of its platform, on the tasks of its parts.</summary>
+internal sealed class EcuModel
 {
     public EcuModel()
     {
@@ -16,7 +16,9 @@ internal sealed class EcuModel : IRasterService
         this.Container.VariableDescriptions.Add(this.Part);
         this.Part.RootGroup = new Group(this.Model, "root");
         this.OtherPart = new VariableDescriptionContainerPart(this.Model, "other");
-        this.Rasters = new List<IRasterGroup> { new RasterGroup("10ms", this.Part), new RasterGroup("100ms", this.OtherPart), new RasterGroup("Event", this.Part) };
+        this.Tasks(this.Part, ("10ms", TaskType.Periodic), ("Event", TaskType.Free));
+        this.Tasks(this.OtherPart, ("100ms", TaskType.Periodic));
+        this.RasterService = new RasterService(new[] { this.Part, this.OtherPart }.Select(part => new XilMaPortRasterProvider(part, null)));
     }
 
     public VariableDescriptionModel Model { get; }
@@ -27,7 +29,7 @@ internal sealed class EcuModel : IRasterService
 
     public VariableDescriptionContainerPart OtherPart { get; }
 
-    public List<IRasterGroup> Rasters { get; }
+    public IRasterService RasterService { get; }
 
     public ScalarTypeInformation Scalar(NumberFormat format, ulong size) => new ScalarTypeInformation(this.Model, format + size.ToString(), format) { SizeInBytes = size };
 
@@ -37,36 +39,14 @@ internal sealed class EcuModel : IRasterService
         return variable;
     }
 
-    public event RasterGroupEventHandler RasterAdded { add { } remove { } }
-
-    public event RasterGroupEventHandler RasterRemoved { add { } remove { } }
-
-    public Task<IReadOnlyList<IRasterGroup>> Groups => Task.FromResult<IReadOnlyList<IRasterGroup>>(this.Rasters);
-
-    public Task<IRasterGroup> GetRasterGroup(string name) => Task.FromResult(this.Rasters.FirstOrDefault(r => r.Name == name));
-
-    public Task<IRasterGroup> GetRasterGroup(ICalculatedVariable variable, string name) => this.GetRasterGroup(name);
-
-    private sealed class RasterGroup : IRasterGroup, IRasterDefinition
+    private void Tasks(VariableDescriptionContainerPart part, params (string Name, TaskType Type)[] tasks)
     {
-        public RasterGroup(string name, IVariableDescriptionContainerPart part)
+        var data = new XilMaPortData(this.Model);
+        foreach (var task in tasks)
         {
-            this.Name = name;
-            this.Part = part;
+            data.Tasks.Add(new XilMaPortTask(this.Model) { Name = task.Name, Type = task.Type, Period = task.Type == TaskType.Periodic ? 0.01 : 0 });
         }
 
-        public string Name { get; }
-
-        public IReadOnlyList<IRasterDefinition> Rasters => new IRasterDefinition[] { this };
-
-        public int? Id => null;
-
-        public AcquisitionType AcquisitionType => AcquisitionType.Periodic;
-
-        public double? CycleTime => null;
-
-        public TimeUnit TimeUnit => TimeUnit.Ms;
-
-        public IVariableDescriptionContainerPart Part { get; }
+        part.FormatSpecificData = new FormatSpecificVariableDescriptionContainerPartData(this.Model) { XilMAPortData = data };
     }
 }

@@ -24,7 +24,7 @@ internal sealed class EcuPortDouble : IECUPort
     public Dictionary<string, IBaseValue> Written { get; } = new Dictionary<string, IBaseValue>();
 
     public IECUPortVariableInfo GetVariableInfo(string variableName) =>
-        new ECUPortVariableInfo(this.ecu.Part.RootGroup.Variables.First(v => v.Name == variableName), this.ecu);
+        new ECUPortVariableInfo(this.ecu.Part.RootGroup.Variables.First(v => v.Name == variableName), this.ecu.RasterService);
 
     public bool IsWriteable(string variableName) => ((ECUPortVariableInfo)this.GetVariableInfo(variableName)).Writeable;
 

@@ -63,7 +63,7 @@ public class ValueConversionTests
     {
         var ecu = new EcuModel();
         var gains = ecu.Add(new ArrayVariable(ecu.Model, "gains", new ArrayTypeInformation(ecu.Model, "UBYTE_4", ecu.Scalar(NumberFormat.Unsigned, 1), new[] { 4 })));
-        var info = new ECUPortVariableInfo(gains, ecu);
+        var info = new ECUPortVariableInfo(gains, ecu.RasterService);
 
         Assert.True(VariableHelper.CheckInputValue(info, new UintVectorValue(new ulong[] { 1, 2, 3, 4 }), ValueRepresentation.Raw, out var none));
         Assert.Equal("", none);
@@ -86,14 +86,14 @@ public class ValueConversionTests
         var gains = ecu.Add(new ArrayVariable(ecu.Model, "gains", new ArrayTypeInformation(ecu.Model, "UBYTE_4", ecu.Scalar(NumberFormat.Unsigned, 1), new[] { 4 })));
 
         var rows = new FloatMatrixValue(new IList<double>[] { new List<double> { 1, 2, 3 }, new List<double> { 4, 5, 6 }, new List<double> { 7, 8, 9 } });
-        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(table, ecu), rows, ValueRepresentation.Raw, out var rowMessage));
+        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(table, ecu.RasterService), rows, ValueRepresentation.Raw, out var rowMessage));
         Assert.Equal("The variable has 2 rows. The value has 3 rows", rowMessage);
 
         var shortCurve = new CurveValue(new FloatVectorValue(new[] { 1.0, 2 }), new FloatVectorValue(new[] { 10.0, 20 }));
-        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(curve, ecu), shortCurve, ValueRepresentation.Raw, out var axisMessage));
+        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(curve, ecu.RasterService), shortCurve, ValueRepresentation.Raw, out var axisMessage));
         Assert.Equal("The x-axis of the variable has 3 points. The value has 2", axisMessage);
 
-        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(gains, ecu), new UintVectorValue(new ulong[0]), ValueRepresentation.Raw, out var emptyMessage));
+        Assert.False(VariableHelper.CheckInputValue(new ECUPortVariableInfo(gains, ecu.RasterService), new UintVectorValue(new ulong[0]), ValueRepresentation.Raw, out var emptyMessage));
         Assert.Equal("Empty value", emptyMessage);
     }
 

@@ -18,7 +18,7 @@ public class VariableInfoTests
         var scaling = new PolynomialScaling(ecu.Model, "speed_lin", new NumericVariant[] { 1.0, 0.5 }, new NumericVariant[0]) { Unit = "km/h" };
         var speed = ecu.Add(new ScalarVariable(ecu.Model, "speed", ecu.Scalar(NumberFormat.Signed, 2)) { Scaling = scaling, IsReadable = true, IsWritable = true, Description = "vehicle speed" });
 
-        var info = new ECUPortVariableInfo(speed, ecu);
+        var info = new ECUPortVariableInfo(speed, ecu.RasterService);
 
         Assert.Equal("XCP()://speed", info.Name);
         Assert.Equal("speed", info.InternalName);
@@ -45,8 +45,8 @@ public class VariableInfoTests
         var vector = ecu.Add(new ArrayVariable(ecu.Model, "gains", new ArrayTypeInformation(ecu.Model, "UBYTE_4x1", ecu.Scalar(NumberFormat.Unsigned, 1), new[] { 4, 1 })));
         var matrix = ecu.Add(new ArrayVariable(ecu.Model, "table", new ArrayTypeInformation(ecu.Model, "DOUBLE_2x3", ecu.Scalar(NumberFormat.Float, 8), new[] { 2, 3 })));
 
-        var vectorInfo = new ECUPortVariableInfo(vector, ecu);
-        var matrixInfo = new ECUPortVariableInfo(matrix, ecu);
+        var vectorInfo = new ECUPortVariableInfo(vector, ecu.RasterService);
+        var matrixInfo = new ECUPortVariableInfo(matrix, ecu.RasterService);
 
         Assert.Equal(DataType.eUINT_MATRIX, vectorInfo.DataType);
         Assert.Equal(4, vectorInfo.Count);
@@ -70,7 +70,7 @@ public class VariableInfoTests
         var fixedAxis = new FixedAxis("rpm", axisType, new[] { 1000.0, 2000.0, 3000.0 });
         var curve = ecu.Add(new LookupVariable(ecu.Model, "torque", new LookupTypeInformation(ecu.Model, "curve", ecu.Scalar(NumberFormat.Float, 4), new[] { axisType }, new[] { 3 }, new ILookupComponent[0]), new IAxis[] { fixedAxis }) { IsWritable = true, IsReadable = true });
 
-        var info = new ECUPortVariableInfo(curve, ecu);
+        var info = new ECUPortVariableInfo(curve, ecu.RasterService);
 
         Assert.Equal(DataType.eCURVE, info.DataType);
         Assert.True(info.IsCurve);
