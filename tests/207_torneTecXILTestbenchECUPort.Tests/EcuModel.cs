@@ -16,8 +16,8 @@ internal sealed class EcuModel
         this.Container.VariableDescriptions.Add(this.Part);
         this.Part.RootGroup = new Group(this.Model, "root");
         this.OtherPart = new VariableDescriptionContainerPart(this.Model, "other");
-        this.Tasks(this.Part, ("10ms", TaskType.Periodic), ("Event", TaskType.Free));
-        this.Tasks(this.OtherPart, ("100ms", TaskType.Periodic));
+        this.Tasks(this.Part, ("10ms", 0.01), ("Event", 0));
+        this.Tasks(this.OtherPart, ("100ms", 0.1));
         this.RasterService = new RasterService(new[] { this.Part, this.OtherPart }.Select(part => new XilMaPortRasterProvider(part, null)));
     }
 
@@ -39,12 +39,12 @@ internal sealed class EcuModel
         return variable;
     }
 
-    private void Tasks(VariableDescriptionContainerPart part, params (string Name, TaskType Type)[] tasks)
+    private void Tasks(VariableDescriptionContainerPart part, params (string Name, double Period)[] tasks)
     {
         var data = new XilMaPortData(this.Model);
         foreach (var task in tasks)
         {
-            data.Tasks.Add(new XilMaPortTask(this.Model) { Name = task.Name, Type = task.Type, Period = task.Type == TaskType.Periodic ? 0.01 : 0 });
+            data.Tasks.Add(new XilMaPortTask(this.Model) { Name = task.Name, Type = task.Period > 0 ? TaskType.Periodic : TaskType.Free, Period = task.Period });
         }
 
         part.FormatSpecificData = new FormatSpecificVariableDescriptionContainerPartData(this.Model) { XilMAPortData = data };
