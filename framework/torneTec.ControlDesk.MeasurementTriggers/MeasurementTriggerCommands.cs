@@ -1,10 +1,12 @@
 // Added by issue 126: the measurement triggers' handling of 068's commands, sent through the application command
 // dispatcher: the platform triggers (IPlatformTriggerQueries) and the start/stop raster triggers of the rasters in
 // triggered mode; each change is sent as 068's event on the application event sender (which RasterTriggerQueries and the
-// plotter 175 hear).
+// plotter 175 hear). Issue 132: enabling a raster trigger enables the start or stop trigger of that raster in the
+// measurement configuration (the trigger the plotter reads), where the configuration holds it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.Common.MeasurementConfiguration;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Commands;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
 using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Commands.PlatformTriggers;
@@ -26,11 +28,14 @@ namespace torneTec.ControlDesk.MeasurementTriggers
         private readonly IApplicationEventSender events;
         private readonly IRasterTriggerQueries rasterTriggers;
         private readonly List<PlatformTriggerDto> platformTriggers = new List<PlatformTriggerDto>();
+        private readonly IMeasurementConfigurationAccess? configuration;
 
-        public MeasurementTriggerCommands(ApplicationCommandDispatcher dispatcher, IApplicationEventSender events, IRasterTriggerQueries rasterTriggers)
+        public MeasurementTriggerCommands(ApplicationCommandDispatcher dispatcher, IApplicationEventSender events, IRasterTriggerQueries rasterTriggers,
+            IMeasurementConfigurationAccess? configuration = null)
         {
             this.events = events;
             this.rasterTriggers = rasterTriggers;
+            this.configuration = configuration;
             dispatcher.RegisterHandler<AddPlatformTriggerCommand>(c => Add(Make(Guid.NewGuid().ToString(), c.Name, 0, null, string.Empty, new DefineDto[0])));
             dispatcher.RegisterHandler<RemovePlatformTriggerCommand>(c => Remove(GetById(c.Id)));
             dispatcher.RegisterHandler<RenamePlatformTriggerCommand>(c =>
@@ -70,6 +75,8 @@ namespace torneTec.ControlDesk.MeasurementTriggers
             dispatcher.RegisterHandler<SetRasterTriggerEnabledCommand>(c =>
             {
                 RasterTriggerDto r = rasterTriggers.GetById(c.Id);
+                if (ConfiguredTrigger(r) is ITrigger trigger)
+                    trigger.Enabled = c.IsEnabled;
                 ChangeRasterTrigger(r, c.IsEnabled, r.AssignedPlatformTriggerId, d => new RasterTriggerEnabledChangedEvent(d));
             });
             dispatcher.RegisterHandler<AssignPlatformTriggerToRasterTriggerCommand>(c =>
@@ -151,6 +158,14 @@ namespace torneTec.ControlDesk.MeasurementTriggers
                     ChangeRasterTrigger(r, r.IsEnabled, id, d => new RasterTriggerValidityChangedEvent(d));
                 }
             }
+        }
+
+        /// <summary>The raster trigger's start or stop trigger in the measurement configuration (its platform and raster by name).</summary>
+        private ITrigger? ConfiguredTrigger(RasterTriggerDto r)
+        {
+            ITriggeredRaster? raster = configuration?.Acquisition.Platforms.FirstOrDefault(p => p.Name == r.RasterId.PlatformName)?.Rasters
+                .OfType<ITriggeredRaster>().FirstOrDefault(x => x.Name == r.RasterId.RasterName);
+            return r.RasterTriggerType == RasterTriggerType.StartTrigger ? raster?.StartTrigger : raster?.StopTrigger;
         }
 
         private IEnumerable<RasterTriggerDto> RasterTriggersOf(RasterIdDto rasterId) => rasterTriggers.GetAll().Where(r => r.RasterId.Equals(rasterId));

@@ -87,6 +87,8 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
                 typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
                 typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
+                typeof(torneTec.Common.MeasurementConfiguration.StartUp).Assembly,
+                typeof(torneTec.Common.MeasureDataManagement.StartUp).Assembly,
                 typeof(TimePlotterInstrument).Assembly,
             }));
             IServiceProvider services = starter.RegisterServices();

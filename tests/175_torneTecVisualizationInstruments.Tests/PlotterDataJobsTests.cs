@@ -37,20 +37,18 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         private readonly IViPlotter2Plot plot;
         private bool plotterClosed;
 
-        private readonly ITrigger stopTrigger = Fake.Of<IDurationTrigger>(("Name", "Stop"), ("Enabled", false), ("Duration", 2.0));
-
-        /// <summary>The platform's triggered raster the variable is measured in, with its start and stop trigger.</summary>
-        public interface IHostRaster : ITriggeredRaster
-        {
-        }
+        private readonly MeasurementConfigurationService configuration;
+        private readonly ITrigger stopTrigger;
 
         public PlotterDataJobsTests()
         {
             MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
-            LiveCurveTests.StartProgram();
-            var raster = Fake.Of<IHostRaster>(("Name", "HighPrio"), ("Platform", Fake.Of<IPlatform>(("Name", "Rig"))),
-                ("StartTrigger", Fake.Of<ITrigger>(("Name", "Start"))), ("StopTrigger", stopTrigger));
-            host = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values, Fake.Of<ISignal>(("Raster", raster)));
+            // The program's measurement configuration: the variable is measured in the triggered raster HighPrio of the platform Rig.
+            configuration = (MeasurementConfigurationService)LiveCurveTests.StartProgram().GetRequiredService<IMeasurementConfigurationAccess>();
+            TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("HighPrio", 0.5);
+            stopTrigger = raster.StopTrigger;
+            ((IDurationTrigger)stopTrigger).Duration = 2.0;
+            host = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values, raster.AddSignal("Rig()://Model/speed"));
             plotter = new TimePlotterInstrument
             {
                 InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
@@ -165,6 +163,14 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void RastersOfferedForTheSignals_AreTheRastersOfThePlatformsOfTheMeasurementConfiguration()
+        {
+            configuration.AddPlatform("Bench").AddTriggeredRaster("Slow", 1);
+            Assert.Equal(new[] { "Bench Slow", "Rig HighPrio" },
+                plotter.Plot.DaqManager.GetAvailableRaster().Select(r => r.Platform.Name + " " + r.Name).OrderBy(n => n));
+        }
+
+        [Fact]
         public void AcquisitionViewsStopTrigger_ShowsAndSetsTheDurationOfTheLeadingRastersStopTrigger()
         {
             MeasureSamples();
@@ -182,10 +188,10 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void AcquisitionViewsStartTrigger_SetsTheLevelInThePlatformTriggersCondition()
         {
             // A raster whose start trigger is a platform trigger with a simple condition (a rising edge of speed through 2).
-            IPlatformTrigger start = Fake.Of<IPlatformTrigger>(("Name", "Start"), ("UsesSimpleCondition", true), ("Condition", "posedge ( speed,2 )"));
-            var raster = Fake.Of<IHostRaster>(("Name", "HighPrio"), ("Platform", Fake.Of<IPlatform>(("Name", "Rig"))),
-                ("StartTrigger", start), ("StopTrigger", stopTrigger));
-            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", new MeasurementValueStore(100, new MeasurementValueStore(100)), Fake.Of<ISignal>(("Raster", raster)));
+            TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("LowPrio", 1);
+            var start = (IPlatformTrigger)raster.StartTrigger;
+            start.Condition = "posedge ( speed,2 )";
+            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", new MeasurementValueStore(100, new MeasurementValueStore(100)), raster.AddSignal("Rig()://Model/speed"));
             using (var layoutWindow = new Form { ClientSize = new Size(600, 400) })
             {
                 var triggered = new TimePlotterInstrument
@@ -227,7 +233,6 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void StopTriggerMadeReadyThroughTheTriggerCommands_SwitchesThePlotterIntoTriggerMode()
         {
             IViPlotter2DAQ daq = plot.DAQ;
-            stopTrigger.Enabled = true;
             var services = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IServiceProvider>();
             var commands = services.GetRequiredService<IApplicationCommandDispatcher>();
 
@@ -243,6 +248,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             commands.Dispatch(new SetRasterTriggerEnabledCommand(stop, true));
 
             Assert.True(services.GetRequiredService<IRasterTriggerQueries>().GetById(stop).IsReadyForUse);
+            Assert.True(stopTrigger.Enabled);                    // the measurement configuration's stop trigger of HighPrio
             Assert.Equal(PlotterMode.Trigger, daq.Mode);
         }
             [Fact]

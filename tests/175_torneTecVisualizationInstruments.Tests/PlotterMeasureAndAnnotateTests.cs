@@ -3,7 +3,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using torneTec.Common.MeasureDataManagement;
 using torneTec.Common.Types.Utilities;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 using torneTec.DSMDMInterfacesLib;
 using torneTec.ValueStoreKernelLib3;
 using torneTec.Visualization.Automation;
@@ -15,24 +17,19 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
 {
     /// <summary>
     /// Measure and annotate: a time plotter in a shown layout whose host offers the live measurement
-    /// (ControlDesk's measurement data management, here a stand-in answering from the bookmarks given) and a measured variable.
+    /// (the measurement access that ControlDesk's start makes, with its bookmarks) and a measured variable.
     /// </summary>
     [Collection(PlotterStartTests.ProgramCollection)]
     public sealed class PlotterMeasureAndAnnotateTests : IDisposable
     {
         private readonly Form window = new Form { ClientSize = new Size(600, 400) };
 
-        /// <summary>The live measurement: its bookmarks (IDSMeasurementBookmarks) on the measurement access itself.</summary>
-        public interface ILiveMeasurement : IDSMeasurementAccess, IDSMeasurementBookmarks
-        {
-        }
-
         private sealed class Host : IServiceProvider
         {
             private readonly IServiceProvider variables;
-            private readonly ILiveMeasurement measurement;
+            private readonly IDSMeasurementAccess measurement;
 
-            public Host(IServiceProvider variables, ILiveMeasurement measurement)
+            public Host(IServiceProvider variables, IDSMeasurementAccess measurement)
             {
                 this.variables = variables;
                 this.measurement = measurement;
@@ -41,10 +38,12 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             public object GetService(Type serviceType) => serviceType == typeof(IDSMeasurementAccess) ? measurement : variables.GetService(serviceType);
         }
 
+        private readonly IServiceProvider services;
+
         public PlotterMeasureAndAnnotateTests()
         {
             MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
-            LiveCurveTests.StartProgram();
+            services = LiveCurveTests.StartProgram();
         }
 
         public void Dispose()
@@ -53,9 +52,6 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             ServiceAccess.UnregisterService<IServiceProvider>();
             MessageHandlerAccess.Instance = null;
         }
-
-        private static IDSMeasurementBookmark Bookmark(double time, bool visible) =>
-            Fake.Of<IDSMeasurementBookmark>(("Time", time), ("Visible", visible), ("Color", 0xFF0000u), ("Symbol", 1), ("Title", "B" + time));
 
         // A time plotter placed in the test's window, with the program's services given by clientComponents.
         private TimePlotterInstrument PlaceTimePlotter(IServiceProvider clientComponents) => new TimePlotterInstrument
@@ -67,9 +63,11 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void VisibleBookmarksOfTheLiveMeasurementAreShownOnTheTimeAxisAtTheirTimes()
         {
-            IDSMeasurementBookmark[] bookmarks = { Bookmark(3, true), Bookmark(5, false), Bookmark(8, true) };
-            var measurement = Fake.Of<ILiveMeasurement>(("Count", bookmarks.Length),
-                ("Item", new Func<object[], object>(args => bookmarks[(int)args[0]])));
+            // The running measurement of the program's measurement data management, bookmarked at 3, 5 (hidden) and 8 s.
+            var measurement = (MeasurementAccess)services.GetService(typeof(IDSMeasurementAccess));
+            foreach (double time in new double[] { 3, 5, 8 })
+                measurement.Bookmarks.CreateBookmark(Bookmark.BookmarkType.User, time, "B" + time, "", null, Bookmark.EventCauseType.Automation, false);
+            measurement.Bookmarks[1].Visible = false;
             var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
             var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
             var plotter = this.PlaceTimePlotter(new Host(variable, measurement));

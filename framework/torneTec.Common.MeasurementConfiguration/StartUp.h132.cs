@@ -1,0 +1,21 @@
+// Added by issue 132 (175): the measurement configuration's part of ControlDesk's start: the one measurement configuration of
+// the application (IMeasurementConfigurationAccess), which the plotter's acquisition finds in the process's registry and the
+// measurement triggers among the application's services.
+namespace torneTec.Common.MeasurementConfiguration
+{
+    using Microsoft.Extensions.DependencyInjection;
+    using torneTec.ControlDesk.Infrastructure.Startup;
+
+    public class StartUp : IStartup
+    {
+        public void OnStarting(IStartupPhases startupPhases)
+        {
+            startupPhases.RegisterServices.AddCallback(services =>
+            {
+                var configuration = new MeasurementConfigurationService();
+                torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IMeasurementConfigurationAccess), configuration);
+                services.AddSingleton(configuration).AddSingleton<IMeasurementConfigurationAccess>(configuration);
+            });
+        }
+    }
+}
