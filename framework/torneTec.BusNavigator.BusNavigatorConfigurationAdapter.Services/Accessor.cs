@@ -140,4 +140,20 @@ namespace torneTec.BusNavigator.Internal.Options
         IOptionsUpdater LinOptionsUpdater { get; }
         IOptionsUpdater EthernetOptionsUpdater { get; }
     }
+
+    /// <summary>An options page's updater (the interface names no member the BusNavigator calls).</summary>
+    public sealed class OptionsUpdater : IOptionsUpdater
+    {
+    }
+
+    /// <summary>The updaters of the BusNavigator's options pages, one per page, that its host hands to the adapter's start.</summary>
+    public sealed class BusNavigatorOptionsUpdater : IBusNavigatorOptionsUpdater
+    {
+        public IOptionsUpdater GeneralOptionsUpdater { get; } = new OptionsUpdater();
+        public IOptionsUpdater LayoutGenerationOptionsUpdater { get; } = new OptionsUpdater();
+        public IOptionsUpdater EthernetMacrosOptionsUpdater { get; } = new OptionsUpdater();
+        public IOptionsUpdater CanOptionsUpdater { get; } = new OptionsUpdater();
+        public IOptionsUpdater LinOptionsUpdater { get; } = new OptionsUpdater();
+        public IOptionsUpdater EthernetOptionsUpdater { get; } = new OptionsUpdater();
+    }
 }

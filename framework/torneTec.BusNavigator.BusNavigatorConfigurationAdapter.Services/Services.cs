@@ -1,5 +1,5 @@
-// The services of 180's adapter start that hold no state of their own here: each registers itself in the BusNavigator's
-// service locator under its own type when created (as the adapter creates them and keeps no reference), so that the
+// The services of 180's adapter start: each registers itself in the BusNavigator's service locator under its own type and
+// under the service interfaces it implements when created (as the adapter creates them and keeps no reference), so that the
 // BusNavigator finds it; a second instance does not replace the first.
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 
@@ -10,7 +10,13 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services
     {
         protected SelfRegisteringService()
         {
-            new BusNavigatorServiceProvider().TryAddService(this, GetType());
+            var provider = new BusNavigatorServiceProvider();
+            provider.TryAddService(this, GetType());
+            // and under each service interface it implements, which its callers look it up by
+            foreach (var serviceType in GetType().GetInterfaces())
+            {
+                provider.TryAddService(this, serviceType);
+            }
         }
     }
 }
@@ -40,17 +46,18 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Applic
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.CbdiConfigurationInfoService
 {
-    public sealed class CbdiConfigurationInfoService : SelfRegisteringService { }
+    using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
+
+    /// <summary>The CBDI import's settings (060's CbdiConverter): the file is validated against its schema where this is set.</summary>
+    public sealed class CbdiConfigurationInfoService : SelfRegisteringService, ICbdiConfigurationInfoService
+    {
+        public bool EnableSchemaValidation { get; set; }
+    }
 }
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.PlatformInfoService
 {
     public sealed class PlatformInfoService : SelfRegisteringService { }
-}
-
-namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ResourceService
-{
-    public sealed class ResourceService : SelfRegisteringService { }
 }
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.VariableDescriptionInfoService
@@ -61,11 +68,6 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Variab
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.PropertyGridService
 {
     public sealed class PropertyGridService : SelfRegisteringService { }
-}
-
-namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.GlobalSettingsService
-{
-    public sealed class GlobalSettingsService : SelfRegisteringService { }
 }
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.NameResolutionProviderService

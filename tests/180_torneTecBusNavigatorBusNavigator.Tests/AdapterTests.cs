@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
@@ -6,12 +8,18 @@ using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ErrorMessageService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+using torneTec.BusNavigator.Internal.MonitoringViewSettings;
 using torneTec.BusNavigator.Internal.Options;
+using torneTec.BusNavigator.MonitoringControl;
+using torneTec.BusNavigator.Services.GlobalSettingsService;
 using torneTec.BusNavigator.Services.ConfigurationService;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.Automation;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
+using AutomationBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
+using ProtocolType = torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType;
 
 /// <summary>
 /// The adapter started as its host starts it (Init with the host's options updaters, then InitializationCompleted).
@@ -28,6 +36,7 @@ public class AdapterTests : IDisposable
         BusNavigatorServiceProvider.UnregisterService<IProgressWindowFactory>();
         BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+        BusNavigatorServiceProvider.UnregisterService<IGlobalSettingsService>();
     }
 
     [Fact]
@@ -36,7 +45,7 @@ public class AdapterTests : IDisposable
         var adapter = Adapter.Instance;
         adapter.Parent = new AdaptersManager();
 
-        Assert.True(adapter.Init(new OptionsUpdater()));
+        Assert.True(adapter.Init(new BusNavigatorOptionsUpdater()));
         adapter.InitializationCompleted();
         try
         {
@@ -65,7 +74,7 @@ public class AdapterTests : IDisposable
     public void AdapterErrorMessages_UnderAutomation_AreThrownWhereTheCallerAsksInsteadOfShown()
     {
         var adapter = Adapter.Instance;
-        adapter.Init(new OptionsUpdater());
+        adapter.Init(new BusNavigatorOptionsUpdater());
         adapter.InitializationCompleted();
         try
         {
@@ -84,14 +93,50 @@ public class AdapterTests : IDisposable
         }
     }
 
-    /// <summary>The host's options pages (ControlDesk's, which no folder holds).</summary>
-    private sealed class OptionsUpdater : IBusNavigatorOptionsUpdater, IOptionsUpdater
+    [Fact]
+    public void GlobalSettingsOfTheAdapter_KeepEachBusColumnSetsAndDefaultAndTellOfChanges()
     {
-        public IOptionsUpdater GeneralOptionsUpdater => this;
-        public IOptionsUpdater LayoutGenerationOptionsUpdater => this;
-        public IOptionsUpdater EthernetMacrosOptionsUpdater => this;
-        public IOptionsUpdater CanOptionsUpdater => this;
-        public IOptionsUpdater LinOptionsUpdater => this;
-        public IOptionsUpdater EthernetOptionsUpdater => this;
+        var adapter = Adapter.Instance;
+        adapter.Init(new BusNavigatorOptionsUpdater());
+        adapter.InitializationCompleted();
+        try
+        {
+            var settings = BusNavigatorServiceProvider.GetService<IGlobalSettingsService>();
+            var events = new List<string>();
+            settings.ColumnSetDefaultGuidChanged += (s, guid) => events.Add("default " + guid);
+            settings.ColumnSetRenamed += (s, e) => events.Add("renamed " + e.Guid + " " + e.NewName);
+
+            // CAN FD keeps the column sets of CAN; a set of the same guid replaces the one there
+            settings.SetColumnSet(AutomationBusType.CanFd, new ColumnSet("a", "Ids"));
+            settings.SetColumnSet(AutomationBusType.Can, new ColumnSet("a", "Ids and data"));
+            settings.SetColumnSets(AutomationBusType.Lin, new ObservableList<IColumnSet> { new ColumnSet("b", "Frames") }, "b");
+            settings.SetDefaultGuid(AutomationBusType.Can, "a");
+            settings.SetDefaultGuid(AutomationBusType.CanFd, "a");
+
+            Assert.Equal("Ids and data", Assert.Single(settings.GetColumnSets(AutomationBusType.CanFd)).Name);
+            Assert.Equal(("a", "b"), (settings.GetDefaultGuid(AutomationBusType.CanFd), settings.GetDefaultGuid(AutomationBusType.Lin)));
+            Assert.Empty(settings.GetColumnSets(AutomationBusType.Ethernet));
+            Assert.Equal(new[] { "renamed a Ids and data", "default b", "default a" }, events);
+
+            // the default monitoring settings of a bus, which a monitor without its own starts from: the copy is its monitor
+            // setting, with column sets of its own
+            var can = settings.MonitorDefaultSettings.MonitoringViewSettings.Single(s => s.ProtocolType.ConvertToAutomationBusType() == AutomationBusType.Can);
+            var copy = Assert.IsAssignableFrom<IMonitorSetting>(can.Clone());
+            Assert.NotSame(can.WorkingColumnSets[0], ((IMonitorDefaultSetting)copy).WorkingColumnSets[0]);
+            Assert.Equal(new ushort[] { 30490 }, settings.MonitorDefaultSettings.MonitoringViewSettings.Single(s => s.ProtocolType == ProtocolType.Ethernet).SomeIpSdPorts);
+        }
+        finally
+        {
+            adapter.DeInit();
+        }
+    }
+
+    private sealed class ColumnSet(string guid, string name) : IColumnSet
+    {
+        public string Guid => guid;
+        public string Name { get; set; } = name;
+        public ColumnSetSemanticType Semantic { get; set; }
+        public List<IColumn> Columns { get; } = new List<IColumn>();
+        public object Clone() => new ColumnSet(guid, Name);
     }
 }
