@@ -1,6 +1,7 @@
 // The bus configuration of one platform as the BusNavigator's bus manager keeps it: the base configuration loaded from a bus
 // description file through 168's bus data importer, the host's callbacks, value access and layout generator handed to it,
-// its platform and online state, and the user settings saved beside the description.
+// its platform and online state, the user settings saved beside the description, and the bus configurations that a multi-bus
+// description carries (CBDI), read by 060's CbdiConverter into the processor.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -91,9 +92,16 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.Ethernet);
 
-        /// <summary>A FIBEX (or other multi-bus) description; the importer's errors go to the displayer's error service.</summary>
+        /// <summary>
+        /// A FIBEX (or other multi-bus) description; the importer's errors go to the displayer's error service. Once loaded, the
+        /// bus configurations that the description carries are imported into the processor, their messages shown by the displayer.
+        /// </summary>
         public bool LoadBaseConfiguration(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer) =>
-            Load(path, enableMonitoring, errorMessageDisplayer, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet);
+            Load(path, enableMonitoring, errorMessageDisplayer, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet)
+            && ImportBusConfigurations(path, errorMessageDisplayer);
+
+        /// <summary>The processor of the loaded multi-bus description: the bus configurations (bus accesses) it carries.</summary>
+        public Processor Processor { get; private set; }
 
         /// <summary>A generic configuration: monitoring off.</summary>
         public bool LoadGenericBaseDBCConfiguration(string path) => LoadBaseDBCConfiguration(path, false);
@@ -114,6 +122,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public void CloseBaseConfiguration()
         {
             BaseConfiguration = null;
+            Processor = null;
             UserSettings = new Dictionary<string, string>();
             BusConfigurationEvents?.ModifiedStateChanged();
         }
@@ -173,6 +182,14 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             {
                 PlatformDisplayName = newDisplayName;
             }
+        }
+
+        private bool ImportBusConfigurations(string path, IErrorMessageDisplayer errorMessageDisplayer)
+        {
+            Processor = new Processor { Name = PlatformName };
+            var configuration = new BusConfigurationDocument.Configuration { SourcePath = Path.GetDirectoryName(Path.GetFullPath(path)), SourceFileName = Path.GetFileName(path) };
+            new Converter.CBDI.CbdiConverter(Processor, configuration, errorMessageDisplayer, null).Import();
+            return true;
         }
 
         /// <summary>

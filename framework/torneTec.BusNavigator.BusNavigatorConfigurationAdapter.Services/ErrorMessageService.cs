@@ -1,7 +1,9 @@
 // The BusNavigator's error message service (180's adapter creates it first): numbered messages of the BusNavigator module
-// handed to the host's message handler, help topics to the host's help desk.
+// handed to the host's message handler, help topics to the host's help desk; it displays the CBDI import's messages (060).
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.Help;
@@ -9,8 +11,9 @@ using MH = torneTec.Common.MessageHandler;
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ErrorMessageService
 {
-    public sealed class ErrorMessageService : IErrorMessageService
+    public sealed class ErrorMessageService : IErrorMessageService, IErrorMessageDisplayer
     {
+        private readonly HashSet<int> shownOnce = new HashSet<int>();
         private readonly MH.IMessageHandler messageHandler;
         private readonly IHelpDesk helpDesk;
         private readonly Func<bool> isAutomated;
@@ -45,6 +48,22 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ErrorM
 
             Submit(messageId, severity, MH.DialogFormat.Both, arguments);
             return true;
+        }
+
+        IErrorMessageService IErrorMessageDisplayer.ErrorMessageService => this;
+
+        /// <summary>An information is shown the first time it is asked for in this session only.</summary>
+        public void ShowInformationOnlyOnce(int messageId, DialogFormat format)
+        {
+            lock (shownOnce)
+            {
+                if (!shownOnce.Add(messageId))
+                {
+                    return;
+                }
+            }
+
+            Show(messageId, Severity.Information, format, new string[0]);
         }
 
         public void ShowHelp(int contextId, int helpId) => helpDesk?.Open(string.Empty, helpId.ToString());

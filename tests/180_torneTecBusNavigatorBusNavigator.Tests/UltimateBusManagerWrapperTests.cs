@@ -5,6 +5,7 @@ using System.Linq;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using torneTec.BusNavigator.Accessor;
+using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter;
@@ -38,7 +39,7 @@ public class UltimateBusManagerWrapperTests : IDisposable
         Directory.CreateDirectory(folder);
         ServiceAccess.RegisterService<IServiceProvider>(new Services());
         ServiceAccess.RegisterService<IExperimentPlatformAccess>(new Experiment());
-        Assert.True(adapter.Init(new OptionsUpdater()));
+        Assert.True(adapter.Init(new BusNavigatorOptionsUpdater()));
         adapter.InitializationCompleted();
     }
 
@@ -55,6 +56,7 @@ public class UltimateBusManagerWrapperTests : IDisposable
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();
         BusNavigatorServiceProvider.UnregisterService<IProgressWindowFactory>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+        BusNavigatorServiceProvider.UnregisterService<ICbdiConfigurationInfoService>();
         Directory.Delete(folder, true);
     }
 
@@ -127,6 +129,45 @@ public class UltimateBusManagerWrapperTests : IDisposable
         }
     }
 
+    [Fact]
+    public void WrapperLoadingACbdiDescription_ImportsTheBusConfigurationsItCarriesThroughTheAdaptersServices()
+    {
+        // a CAN cluster with its channel, and a package carrying a bus configuration whose requests name the channel and the cluster
+        const string Cbdi = @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance""
+         xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-0-3.xsd""><AR-PACKAGES>
+  <AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS>
+    <CAN-CLUSTER><SHORT-NAME>Body</SHORT-NAME><CAN-CLUSTER-VARIANTS><CAN-CLUSTER-CONDITIONAL><BAUDRATE>500000</BAUDRATE>
+      <PHYSICAL-CHANNELS><CAN-PHYSICAL-CHANNEL><SHORT-NAME>BodyCAN</SHORT-NAME></CAN-PHYSICAL-CHANNEL></PHYSICAL-CHANNELS>
+    </CAN-CLUSTER-CONDITIONAL></CAN-CLUSTER-VARIANTS></CAN-CLUSTER>
+  </ELEMENTS></AR-PACKAGE>
+  <AR-PACKAGE><SHORT-NAME>BusConfiguration_Body</SHORT-NAME><ADMIN-DATA><SDGS><SDG>
+    <SD GID=""BusConfigurationName"">Body simulation</SD>
+    <SD GID=""BusConfigurationContent"">&lt;CONFIGURATION VERSION=""9.0""&gt;&lt;BUS-ACCESS-REQUESTS&gt;
+      &lt;BUS-ACCESS-REQUEST ID=""R1""&gt;&lt;SHORT-NAME&gt;CAN 1&lt;/SHORT-NAME&gt;&lt;REF DEST=""CAN-PHYSICAL-CHANNEL""&gt;/Car/Body/BodyCAN&lt;/REF&gt;&lt;PART&gt;SIMULATION&lt;/PART&gt;&lt;/BUS-ACCESS-REQUEST&gt;
+      &lt;BUS-ACCESS-REQUEST ID=""R2""&gt;&lt;SHORT-NAME&gt;CAN 1 monitor&lt;/SHORT-NAME&gt;&lt;REF DEST=""CAN-CLUSTER""&gt;/Car/Body&lt;/REF&gt;&lt;PART&gt;INSPECTION&lt;/PART&gt;&lt;/BUS-ACCESS-REQUEST&gt;
+    &lt;/BUS-ACCESS-REQUESTS&gt;&lt;/CONFIGURATION&gt;</SD>
+  </SDG></SDGS></ADMIN-DATA></AR-PACKAGE>
+</AR-PACKAGES></AUTOSAR>";
+        var wrapper = new UltimateBusManagerWrapper(new Platform());
+        var manager = Observe(wrapper);
+        wrapper.Connect();
+        try
+        {
+            // the adapter's error service displays the import's messages; its CBDI settings tell the import not to validate
+            var displayer = (IErrorMessageDisplayer)BusNavigatorServiceProvider.GetService<IErrorMessageService>();
+            Assert.True(wrapper.CreateBaseConfiguration(SystemType.FLEXRAY, File("car.arxml", Cbdi), displayer));
+
+            var configuration = Assert.Single(manager.Processor.BusConfigurations);
+            Assert.Equal("Body simulation", configuration.Name);
+            Assert.Equal(new[] { "R1", "R2" }, configuration.BusAccesses.Select(access => access.Id));
+        }
+        finally
+        {
+            wrapper.Disconnect();
+        }
+    }
+
     private Manager Observe(UltimateBusManagerWrapper wrapper)
     {
         var manager = (Manager)wrapper.BusConfiguration;
@@ -165,14 +206,4 @@ public class UltimateBusManagerWrapperTests : IDisposable
         public IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope) => Enumerable.Empty<IPlatformObject>();
     }
 
-    /// <summary>The host's options pages (ControlDesk's, which no folder holds).</summary>
-    private sealed class OptionsUpdater : IBusNavigatorOptionsUpdater, IOptionsUpdater
-    {
-        public IOptionsUpdater GeneralOptionsUpdater => this;
-        public IOptionsUpdater LayoutGenerationOptionsUpdater => this;
-        public IOptionsUpdater EthernetMacrosOptionsUpdater => this;
-        public IOptionsUpdater CanOptionsUpdater => this;
-        public IOptionsUpdater LinOptionsUpdater => this;
-        public IOptionsUpdater EthernetOptionsUpdater => this;
-    }
 }

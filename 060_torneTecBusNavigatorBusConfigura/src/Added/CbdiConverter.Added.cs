@@ -4,11 +4,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.BusAccessRequestMapping;
 using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.BusData.Model.Interfaces;
+
+// the bus configuration manager (framework BusConfigurationManager.Manager) runs the CBDI import of a description it loads
+[assembly: InternalsVisibleTo("torneTec.BusNavigator.BusConfigurationManager.Manager")]
 
 namespace torneTec.Common.BusData.Model.Interfaces.CAN
 {
