@@ -37,7 +37,7 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Resour
         }
 
         public string GetSignalIconName(SignalIconParams parameters) =>
-            parameters.BusType + (parameters.Flags == SignalIconFlags.None ? string.Empty : parameters.Flags.ToString().Replace(", ", string.Empty))
+            BusName(parameters.BusType) + (parameters.Flags == SignalIconFlags.None ? string.Empty : parameters.Flags.ToString().Replace(", ", string.Empty))
             + parameters.Direction + "Signal";
 
         public Image GetIconByName(string name)
@@ -58,6 +58,9 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Resour
                 return icon;
             }
         }
+
+        private static string BusName(BusType busType) =>
+            busType == BusType.CAN ? "CAN" : busType == BusType.LIN ? "LIN" : busType == BusType.ETH ? "ETH" : busType == BusType.FlexRay ? "FlexRay" : string.Empty;
 
         private static string FlagNames(MessageType messageType) =>
             string.Concat(Flags.Where(flag => (messageType & flag) != 0).Select(flag => flag.ToString().Substring(3)));

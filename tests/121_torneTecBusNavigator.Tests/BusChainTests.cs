@@ -34,6 +34,7 @@ using torneTec.BusNavigator.MonitoringControl.SubSystem;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
 using torneTec.BusNavigator.Internal.MonitoringViewSettings;
+using torneTec.BusNavigator.Services.GlobalSettingsService;
 using Xunit;
 using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 using MonitoringBusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
@@ -51,9 +52,9 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     /// </summary>
     public class BusChainTests : IDisposable
     {
-        public BusChainTests() => BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new DecodingTests.NoMessages());
+        private readonly AdapterStart adapter = new AdapterStart();
 
-        public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
+        public void Dispose() => adapter.Dispose();
 
         [Fact]
         public void MonitorCanBusOnTheStandIn_AFrameSentOnTheBusIsARowOfTheLiveViewDecodedIntoItsSignals()
@@ -174,28 +175,20 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         private static string[] Row(MonitorController controller, int row, params Property[] columns) =>
             controller.Kernel.GetLineData(row, row, columns.Select(c => (int)c).ToList(), controller)[0].ColumnValues.ToArray();
 
-        /// <summary>A monitor without a variable description: the Ethernet decoder decodes the protocol headers only.</summary>
+        /// <summary>A monitor without a variable description: the Ethernet decoder decodes the protocol headers only, with the global settings' Ethernet defaults.</summary>
         private static IDecoderInitializer RawInitializer() =>
-            new DecoderInitializerCreator(() => new EthernetDefaults(), new ModelExceptionLogger(null, null)).CreateDecoderInitializer(MonitoringBusType.VariableFramework, null, null);
+            new DecoderInitializerCreator(() => BusNavigatorServiceProvider.GetService<IGlobalSettingsService>().MonitorDefaultSettings.MonitoringViewSettings
+                .Single(s => s.ProtocolType == torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Ethernet), new ModelExceptionLogger(null, null)).CreateDecoderInitializer(MonitoringBusType.VariableFramework, null, null);
 
-        /// <summary>The Ethernet default monitoring settings (the global settings'): SOME/IP-SD on port 30490.</summary>
-        private sealed class EthernetDefaults : IMonitorDefaultSetting
-        {
-            public torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType ProtocolType => torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Ethernet;
-            public IObservableList<ushort> SomeIpSdPorts { get; } = new ObservableList<ushort> { 30490 };
-            public IObservableList<IColumnSet> WorkingColumnSets { get; } = new ObservableList<IColumnSet>();
-            public IObservableList<IColumnSet> FactoryDefaultColumnSets { get; } = new ObservableList<IColumnSet>();
-            public object Clone() => MemberwiseClone();
-        }
 
-        private static MonitorController EthernetController()
+        private MonitorController EthernetController()
         {
-            var validators = new Validators();
+            var validators = adapter.Validators();
             var provider = new ServiceProvider();
             var settings = new SubSystemBuilderSettings(MonitoringBusType.ETH, 100, provider, new FilteredMonitor(DecodingTests.MonitorOfPowertrain(serviceId: 0, controllerId: 1)), false,
                 new Dictionary<string, string>(), new BufferStartData(Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()), 100, "PC"), RawInitializer());
-            var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings),
-                100, true, provider, null, false, () => null, validators, validators);
+            var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators.CanFd, validators.Ethernet).CreateSubSystemBuilder(settings),
+                100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             controller.StartInternal();
             return controller;
         }
@@ -244,15 +237,15 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         /// The monitor service's part: a monitoring client of the control's monitor controller added to the data acquisition
         /// service for the platform's bus, the controller started (the monitor goes online) and the monitor started.
         /// </summary>
-        private static void Monitor(IConnectionIdentifier channel, FilteredMonitor monitor, Action<MonitorController> run,
+        private void Monitor(IConnectionIdentifier channel, FilteredMonitor monitor, Action<MonitorController> run,
             MonitoringBusType busType = MonitoringBusType.CAN, IDecoderInitializer decoderInitializer = null)
         {
-            var validators = new Validators();
+            var validators = adapter.Validators();
             var provider = new ServiceProvider();
             var settings = new SubSystemBuilderSettings(busType, 100, provider, monitor, false,
                 new Dictionary<string, string>(), new BufferStartData(Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()), 100, "PC"), decoderInitializer);
-            var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings),
-                100, true, provider, null, false, () => null, validators, validators);
+            var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators.CanFd, validators.Ethernet).CreateSubSystemBuilder(settings),
+                100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             var client = new ControlClient(controller);
             var platform = new PcBusPlatform(channel, busType == MonitoringBusType.CAN ? BusType.CAN : BusType.ETH);
             var service = DataAquisitionService.GetInstance();
@@ -370,15 +363,6 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public int MinId { get; set; }
             public int MaxId { get; set; }
             public MessageFormat MsgFormat { get; set; }
-        }
-
-        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
-        {
-            public bool IsCanFdConfigured() => true;
-
-            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
-
-            public void Dispose() { }
         }
     }
 }

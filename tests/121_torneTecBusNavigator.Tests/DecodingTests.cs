@@ -29,10 +29,10 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     public class DecodingTests : IDisposable
     {
         private readonly Node monitor;
+        private readonly AdapterStart adapter = new AdapterStart();
 
         public DecodingTests()
         {
-            BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new NoMessages());
             monitor = MonitorOfPowertrain(serviceId: 3, controllerId: 1);
         }
 
@@ -58,7 +58,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             return node;
         }
 
-        public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
+        public void Dispose() => adapter.Dispose();
 
         [Fact]
         public void DecodeCanFrame_TheMessageOfTheActiveMatrixGivesNameAndPhysicalSignalValues()
@@ -86,16 +86,6 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         private static CANDatagram Datagram(uint id, byte controllerId, byte serviceId, params byte[] payload) =>
             new CANDatagram(id, IdFormat.Standard, BitRateSwitch.None, controllerId, serviceId, (byte)payload.Length, Direction.RX, 0L, 0.001, 0.0,
                 payload, new BusStatusInformation(BusStatus.Ok), CANFrameType.Data, 0.0, 1);
-
-        internal sealed class NoMessages : IErrorMessageService
-        {
-            public void AddToLogView(int messageId, Severity severity, params string[] arguments) { }
-            public void AddToLogFile(int messageId, Severity severity, params string[] arguments) { }
-            public void ShowError(int messageId, DialogFormat format, params string[] arguments) { }
-            public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) => true;
-            public void ShowHelp(int contextId, int helpId) { }
-            public void ShowHelp(string helpTopic) { }
-        }
 
         internal sealed class Node : IBnChildObject, torneTec.BusNavigator.Data.Model.UserObjects.Interfaces.IUserObject
         {

@@ -16,21 +16,27 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_121_log_" + Guid.NewGuid().ToString("N"));
 
+        private readonly AdapterStart adapter = new AdapterStart();
+
         public LoggerTests()
         {
             Directory.CreateDirectory(folder);
         }
 
-        public void Dispose() => Directory.Delete(folder, true);
+        public void Dispose()
+        {
+            adapter.Dispose();
+            Directory.Delete(folder, true);
+        }
 
         [Fact]
         public void RecordCanBus_TheGivenFramesAreWrittenToTheLogFile()
         {
             string file = Path.Combine(folder, "recording.asc");
-            var validators = new Validators();
+            var validators = adapter.Validators();
             var logger = new global::torneTec.BusNavigator.MonitoringControl.Logger.Logger();
             logger.Configure("Logger 1", BusType.CAN, TimeSpan.FromMinutes(1), false, file, Tuple.Create(DateTime.Now, 0L), false,
-                validators, validators, false, null);
+                validators.CanFd, validators.Ethernet, false, null);
 
             Assert.True(logger.Start());
             IDataSink<DatagramOrEvent> sink = logger.GetSink();
@@ -56,14 +62,5 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         private static CANDatagram Frame(uint id, double time, params byte[] payload) =>
             new CANDatagram(id, IdFormat.Standard, BitRateSwitch.None, 1, 0, (byte)payload.Length, Direction.RX, 0L, time, 0.0, payload,
                 new BusStatusInformation(BusStatus.Ok), CANFrameType.Data, 0.0, 1);
-
-        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
-        {
-            public bool IsCanFdConfigured() => true;
-
-            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
-
-            public void Dispose() { }
-        }
     }
 }

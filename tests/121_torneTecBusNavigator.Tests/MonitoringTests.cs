@@ -31,12 +31,11 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_121_" + Guid.NewGuid().ToString("N"));
         private readonly List<MonitorController> controllers = new List<MonitorController>();
+        private readonly AdapterStart adapter = new AdapterStart();
 
         public MonitoringTests()
         {
             Directory.CreateDirectory(folder);
-            BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new LoggedMessages());
-            BusNavigatorServiceProvider.RegisterService<IResourceService>(new IconNames());
         }
 
         public void Dispose()
@@ -46,8 +45,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
                 controller.Dispose();
             }
 
-            BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
-            BusNavigatorServiceProvider.UnregisterService<IResourceService>();
+            adapter.Dispose();
             Directory.Delete(folder, true);
         }
 
@@ -155,12 +153,12 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
 
         private MonitorController Controller(BusType busType, bool canFd = true)
         {
-            var validators = new Validators { CanFd = canFd };
+            var validators = adapter.Validators(canFd ? Data.Model.Bus.Enums.ProtocolType.CanFd : Data.Model.Bus.Enums.ProtocolType.Can);
             var provider = new ServiceProvider();
             var settings = new SubSystemBuilderSettings(busType, 100, provider, null, false, new Dictionary<string, string>(),
                 new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
-            ISubSystemBuilder subSystem = new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings);
-            var controller = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
+            ISubSystemBuilder subSystem = new SubSystemBuilderFactoryMethod(validators.CanFd, validators.Ethernet).CreateSubSystemBuilder(settings);
+            var controller = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             controllers.Add(controller);
             return controller;
         }
@@ -172,50 +170,5 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         private static CANDatagram Frame(uint id, double time, params byte[] payload) =>
             new CANDatagram(id, IdFormat.Standard, BitRateSwitch.None, 1, 0, (byte)payload.Length, Direction.RX, 0L, time, 0.0, payload,
                 new BusStatusInformation(BusStatus.Ok), CANFrameType.Data, 0.0, 1);
-
-        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
-        {
-            public bool CanFd { get; set; }
-
-            public bool IsCanFdConfigured() => CanFd;
-
-            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
-
-            public void Dispose() { }
-        }
-
-        private sealed class LoggedMessages : IErrorMessageService
-        {
-            public void AddToLogView(int messageId, Severity severity, params string[] arguments)
-            {
-            }
-
-            public void AddToLogFile(int messageId, Severity severity, params string[] arguments)
-            {
-            }
-
-            public void ShowError(int messageId, DialogFormat format, params string[] arguments)
-            {
-            }
-
-            public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) => true;
-
-            public void ShowHelp(int contextId, int helpId)
-            {
-            }
-
-            public void ShowHelp(string helpTopic)
-            {
-            }
-        }
-
-        private sealed class IconNames : IResourceService
-        {
-            public string GetMessageIconName(MessageIconParams parameters) => "message";
-
-            public string GetSignalIconName(SignalIconParams parameters) => "signal";
-
-            public Image GetIconByName(string name) => null;
-        }
     }
 }

@@ -29,10 +29,10 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         private readonly MonitorController controller;
 
         private readonly List<MonitorController> controllers = new List<MonitorController>();
+        private readonly AdapterStart adapter = new AdapterStart();
 
         public NewMonitoringTests()
         {
-            BusNavigatorServiceProvider.RegisterService<IResourceService>(new IconNames());
             controller = Running(100);
         }
 
@@ -42,8 +42,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             var settings = new SubSystemBuilderSettings(BusType.CAN, bufferSize, provider, null, false, new Dictionary<string, string>(),
                 new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
             ISubSystemBuilder subSystem = new NewSubSystemBuilderFactoryMethod().CreateSubSystemBuilder(settings);
-            var validators = new Validators();
-            var running = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
+            var validators = adapter.Validators();
+            var running = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             running.StartInternal();
             controllers.Add(running);
             return running;
@@ -52,7 +52,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         public void Dispose()
         {
             controllers.ForEach(c => c.Dispose());
-            BusNavigatorServiceProvider.UnregisterService<IResourceService>();
+            adapter.Dispose();
         }
 
         [Fact]
@@ -68,6 +68,18 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
 
             Assert.Equal(new[] { "EngineData", "EnginePdu", "Speed", "BrakeData" }, Names());
             Assert.Equal("42", controller.Kernel.GetLineData(2, 2, new List<int> { (int)Property.fVal }, controller)[0].ColumnValues[0]);
+        }
+
+        [Fact]
+        public void MonitorWithNewMonitoring_ASignalRowShowsTheIconThatTheAdaptersResourceServiceNames()
+        {
+            ((IDataSink<IFrameModel>)controller.DataProcessor).Give(new Frame("EngineData", 0.001, new Pdu("EnginePdu", new Signal("Speed", "42"))));
+            controller.Kernel.Expand(0);
+
+            string iconName = controller.Kernel.GetLineData(2, 2, new List<int> { (int)Property.NAME }, controller)[0].IconName;
+            Assert.StartsWith("CAN", iconName);
+            Assert.EndsWith("Signal", iconName);
+            Assert.NotNull(BusNavigatorServiceProvider.GetService<IResourceService>().GetIconByName(iconName));
         }
 
         [Fact]
@@ -154,24 +166,6 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public ISignalInformation SignalInformation => this;
             public Direction Direction => Direction.Rx;
             public bool IsModeDependent => false;
-        }
-
-        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
-        {
-            public bool IsCanFdConfigured() => true;
-
-            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
-
-            public void Dispose() { }
-        }
-
-        private sealed class IconNames : IResourceService
-        {
-            public string GetMessageIconName(MessageIconParams parameters) => "message";
-
-            public string GetSignalIconName(SignalIconParams parameters) => "signal";
-
-            public Image GetIconByName(string name) => null;
         }
     }
 }
