@@ -38,17 +38,9 @@ namespace torneTec.BusNavigator.DataFlow.Tests
     {
         private static int busCount;
 
-        public NewDataAcquisitionServiceTests()
-        {
-            BusNavigatorServiceProvider.RegisterService<IGlobalSettingsService>(new GlobalSettings());
-            BusNavigatorServiceProvider.RegisterService<IVariableInfoService>(new VariableInfo());
-        }
+        private readonly AdapterStart adapter = new AdapterStart();
 
-        public void Dispose()
-        {
-            BusNavigatorServiceProvider.UnregisterService<IGlobalSettingsService>();
-            BusNavigatorServiceProvider.UnregisterService<IVariableInfoService>();
-        }
+        public void Dispose() => adapter.Dispose();
 
         private static CANAPIConnectionIdentifier NewChannel() =>
             new CANAPIConnectionIdentifier("torneTec", "StandInCan", "Ch181n-" + Interlocked.Increment(ref busCount), "SN-" + Process.GetCurrentProcess().Id);
@@ -195,26 +187,6 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             bool IHostMonitoringOptions.UsePduLengthToDecode => true;
             bool IHostMonitoringOptions.EnforceJ1939Decoding => false;
             Dictionary<string, string> IHostMonitoringOptions.NameResolutionMap => null;
-        }
-
-        private sealed class GlobalSettings : IGlobalSettingsService, IMonitorDefaultSettings
-        {
-            public bool AlwaysShowExternalDecoderDisclaimer { get; set; }
-            public IMonitorDefaultSettings MonitorDefaultSettings => this;
-            public IObservableList<IMonitorDefaultSetting> MonitoringViewSettings { get; } = new ObservableList<IMonitorDefaultSetting>();
-            public event EventHandler<string> ColumnSetDefaultGuidChanged { add { } remove { } }
-            public event EventHandler<ColumnSetNameEventArgs> ColumnSetRenamed { add { } remove { } }
-            public IObservableList<IColumnSet> GetColumnSets(AutomationBusType busType) => null;
-            public void SetColumnSet(AutomationBusType busType, IColumnSet columnSet) { }
-            public void SetColumnSets(AutomationBusType busType, IObservableList<IColumnSet> columnSets, string defaultGuid) { }
-            public string GetDefaultGuid(AutomationBusType busType) => null;
-            public void SetDefaultGuid(AutomationBusType busType, string guid) { }
-        }
-
-        /// <summary>A CAN monitor has no variable description behind it.</summary>
-        private sealed class VariableInfo : IVariableInfoService
-        {
-            public IVariableFrameworkAccess CreateVariableFrameworkAccess(IBnObject busNavigatorObject) => null;
         }
     }
 }
