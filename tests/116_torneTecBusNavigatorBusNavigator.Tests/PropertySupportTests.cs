@@ -19,9 +19,9 @@ namespace PropertySupport.Tests
 {
     public class PropertySupportTests : IDisposable
     {
-        public PropertySupportTests() => BusNavigatorServiceProvider.RegisterService<IVisualizationInfoService>(new VisualizationInfo());
+        private readonly AdapterStart adapter = new AdapterStart();
 
-        public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IVisualizationInfoService>();
+        public void Dispose() => adapter.Dispose();
 
         private static Dictionary<string, object> Grid(IPropertyWrapper<IBnNamedObject> wrapper) =>
             wrapper.SupportedProperties.ToDictionary(p => p.Name, p => p.GetValue(wrapper.WrappedObject));
@@ -119,11 +119,6 @@ namespace PropertySupport.Tests
             public uint ID => 0x123;
             public MessageFormat CanMessageFormat { get; set; }
             public IEnumerable<IMessage> PDUs => Enumerable.Empty<IMessage>();
-        }
-
-        private sealed class VisualizationInfo : IVisualizationInfoService
-        {
-            public VisualType IdFormat => VisualType.Hexadecimal;
         }
 
         private sealed class Unsupported : IBnNamedObject
