@@ -6,6 +6,7 @@ using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI;
 using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.XML;
 using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.CbdiConfigurationInfoService;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.BusData.Model.Interfaces;
 using Xunit;
@@ -20,7 +21,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Tests
         public CbdiConverterTests()
         {
             Directory.CreateDirectory(folder);
-            BusNavigatorServiceProvider.RegisterService<ICbdiConfigurationInfoService>(new CbdiSettings());
+            // the CBDI settings as 180's adapter makes them (registered on creation): no schema validation
+            _ = new CbdiConfigurationInfoService();
         }
 
         public void Dispose()
@@ -88,11 +90,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Tests
             Assert.Empty(processor.BusConfigurations);
         }
 
-        private sealed class CbdiSettings : ICbdiConfigurationInfoService
-        {
-            public bool EnableSchemaValidation => false;
-        }
-
+        /// <summary>Shows the import's messages in the test's log, where the adapter's error service would hand them to the host's log view.</summary>
         private sealed class Displayer : IErrorMessageDisplayer
         {
             public Displayer(IErrorMessageService service)
