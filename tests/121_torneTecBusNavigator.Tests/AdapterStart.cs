@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Validators;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
@@ -6,6 +7,10 @@ using torneTec.BusNavigator.Data.Model.Bus.Enums;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
 using torneTec.BusNavigator.Internal.Options;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using MonitorServicePlatform = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform;
 
 /// <summary>
 /// The BusNavigator's services as 180's adapter makes them when its host starts it (Init with the options updaters, then
@@ -26,6 +31,17 @@ internal sealed class AdapterStart : IDisposable
         var factory = (ContextValidatorFactory)Adapter.Instance.LoggerMonitorReplayService.GetFeatureValidatorFactory();
         var monitor = new Monitor(protocolType);
         return (factory.GetCanFdValidator(monitor), factory.GetEthernetAdapterFeatureInfo(monitor));
+    }
+
+    /// <summary>
+    /// The platform that the adapter's monitor and logger access services make (and connect) for a CAN interface channel of the
+    /// experiment, as the platform management holds it: connected, its device properties naming the channel.
+    /// </summary>
+    public MonitorServicePlatform Platform(string vendor, string interfaceName, string channel, string serial)
+    {
+        var platform = new MonitorServicePlatform(new CanChannel(vendor, interfaceName, channel, serial), null);
+        platform.Connect();
+        return platform;
     }
 
     public void Dispose()
@@ -51,5 +67,29 @@ internal sealed class AdapterStart : IDisposable
         public IMonitorSetting MonitorSetting { get; set; }
         public bool SyncMonitoringWithParent => false;
         public bool IsBusManagerOrCanStandalone() => true;
+    }
+
+    /// <summary>A CAN interface channel of the experiment's platform management (a host, which no folder holds), connected.</summary>
+    private sealed class CanChannel(string vendor, string interfaceName, string channel, string serial) : IPlatformObject, IBasePlatform, IDeviceProperties
+    {
+        private readonly Dictionary<string, object> properties = new Dictionary<string, object>
+        {
+            ["VendorName"] = vendor, ["InterfaceName"] = interfaceName, ["ChannelName"] = channel, ["SerialNumber"] = serial,
+        };
+
+        public string PoExperimentName { get; set; } = channel;
+        public string PoName { get => PoExperimentName; set { } }
+        public bool PoActive { get; set; } = true;
+        public string PoDisplayName { get => PoExperimentName; set { } }
+        public PfmPlatformType ProvidedPlatformType => PfmPlatformType.DBC;
+        torneTec.PlatformManagement.Automation.PlatformType IPlatformObjectBase.ProvidedPlatformType => default;
+        public object PoInternalInterfaces => this;
+        public ErrorStates VerifyConfiguration() => default;
+        public bool Create(object featureManager, object configuration) => true;
+        public void Dispose() { }
+        public void Connect() { }
+        public void Disconnect() { }
+        public object GetPlatformState(PlatformStates state) => state == PlatformStates.ConnectionState ? (object)PfmConnectionState.Connected : null;
+        public void GetProperty(string name, out object value) => properties.TryGetValue(name, out value);
     }
 }

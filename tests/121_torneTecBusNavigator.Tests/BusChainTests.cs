@@ -247,12 +247,16 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators.CanFd, validators.Ethernet).CreateSubSystemBuilder(settings),
                 100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             var client = new ControlClient(controller);
-            var platform = new PcBusPlatform(channel, busType == MonitoringBusType.CAN ? BusType.CAN : BusType.ETH);
+            // a CAN channel's platform as the adapter's monitor access service makes it; the Ethernet interface's is not in the build (README 180)
+            IPlatform platform = channel is CANAPIConnectionIdentifier can
+                ? adapter.Platform(can.VendorName, can.InterfaceName, can.ChannelIdentifier, can.SerialNumber)
+                : new PcBusPlatform(channel, BusType.ETH);
             var service = DataAquisitionService.GetInstance();
             try
             {
                 Assert.True(service.AddMonitoringClient(platform, client, channel.ToString(), monitor));
-                platform.Connect();
+                (platform as torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform)?.InitStates();
+                (platform as PcBusPlatform)?.Connect();
                 controller.StartInternal();
                 service.StartMonitor(client, FilterFactory.CreateFilter(monitor));   // as 180's MonitorAccessService starts it
                 run(controller);
@@ -301,7 +305,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public bool Equals(IMonitoringClient other) => ReferenceEquals(this, other);
         }
 
-        /// <summary>A PC bus interface of the platform management (which no folder holds) on the stand-in channel.</summary>
+        /// <summary>An Ethernet PC interface of the platform management (which no folder holds, nor the monitor service's platform of one) on the stand-in channel.</summary>
         private sealed class PcBusPlatform : IPlatform, IDataAquisitionSupport, ISynchronizationSupport
         {
             public PcBusPlatform(IConnectionIdentifier identifier, BusType busType)

@@ -68,10 +68,11 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         }
 
         /// <summary>Sets up the decoder and adds the client as the monitor access service does, starts it, sends the frames, removes it.</summary>
-        private static ICanFrameModel[] Monitor(int expected, params CanMessage[] messages)
+        private ICanFrameModel[] Monitor(int expected, params CanMessage[] messages)
         {
             var channel = NewChannel();
-            var platform = new TestPlatform(BusType.CAN, PlatformType.PC_BUS, channel);
+            // the platform the adapter's monitor access service makes for the monitor's CAN interface channel
+            var platform = adapter.Platform("torneTec", "StandInCan", channel.ChannelIdentifier, channel.SerialNumber);
             var client = new TestClient();
             var monitor = new NewMonitor();
             var service = new NewDataAcquisitionService();
@@ -79,7 +80,7 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             Assert.True(service.AddMonitoringClient(platform, client, channel + "/" + busCount, monitor));
             try
             {
-                platform.Connect();
+                platform.InitStates();
                 service.StartMonitor(client, new Rules(f => true));
                 using var sender = NewSender(channel);
                 foreach (var message in messages)
