@@ -38,17 +38,9 @@ namespace torneTec.BusNavigator.DataFlow.Tests
     {
         private static int busCount;
 
-        public NewDataAcquisitionServiceTests()
-        {
-            BusNavigatorServiceProvider.RegisterService<IGlobalSettingsService>(new GlobalSettings());
-            BusNavigatorServiceProvider.RegisterService<IVariableInfoService>(new VariableInfo());
-        }
+        private readonly AdapterStart adapter = new AdapterStart();
 
-        public void Dispose()
-        {
-            BusNavigatorServiceProvider.UnregisterService<IGlobalSettingsService>();
-            BusNavigatorServiceProvider.UnregisterService<IVariableInfoService>();
-        }
+        public void Dispose() => adapter.Dispose();
 
         private static CANAPIConnectionIdentifier NewChannel() =>
             new CANAPIConnectionIdentifier("torneTec", "StandInCan", "Ch181n-" + Interlocked.Increment(ref busCount), "SN-" + Process.GetCurrentProcess().Id);
@@ -76,10 +68,11 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         }
 
         /// <summary>Sets up the decoder and adds the client as the monitor access service does, starts it, sends the frames, removes it.</summary>
-        private static ICanFrameModel[] Monitor(int expected, params CanMessage[] messages)
+        private ICanFrameModel[] Monitor(int expected, params CanMessage[] messages)
         {
             var channel = NewChannel();
-            var platform = new TestPlatform(BusType.CAN, PlatformType.PC_BUS, channel);
+            // the platform the adapter's monitor access service makes for the monitor's CAN interface channel
+            var platform = adapter.Platform("torneTec", "StandInCan", channel.ChannelIdentifier, channel.SerialNumber);
             var client = new TestClient();
             var monitor = new NewMonitor();
             var service = new NewDataAcquisitionService();
@@ -87,7 +80,7 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             Assert.True(service.AddMonitoringClient(platform, client, channel + "/" + busCount, monitor));
             try
             {
-                platform.Connect();
+                platform.InitStates();
                 service.StartMonitor(client, new Rules(f => true));
                 using var sender = NewSender(channel);
                 foreach (var message in messages)
@@ -195,26 +188,6 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             bool IHostMonitoringOptions.UsePduLengthToDecode => true;
             bool IHostMonitoringOptions.EnforceJ1939Decoding => false;
             Dictionary<string, string> IHostMonitoringOptions.NameResolutionMap => null;
-        }
-
-        private sealed class GlobalSettings : IGlobalSettingsService, IMonitorDefaultSettings
-        {
-            public bool AlwaysShowExternalDecoderDisclaimer { get; set; }
-            public IMonitorDefaultSettings MonitorDefaultSettings => this;
-            public IObservableList<IMonitorDefaultSetting> MonitoringViewSettings { get; } = new ObservableList<IMonitorDefaultSetting>();
-            public event EventHandler<string> ColumnSetDefaultGuidChanged { add { } remove { } }
-            public event EventHandler<ColumnSetNameEventArgs> ColumnSetRenamed { add { } remove { } }
-            public IObservableList<IColumnSet> GetColumnSets(AutomationBusType busType) => null;
-            public void SetColumnSet(AutomationBusType busType, IColumnSet columnSet) { }
-            public void SetColumnSets(AutomationBusType busType, IObservableList<IColumnSet> columnSets, string defaultGuid) { }
-            public string GetDefaultGuid(AutomationBusType busType) => null;
-            public void SetDefaultGuid(AutomationBusType busType, string guid) { }
-        }
-
-        /// <summary>A CAN monitor has no variable description behind it.</summary>
-        private sealed class VariableInfo : IVariableInfoService
-        {
-            public IVariableFrameworkAccess CreateVariableFrameworkAccess(IBnObject busNavigatorObject) => null;
         }
     }
 }

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Validators;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+using torneTec.BusNavigator.Internal.Options;
+using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using MonitorServicePlatform = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform;
+
+/// <summary>
+/// The BusNavigator's services as 180's adapter makes them when its host starts it (Init with the options updaters, then
+/// InitializationCompleted, as 180's AdapterTests do), and the feature validators that its monitor, logger and replay service
+/// hands out for a monitor; DeInit, and what the start registered and DeInit leaves in the locator withdrawn, on Dispose.
+/// </summary>
+internal sealed class AdapterStart : IDisposable
+{
+    public AdapterStart()
+    {
+        Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
+        Adapter.Instance.InitializationCompleted();
+    }
+
+    /// <summary>The validators of a monitor of the protocol: CAN FD where it is a CAN FD monitor.</summary>
+    public (ICanFdFeatureValidator CanFd, IEthernetAdapterFeatureValidator Ethernet) Validators(ProtocolType protocolType = ProtocolType.CanFd)
+    {
+        var factory = (ContextValidatorFactory)Adapter.Instance.LoggerMonitorReplayService.GetFeatureValidatorFactory();
+        var monitor = new Monitor(protocolType);
+        return (factory.GetCanFdValidator(monitor), factory.GetEthernetAdapterFeatureInfo(monitor));
+    }
+
+    /// <summary>
+    /// The platform that the adapter's monitor and logger access services make (and connect) for a CAN interface channel of the
+    /// experiment, as the platform management holds it: connected, its device properties naming the channel.
+    /// </summary>
+    public MonitorServicePlatform Platform(string vendor, string interfaceName, string channel, string serial)
+    {
+        var platform = new MonitorServicePlatform(new CanChannel(vendor, interfaceName, channel, serial), null);
+        platform.Connect();
+        return platform;
+    }
+
+    public void Dispose()
+    {
+        Adapter.Instance.DeInit();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressBarService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressWindowFactory>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.GlobalSettingsService.IGlobalSettingsService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService.IResourceService>();
+    }
+
+    /// <summary>A monitor of the host's bus configuration (which no folder makes): its protocol.</summary>
+    private sealed class Monitor(ProtocolType protocolType) : IMonitor
+    {
+        public ProtocolType ProtocolType => protocolType;
+        public string Name => protocolType + " monitor";
+        public object Parent => null;
+        public IHostMonitoringOptions HostMonitoringOptions => null;
+        public IMonitorSetting MonitorSetting { get; set; }
+        public bool SyncMonitoringWithParent => false;
+        public bool IsBusManagerOrCanStandalone() => true;
+    }
+
+    /// <summary>A CAN interface channel of the experiment's platform management (a host, which no folder holds), connected.</summary>
+    private sealed class CanChannel(string vendor, string interfaceName, string channel, string serial) : IPlatformObject, IBasePlatform, IDeviceProperties
+    {
+        private readonly Dictionary<string, object> properties = new Dictionary<string, object>
+        {
+            ["VendorName"] = vendor, ["InterfaceName"] = interfaceName, ["ChannelName"] = channel, ["SerialNumber"] = serial,
+        };
+
+        public string PoExperimentName { get; set; } = channel;
+        public string PoName { get => PoExperimentName; set { } }
+        public bool PoActive { get; set; } = true;
+        public string PoDisplayName { get => PoExperimentName; set { } }
+        public PfmPlatformType ProvidedPlatformType => PfmPlatformType.DBC;
+        torneTec.PlatformManagement.Automation.PlatformType IPlatformObjectBase.ProvidedPlatformType => default;
+        public object PoInternalInterfaces => this;
+        public ErrorStates VerifyConfiguration() => default;
+        public bool Create(object featureManager, object configuration) => true;
+        public void Dispose() { }
+        public void Connect() { }
+        public void Disconnect() { }
+        public object GetPlatformState(PlatformStates state) => state == PlatformStates.ConnectionState ? (object)PfmConnectionState.Connected : null;
+        public void GetProperty(string name, out object value) => properties.TryGetValue(name, out value);
+    }
+}
