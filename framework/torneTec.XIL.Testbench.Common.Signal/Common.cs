@@ -1,5 +1,5 @@
 // The Common sub-namespaces of the vendor's testbench implementation that the XIL Testbench Server (160) creates outside mock mode
-// (issue 82): durations, error infos, variable references, watchers.
+// (issue 82): durations, error infos, variable references, watchers; the duration and watcher factories of the testbench's manifest (issue 136).
 using System;
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.Duration;
@@ -39,6 +39,11 @@ namespace torneTec.XIL.Testbench.Common.Duration
         }
 
         public double TimeSpan { get; set; }
+    }
+
+    /// <summary>The duration factory the Port Implementation Manifest names for the testbench (226); no caller asks it for a member.</summary>
+    public class DurationFactory : IDurationFactory
+    {
     }
 }
 
@@ -177,5 +182,10 @@ namespace torneTec.XIL.Testbench.Common.WatcherHandling
 
         /// <summary>The duration as a duration object: a time span or a cycle count.</summary>
         public IDuration Duration2 { get; }
+    }
+
+    /// <summary>The watcher factory the Port Implementation Manifest names for the testbench (226); no caller asks it for a member.</summary>
+    public class WatcherFactory : global::ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling.IWatcherFactory
+    {
     }
 }

@@ -1,12 +1,14 @@
 using System;
+using System.Diagnostics;
 using System.IO;
-using ASAM.XIL.Interfaces.Testbench.Common.Duration;
+using System.Linq;
 using ASAM.XIL.Interfaces.Testbench.Common.Error;
+using ASAM.XIL.Interfaces.Testbench.Common.Symbol;
+using Python.Runtime;
+using torneTec.XIL.Testbench.Common.Duration;
+using torneTec.XIL.Testbench.Common.WatcherHandling;
 using torneTec.XIL.Testbench.Implementation;
 using Xunit;
-
-// Factory class named in the test's manifest.
-public class ManifestDurationFactory : IDurationFactory { }
 
 public class TestbenchTests : IDisposable
 {
@@ -27,9 +29,14 @@ public class TestbenchTests : IDisposable
         if (createdDir != null) Directory.Delete(createdDir, true);
     }
 
+    private static string TestbenchDir => Path.GetDirectoryName(typeof(Testbench).Assembly.Location);
+
+    // Installs the manifest shipped beside the testbench, as its installation does.
+    private void InstallShippedManifest() => File.Copy(Path.Combine(TestbenchDir, "torneTec_Port_Implementation_Manifest_2025-B.pim"), pimFile, true);
+
     private void WriteManifest(string productVersion, string className)
     {
-        var asm = typeof(ManifestDurationFactory).Assembly.GetName();
+        var asm = typeof(DurationFactory).Assembly.GetName();
         File.WriteAllText(pimFile,
             $"<PortImplementationManifest VendorName='torneTec GmbH' ProductName='XIL API' ProductVersion='{productVersion}'>" +
             $"<DurationFactory><AssemblyName>{asm.Name}</AssemblyName><AssemblyVersion>{asm.Version}</AssemblyVersion>" +
@@ -40,18 +47,20 @@ public class TestbenchTests : IDisposable
     private static ulong VendorCode(Action a) => Assert.IsAssignableFrom<TestbenchPortException>(Record.Exception(a)).VendorCode;
 
     [Fact]
-    public void GetXilFactories_CreatesTheClassTheManifestNames()
+    public void GetXilFactories_CreatesTheClassesTheShippedManifestNames()
     {
-        WriteManifest("2025-B", nameof(ManifestDurationFactory));
+        InstallShippedManifest();
         var testbench = new Testbench();
 
-        Assert.IsType<ManifestDurationFactory>(testbench.DurationFactory);
+        Assert.IsType<DurationFactory>(testbench.DurationFactory);
         Assert.Same(testbench.DurationFactory, testbench.DurationFactory);
+        Assert.IsType<WatcherFactory>(testbench.WatcherFactory);
+        Assert.Equal(2.5, testbench.SymbolFactory.CreateConstSymbolByValue(2.5).Value);
         Assert.Equal((ulong)DsTestbenchErrorCodes.eDS_TB_MISSING_FACTORY_IN_PIM_FILE, VendorCode(() => _ = testbench.SignalFactory));
     }
 
     [Theory]
-    [InlineData("2024-A", nameof(ManifestDurationFactory), DsTestbenchErrorCodes.eDS_TB_PIM_FILE_NO_MATCHING_VERSION)]
+    [InlineData("2024-A", "torneTec.XIL.Testbench.Common.Duration.DurationFactory", DsTestbenchErrorCodes.eDS_TB_PIM_FILE_NO_MATCHING_VERSION)]
     [InlineData("2025-B", "NoSuchFactory", DsTestbenchErrorCodes.eDS_TB_CREATE_FACTORY_TYPE_NOT_FOUND)]
     [InlineData("2025-B", "", DsTestbenchErrorCodes.eDS_TB_PIM_CLASSNAME_EMPTY)]
     public void GetXilFactories_ManifestErrors_AreTestbenchExceptions(string version, string className, DsTestbenchErrorCodes expected)
@@ -95,34 +104,33 @@ public class TestbenchTests : IDisposable
     }
 
     [Fact]
-    public void PythonInterop_WithPythonnetLoaded_RegistersCodecsUnlessTheUserConfigurationDisablesIt()
+    public void PythonInterop_TheTestbenchRegistersTheXilApiEncoder_SoPythonSeesAFactoryAsItsOwnClass()
     {
-        WriteManifest("2025-B", nameof(ManifestDurationFactory));
-        Assert.True(typeof(Python.Runtime.PyObject).Assembly.GetName().Version.Major > 2);
-        string dir = Path.GetDirectoryName(typeof(Testbench).Assembly.Location);
-        string guid = Guid.NewGuid().ToString("N");
-        string ucdRoot = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "tornetec");
-        bool createdRoot = !Directory.Exists(ucdRoot);
-        string ucdDir = Path.Combine(ucdRoot, guid, "xilapi");
+        InstallShippedManifest();
+        Assert.True(typeof(PyObject).Assembly.GetName().Version.Major > 2);
+        // The machine's Python: its shared library and home.
+        string[] python = Process.Start(new ProcessStartInfo("python3", "-c \"import sys,sysconfig;print(sysconfig.get_config_var('LIBDIR')+'/'+sysconfig.get_config_var('LDLIBRARY'));print(sys.base_prefix)\"")
+            { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd().Split('\n');
+        Runtime.PythonDLL = python[0].Trim();
+        PythonEngine.PythonHome = python[1].Trim();
+        PythonEngine.Initialize();
         try
         {
-            // Enabled by default: the codec encoder is loaded from beside the testbench.
-            var missing = Assert.Throws<FileNotFoundException>(() => _ = new Testbench().DurationFactory);
-            Assert.Contains("torneTec.XIL.Testbench.XilApiPyObjEncoder.dll", missing.FileName ?? missing.Message);
+            using (Py.GIL())
+            using (PyModule scope = Py.CreateScope())
+            {
+                scope.Set("testbench", new Testbench());
 
-            // The user configuration data switches it off.
-            File.WriteAllText(Path.Combine(dir, "torneTec.Configuration.xml"), "<Configuration UniqueProductName='XILAPI' InstallationSetInfoPath='isi.xml'/>");
-            File.WriteAllText(Path.Combine(dir, "isi.xml"), $"<InstallationSetInstance GUID='{guid}'/>");
-            Directory.CreateDirectory(ucdDir);
-            File.WriteAllText(Path.Combine(ucdDir, "XILAPITestbench.ucd"), "<Settings><Element Name='Testbench'><Setting Name='EnablePythonEncoder'>0</Setting></Element></Settings>");
-
-            Assert.IsType<ManifestDurationFactory>(new Testbench().DurationFactory);
+                // Declared as IWatcherFactory: pythonnet 3 alone hands it to Python as that interface.
+                Assert.Equal("WatcherFactory", scope.Eval<string>("type(testbench.WatcherFactory).__name__"));
+                Assert.Equal("SymbolFactory", scope.Eval<string>("type(testbench.SymbolFactory).__name__"));
+            }
         }
         finally
         {
-            File.Delete(Path.Combine(dir, "torneTec.Configuration.xml"));
-            File.Delete(Path.Combine(dir, "isi.xml"));
-            if (Directory.Exists(ucdDir)) Directory.Delete(createdRoot ? ucdRoot : Path.GetDirectoryName(ucdDir), true);
+            PythonEngine.Shutdown();
         }
+
+        Assert.Contains(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == "torneTec.XIL.Testbench.XilApiPyObjEncoder");
     }
 }
