@@ -3,6 +3,8 @@ namespace torneTec.VOCoordinator
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
+    using System.Linq;
+    using torneTec.Common.MeasurementConfiguration;
     using torneTec.Common.VariableFramework.ScalingCalculator;
     using torneTec.Common.VariableFramework.VariableDescriptionModel;
     using torneTec.COORDINAOTRINTERFACESLib2;
@@ -27,7 +29,10 @@ namespace torneTec.VOCoordinator
         public object GetSimpleSignalValue(string deviceName, string variableName) =>
             values.TryGetValue((deviceName, variableName), out var value) ? value : null;
 
-        /// <summary>Measures a variable added before in a raster of its platform.</summary>
+        /// <summary>
+        /// Measures a variable added before in a raster of its platform: where the application's measurement configuration
+        /// (ControlDesk's start makes it) has that raster on the platform, the variable becomes a signal of it (issue 132).
+        /// </summary>
         public void AddRaster(string deviceName, string variableName, string rasterName)
         {
             if (!buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters))
@@ -35,7 +40,9 @@ namespace torneTec.VOCoordinator
                 buffers[(deviceName, variableName)] = rasters = new List<SignalBuffer>();
             }
 
-            rasters.Add(new SignalBuffer(values[(deviceName, variableName)], rasterName));
+            var raster = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>()?.Acquisition.Platforms
+                .FirstOrDefault(p => p.Name == deviceName)?.Rasters.OfType<TriggeredTimerRaster>().FirstOrDefault(r => r.Name == rasterName);
+            rasters.Add(new SignalBuffer(values[(deviceName, variableName)], rasterName) { Signal = raster?.AddSignal(variableName) });
         }
 
         public ISignalBuffer GetDefaultSignalBuffer(string deviceName, string variableName) =>
@@ -46,7 +53,7 @@ namespace torneTec.VOCoordinator
     }
 
     /// <summary>The buffer of a variable measured in one raster: the variable's value object and its latest raw value.</summary>
-    public class SignalBuffer : ISignalBuffer, _SignalBuffer
+    public class SignalBuffer : ISignalBuffer, _SignalBuffer, ISignalBuffer2
     {
         private readonly SimpleSignalValue value;
 
@@ -61,6 +68,9 @@ namespace torneTec.VOCoordinator
         public string RasterName { get; }
 
         public object SourceValue => value.CurrentValueSrc;
+
+        /// <summary>The signal of the measurement configuration that measures the variable in this raster; null where none does.</summary>
+        public ISignal Signal { get; internal set; }
     }
 
     /// <summary>

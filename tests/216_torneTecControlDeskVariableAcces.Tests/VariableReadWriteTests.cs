@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.Common.Configuration;
+using torneTec.Common.MeasurementConfiguration;
 using torneTec.Common.PlatformServices;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableAccessLib;
@@ -25,6 +27,7 @@ public partial class VariableAccessHelpersTests
         var starter = new Starter(Starter.FindStartups(new[]
         {
             typeof(torneTec.VOCoordinator.StartUp).Assembly, typeof(torneTec.ControlDeskSequenceController.StartUp).Assembly, typeof(VariableAccessManager).Assembly,
+            typeof(torneTec.Common.MeasurementConfiguration.StartUp).Assembly,
         }));
         IServiceProvider provider = starter.RegisterServices();
         ServiceAccess.RegisterService(provider);
@@ -42,6 +45,7 @@ public partial class VariableAccessHelpersTests
         ServiceProvider.Instance.RemoveService<IVariableAddresses3>();
         ServiceProvider.Instance.RemoveService<ISimpleSignalValueProvider>();
         ServiceProvider.Instance.RemoveService<ISignalBufferProvider>();
+        ServiceProvider.Instance.RemoveService<IMeasurementConfigurationAccess>();
         ServiceAccess.UnregisterService<IVaVariableAccessManager>();
         ServiceAccess.UnregisterService<IServiceProvider>();
     }
@@ -119,6 +123,55 @@ public partial class VariableAccessHelpersTests
             Resolver.Variables.Clear();
             DeviceNameInfo.Instance.Dispose();
             settings.Values.Clear();
+            VariableAccessOptions.Instance.Init();
+            ServiceAccess.UnregisterService<IReadSettings>();
+            ServiceAccess.UnregisterService<IWriteSettings>();
+        }
+    }
+
+    [Fact]
+    public void BufferedAccessor_GivesTheSignalOfTheMeasurementConfigurationsRasterThatMeasuresTheVariable()
+    {
+        var settings = new MemorySettings();
+        ServiceAccess.RegisterService<IReadSettings>(settings);
+        ServiceAccess.RegisterService<IWriteSettings>(settings);
+        var platforms = new Platforms();
+        platforms.Names["Rig"] = "SCALEXIO";
+        ServiceProvider.Instance.AddService<IPlatformNameProvider>(platforms);
+        DeviceNameInfo.Instance.Dispose();
+        Experiment = new ActiveExperiment();
+        AddDescription("Rig", "rig.sdf", true);
+        Resolver.Descriptions["Rig/rig.sdf"] = new HashSet<string> { "x" };
+        var model = new VariableDescriptionModel();
+        Resolver.Variables[("Rig", "x")] = new ScalarVariable(model, "x", Type(model, NumberFormat.Unsigned, 1));
+        StartControlDesk(out VariableAccessManager manager, out VariableObjectCoordinator coordinator);
+        // The program's measurement configuration: the platform's triggered raster with a 2 s stop trigger.
+        var configuration = (MeasurementConfigurationService)ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>();
+        TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("HighPrio", 0.5);
+        ((IDurationTrigger)raster.StopTrigger).Duration = 2;
+        coordinator.AddPlatform("Rig", new RealTimePlatform.RealTimePlatform());
+        coordinator.AddVariable("Rig", "x", Resolver.Variables[("Rig", "x")]);
+        coordinator.AddRaster("Rig", "x", "HighPrio");
+        try
+        {
+            IVaVariableInfo info = manager.GetVariableInfo("SCALEXIO()://x");   // no raster named: the one it is measured in
+            var accessor = (VariableAccessor)manager.GetVariableAccessor(info, VaVariableAccessType.Buffer);
+
+            // What the plotter reads as its variable's buffer info (SignalVariable.BufferVariableInfo): the configuration's signal.
+            var signal = ((IVaBufferVariableInfo)accessor.VariableInfo).Signal;
+            Assert.Same(raster.Signals.Single(), signal);
+            var measuredIn = Assert.IsAssignableFrom<ITriggeredRaster>(signal.Raster);
+            Assert.Equal(2, ((IDurationTrigger)measuredIn.StopTrigger).Duration);
+            Assert.Equal(0.5, ((VariableInfo)accessor.VariableInfo).SamplingPeriod);
+        }
+        finally
+        {
+            StopControlDesk(manager);
+            ServiceProvider.Instance.RemoveService<IPlatformNameProvider>();
+            Experiment = null;
+            Resolver.Descriptions.Clear();
+            Resolver.Variables.Clear();
+            DeviceNameInfo.Instance.Dispose();
             VariableAccessOptions.Instance.Init();
             ServiceAccess.UnregisterService<IReadSettings>();
             ServiceAccess.UnregisterService<IWriteSettings>();
