@@ -106,6 +106,8 @@ namespace torneTec.PlatformManagement.Automation
         SCALEXIO_LabBox,
         Autobox,
         DorvoDor,
+        // Issue 132 (203): ControlDesk's GNSS platform, a GNSS receiver on a serial port (framework PlatformObjects.GNSSPlatform).
+        GNSS,
     }
 
     /// <summary>How a platform is connected to the host.</summary>

@@ -2,44 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading;
 using GNSSReceiver.StandIn;
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.MessageHandler;
 using torneTec.ControlDesk;
 using torneTec.ControlDesk.Devices.Facade;
-using torneTec.ControlDesk.Devices.Properties;
-using torneTec.ControlDesk.MeasurementBuffer;
-using torneTec.MessageHandlerWrapper;
-using torneTec.PlatformObjects.GNSSDeviceCore;
-using torneTec.PlatformObjects.GNSSDeviceCore.Interfaces;
 using Xunit;
 
 namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
 {
     /// <summary>
-    /// The device core as ControlDesk drives it (factory, facade) on the receiver stand-in, which sends the NMEA sentences
-    /// the tests make.
+    /// The device core as ControlDesk's GNSS platform loads it (the platform made by platform management, its facade, its
+    /// raster buffers) on the receiver stand-in, which sends the NMEA sentences the tests make.
     /// </summary>
     public class GnssDeviceCoreTests
     {
         private const string Gga = "$GPGGA,123519.00,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,M,,*47\r\n";
         private const string PositionRaster = "PositionRaster";
-
-        private sealed class DeviceProperties : IDeviceProperties
-        {
-            private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-
-            public void GetProperty(string name, out object value) => values.TryGetValue(name, out value);
-
-            public void SetProperty(string name, object value) => values[name] = value;
-        }
-
-        private sealed class Platform : IPlatformIdentifier
-        {
-            public string PlatformId => "GNSS_1";
-        }
 
         /// <summary>A measured variable of ControlDesk's variable description, by name.</summary>
         private sealed class Measurement : IVDMeasurement
@@ -55,55 +35,34 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
             public IVDVariableDescription VariableDescription => null;
         }
 
-        /// <summary>ControlDesk's buffer of a raster: the bytes of the records appended to it.</summary>
-        private sealed class Buffer : IMeasurementBuffer
+        /// <summary>
+        /// A GNSS platform added to the experiment, as platform management makes it (its device core and facade), the
+        /// receiver's port selected in its interface selection.
+        /// </summary>
+        private static GNSSPlatform.GNSSPlatform CreateDevice(PlatformManagementHost host, GnssReceiver receiver)
         {
-            public readonly List<byte> Data = new List<byte>();
-
-            public void StartAppend()
-            {
-            }
-
-            public void AppendData(IntPtr data, ulong size, DataMode mode)
-            {
-                var bytes = new byte[size];
-                Marshal.Copy(data, bytes, 0, bytes.Length);
-                Data.AddRange(bytes);
-            }
-
-            public void StopAppend()
-            {
-            }
-        }
-
-        private static (IGNSSDeviceCore Core, IDeviceCoreFacade Facade) CreateDevice(GnssReceiver receiver)
-        {
-            var messageHandler = new MessageHandlerWrapperFactory().Create(56, 12, () => "GNSSDeviceCore");
-            var core = GNSSDeviceCoreFactory.CreateDeviceCore(new DeviceProperties(), messageHandler, new Platform(), null);
-            core.Initialize();
-            core.Deserialize();
-            core.InterfaceSelection.DetectInterfaces(new string[0]);
-            core.InterfaceSelection.Vendors.SelectMany(v => v.Channels).Single(c => c.DisplayName == receiver.PortName).Select();
-            return (core, GNSSDeviceCoreFactory.CreateDeviceFacade(core, messageHandler));
+            var platform = host.AddGnssPlatform("GNSS_1");
+            platform.DeviceCore.InterfaceSelection.DetectInterfaces(new string[0]);
+            platform.DeviceCore.InterfaceSelection.Vendors.SelectMany(v => v.Channels).Single(c => c.DisplayName == receiver.PortName).Select();
+            return platform;
         }
 
         private static void AssertNoMessages(MessageStack messages) =>
             Assert.True(messages.Messages.Count == 0, string.Join(Environment.NewLine, messages.Messages));
 
         /// <summary>Prepares and fetches the position raster until a record of latitude and longitude has come.</summary>
-        private static byte[] FetchRecord(IDeviceCoreFacade facade, int recordSize)
+        private static byte[] FetchRecord(GNSSPlatform.GNSSPlatform platform, int recordSize)
         {
-            var buffer = new Buffer();
             var watch = Stopwatch.StartNew();
-            while (buffer.Data.Count < recordSize && watch.ElapsedMilliseconds < 10000)
+            while (platform.GetBuffer(PositionRaster).Records.Length < recordSize && watch.ElapsedMilliseconds < 10000)
             {
-                AssertNoMessages(facade.PrepareDataFromHardware(out _));
-                AssertNoMessages(facade.GetRasterDataFromHw(PositionRaster, buffer));
+                AssertNoMessages(platform.ReadRasterData(PositionRaster));
                 Thread.Sleep(20);
             }
 
-            Assert.True(buffer.Data.Count >= recordSize, "no record of the position raster");
-            return buffer.Data.Take(recordSize).ToArray();
+            byte[] records = platform.GetBuffer(PositionRaster).Records;
+            Assert.True(records.Length >= recordSize, "no record of the position raster");
+            return records.Take(recordSize).ToArray();
         }
 
         /// <summary>Sets up the position raster with latitude and longitude as ControlDesk does, and starts it.</summary>
@@ -123,40 +82,42 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         [Fact]
         public void Connect_OpensTheSelectedReceiverPort()
         {
+            using (var host = new PlatformManagementHost())
             using (var receiver = new GnssReceiver())
             {
-                var (core, facade) = CreateDevice(receiver);
+                var platform = CreateDevice(host, receiver);
 
-                AssertNoMessages(facade.Connect());
-                Assert.True(core.ConnectionHandler.IsConnected);
-                Assert.Equal(receiver.PortName, core.ConnectionHandler.ConnectedChannel.DisplayName);
+                AssertNoMessages(platform.Device.Connect());
+                Assert.True(platform.DeviceCore.ConnectionHandler.IsConnected);
+                Assert.Equal(receiver.PortName, platform.DeviceCore.ConnectionHandler.ConnectedChannel.DisplayName);
 
-                AssertNoMessages(facade.Disconnect());
-                Assert.False(core.ConnectionHandler.IsConnected);
+                AssertNoMessages(platform.Device.Disconnect());
+                Assert.False(platform.DeviceCore.ConnectionHandler.IsConnected);
             }
         }
 
         [Fact]
-        public void Measurement_ReadsThePositionTheReceiverSends()
+        public void Measurement_ReadsThePositionTheReceiverSendsIntoThePlatformsRasterBuffer()
         {
+            using (var host = new PlatformManagementHost())
             using (var receiver = new GnssReceiver())
             {
-                var (_, facade) = CreateDevice(receiver);
-                AssertNoMessages(facade.Connect());
+                var platform = CreateDevice(host, receiver);
+                AssertNoMessages(platform.Device.Connect());
                 try
                 {
-                    var (recordSize, latitudeOffset, longitudeOffset) = StartPositionMeasurement(facade);
+                    var (recordSize, latitudeOffset, longitudeOffset) = StartPositionMeasurement(platform.Device);
 
                     receiver.Send(Gga);
-                    var record = FetchRecord(facade, recordSize);
+                    var record = FetchRecord(platform, recordSize);
 
                     Assert.Equal(48.1173, BitConverter.ToDouble(record, latitudeOffset), 4);
                     Assert.Equal(11.516667, BitConverter.ToDouble(record, longitudeOffset), 5);
-                    AssertNoMessages(facade.StopMeasurement(string.Empty));
+                    AssertNoMessages(platform.Device.StopMeasurement(string.Empty));
                 }
                 finally
                 {
-                    facade.Disconnect();
+                    platform.Device.Disconnect();
                 }
             }
         }
@@ -164,28 +125,31 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         [Fact]
         public void Measurement_ReportsTheLostReceiverAsAnError()
         {
-            var receiver = new GnssReceiver();
-            var (_, facade) = CreateDevice(receiver);
-            AssertNoMessages(facade.Connect());
-            try
+            using (var host = new PlatformManagementHost())
             {
-                StartPositionMeasurement(facade);
-                receiver.Dispose();
-
-                MessageStack messages = null;
-                var watch = Stopwatch.StartNew();
-                while ((messages == null || messages.Messages.Count == 0) && watch.ElapsedMilliseconds < 10000)
+                var receiver = new GnssReceiver();
+                var platform = CreateDevice(host, receiver);
+                AssertNoMessages(platform.Device.Connect());
+                try
                 {
-                    Thread.Sleep(20);
-                    messages = facade.PrepareDataFromHardware(out _);
-                }
+                    StartPositionMeasurement(platform.Device);
+                    receiver.Dispose();
 
-                var error = Assert.Single(messages.Messages);
-                Assert.Equal(Severity.Error, error.Severity);
-            }
-            finally
-            {
-                facade.Disconnect();
+                    MessageStack messages = null;
+                    var watch = Stopwatch.StartNew();
+                    while ((messages == null || messages.Messages.Count == 0) && watch.ElapsedMilliseconds < 10000)
+                    {
+                        Thread.Sleep(20);
+                        messages = platform.ReadRasterData(PositionRaster);
+                    }
+
+                    var error = Assert.Single(messages.Messages);
+                    Assert.Equal(Severity.Error, error.Severity);
+                }
+                finally
+                {
+                    platform.Device.Disconnect();
+                }
             }
         }
     }

@@ -1,0 +1,82 @@
+// Added by issue 132 (203): ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
+// makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
+// Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
+// identifier and the application's sequence controller. Measured data goes into the platform's buffer of each raster.
+using System.Collections.Generic;
+using torneTec.ControlDesk;
+using torneTec.ControlDesk.Devices.Facade;
+using torneTec.ControlDesk.Devices.Properties;
+using torneTec.ControlDeskSequenceController.Interfaces;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.MessageHandlerWrapper;
+using torneTec.PlatformManagement.Automation;
+using torneTec.PlatformObjects.GNSSDeviceCore;
+using torneTec.PlatformObjects.GNSSDeviceCore.Interfaces;
+
+namespace torneTec.PlatformObjects.GNSSPlatform
+{
+    public sealed class GNSSPlatform : IPlatformObject, IPlatformIdentifier
+    {
+        private readonly Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer> buffers = new Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer>();
+
+        public GNSSPlatform(object deviceHandle, string platformName) => PoName = platformName;
+
+        public string PoName { get; set; }
+
+        public bool PoActive { get; set; }
+
+        public string PoDisplayName { get; set; }
+
+        public string PoExperimentName { get; set; }
+
+        public PlatformType ProvidedPlatformType => PlatformType.GNSS;
+
+        PfmPlatformType IPlatformObject.ProvidedPlatformType => PlatformTypeMapping.ToPfmPlatformType(PlatformType.GNSS);
+
+        public object PoInternalInterfaces => this;
+
+        /// <summary>The platform's id, under which the device core registers its variable description.</summary>
+        public string PlatformId => PoName;
+
+        /// <summary>The device's property store (interface selection, serial port settings).</summary>
+        public DeviceProperties Properties { get; } = new DeviceProperties();
+
+        public IGNSSDeviceCore DeviceCore { get; private set; }
+
+        /// <summary>The device as ControlDesk drives it.</summary>
+        public IDeviceCoreFacade Device { get; private set; }
+
+        public ErrorStates VerifyConfiguration() => ErrorStates.noError;
+
+        public bool Create(object featureManager, object configuration)
+        {
+            var messageHandler = new MessageHandlerWrapperFactory().Create(56, 12, () => "GNSSDeviceCore");
+            DeviceCore = GNSSDeviceCoreFactory.CreateDeviceCore(Properties, messageHandler, this,
+                torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<ISequenceController>());
+            DeviceCore.Initialize();
+            DeviceCore.Deserialize();
+            Device = GNSSDeviceCoreFactory.CreateDeviceFacade(DeviceCore, messageHandler);
+            return true;
+        }
+
+        /// <summary>The measurement buffer of the raster (made on its first use).</summary>
+        public ControlDesk.MeasurementBuffer.MeasurementBuffer GetBuffer(string rasterName)
+        {
+            if (!buffers.TryGetValue(rasterName, out var buffer))
+            {
+                buffers[rasterName] = buffer = new ControlDesk.MeasurementBuffer.MeasurementBuffer();
+            }
+
+            return buffer;
+        }
+
+        /// <summary>Takes what the receiver sent and appends the raster's records to its buffer; the messages of the first call that reports any.</summary>
+        public MessageStack ReadRasterData(string rasterName)
+        {
+            MessageStack messages = Device.PrepareDataFromHardware(out _);
+            return messages.Messages.Count > 0 ? messages : Device.GetRasterDataFromHw(rasterName, GetBuffer(rasterName));
+        }
+
+        public void Dispose() => Device?.Disconnect();
+    }
+}
