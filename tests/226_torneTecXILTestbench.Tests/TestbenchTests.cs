@@ -108,9 +108,18 @@ public class TestbenchTests : IDisposable
     {
         InstallShippedManifest();
         Assert.True(typeof(PyObject).Assembly.GetName().Version.Major > 2);
-        // The machine's Python: its shared library and home.
-        string[] python = Process.Start(new ProcessStartInfo("python3", "-c \"import sys,sysconfig;print(sysconfig.get_config_var('LIBDIR')+'/'+sysconfig.get_config_var('LDLIBRARY'));print(sys.base_prefix)\"")
-            { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd().Split('\n');
+        // The machine's Python: its shared library and home (the system's Python where the one on the path has no shared library).
+        string[] python = null;
+        foreach (string executable in new[] { "python3", "/usr/bin/python3" })
+        {
+            python = Process.Start(new ProcessStartInfo(executable, "-c \"import sys,sysconfig;print(sysconfig.get_config_var('LIBDIR')+'/'+sysconfig.get_config_var('LDLIBRARY'));print(sys.base_prefix)\"")
+                { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd().Split('\n');
+            if (System.IO.File.Exists(python[0].Trim()))
+            {
+                break;
+            }
+        }
+
         Runtime.PythonDLL = python[0].Trim();
         PythonEngine.PythonHome = python[1].Trim();
         PythonEngine.Initialize();
