@@ -1,6 +1,6 @@
 // Added by issue 132 (175): the measurement data management's part of ControlDesk's start: the one access to the measurements
 // and their bookmarks (IDSMeasurementAccess), which the variable access manager finds in the process's registry and the
-// instruments' hosts among the application's services.
+// instruments' hosts among the application's services; and the post-processing data of the recorded files (issue 132 item 2).
 namespace torneTec.Common.MeasureDataManagement
 {
     using Microsoft.Extensions.DependencyInjection;
@@ -15,7 +15,7 @@ namespace torneTec.Common.MeasureDataManagement
             {
                 var access = new MeasurementAccess();
                 torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IDSMeasurementAccess), access);
-                services.AddSingleton(access).AddSingleton<IDSMeasurementAccess>(access);
+                services.AddSingleton(access).AddSingleton<IDSMeasurementAccess>(access).AddSingleton(access.PostprocessingData);
             });
         }
     }

@@ -14,6 +14,9 @@ using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
 using torneTec.MeasurementDataDistribution;
 using torneTec.MeasurementDataDistribution.Enums;
 using torneTec.MeasurementDataDistribution.Interfaces;
+using Microsoft.Extensions.DependencyInjection;
+using torneTec.Common.MeasureDataManagement;
+using torneTec.ControlDesk.Infrastructure.Startup;
 using Xunit;
 
 public class Mf4FileTypeTests : IDisposable
@@ -104,7 +107,6 @@ public class Mf4FileTypeTests : IDisposable
     private static void AddSignal(MasterAxis raster, string name, IScaling scaling, double[] values) =>
         raster.Signals.CreateScalarSignal(name, name, null, scaling, BaseType.Float64, name, true, false).EnsureFetchResult().Buffer.Append(values.SelectMany(BitConverter.GetBytes).ToArray());
 
-    private MeasurementFile SaveAndLoad(double[] time, params (string Name, double[] Values)[] signals) => SaveAndLoad(Raster(time, signals).Platform.File);
 
     // Saves the measurement and loads it back with its data, as 128's file services do.
     private MeasurementFile SaveAndLoad(MeasurementFile measurement)
@@ -116,6 +118,19 @@ public class Mf4FileTypeTests : IDisposable
         MeasurementFile file = fileType.Load(new FileTypeLoadOptions { FilePath = path }).File;
         Assert.True(fileType.LoadData(file).Success);
         return file;
+    }
+
+    // Saves the measurement and opens the recorded file in the measurement data management that ControlDesk's start makes,
+    // which offers the file's data for post-processing.
+    private IProvidePostprocessingData OpenRecorded(out MeasurementFile file, double[] time, params (string Name, double[] Values)[] signals)
+    {
+        MeasurementFile measurement = Raster(time, signals).Platform.File;
+        VariableFrameworkHelper.SetRangeFromMasterAxes(measurement);
+        string path = Path.Combine(folder, "recorded.mf4");
+        Assert.True(new Mf4FileType().Save(new FileTypeSaveOptions { File = measurement, FilePath = path }).Success);
+        IServiceProvider services = new Starter(Starter.FindStartups(new[] { typeof(MeasurementAccess).Assembly })).RegisterServices();
+        file = services.GetRequiredService<MeasurementAccess>().OpenRecordedFile(path);
+        return services.GetRequiredService<IProvidePostprocessingData>();
     }
 
     private static PostprocessingSignalIdentification Identification(MeasurementFile file, string name) => new PostprocessingSignalIdentification
@@ -131,10 +146,10 @@ public class Mf4FileTypeTests : IDisposable
     [Fact]
     public void IndexSection_ReturnsTheSamplesOfItsIndices()
     {
-        MeasurementFile file = SaveAndLoad(new[] { 0.0, 0.01, 0.02, 0.03, 0.04 }, ("Speed", new[] { 10.0, 11, 12, 13, 14 }));
+        IProvidePostprocessingData data = OpenRecorded(out MeasurementFile file, new[] { 0.0, 0.01, 0.02, 0.03, 0.04 }, ("Speed", new[] { 10.0, 11, 12, 13, 14 }));
         var speed = Identification(file, "Speed");
 
-        var result = new ProvidePostprocessingData(new[] { new Mf4FileType() }, new[] { file }).RequestIndexSection(new[] { speed }, 3, 4)[speed];
+        var result = data.RequestIndexSection(new[] { speed }, 3, 4)[speed];
 
         Assert.Equal(new[] { 13.0, 14 }, Values(result));
         Assert.Equal(new[] { 0.03, 0.04 }, Times(result));
@@ -144,13 +159,12 @@ public class Mf4FileTypeTests : IDisposable
     [Fact]
     public void DownsampledIndexSection_KeepsTheMinimumAndMaximumOfEachIntervalOfEachSignal()
     {
-        MeasurementFile file = SaveAndLoad(new[] { 0.0, 0.01, 0.02, 0.03, 0.04, 0.05 },
+        IProvidePostprocessingData data = OpenRecorded(out MeasurementFile file, new[] { 0.0, 0.01, 0.02, 0.03, 0.04, 0.05 },
             ("Speed", new[] { 10.0, 14, 12, 11, 13, 15 }), ("Torque", new[] { 5.0, 1, 3, 2, 2, 8 }));
         var speed = Identification(file, "Speed");
         var torque = Identification(file, "Torque");
 
-        var results = new ProvidePostprocessingData(new[] { new Mf4FileType() }, new[] { file })
-            .RequestDownsampledIndexSection(new[] { speed, torque }, 0, 5, 3, RequestDownsamplingMode.modeMinMax);
+        var results = data.RequestDownsampledIndexSection(new[] { speed, torque }, 0, 5, 3, RequestDownsamplingMode.modeMinMax);
 
         Assert.Equal(new[] { 10.0, 14, 11, 15 }, Values(results[speed]));
         Assert.Equal(new[] { 5.0, 1, 2, 8 }, Values(results[torque]));
