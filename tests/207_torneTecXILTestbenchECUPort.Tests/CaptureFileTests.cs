@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading;
 using ASAM.XIL.Interfaces.Testbench.Common.Capturing;
 using ASAM.XIL.Interfaces.Testbench.Common.CaptureResult;
 using ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum;
+using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.PlatformMeasurementCalibration.Interfaces.Measurement;
+using torneTec.PlatformMeasurementCalibration.Measurement.Configuration;
 using torneTec.SignalStream;
 using torneTec.SignalStream.Interfaces;
 using torneTec.XIL.Testbench.Common.Capturing;
@@ -24,20 +25,38 @@ public sealed class CaptureFileTests : IDisposable
     public void Dispose() => Directory.Delete(this.folder, true);
 
     [Fact]
-    public void CaptureToFileWritesTheMeasuredSamplesAsMdfThatReadsBack()
+    public void CaptureToFileWritesTheEcusMeasuredSamplesAsMdfThatReadsBack()
     {
         var ecu = new EcuModel();
         var scaling = new PolynomialScaling(ecu.Model, "speed_lin", new NumericVariant[] { 1.0, 0.5 }, new NumericVariant[0]) { Unit = "km/h" };
         var speed = ecu.Add(new ScalarVariable(ecu.Model, "speed", ecu.Scalar(NumberFormat.Signed, 2)) { Scaling = scaling, IsReadable = true });
-        var stream = new Stream("speed");
-        var configuration = new CaptureConfiguration { SignalCluster = new Cluster(new[] { 100.0, 100.01, 100.02 }, new short[] { 10, 20, 30 }) };
-        configuration.CaptureVariableInfos.Add(new CaptureVariableInfo(default, stream, speed, new ECUPortVariableInfo(speed, ecu.RasterService), ValueRepresentation.Physical));
+        ecu.Ecu.Write("speed", 10);
+
+        // As the port's CreateCapture and StartMeasurement take the raster and the measurement from the platform,
+        IRasterGroup group = ecu.RasterService.Groups.Result.First(g => g.Name == "10ms");
+        var raster = new PlatformRaster(group.Rasters.First());
+        var distributor = ecu.Platform.GetMeasurementDataDistributor();
+        IMeasurement measurement = ecu.Platform.GetMeasurement(distributor.DataSinkProvider);
+        measurement.ConfigurationAccess.SetVariables(new PlatformRasterGroup(group, 1), new List<IPlatformVariable> { new PlatformVariable(speed) });
+        Assert.True(measurement.Controller.PrepareMeasurement().Succeeded);
+
+        // and the capture advises the raster's signal cluster and the variable's stream.
+        var configuration = new CaptureConfiguration { SignalCluster = distributor.DataSourceProvider.GetSignalCluster(raster) };
+        configuration.SignalCluster.Advise("capture", null, out _);
+        ISignalStream stream = distributor.DataSourceProvider.GetSignalStream(raster, new PlatformVariable(speed));
+        stream.Advise("capture", null, out ClientId client);
+        configuration.CaptureVariableInfos.Add(new CaptureVariableInfo(client, stream, speed, new ECUPortVariableInfo(speed, ecu.RasterService), ValueRepresentation.Physical));
         var file = Path.Combine(this.folder, "capture.mf4");
 
         // As the capture's Start hands its MDF writer to the capture thread, and Stop ends it.
-        var thread = new CaptureThread(configuration, new Raster());
+        var thread = new CaptureThread(configuration, raster);
+        Assert.True(measurement.Controller.Start().Succeeded);
         thread.StartFetchTask(new MdfWriter(file));
-        SpinWait.SpinUntil(() => ((Cluster)configuration.SignalCluster).Fetched, TimeSpan.FromSeconds(10));
+        Thread.Sleep(150);
+        ecu.Ecu.Write("speed", 20);
+        Thread.Sleep(150);
+        measurement.Controller.Stop();
+        Thread.Sleep(300);
         thread.Stop();
 
         ICaptureResult result = new CaptureResult();
@@ -46,11 +65,16 @@ public sealed class CaptureFileTests : IDisposable
             reader.Load(ref result);
         }
 
-        var captured = (CaptureResult)result;
-        Assert.Equal(100.0, captured.CaptureStartTime);
-        Assert.Equal("10ms", captured.Configurations.Single().RasterName);
-        Assert.Equal(new[] { 0.0, 0.01, 0.02 }, ((double[])captured.Configurations[0].TimeAxis.Values).Select(t => Math.Round(t, 6)));
-        Assert.Equal(new[] { 6.0, 11.0, 16.0 }, (double[])captured.Configurations[0].DataCollection["XCP()://speed"].Values);
+        var captured = ((CaptureResult)result).Configurations.Single();
+        Assert.Equal("10ms", captured.RasterName);
+        var values = (double[])captured.DataCollection["XCP()://speed"].Values;
+        var times = (double[])captured.TimeAxis.Values;
+        Assert.True(values.Length > 10 && values.Length == times.Length);
+        Assert.Equal(6.0, values.First());
+        Assert.Equal(11.0, values.Last());
+        Assert.All(values, v => Assert.Contains(v, new[] { 6.0, 11.0 }));
+        Assert.Equal(0.0, times[0]);
+        Assert.True(times.Zip(times.Skip(1), (a, b) => b > a).All(ascending => ascending));
     }
 
     private sealed class MdfWriter : ICaptureResultMDFWriter
@@ -60,70 +84,5 @@ public sealed class CaptureFileTests : IDisposable
         public string FileName { get; }
 
         public bool Overwrite => false;
-    }
-
-    private sealed class Raster : IPlatformRaster
-    {
-        public string Name => "10ms";
-
-        public double Period => 0.01;
-    }
-
-    private sealed class Stream : ISignalStream
-    {
-        public Stream(string name) => this.Name = name;
-
-        public string Name { get; }
-
-        public torneTec.Common.DataTypes.BaseType BaseType => torneTec.Common.DataTypes.BaseType.Int16Type;
-
-        public void Advise(string clientName, object options, out ClientId clientId) => clientId = default;
-
-        public void Unadvise(ClientId clientId)
-        {
-        }
-
-        public void SkipLatestSamples(ClientId clientId)
-        {
-        }
-    }
-
-    /// <summary>The measured raster: hands its samples to the first fetch, nothing after.</summary>
-    private sealed class Cluster : ISignalCluster
-    {
-        private readonly double[] time;
-        private readonly short[] values;
-
-        public Cluster(double[] time, short[] values)
-        {
-            this.time = time;
-            this.values = values;
-        }
-
-        public bool Fetched { get; private set; }
-
-        public void Advise(string clientName, object options, out ClientId clientId) => clientId = default;
-
-        public void Unadvise(ClientId clientId)
-        {
-        }
-
-        public ITimeAxis GetTimeAxis() => null;
-
-        public IDictionary<string, IFetchResultWithTimestamps> FetchLatestSamplesWithTimestamps(IReadOnlyList<Tuple<string, ClientId>> streams)
-        {
-            var results = new Dictionary<string, IFetchResultWithTimestamps>();
-            if (!this.Fetched)
-            {
-                var timeAxis = new TimeAxisFetchResult();
-                timeAxis.Buffer.Append(MemoryMarshal.AsBytes(this.time.AsSpan()));
-                var result = new FetchResultWithTimestamps { TimeAxis = timeAxis };
-                result.Buffer.Append(MemoryMarshal.AsBytes(this.values.AsSpan()));
-                results.Add(streams.Single().Item1, result);
-                this.Fetched = true;
-            }
-
-            return results;
-        }
     }
 }

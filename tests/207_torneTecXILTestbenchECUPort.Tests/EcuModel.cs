@@ -1,10 +1,11 @@
 using System.Linq;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
-using torneTec.Common.VariableFramework.RasterService.Provider;
 using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.PlatformMeasurementCalibration;
+using XcpEcu.StandIn;
 
-/// <summary>A small ECU description (one part of the file "ecu.a2l") and the raster service of its platform, on the tasks of its parts.</summary>
+/// <summary>A small ECU description (two parts of the file "ecu.a2l"), the ECU (stand-in) and the platform connected to it.</summary>
 internal sealed class EcuModel
 {
     public EcuModel()
@@ -16,9 +17,10 @@ internal sealed class EcuModel
         this.Container.VariableDescriptions.Add(this.Part);
         this.Part.RootGroup = new Group(this.Model, "root");
         this.OtherPart = new VariableDescriptionContainerPart(this.Model, "other");
+        this.Container.VariableDescriptions.Add(this.OtherPart);
         this.Tasks(this.Part, ("10ms", 0.01), ("Event", 0));
         this.Tasks(this.OtherPart, ("100ms", 0.1));
-        this.RasterService = new RasterService(new[] { this.Part, this.OtherPart }.Select(part => new XilMaPortRasterProvider(part, null)));
+        this.Platform = new XcpPlatform(this.Container, this.Ecu);
     }
 
     public VariableDescriptionModel Model { get; }
@@ -29,7 +31,11 @@ internal sealed class EcuModel
 
     public VariableDescriptionContainerPart OtherPart { get; }
 
-    public IRasterService RasterService { get; }
+    public Ecu Ecu { get; } = new Ecu();
+
+    public XcpPlatform Platform { get; }
+
+    public IRasterService RasterService => this.Platform.GetRasterService();
 
     public ScalarTypeInformation Scalar(NumberFormat format, ulong size) => new ScalarTypeInformation(this.Model, format + size.ToString(), format) { SizeInBytes = size };
 
