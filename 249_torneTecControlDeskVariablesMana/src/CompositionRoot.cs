@@ -483,7 +483,18 @@ namespace torneTec.ControlDesk.VariablesManagement
             // Several converters and serializers are passed twice because the API constructor
             // takes them under separate parameters; each pair is the same instance. This object is
             // fetched by concrete type in RegisterInServiceProvider.
-            container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
+            var variablesManagementApi = container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
+            // The legacy raster service (183, issue 132): a platform's raster service, made by the publish sequence, is mapped
+            // onto the legacy rasters of the platform's active description.
+            var legacyRasterService = container.Add(new LegacyRasterService.LegacyRasterService(variablesManagementApi));
+            applicationEventSender.ApplicationEventSent += (_, e) =>
+            {
+                if (e is LegacyRasterService.Events.RasterServiceCreatedEvent created && variablesManagementModel.ActiveExperiment?.Platforms.TryGetValue(created.RasterContainerId, out var platform) == true
+                    && platform.ActiveVariableDescription?.VarDescWrapper is { } legacyDescription)
+                {
+                    legacyRasterService.Add(legacyDescription, created.RasterService);
+                }
+            };
 
             return container;
         }
@@ -496,6 +507,7 @@ namespace torneTec.ControlDesk.VariablesManagement
         {
             RegisterService<IVariablesManagement, VariablesManagementApi>(container, frameComponentSite);
             RegisterService<IVariablesManagementToolAutomationProvider, ToolAutomationProvider>(container, frameComponentSite);
+            RegisterService<LegacyRasterService.Interfaces.ILegacyRasterService, LegacyRasterService.LegacyRasterService>(container, frameComponentSite);
         }
 
         /// <summary>

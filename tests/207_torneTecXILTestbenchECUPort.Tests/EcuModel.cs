@@ -1,6 +1,4 @@
-using System.Linq;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
-using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.PlatformMeasurementCalibration;
 using XcpEcu.StandIn;

@@ -37,6 +37,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         {
             ServiceAccess.UnregisterService<IVariablesManagement>();
             ServiceAccess.UnregisterService<IVariablesManagementToolAutomationProvider>();
+            ServiceAccess.UnregisterService<LegacyRasterService.Interfaces.ILegacyRasterService>();
             ServiceAccess.UnregisterService<ISequenceController>();
             ServiceAccess.UnregisterService<IServiceProvider>();
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
@@ -71,6 +72,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
             var api = Assert.IsType<VariablesManagementApi>(ServiceAccess.GetService<IVariablesManagement>());
             Assert.Same(api, frame.ExportedServices[typeof(IVariablesManagement)]);
+            // the legacy raster service (183) over the platforms' raster services, for the platforms
+            Assert.IsType<LegacyRasterService.LegacyRasterService>(ServiceAccess.GetService<LegacyRasterService.Interfaces.ILegacyRasterService>());
             IVariablesManagement proxy = services.GetRequiredService<IVariablesManagement>();
             Assert.Null(proxy.ActiveExperiment);
             Assert.False(proxy.ActiveMappingsExists);

@@ -216,6 +216,26 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void PublishingAVariableDescriptionMakesAndAnnouncesThePlatformsRasterServiceOverItsPartsTasks()
+        {
+            var description = this.AddDescription("Engine", 5, true);
+            var tasks = new XilMaPortData(description.Container.Model);
+            tasks.Tasks.Add(new XilMaPortTask(description.Container.Model) { Name = "10ms", Type = TaskType.Periodic, Period = 0.01 });
+            ((VariableDescriptionContainerPart)description.Container.VariableDescriptions[0]).FormatSpecificData =
+                new FormatSpecificVariableDescriptionContainerPartData(description.Container.Model) { XilMAPortData = tasks };
+            this.files.Answers["GetVariableDescriptionFolder"] = _ => Path.GetTempPath();
+            new CscPublishVariableDescription(null, this.controller, new Fake<IVariableDescriptionActivator>().Object, this.events.Object,
+                new Fake<ExternalAbstraction.IProgressWindowFactory>().Object, new Fake<IMappingFileAdder>().Object, new Fake<IVariableDescriptionFileFinder>().Object, this.project.Object);
+
+            Assert.True(this.runner.RunPublishVariableDescription(description).Success);
+
+            var published = (ICSCContextPublishVariableDescription)this.controller.Runs.Single().Context;
+            Assert.Equal("10ms", published.RasterService.Groups.Result.Single().Name);
+            var created = this.events.Calls.Select(c => c.Args[0]).OfType<LegacyRasterService.Events.RasterServiceCreatedEvent>().Single();
+            Assert.Equal(("P()", published.RasterService), (created.RasterContainerId, created.RasterService));
+        }
+
+        [Fact]
         public void ARefusedStepStopsTheSequenceAndItsMessageIsTheResult()
         {
             this.StartDeleteClient();

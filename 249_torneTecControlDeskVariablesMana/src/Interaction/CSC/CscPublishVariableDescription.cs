@@ -11,6 +11,9 @@ using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.ParserModel;
 using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
+using torneTec.Common.VariableFramework.RasterService.Provider;
+using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
+using torneTec.ControlDesk.VariablesManagement.LegacyRasterService.Events;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
 {
@@ -57,6 +60,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
             Events.ActivateVariableDescription += OnActivateVariableDescription;
             Events.ActivateSubVariableDescriptions += OnActivateSubVariableDescriptions;
             Events.NewVariableDescriptionAvailable += OnNewVariableDescriptionAvailable;
+            Events.CreateRasterService += OnCreateRasterService;
+            Events.AddRasterProvider += OnAddRasterProvider;
         }
 
         private ICSCContextPublishVariableDescription GetSequenceContext(ICSCContext context)
@@ -157,6 +162,28 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
                 sequenceContext.NewVariableDescription.Name);
         }
 
+        /// <summary>
+        /// Makes the platform's raster service (issue 132) and announces it with the platform's id.
+        /// </summary>
+        private void OnCreateRasterService(ICSCContext context)
+        {
+            ICSCContextPublishVariableDescription sequenceContext = GetSequenceContext(context);
+            sequenceContext.RasterService = new RasterService(null);
+            applicationEventSender.Send(new RasterServiceCreatedEvent(sequenceContext.PlatformId, sequenceContext.RasterService));
+        }
+
+        /// <summary>
+        /// Gives the raster service the tasks of each part of the new description.
+        /// </summary>
+        private void OnAddRasterProvider(ICSCContext context)
+        {
+            ICSCContextPublishVariableDescription sequenceContext = GetSequenceContext(context);
+            foreach (var part in sequenceContext.NewVariableDescription.Container.VariableDescriptions)
+            {
+                ((RasterService)sequenceContext.RasterService).AddProvider(new XilMaPortRasterProvider(part, null));
+            }
+        }
+
         private void OnNewVariableDescriptionAvailable(ICSCContext context)
         {
             var eventArgs = new NewVariableDescriptionAvailableEvent();
@@ -169,6 +196,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
             Events.ActivateVariableDescription -= OnActivateVariableDescription;
             Events.ActivateSubVariableDescriptions -= OnActivateSubVariableDescriptions;
             Events.NewVariableDescriptionAvailable -= OnNewVariableDescriptionAvailable;
+            Events.CreateRasterService -= OnCreateRasterService;
+            Events.AddRasterProvider -= OnAddRasterProvider;
         }
     }
 }
