@@ -1,7 +1,8 @@
 // Added by issue 132 (203): ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
 // makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
 // Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
-// identifier and the application's sequence controller. Measured data goes into the platform's buffer of each raster.
+// identifier and the application's sequence controller, and adds the core's generated variable description through that
+// controller's AddVariableDescription sequence. Measured data goes into the platform's buffer of each raster.
 using System.Collections.Generic;
 using torneTec.ControlDesk;
 using torneTec.ControlDesk.Devices.Facade;
@@ -56,6 +57,8 @@ namespace torneTec.PlatformObjects.GNSSPlatform
             DeviceCore.Initialize();
             DeviceCore.Deserialize();
             Device = GNSSDeviceCoreFactory.CreateDeviceFacade(DeviceCore, messageHandler);
+            // The receiver's variables as the platform's variable description, added through the AddVariableDescription sequence.
+            DeviceCore.VariableDescriptionManager.CreateAndAdd();
             return true;
         }
 

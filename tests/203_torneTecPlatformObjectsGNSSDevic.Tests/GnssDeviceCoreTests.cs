@@ -8,6 +8,9 @@ using torneTec.Common.BasicVarDesc;
 using torneTec.Common.MessageHandler;
 using torneTec.ControlDesk;
 using torneTec.ControlDesk.Devices.Facade;
+using torneTec.ControlDeskSequenceController.Enums;
+using torneTec.ControlDeskSequenceController.Interfaces;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using Xunit;
 
 namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
@@ -77,6 +80,28 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
             AssertNoMessages(facade.CalculateSignalPosition(PositionRaster, "Longitude", out var longitudeOffset, out _));
             AssertNoMessages(facade.StartMeasurement(string.Empty));
             return (recordSize, latitudeOffset, longitudeOffset);
+        }
+
+        [Fact]
+        public void AddedPlatform_AddsItsGeneratedVariableDescriptionThroughTheSequenceController()
+        {
+            using (var host = new PlatformManagementHost())
+            {
+                // The AddVariableDescription sequence of the controller ControlDesk's start made, as its client (249) takes it.
+                var controller = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<ISequenceController>();
+                var sequence = (ICSCSequenceEventsAddVariableDescription)controller.GetSequence(SequenceTypes.AddVariableDescription);
+                ICSCContextAddVariableDescription added = null;
+                sequence.ImportNewVariableDescription += context => added = (ICSCContextAddVariableDescription)context;
+
+                host.AddGnssPlatform("GNSS_1");
+
+                Assert.Equal("GNSS_1", added.PlatformId);
+                Assert.Null(added.OldVariableDescription);
+                IVariableDescriptionContainer container = added.PreviouslyImportedVariableDescriptionContainer;
+                Assert.Equal("GNSS Data", container.Name);
+                IEnumerable<string> Names(IGroup group) => group.Variables.Select(v => v.Name).Concat(group.SubGroups.SelectMany(Names));
+                Assert.Contains("Latitude", Names(((VariableDescriptionContainer)container).VariableDescriptions.Single().RootGroup));
+            }
         }
 
         [Fact]

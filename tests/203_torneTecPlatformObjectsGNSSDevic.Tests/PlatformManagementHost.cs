@@ -11,7 +11,8 @@ using Xunit;
 
 namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
 {
-    // Platform management as the ControlDesk host (in no folder) starts it: 196's platform object manager on the product's
+    // Platform management as the ControlDesk host (in no folder) starts it, after ControlDesk's start made the sequence controller:
+    // 196's platform object manager on the product's
     // configuration (global: the GNSS platform type's "Platform" creation info names framework GNSSPlatform; local: the GNSS
     // platform, no seeker), with objects made by their type names and settings at their defaults.
     internal sealed class PlatformManagementHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, ITransactionStateEvents, IProductSettingsProviderInternal, IDisposable
@@ -28,6 +29,10 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
             string local = "<PlatformManagement><Platforms><GNSS><PlatformType>" + Gnss + "</PlatformType><HasSeeker>0</HasSeeker>" +
                 "<CreationInfo>Platform</CreationInfo></GNSS></Platforms><Features /></PlatformManagement>";
             ConfigurationFileHelper.Register("ControlDesk", new GivenConfiguration(local, global));
+            // ControlDesk's start makes the sequence controller, through which the platform adds its variable description.
+            var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new torneTec.ControlDeskSequenceController.StartUp() });
+            starter.RegisterServices();
+            starter.InitializeBackend();
             var messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
             this.reader = new ConfigurationReader("ControlDesk 2026", messages, this.licenses);
             Assert.True(this.Platforms.Create(messages, this.reader, this, this));
@@ -88,6 +93,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
             this.reader.Dispose();
             this.licenses.Dispose();
             ConfigurationFileHelper.Register("ControlDesk", null);
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(torneTec.ControlDeskSequenceController.Interfaces.ISequenceController));
         }
 
         // The product configuration as its start registers it.
