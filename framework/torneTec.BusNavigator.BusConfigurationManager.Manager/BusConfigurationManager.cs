@@ -28,6 +28,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             SourcePath = sourcePath;
             Model = model;
             MonitoringEnabled = monitoringEnabled;
+            CommunicationMatrices = CommunicationMatrixList.FromBusData(model);
         }
 
         public string SourcePath { get; }
@@ -35,6 +36,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IModel Model { get; }
 
         public bool MonitoringEnabled { get; }
+
+        /// <summary>The communication matrices of the imported buses, which the configuration's controllers decode with.</summary>
+        public CommunicationMatrixList CommunicationMatrices { get; }
 
         /// <summary>The short names of the imported clusters (the buses of the description).</summary>
         public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);

@@ -1,0 +1,297 @@
+// The communication matrices of a loaded base configuration: the BusNavigator data model (framework Data.Model's matrix,
+// network nodes, channels, frames, bus manager PDUs, physical signals and J1939 node infos) made from the bus data that 168's
+// importer read from the description file, one matrix per cluster (bus). A controller of the configuration hands them on
+// (IControllerDetails.CommunicationMatrices), where 101's decoder model builder and 257's J1939 frame information read them.
+// PDUs are taken as signal PDUs (multiplexed, container and secured PDUs of the description are left out); the PDU details
+// come from 060's ConverterHelper and J1939Helper, as the CBDI conversion makes them.
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.BusNavigator.BusConfigurationDocument.BusManager.Common;
+using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.TransformationModel.J1939.Helper;
+using torneTec.BusNavigator.Data.Model;
+using torneTec.BusNavigator.Data.Model.Bus;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.J1939;
+using torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager;
+using Bus = torneTec.Common.BusData.Model.Interfaces;
+
+namespace torneTec.BusNavigator.BusConfigurationManager
+{
+    /// <summary>The communication matrices of a configuration (one per bus of its description).</summary>
+    public sealed class CommunicationMatrixList : ICommunicationMatrices
+    {
+        private readonly List<ICommunicationMatrix> matrices;
+
+        public CommunicationMatrixList(IEnumerable<ICommunicationMatrix> matrices) => this.matrices = matrices.ToList();
+
+        /// <summary>One matrix per cluster of the imported bus data, numbered from 1 (the matrix's database id).</summary>
+        public static CommunicationMatrixList FromBusData(Bus.IModel model) =>
+            new CommunicationMatrixList(model.GetClusters().Select((cluster, index) => (ICommunicationMatrix)new CommunicationMatrix(model, cluster, index + 1)));
+
+        public IEnumerator<ICommunicationMatrix> GetEnumerator() => matrices.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>A bus of the description: its settings, its nodes (ECUs) with the frames they send or receive.</summary>
+    public sealed class CommunicationMatrix : IBmCommunicationMatrix, ICommunicationMatrixSettings, Data.Model.Configuration.Interfaces.ICommunicationMatrixInternal
+    {
+        internal CommunicationMatrix(Bus.IModel model, Bus.ICluster cluster, int databaseId)
+        {
+            Name = cluster.ShortName;
+            DatabaseID = databaseId;
+            BmIdentifier = cluster;
+            Protocol = cluster is Bus.ICANCluster ? BusType.Can   // CAN FD: the format of each frame
+                : cluster.Channels.Select(c => c.BusProtocol).FirstOrDefault() switch
+                {
+                    Bus.EProtocol.LIN => BusType.LinJ2602,
+                    Bus.EProtocol.FlexRay => BusType.FrFlexRay,
+                    Bus.EProtocol.Ethernet => BusType.Ethernet,
+                    _ => BusType.Can
+                };
+            BitCountingPolicy = cluster.BitCountingPolicy_isSet && (cluster.BitCountingPolicy == Bus.EBitCountingPolicy.eMONOTONE
+                || cluster.BitCountingPolicy == Bus.EBitCountingPolicy.MsbFirstOnly) ? Data.Model.Bus.Enums.BitCountingPolicy.MsbOnly
+                : Data.Model.Bus.Enums.BitCountingPolicy.SawTooth;
+            IsHighLowBitOrder = cluster.IsHighLowBitOrder_isSet ? cluster.IsHighLowBitOrder : (bool?)null;
+
+            var frames = new Dictionary<Bus.IFrameTriggering, Frame>();
+            foreach (Bus.IFrameTriggering triggering in cluster.Channels.SelectMany(c => c.FrameTriggerings ?? new List<Bus.IFrameTriggering>()))
+            {
+                if (triggering.Frame != null && !frames.ContainsKey(triggering))
+                {
+                    frames.Add(triggering, new Frame(triggering, this));
+                }
+            }
+
+            var nodes = new List<INetworkNode>();
+            var assigned = new HashSet<Frame>();
+            foreach (Bus.IECU ecu in model.GetECUs())
+            {
+                var connectors = new HashSet<Bus.IECUConnector>(ecu.EcuConnectors ?? new List<Bus.IECUConnector>());
+                List<Frame> ecuFrames = frames.Where(f => Ports(f.Key).Any(connectors.Contains)).Select(f => f.Value).ToList();
+                var nodeInfos = model.GetJ1939TpNodes().Where(n => n.TpAddress_isSet && n.Connector != null && connectors.Contains(n.Connector))
+                    .Select(n => (IJ1939NodeInfo)new J1939NodeInfo(ecu.ShortName, Name, n.TpAddress)).ToList();
+                if (ecuFrames.Count > 0 || nodeInfos.Count > 0)
+                {
+                    nodes.Add(new NetworkNode(ecu.ShortName, ecuFrames, nodeInfos));
+                    assigned.UnionWith(ecuFrames);
+                }
+            }
+
+            // frames that no ECU of the description sends or receives stay in the matrix under a node without a name
+            List<Frame> unassigned = frames.Values.Where(f => !assigned.Contains(f)).ToList();
+            if (unassigned.Count > 0)
+            {
+                nodes.Add(new NetworkNode("---", unassigned, new List<IJ1939NodeInfo>()));
+            }
+
+            NetworkNodes = nodes;
+            Messages = frames.Values.SelectMany(f => f.PDUs).OfType<IBmMessage>().ToList();
+        }
+
+        private static IEnumerable<Bus.IECUConnector> Ports(Bus.IFrameTriggering triggering) =>
+            (triggering.OutPorts ?? new List<Bus.IOutPort>()).Select(p => p.ECUConnector)
+                .Concat((triggering.InPorts ?? new List<Bus.IInPort>()).Select(p => p.ECUConnector)).Where(c => c != null);
+
+        public string Name { get; }
+
+        public int DatabaseID { get; }
+
+        public object BmIdentifier { get; }
+
+        public IEnumerable<INetworkNode> NetworkNodes { get; }
+
+        public IEnumerable<IBmMessage> Messages { get; }
+
+        public ICommunicationMatrixSettings CommunicationMatrixSettings => this;
+
+        public Data.Model.Bus.Enums.BitCountingPolicy? BitCountingPolicy { get; }
+
+        public bool? IsHighLowBitOrder { get; }
+
+        public BusType? Protocol { get; }
+    }
+
+    /// <summary>An ECU of the bus with the frames it sends or receives and its J1939 addresses.</summary>
+    public sealed class NetworkNode : IBmNetworkNode, IChannel
+    {
+        internal NetworkNode(string name, IEnumerable<IFrame> frames, IEnumerable<IJ1939NodeInfo> j1939NodeInfos)
+        {
+            Name = name;
+            Frames = frames.ToList();
+            J1939NodeInfos = j1939NodeInfos.ToList();
+        }
+
+        public string Name { get; }
+
+        /// <summary>The node's one channel on the bus of its matrix (the node itself).</summary>
+        public IEnumerable<IChannel> Channels => new IChannel[] { this };
+
+        public IEnumerable<IFrame> Frames { get; }
+
+        public IEnumerable<IJ1939NodeInfo> J1939NodeInfos { get; }
+    }
+
+    /// <summary>The J1939 address of a node on one bus.</summary>
+    public sealed class J1939NodeInfo : IJ1939NodeInfo
+    {
+        internal J1939NodeInfo(string name, string clusterName, int address)
+        {
+            Name = name;
+            ClusterName = clusterName;
+            TransportProtocolAddress = address;
+        }
+
+        public string Name { get; }
+
+        public string ClusterName { get; }
+
+        public int? TransportProtocolAddress { get; }
+    }
+
+    /// <summary>A frame of the bus: its identifier and format from its triggering, its PDUs.</summary>
+    public sealed class Frame : IFrame, Data.Model.Base.Interfaces.IBnChildObject
+    {
+        internal Frame(Bus.IFrameTriggering triggering, CommunicationMatrix matrix)
+        {
+            Parent = matrix;
+            Name = triggering.Frame.ShortName;
+            ID = (uint)triggering.Identifier;
+            var canTriggering = triggering as Bus.ICANFrameTriggering;
+            bool extended = canTriggering != null && canTriggering.ExtendedAddressing;
+            bool fd = canTriggering != null && canTriggering.CanFrameTxBehavior_isSet && canTriggering.CanFrameTxBehavior == Bus.ECanFrameTxBehavior.Cfd;
+            CanMessageFormat = !fd ? (extended ? MessageFormat.Extended : MessageFormat.Standard)
+                : extended ? (canTriggering.TxBitRateSwitch ? MessageFormat.XTD_CAN_FD_BRS1 : MessageFormat.XTD_CAN_FD_BRS0)
+                : canTriggering.TxBitRateSwitch ? MessageFormat.STD_CAN_FD_BRS1 : MessageFormat.STD_CAN_FD_BRS0;
+            ProtocolType protocol = fd ? ProtocolType.CanFd : matrix.Protocol switch
+            {
+                BusType.LinJ2602 => ProtocolType.Lin,
+                BusType.FrFlexRay => ProtocolType.FlexRay,
+                BusType.Ethernet => ProtocolType.Ethernet,
+                _ => ProtocolType.Can
+            };
+            PDUs = (triggering.Frame.IPDUInstances ?? new List<Bus.IIPDUInstance>())
+                .Where(instance => instance.IPDU is Bus.IStandardIPDU)
+                .Select(instance => (IMessage)new Message(instance, this, protocol)).ToList();
+        }
+
+        public object Parent { get; }
+
+        public string Name { get; }
+
+        public uint ID { get; }
+
+        public MessageFormat CanMessageFormat { get; }
+
+        public IEnumerable<IMessage> PDUs { get; }
+    }
+
+    /// <summary>A signal PDU of a frame as the bus manager keeps it; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
+    public sealed class Message : IBmMessage, IMessageDetails
+    {
+        internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol)
+        {
+            var pdu = (Bus.IStandardIPDU)instance.IPDU;
+            Parent = frame;
+            Name = pdu.ShortName;
+            ID = frame.ID;
+            BmIdentifier = pdu;
+            Length = (int)Converter.ConverterHelper.ConvertBitCountToByteCount(((Bus.IIPDU)pdu).PayloadLength_isSet ? ((Bus.IIPDU)pdu).PayloadLength : 0);
+            ContainerPduInfo = Converter.ConverterHelper.CreateContainerPduInfoIfNeeded(pdu) ?? new ContainerPduInfo(null, null);
+            SecuredIPduInfo = Converter.ConverterHelper.CreateSecuredIPduInfoIfNeeded(pdu);
+            Bus.IJ1939TpPg group = pdu.DirectPduParameterGroups?.FirstOrDefault() ?? pdu.J1939TpPgs?.FirstOrDefault();
+            // the direct PDU of a J1939 parameter group carries the signals of the group's service data unit
+            IEnumerable<Bus.ISignalInstance> signals = pdu.SignalInstances?.Count > 0 || group?.Sdus == null ? pdu.SignalInstances
+                : group.Sdus.OfType<Bus.IStandardIPDU>().SelectMany(sdu => sdu.SignalInstances ?? new List<Bus.ISignalInstance>());
+            PhysicalSignals = (signals ?? new List<Bus.ISignalInstance>())
+                .Where(s => s.Signal is Bus.IISignal)
+                .Select(s => (IPhysicalSignal)new PhysicalSignal(s)).ToList();
+            if (group != null && protocol == ProtocolType.Can)
+            {
+                ProtocolType = ProtocolType.CanJ1939;
+                ConnectionInfo = J1939Helper.CreateJ1939Information(group, Length);
+            }
+            else
+            {
+                ProtocolType = protocol;
+            }
+        }
+
+        public object Parent { get; }
+
+        public string Name { get; }
+
+        public uint ID { get; }
+
+        public object BmIdentifier { get; }
+
+        public int Length { get; }
+
+        public MessageType MessageType => MessageType.SignalPdu;
+
+        public ulong? SwitchCode => null;
+
+        public Direction Direction => Direction.None;
+
+        public ProtocolType ProtocolType { get; }
+
+        public List<IPhysicalSignal> PhysicalSignals { get; }
+
+        public List<IMessage> SubPDUs { get; } = new List<IMessage>();
+
+        public List<ISignalGroup> SignalGroups { get; } = new List<ISignalGroup>();
+
+        public IEnumerable<IBmFeature> Features { get; } = new List<IBmFeature>();
+
+        public IMultiplexedPduInfo MultiplexedPduInfo => null;
+
+        public IContainerPduInfo ContainerPduInfo { get; }
+
+        public ISecuredIPduInfo SecuredIPduInfo { get; }
+
+        public object ConnectionInfo { get; }
+    }
+
+    /// <summary>A signal of a PDU: its place (start bit, length, byte order), coded type and linear scaling with unit.</summary>
+    public sealed class PhysicalSignal : IPhysicalSignal, ISignalDecodingInfo, ILinearScalingInfo
+    {
+        internal PhysicalSignal(Bus.ISignalInstance instance)
+        {
+            var signal = (Bus.IISignal)instance.Signal;
+            Name = signal.ShortName;
+            SignalStartBit = instance.Layout.StartBitPosition;
+            ByteLayout = instance.Layout.Endianness == Bus.EEndianness.Big ? MessageEndianess.Pritatro : MessageEndianess.Intel;
+            Bus.ICoding coding = signal.Coding;
+            Length = (int)(signal.BitLength_isSet || coding == null || !coding.CodedType_isSet ? signal.BitLength : coding.CodedType.BitLength);
+            MatrixOriginatedDataType = coding != null && coding.CodedType_isSet ? Converter.ConverterHelper.MapDataType(coding.CodedType.BaseDataType) : DataType.Unknown;
+            Bus.ICompuMethod method = coding?.CompuMethods?.FirstOrDefault();
+            double[] numerators = method?.CompuScales?.FirstOrDefault(s => s.CompuNumerators_V?.Length == 2)?.CompuNumerators_V;
+            Offset = numerators?[0] ?? 0;
+            Factor = numerators?[1] ?? 1;
+            Unit = method?.Unit?.DisplayName ?? string.Empty;
+        }
+
+        public string Name { get; }
+
+        public ISignalDecodingInfo DecodingInfo => this;
+
+        public int SignalStartBit { get; }
+
+        public int Length { get; }
+
+        public MessageEndianess ByteLayout { get; }
+
+        public DataType MatrixOriginatedDataType { get; }
+
+        public ILinearScalingInfo MonitoringScalingInfo => this;
+
+        public string Unit { get; }
+
+        public double Offset { get; }
+
+        public double Factor { get; }
+    }
+}
