@@ -58,14 +58,33 @@ public class PluginDecoderTests : IDisposable
     }
 
     [Fact]
-    public void PluginDecoderManager_WithoutAPluginBesideTheProgramHasNoPluginAndMakesNoWrapper()
+    public void PluginDecoderManager_MadeByTheAdaptersStart_WithoutAPluginBesideTheProgramHasNoPluginAndMakesNoWrapper()
     {
-        var manager = new PluginDecoderManagerService(Converter(), log);
-
-        Assert.Same(manager, BusNavigatorServiceProvider.GetService<IPluginDecoderManagerService>());
-        Assert.False(manager.HasPlugin);
-        Assert.Null(manager.CreatePluginWrapper("monitor 1"));
-        Assert.Empty(log.Messages);
+        BusNavigatorServiceProvider.UnregisterService<IPluginDecoderManagerService>();
+        var adapter = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems.Adapter.Instance;
+        Assert.True(adapter.Init(new torneTec.BusNavigator.Internal.Options.BusNavigatorOptionsUpdater()));
+        adapter.InitializationCompleted();
+        try
+        {
+            var manager = Assert.IsType<PluginDecoderManagerService>(BusNavigatorServiceProvider.GetService<IPluginDecoderManagerService>());
+            Assert.False(manager.HasPlugin);
+            Assert.Null(manager.CreatePluginWrapper("monitor 1"));
+            // the frames it would hand a plug-in: identified by the SHA-384 of content and time (96 hex characters)
+            var frame = manager.EthernetFrameDatagramConverter.GetEthernetFrame(new ETHDatagram(new byte[8], 1, 0, 1.0, 0, 0));
+            Assert.Matches("^[0-9A-F]{96}$", frame.UniqueIdentifier);
+        }
+        finally
+        {
+            adapter.DeInit();
+            // what the start registered and DeInit leaves in the locator (as AdapterTests)
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressBarService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressWindowFactory>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.GlobalSettingsService.IGlobalSettingsService>();
+        }
     }
 
     private PluginWrapper<IDatagram> Wrap(DecodingPlugin plugin) => new PluginWrapper<IDatagram>(plugin, Converter(), log);

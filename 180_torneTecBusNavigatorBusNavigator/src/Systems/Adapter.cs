@@ -15,6 +15,7 @@ using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorSer
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.NameResolutionProviderService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.PlatformInfoService;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.PluginDecoderService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.PropertyGridService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ProgressbarService;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ResourceService;
@@ -286,6 +287,7 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems
             _ = new VariableInfoService(ServiceAccess.GetService<IVariablesManagement>());
             this.visualizationService = new VisualizationInfoService();
             _ = new ResourceService();
+            _ = new PluginDecoderManagerService(new EthernetFrameDatagramConverter(new HashGenerator(System.Security.Cryptography.SHA384.Create())), errorMessageService);
 
             var newDataAcquisitionService = new NewDataAcquisitionService();
             // Monitor and logger share one time synchronization provider, so their timestamps come

@@ -4,7 +4,7 @@ using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.LayoutMacroProviderService
 {
     /// <inheritdoc cref="ILayoutGenerationOptionsProvider"/>
-    public class LayoutGenerationOptionsProviderService : ILayoutGenerationOptionsProvider
+    public class LayoutGenerationOptionsProviderService : SelfRegisteringService, ILayoutGenerationOptionsProvider
     {
         /// <inheritdoc cref="ILayoutGenerationOptionsProvider.GatewayLayoutNameMacro"/>
         public string GatewayLayoutNameMacro { get; set; } = string.Empty;
