@@ -9,15 +9,25 @@ using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Accessor
 {
     /// <summary>The access to the bus objects under the BusNavigator's root, and their automation facades.</summary>
-    public sealed class BusAccessManager
+    public sealed class BusAccessManager : torneTec.BusNavigator.Accessor.IBusAccessManager
     {
         private readonly ConditionalWeakTable<IBnObject, BnAutomationObject> facades = new ConditionalWeakTable<IBnObject, BnAutomationObject>();
 
+        /// <summary>Made by the adapter's start: the access manager of the bus objects under its root from now on (issue 133).</summary>
         public BusAccessManager(IBusNavigator root, BnBusNavigator automationRoot)
         {
             Root = root;
             AutomationRoot = automationRoot;
+            torneTec.BusNavigator.BusNavigatorCommonTypes.BusNavigatorServiceProvider.RegisterService<torneTec.BusNavigator.Accessor.IBusAccessManager>(this);
         }
+
+        /// <summary>The accessor of a bus object: its path of names (and kinds) from the top of its tree.</summary>
+        public torneTec.BusNavigator.Accessor.IItemAccessor GetAccessor(object item) => new ItemAccessor(item);
+
+        /// <summary>The accessors of the dragged bus objects of type T (the drag carries them as an array of bus objects).</summary>
+        public System.Collections.Generic.IEnumerable<torneTec.BusNavigator.Accessor.IItemAccessor> GetAccessors<T>(System.Windows.Forms.DataObject data) =>
+            System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.OfType<T>((data?.GetData(typeof(IBnObject[])) as IBnObject[]) ?? new IBnObject[0]),
+                o => (torneTec.BusNavigator.Accessor.IItemAccessor)new ItemAccessor(o)));
 
         public IBusNavigator Root { get; }
 
@@ -25,6 +35,28 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Accessor
 
         /// <summary>The automation facade of a bus object: one per object, made on first request.</summary>
         public object CreateAutomationFacade(IBnObject @object) => facades.GetValue(@object, o => new BnAutomationObject(o, this));
+    }
+
+    /// <summary>The access path to one bus object; objects of one path have one serialization string.</summary>
+    public sealed class ItemAccessor : torneTec.BusNavigator.Accessor.IItemAccessor, torneTec.BusNavigator.Accessor.ISerializationInfo
+    {
+        public ItemAccessor(object item) => Item = item;
+
+        public object Item { get; }
+
+        public string SerializationString
+        {
+            get
+            {
+                var parts = new System.Collections.Generic.List<string>();
+                for (object current = Item; current != null; current = (current as IBnChildObject)?.Parent)
+                {
+                    parts.Insert(0, (current as IBnNamedObject)?.Name ?? current.GetType().Name);
+                }
+
+                return string.Join("/", parts);
+            }
+        }
     }
 
     /// <summary>The BusNavigator's part of the open project: connected while the project is open.</summary>

@@ -38,9 +38,12 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Applic
     public sealed class OperationRequestService : SelfRegisteringService { }
 
     /// <summary>The running application as the BusNavigator reaches it; its layout management is the host's (cleared on DeInit).</summary>
-    public sealed class ApplicationAccessService : SelfRegisteringService
+    public sealed class ApplicationAccessService : SelfRegisteringService, IApplicationAccessProvider
     {
-        public IBnvLayoutManagement LayoutManagement { get; set; }
+        /// <summary>The application's layouts (issue 133: its own until the host sets others).</summary>
+        public IBnvLayoutManagement LayoutManagement { get; set; } = new BnvLayoutManagement();
+
+        public bool LayoutFileExistsInActiveExperiment(string layoutFileName) => (LayoutManagement as BnvLayoutManagement)?.LayoutFileExists(layoutFileName) ?? false;
     }
 }
 

@@ -1,0 +1,79 @@
+using System.Linq;
+using torneTec.BusNavigator.Accessor;
+using torneTec.BusNavigator.Business.Enums;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ApplicationAccessService;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Internal.Options;
+using torneTec.Common.ServiceProviderInterfaces;
+using torneTec.Visualization.DragAndDrop;
+using torneTec.Visualization.Instruments.BusNavigatorInstrument;
+using torneTec.Visualization.Layouter;
+using Xunit;
+
+namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
+{
+    /// <summary>
+    /// The layout generator on the services that 180's adapter start makes (the application's layouts, the name macros of the
+    /// layout generation options, the bus access manager), with the layouter's instrument libraries and drop data extractors
+    /// registered in the application's service provider as the layouter offers them.
+    /// </summary>
+    public sealed class AdapterLayoutTests : System.IDisposable
+    {
+        public AdapterLayoutTests()
+        {
+            // what LayoutGeneratorTests registered of their own
+            BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
+            BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
+            Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
+            Adapter.Instance.InitializationCompleted();
+        }
+
+        public void Dispose()
+        {
+            Adapter.Instance.DeInit();
+            BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
+            BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressBarService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService.IProgressWindowFactory>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.GlobalSettingsService.IGlobalSettingsService>();
+        }
+
+        [Fact]
+        public void GenerateRXView_OnTheAdaptersServices_AddsTheNamedLayoutWhoseInstrumentShowsTheSignalsAndIsLocated()
+        {
+            var libraries = new LibraryManager();
+            libraries.LibraryList.Add(new BusNavigatorInstrumentLibrary());
+            ISpServiceProvider services = new torneTec.Common.ServiceProvider.ServiceProvider();
+            services.RegisterService(libraries, typeof(ILibraryManager).GUID);
+            services.RegisterService(new DropDataExtractorCollection(), typeof(IDropDataExtractorCollection).GUID);
+            Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
+            var hardware = new Hardware { Name = "CAN1", BusType = BusType.CAN, Parent = new BusConfiguration { Name = "Cfg", SystemType = SystemType.SIMULATION } };
+            var message = new CanMessage { Name = "EngineData", Direction = Direction.RX, Parent = new Frame { Name = "F", ID = 0x123, Parent = new Matrix { Name = "Body", Parent = hardware } } };
+            message.PhysicalSignals.Add(new Signal { Name = "Speed" });
+            message.PhysicalSignals.Add(new Signal { Name = "Rpm" });
+
+            var layout = (LayoutDocument)new BusNavigatorLayoutGenerator().GenerateRXView(message);
+
+            var layouts = (BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement;
+            Assert.Equal("CAN1 EngineData RX", Assert.Single(layouts.Layouts).Name);
+            Assert.Same(layouts.Layouts[0], layout);
+            var array = Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(layout.Instruments));
+            Assert.Equal("Bus Instrument", array.Name);
+            var view = Assert.Single(Assert.Single(array.Instruments).Views);
+            Assert.Equal(("CAN RX", "EngineData"), (view.Kind, view.TabName));
+            Assert.Equal(new[] { "Speed", "Rpm" }, view.Rows);
+            Assert.True(Adapter.Instance.ApplicationAccessService.LayoutFileExistsInActiveExperiment("CAN1 EngineData RX.lay"));
+            // the layouts that show the message, found through its accessor
+            var accessor = (ISerializationInfo)BusNavigatorServiceProvider.GetService<IBusAccessManager>().GetAccessor(message);
+            Assert.Equal("Cfg/CAN1/Body/F/EngineData", accessor.SerializationString);
+            Assert.Same(layout, Assert.Single(layouts.GetLayoutsByAccessor(accessor)));
+        }
+    }
+}
