@@ -68,7 +68,14 @@ public sealed class ApplicationBuildTests : IDisposable
     {
         BuilderCore.FindInstance().OutputMethod = previousOutput;
         torneTec.Veos.Libraries.VeosCore.MessageHandling.MessageHandler.Clear();
-        host.GetPart<PlayerApplicationControllerPart>().OsaFileController.Close();
+        // The player closes no application with unsaved changes (a build adds its processes): saved, it closes and
+        // stops watching its file, whose watcher would otherwise close the next test's application on the delete below.
+        var files = host.GetPart<PlayerApplicationControllerPart>().OsaFileController;
+        if (((ExecutableApplication)files.ExecutableApplication)?.IsDirty == true)
+        {
+            files.Save();
+        }
+        files.Close();
         host.ShutdownAll();
         Directory.Delete(root, true);
     }

@@ -270,11 +270,11 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                     return;
                 }
 
-                // LastAccess is included, so merely reading the file can also raise Changed and a
-                // reload prompt.
+                // LastAccess is left out: merely reading the file (the player's own download does)
+                // is no change and must not raise Changed and a reload.
                 this.fileWatcher = new FileSystemWatcher(this.directory.FullName)
                 {
-                    NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.LastWrite | NotifyFilters.LastAccess,
+                    NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.LastWrite,
                     Filter = this.file.Name
                 };
                 this.fileWatcher.Changed += this.OnChanged;
