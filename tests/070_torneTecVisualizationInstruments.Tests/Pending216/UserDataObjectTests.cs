@@ -74,23 +74,39 @@ public class UserDataObjectTests
     [Fact]
     public void EditVisualizationOptions_SaveChangesWritesToInstrumentationAndVariableOptions()
     {
-        var instrumentation = new Instrumentation();
-        ServiceAccess.RegisterService<IInstrumentationProperties>(instrumentation);
-        Host(new MemorySettings());
+        // The frame's user settings (the program's INI file) and the instrumentation options that ControlDesk's start registers.
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "i131-070-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder);
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "ControlDesk.ini"), string.Empty);
+        var frameSettings = new EnvironmentAccessor(System.IO.Path.Combine(folder, "ControlDesk.exe"));
+        ServiceAccess.RegisterService<IReadSettings>(frameSettings.ReadSettings);
+        ServiceAccess.RegisterService<IWriteSettings>(frameSettings.WriteSettings);
+        ServiceAccess.RegisterService<IOptionsPageRequest>(new OptionsDialog());
+        new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
+            new[] { typeof(InstrumentationProperties).Assembly })).RegisterServices();
         // The variable access manager's start registers its options (under the GUID of their interface).
         var manager = new VariableAccessManager();
         manager.Initialize(null, "ControlDesk", "en");
         try
         {
-            var page = new VisualizationOptions { ImportKeyBasedConnections = true, RemoveUnusedSignalsFromConfiguration = true };
+            var page = new VisualizationOptions { ImportKeyBasedConnections = true, AskOverwriteLayoutsWithSameName = false, RemoveUnusedSignalsFromConfiguration = true };
             page.SaveChanges();
-            Assert.True(instrumentation.ImportKeyBasedConnections);
+            Assert.True(ServiceAccess.GetService<IInstrumentationProperties>().ImportKeyBasedConnections);
             Assert.True(VariableAccessOptions.Instance.AutoremoveUnusedSignals);
             Assert.False(page.IsModified);
+            // Kept in the frame's settings: the page opened next shows them, and so do the options of the next start.
+            Assert.Contains("ImportKeyBasedConnections=1", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "ControlDesk.ini")));
+            var next = new VisualizationOptions();
+            Assert.True(next.ImportKeyBasedConnections);
+            Assert.False(next.AskOverwriteLayoutsWithSameName);
+            ServiceAccess.RegisterService<IReadSettings>(frameSettings.ReadSettings);
+            Assert.True(new InstrumentationProperties().ImportKeyBasedConnections);
         }
         finally
         {
             manager.UnInitialize();
+            ServiceAccess.UnregisterService<IInstrumentationProperties>();
+            System.IO.Directory.Delete(folder, true);
         }
     }
 }
