@@ -52,6 +52,7 @@ namespace torneTec.Common.FrameComponent
             }
 
             Export<torneTec.Common.Configuration.IEnvironmentAccessor2>(new torneTec.Common.Configuration.EnvironmentAccessor(program));
+            Export<torneTec.Common.FeatureManager.IDSFeatureManager>(new torneTec.Common.FeatureManager.DSFeatureManager());
         }
 
         public event EventHandler IsVisibleChanged;

@@ -33,7 +33,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>
         /// Offers the frame's services on the components' sites (those the caller did not export already): context menus,
         /// progress windows, help, the user settings (those of the given environment, else ControlDesk.ini in the settings
-        /// folder), the project manager and the platform management.
+        /// folder) and that environment, the feature manager, the project manager and the platform management.
         /// </summary>
         public void PublishHostServices(IComponentServices services, IEnvironmentAccessor2 environment = null)
         {
@@ -43,6 +43,8 @@ namespace ControlDeskFrame.Stub
             Offer<IHelpDesk>(services, new HelpDeskAccess(Name, 0, 0));
             Offer<IReadSettings>(services, settings.ReadSettings);
             Offer<IWriteSettings>(services, settings.WriteSettings);
+            Offer<IEnvironmentAccessor2>(services, settings);
+            Offer<torneTec.Common.FeatureManager.IDSFeatureManager>(services, new torneTec.Common.FeatureManager.DSFeatureManager());
             Offer<IDSProjectManager>(services, new ModelDeskProjectManager(ProjectRoot));
             Offer<IExperimentPlatformAccess>(services, PlatformManagement);
             Offer<IPlatformNameProvider>(services, PlatformManagement);

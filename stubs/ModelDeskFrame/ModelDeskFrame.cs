@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its undo service, its help, its Python execution contexts and the local settings of the project as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its feature manager, its undo service, its help, its Python execution contexts and the local settings of the project as services.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -109,6 +109,7 @@ namespace ModelDeskFrame.Stub
             this.Register<IMNXModelDeskComponentAccess>(this);
             this.Register<torneTec.ScenarioManagement.ScenarioAccess.Data.AliasSupport.Interfaces.IPropertyReferenceEditor>(new ElementEditor());
             this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
+            this.Register<torneTec.Common.FeatureManager.IDSFeatureManager>(new torneTec.Common.FeatureManager.DSFeatureManager());
             this.Register<IUndoManager>(new UndoManager());
             this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
             this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);

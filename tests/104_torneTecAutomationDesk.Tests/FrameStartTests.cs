@@ -99,6 +99,20 @@ namespace torneTec.AutomationDesk.Tests
             Assert.DoesNotContain("153 Disconnect", log);
         }
 
+        [Fact]
+        public void TheFrameHandsItsFeatureManagerToTheComponents_WhoseFeatureCheckStopsAtTheRefusedLicence()
+        {
+            var frame = new FrameComponentHost("AutomationDesk", "1.0", dir, new string[0]);
+            var ui = new Component("153", new List<string>());
+            frame.Start(new[] { ui });
+
+            // As 153's UserInterfaceClass does on its site, then before its commands run (CheckFeature).
+            var features = new torneTec.AutomationDesk.Features.Manager();
+            features.Initialize(ui.Site.Services.TryGetExport<torneTec.Common.FeatureManager.IDSFeatureManager>(), false);
+            var refused = Assert.Throws<Exception>(() => features.CheckFeature());
+            Assert.Equal("The feature 'ADD_STANDARD' is not enabled for AutomationDesk.", refused.Message);
+        }
+
         private sealed class Component : IFrameComponent
         {
             private readonly string name;
@@ -118,6 +132,8 @@ namespace torneTec.AutomationDesk.Tests
             public bool CancelShutdown { get; set; }
 
             public Component ConnectedTo { get; private set; }
+
+            public IFrameComponentSite Site => site;
 
             public void SetSite(IFrameComponentSite site)
             {
