@@ -1,6 +1,6 @@
 // Added by issue 131: the options of the instrumentation (layouts), which 070's options page reads and sets: kept in the
 // frame's user settings (IReadSettings/IWriteSettings of the application's registry, section InstrumentationProperties).
-// ControlDesk's start registers it (StartUp below).
+// ControlDesk's start registers it (InstrumentationPropertiesStartUp below).
 namespace torneTec.ControlDesk.Options
 {
     using System.Collections.Generic;
@@ -59,7 +59,7 @@ namespace torneTec.ControlDesk.Options
     }
 
     /// <summary>The options' part of ControlDesk's start: the instrumentation options in the application's registry.</summary>
-    public class StartUp : IStartup
+    public class InstrumentationPropertiesStartUp : IStartup
     {
         public void OnStarting(IStartupPhases startupPhases) =>
             startupPhases.RegisterServices.AddCallback(_ => ServiceAccess.RegisterService<IInstrumentationProperties>(new InstrumentationProperties()));

@@ -90,6 +90,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 typeof(torneTec.Common.MeasurementConfiguration.StartUp).Assembly,
                 typeof(torneTec.Common.MeasureDataManagement.StartUp).Assembly,
                 typeof(TimePlotterInstrument).Assembly,
+                typeof(LayouterMessageHandler).Assembly,
             }));
             IServiceProvider services = starter.RegisterServices();
             ServiceAccess.RegisterService<IServiceProvider>(services);   // as 015's App.OnStartup

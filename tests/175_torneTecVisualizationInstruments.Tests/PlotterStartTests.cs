@@ -172,6 +172,18 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Assert.Equal(7, x.Max);
         }
 
+        [Fact]
+        public void SettingTheScalingModeOfAnXAxis_IsReportedInTheMessageWindowAsDeprecated()
+        {
+            LiveCurveTests.StartProgram();
+            IViPlotter2XAxis x = ((IViPlotter2Instrument)PlaceTimePlotter()).ActivePlot.XAxes.Item(0);
+            torneTec.Common.MessageHandler.MessageDialogService.Clear();
+
+            x.ScalingMode = torneTec.Common.Automation.Enums.Plotter2ScalingModeConstants.Automatic;
+
+            Assert.IsType<torneTec.Visualization.Messages.ScalingModeXAxisDeprecatedWarning>(Assert.Single(torneTec.Common.MessageHandler.MessageDialogService.Messages));
+        }
+
         /// <summary>The value-store adapter of a signal of a placed time plotter (a signal over time reads its store through it).</summary>
         private static ValueStoreAdapter SignalAdapter()
         {
