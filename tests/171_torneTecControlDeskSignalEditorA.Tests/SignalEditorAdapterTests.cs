@@ -32,7 +32,8 @@ public sealed class ControlDeskWithSignalEditor : IDisposable
 {
     public ControlDeskWithSignalEditor()
     {
-        var starter = new Starter(Starter.FindStartups(new[] { typeof(ControlDeskWithSignalEditor).Assembly }));
+        // The program's parts: the test's own, and the measurement configuration's (the notice of connection changes).
+        var starter = new Starter(Starter.FindStartups(new[] { typeof(ControlDeskWithSignalEditor).Assembly, typeof(torneTec.Common.MeasurementConfiguration.ConnectionModifications).Assembly }));
         ServiceAccess.RegisterService<IServiceProvider>(starter.RegisterServices());
         ServiceAccess.RegisterService<IPlatformNameProvider>(Fake.Of<IPlatformNameProvider>());
         ServiceAccess.RegisterService<IExperimentPlatformAccess>(Fake.Of<IExperimentPlatformAccess>());
@@ -44,7 +45,6 @@ public sealed class ControlDeskWithSignalEditor : IDisposable
             ("GetActiveProject", Fake.Of<IDSProject5>(("GetActiveExperiment", experiment)))));
         // The variable access manager: a dragged data object carries the variables put in DraggedVariables; their accessors
         // answer a request with the recorded values put in RecordedValues (time stamps in the first row).
-        ServiceAccess.RegisterService<IConnectionModificationNotifier>(Fake.Of<IConnectionModificationNotifier>());
         ServiceAccess.RegisterService<IVaVariableAccessManager>(Fake.Of<IVaVariableAccessManager>(
             ("GetVariableDataObject", new Func<object[], object>(args => Fake.Of<IVaVariableDataObject>(("VariableInfos", Fake.Of<IVaVariableInfos>(
                 ("Count", this.DraggedVariables.Count), ("GetEnumerator", new Func<object[], object>(a => this.DraggedVariables.GetEnumerator()))))))),
@@ -330,14 +330,21 @@ public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEdito
         this.controlDesk.RecordedValues = new double[,] { { 0.0, 0.1, 0.2 }, { 5.0, 6.0, 7.5 } };
         var adapter = (SignalEditorAdapter)ServiceAccess.GetService<ISignalEditorAdapter>();
         var dataObject = new System.Windows.Forms.DataObject("Variables", new object());
+        var completed = new List<ConnectionModificationType>();
+        var connections = (torneTec.Common.MeasurementConfiguration.ConnectionModifications)ServiceAccess.GetService<IConnectionModificationNotifier>();
+        connections.ModificationCompleted += completed.Add;
 
         Assert.Equal(DragDataTypes.Value, adapter.GetDragDataType(dataObject));
         ISignalDataItem item = adapter.GetDragData(dataObject).Single();
+        connections.ModificationCompleted -= completed.Add;
 
         item.GetSignalValue(out double[] time, out double[] values);
         Assert.Equal("Speed", item.Name);
         Assert.Equal(new[] { 0.0, 0.1, 0.2 }, time);
         Assert.Equal(new[] { 5.0, 6.0, 7.5 }, values);
+        // The values were requested over temporary connections, announced to the configuration manager as one batch.
+        Assert.Equal(ConnectionModificationType.TemporaryGridration, Assert.Single(completed));
+        Assert.Empty(connections.Running);
     }
 
     [Theory]
