@@ -84,7 +84,9 @@ namespace ModelDeskFrame.Stub
                 return false;
             }
 
-            this.Open(new Project(projectName), null);
+            var project = new NavigatorProject(projectName, projectRoot);
+            project.ActiveExperiment = (NavigatorExperiment)project.AddExperiment(experimentName);
+            this.Open(project, null);
             this.recent.RemoveAll(r => r.Root == projectRoot && r.Project == projectName && r.Experiment == experimentName);
             this.recent.Insert(0, new RecentEntry
             {
