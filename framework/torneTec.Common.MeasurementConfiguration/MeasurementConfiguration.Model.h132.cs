@@ -9,7 +9,7 @@ namespace torneTec.Common.MeasurementConfiguration
     using System.Linq;
 
     /// <summary>The application's measurement configuration: the platforms of its acquisition.</summary>
-    public class MeasurementConfigurationService : IMeasurementConfigurationAccess, IAcquisition
+    public class MeasurementConfigurationService : IMeasurementConfigurationAccess, IAcquisition, torneTec.Test.ControlDesk.MeasurementConfiguration.IMeasurementConfigurationTestApi
     {
         private readonly List<IPlatform> platforms = new List<IPlatform>();
 

@@ -14,6 +14,8 @@ namespace torneTec.Common.MeasurementConfiguration
             {
                 var configuration = new MeasurementConfigurationService();
                 torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IMeasurementConfigurationAccess), configuration);
+                // Also the measurement configuration's test interface that the automation core's TestAPI command hands out (issue 131).
+                torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.Test.ControlDesk.MeasurementConfiguration.IMeasurementConfigurationTestApi), configuration);
                 services.AddSingleton(configuration).AddSingleton<IMeasurementConfigurationAccess>(configuration);
             });
         }

@@ -8,7 +8,7 @@ using torneTec.ControlDesk.Infrastructure.Startup;
 namespace torneTec.ControlDesk.ProductMode
 {
     /// <summary>Full mode with a licence of the full product, operator mode with one of the operator version only, else unlicensed.</summary>
-    public class ProductModeService : IProductModeService
+    public class ProductModeService : IProductModeService, torneTec.Test.ControlDesk.LicenseInformation.ILicenseInformationTestApi
     {
         private readonly Func<Product, bool> isLicenseAvailable;
 
@@ -43,7 +43,10 @@ namespace torneTec.ControlDesk.ProductMode
     {
         public void OnStarting(IStartupPhases startupPhases)
         {
-            startupPhases.RegisterServices.AddCallback(services => services.AddSingleton<IProductModeService, ProductModeService>());
+            // The service is also the licence information's test interface that the automation core's TestAPI command hands out (issue 131).
+            startupPhases.RegisterServices.AddCallback(services => services.AddSingleton<ProductModeService>()
+                .AddSingleton<IProductModeService>(p => p.GetRequiredService<ProductModeService>())
+                .AddSingleton<torneTec.Test.ControlDesk.LicenseInformation.ILicenseInformationTestApi>(p => p.GetRequiredService<ProductModeService>()));
         }
     }
 }

@@ -6,6 +6,10 @@ using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.Help;
 using torneTec.Common.PlatformServices;
+using torneTec.Common.Types.Utilities;
+using torneTec.Common.UserSettings;
+using torneTec.ControlDesk.Core;
+using torneTec.ControlDesk.ProgressBar;
 using torneTec.ControlDesk.ContextMenu;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.PlatformManagement.LicenseHelperStandIn;
@@ -33,7 +37,8 @@ namespace ControlDeskFrame.Stub
         /// <summary>
         /// Offers the frame's services on the components' sites (those the caller did not export already): context menus,
         /// progress windows, help, the user settings (those of the given environment, else ControlDesk.ini in the settings
-        /// folder), the project manager and the platform management.
+        /// folder), the project manager, the platform management and the user settings manager; in the application's registry
+        /// the operator mode, the progress bar service and the Python add-on runner.
         /// </summary>
         public void PublishHostServices(IComponentServices services, IEnvironmentAccessor2 environment = null)
         {
@@ -48,6 +53,25 @@ namespace ControlDeskFrame.Stub
             Offer<IPlatformNameProvider>(services, PlatformManagement);
             Offer<IPlatformSystemProvider>(services, PlatformManagement);
             Offer<IPlatformManagementCoordinator>(services, PlatformManagement);
+            // The user settings manager over the user's settings folder (the environment's, else the frame's settings folder), the
+            // demos beside the program (issue 131).
+            string settingsFolder = environment?.ApplicationSettingsPath ?? SettingsFolder;
+            Offer<IUserSettingsManager>(services, new UserSettingsManager(settingsFolder,
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Demos"), ProjectRoot));
+            // The frame's services that the automation core (087) asks the application's registry for (issue 131): the operator
+            // mode, the progress bar service and the runner of the user's Python add-ons (the AddOns folder of the user's settings).
+            OfferService<IDSOperatorMode>(new OperatorMode());
+            OfferService<IProgressBarService>(new ProgressBarService());
+            OfferService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>(new CmnDSPyAddOnExecLib.PythonAddOnExecutor(Path.Combine(settingsFolder, "AddOns")));
+        }
+
+        // A service already in the application's registry stays.
+        private static void OfferService<T>(T service) where T : class
+        {
+            if (ServiceAccess.GetService<T>() == null)
+            {
+                ServiceAccess.RegisterService<T>(service);
+            }
         }
 
         // A service the caller exported (also as null: none offered) stays.

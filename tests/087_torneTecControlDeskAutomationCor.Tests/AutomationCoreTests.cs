@@ -37,12 +37,70 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         [Fact]
         public void TheAddOnsAndTheirExecutionContextsGetTheApplicationObject()
         {
-            start.AddOns.Verify(a => a.SetVariable("Application", start.Application));
-            start.AddOns.Verify(a => a.RunAddOns(), Times.Once);
+            // The user's add-on ran on the frame's runner once the application had started.
+            Assert.Equal("ControlDesk", System.IO.File.ReadAllText(System.IO.Path.Combine(start.SettingsFolder, "started.txt")));
 
             var context = ServiceAccess.GetService<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>().CreatExecutionContext();
+            string printed = null;
+            context.ExecuteCode("print(Application.Name)", ref printed);
+            context.Delete();
 
-            Mock.Get(context).Verify(c => c.SetVariable("Application", start.Application));
+            Assert.Equal("ControlDesk", printed.Trim());
+        }
+
+        [Fact]
+        public void TheFacadesOfTheServicesThatTheStartMakesWork()
+        {
+            // The user settings manager the frame offers: exported, reset, imported.
+            string settingsFile = System.IO.Path.Combine(start.UserSettingsFolder, "user.ini");
+            string exported = System.IO.Path.Combine(start.SettingsFolder, "settings.zip");
+            System.IO.File.WriteAllText(settingsFile, "[Frame]\nLayout=Classic\n");
+            IXaUserSettings userSettings = start.Application.UserSettings;
+            try
+            {
+                userSettings.Export(exported);
+                userSettings.Reset();
+                Assert.False(System.IO.File.Exists(settingsFile));
+                userSettings.Import(exported);
+                Assert.Equal("[Frame]\nLayout=Classic\n", System.IO.File.ReadAllText(settingsFile));
+            }
+            finally
+            {
+                System.IO.File.Delete(exported);
+            }
+
+            // The operator mode the frame makes: only the activation's password deactivates it (behind the licence check).
+            FacadeFactory factory = AutomationCoreFrameApplication.Instance.FacadeFactory;
+            IXaOperatorMode operatorMode = factory.CreateOperatorMode();
+            operatorMode.Activate("secret");
+            Assert.Throws<UnauthorizedAccessException>(() => operatorMode.Deactivate("guess"));
+            Assert.True(operatorMode.IsActive);
+            operatorMode.Deactivate("secret");
+            Assert.False(operatorMode.IsActive);
+
+            // The management objects of the parts and the frame are the application's event children, each under its own key.
+            var children = new object[]
+            {
+                factory.CreateMeasureDataManagement(), factory.CreateDiagnosticsManagement(), factory.CreateTimeCursorManagement(),
+                factory.CreateProgressBarManagement(), factory.CreateLayoutManagement(),
+            }.Cast<torneTec.Common.Automation.Events.IEventSourceInformation>().ToList();
+            Assert.All(children, c => Assert.Same(start.Application, c.Parent));
+            Assert.Equal(children.Count, children.Select(c => c.UniqueKey[0]).Distinct().Count());
+            Assert.NotNull(factory.CreateLog());
+
+            // The parts' test interfaces, by name, where internal access is allowed.
+            Environment.SetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed", "1");
+            try
+            {
+                Assert.Same(ServiceAccess.GetService<torneTec.ControlDesk.MeasureDataManagementInterfaces.IMDMAutomationAccess>(), start.Application.Execute("TestAPI", "MeasureDataManagement"));
+                Assert.IsType<torneTec.Common.MeasurementConfiguration.MeasurementConfigurationService>(start.Application.Execute("TestAPI", "MeasurementConfiguration"));
+                Assert.IsType<torneTec.Visualization.Layouter.LayoutDocumentManager>(start.Application.Execute("TestAPI", "Instrumentation"));
+                Assert.IsType<torneTec.ControlDesk.ProductMode.ProductModeService>(start.Application.Execute("TestAPI", "LicenseInformation"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed", null);
+            }
         }
 
         [Fact]

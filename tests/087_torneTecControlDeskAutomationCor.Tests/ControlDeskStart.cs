@@ -35,46 +35,40 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ProjectManager.As<IConnectionPointContainer>().Setup(c => c.FindConnectionPoint(ref It.Ref<Guid>.IsAny, out point));
             Register<IDSProjectManager>(ProjectManager.Object);
 
-            // The sequence controller as ControlDesk's start makes it (its part's IStartup).
-            new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
-                new[] { typeof(torneTec.ControlDeskSequenceController.SequenceController).Assembly })).RegisterServices();
+            // The parts as ControlDesk's start (015) runs them (their IStartup): the sequence controller, the product mode (the
+            // refusing licence leaves it unlicensed), the measurement configuration, the layouter (layout documents, time
+            // cursor), the diagnostics management and the measurement data management (issue 131).
+            IServiceProvider provider = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
+                new[]
+                {
+                    typeof(torneTec.ControlDeskSequenceController.SequenceController).Assembly, typeof(ProductModeService).Assembly,
+                    typeof(torneTec.Common.MeasurementConfiguration.MeasurementConfigurationService).Assembly,
+                    typeof(torneTec.Visualization.Layouter.LayoutDocumentManager).Assembly,
+                    typeof(torneTec.ControlDesk.DiagnosticsManagement.DiagnosticsManagementComponent).Assembly,
+                    typeof(torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.MDMAutomationAccess).Assembly,
+                })).RegisterServices();
             unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
             SequenceController = ServiceAccess.GetService<ISequenceController>();
-
-            AddOns = new Mock<CmnDSPyAddOnExecLib.IExecutePythonAddOns>();
-            AddOns.As<IPythonExecutionContextFactory>().Setup(f => f.CreatExecutionContext()).Returns(() => Mock.Of<IPythonExecutionContext>());
-            Register<CmnDSPyAddOnExecLib.IExecutePythonAddOns>(AddOns.Object);
-            var productMode = new Mock<IProductModeService>();
-            productMode.Setup(p => p.IsUnlicensedModeActive()).Returns(true);
-            Register<IServiceProvider>(new ServiceCollection().AddSingleton(productMode.Object).BuildServiceProvider());
+            Register<IServiceProvider>(provider);
 
             Mocked<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
             Mocked<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>();
-            Mocked<torneTec.ControlDesk.MeasureDataManagementInterfaces.IMDMAutomationAccess>();
             Mocked<torneTec.ControlDesk.Core.IDSMAutomationAccess>();
-            Mocked<torneTec.Common.TimeCursor.ITimeCursorService>();
-            Mocked<torneTec.ControlDesk.ProgressBar.IProgressBarService>();
             Mocked<BusNavigatorComponent.IBusNavigatorComponent>();
             Mocked<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
             Mocked<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
-            Mocked<torneTec.Common.InterfaceDefinitions.DiagnosticInterfacesLib.Interfaces.DiagnosticsManagement.IDiagnosticsManagementComponent>();
-            Mocked<torneTec.ControlDesk.Core.IDSOperatorMode>();
             Mocked<torneTec.ControlDesk.Infrastructure.FeatureFlags.IFeatureFlagService>();
-            Mocked<torneTec.Test.ControlDesk.MeasureDataManagement.IMeasureDataManagementTestApi>();
-            Mocked<torneTec.Test.ControlDesk.MeasurementConfiguration.IMeasurementConfigurationTestApi>();
-            Mocked<torneTec.Test.ControlDesk.Instrumentation.ILayoutGenerationTestApi>();
-            Mocked<torneTec.Test.ControlDesk.LicenseInformation.ILicenseInformationTestApi>();
-            var layouts = new Mock<torneTec.Visualization.Layouter.ILayoutDocumentManager>();
-            layouts.As<torneTec.Common.Automation.Implementation.IAutomationObjectProvider>().Setup(p => p.AutomationObject)
-                .Returns(EventSource<torneTec.ToolAutomation.ControlDeskNG.IXaLayoutManagement>());
-            Register<torneTec.Visualization.Layouter.ILayoutDocumentManager>(layouts.Object);
 
-            Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer() };
-            Frame.ExportedServices[typeof(torneTec.Common.LogViewerComponent.IDsLogViewerComponent)] = Mock.Of<torneTec.Common.LogViewerComponent.IDsLogViewerComponent>();
-            Frame.ExportedServices[typeof(torneTec.Common.UserSettings.IUserSettingsManager)] = Mock.Of<torneTec.Common.UserSettings.IUserSettingsManager>();
-            Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
             SettingsFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "087tests-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(SettingsFolder);
+            // A user's Python add-on, which the frame's add-on runner runs once the application has started.
+            UserSettingsFolder = System.IO.Path.Combine(SettingsFolder, "User");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(UserSettingsFolder, "AddOns"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(UserSettingsFolder, "AddOns", "started.py"),
+                "open(r'" + System.IO.Path.Combine(SettingsFolder, "started.txt") + "', 'w').write(Application.Name)\n");
+            // The frame's services (the user settings manager, the operator mode, the progress bar service, the add-on runner)
+            // and the log viewer, the component of ControlDesk's list (015) that the automation core reads.
+            Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
+            Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
             var environment = new Mock<torneTec.Common.Configuration.IEnvironmentAccessor2>();
             environment.Setup(e => e.ApplicationSettingsPath).Returns(SettingsFolder);
             Frame.ExportedServices[typeof(torneTec.Common.Configuration.IEnvironmentAccessor2)] = environment.Object;
@@ -96,7 +90,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             });
             Frame.ExportedServices[typeof(IPythonInterpreterComponent)] = Interpreter.Object;
 
-            Frame.Start();
+            Frame.Start(new torneTec.Common.LogViewerComponent.LogViewerFrameComponent());
             Application = (XaApplication)InterpreterObjects["Application"];
         }
 
@@ -105,10 +99,10 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         /// <summary>The application settings folder of this run (the user's event configuration lies there).</summary>
         public string SettingsFolder { get; }
 
-        public Mock<IDSProjectManager6> ProjectManager { get; }
+        /// <summary>The frame's user settings folder of this run (beneath the settings folder; the user's add-ons lie there).</summary>
+        public string UserSettingsFolder { get; }
 
-        /// <summary>The runner of the Python add-ons.</summary>
-        public Mock<CmnDSPyAddOnExecLib.IExecutePythonAddOns> AddOns { get; }
+        public Mock<IDSProjectManager6> ProjectManager { get; }
 
         public ISequenceController SequenceController { get; }
 
@@ -132,6 +126,16 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             Frame.Shutdown();
             Session.Stop();
             unregister.ForEach(u => u());
+            // The services that the parts and the frame registered at the start.
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.MeasureDataManagementInterfaces.IMDMAutomationAccess>();
+            ServiceAccess.UnregisterService<torneTec.Test.ControlDesk.MeasureDataManagement.IMeasureDataManagementTestApi>();
+            ServiceAccess.UnregisterService<torneTec.Common.InterfaceDefinitions.DiagnosticInterfacesLib.Interfaces.DiagnosticsManagement.IDiagnosticsManagementComponent>();
+            ServiceAccess.UnregisterService<torneTec.Visualization.Layouter.ILayoutDocumentManager>();
+            ServiceAccess.UnregisterService<torneTec.Test.ControlDesk.Instrumentation.ILayoutGenerationTestApi>();
+            ServiceAccess.UnregisterService<torneTec.Common.TimeCursor.ITimeCursorService>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.Core.IDSOperatorMode>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.ProgressBar.IProgressBarService>();
+            ServiceAccess.UnregisterService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>();
             // The services the automation core registered at its start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.AutomationServices.IFilesProvider>();
             ServiceAccess.UnregisterService<IPythonExecutionContextFactory>();

@@ -1,0 +1,47 @@
+// Added by issue 131: the layouter's manager of layout documents and its part of ControlDesk's start. The start makes the manager
+// (ILayoutDocumentManager, whose automation object is the layout management that the automation core 087 connects; also the
+// layout generation's test interface that 087's TestAPI command hands out) and the instruments' time cursor service
+// (torneTec.Common.TimeCursor), both in the application's registry, where the automation core reads them.
+using Microsoft.Extensions.DependencyInjection;
+using torneTec.Common.Automation.Events;
+using torneTec.Common.Automation.Implementation;
+using torneTec.Common.TimeCursor;
+using torneTec.Common.Types.Utilities;
+using torneTec.ControlDesk.Infrastructure.Startup;
+using torneTec.Test.ControlDesk.Instrumentation;
+using torneTec.ToolAutomation.ControlDeskNG;
+
+namespace torneTec.Visualization.Layouter
+{
+    public sealed class LayoutDocumentManager : ILayoutDocumentManager, ILayoutGenerationTestApi, IAutomationObjectProvider
+    {
+        public object AutomationObject { get; } = new LayoutManagement();
+
+        /// <summary>The layout documents are no automation objects of the manager's own.</summary>
+        public object GetAutomationObject(object internalObject) => null;
+
+        private sealed class LayoutManagement : EventSourceLeaf, IXaLayoutManagement
+        {
+            public LayoutManagement()
+                : base("LayoutManagement")
+            {
+            }
+        }
+    }
+
+    public class StartUp : IStartup
+    {
+        public void OnStarting(IStartupPhases startupPhases)
+        {
+            startupPhases.RegisterServices.AddCallback(services =>
+            {
+                var layouts = new LayoutDocumentManager();
+                var timeCursor = new TimeCursorService();
+                ServiceAccess.RegisterService<ILayoutDocumentManager>(layouts);
+                ServiceAccess.RegisterService<ILayoutGenerationTestApi>(layouts);
+                ServiceAccess.RegisterService<ITimeCursorService>(timeCursor);
+                services.AddSingleton<ILayoutDocumentManager>(layouts).AddSingleton<ITimeCursorService>(timeCursor);
+            });
+        }
+    }
+}
