@@ -1,7 +1,6 @@
 // Added by issue 131: the progress bar service of ControlDesk's frame, made with the frame's progress windows
 // (stubs/ControlDeskFrame, ControlDeskFrameServices): its automation object, the progress bar management, is connected by the
 // automation core (087, FacadeFactory.CreateProgressBarManagement).
-#if NETFRAMEWORK
 using torneTec.Common.Automation.Events;
 using torneTec.ToolAutomation.ControlDeskNG;
 
@@ -20,4 +19,3 @@ namespace torneTec.ControlDesk.ProgressBar
         }
     }
 }
-#endif

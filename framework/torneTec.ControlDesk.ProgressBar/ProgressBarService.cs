@@ -1,6 +1,5 @@
-// Added by issue 92: the progress bar service as the automation core (087, FacadeFactory) reads it (net48 only: the automation
-// interfaces it hands out are net48 only).
-#if NETFRAMEWORK
+// Added by issue 92: the progress bar service as the automation core (087, FacadeFactory) reads it (since issue 131 also in the
+// net10.0 build, which the program ships).
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.ProgressBar
@@ -11,4 +10,3 @@ namespace torneTec.ControlDesk.ProgressBar
         IXaProgressBarManagement ProgressBarManagementAutomationObject { get; }
     }
 }
-#endif

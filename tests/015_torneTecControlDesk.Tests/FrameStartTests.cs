@@ -23,6 +23,18 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.VOCoordinator;
 using Xunit;
+using torneTec.Common.InterfaceDefinitions.DiagnosticInterfacesLib.Interfaces.DiagnosticsManagement;
+using torneTec.Common.LogViewerComponent;
+using torneTec.Common.PythonInterpreter;
+using torneTec.Common.TimeCursor;
+using torneTec.Common.UserSettings;
+using torneTec.ControlDesk.Core;
+using torneTec.ControlDesk.MeasureDataManagementInterfaces;
+using torneTec.Test.ControlDesk.Instrumentation;
+using torneTec.Test.ControlDesk.LicenseInformation;
+using torneTec.Test.ControlDesk.MeasureDataManagement;
+using torneTec.Test.ControlDesk.MeasurementConfiguration;
+using torneTec.Visualization.Layouter;
 
 // ControlDesk's start as App.OnStartup runs it, over the parts and the component list shipped beside the program (issue 131).
 // The components' own start-up (016, 057, 117, 127, 171, 249, 253) reaches WPF and WinForms, which .NET 10 on Linux lacks:
@@ -47,7 +59,7 @@ public class FrameStartTests : IDisposable
         Assert.Equal(
             new[]
             {
-                "ControlDeskFrameServices", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
+                "ControlDeskFrameServices", "LogViewerFrameComponent", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
                 "HtmlViewComponent", "DataSetManagerComponent", "ControlDeskSignalEditorAdapter", "XILAPIEESPort",
             },
             classes);
@@ -87,6 +99,33 @@ public class FrameStartTests : IDisposable
         {
             ServiceAccess.UnregisterService<IServiceProvider>();
         }
+    }
+
+    [Fact]
+    public void StartAndFrame_MakeTheServicesThatTheAutomationCoreReads()
+    {
+        // 087's FacadeFactory reads these from the application's services and from its site (issue 131); the platform
+        // management component and the BusNavigator component are made by other parts.
+        var starter = new Starter();
+        IServiceProvider provider = starter.RegisterServices();
+        string list = Path.Combine(dir, FrameComponentHost.ComponentListFileName);
+        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(2));
+        var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);
+        frame.Start(list);
+
+        Assert.NotNull(frame.TryGetExport<IDsLogViewerComponent>().AutomationObject);
+        Assert.NotNull(frame.TryGetExport<IUserSettingsManager>());
+        Assert.NotNull(ServiceAccess.GetService<IMDMAutomationAccess>().MeasurementDataManagement);
+        Assert.NotNull(ServiceAccess.GetService<IDiagnosticsManagementComponent>().DiagnosticsManagementAutomation);
+        Assert.NotNull(ServiceAccess.GetService<IProgressBarService>().ProgressBarManagementAutomationObject);
+        Assert.NotNull(ServiceAccess.GetService<IDSOperatorMode>());
+        Assert.NotNull(ServiceAccess.GetService<ILayoutDocumentManager>());
+        Assert.NotNull(ServiceAccess.GetService<ITimeCursorService>());
+        Assert.NotNull(ServiceAccess.GetService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>() as IPythonExecutionContextFactory);
+        Assert.NotNull(ServiceAccess.GetService<IMeasureDataManagementTestApi>());
+        Assert.NotNull(ServiceAccess.GetService<IMeasurementConfigurationTestApi>());
+        Assert.NotNull(ServiceAccess.GetService<ILayoutGenerationTestApi>());
+        Assert.NotNull(provider.GetRequiredService<ILicenseInformationTestApi>());
     }
 
     [Fact]
