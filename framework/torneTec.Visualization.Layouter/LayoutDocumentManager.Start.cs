@@ -29,7 +29,7 @@ namespace torneTec.Visualization.Layouter
         }
     }
 
-    public class StartUp : IStartup
+    public class LayouterStartUp : IStartup
     {
         public void OnStarting(IStartupPhases startupPhases)
         {
