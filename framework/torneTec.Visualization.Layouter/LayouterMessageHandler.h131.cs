@@ -1,11 +1,10 @@
 // Added by issue 131: the message handler the instruments submit their messages to (MessageHandlerAccess.Instance), set by
-// the layouter's part of ControlDesk's start: it hands the instruments' messages (BaseMessage) to the application's message
+// the layouter's part of ControlDesk's start (LayouterStartUp): it hands the instruments' messages (BaseMessage) to the application's message
 // handler (torneTec.Common.MessageHandler), which shows them in the message window and logs them.
 namespace torneTec.Visualization.Layouter
 {
     using System;
     using torneTec.Common.MessageHandler;
-    using torneTec.ControlDesk.Infrastructure.Startup;
 
     public sealed class LayouterMessageHandler : IMessageHandlerAccess
     {
@@ -20,12 +19,5 @@ namespace torneTec.Visualization.Layouter
             handler.DisplayMessages(IntPtr.Zero, (IMessage)message, (IMessage)detailsMessage, caption);
             return message;
         }
-    }
-
-    /// <summary>The layouter's part of ControlDesk's start: the instruments' message handler.</summary>
-    public class LayouterStartUp : IStartup
-    {
-        public void OnStarting(IStartupPhases startupPhases) =>
-            startupPhases.RegisterServices.AddCallback(_ => MessageHandlerAccess.Instance = new LayouterMessageHandler());
     }
 }
