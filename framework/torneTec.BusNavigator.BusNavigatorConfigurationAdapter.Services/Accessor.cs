@@ -62,7 +62,7 @@ namespace torneTec.BusNavigator.BusNavigatorInterfaces.Automation.Internal
     }
 
     /// <summary>The BusNavigator's automation root: its bus configurations and its option settings.</summary>
-    public sealed class BnBusNavigator
+    public sealed class BnBusNavigator : torneTec.ToolAutomation.ControlDesk.IBnBusNavigator
     {
         public BnBusNavigator(IBusNavigator root, BusAccessManager busAccessManager, BnGeneralSettings generalSettings, BnLayoutGenerationSettings layoutGenerationSettings,
             BnCANSettings canSettings, BnLINSettings linSettings, BnEthernetSettings ethernetSettings)

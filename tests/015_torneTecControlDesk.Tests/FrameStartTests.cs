@@ -49,6 +49,7 @@ public class FrameStartTests : IDisposable
             {
                 "ControlDeskFrameServices", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
                 "HtmlViewComponent", "DataSetManagerComponent", "ControlDeskSignalEditorAdapter", "XILAPIEESPort",
+                "BusNavigatorComponent",
             },
             classes);
     }

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Validators;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Data.Model.Bus.Enums;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
-using torneTec.BusNavigator.Internal.Options;
+using torneTec.Common.FrameComponent;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.InterfaceDefinitions.PlatformManagement;
@@ -13,17 +15,28 @@ using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using MonitorServicePlatform = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform;
 
 /// <summary>
-/// The BusNavigator's services as 180's adapter makes them when its host starts it (Init with the options updaters, then
-/// InitializationCompleted, as 180's AdapterTests do), and the feature validators that its monitor, logger and replay service
-/// hands out for a monitor; DeInit, and what the start registered and DeInit leaves in the locator withdrawn, on Dispose.
+/// The BusNavigator's services as ControlDesk's start makes them: its frame loads the components of its list (015's
+/// FrameComponents.txt) — here the frame's services and the BusNavigator component, whose start-up starts 180's adapter (Init
+/// with the options updaters, then InitializationCompleted) —, and the feature validators that the adapter's monitor, logger and
+/// replay service hands out for a monitor; the frame shut down (the adapter's DeInit), and what the start registered and DeInit
+/// leaves in the locator withdrawn, on Dispose.
 /// </summary>
 internal sealed class AdapterStart : IDisposable
 {
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "bnv_frame_" + Guid.NewGuid().ToString("N"));
+
     public AdapterStart()
     {
-        Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
-        Adapter.Instance.InitializationCompleted();
+        Directory.CreateDirectory(folder);
+        string list = Path.Combine(folder, FrameComponentHost.ComponentListFileName);
+        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName))
+            .Where((entry, index) => index == 0 || entry.Contains(".BusNavigator.")));
+        Frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", folder, new string[0]);
+        Frame.Start(list);
     }
+
+    /// <summary>ControlDesk's frame with the components it loaded.</summary>
+    public FrameComponentHost Frame { get; }
 
     /// <summary>The validators of a monitor of the protocol: CAN FD where it is a CAN FD monitor.</summary>
     public (ICanFdFeatureValidator CanFd, IEthernetAdapterFeatureValidator Ethernet) Validators(ProtocolType protocolType = ProtocolType.CanFd)
@@ -46,7 +59,8 @@ internal sealed class AdapterStart : IDisposable
 
     public void Dispose()
     {
-        Adapter.Instance.DeInit();
+        Frame.Shutdown();
+        Directory.Delete(folder, true);
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();

@@ -16,6 +16,7 @@ using torneTec.BusNavigator.Services.GlobalSettingsService;
 using torneTec.BusNavigator.Services.ConfigurationService;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.Automation;
+using torneTec.Common.Types.Utilities;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
 using AutomationBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
@@ -40,31 +41,30 @@ public class AdapterTests : IDisposable
     }
 
     [Fact]
-    public void Adapter_StartedByItsHost_OffersItsServicesFollowsTheProjectAndWithdrawsThemOnDeInit()
+    public void BusNavigatorComponent_LoadedByControlDesksFrame_StartsTheAdapterOffersItsServicesFollowsTheProjectAndWithdrawsThemAtShutdown()
     {
         var adapter = Adapter.Instance;
-        adapter.Parent = new AdaptersManager();
+        using var start = new AdapterStart();
 
-        Assert.True(adapter.Init(new BusNavigatorOptionsUpdater()));
-        adapter.InitializationCompleted();
-        try
-        {
-            Assert.IsType<ErrorMessageService>(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
-            Assert.Same(adapter.ConfigurationService, BusNavigatorServiceProvider.GetService<IConfigurationService>());
-            Assert.Same(adapter.LoggerMonitorReplayService, BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>());
-            Assert.Same(adapter.VisualizationService, BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
-            Assert.Same(adapter.ConfigurationService.Root, adapter.AutomationInstance.Root);
+        // the component, where the automation core reads it, hands out the automation root that the adapter's start made
+        var component = ServiceAccess.GetService<BusNavigatorComponent.IBusNavigatorComponent>();
+        Assert.Same(component, start.Frame.TryGetExport<BusNavigatorComponent.IBusNavigatorComponent>());
+        Assert.Same(adapter.AutomationInstance, component.BusNavigator);
+        Assert.NotNull(adapter.Parent);
+        Assert.NotNull(adapter.ApplicationAccessService);
+        Assert.IsType<ErrorMessageService>(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
+        Assert.Same(adapter.ConfigurationService, BusNavigatorServiceProvider.GetService<IConfigurationService>());
+        Assert.Same(adapter.LoggerMonitorReplayService, BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>());
+        Assert.Same(adapter.VisualizationService, BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
+        Assert.Same(adapter.ConfigurationService.Root, adapter.AutomationInstance.Root);
 
-            EventSourceBase.RaiseProjectAdded(new object());
-            Assert.True(adapter.Project.IsConnected);
-            EventSourceBase.RaiseProjectClosed(new object());
-            Assert.Null(adapter.Project);
-        }
-        finally
-        {
-            Assert.True(adapter.DeInit());
-        }
+        EventSourceBase.RaiseProjectAdded(new object());
+        Assert.True(adapter.Project.IsConnected);
+        EventSourceBase.RaiseProjectClosed(new object());
+        Assert.Null(adapter.Project);
 
+        Assert.True(start.Frame.Shutdown());
+        Assert.Null(ServiceAccess.GetService<BusNavigatorComponent.IBusNavigatorComponent>());
         Assert.Null(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
         Assert.Null(BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
         Assert.Null(adapter.ConfigurationService);
