@@ -48,7 +48,14 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         private static MetaFrame[] AcquireWhile(CANAPIConnectionIdentifier channel, int expected, Action<CanApiReplayInterface> send, IInterfaceFactory factory = null)
         {
             var received = new ConcurrentQueue<SynchronizedFrame>();
+#if NETFRAMEWORK
+            // the platform that 180's monitor and logger access services make for a CAN interface channel of the experiment, the
+            // adapter started by the BusNavigator component of ControlDesk's frame (180 is built for net48 only)
+            using var adapter = new AdapterStart();
+            var daq = new DataAquisition.DataAquisition(adapter.Platform(channel.VendorName, channel.InterfaceName, channel.ChannelIdentifier, channel.SerialNumber), factory ?? new InterfaceFactory());
+#else
             var daq = new DataAquisition.DataAquisition(new PcBusPlatform(channel), factory ?? new InterfaceFactory());
+#endif
             _ = daq.Frames + new ActionBlock<SynchronizedFrame>(received.Enqueue);
             daq.State = AquisitionState.Connected;
             daq.State = AquisitionState.Aquiring;
