@@ -40,7 +40,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);
     }
 
-    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Features.Interfaces.IBusConfiguration
+    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal
     {
         /// <summary>The user data of a base configuration is kept beside its description file under this extension.</summary>
         public const string UserDataExtension = ".bnuserdata";
@@ -66,6 +66,22 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public string PlatformDisplayName { get; private set; }
 
         public bool IsOnline { get; set; }
+
+        /// <summary>The system the configuration runs on, as the experiment shows its platform (the platform's name until renamed).</summary>
+        public string SystemName => PlatformDisplayName ?? PlatformName;
+
+        /// <summary>A configuration loaded from a bus description was built with no RTI MultiMessage blockset: no version.</summary>
+        public bool GetRTICANMMVersion(out int major, out int minor, out int patch, out int build)
+        {
+            major = minor = patch = build = 0;
+            return false;
+        }
+
+        public bool GetRTILINMMVersion(ref int major, ref int minor, out int patch, out int build)
+        {
+            patch = build = 0;
+            return false;
+        }
 
         public BaseConfiguration BaseConfiguration { get; private set; }
 

@@ -1,14 +1,20 @@
 // Added by issue 133: the BusNavigator as ControlDesk's frame loads it (015's FrameComponents.txt). It starts 180's adapter as
 // its host (Init with the options pages' updaters, InitializationCompleted, Parent, DeInit), which makes the BusNavigator's
 // services and registers them in the BusNavigator's service locator, and offers itself as IBusNavigatorComponent where the
-// automation core (087) looks.
+// automation core (087) looks. For each platform of the experiment that the BusNavigator supports it makes the platform's bus
+// manager (180's UltimateBusManagerWrapper, connected: its bus configuration joins the adapter's root) while the platform is there.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Helper;
 using BusNavigatorComponent;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Internal.Options;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.Test.ControlDesk.BusNavigator;
 using torneTec.ToolAutomation.ControlDesk;
 
@@ -17,7 +23,9 @@ namespace torneTec.BusNavigator.Component
     /// <summary>The BusNavigator's frame component: the adapter started with the frame and stopped at its shutdown.</summary>
     public sealed class BusNavigatorComponent : IFrameComponent, IBusNavigatorComponent, IBusNavigatorTestAPI
     {
+        private readonly Dictionary<string, UltimateBusManagerWrapper> busManagers = new Dictionary<string, UltimateBusManagerWrapper>();
         private IFrameComponentSite site;
+        private IExperimentPlatformAccess experiment;
 
         /// <summary>The automation root that the adapter's start made.</summary>
         public IBnBusNavigator BusNavigator => Adapter.Instance.AutomationInstance;
@@ -39,12 +47,57 @@ namespace torneTec.BusNavigator.Component
         {
             Adapter.Instance.Parent = new AdaptersManager();
             Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
+            // the experiment's platforms where the adapter's helpers look for them (the platform management's)
+            experiment = ServiceAccess.GetService<IExperimentPlatformAccess>();
+            if (experiment != null)
+            {
+                experiment.PlatformAdded += OnPlatformAdded;
+                experiment.PlatformRemoving += OnPlatformRemoving;
+                foreach (IPlatformObject platform in experiment.GetPlatforms(ExperimentPlatformAccessScope.All).ToList())
+                {
+                    AddBusManager(platform);
+                }
+            }
+        }
+
+        /// <summary>The bus managers of the experiment's platforms, by platform name.</summary>
+        internal IReadOnlyDictionary<string, UltimateBusManagerWrapper> BusManagers => busManagers;
+
+        private void OnPlatformAdded(object sender, ExperimentPlatformAccessEventArgs e) => AddBusManager(experiment.GetPlatform(e.PlatformName));
+
+        private void OnPlatformRemoving(object sender, ExperimentPlatformAccessEventArgs e) => RemoveBusManager(e.PlatformName);
+
+        private void AddBusManager(IPlatformObject platform)
+        {
+            if (PlatformManagementHelper.IsBusNavigatorCompatibleDevice(platform) && !busManagers.ContainsKey(platform.PoExperimentName))
+            {
+                var busManager = new UltimateBusManagerWrapper(new ExperimentBusPlatform(platform));
+                busManager.Connect();
+                busManagers[platform.PoExperimentName] = busManager;
+            }
+        }
+
+        private void RemoveBusManager(string platformName)
+        {
+            if (platformName != null && busManagers.TryGetValue(platformName, out UltimateBusManagerWrapper busManager))
+            {
+                busManagers.Remove(platformName);
+                busManager.Disconnect();
+            }
         }
 
         private void OnStartupCompleted(object sender, EventArgs e) => Adapter.Instance.InitializationCompleted();
 
         private void OnDisconnect(object sender, EventArgs e)
         {
+            if (experiment != null)
+            {
+                experiment.PlatformAdded -= OnPlatformAdded;
+                experiment.PlatformRemoving -= OnPlatformRemoving;
+                busManagers.Keys.ToList().ForEach(RemoveBusManager);
+                experiment = null;
+            }
+
             Adapter.Instance.DeInit();
             Adapter.Instance.Parent = null;
             ServiceAccess.UnregisterService<IBusNavigatorComponent>();

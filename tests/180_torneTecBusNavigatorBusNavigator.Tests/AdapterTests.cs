@@ -17,6 +17,7 @@ using torneTec.BusNavigator.Services.ConfigurationService;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.Automation;
 using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
 using AutomationBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
@@ -68,6 +69,42 @@ public class AdapterTests : IDisposable
         Assert.Null(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
         Assert.Null(BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
         Assert.Null(adapter.ConfigurationService);
+    }
+
+    [Fact]
+    public void BusNavigatorComponent_MakesTheBusManagerOfEachBusPlatformOfTheExperiment_WhileThePlatformIsThere()
+    {
+        // the experiment's platform management (a host) with a CAN interface; the start's registry gives the loggers
+        var experiment = new LoggingClientTests.Experiment();
+        experiment.Platforms.Add(new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch1", "SN-1"));
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
+        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
+        try
+        {
+            using var start = new AdapterStart();
+            var configurations = Adapter.Instance.ConfigurationService.Root.Configurations;
+
+            var configuration = Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0));
+            Assert.Equal(1, configurations.Count);
+            Assert.Same(experiment.Platforms[0], configuration.Platform);
+            Assert.Equal(torneTec.BusNavigator.Business.Enums.SystemType.CAN, configuration.SystemType);
+            Assert.Equal("CAN 1", ((torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal)configuration).SystemName);
+            Assert.NotNull(configuration.BusConfigurationEvents);
+
+            experiment.Add(new LoggingClientTests.CanInterface("CAN 2", "torneTec", "StandInCan", "Ch2", "SN-1"));
+            Assert.Equal(2, configurations.Count);
+            experiment.Remove("CAN 1");
+            Assert.Equal("CAN 2", Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0)).PlatformName);
+            Assert.Null(configuration.BusConfigurationEvents);
+
+            start.Frame.Shutdown();
+            Assert.Equal(0, configurations.Count);
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
+        }
     }
 
     [Fact]

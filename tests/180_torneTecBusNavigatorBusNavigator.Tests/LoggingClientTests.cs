@@ -191,8 +191,21 @@ public class LoggingClientTests : IDisposable
     internal sealed class Experiment : IExperimentPlatformAccess
     {
         public List<IPlatformObject> Platforms { get; } = new List<IPlatformObject>();
-        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
-        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving;
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded;
+
+        /// <summary>A platform joins the experiment, or leaves it.</summary>
+        public void Add(IPlatformObject platform)
+        {
+            Platforms.Add(platform);
+            PlatformAdded?.Invoke(this, new ExperimentPlatformAccessEventArgs(platform.PoExperimentName));
+        }
+
+        public void Remove(string name)
+        {
+            PlatformRemoving?.Invoke(this, new ExperimentPlatformAccessEventArgs(name));
+            Platforms.Remove(GetPlatform(name));
+        }
         public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsCreated { add { } remove { } }
         public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsDestroying { add { } remove { } }
         public IPlatformObject GetPlatform(string name) => Platforms.FirstOrDefault(p => p.PoExperimentName == name);

@@ -190,7 +190,7 @@ public class UltimateBusManagerWrapperTests : IDisposable
     }
 
     /// <summary>The host's service container: its logging.</summary>
-    private sealed class Services : IServiceProvider
+    internal sealed class Services : IServiceProvider
     {
         public object GetService(Type serviceType) => serviceType == typeof(ILoggerFactory) ? NullLoggerFactory.Instance : null;
     }
