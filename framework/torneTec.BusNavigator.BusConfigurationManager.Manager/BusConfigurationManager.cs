@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using Microsoft.Extensions.Logging;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
+using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
 using torneTec.BusNavigator.Internal;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.BusData.Importer;
@@ -38,6 +39,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>The short names of the imported clusters (the buses of the description).</summary>
         public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);
+
+        /// <summary>The controllers of the configuration: one per bus of the description (issue 133).</summary>
+        public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
     }
 
     public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal
@@ -263,6 +267,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             }
 
             BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
+            var busType = protocols[0] == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : protocols[0] == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
+                : protocols[0] == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can;
+            BaseConfiguration.Controllers = BaseConfiguration.ClusterNames.Select((name, index) => new BusController(this, name, index + 1, busType)).ToList();
             BusConfigurationEvents?.ModifiedStateChanged();
             return true;
         }

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using torneTec.BusNavigator.BusConfigurationManager;
+using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
@@ -104,6 +108,54 @@ public class AdapterTests : IDisposable
         {
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<System.IServiceProvider>();
+        }
+    }
+
+    [Fact]
+    public void LoggerOfAControllerOfThePlatformsBusConfiguration_ActivatedAndStarted_WritesTheFramesOfTheStandInBusToItsFile()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "bnv_logger_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        var experiment = new LoggingClientTests.Experiment();
+        var channel = new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
+        experiment.Platforms.Add(channel);
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
+        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
+        try
+        {
+            using var start = new AdapterStart();
+            // the bus configuration that the component's bus manager made for the platform, its description loaded
+            var configuration = (BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+            string dbc = Path.Combine(folder, "body.dbc");
+            File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n");
+            Assert.True(configuration.LoadBaseDBCConfiguration(dbc, true));
+            BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+            var logging = new Logging(controller, "Logger 1", Path.Combine(folder, "recording.asc"));
+            controller.AddUserObject(logging, UserObject.Logging);
+            var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
+
+            Assert.True(loggers.LoggerActivated(logging));
+            Assert.True(loggers.LoggerStarted(logging));
+            logging.IsLoggingRunning = true;
+            using (var sender = LoggingClientTests.Sender(channel.Identifier))
+            {
+                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x321, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Std, MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
+                Thread.Sleep(500);
+            }
+
+            Assert.True(loggers.LoggerStopped(logging));
+            Assert.True(loggers.LoggerDeactivated(logging));
+            controller.RemoveUserObject(logging, UserObject.Logging);
+            Assert.Empty(controller.UserObjects);
+            string[] lines = new string[0];
+            SpinWait.SpinUntil(() => (lines = LoggingClientTests.FrameLines(logging.LogFileFullPath)).Length == 1, 5000);
+            Assert.Contains(" 321 ", Assert.Single(lines));
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
+            Directory.Delete(folder, true);
         }
     }
 

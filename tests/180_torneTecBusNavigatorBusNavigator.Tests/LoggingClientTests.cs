@@ -98,14 +98,14 @@ public class LoggingClientTests : IDisposable
         Assert.False(File.Exists(logging.HostLoggingOptions.LogFileFullPath));
     }
 
-    private static string[] FrameLines(string file)
+    internal static string[] FrameLines(string file)
     {
         try { return File.ReadAllLines(file).Where(line => line.Contains(" Rx ")).ToArray(); }
         catch (IOException) { return new string[0]; }
     }
 
     /// <summary>A second node on the same stand-in bus that sends frames (125's replay interface).</summary>
-    private static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
+    internal static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
     {
         var wrapper = new CanApiWrapper(new CanApiErrorConverter());
         var facade = new CanApiWrapperFacade(wrapper, identifier);

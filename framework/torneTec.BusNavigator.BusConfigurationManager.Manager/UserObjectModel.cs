@@ -1,0 +1,145 @@
+// The bus objects of a bus configuration that its user objects hang below (added by issue 133): the controllers of the loaded base
+// configuration (one per bus of the description; the bus manager identifies them), and the user objects a controller holds —
+// loggers and replays with their settings — whose addition and removal the user-object model reports to the BusNavigator's
+// monitor, logger and replay service (180's MonitorLoggerReplayService registers itself for that in the locator).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
+using torneTec.BusNavigator.Data.Model.UserObjects.Enums;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
+
+namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
+{
+    /// <summary>A controller of a bus configuration: one bus of its description, on the configuration's platform.</summary>
+    public sealed class BusController : IController, IControllerDetails, IBmIdentifier
+    {
+        private readonly List<IUserObject> userObjects = new List<IUserObject>();
+
+        internal BusController(BusConfigurationManager parent, string name, int uniqueId, BusType busType)
+        {
+            Parent = parent;
+            Name = name;
+            UniqueID = uniqueId;
+            BusType = busType;
+        }
+
+        public string Name { get; }
+
+        public object Parent { get; }
+
+        public int UniqueID { get; }
+
+        public BusType BusType { get; }
+
+        /// <summary>The bus manager identifies its controllers by their identifier.</summary>
+        public object BmIdentifier => UniqueID;
+
+        public IEnumerable<ICommunicationMatrix> CommunicationMatrices => Enumerable.Empty<ICommunicationMatrix>();
+
+        public IReadOnlyList<IUserObject> UserObjects => userObjects;
+
+        /// <summary>Adds a logger or replay below the controller and tells the monitor, logger and replay service.</summary>
+        public void AddUserObject(IUserObject userObject, UserObject type)
+        {
+            userObjects.Add(userObject);
+            BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>()?.UserObjectAdded(userObject, type);
+        }
+
+        public void RemoveUserObject(IUserObject userObject, UserObject type)
+        {
+            if (userObjects.Remove(userObject))
+            {
+                BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>()?.UserObjectRemoved(userObject, type);
+            }
+        }
+    }
+
+    /// <summary>A logger of a controller: its host settings (file, duration, time axis), its filter and its running state.</summary>
+    public sealed class Logging : ILogging, ILoggingState, IHostLoggingOptions, torneTec.BusNavigator.Internal.IMonitoringConfigurationProvider, IMonitoringConfiguration
+    {
+        public Logging(BusController parent, string name, string logFileFullPath)
+        {
+            Parent = parent;
+            Name = name;
+            LogFileFullPath = logFileFullPath;
+            ProtocolType = parent.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+        }
+
+        public string Name { get; }
+
+        public object Parent { get; }
+
+        public ProtocolType ProtocolType { get; set; }
+
+        public bool Enabled { get; set; } = true;
+
+        public bool IsLoggingRunning { get; set; }
+
+        public IHostLoggingOptions HostLoggingOptions => this;
+
+        public bool ContinuousLogging { get; set; }
+
+        /// <summary>Seconds the logger records, where it does not log continuously.</summary>
+        public double Duration { get; set; } = 60;
+
+        public bool EnableBusStatistics { get; set; }
+
+        public string LogFileFullPath { get; set; }
+
+        public bool OverwriteEnabled { get; set; } = true;
+
+        public TimeAxis TimeAxis { get; set; }
+
+        public IMonitoringConfiguration MonitoringConfig => this;
+
+        public IList<IBnMonitoringInfo> MonitoringBlockInfos { get; } = new List<IBnMonitoringInfo>();
+
+        public IList<IBnMonitoringInfo> MonitoringPassInfos { get; } = new List<IBnMonitoringInfo>();
+
+        /// <summary>The interface and channel the logger records from where its platform names none.</summary>
+        public string InterfaceName { get; set; }
+
+        public string ChannelName { get; set; }
+
+        public Tuple<string, string> DataSourceInfo() => Tuple.Create(InterfaceName, ChannelName);
+    }
+
+    /// <summary>A replay of a controller: the log file it plays back, how often or how long, and its running state.</summary>
+    public sealed class Replay : IReplay, IReplayState
+    {
+        public Replay(BusController parent, string name, string logFileFullPath)
+        {
+            Parent = parent;
+            Name = name;
+            LogFileFullPath = logFileFullPath;
+            ProtocolType = parent.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+        }
+
+        public string Name { get; }
+
+        public object Parent { get; }
+
+        public ProtocolType ProtocolType { get; set; }
+
+        public bool Active { get; set; } = true;
+
+        /// <summary>The section of the log file to play (empty: all of it).</summary>
+        public string ActiveSection { get; set; } = string.Empty;
+
+        public double Duration { get; set; }
+
+        public string LogFileFullPath { get; set; }
+
+        public int NumberOfPasses { get; set; } = 1;
+
+        public RepeatType RepeatType { get; set; } = RepeatType.Passes;
+
+        public bool IsReplayRunning { get; set; }
+    }
+}
