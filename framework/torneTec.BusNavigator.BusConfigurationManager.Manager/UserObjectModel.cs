@@ -44,20 +44,35 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
 
         public IReadOnlyList<IUserObject> UserObjects => userObjects;
 
-        /// <summary>Adds a logger or replay below the controller and tells the monitor, logger and replay service.</summary>
+        /// <summary>
+        /// Adds a logger or replay below the controller and tells the monitor, logger and replay service; the configuration tells
+        /// its host of a replay (its replay callbacks).
+        /// </summary>
         public void AddUserObject(IUserObject userObject, UserObject type)
         {
             userObjects.Add(userObject);
             BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>()?.UserObjectAdded(userObject, type);
+            if (type == UserObject.Replay)
+            {
+                _ = ReplayEvents?.AddReplay((IReplay)userObject);
+            }
         }
 
         public void RemoveUserObject(IUserObject userObject, UserObject type)
         {
             if (userObjects.Remove(userObject))
             {
+                if (type == UserObject.Replay)
+                {
+                    _ = ReplayEvents?.RemoveReplay((IReplay)userObject);
+                }
+
                 BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>()?.UserObjectRemoved(userObject, type);
             }
         }
+
+        private torneTec.BusNavigator.Internal.IBusConfigurationReplayEvents ReplayEvents =>
+            ((BusConfigurationManager)Parent).BusConfigurationEvents as torneTec.BusNavigator.Internal.IBusConfigurationReplayEvents;
     }
 
     /// <summary>A logger of a controller: its host settings (file, duration, time axis), its filter and its running state.</summary>

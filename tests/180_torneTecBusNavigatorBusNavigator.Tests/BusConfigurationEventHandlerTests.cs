@@ -8,6 +8,7 @@ using torneTec.BusAccess.Can;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.EventHandlers;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Interfaces;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
@@ -20,6 +21,8 @@ using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.PlatformObjects.Common;
 using torneTec.ProjectExperimentInternalLib5;
 using Xunit;
+using Manager = torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager;
+using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
 using BusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
 using ProtocolType = torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType;
 using RepeatType = torneTec.BusNavigator.Data.Model.UserObjects.Enums.RepeatType;
@@ -56,16 +59,25 @@ public class BusConfigurationEventHandlerTests : IDisposable
     [Theory]
     [InlineData("0.000000 1  123             Rx   d 2 01 64", "0.020000 1  1ABCDx          Tx   d 1 07")]
     [InlineData("0.000000 CANFD   1 Rx 123 1 0 2 2 01 64 0 0 1000 0 0 0 0 0", "0.020000 CANFD   1 Tx 1ABCDx 0 0 1 1 07 0 0 0 0 0 0 0 0")]
-    public void ReplayOfACanInterface_Enabled_PlaysTheFramesOfItsLogFileOntoThePlatformsChannel(string first, string second)
+    public void ReplayOfACanInterface_AddedToAControllerAndEnabled_PlaysTheFramesOfItsLogFileOntoThePlatformsChannel(string first, string second)
     {
+        // the bus configuration that the BusNavigator component's bus manager makes for the CAN interface of the experiment
         var channel = new Platform("CAN 1", PfmPlatformType.DBC, "Ch180r-" + Guid.NewGuid().ToString("N"));
         experiment.Platforms.Add(channel);
-        var replay = new Replay(ProtocolType.Can, Log(first, second), Controller.Create(BusType.Can, true));
-        var handler = new BusConfigurationEventHandler(new InternalPlatform("CAN 1"));
+        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
         int receiver = Receiver(channel);
         try
         {
-            Assert.True(handler.AddReplay(replay));
+            using var start = new AdapterStart();
+            var configuration = (Manager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+            var handler = (BusConfigurationEventHandler)configuration.BusConfigurationEvents;
+            string dbc = Path.Combine(folder, "body.dbc");
+            File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n");
+            Assert.True(configuration.LoadBaseDBCConfiguration(dbc, true));
+            var controller = configuration.BaseConfiguration.Controllers[0];
+            var replay = new torneTec.BusNavigator.BusConfigurationManager.UserObjects.Replay(controller, "Replay 1", Log(first, second));
+
+            controller.AddUserObject(replay, UserObject.Replay);
             Assert.True(handler.ReplayEnabled(replay));
             Assert.True(SpinWait.SpinUntil(() => !handler.IsReplayRunning(replay), 5000));
 
@@ -73,12 +85,13 @@ public class BusConfigurationEventHandlerTests : IDisposable
             Assert.Equal(new[] { 0x123u, 0x1ABCDu }, received.Select(m => m.CanIdentifier));
             Assert.Equal(IdentifierType.Xtd, received[1].CanIdentifierType);
             Assert.Equal(new byte[] { 0x01, 0x64 }, received[0].Data.Take(received[0].DLC));
-            Assert.True(handler.RemoveReplay(replay));
+            controller.RemoveUserObject(replay, UserObject.Replay);
+            Assert.Empty(controller.UserObjects);
             Assert.Empty(logView.Entries);
         }
         finally
         {
-            handler.Disconnect();
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
             Functions.UnregisterChannel(receiver);
         }
     }
