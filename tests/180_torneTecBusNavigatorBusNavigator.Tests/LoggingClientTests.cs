@@ -49,41 +49,8 @@ public class LoggingClientTests : IDisposable
         Directory.Delete(folder, true);
     }
 
-    [Fact]
-    public void LoggerAccessService_ActivatedAndStartedLogger_WritesTheFramesOfTheStandInBusToItsFile()
-    {
-        var interfaceChannel = new CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
-        experiment.Platforms.Add(interfaceChannel);
-        var logging = new Logging(Path.Combine(folder, "recording.asc"), new BusConfiguration("CAN 1"));
-        var service = new LoggerAccessService(null);
-
-        Assert.True(service.LoggerActivated(logging));
-        try
-        {
-            Assert.True(service.LoggerStarted(logging));
-            logging.IsLoggingRunning = true;
-            using (CanApiReplayInterface sender = Sender(interfaceChannel.Identifier))
-            {
-                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x321, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
-                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x1ABCD, CanIdentifierType = IdentifierType.Xtd, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 7 } });
-                Thread.Sleep(500);
-            }
-
-            Assert.True(service.LoggerStopped(logging));
-        }
-        finally
-        {
-            Assert.True(service.LoggerDeactivated(logging));
-        }
-
-        // The writer runs on its own task: the stop ends it.
-        string[] frameLines = new string[0];
-        SpinWait.SpinUntil(() => (frameLines = FrameLines(logging.HostLoggingOptions.LogFileFullPath)).Length == 2, 5000);
-        Assert.Equal(2, frameLines.Length);
-        Assert.Contains(" 321 ", frameLines[0]);
-        Assert.Contains(" 1ABCDx ", frameLines[1]);   // a 29-bit id (125's Extended flag, 181's id format Xl)
-        Assert.Empty(messages.Shown);
-    }
+    // The logger that a controller of a platform's bus configuration holds, activated and started, writes the frames of the
+    // stand-in bus to its file: AdapterTests (through the BusNavigator component, which makes the configuration).
 
     [Fact]
     public void LoggerAccessService_LoggerOnAPlatformOutsideTheExperimentOrNeverActivated_IsRefusedWithAMessage()
