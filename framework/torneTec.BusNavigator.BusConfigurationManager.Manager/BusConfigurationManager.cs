@@ -267,9 +267,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             }
 
             BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
-            var busType = protocols[0] == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : protocols[0] == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
-                : protocols[0] == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can;
-            BaseConfiguration.Controllers = BaseConfiguration.ClusterNames.Select((name, index) => new BusController(this, name, index + 1, busType)).ToList();
+            // one controller per bus (cluster), of the cluster's protocol
+            BaseConfiguration.Controllers = model.GetClusters().Select((cluster, index) => new BusController(this, cluster.ShortName, index + 1,
+                cluster.BusProtocol == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : cluster.BusProtocol == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
+                : cluster.BusProtocol == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can)).ToList();
             BusConfigurationEvents?.ModifiedStateChanged();
             return true;
         }
