@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using Microsoft.Extensions.Logging;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
+using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
 using torneTec.BusNavigator.Internal;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.BusData.Importer;
@@ -42,9 +43,12 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>The short names of the imported clusters (the buses of the description).</summary>
         public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);
+
+        /// <summary>The controllers of the configuration: one per bus of the description (issue 133).</summary>
+        public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
     }
 
-    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Features.Interfaces.IBusConfiguration
+    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal
     {
         /// <summary>The user data of a base configuration is kept beside its description file under this extension.</summary>
         public const string UserDataExtension = ".bnuserdata";
@@ -70,6 +74,22 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public string PlatformDisplayName { get; private set; }
 
         public bool IsOnline { get; set; }
+
+        /// <summary>The system the configuration runs on, as the experiment shows its platform (the platform's name until renamed).</summary>
+        public string SystemName => PlatformDisplayName ?? PlatformName;
+
+        /// <summary>A configuration loaded from a bus description was built with no RTI MultiMessage blockset: no version.</summary>
+        public bool GetRTICANMMVersion(out int major, out int minor, out int patch, out int build)
+        {
+            major = minor = patch = build = 0;
+            return false;
+        }
+
+        public bool GetRTILINMMVersion(ref int major, ref int minor, out int patch, out int build)
+        {
+            patch = build = 0;
+            return false;
+        }
 
         public BaseConfiguration BaseConfiguration { get; private set; }
 
@@ -251,6 +271,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             }
 
             BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
+            // one controller per bus (cluster), of the cluster's protocol
+            BaseConfiguration.Controllers = model.GetClusters().Select((cluster, index) => new BusController(this, cluster.ShortName, index + 1,
+                cluster.BusProtocol == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : cluster.BusProtocol == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
+                : cluster.BusProtocol == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can)).ToList();
             BusConfigurationEvents?.ModifiedStateChanged();
             return true;
         }

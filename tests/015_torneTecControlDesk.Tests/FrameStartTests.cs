@@ -61,6 +61,7 @@ public class FrameStartTests : IDisposable
             {
                 "ControlDeskFrameServices", "LogViewerFrameComponent", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
                 "HtmlViewComponent", "DataSetManagerComponent", "ControlDeskSignalEditorAdapter", "XILAPIEESPort",
+                "BusNavigatorComponent",
             },
             classes);
     }

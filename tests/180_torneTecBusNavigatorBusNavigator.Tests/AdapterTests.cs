@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using torneTec.BusNavigator.BusConfigurationManager;
+using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
@@ -16,6 +20,8 @@ using torneTec.BusNavigator.Services.GlobalSettingsService;
 using torneTec.BusNavigator.Services.ConfigurationService;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.Automation;
+using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
 using AutomationBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
@@ -40,34 +46,117 @@ public class AdapterTests : IDisposable
     }
 
     [Fact]
-    public void Adapter_StartedByItsHost_OffersItsServicesFollowsTheProjectAndWithdrawsThemOnDeInit()
+    public void BusNavigatorComponent_LoadedByControlDesksFrame_StartsTheAdapterOffersItsServicesFollowsTheProjectAndWithdrawsThemAtShutdown()
     {
         var adapter = Adapter.Instance;
-        adapter.Parent = new AdaptersManager();
+        using var start = new AdapterStart();
 
-        Assert.True(adapter.Init(new BusNavigatorOptionsUpdater()));
-        adapter.InitializationCompleted();
-        try
-        {
-            Assert.IsType<ErrorMessageService>(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
-            Assert.Same(adapter.ConfigurationService, BusNavigatorServiceProvider.GetService<IConfigurationService>());
-            Assert.Same(adapter.LoggerMonitorReplayService, BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>());
-            Assert.Same(adapter.VisualizationService, BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
-            Assert.Same(adapter.ConfigurationService.Root, adapter.AutomationInstance.Root);
+        // the component, where the automation core reads it, hands out the automation root that the adapter's start made
+        var component = ServiceAccess.GetService<BusNavigatorComponent.IBusNavigatorComponent>();
+        Assert.Same(component, start.Frame.TryGetExport<BusNavigatorComponent.IBusNavigatorComponent>());
+        Assert.Same(adapter.AutomationInstance, component.BusNavigator);
+        Assert.NotNull(adapter.Parent);
+        Assert.NotNull(adapter.ApplicationAccessService);
+        Assert.IsType<ErrorMessageService>(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
+        Assert.Same(adapter.ConfigurationService, BusNavigatorServiceProvider.GetService<IConfigurationService>());
+        Assert.Same(adapter.LoggerMonitorReplayService, BusNavigatorServiceProvider.GetService<ILoggerMonitorReplayService>());
+        Assert.Same(adapter.VisualizationService, BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
+        Assert.Same(adapter.ConfigurationService.Root, adapter.AutomationInstance.Root);
 
-            EventSourceBase.RaiseProjectAdded(new object());
-            Assert.True(adapter.Project.IsConnected);
-            EventSourceBase.RaiseProjectClosed(new object());
-            Assert.Null(adapter.Project);
-        }
-        finally
-        {
-            Assert.True(adapter.DeInit());
-        }
+        EventSourceBase.RaiseProjectAdded(new object());
+        Assert.True(adapter.Project.IsConnected);
+        EventSourceBase.RaiseProjectClosed(new object());
+        Assert.Null(adapter.Project);
 
+        Assert.True(start.Frame.Shutdown());
+        Assert.Null(ServiceAccess.GetService<BusNavigatorComponent.IBusNavigatorComponent>());
         Assert.Null(BusNavigatorServiceProvider.GetService<IErrorMessageService>());
         Assert.Null(BusNavigatorServiceProvider.GetService<IVisualizationInfoService>());
         Assert.Null(adapter.ConfigurationService);
+    }
+
+    [Fact]
+    public void BusNavigatorComponent_MakesTheBusManagerOfEachBusPlatformOfTheExperiment_WhileThePlatformIsThere()
+    {
+        // the experiment's platform management (a host) with a CAN interface; the start's registry gives the loggers
+        var experiment = new LoggingClientTests.Experiment();
+        experiment.Platforms.Add(new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch1", "SN-1"));
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
+        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
+        try
+        {
+            using var start = new AdapterStart();
+            var configurations = Adapter.Instance.ConfigurationService.Root.Configurations;
+
+            var configuration = Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0));
+            Assert.Equal(1, configurations.Count);
+            Assert.Same(experiment.Platforms[0], configuration.Platform);
+            Assert.Equal(torneTec.BusNavigator.Business.Enums.SystemType.CAN, configuration.SystemType);
+            Assert.Equal("CAN 1", ((torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal)configuration).SystemName);
+            Assert.NotNull(configuration.BusConfigurationEvents);
+
+            experiment.Add(new LoggingClientTests.CanInterface("CAN 2", "torneTec", "StandInCan", "Ch2", "SN-1"));
+            Assert.Equal(2, configurations.Count);
+            experiment.Remove("CAN 1");
+            Assert.Equal("CAN 2", Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0)).PlatformName);
+            Assert.Null(configuration.BusConfigurationEvents);
+
+            start.Frame.Shutdown();
+            Assert.Equal(0, configurations.Count);
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
+        }
+    }
+
+    [Fact]
+    public void LoggerOfAControllerOfThePlatformsBusConfiguration_ActivatedAndStarted_WritesTheFramesOfTheStandInBusToItsFile()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "bnv_logger_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        var experiment = new LoggingClientTests.Experiment();
+        var channel = new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
+        experiment.Platforms.Add(channel);
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
+        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
+        try
+        {
+            using var start = new AdapterStart();
+            // the bus configuration that the component's bus manager made for the platform, its description loaded
+            var configuration = (BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+            string dbc = Path.Combine(folder, "body.dbc");
+            File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n");
+            Assert.True(configuration.LoadBaseDBCConfiguration(dbc, true));
+            BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+            var logging = new Logging(controller, "Logger 1", Path.Combine(folder, "recording.asc"));
+            controller.AddUserObject(logging, UserObject.Logging);
+            var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
+
+            Assert.True(loggers.LoggerActivated(logging));
+            Assert.True(loggers.LoggerStarted(logging));
+            logging.IsLoggingRunning = true;
+            using (var sender = LoggingClientTests.Sender(channel.Identifier))
+            {
+                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x321, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Std, MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
+                Thread.Sleep(500);
+            }
+
+            Assert.True(loggers.LoggerStopped(logging));
+            Assert.True(loggers.LoggerDeactivated(logging));
+            controller.RemoveUserObject(logging, UserObject.Logging);
+            Assert.Empty(controller.UserObjects);
+            string[] lines = new string[0];
+            SpinWait.SpinUntil(() => (lines = LoggingClientTests.FrameLines(logging.LogFileFullPath)).Length == 1, 5000);
+            Assert.Contains(" 321 ", Assert.Single(lines));
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
+            Directory.Delete(folder, true);
+        }
     }
 
     [Fact]

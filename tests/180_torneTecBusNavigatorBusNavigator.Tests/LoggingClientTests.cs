@@ -49,41 +49,8 @@ public class LoggingClientTests : IDisposable
         Directory.Delete(folder, true);
     }
 
-    [Fact]
-    public void LoggerAccessService_ActivatedAndStartedLogger_WritesTheFramesOfTheStandInBusToItsFile()
-    {
-        var interfaceChannel = new CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
-        experiment.Platforms.Add(interfaceChannel);
-        var logging = new Logging(Path.Combine(folder, "recording.asc"), new BusConfiguration("CAN 1"));
-        var service = new LoggerAccessService(null);
-
-        Assert.True(service.LoggerActivated(logging));
-        try
-        {
-            Assert.True(service.LoggerStarted(logging));
-            logging.IsLoggingRunning = true;
-            using (CanApiReplayInterface sender = Sender(interfaceChannel.Identifier))
-            {
-                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x321, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
-                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x1ABCD, CanIdentifierType = IdentifierType.Xtd, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 7 } });
-                Thread.Sleep(500);
-            }
-
-            Assert.True(service.LoggerStopped(logging));
-        }
-        finally
-        {
-            Assert.True(service.LoggerDeactivated(logging));
-        }
-
-        // The writer runs on its own task: the stop ends it.
-        string[] frameLines = new string[0];
-        SpinWait.SpinUntil(() => (frameLines = FrameLines(logging.HostLoggingOptions.LogFileFullPath)).Length == 2, 5000);
-        Assert.Equal(2, frameLines.Length);
-        Assert.Contains(" 321 ", frameLines[0]);
-        Assert.Contains(" 1ABCDx ", frameLines[1]);   // a 29-bit id (125's Extended flag, 181's id format Xl)
-        Assert.Empty(messages.Shown);
-    }
+    // The logger that a controller of a platform's bus configuration holds, activated and started, writes the frames of the
+    // stand-in bus to its file: AdapterTests (through the BusNavigator component, which makes the configuration).
 
     [Fact]
     public void LoggerAccessService_LoggerOnAPlatformOutsideTheExperimentOrNeverActivated_IsRefusedWithAMessage()
@@ -98,14 +65,14 @@ public class LoggingClientTests : IDisposable
         Assert.False(File.Exists(logging.HostLoggingOptions.LogFileFullPath));
     }
 
-    private static string[] FrameLines(string file)
+    internal static string[] FrameLines(string file)
     {
         try { return File.ReadAllLines(file).Where(line => line.Contains(" Rx ")).ToArray(); }
         catch (IOException) { return new string[0]; }
     }
 
     /// <summary>A second node on the same stand-in bus that sends frames (125's replay interface).</summary>
-    private static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
+    internal static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
     {
         var wrapper = new CanApiWrapper(new CanApiErrorConverter());
         var facade = new CanApiWrapperFacade(wrapper, identifier);
@@ -191,8 +158,21 @@ public class LoggingClientTests : IDisposable
     internal sealed class Experiment : IExperimentPlatformAccess
     {
         public List<IPlatformObject> Platforms { get; } = new List<IPlatformObject>();
-        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
-        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving;
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded;
+
+        /// <summary>A platform joins the experiment, or leaves it.</summary>
+        public void Add(IPlatformObject platform)
+        {
+            Platforms.Add(platform);
+            PlatformAdded?.Invoke(this, new ExperimentPlatformAccessEventArgs(platform.PoExperimentName));
+        }
+
+        public void Remove(string name)
+        {
+            PlatformRemoving?.Invoke(this, new ExperimentPlatformAccessEventArgs(name));
+            Platforms.Remove(GetPlatform(name));
+        }
         public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsCreated { add { } remove { } }
         public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsDestroying { add { } remove { } }
         public IPlatformObject GetPlatform(string name) => Platforms.FirstOrDefault(p => p.PoExperimentName == name);
