@@ -48,7 +48,7 @@ public class FrameStartTests : IDisposable
     public void Dispose() => Directory.Delete(dir, true);
 
     [Fact]
-    public void ControlDeskListNamesTheFrameServicesThenItsSevenComponents_EachInItsAssemblyBesideTheProgram()
+    public void ControlDeskListNamesTheFrameServicesThenItsComponents_EachInItsAssemblyBesideTheProgram()
     {
         // Read as the frame reads it; each class is looked up in the metadata of its assembly (016's class needs WPF to load).
         var classes = FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName))
