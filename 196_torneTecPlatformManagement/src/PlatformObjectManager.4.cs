@@ -242,7 +242,7 @@ namespace torneTec.PlatformManagement
 			if (poFactory != null && poFactory.Destroy() == false)
 				result = false;
 
-			smartSynchronizer.Dispose();
+			smartSynchronizer?.Dispose();
 			smartSynchronizer = null;
 
 			if (_connectionManager != null)

@@ -204,6 +204,7 @@ namespace torneTec.ControlDeskSequenceController
                 values[nameof(ICSCContext.SequenceType)] = type;
                 values[nameof(ICSCContext.Name)] = name;
                 values[nameof(ICSCContext.ContinueSequence)] = true;
+                values[nameof(ICSCContext.MiscInformation)] = new MiscInformation();
             }
 
             public void SetParent(ICSCContext parent) => values[nameof(ICSCContext.Parent)] = parent;
@@ -224,6 +225,38 @@ namespace torneTec.ControlDeskSequenceController
                     invocation.ReturnValue = Activator.CreateInstance(invocation.Method.ReturnType);
                 }
             }
+        }
+
+        /// <summary>A context's further information by key, as its steps add it (issue 131: 249's update of the mappings).</summary>
+        private sealed class MiscInformation : ICSCMiscContextInformation
+        {
+            private readonly System.Collections.Hashtable table = new System.Collections.Hashtable();
+
+            public object this[object key] { get => table[key]; set => table[key] = value; }
+
+            public int Count => table.Count;
+
+            public bool IsFixedSize => false;
+
+            public bool IsReadOnly => false;
+
+            public bool IsSynchronized => false;
+
+            public System.Collections.IEnumerable Keys => table.Keys;
+
+            public object SyncRoot => table.SyncRoot;
+
+            public System.Collections.IEnumerable Values => table.Values;
+
+            public void Add(object key, object contextInfo) => table.Add(key, contextInfo);
+
+            public void Clear() => table.Clear();
+
+            public bool Contains(object key) => table.ContainsKey(key);
+
+            public void Remove(object key) => table.Remove(key);
+
+            public System.Collections.IEnumerator GetEnumerator() => table.GetEnumerator();
         }
 
         private sealed class ErrorInfo : ICSCErrorInfo

@@ -1,11 +1,13 @@
 // Stand-in for the client access of the platform management service's recent hardware manager (a WCF proxy to the
-// out-of-process service). The recent hardware is held in this process; Serialize/Deserialize write and read it as XML.
+// out-of-process service). The recent hardware is held in this process; Serialize/Deserialize write and read it as XML; after
+// each change the service keeps the register of the platforms in its data folder (RecentHardware.xml).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Xml.Linq;
 using torneTec.PlatformManagement.Service.Contracts;
 
 namespace torneTec.PlatformManagement.Service.Access
@@ -220,9 +222,41 @@ namespace torneTec.PlatformManagement.Service.Access
 
         private void Raise(RecentHardwareChangeInfo change)
         {
+            if ((change.Added.Count + change.Changed.Count + change.Removed.Count) > 0)
+            {
+                WriteRegister();
+            }
+
             if (subscribed && (change.Added.Count + change.Changed.Count + change.Removed.Count) > 0)
             {
                 RecentHardwareChanged?.Invoke(this, new RecentHardwareEventArgs(change));
+            }
+        }
+
+        /// <summary>
+        /// The service's data folder, where it keeps the register of the platforms (RecentHardware.xml) for the programs that
+        /// read it: the folder the setting TORNETEC_PMSERVICE_DATA names, else torneTec/PlatformManagement in the common
+        /// application data.
+        /// </summary>
+        public static string DataFolder =>
+            Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA") is string folder && folder.Length > 0
+                ? folder
+                : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "torneTec", "PlatformManagement");
+
+        // The register after each change: a Platform element per item (its children inside it) with its name and platform
+        // type, and its connection (type 1: a network link, with the item's IP address; 0: another link).
+        private void WriteRegister()
+        {
+            XElement Platform(PlatformRegisterInfo item) => new XElement("Platform",
+                new XAttribute("name", item.Name ?? string.Empty), new XAttribute("platformType", item.PlatformType ?? string.Empty),
+                new XElement("Connection", new XAttribute("type", item.ConnectionType >= 4 && item.ConnectionType <= 7 ? 1 : 0),
+                    string.IsNullOrEmpty(item.IPAddress) ? null : new XElement("IPAddress", item.IPAddress)),
+                item.Children.Select(Platform));
+
+            lock (syncRoot)
+            {
+                Directory.CreateDirectory(DataFolder);
+                new XDocument(new XElement("RecentHardware", items.Select(Platform))).Save(Path.Combine(DataFolder, "RecentHardware.xml"));
             }
         }
     }

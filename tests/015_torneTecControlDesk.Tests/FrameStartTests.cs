@@ -47,7 +47,7 @@ public class FrameStartTests : IDisposable
         Assert.Equal(
             new[]
             {
-                "ControlDeskFrameServices", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
+                "ControlDeskFrameServices", "PlatformManagementComponent", "VariablesManagementComponent", "PythonInterpreterComponent", "UserFunctionsComponent",
                 "HtmlViewComponent", "DataSetManagerComponent", "ControlDeskSignalEditorAdapter", "XILAPIEESPort",
             },
             classes);

@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.MessageHandler;
+using torneTec.Common.PlatformManagementComponent;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.DataSetManager;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
@@ -42,6 +44,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
+            ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             MessageDialogService.Clear();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", this.dataHome);
             Directory.Delete(this.folder, true);
@@ -49,6 +52,70 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
         [Fact]
         public void TheProgramsStartPublishesTheModulesApiWhichAnswersFromItsModel()
+        {
+            var (services, frame, _) = this.StartProgram();
+
+            var api = Assert.IsType<VariablesManagementApi>(ServiceAccess.GetService<IVariablesManagement>());
+            Assert.Same(api, frame.ExportedServices[typeof(IVariablesManagement)]);
+            IVariablesManagement proxy = services.GetRequiredService<IVariablesManagement>();
+            Assert.Null(proxy.ActiveExperiment);
+            Assert.False(proxy.ActiveMappingsExists);
+            Assert.False(File.Exists(UnexpectedExceptionLogFactory.LogFilePath)
+                && File.ReadAllLines(UnexpectedExceptionLogFactory.LogFilePath).Any(l => l.Contains("[VariablesManagement]")));
+            frame.Shutdown();
+        }
+
+        // Issue 131: with the program's platform management (the component of ControlDesk's list), an experiment opens (the
+        // sequence controller's load sequence, as the project manager runs it), a platform added through platform management's
+        // experiment platforms joins the module's experiment, and an A2L file imported for it through the published API gives
+        // its variables (the platform takes the A2L files that the product configuration names).
+        [Fact]
+        public void APlatformAddedThroughPlatformManagementJoinsTheExperimentAndTakesAnA2LDescription()
+        {
+            var (services, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            string experimentFolder = Path.Combine(this.folder, "Project", "Experiment");
+            Directory.CreateDirectory(experimentFolder);
+            var project = new ModelDeskFrame.Stub.Project("Project");
+            project.ActiveExperiment = new ModelDeskFrame.Stub.NavigatorExperiment(project, "Experiment", experimentFolder);
+            var projectManager = (ModelDeskFrame.Stub.ModelDeskProjectManager)frame.ExportedServices[typeof(torneTec.ProjectExperimentInternalLib5.IDSProjectManager)];
+            // The experiment's folders of variable filters and mappings.
+            foreach (string name in new[] { "VariableFilters", "Mappings" })
+            {
+                var folder = (torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7)projectManager.NewItem();
+                folder.Type = (int)torneTec.ProjectExperimentInternalLib5.ItemType.SolutionExplorer_ModelFolder;
+                folder.Name = folder.Targets = name;
+                folder.StoragePath = experimentFolder;
+                project.ActiveExperiment.AddItem(folder, null);
+            }
+            projectManager.Open(project, null);
+            var load = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.LoadExperiment);
+            var context = (torneTec.ControlDeskSequenceController.Interfaces.ICSCContextLoadExperiment)load.CreateInitialContext();
+            context.ExperimentName = "Experiment";
+            Assert.True(load.Run(context).Success);
+
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+
+            Assert.Equal(("Platform", 1), (platform.PoExperimentName, platforms.Count));
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            string a2l = Path.Combine(this.folder, "Engine.a2l");
+            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
+                + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
+                + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n"
+                + "  /end MODULE\n/end PROJECT\n");
+            // The module's own platform information for an import (its platform management adapter on the host's services).
+            object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
+            object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
+            var platformInfo = (ExternalAbstraction.PlatformManagementAdapter)composition.GetType().GetMethod("Get")
+                .MakeGenericMethod(typeof(ExternalAbstraction.PlatformManagementAdapter)).Invoke(composition, null);
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
+            Assert.True(imported, message?.ToString());
+            Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
+            frame.Shutdown();
+        }
+
+        private (IServiceProvider Services, global::ControlDeskFrame.Stub.ControlDeskFrame Frame, VariablesManagementComponent Variables) StartProgram(params torneTec.Common.FrameComponent.IFrameComponent[] before)
         {
             var starter = new Starter(Starter.FindStartups(new[]
             {
@@ -67,16 +134,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             starter.InitializeBackend();
             var frame = new global::ControlDeskFrame.Stub.ControlDeskFrame { SettingsFolder = this.folder, ProjectRoot = this.folder };
 
-            frame.Start(new VariablesManagementComponent(), new DataSetManagerComponent());
-
-            var api = Assert.IsType<VariablesManagementApi>(ServiceAccess.GetService<IVariablesManagement>());
-            Assert.Same(api, frame.ExportedServices[typeof(IVariablesManagement)]);
-            IVariablesManagement proxy = services.GetRequiredService<IVariablesManagement>();
-            Assert.Null(proxy.ActiveExperiment);
-            Assert.False(proxy.ActiveMappingsExists);
-            Assert.False(File.Exists(UnexpectedExceptionLogFactory.LogFilePath)
-                && File.ReadAllLines(UnexpectedExceptionLogFactory.LogFilePath).Any(l => l.Contains("[VariablesManagement]")));
-            frame.Shutdown();
+            var variables = new VariablesManagementComponent();
+            frame.Start(before.Concat(new torneTec.Common.FrameComponent.IFrameComponent[] { variables, new DataSetManagerComponent() }).ToArray());
+            return (services, frame, variables);
         }
     }
 }

@@ -1,0 +1,81 @@
+// Issue 131 (item 5): the experiment's platform of a type the product configures for it (creation info "Platform" of
+// PlatformManagement.Global.xml): made by 196's platform object manager when a platform is added to the experiment.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.Devices.VariableDescription;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.PlatformManagement.Automation;
+
+namespace torneTec.Common.PlatformManagementComponent
+{
+    /// <summary>
+    /// A platform of the experiment that no hardware is assigned to yet: its names, its type, and the variable description
+    /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
+    /// </summary>
+    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription
+    {
+        private readonly PlatformType platformType;
+        private string[] fileTypes = new string[0];
+
+        public ExperimentPlatform(object deviceHandle, string platformName)
+            : this(deviceHandle, platformName, PlatformType.GenericPlatform)
+        {
+        }
+
+        protected ExperimentPlatform(object deviceHandle, string platformName, PlatformType platformType)
+        {
+            this.PoName = platformName;
+            this.platformType = platformType;
+        }
+
+        public event EventHandler<EventArgs> PlatformConnected;
+
+        public event EventHandler<EventArgs> PlatformDisconnected;
+
+        public event EventHandler<EventArgs> PlatformPlugged;
+
+        public event EventHandler<EventArgs> PlatformUnplugged;
+
+        public string PoName { get; set; }
+
+        public bool PoActive { get; set; }
+
+        public string PoDisplayName { get; set; }
+
+        public string PoExperimentName { get; set; }
+
+        public PlatformType ProvidedPlatformType => this.platformType;
+
+        PfmPlatformType IPlatformObject.ProvidedPlatformType => PlatformTypeMapping.ToPfmPlatformType(this.platformType);
+
+        public object PoInternalInterfaces => this;
+
+        /// <summary>Takes the product configuration of the platform type (DeviceFileFilter: the description files it takes).</summary>
+        public bool Create(object featureManager, object configuration)
+        {
+            if (configuration is IDictionary<string, object> settings && settings.TryGetValue("DeviceFileFilter", out object filter))
+            {
+                this.fileTypes = Convert.ToString(filter).Split('|').Select(x => x.Trim().TrimStart('*')).ToArray();
+            }
+
+            return true;
+        }
+
+        public ErrorStates VerifyConfiguration() => ErrorStates.noError;
+
+        /// <summary>A description read from a file of a type the platform takes (an A2L, bus or SDF file).</summary>
+        public bool SupportVariableDescription(IVariableDescriptionContainer variableDescription)
+        {
+            FormatSpecificVariableDescriptionContainerData data = variableDescription?.FormatSpecificData;
+            string file = data?.A2LData?.A2LFileName ?? data?.BusData?.VariableDescriptionFile ?? data?.SdfData?.SdfFileName;
+            return file != null && this.fileTypes.Any(x => x == ".*" || string.Equals(x, Path.GetExtension(file), StringComparison.OrdinalIgnoreCase));
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,81 @@
+// Issue 131 (item 5): platform management as a frame component of ControlDesk (015's FrameComponents.txt): it makes 196's
+// platform object manager on the product's configuration and the experiment's platforms, and offers them.
+using System;
+using torneTec.Common.Configuration;
+using torneTec.Common.FrameComponent;
+using torneTec.Common.MessageHandler;
+using torneTec.Common.PlatformServices;
+using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.PlatformManagement;
+using torneTec.PlatformManagement.Automation;
+using torneTec.PlatformManagement.Configuration;
+using torneTec.ToolAutomation.ControlDeskNG;
+
+namespace torneTec.Common.PlatformManagementComponent
+{
+    /// <summary>
+    /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
+    /// platform object manager on it with the host (the frame's user settings as the product settings), offers the experiment's
+    /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
+    /// coordinator; registers itself in the application's registry (087 reads it). At Disconnect the manager is destroyed.
+    /// </summary>
+    public sealed class PlatformManagementComponent : IFrameComponent, IDsPlatformManagementComponent
+    {
+        /// <summary>The product context of ControlDesk's platform management (its licence context and configuration name).</summary>
+        public const string ProductContext = "ControlDesk";
+
+        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
+        private LicenseManager licenses;
+        private ConfigurationReader reader;
+        private PlatformObjectManager manager;
+
+        public PlatformManagementHost Host { get; private set; }
+
+        public ExperimentPlatforms Platforms { get; private set; }
+
+        /// <summary>196's automation of platform management on this manager.</summary>
+        public IPmPlatformManagement PlatformManagement =>
+            new PlatformManagementAutomation(this.Host.GetFeature, () => this.manager, () => this.Host,
+                () => new torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper(6, 1801, "Platform Management"));
+
+        /// <summary>The platforms of the active experiment (a new platform of a type is added through them).</summary>
+        public IPmPlatforms ActiveExperimentPlatforms => new PlatformCollection(PlatformFilter.CurrentExperiment, this.Host);
+
+        // Neither has an implementation in this product's tree.
+        public IXaCalibrationManagement CalibrationManagement => null;
+
+        public IXaSimulationTimeGroups SimulationTimeGroups => null;
+
+        public void SetSite(IFrameComponentSite site)
+        {
+            this.Host = new PlatformManagementHost(ProductContext, site.Services.TryGetExport<IReadSettings>(), site.Services.TryGetExport<IWriteSettings>());
+            ConfigurationFileHelper.Register(ProductContext, this.Host);
+            this.licenses = new LicenseManager(ProductContext);
+            this.reader = new ConfigurationReader(ProductContext, this.messages, this.licenses);
+            this.manager = new PlatformObjectManager();
+            this.Host.PlatformObjectManager = this.manager;
+            this.manager.Create(this.messages, this.reader, this.Host, this.Host);
+            this.Platforms = new ExperimentPlatforms(this.manager);
+            this.Host.Features["AddPlatform"] = this.Platforms;
+            this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
+
+            site.Services.Export<IExperimentPlatformAccess>(this.Platforms);
+            site.Services.Export<IPlatformNameProvider>(this.Platforms);
+            site.Services.Export<IPlatformSystemProvider>(this.Platforms);
+            site.Services.Export<IPlatformManagementCoordinator>(this.Host);
+            site.Services.Export<IDsPlatformManagementComponent>(this);
+            ServiceAccess.RegisterService<IDsPlatformManagementComponent>(this);
+            site.Disconnect += (sender, e) => this.Disconnect();
+        }
+
+        private void Disconnect()
+        {
+            ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
+            this.manager.Destroy();
+            ConfigurationFileHelper.Register(ProductContext, null);
+            this.reader.Dispose();
+            this.licenses.Dispose();
+        }
+    }
+}
