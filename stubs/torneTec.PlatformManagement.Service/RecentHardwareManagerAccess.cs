@@ -222,7 +222,7 @@ namespace torneTec.PlatformManagement.Service.Access
 
         private void Raise(RecentHardwareChangeInfo change)
         {
-            if ((change.Added.Count + change.Changed.Count + change.Removed.Count) > 0)
+            if ((change.Added.Count + change.Changed.Count + change.Removed.Count) > 0 && Installed)
             {
                 WriteRegister();
             }
@@ -236,12 +236,15 @@ namespace torneTec.PlatformManagement.Service.Access
         /// <summary>
         /// The service's data folder, where it keeps the register of the platforms (RecentHardware.xml) for the programs that
         /// read it: the folder the setting TORNETEC_PMSERVICE_DATA names, else torneTec/PlatformManagement in the common
-        /// application data.
+        /// application data where the service's installation made it (none: the register is not kept).
         /// </summary>
         public static string DataFolder =>
             Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA") is string folder && folder.Length > 0
                 ? folder
                 : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "torneTec", "PlatformManagement");
+
+        private static bool Installed =>
+            !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA")) || Directory.Exists(DataFolder);
 
         // The register after each change: a Platform element per item (its children inside it) with its name and platform
         // type, and its connection (type 1: a network link, with the item's IP address; 0: another link).
