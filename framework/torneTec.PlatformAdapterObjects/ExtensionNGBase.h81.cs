@@ -16,7 +16,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.PlatformAdapterObjects.ReconnectConcepts;
 using torneTec.PlatformManagement.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
-using Assignment = torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
+using AssignmentInfo = torneTec.InterfaceDefinitions.PlatformManagement.Assignment.AssignmentInfo;
 using Capabilities = torneTec.PlatformAdapterObjects.Capabilities;
 using IRasterProvider = torneTec.Common.VariableFramework.RasterService.Interfaces.Provider.IRasterProvider;
 using ConnectionState = torneTec.PlatformManagement.Automation.ConnectionState;
@@ -453,7 +453,7 @@ namespace torneTec.PlatformAdapterObjects
 
     /// <summary>The assignment facade of an adapter: its assignment info of type T, changed only while disconnected.</summary>
     public class AssignmentFacade<T> : NotifyingAdapterObject, IAssignmentInfoFacade
-        where T : Assignment.AssignmentInfo, new()
+        where T : AssignmentInfo, new()
     {
         public AssignmentFacade(IsDisconnectedDelegate isDisconnected, IsAutomatedDelegate isAutomated, ExtensionNGBase parent)
         {
