@@ -22,6 +22,15 @@ namespace torneTec.Common.PlatformManagementComponent
     public sealed class PlatformManagementHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, ITransactionState,
         ITransactionStateEvents, IProductSettingsProviderInternal, IConfigurationHelper
     {
+        // The assignment info prototypes that 196's assignment manager asks for by the names of the platform adapters' and the
+        // multiprocessor experiment adapter's assemblies, which this installation does not hold: 095's assignment info of the
+        // platform objects, which has what the manager reads of them.
+        private static readonly Dictionary<string, Type> Installed = new Dictionary<string, Type>
+        {
+            ["torneTec.PlatformAdapterObjects.AssignmentInfo, torneTec.PlatformAdapterObjects"] = typeof(torneTec.PlatformManagement.PlatformObjects.AssignmentInfo),
+            ["torneTec.MPExperimentAdapter.MPAssignmentInfo, torneTec.MPExperimentAdapter"] = typeof(torneTec.PlatformManagement.PlatformObjects.AssignmentInfo),
+        };
+
         private readonly string productContext;
         private readonly IReadSettings readSettings;
         private readonly IWriteSettings writeSettings;
@@ -69,7 +78,7 @@ namespace torneTec.Common.PlatformManagementComponent
         {
             try
             {
-                Type type = Type.GetType(qualifiedName, throwOnError);
+                Type type = Installed.TryGetValue(qualifiedName, out Type installed) ? installed : Type.GetType(qualifiedName, throwOnError);
                 return type == null ? default(T) : (T)Activator.CreateInstance(type, arguments ?? new object[0]);
             }
             catch (Exception) when (!throwOnError)
