@@ -92,9 +92,10 @@ public class FrameStartTests : IDisposable
     [Fact]
     public void Frame_OffersItsServicesToTheComponentsOfTheList_WithTheUserSettingsOfItsEnvironment()
     {
-        // The first entry of the list: the frame's services, which the start's frame loads before the components.
+        // The first entries of the list: the frame's services, which the start's frame loads before the components, and platform
+        // management (issue 131), whose experiment platforms replace the frame stand-in's host.
         string list = Path.Combine(dir, FrameComponentHost.ComponentListFileName);
-        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(1));
+        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(2));
         var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);
 
         frame.Start(list);
@@ -103,9 +104,10 @@ public class FrameStartTests : IDisposable
         Assert.NotNull(frame.TryGetExport<IProgressWindowFactory>());
         Assert.NotNull(frame.TryGetExport<IHelpDesk>());
         Assert.NotNull(frame.TryGetExport<IDSProjectManager>());
-        Assert.NotNull(frame.TryGetExport<IExperimentPlatformAccess>());
+        Assert.IsType<torneTec.Common.PlatformManagementComponent.ExperimentPlatforms>(frame.TryGetExport<IExperimentPlatformAccess>());
         Assert.NotNull(frame.TryGetExport<IPlatformNameProvider>());
         frame.TryGetExport<IWriteSettings>().WriteString("Frame", "Layout", "Classic");
         Assert.Contains("Layout=Classic", File.ReadAllText(Path.Combine(dir, "torneTec.ControlDesk.ini")));
+        frame.Shutdown();
     }
 }
