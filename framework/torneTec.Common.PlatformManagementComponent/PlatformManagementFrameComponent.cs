@@ -18,7 +18,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
     /// platform object manager on it with the host (the frame's user settings as the product settings), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
-    /// coordinator; registers itself in the application's registry (087 reads it). At Disconnect the manager is destroyed.
+    /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
     /// </summary>
     public sealed class PlatformManagementComponent : IFrameComponent, IDsPlatformManagementComponent
     {
@@ -66,12 +66,19 @@ namespace torneTec.Common.PlatformManagementComponent
             site.Services.Export<IPlatformManagementCoordinator>(this.Host);
             site.Services.Export<IDsPlatformManagementComponent>(this);
             ServiceAccess.RegisterService<IDsPlatformManagementComponent>(this);
+            // The parts that read the experiment's platforms from the application's registries (171, 180, 253; 216).
+            ServiceAccess.RegisterService<IExperimentPlatformAccess>(this.Platforms);
+            ServiceAccess.RegisterService<IPlatformNameProvider>(this.Platforms);
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IExperimentPlatformAccess), this.Platforms);
             site.Disconnect += (sender, e) => this.Disconnect();
         }
 
         private void Disconnect()
         {
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
+            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+            ServiceAccess.UnregisterService<IPlatformNameProvider>();
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(IExperimentPlatformAccess));
             this.manager.Destroy();
             ConfigurationFileHelper.Register(ProductContext, null);
             this.reader.Dispose();
