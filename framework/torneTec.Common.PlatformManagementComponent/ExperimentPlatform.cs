@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Devices.VariableDescription;
 using torneTec.InterfaceDefinitions.PlatformManagement;
@@ -14,9 +15,11 @@ namespace torneTec.Common.PlatformManagementComponent
     /// <summary>
     /// A platform of the experiment that no hardware is assigned to yet: its names, its type, and the variable description
     /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
+    /// It is its own device, whose named properties are those of its product configuration.
     /// </summary>
-    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription
+    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription, IDeviceProperties2
     {
+        private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         private readonly PlatformType platformType;
         private string[] fileTypes = new string[0];
 
@@ -56,13 +59,35 @@ namespace torneTec.Common.PlatformManagementComponent
         /// <summary>Takes the product configuration of the platform type (DeviceFileFilter: the description files it takes).</summary>
         public bool Create(object featureManager, object configuration)
         {
-            if (configuration is IDictionary<string, object> settings && settings.TryGetValue("DeviceFileFilter", out object filter))
+            if (configuration is IDictionary<string, object> settings)
+            {
+                foreach (KeyValuePair<string, object> setting in settings)
+                {
+                    this.properties[setting.Key] = setting.Value;
+                }
+            }
+
+            if (this.properties.TryGetValue("DeviceFileFilter", out object filter))
             {
                 this.fileTypes = Convert.ToString(filter).Split('|').Select(x => x.Trim().TrimStart('*')).ToArray();
             }
 
             return true;
         }
+
+        public RETURNCODES IsProperty(string name) => this.properties.ContainsKey(name) ? RETURNCODES.RETURN_OK : RETURNCODES.RETURN_FALSE;
+
+        public int GetProperty(string name, out object value) => this.properties.TryGetValue(name, out value) ? 0 : 1;
+
+        public int SetProperty(string name, object value)
+        {
+            this.properties[name] = value;
+            return 0;
+        }
+
+        public int AddProperty(string name, object value) => this.SetProperty(name, value);
+
+        public int RemoveProperty(string name) => this.properties.Remove(name) ? 0 : 1;
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 

@@ -7,6 +7,7 @@ using torneTec.Common.PlatformServices;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.PlatformManagement;
+using torneTec.VOCoordinator;
 using PlatformType = torneTec.PlatformManagement.Automation.PlatformType;
 
 namespace torneTec.Common.PlatformManagementComponent
@@ -20,12 +21,15 @@ namespace torneTec.Common.PlatformManagementComponent
         IPlatformSystemProvider, IProjectExperimentHelper
     {
         private readonly PlatformObjectManager manager;
+        private readonly DeviceCoordinator devices;
         private readonly List<IPlatformObject> project = new List<IPlatformObject>();
         private readonly List<IPlatformObject> experiment = new List<IPlatformObject>();
 
-        public ExperimentPlatforms(PlatformObjectManager manager)
+        /// <summary>The platforms of the manager; a platform that joins is the device of its ID in the coordinator (if any).</summary>
+        public ExperimentPlatforms(PlatformObjectManager manager, DeviceCoordinator devices)
         {
             this.manager = manager;
+            this.devices = devices;
         }
 
         public event AddPlatformEventHandler PlatformAddedToExperiment;
@@ -183,6 +187,7 @@ namespace torneTec.Common.PlatformManagementComponent
                 this.experiment.Add(platform);
             }
 
+            this.devices?.AddDevice(platform.PoExperimentName, platform.PoInternalInterfaces);
             var args = new PlatformObjectEventArgs(platform.ProvidedPlatformTypeOf(), platform);
             if (toProject)
             {

@@ -56,7 +56,7 @@ namespace torneTec.Common.PlatformManagementComponent
             this.manager = new PlatformObjectManager();
             this.Host.PlatformObjectManager = this.manager;
             this.manager.Create(this.messages, this.reader, this.Host, this.Host);
-            this.Platforms = new ExperimentPlatforms(this.manager);
+            this.Platforms = new ExperimentPlatforms(this.manager, (ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.DeviceCoordinator))) as torneTec.VOCoordinator.DeviceCoordinator);
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
 

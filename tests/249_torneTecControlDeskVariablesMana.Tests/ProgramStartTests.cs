@@ -112,6 +112,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
             Assert.True(imported, message?.ToString());
             Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
+            // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
+            Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
             frame.Shutdown();
         }
 
