@@ -42,6 +42,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using System;
 using ProgressbarService = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService;
+using ProgressBarService = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.ProgressbarService.ProgressBarService;
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems
 {
