@@ -40,7 +40,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
         /// <summary>The bus manager identifies its controllers by their identifier.</summary>
         public object BmIdentifier => UniqueID;
 
-        public IEnumerable<ICommunicationMatrix> CommunicationMatrices => Enumerable.Empty<ICommunicationMatrix>();
+        /// <summary>The communication matrix of the controller's bus, imported with the configuration's description.</summary>
+        public IEnumerable<ICommunicationMatrix> CommunicationMatrices =>
+            ((BusConfigurationManager)Parent).BaseConfiguration?.CommunicationMatrices.Where(m => m.Name == Name) ?? Enumerable.Empty<ICommunicationMatrix>();
 
         public IReadOnlyList<IUserObject> UserObjects => userObjects;
 

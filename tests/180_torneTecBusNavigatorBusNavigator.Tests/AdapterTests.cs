@@ -130,6 +130,8 @@ public class AdapterTests : IDisposable
             File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n");
             Assert.True(configuration.LoadBaseDBCConfiguration(dbc, true));
             BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+            var matrix = Assert.IsAssignableFrom<torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>(Assert.Single(controller.CommunicationMatrices));
+            Assert.Equal(new[] { "Door" }, matrix.Messages.Select(m => m.Name));
             var logging = new Logging(controller, "Logger 1", Path.Combine(folder, "recording.asc"));
             controller.AddUserObject(logging, UserObject.Logging);
             var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
