@@ -1,7 +1,8 @@
 // Added by issue 131: the layouter's manager of layout documents and its part of ControlDesk's start. The start makes the manager
 // (ILayoutDocumentManager, whose automation object is the layout management that the automation core 087 connects; also the
 // layout generation's test interface that 087's TestAPI command hands out) and the instruments' time cursor service
-// (torneTec.Common.TimeCursor), both in the application's registry, where the automation core reads them, and sets the
+// (torneTec.Common.TimeCursor), both in the application's registry, where the automation core reads them, the instrument
+// libraries and drop data extractors in the application's service provider (issue 133), and sets the
 // instruments' message handler (LayouterMessageHandler).
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Automation.Events;
@@ -42,6 +43,10 @@ namespace torneTec.Visualization.Layouter
                 ServiceAccess.RegisterService<ILayoutGenerationTestApi>(layouts);
                 ServiceAccess.RegisterService<ITimeCursorService>(timeCursor);
                 services.AddSingleton<ILayoutDocumentManager>(layouts).AddSingleton<ITimeCursorService>(timeCursor);
+                // the instrument libraries and drop data extractors, where the plug-ins (122's layout generator) look for them by GUID
+                var registry = new torneTec.Common.ServiceProvider.ServiceProvider();
+                registry.RegisterService(new LibraryManager(), typeof(ILibraryManager).GUID);
+                registry.RegisterService(new DragAndDrop.DropDataExtractorCollection(), typeof(DragAndDrop.IDropDataExtractorCollection).GUID);
                 MessageHandlerAccess.Instance = new LayouterMessageHandler();
             });
         }

@@ -8,7 +8,6 @@ using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Data.Model.Bus.Enums;
 using torneTec.BusNavigator.Internal.Options;
 using torneTec.Common.ServiceProviderInterfaces;
-using torneTec.Visualization.DragAndDrop;
 using torneTec.Visualization.Instruments.BusNavigatorInstrument;
 using torneTec.Visualization.Layouter;
 using Xunit;
@@ -18,7 +17,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
     /// <summary>
     /// The layout generator on the services that 180's adapter start makes (the application's layouts, the name macros of the
     /// layout generation options, the bus access manager), with the layouter's instrument libraries and drop data extractors
-    /// registered in the application's service provider as the layouter offers them.
+    /// that the layouter's part of the start (LayouterStartUp) registers in the application's service provider.
     /// </summary>
     public sealed class AdapterLayoutTests : System.IDisposable
     {
@@ -48,11 +47,9 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         [Fact]
         public void GenerateRXView_OnTheAdaptersServices_AddsTheNamedLayoutWhoseInstrumentShowsTheSignalsAndIsLocated()
         {
-            var libraries = new LibraryManager();
-            libraries.LibraryList.Add(new BusNavigatorInstrumentLibrary());
+            new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new LayouterStartUp() }).RegisterServices();
             ISpServiceProvider services = new torneTec.Common.ServiceProvider.ServiceProvider();
-            services.RegisterService(libraries, typeof(ILibraryManager).GUID);
-            services.RegisterService(new DropDataExtractorCollection(), typeof(IDropDataExtractorCollection).GUID);
+            ((LibraryManager)services.GetService(typeof(ILibraryManager).GUID)).LibraryList.Add(new BusNavigatorInstrumentLibrary());
             Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
             var hardware = new Hardware { Name = "CAN1", BusType = BusType.CAN, Parent = new BusConfiguration { Name = "Cfg", SystemType = SystemType.SIMULATION } };
             var message = new CanMessage { Name = "EngineData", Direction = Direction.RX, Parent = new Frame { Name = "F", ID = 0x123, Parent = new Matrix { Name = "Body", Parent = hardware } } };
