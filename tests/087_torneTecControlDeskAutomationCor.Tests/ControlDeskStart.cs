@@ -54,7 +54,6 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             Mocked<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
             Mocked<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>();
             Mocked<torneTec.ControlDesk.Core.IDSMAutomationAccess>();
-            Mocked<BusNavigatorComponent.IBusNavigatorComponent>();
             Mocked<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
             Mocked<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
             Mocked<torneTec.ControlDesk.Infrastructure.FeatureFlags.IFeatureFlagService>();
@@ -66,7 +65,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             System.IO.File.WriteAllText(System.IO.Path.Combine(UserSettingsFolder, "AddOns", "started.py"),
                 "open(r'" + System.IO.Path.Combine(SettingsFolder, "started.txt") + "', 'w').write(Application.Name)\n");
             // The frame's services (the user settings manager, the operator mode, the progress bar service, the add-on runner)
-            // and the log viewer, the component of ControlDesk's list (015) that the automation core reads.
+            // and the log viewer and the BusNavigator, the components of ControlDesk's list (015) that the automation core reads.
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
             Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
             var environment = new Mock<torneTec.Common.Configuration.IEnvironmentAccessor2>();
@@ -90,7 +89,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             });
             Frame.ExportedServices[typeof(IPythonInterpreterComponent)] = Interpreter.Object;
 
-            Frame.Start(new torneTec.Common.LogViewerComponent.LogViewerFrameComponent());
+            Frame.Start(new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(), new torneTec.BusNavigator.Component.BusNavigatorComponent());
             Application = (XaApplication)InterpreterObjects["Application"];
         }
 
