@@ -105,15 +105,16 @@ public class FrameStartTests : IDisposable
     [Fact]
     public void StartAndFrame_MakeTheServicesThatTheAutomationCoreReads()
     {
-        // 087's FacadeFactory reads these from the application's services and from its site (issue 131); the platform
-        // management component and the BusNavigator component are made by other parts.
+        // 087's FacadeFactory reads these from the application's services and from its site (issue 131), after the list's first
+        // three entries (the frame's services, platform management, the log viewer); the BusNavigator component comes later.
         var starter = new Starter();
         IServiceProvider provider = starter.RegisterServices();
         string list = Path.Combine(dir, FrameComponentHost.ComponentListFileName);
-        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(2));
+        File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(3));
         var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);
         frame.Start(list);
 
+        Assert.NotNull(ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>());
         Assert.NotNull(frame.TryGetExport<IDsLogViewerComponent>().AutomationObject);
         Assert.NotNull(frame.TryGetExport<IUserSettingsManager>());
         Assert.NotNull(ServiceAccess.GetService<IMDMAutomationAccess>().MeasurementDataManagement);
