@@ -1,11 +1,15 @@
 // Added by issue 132 (203): ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
 // makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
 // Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
-// identifier and the application's sequence controller, and adds the core's generated variable description through that
-// controller's AddVariableDescription sequence. Measured data goes into the platform's buffer of each raster.
+// identifier and the application's sequence controller; once the platform has joined the experiment (PlatformAdded of platform
+// management's feature "AddPlatform") it adds the core's generated variable description through that controller's
+// AddVariableDescription sequence. Measured data goes into the platform's buffer of each raster.
+using System;
 using System.Collections.Generic;
 using torneTec.ControlDesk;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Devices.Facade;
+using torneTec.ControlDesk.Devices.NavigatorItem;
 using torneTec.ControlDesk.Devices.Properties;
 using torneTec.ControlDeskSequenceController.Interfaces;
 using torneTec.InterfaceDefinitions.PlatformManagement;
@@ -16,11 +20,19 @@ using torneTec.PlatformObjects.GNSSDeviceCore.Interfaces;
 
 namespace torneTec.PlatformObjects.GNSSPlatform
 {
-    public sealed class GNSSPlatform : IPlatformObject, IPlatformIdentifier
+    public sealed class GNSSPlatform : IPlatformObject, IConnectionEvents, IVariableDescriptionNavigatorItemProvider, IPlatformIdentifier
     {
         private readonly Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer> buffers = new Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer>();
 
         public GNSSPlatform(object deviceHandle, string platformName) => PoName = platformName;
+
+        public event EventHandler<EventArgs> PlatformConnected;
+
+        public event EventHandler<EventArgs> PlatformDisconnected;
+
+        public event EventHandler<EventArgs> PlatformPlugged;
+
+        public event EventHandler<EventArgs> PlatformUnplugged;
 
         public string PoName { get; set; }
 
@@ -49,6 +61,10 @@ namespace torneTec.PlatformObjects.GNSSPlatform
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 
+        // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
+        // experiment's root.
+        public torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7 GetParentNavigatorItemForVariableDescription(IVariableDescriptionContainer variableDescription) => null;
+
         public bool Create(object featureManager, object configuration)
         {
             var messageHandler = new MessageHandlerWrapperFactory().Create(56, 12, () => "GNSSDeviceCore");
@@ -57,8 +73,19 @@ namespace torneTec.PlatformObjects.GNSSPlatform
             DeviceCore.Initialize();
             DeviceCore.Deserialize();
             Device = GNSSDeviceCoreFactory.CreateDeviceFacade(DeviceCore, messageHandler);
-            // The receiver's variables as the platform's variable description, added through the AddVariableDescription sequence.
-            DeviceCore.VariableDescriptionManager.CreateAndAdd();
+            // The receiver's variables as the platform's variable description, added through the AddVariableDescription sequence
+            // once the platform has joined the experiment.
+            if ((featureManager as IFeatureManager)?.GetFeature("AddPlatform") is IExperimentPlatformAccess platforms)
+            {
+                platforms.PlatformAdded += (sender, e) =>
+                {
+                    if (e.PlatformName == PoExperimentName)
+                    {
+                        DeviceCore.VariableDescriptionManager.CreateAndAdd();
+                    }
+                };
+            }
+
             return true;
         }
 

@@ -42,9 +42,9 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         /// A GNSS platform added to the experiment, as platform management makes it (its device core and facade), the
         /// receiver's port selected in its interface selection.
         /// </summary>
-        private static GNSSPlatform.GNSSPlatform CreateDevice(PlatformManagementHost host, GnssReceiver receiver)
+        private static GNSSPlatform.GNSSPlatform CreateDevice(ProgramPlatformManagement host, GnssReceiver receiver)
         {
-            var platform = host.AddGnssPlatform("GNSS_1");
+            var platform = host.AddGnssPlatform();
             platform.DeviceCore.InterfaceSelection.DetectInterfaces(new string[0]);
             platform.DeviceCore.InterfaceSelection.Vendors.SelectMany(v => v.Channels).Single(c => c.DisplayName == receiver.PortName).Select();
             return platform;
@@ -83,9 +83,9 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         }
 
         [Fact]
-        public void AddedPlatform_AddsItsGeneratedVariableDescriptionThroughTheSequenceController()
+        public void AddedPlatform_AddsItsGeneratedVariableDescriptionThroughTheSequenceControllerOnceItJoinsTheExperiment()
         {
-            using (var host = new PlatformManagementHost())
+            using (var host = new ProgramPlatformManagement())
             {
                 // The AddVariableDescription sequence of the controller ControlDesk's start made, as its client (249) takes it.
                 var controller = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<ISequenceController>();
@@ -93,9 +93,12 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
                 ICSCContextAddVariableDescription added = null;
                 sequence.ImportNewVariableDescription += context => added = (ICSCContextAddVariableDescription)context;
 
-                host.AddGnssPlatform("GNSS_1");
+                // What the experiment's platform collection does when a GNSS platform is added: made by its type, then joined.
+                var platform = host.Platforms.CreateExperimentPlatform(torneTec.PlatformManagement.Automation.PlatformType.GNSS);
+                Assert.Null(added);
+                Assert.True(host.Platforms.AddPlatformToExperiment(platform));
 
-                Assert.Equal("GNSS_1", added.PlatformId);
+                Assert.Equal("GNSS", added.PlatformId);
                 Assert.Null(added.OldVariableDescription);
                 IVariableDescriptionContainer container = added.PreviouslyImportedVariableDescriptionContainer;
                 Assert.Equal("GNSS Data", container.Name);
@@ -107,7 +110,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         [Fact]
         public void Connect_OpensTheSelectedReceiverPort()
         {
-            using (var host = new PlatformManagementHost())
+            using (var host = new ProgramPlatformManagement())
             using (var receiver = new GnssReceiver())
             {
                 var platform = CreateDevice(host, receiver);
@@ -124,7 +127,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         [Fact]
         public void Measurement_ReadsThePositionTheReceiverSendsIntoThePlatformsRasterBuffer()
         {
-            using (var host = new PlatformManagementHost())
+            using (var host = new ProgramPlatformManagement())
             using (var receiver = new GnssReceiver())
             {
                 var platform = CreateDevice(host, receiver);
@@ -150,7 +153,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         [Fact]
         public void Measurement_ReportsTheLostReceiverAsAnError()
         {
-            using (var host = new PlatformManagementHost())
+            using (var host = new ProgramPlatformManagement())
             {
                 var receiver = new GnssReceiver();
                 var platform = CreateDevice(host, receiver);

@@ -76,25 +76,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         public void APlatformAddedThroughPlatformManagementJoinsTheExperimentAndTakesAnA2LDescription()
         {
             var (services, frame, variables) = this.StartProgram(new PlatformManagementComponent());
-            string experimentFolder = Path.Combine(this.folder, "Project", "Experiment");
-            Directory.CreateDirectory(experimentFolder);
-            var project = new ModelDeskFrame.Stub.Project("Project");
-            project.ActiveExperiment = new ModelDeskFrame.Stub.NavigatorExperiment(project, "Experiment", experimentFolder);
-            var projectManager = (ModelDeskFrame.Stub.ModelDeskProjectManager)frame.ExportedServices[typeof(torneTec.ProjectExperimentInternalLib5.IDSProjectManager)];
-            // The experiment's folders of variable filters and mappings.
-            foreach (string name in new[] { "VariableFilters", "Mappings" })
-            {
-                var folder = (torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7)projectManager.NewItem();
-                folder.Type = (int)torneTec.ProjectExperimentInternalLib5.ItemType.SolutionExplorer_ModelFolder;
-                folder.Name = folder.Targets = name;
-                folder.StoragePath = experimentFolder;
-                project.ActiveExperiment.AddItem(folder, null);
-            }
-            projectManager.Open(project, null);
-            var load = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.LoadExperiment);
-            var context = (torneTec.ControlDeskSequenceController.Interfaces.ICSCContextLoadExperiment)load.CreateInitialContext();
-            context.ExperimentName = "Experiment";
-            Assert.True(load.Run(context).Success);
+            this.LoadExperiment(frame);
 
             var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
             var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
@@ -118,6 +100,48 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
             Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
             frame.Shutdown();
+        }
+
+        // Issue 132: a GNSS platform added through platform management joins the experiment (its connection events hooked), and
+        // its device core's generated description reaches the module's experiment through the AddVariableDescription sequence.
+        [Fact]
+        public void AGnssPlatformAddedThroughPlatformManagementGivesTheExperimentItsGeneratedDescription()
+        {
+            var (_, frame, _) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GNSS);
+
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var description = Assert.Single(((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName].VariableDescriptions.Values);
+            Assert.Equal("GNSS Data", description.Container.Name);
+            platform.Dispose();
+            frame.Shutdown();
+        }
+
+        // An experiment opens as the project manager runs the sequence controller's load sequence.
+        private void LoadExperiment(global::ControlDeskFrame.Stub.ControlDeskFrame frame)
+        {
+            string experimentFolder = Path.Combine(this.folder, "Project", "Experiment");
+            Directory.CreateDirectory(experimentFolder);
+            var project = new ModelDeskFrame.Stub.Project("Project");
+            project.ActiveExperiment = new ModelDeskFrame.Stub.NavigatorExperiment(project, "Experiment", experimentFolder);
+            var projectManager = (ModelDeskFrame.Stub.ModelDeskProjectManager)frame.ExportedServices[typeof(torneTec.ProjectExperimentInternalLib5.IDSProjectManager)];
+            // The experiment's folders of variable filters and mappings.
+            foreach (string name in new[] { "VariableFilters", "Mappings" })
+            {
+                var folder = (torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7)projectManager.NewItem();
+                folder.Type = (int)torneTec.ProjectExperimentInternalLib5.ItemType.SolutionExplorer_ModelFolder;
+                folder.Name = folder.Targets = name;
+                folder.StoragePath = experimentFolder;
+                project.ActiveExperiment.AddItem(folder, null);
+            }
+            projectManager.Open(project, null);
+            var load = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.LoadExperiment);
+            var context = (torneTec.ControlDeskSequenceController.Interfaces.ICSCContextLoadExperiment)load.CreateInitialContext();
+            context.ExperimentName = "Experiment";
+            Assert.True(load.Run(context).Success);
         }
 
         private (IServiceProvider Services, global::ControlDeskFrame.Stub.ControlDeskFrame Frame, VariablesManagementComponent Variables) StartProgram(params torneTec.Common.FrameComponent.IFrameComponent[] before)
