@@ -39,7 +39,7 @@ namespace torneTec.XIL.Testbench.ECUPort;
 /// <summary>
 /// An ECU port for connection with an existing simulation model over XCP on Ethernet for read/write access to variables.
 /// </summary>
-public class ECUPort : IECUPort
+public partial class ECUPort : IECUPort
 {
     #region Fields
 

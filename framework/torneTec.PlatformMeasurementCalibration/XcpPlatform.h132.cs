@@ -1,7 +1,8 @@
 // Added by issue 132 item 3: the measurement and calibration platform of one ECU (XCP), which the ECU port (207) reads its
 // rasters (the raster service over the MA port tasks of the description's parts), signal clusters and streams from and
 // measures with: a measurement samples the ECU's values of its variables once per raster period into the raster's
-// cluster, where each client fetches the samples it has not fetched yet.
+// cluster, where each client fetches the samples it has not fetched yet. Its calibration reads and writes the ECU's raw values
+// (scalars: the stand-in ECU holds one value per variable), its scaling converts them by the variable's scaling.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +13,12 @@ using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
 using torneTec.Common.VariableFramework.RasterService.Provider;
 using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.Common.VariableFramework.ScalingCalculator;
+using torneTec.PlatformMeasurementCalibration.CrossCutting.Containers;
 using torneTec.PlatformMeasurementCalibration.CrossCutting.ErrorHandling.Interfaces;
+using torneTec.PlatformMeasurementCalibration.CrossCutting.VariableDataObjects;
+using torneTec.PlatformMeasurementCalibration.CrossCutting.VariableDataObjects.Interfaces;
+using torneTec.PlatformMeasurementCalibration.Interfaces.CalibrationConcept;
 using torneTec.PlatformMeasurementCalibration.CrossCutting.VariableDescriptionModelHelper;
 using torneTec.PlatformMeasurementCalibration.Interfaces.Connection;
 using torneTec.PlatformMeasurementCalibration.Interfaces.Measurement;
@@ -24,8 +30,10 @@ using XcpEcu.StandIn;
 
 namespace torneTec.PlatformMeasurementCalibration
 {
-    public class XcpPlatform : Interfaces.IPlatformMeasurementCalibration, IConnection, IMeasurementDataDistributor, IDataSinkProvider, IDataSourceProvider
+    public class XcpPlatform : Interfaces.IPlatformMeasurementCalibration, IConnection, IMeasurementDataDistributor, IDataSinkProvider, IDataSourceProvider,
+        ICalibrationConcept, ICalibration, IOnlineCalibration, Interfaces.Scaling.IScaling
     {
+        private static readonly ScalingCalculator Scalings = new ScalingCalculator();
         private readonly IVariableDescriptionContainer description;
         private readonly Ecu ecu;
         private readonly Dictionary<string, Cluster> clusters = new Dictionary<string, Cluster>();
@@ -37,6 +45,11 @@ namespace torneTec.PlatformMeasurementCalibration
             this.description = description ?? throw new ArgumentNullException(nameof(description));
             this.ecu = ecu ?? throw new ArgumentNullException(nameof(ecu));
             ecu.Connect();
+        }
+
+        /// <summary>Connects to the ECU at the IP address and port (the ECU port's transport layer).</summary>
+        public XcpPlatform(IVariableDescriptionContainer description, string ipAddress, int port) : this(description, Ecu.At(ipAddress, port))
+        {
         }
 
         public IConnection GetConnection() => this;
@@ -52,6 +65,46 @@ namespace torneTec.PlatformMeasurementCalibration
         {
             ecu.Disconnect();
             return Result.Ok;
+        }
+
+        public ICalibration Calibration => this;
+
+        public IOnlineCalibration OnlineCalibration => this;
+
+        /// <summary>Online calibration works on the ECU's one memory page: nothing to synchronize.</summary>
+        public IPlatformAccessResult Start(object context, InitialCalibrationPage initialPage, IMemorySynchronizationDecision decision) => Result.Ok;
+
+        public IPlatformAccessResult Stop(object context) => Result.Ok;
+
+        public IPlatformAccessResult<IVariableDataObject> ReadVariable(object context, IVariable variable) =>
+            variable is IScalarVariable ? new Result<IVariableDataObject>(new UnstructuredVariableDataObject(variable, ecu.Read(variable.Name)))
+                : Result<IVariableDataObject>.Fail("The ECU holds scalar values only: " + variable.Name);
+
+        public IPlatformAccessResult WriteVariable(object context, IVariableDataObject value)
+        {
+            if (!(value is IUnstructuredVariableDataObject scalar) || scalar.Value.IsArray)
+            {
+                return Result<IVariableDataObject>.Fail("The ECU holds scalar values only: " + value.Variable.Name);
+            }
+
+            ecu.Write(value.Variable.Name, (double)scalar.Value);
+            return Result.Ok;
+        }
+
+        public IPlatformAccessResult<IVariableDataObject> SourceToConverted(IVariableDataObject value) => SourceToConverted(null, value);
+
+        public IPlatformAccessResult<IVariableDataObject> SourceToConverted(object context, IVariableDataObject value) =>
+            Scale(value, v => Scalings.Calculate(value.Variable.Scaling, v));
+
+        public IPlatformAccessResult<IVariableDataObject> ConvertedToSource(IVariableDataObject value, bool checkLimits) =>
+            Scale(value, v => Scalings.CalculateInverse(value.Variable.Scaling, v));
+
+        private static IPlatformAccessResult<IVariableDataObject> Scale(IVariableDataObject value, Func<double, CalculationValue?> scale)
+        {
+            var result = value is IUnstructuredVariableDataObject scalar && !scalar.Value.IsArray ? scale((double)scalar.Value) : null;
+            return result == null ? Result<IVariableDataObject>.Fail("The scaling of " + value.Variable.Name + " gives no value.")
+                : new Result<IVariableDataObject>(new UnstructuredVariableDataObject(value.Variable,
+                    result.Value.NumericValue.HasValue ? (Variant)result.Value.NumericValue.Value : result.Value.TextValue));
         }
 
         public IDataSinkProvider DataSinkProvider => this;
@@ -114,6 +167,26 @@ namespace torneTec.PlatformMeasurementCalibration
             public bool Failed => false;
 
             public IMessage ErrorMessage => null;
+        }
+
+        private sealed class Result<T> : IPlatformAccessResult<T>
+        {
+            public Result(T value) => Value = value;
+
+            public T Value { get; }
+
+            public bool Succeeded => ErrorMessage == null;
+
+            public bool Failed => ErrorMessage != null;
+
+            public IMessage ErrorMessage { get; private set; }
+
+            public static Result<T> Fail(string text)
+            {
+                var message = new BaseMessage(Severity.Error);
+                message.AddParameter(text);
+                return new Result<T>(default) { ErrorMessage = message };
+            }
         }
 
         private sealed class Stream : ISignalStream

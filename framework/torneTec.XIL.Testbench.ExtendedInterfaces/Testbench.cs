@@ -28,6 +28,9 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces
         bool IsWriteable(string variableName);
 
         void Write(string variableName, ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IBaseValue value);
+
+        // Issue 132: the connect step, which the XIL testbench server (160) calls by name on the interface (its mock port has it).
+        void Configure(IECUPortConfig config);
     }
 
     public interface IECUPortConfig : ASAM.XIL.Interfaces.Testbench.IPortConfig { }

@@ -1,5 +1,6 @@
 // Stand-in for the ECU behind the ECU port (an XCP on Ethernet slave): it holds the raw values written to its variables
-// and answers reads with them; its clock counts the seconds since it was switched on.
+// and answers reads with them; its clock counts the seconds since it was switched on. One ECU answers at each address and port
+// of the network (the ECU port's transport layer settings).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -10,6 +11,17 @@ namespace XcpEcu.StandIn
     {
         private readonly Dictionary<string, double> memory = new Dictionary<string, double>();
         private readonly Stopwatch clock = Stopwatch.StartNew();
+        private static readonly Dictionary<string, Ecu> Network = new Dictionary<string, Ecu>();
+
+        /// <summary>The ECU that answers at the IP address and port (switched on when first reached).</summary>
+        public static Ecu At(string ipAddress, int port)
+        {
+            lock (Network)
+            {
+                var address = ipAddress + ":" + port;
+                return Network.TryGetValue(address, out var ecu) ? ecu : Network[address] = new Ecu();
+            }
+        }
 
         public bool Connected { get; private set; }
 

@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using ASAM.XIL.Implementation.Testbench.Common.ValueContainer;
+using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum;
+using torneTec.XIL.Testbench.ECUPort;
+using torneTec.XIL.Testbench.ECUPort.Interfaces;
+using torneTec.XIL.Testbench.ECUPort.Interfaces.Enums;
+using torneTec.XIL.Testbench.ECUPort.MessageHandling;
+using torneTec.PlatformMeasurementCalibration.MessageHandling;
+using XcpEcu.StandIn;
+using Xunit;
+
+/// <summary>
+/// The port's jobs on the platform its connect step (Configure) makes from the port's configuration file: the A2L file read into
+/// the description, the platform connected to the ECU (stand-in) at the transport layer's address. Every port is refused by its
+/// licence monitor (LicenceMonitorTests), so the tests begin behind it: a port with what its constructor makes before the monitor.
+/// </summary>
+public sealed class ConnectedPortTests : IDisposable
+{
+    private const string A2L = @"ASAP2_VERSION 1 71
+/begin PROJECT P """"
+  /begin MODULE M """"
+    /begin MOD_COMMON """" BYTE_ORDER MSB_LAST /end MOD_COMMON
+    /begin COMPU_METHOD CM_lin """" LINEAR ""%6.2"" ""km/h"" COEFFS_LINEAR 0.5 1 /end COMPU_METHOD
+    /begin RECORD_LAYOUT RL_val FNC_VALUES 1 FLOAT32_IEEE ROW_DIR DIRECT /end RECORD_LAYOUT
+    /begin MEASUREMENT speed ""vehicle speed"" SWORD CM_lin 1 0 -100 100 ECU_ADDRESS 0x4000 /end MEASUREMENT
+    /begin CHARACTERISTIC gain """" VALUE 0x4010 RL_val 0 CM_lin -10 10 /end CHARACTERISTIC
+    /begin CHARACTERISTIC offset """" VALUE 0x4014 RL_val 0 CM_lin -10 10 READ_ONLY /end CHARACTERISTIC
+  /end MODULE
+/end PROJECT
+";
+
+    private static int nextPort = 17000;
+    private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ecuport-connect-" + Guid.NewGuid())).FullName;
+    private readonly int port = ++nextPort;
+
+    public void Dispose() => Directory.Delete(this.folder, true);
+
+    private Ecu Ecu => Ecu.At("127.0.0.1", this.port);
+
+    private IECUPort Connect()
+    {
+        File.WriteAllText(Path.Combine(this.folder, "ecu.a2l"), A2L);
+        var file = Path.Combine(this.folder, "port.xml");
+        File.WriteAllText(file, "<ECUPortConfig><A2LFile>ecu.a2l</A2LFile><TransportLayer Type=\"Ethernet\"><Settings><Port>" + this.port
+            + "</Port><IpAddress>127.0.0.1</IpAddress></Settings></TransportLayer></ECUPortConfig>");
+        var ecuPort = (ECUPort)FormatterServices.GetUninitializedObject(typeof(ECUPort));
+        ecuPort.MessageHandlerWrapper = new MessageHandlerWrapper(MessageHandlerFactory.MainModuleNumber, MessageHandlerFactory.SubmoduleNumber, new MessageHandlerInfos(), new MessageHandlerFactory());
+        ecuPort.Configure(ecuPort.LoadConfiguration(file));
+        return ecuPort;
+    }
+
+    [Fact]
+    public void ConnectedPortDescribesTheA2LsVariables()
+    {
+        var ecuPort = this.Connect();
+
+        var info = (ECUPortVariableInfo)ecuPort.GetVariableInfo("XCP()://speed");
+
+        Assert.Equal(ECUPortMeasurementState.Connected, ecuPort.MeasurementState);
+        Assert.Equal(new[] { "XCP()://speed", "XCP()://gain", "XCP()://offset" }, ((ECUPort)ecuPort).VariableNames);
+        Assert.Equal("vehicle speed", info.Description);
+        Assert.Equal(DataType.eFLOAT, info.DataType);
+        Assert.False(ecuPort.IsWriteable("XCP()://offset"));
+    }
+
+    [Fact]
+    public void ParameterSetDownloadWritesTheFilesValuesToTheEcu()
+    {
+        var ecuPort = (ECUPort)this.Connect();
+        var set = Path.Combine(this.folder, "set.cdfx");
+        File.WriteAllText(set, Cdfx("gain", 2.5));
+
+        ecuPort.StartOnlineCalibration(LoadingType.WorkPage);
+        ecuPort.DownloadParameterSets(new[] { set });
+
+        Assert.Equal(3.0, this.Ecu.Read("gain"));   // raw: (2.5 - 1) / 0.5
+        Assert.Equal(2.5, Assert.IsType<FloatValue>(ecuPort.Read("XCP()://gain")).Value);
+    }
+
+    [Fact]
+    public void ParameterSetWithAReadOnlyVariableIsRefusedBeforeAnythingIsWritten()
+    {
+        var ecuPort = (ECUPort)this.Connect();
+        var set = Path.Combine(this.folder, "set.cdfx");
+        File.WriteAllText(set, Cdfx("gain", 2.5).Replace("</SW-INSTANCE-TREE>", Instance("offset", 4) + "</SW-INSTANCE-TREE>"));
+        ecuPort.StartOnlineCalibration(LoadingType.WorkPage);
+
+        var refusal = Assert.Throws<ECUPortException>(() => ecuPort.DownloadParameterSets(new[] { set }));
+
+        Assert.Contains("not writable: offset", refusal.VendorCodeDescription);
+        Assert.Equal(0.0, this.Ecu.Read("gain"));
+    }
+
+    [Fact]
+    public void OnlyA2LDescriptionsAreConnected()
+    {
+        var ecuPort = (ECUPort)FormatterServices.GetUninitializedObject(typeof(ECUPort));
+
+        var refusal = Assert.Throws<ECUPortException>(() => ecuPort.Configure(new ECUPortConfig("ecu.xml")));
+
+        Assert.Equal("Unsupported file format! Only A2L files are supported!", refusal.VendorCodeDescription);
+        Assert.Equal(ECUPortCalibrationState.Unconnected, ecuPort.CalibrationState);
+    }
+
+    private static string Instance(string name, double value) =>
+        "<SW-INSTANCE><SHORT-NAME>" + name + "</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-VALUE-CONT><SW-VALUES-PHYS><V>" + value
+        + "</V></SW-VALUES-PHYS></SW-VALUE-CONT></SW-INSTANCE>";
+
+    private static string Cdfx(string name, double value) =>
+        "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MSRSW><SHORT-NAME>set</SHORT-NAME><SW-SYSTEMS><SW-SYSTEM><SHORT-NAME>ecu</SHORT-NAME>"
+        + "<SW-INSTANCE-SPEC><SW-INSTANCE-TREE><SHORT-NAME>tree</SHORT-NAME>" + Instance(name, value) + "</SW-INSTANCE-TREE></SW-INSTANCE-SPEC></SW-SYSTEM></SW-SYSTEMS></MSRSW>";
+}
