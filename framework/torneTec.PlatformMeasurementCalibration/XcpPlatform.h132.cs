@@ -1,8 +1,9 @@
 // Added by issue 132 item 3: the measurement and calibration platform of one ECU (XCP), which the ECU port (207) reads its
 // rasters (the raster service over the MA port tasks of the description's parts), signal clusters and streams from and
-// measures with: a measurement samples the ECU's values of its variables once per raster period into the raster's
-// cluster, where each client fetches the samples it has not fetched yet. Its calibration reads and writes the ECU's raw values
-// (scalars: the stand-in ECU holds one value per variable), its scaling converts them by the variable's scaling.
+// measures with (an A2L's part: the DAQ events of its IF_DATA XCP): a measurement samples the ECU's values of its variables
+// once per raster period into the raster's cluster, where each client fetches the samples it has not fetched yet. Its
+// calibration reads and writes the ECU's raw values (scalars: the stand-in ECU holds one value per variable), its scaling
+// converts them by the variable's scaling.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +11,7 @@ using System.Threading;
 using torneTec.Common.DataTypes;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
+using torneTec.Common.VariableFramework.RasterService.Interfaces.Provider;
 using torneTec.Common.VariableFramework.RasterService.Provider;
 using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
@@ -55,7 +57,7 @@ namespace torneTec.PlatformMeasurementCalibration
         public IConnection GetConnection() => this;
 
         public IRasterService GetRasterService() => rasterService ??=
-            new RasterService(description.VariableDescriptions.Select(part => new XilMaPortRasterProvider(part, null)));
+            new RasterService(description.VariableDescriptions.Select(part => new XilMaPortRasterProvider(part, new DaqEvents(part))));
 
         public IMeasurementDataDistributor GetMeasurementDataDistributor() => this;
 
@@ -167,6 +169,46 @@ namespace torneTec.PlatformMeasurementCalibration
             public bool Failed => false;
 
             public IMessage ErrorMessage => null;
+        }
+
+        /// <summary>The rasters of an A2L's part: the EVENTs of the DAQ block of its IF_DATA XCP (name, short name, channel, direction,
+        /// maximum DAQ lists, time cycle, time unit as a power of ten of nanoseconds, priority).</summary>
+        private sealed class DaqEvents : IRasterProvider
+        {
+            public DaqEvents(IVariableDescriptionContainerPart part) => Rasters =
+                ((part as VariableDescriptionContainerPart)?.FormatSpecificData?.A2LData?.IfData ?? new List<IA2LIfData>())
+                .Where(data => data.Name == "XCP").SelectMany(data => Blocks(data.Entries, "DAQ")).SelectMany(daq => Blocks(daq.Entries, "EVENT"))
+                .Select(e => e.Entries.OfType<A2LIfDataValueEntry>().SelectMany(entry => entry.Values).ToList())
+                .Select(v => (IRasterDefinition)new DaqEvent(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
+                .ToList();
+
+            public IReadOnlyList<IRasterDefinition> Rasters { get; }
+
+            private static IEnumerable<A2LIfDataBlock> Blocks(IEnumerable<A2LIfDataEntry> entries, string name) =>
+                entries.OfType<A2LIfDataBlockEntry>().Where(entry => entry.Name == name).SelectMany(entry => entry.Blocks);
+        }
+
+        private sealed class DaqEvent : IRasterDefinition
+        {
+            public DaqEvent(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part)
+            {
+                Name = name;
+                Id = id;
+                CycleTime = cycleTime > 0 ? cycleTime : null;
+                Part = part;
+            }
+
+            public string Name { get; }
+
+            public int? Id { get; }
+
+            public AcquisitionType AcquisitionType => CycleTime.HasValue ? AcquisitionType.Periodic : AcquisitionType.Event;
+
+            public double? CycleTime { get; }
+
+            public TimeUnit TimeUnit => CycleTime.HasValue ? TimeUnit.Sec : TimeUnit.Unknown;
+
+            public IVariableDescriptionContainerPart Part { get; }
         }
 
         private sealed class Result<T> : IPlatformAccessResult<T>

@@ -112,6 +112,7 @@ public class ValueConversionTests
         public IECUPortVariableInfo GetVariableInfo(string variableName) => throw new NotSupportedException();
         public bool IsWriteable(string variableName) => false;
         public void Write(string variableName, ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IBaseValue value) => throw new NotSupportedException();
+        public void Configure(IECUPortConfig config) => throw new NotSupportedException();
     }
 }
 

@@ -1,19 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Runtime.Serialization;
 using ASAM.XIL.Implementation.Testbench.Common.ValueContainer;
 using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum;
+using torneTec.XIL.Testbench.Common.Capturing;
 using torneTec.XIL.Testbench.ECUPort;
+using torneTec.XIL.Testbench.ECUPort.Common.Capturing;
 using torneTec.XIL.Testbench.ECUPort.Interfaces;
 using torneTec.XIL.Testbench.ECUPort.Interfaces.Enums;
 using torneTec.XIL.Testbench.ECUPort.MessageHandling;
 using torneTec.PlatformMeasurementCalibration.MessageHandling;
 using XcpEcu.StandIn;
 using Xunit;
+using CaptureResult = torneTec.XIL.Testbench.Common.CaptureResult.CaptureResult;
 
 /// <summary>
 /// The port's jobs on the platform its connect step (Configure) makes from the port's configuration file: the A2L file read into
-/// the description, the platform connected to the ECU (stand-in) at the transport layer's address. Every port is refused by its
+/// the description (its DAQ events the rasters), the platform connected to the ECU (stand-in) at the transport layer's address. Every port is refused by its
 /// licence monitor (LicenceMonitorTests), so the tests begin behind it: a port with what its constructor makes before the monitor.
 /// </summary>
 public sealed class ConnectedPortTests : IDisposable
@@ -21,7 +27,14 @@ public sealed class ConnectedPortTests : IDisposable
     private const string A2L = @"ASAP2_VERSION 1 71
 /begin PROJECT P """"
   /begin MODULE M """"
+    /begin A2ML
+      block ""IF_DATA"" taggedunion if_data {
+        ""XCP"" struct { taggedstruct { block ""DAQ"" struct { taggedstruct {
+          (block ""EVENT"" struct { char[101]; char[9]; uint; enum { ""DAQ"" = 1, ""STIM"" = 2, ""DAQ_STIM"" = 3 }; uchar; uchar; uchar; uchar; })*; }; }; }; };
+      };
+    /end A2ML
     /begin MOD_COMMON """" BYTE_ORDER MSB_LAST /end MOD_COMMON
+    /begin IF_DATA XCP /begin DAQ /begin EVENT ""10ms"" ""10ms"" 0 DAQ 255 10 6 0 /end EVENT /end DAQ /end IF_DATA
     /begin COMPU_METHOD CM_lin """" LINEAR ""%6.2"" ""km/h"" COEFFS_LINEAR 0.5 1 /end COMPU_METHOD
     /begin RECORD_LAYOUT RL_val FNC_VALUES 1 FLOAT32_IEEE ROW_DIR DIRECT /end RECORD_LAYOUT
     /begin MEASUREMENT speed ""vehicle speed"" SWORD CM_lin 1 0 -100 100 ECU_ADDRESS 0x4000 /end MEASUREMENT
@@ -91,6 +104,34 @@ public sealed class ConnectedPortTests : IDisposable
 
         Assert.Contains("not writable: offset", refusal.VendorCodeDescription);
         Assert.Equal(0.0, this.Ecu.Read("gain"));
+    }
+
+    [Fact]
+    public void CaptureToFileWritesTheEcusMeasuredSamplesAsMdfThatReadsBack()
+    {
+        var ecuPort = (ECUPort)this.Connect();
+        this.Ecu.Write("speed", 10);
+        var capture = (Capture)ecuPort.CreateCapture("10ms");   // the A2L's DAQ event
+        capture.Variables = new List<string> { "XCP()://speed" };
+
+        ecuPort.StartMeasurement();
+        capture.Start(new CaptureResultMDFWriter(Path.Combine(this.folder, "capture.mf4")));
+        Thread.Sleep(150);
+        this.Ecu.Write("speed", 20);
+        Thread.Sleep(150);
+        capture.Stop();
+        ecuPort.StopMeasurement();
+
+        var captured = ((CaptureResult)capture.CaptureResult).Configurations.Single();
+        Assert.Equal("10ms", captured.RasterName);
+        var values = (double[])captured.DataCollection["XCP()://speed"].Values;
+        var times = (double[])captured.TimeAxis.Values;
+        Assert.True(values.Length > 10 && values.Length == times.Length);
+        Assert.Equal(6.0, values.First());   // physical: 1 + 0.5 * raw
+        Assert.Equal(11.0, values.Last());
+        Assert.All(values, v => Assert.Contains(v, new[] { 6.0, 11.0 }));
+        Assert.Equal(0.0, times[0]);
+        Assert.True(times.Zip(times.Skip(1), (a, b) => b > a).All(ascending => ascending));
     }
 
     [Fact]
