@@ -42,10 +42,11 @@ namespace torneTec.Common.PlatformManagementComponent
         /// <summary>The platforms of the active experiment (a new platform of a type is added through them).</summary>
         public IPmPlatforms ActiveExperimentPlatforms => new PlatformCollection(PlatformFilter.CurrentExperiment, this.Host);
 
-        // Neither has an implementation in this product's tree.
-        public IXaCalibrationManagement CalibrationManagement => null;
+        /// <summary>The calibration management's automation object, which 087 connects as an event child of the application.</summary>
+        public IXaCalibrationManagement CalibrationManagement { get; } = new CalibrationManagementAutomation();
 
-        public IXaSimulationTimeGroups SimulationTimeGroups => null;
+        /// <summary>The experiment's simulation time groups as the automation hands them out (their interface has no members).</summary>
+        public IXaSimulationTimeGroups SimulationTimeGroups { get; } = new SimulationTimeGroupsAutomation();
 
         public void SetSite(IFrameComponentSite site)
         {
@@ -83,6 +84,18 @@ namespace torneTec.Common.PlatformManagementComponent
             ConfigurationFileHelper.Register(ProductContext, null);
             this.reader.Dispose();
             this.licenses.Dispose();
+        }
+
+        private sealed class CalibrationManagementAutomation : torneTec.Common.Automation.Events.EventSourceLeaf, IXaCalibrationManagement
+        {
+            public CalibrationManagementAutomation()
+                : base("CalibrationManagement")
+            {
+            }
+        }
+
+        private sealed class SimulationTimeGroupsAutomation : IXaSimulationTimeGroups
+        {
         }
     }
 }

@@ -6,6 +6,8 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using Castle.DynamicProxy;
+using torneTec.Common.MessageHandler;
+using torneTec.Common.MessageHandler.ComAdapter;
 using torneTec.ControlDesk.ProgressBar;
 using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
@@ -205,6 +207,7 @@ namespace torneTec.ControlDeskSequenceController
                 values[nameof(ICSCContext.Name)] = name;
                 values[nameof(ICSCContext.ContinueSequence)] = true;
                 values[nameof(ICSCContext.MiscInformation)] = new MiscInformation();
+                values[nameof(ICSCContext.Messages)] = new SequenceMessages();
             }
 
             public void SetParent(ICSCContext parent) => values[nameof(ICSCContext.Parent)] = parent;
@@ -257,6 +260,40 @@ namespace torneTec.ControlDeskSequenceController
             public void Remove(object key) => table.Remove(key);
 
             public System.Collections.IEnumerator GetEnumerator() => table.GetEnumerator();
+        }
+
+        /// <summary>
+        /// A context's messages (issue 131): the handler messages that its steps add (249's message submitter), read in the
+        /// order they were added by the sequence's caller (249's sequence runner, 203) when the run failed.
+        /// </summary>
+        private sealed class SequenceMessages : ICSCSequenceMessages
+        {
+            private readonly List<IMessage> messages = new List<IMessage>();
+
+            public void AddMessage(IMessage message) => messages.Add(message);
+
+            public IEnumerable<IMessage> GetMessages() => messages;
+
+            // Called by no client of the tree.
+            public void AddMessage(IComMessage message) => throw new NotSupportedException();
+
+            public void AddMessage(int messageStack) => throw new NotSupportedException();
+
+            public bool ContainsMessages => throw new NotSupportedException();
+
+            public void ImportMessages(ICSCSequenceMessages messagesToImport) => throw new NotSupportedException();
+
+            public System.Collections.IEnumerable GetMessagesCOM() => throw new NotSupportedException();
+
+            public void CollectMessages(IMessage parentMessage) => throw new NotSupportedException();
+
+            public void CollectMessagesCOM(IComMessage parentMessage) => throw new NotSupportedException();
+
+            public void CollectMessagesUnderMessageStack(int messageStack) => throw new NotSupportedException();
+
+            public int CreateMessageStackFromMessages(int inputMessageStack) => throw new NotSupportedException();
+
+            public Severity HighestSeverity => throw new NotSupportedException();
         }
 
         private sealed class ErrorInfo : ICSCErrorInfo

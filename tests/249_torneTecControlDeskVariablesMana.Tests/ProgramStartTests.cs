@@ -84,11 +84,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(("Platform", 1), (platform.PoExperimentName, platforms.Count));
             var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
             Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
-            string a2l = Path.Combine(this.folder, "Engine.a2l");
-            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
-                + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
-                + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n"
-                + "  /end MODULE\n/end PROJECT\n");
+            string a2l = this.WriteA2L();
             // The module's own platform information for an import (its platform management adapter on the host's services).
             object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
             object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
@@ -99,6 +95,28 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
             // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
             Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
+            frame.Shutdown();
+        }
+
+        // Issue 131: a script adds an A2L description to a platform of the experiment through the automation (the test begins
+        // behind the application's experiment object, which the unlicensed product mode refuses). The add sequence's first step
+        // finds no licence for adding descriptions (the licence check stays in force) and gives its context the message, which
+        // reaches the script as the error; the platform takes no description.
+        [Fact]
+        public void AScriptsAddOfAnA2LDescriptionIsRefusedWithTheMessageOfTheAddSequence()
+        {
+            var (_, frame, _) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions descriptions = ((Interaction.Automation.ToolAutomationProvider)ServiceAccess
+                .GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName]);
+
+            var refused = Assert.Throws<System.Runtime.InteropServices.COMException>(() => descriptions.Add(this.WriteA2L()));
+
+            Assert.Equal(new Messages.ErrorAddVariableDescriptionNotAllowed(platform.PoName).GetMessageText(), refused.Message);
+            Assert.Equal(0, descriptions.Count);
             frame.Shutdown();
         }
 
@@ -118,6 +136,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal("GNSS Data", description.Container.Name);
             platform.Dispose();
             frame.Shutdown();
+        }
+
+        private string WriteA2L()
+        {
+            string a2l = Path.Combine(this.folder, "Engine.a2l");
+            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
+                + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
+                + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n"
+                + "  /end MODULE\n/end PROJECT\n");
+            return a2l;
         }
 
         // An experiment opens as the project manager runs the sequence controller's load sequence.
