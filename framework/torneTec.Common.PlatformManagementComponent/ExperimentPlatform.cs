@@ -17,7 +17,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
     /// It is its own device, whose named properties are those of its product configuration.
     /// </summary>
-    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription, IDeviceProperties2
+    public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, IDeviceProperties2
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         private readonly PlatformType platformType;
@@ -33,14 +33,6 @@ namespace torneTec.Common.PlatformManagementComponent
             this.PoName = platformName;
             this.platformType = platformType;
         }
-
-        public event EventHandler<EventArgs> PlatformConnected;
-
-        public event EventHandler<EventArgs> PlatformDisconnected;
-
-        public event EventHandler<EventArgs> PlatformPlugged;
-
-        public event EventHandler<EventArgs> PlatformUnplugged;
 
         public string PoName { get; set; }
 

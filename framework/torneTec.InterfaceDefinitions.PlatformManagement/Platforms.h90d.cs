@@ -22,6 +22,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         event EventHandler<EventArgs> PlatformConnected;
     }
 
+    /// <summary>The connection events of a platform that no hardware connects (the experiment's platform, the GNSS platform): never raised.</summary>
+    public abstract class UnconnectedPlatformEvents : IConnectionEvents
+    {
+        public event EventHandler<EventArgs> PlatformConnected;
+
+        public event EventHandler<EventArgs> PlatformDisconnected;
+
+        public event EventHandler<EventArgs> PlatformPlugged;
+
+        public event EventHandler<EventArgs> PlatformUnplugged;
+    }
+
     /// <summary>Which platforms (of the project or of the experiment) an experiment-platform event is about.</summary>
     public class ExperimentPlatformAccessBaseEventArgs : EventArgs
     {

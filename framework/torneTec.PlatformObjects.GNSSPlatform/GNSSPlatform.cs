@@ -20,19 +20,11 @@ using torneTec.PlatformObjects.GNSSDeviceCore.Interfaces;
 
 namespace torneTec.PlatformObjects.GNSSPlatform
 {
-    public sealed class GNSSPlatform : IPlatformObject, IConnectionEvents, IVariableDescriptionNavigatorItemProvider, IPlatformIdentifier
+    public sealed class GNSSPlatform : UnconnectedPlatformEvents, IPlatformObject, IVariableDescriptionNavigatorItemProvider, IPlatformIdentifier
     {
         private readonly Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer> buffers = new Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer>();
 
         public GNSSPlatform(object deviceHandle, string platformName) => PoName = platformName;
-
-        public event EventHandler<EventArgs> PlatformConnected;
-
-        public event EventHandler<EventArgs> PlatformDisconnected;
-
-        public event EventHandler<EventArgs> PlatformPlugged;
-
-        public event EventHandler<EventArgs> PlatformUnplugged;
 
         public string PoName { get; set; }
 

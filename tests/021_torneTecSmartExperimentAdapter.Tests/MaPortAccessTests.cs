@@ -144,7 +144,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81b_021_" + Guid.NewGuid().ToString("N"));
         private readonly Progress progress = new Progress();
         private readonly XILAPIExperimentAdapter adapter;
-        private readonly PlatformManagementHost host = new PlatformManagementHost();
+        private readonly ProgramPlatformManagement host = new ProgramPlatformManagement();
         private readonly XILAPIPlatform platform;
         private readonly IVDVariableDescription description;
         private readonly IVDVariable speed;
@@ -203,7 +203,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void Platform_management_makes_the_registered_simulator_an_XIL_API_platform_on_the_MA_port_of_its_implementation()
         {
-            var registered = (IXILAPIPlatform)this.host.Platforms.GetPlatformObject("MAPort");
+            var registered = (IXILAPIPlatform)this.host.Manager.GetPlatformObject("MAPort");
 
             Assert.Same(this.platform, registered);
             Assert.Equal("Sim", registered.XILAPIAccess.ApiInfo.MAPortIdentifier.ProductName);

@@ -70,12 +70,12 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void The_platform_names_offered_for_the_assignment_are_the_registered_XIL_API_platforms()
         {
-            using (var host = new PlatformManagementHost())
+            using (var host = new ProgramPlatformManagement())
             {
-                host.Platforms.AddPlatformObject(new OtherPlatform());
+                host.Platforms.CreateExperimentPlatform(PlatformType.GenericPlatform); // a platform of another type
                 host.Register("HIL bench", new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" });
                 var adapter = new XILAPIExperimentAdapter();
-                adapter.Create(host, null);
+                adapter.Create(host.FeatureManager, null);
 
                 var names = new XILAPIPlatformNameConverter().GetStandardValues(new GridContext(adapter.AssignmentFacade)).Cast<string>();
 

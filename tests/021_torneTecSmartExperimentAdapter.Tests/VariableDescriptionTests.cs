@@ -20,7 +20,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
     public sealed class VariableDescriptionTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81_021_" + Guid.NewGuid().ToString("N"));
-        private readonly PlatformManagementHost host = new PlatformManagementHost();
+        private readonly ProgramPlatformManagement host = new ProgramPlatformManagement();
         private XILAPIPlatform platform;
 
         public VariableDescriptionTests() => Directory.CreateDirectory(this.folder);
