@@ -1,6 +1,6 @@
 // The bus configuration of one platform as the BusNavigator's bus manager keeps it: the base configuration loaded from a bus
 // description file through 168's bus data importer, the host's callbacks, value access and layout generator handed to it,
-// its platform and online state, the user settings saved beside the description, and the bus configurations that a multi-bus
+// its platform and online state, the user settings and user objects saved beside the description, and the bus configurations that a multi-bus
 // description carries (CBDI), read by 060's CbdiConverter into the processor.
 using System;
 using System.Collections.Generic;
@@ -11,6 +11,8 @@ using Microsoft.Extensions.Logging;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
 using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
+using torneTec.BusNavigator.Data.Model.Base.Interfaces;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
 using torneTec.BusNavigator.Internal;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.BusData.Importer;
@@ -18,6 +20,7 @@ using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
 using BnSystemType = torneTec.BusNavigator.Business.Enums.SystemType;
 using Severity = torneTec.BusNavigator.Services.ErrorService.Severity;
+using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
 
 namespace torneTec.BusNavigator.BusConfigurationManager
 {
@@ -145,6 +148,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public void CloseBaseConfiguration()
         {
+            CloseUserObjects();
             BaseConfiguration = null;
             Processor = null;
             UserSettings = new Dictionary<string, string>();
@@ -155,12 +159,29 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public bool SerializationExist() => UserDataPath != null && File.Exists(UserDataPath);
 
-        /// <summary>Reads the user settings saved beside the base configuration, where there are any.</summary>
+        /// <summary>
+        /// Reads the user data saved beside the base configuration, where there is any: the user settings, and the user objects
+        /// (monitors, loggers, replays), each made again below the controller it was saved under (the controller tells the
+        /// monitor, logger and replay service), in place of those the configuration held.
+        /// </summary>
         public void CheckForUserData()
         {
             if (SerializationExist())
             {
-                UserSettings = XElement.Load(UserDataPath).Elements("Setting").ToDictionary(e => (string)e.Attribute("Name"), e => e.Value);
+                XElement userData = XElement.Load(UserDataPath);
+                CloseUserObjects();
+                UserSettings = userData.Elements("Setting").ToDictionary(e => (string)e.Attribute("Name"), e => e.Value);
+                foreach (XElement element in userData.Elements("UserObject"))
+                {
+                    BusController controller = BaseConfiguration.Controllers.FirstOrDefault(c => c.Name == (string)element.Attribute("Controller"));
+                    if (controller != null && Enum.TryParse((string)element.Attribute("Type"), out UserObject type))
+                    {
+                        string name = (string)element.Attribute("Name");
+                        string file = (string)element.Attribute("File");
+                        controller.AddUserObject(type == UserObject.Logging ? new Logging(controller, name, file)
+                            : type == UserObject.Replay ? new Replay(controller, name, file) : (IUserObject)new Monitor(controller, name), type);
+                    }
+                }
             }
         }
 
@@ -174,7 +195,11 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
             try
             {
-                new XElement("UserData", UserSettings.Select(s => new XElement("Setting", new XAttribute("Name", s.Key), s.Value))).Save(UserDataPath);
+                // each user object under its controller, with its log file (a logger's or a replay's)
+                var userObjects = BaseConfiguration.Controllers.SelectMany(c => c.UserObjects.Select(o => new XElement("UserObject",
+                    new XAttribute("Type", TypeOf(o)), new XAttribute("Controller", c.Name), new XAttribute("Name", ((IBnNamedObject)o).Name),
+                    new XAttribute("File", (o as Logging)?.LogFileFullPath ?? (o as Replay)?.LogFileFullPath ?? string.Empty))));
+                new XElement("UserData", UserSettings.Select(s => new XElement("Setting", new XAttribute("Name", s.Key), s.Value)), userObjects).Save(UserDataPath);
                 return true;
             }
             catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException)
@@ -195,8 +220,22 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             }
         }
 
-        /// <summary>The user objects (monitors, loggers, replays) are the host's; the configuration forgets their settings.</summary>
-        public void CloseUserObjects() => UserSettings.Clear();
+        /// <summary>Removes the user objects (monitors, loggers, replays) from their controllers and forgets their settings.</summary>
+        public void CloseUserObjects()
+        {
+            foreach (BusController controller in BaseConfiguration?.Controllers ?? new BusController[0])
+            {
+                foreach (IUserObject userObject in controller.UserObjects.ToList())
+                {
+                    controller.RemoveUserObject(userObject, TypeOf(userObject));
+                }
+            }
+
+            UserSettings.Clear();
+        }
+
+        private static UserObject TypeOf(IUserObject userObject) =>
+            userObject is Logging ? UserObject.Logging : userObject is Replay ? UserObject.Replay : UserObject.Monitoring;
 
         public void GoingOffline() => IsOnline = false;
 

@@ -1,7 +1,8 @@
 // The bus objects of a bus configuration that its user objects hang below (added by issue 133): the controllers of the loaded base
 // configuration (one per bus of the description; the bus manager identifies them), and the user objects a controller holds —
-// loggers and replays with their settings — whose addition and removal the user-object model reports to the BusNavigator's
-// monitor, logger and replay service (180's MonitorLoggerReplayService registers itself for that in the locator).
+// monitors, loggers and replays with their settings — whose addition and removal the user-object model reports to the
+// BusNavigator's monitor, logger and replay service (180's MonitorLoggerReplayService registers itself for that in the locator).
+// The bus configuration makes them from the user data saved beside its description (BusConfigurationManager.CheckForUserData).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +13,7 @@ using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
 using torneTec.BusNavigator.Data.Model.UserObjects.Enums;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+using torneTec.BusNavigator.Services.GlobalSettingsService;
 using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
 
 namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
@@ -158,5 +160,66 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
         public RepeatType RepeatType { get; set; } = RepeatType.Passes;
 
         public bool IsReplayRunning { get; set; }
+    }
+
+    /// <summary>
+    /// A monitor of a controller: the bus it shows, its host options (ring buffer, update rate, decoding), its filter, its view
+    /// setting (a copy of the global default monitoring setting of its protocol) and whether it monitors now.
+    /// </summary>
+    public sealed class Monitor : IMonitor, IMonitoringState, IHostMonitoringOptions, torneTec.BusNavigator.Internal.IMonitoringConfigurationProvider, IMonitoringConfiguration
+    {
+        public Monitor(BusController parent, string name, ProtocolType? protocolType = null)
+        {
+            Parent = parent;
+            Name = name;
+            ProtocolType = protocolType ?? (parent?.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent?.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can);
+            MonitorSetting = BusNavigatorServiceProvider.GetService<IGlobalSettingsService>()?.MonitorDefaultSettings.MonitoringViewSettings
+                .FirstOrDefault(s => s.ProtocolType == ProtocolType)?.Clone() as IMonitorSetting;
+        }
+
+        public string Name { get; }
+
+        public object Parent { get; }
+
+        public ProtocolType ProtocolType { get; }
+
+        public IMonitorSetting MonitorSetting { get; set; }
+
+        public IHostMonitoringOptions HostMonitoringOptions => this;
+
+        public bool SyncMonitoringWithParent { get; set; }
+
+        public bool IsMonitoring { get; set; }
+
+        /// <summary>A monitor below a controller of the bus manager (the only controllers a configuration has here).</summary>
+        public bool IsBusManagerOrCanStandalone() => true;
+
+        public RingBufferMode RingBufferMode { get; set; } = RingBufferMode.Cyclic;
+
+        public int RingBufferSize { get; set; } = 10000;
+
+        /// <summary>Milliseconds between two updates of the view.</summary>
+        public int UpdateRate { get; set; } = 10;
+
+        public bool UseJ1939PGNResolving { get; set; }
+
+        public bool UsePduLengthToDecode { get; set; }
+
+        public bool EnforceJ1939Decoding { get; set; }
+
+        public Dictionary<string, string> NameResolutionMap { get; } = new Dictionary<string, string>();
+
+        public IMonitoringConfiguration MonitoringConfig => this;
+
+        public IList<IBnMonitoringInfo> MonitoringBlockInfos { get; } = new List<IBnMonitoringInfo>();
+
+        public IList<IBnMonitoringInfo> MonitoringPassInfos { get; } = new List<IBnMonitoringInfo>();
+
+        /// <summary>The interface and channel the monitor shows where its platform names none.</summary>
+        public string InterfaceName { get; set; }
+
+        public string ChannelName { get; set; }
+
+        public Tuple<string, string> DataSourceInfo() => Tuple.Create(InterfaceName, ChannelName);
     }
 }

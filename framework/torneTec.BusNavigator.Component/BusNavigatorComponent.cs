@@ -3,6 +3,8 @@
 // services and registers them in the BusNavigator's service locator, and offers itself as IBusNavigatorComponent where the
 // automation core (087) looks. For each platform of the experiment that the BusNavigator supports it makes the platform's bus
 // manager (180's UltimateBusManagerWrapper, connected: its bus configuration joins the adapter's root) while the platform is there.
+// It adds the BusNavigator instrument's library to the layouter's instrument libraries (which the layouter's part of the start
+// registers in the application's service provider before the frame loads its components), where the layout generator (122) looks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,10 +15,13 @@ using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Internal.Options;
 using torneTec.Common.FrameComponent;
+using torneTec.Common.ServiceProviderInterfaces;
 using torneTec.Common.Types.Utilities;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.Test.ControlDesk.BusNavigator;
 using torneTec.ToolAutomation.ControlDesk;
+using torneTec.Visualization.Instruments.BusNavigatorInstrument;
+using torneTec.Visualization.Layouter;
 
 namespace torneTec.BusNavigator.Component
 {
@@ -26,6 +31,11 @@ namespace torneTec.BusNavigator.Component
         private readonly Dictionary<string, UltimateBusManagerWrapper> busManagers = new Dictionary<string, UltimateBusManagerWrapper>();
         private IFrameComponentSite site;
         private IExperimentPlatformAccess experiment;
+        private readonly BusNavigatorInstrumentLibrary instrumentLibrary = new BusNavigatorInstrumentLibrary();
+
+        /// <summary>The layouter's instrument libraries in the application's service provider (null where the layouter is not started).</summary>
+        private static LibraryManager Libraries =>
+            ((ISpServiceProvider)new torneTec.Common.ServiceProvider.ServiceProvider()).GetService(typeof(ILibraryManager).GUID) as LibraryManager;
 
         /// <summary>The automation root that the adapter's start made.</summary>
         public IBnBusNavigator BusNavigator => Adapter.Instance.AutomationInstance;
@@ -47,6 +57,7 @@ namespace torneTec.BusNavigator.Component
         {
             Adapter.Instance.Parent = new AdaptersManager();
             Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
+            Libraries?.LibraryList.Add(instrumentLibrary);
             // the experiment's platforms where the adapter's helpers look for them (the platform management's)
             experiment = ServiceAccess.GetService<IExperimentPlatformAccess>();
             if (experiment != null)
@@ -98,6 +109,7 @@ namespace torneTec.BusNavigator.Component
                 experiment = null;
             }
 
+            Libraries?.LibraryList.Remove(instrumentLibrary);
             Adapter.Instance.DeInit();
             Adapter.Instance.Parent = null;
             ServiceAccess.UnregisterService<IBusNavigatorComponent>();

@@ -38,21 +38,21 @@ internal sealed class AdapterStart : IDisposable
     /// <summary>ControlDesk's frame with the components it loaded.</summary>
     public FrameComponentHost Frame { get; }
 
-    /// <summary>The validators of a monitor of the protocol: CAN FD where it is a CAN FD monitor.</summary>
+    /// <summary>The validators of a BusNavigator monitor of the protocol: CAN FD where it is a CAN FD monitor.</summary>
     public (ICanFdFeatureValidator CanFd, IEthernetAdapterFeatureValidator Ethernet) Validators(ProtocolType protocolType = ProtocolType.CanFd)
     {
         var factory = (ContextValidatorFactory)Adapter.Instance.LoggerMonitorReplayService.GetFeatureValidatorFactory();
-        var monitor = new Monitor(protocolType);
+        var monitor = new torneTec.BusNavigator.BusConfigurationManager.UserObjects.Monitor(null, protocolType + " monitor", protocolType);
         return (factory.GetCanFdValidator(monitor), factory.GetEthernetAdapterFeatureInfo(monitor));
     }
 
     /// <summary>
-    /// The platform that the adapter's monitor and logger access services make (and connect) for a CAN interface channel of the
-    /// experiment, as the platform management holds it: connected, its device properties naming the channel.
+    /// The platform that the adapter's monitor and logger access services make (and connect) for a CAN (DBC), LIN or Ethernet
+    /// interface channel of the experiment, as the platform management holds it: connected, its device properties naming the channel.
     /// </summary>
-    public MonitorServicePlatform Platform(string vendor, string interfaceName, string channel, string serial)
+    public MonitorServicePlatform Platform(string vendor, string interfaceName, string channel, string serial, PfmPlatformType type = PfmPlatformType.DBC)
     {
-        var platform = new MonitorServicePlatform(new CanChannel(vendor, interfaceName, channel, serial), null);
+        var platform = new MonitorServicePlatform(new InterfaceChannel(vendor, interfaceName, channel, serial, type), null);
         platform.Connect();
         return platform;
     }
@@ -71,20 +71,8 @@ internal sealed class AdapterStart : IDisposable
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService.IResourceService>();
     }
 
-    /// <summary>A monitor of the host's bus configuration (which no folder makes): its protocol.</summary>
-    private sealed class Monitor(ProtocolType protocolType) : IMonitor
-    {
-        public ProtocolType ProtocolType => protocolType;
-        public string Name => protocolType + " monitor";
-        public object Parent => null;
-        public IHostMonitoringOptions HostMonitoringOptions => null;
-        public IMonitorSetting MonitorSetting { get; set; }
-        public bool SyncMonitoringWithParent => false;
-        public bool IsBusManagerOrCanStandalone() => true;
-    }
-
-    /// <summary>A CAN interface channel of the experiment's platform management (a host, which no folder holds), connected.</summary>
-    private sealed class CanChannel(string vendor, string interfaceName, string channel, string serial) : IPlatformObject, IBasePlatform, IDeviceProperties
+    /// <summary>A bus interface channel of the experiment's platform management (a host, which no folder holds), connected.</summary>
+    private sealed class InterfaceChannel(string vendor, string interfaceName, string channel, string serial, PfmPlatformType type) : IPlatformObject, IBasePlatform, IDeviceProperties
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>
         {
@@ -95,7 +83,7 @@ internal sealed class AdapterStart : IDisposable
         public string PoName { get => PoExperimentName; set { } }
         public bool PoActive { get; set; } = true;
         public string PoDisplayName { get => PoExperimentName; set { } }
-        public PfmPlatformType ProvidedPlatformType => PfmPlatformType.DBC;
+        public PfmPlatformType ProvidedPlatformType => type;
         torneTec.PlatformManagement.Automation.PlatformType IPlatformObjectBase.ProvidedPlatformType => default;
         public object PoInternalInterfaces => this;
         public ErrorStates VerifyConfiguration() => default;

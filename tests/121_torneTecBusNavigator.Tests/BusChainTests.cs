@@ -247,16 +247,15 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators.CanFd, validators.Ethernet).CreateSubSystemBuilder(settings),
                 100, true, provider, null, false, () => null, validators.CanFd, validators.Ethernet);
             var client = new ControlClient(controller);
-            // a CAN channel's platform as the adapter's monitor access service makes it; the Ethernet interface's is not in the build (README 180)
-            IPlatform platform = channel is CANAPIConnectionIdentifier can
-                ? adapter.Platform(can.VendorName, can.InterfaceName, can.ChannelIdentifier, can.SerialNumber)
-                : new PcBusPlatform(channel, BusType.ETH);
+            // the CAN channel's or Ethernet interface's platform as the adapter's monitor access service makes it
+            var bus = (IConnectionIdentifierExtended)channel;
+            var platform = adapter.Platform(bus.VendorName, bus.InterfaceName, bus.ChannelIdentifier, bus.SerialNumber, channel is CANAPIConnectionIdentifier
+                ? torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.DBC : torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.ETHERNET);
             var service = DataAquisitionService.GetInstance();
             try
             {
                 Assert.True(service.AddMonitoringClient(platform, client, channel.ToString(), monitor));
-                (platform as torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform)?.InitStates();
-                (platform as PcBusPlatform)?.Connect();
+                platform.InitStates();
                 controller.StartInternal();
                 service.StartMonitor(client, FilterFactory.CreateFilter(monitor));   // as 180's MonitorAccessService starts it
                 run(controller);
@@ -303,40 +302,6 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public IDataSink<MonitoringEvent> GetEventSink() => controller.DataProcessor.GetEventSink();
 
             public bool Equals(IMonitoringClient other) => ReferenceEquals(this, other);
-        }
-
-        /// <summary>An Ethernet PC interface of the platform management (which no folder holds, nor the monitor service's platform of one) on the stand-in channel.</summary>
-        private sealed class PcBusPlatform : IPlatform, IDataAquisitionSupport, ISynchronizationSupport
-        {
-            public PcBusPlatform(IConnectionIdentifier identifier, BusType busType)
-            {
-                ConnectionIdentifer = new ConnectionIdentifier(identifier, new ConnectionIdentifierParams(() => 10));
-                BusType = busType;
-            }
-
-            public event EventHandler PlatformConnected;
-            public event EventHandler PlatformUnplugged { add { } remove { } }
-            public event EventHandler PlatformPlugged { add { } remove { } }
-            public event EventHandler PlatformOnlineCalibrationStarted { add { } remove { } }
-            public event EventHandler PlatformOnlineCalibrationStopped { add { } remove { } }
-            public event EventHandler PlatformDisconnected { add { } remove { } }
-            public event EventHandler ToolMeasurementStarted { add { } remove { } }
-            public event EventHandler ToolMeasurementStoped { add { } remove { } }
-
-            public BusType BusType { get; }
-            public PlatformType PlatformType => PlatformType.PC_BUS;
-            public IDataAquisitionSupport DataAquisitionSupport => this;
-            public ConnectionIdentifier ConnectionIdentifer { get; }
-            public ISynchronizationSupport SyncSupport => this;
-            public string PlatformDisplayName => "PC bus";
-            public long MeasurementStartHostTime => 0;
-            public long MeasurementStartTargetTime => 0;
-            public bool SynchronizationSupported => false;
-
-            public void Connect() => PlatformConnected?.Invoke(this, EventArgs.Empty);
-            public bool Equals(IPlatform other) => ReferenceEquals(this, other);
-            public IExternalSynchronizationFacade GetSynchronizationClock(int serviceId, string controllerPath, IInterface theInterface, CompletionToken ct) => null;
-            public void Unadvise() { }
         }
 
         /// <summary>The monitor of the controller (the data model's monitor object, which no folder holds) with its monitoring configuration.</summary>

@@ -16,8 +16,9 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
 {
     /// <summary>
     /// The layout generator on the services that 180's adapter start makes (the application's layouts, the name macros of the
-    /// layout generation options, the bus access manager), with the layouter's instrument libraries and drop data extractors
-    /// that the layouter's part of the start (LayouterStartUp) registers in the application's service provider.
+    /// layout generation options, the bus access manager), started by the BusNavigator component of ControlDesk's frame, with the
+    /// layouter's instrument libraries and drop data extractors that the layouter's part of the start (LayouterStartUp) registers
+    /// in the application's service provider and the BusNavigator instrument's library that the component adds.
     /// </summary>
     public sealed class AdapterLayoutTests : System.IDisposable
     {
@@ -26,13 +27,10 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             // what LayoutGeneratorTests registered of their own
             BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
             BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
-            Adapter.Instance.Init(new BusNavigatorOptionsUpdater());
-            Adapter.Instance.InitializationCompleted();
         }
 
         public void Dispose()
         {
-            Adapter.Instance.DeInit();
             BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
             BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
             BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
@@ -47,9 +45,12 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         [Fact]
         public void GenerateRXView_OnTheAdaptersServices_AddsTheNamedLayoutWhoseInstrumentShowsTheSignalsAndIsLocated()
         {
+            // ControlDesk's start: the layouter's part registers the instrument libraries, then the frame loads the BusNavigator
+            // component, which starts the adapter and adds the BusNavigator instrument's library
             new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new LayouterStartUp() }).RegisterServices();
+            using var start = new AdapterStart();
             ISpServiceProvider services = new torneTec.Common.ServiceProvider.ServiceProvider();
-            ((LibraryManager)services.GetService(typeof(ILibraryManager).GUID)).LibraryList.Add(new BusNavigatorInstrumentLibrary());
+            Assert.IsType<BusNavigatorInstrumentLibrary>(Assert.Single(((ILibraryManager)services.GetService(typeof(ILibraryManager).GUID)).Libraries));
             Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
             var hardware = new Hardware { Name = "CAN1", BusType = BusType.CAN, Parent = new BusConfiguration { Name = "Cfg", SystemType = SystemType.SIMULATION } };
             var message = new CanMessage { Name = "EngineData", Direction = Direction.RX, Parent = new Frame { Name = "F", ID = 0x123, Parent = new Matrix { Name = "Body", Parent = hardware } } };

@@ -21,7 +21,14 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         {
             var lo = new ETHAPIConnectionIdentifier("", "lo", AccessProviderNames.HostInterfaces, "lo");
             var received = new ConcurrentQueue<SynchronizedFrame>();
+#if NETFRAMEWORK
+            // the platform that 180's monitor and logger access services make for an Ethernet interface of the experiment (as CAN and LIN)
+            using var adapter = new AdapterStart();
+            var daq = new DataAquisition.DataAquisition(adapter.Platform(lo.VendorName, lo.InterfaceName, lo.ChannelIdentifier, lo.SerialNumber,
+                torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.ETHERNET), new InterfaceFactory());
+#else
             var daq = new DataAquisition.DataAquisition(new PcBusPlatform(lo), new InterfaceFactory());
+#endif
             _ = daq.Frames + new ActionBlock<SynchronizedFrame>(received.Enqueue);
             daq.State = AquisitionState.Connected;
             daq.State = AquisitionState.Aquiring;

@@ -44,7 +44,15 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         {
             var channel = new LINAPIConnectionIdentifier("SN-" + Process.GetCurrentProcess().Id, "Lin" + Guid.NewGuid().ToString("N"), "torneTec", "StandInLin");
             var received = new ConcurrentQueue<SynchronizedFrame>();
+#if NETFRAMEWORK
+            // the platform that 180's monitor and logger access services make for a LIN interface channel of the experiment, the
+            // adapter started by the BusNavigator component of ControlDesk's frame (180 is built for net48 only)
+            using var adapter = new AdapterStart();
+            var daq = new DataAquisition.DataAquisition(adapter.Platform(channel.VendorName, channel.InterfaceName, channel.ChannelIdentifier, channel.SerialNumber,
+                torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.LIN), new InterfaceFactory());
+#else
             var daq = new DataAquisition.DataAquisition(new PcBusPlatform(channel), new InterfaceFactory());
+#endif
             _ = daq.Frames + new ActionBlock<SynchronizedFrame>(received.Enqueue);
             daq.State = AquisitionState.Connected;
             daq.State = AquisitionState.Aquiring;

@@ -132,8 +132,12 @@ public class AdapterTests : IDisposable
             BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
             var matrix = Assert.IsAssignableFrom<torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>(Assert.Single(controller.CommunicationMatrices));
             Assert.Equal(new[] { "Door" }, matrix.Messages.Select(m => m.Name));
-            var logging = new Logging(controller, "Logger 1", Path.Combine(folder, "recording.asc"));
-            controller.AddUserObject(logging, UserObject.Logging);
+            // the logger saved with the configuration's user data, made below its controller when the user data is read
+            File.WriteAllText(dbc + BusConfigurationManager.UserDataExtension, new System.Xml.Linq.XElement("UserData", new System.Xml.Linq.XElement("UserObject",
+                new System.Xml.Linq.XAttribute("Type", "Logging"), new System.Xml.Linq.XAttribute("Controller", controller.Name),
+                new System.Xml.Linq.XAttribute("Name", "Logger 1"), new System.Xml.Linq.XAttribute("File", Path.Combine(folder, "recording.asc")))).ToString());
+            configuration.CheckForUserData();
+            var logging = Assert.IsType<Logging>(Assert.Single(controller.UserObjects));
             var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
 
             Assert.True(loggers.LoggerActivated(logging));
@@ -147,7 +151,7 @@ public class AdapterTests : IDisposable
 
             Assert.True(loggers.LoggerStopped(logging));
             Assert.True(loggers.LoggerDeactivated(logging));
-            controller.RemoveUserObject(logging, UserObject.Logging);
+            configuration.CloseUserObjects();
             Assert.Empty(controller.UserObjects);
             string[] lines = new string[0];
             SpinWait.SpinUntil(() => (lines = LoggingClientTests.FrameLines(logging.LogFileFullPath)).Length == 1, 5000);

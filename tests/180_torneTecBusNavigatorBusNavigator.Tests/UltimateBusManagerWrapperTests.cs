@@ -18,7 +18,9 @@ using torneTec.Common.Types.Utilities;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
+using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
 using Manager = torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager;
+using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
 using SystemType = torneTec.BusNavigator.Business.Enums.SystemType;
 
 /// <summary>
@@ -105,7 +107,7 @@ public class UltimateBusManagerWrapperTests : IDisposable
     }
 
     [Fact]
-    public void WrapperUserData_SavedBesideTheConfiguration_IsReadBackWhenLoadedAgain()
+    public void WrapperUserData_SavedBesideTheConfiguration_IsReadBackWithItsUserObjectsWhenLoadedAgain()
     {
         var wrapper = new UltimateBusManagerWrapper(new Platform());
         var manager = Observe(wrapper);
@@ -116,12 +118,20 @@ public class UltimateBusManagerWrapperTests : IDisposable
             Assert.False(wrapper.SaveBaseConfiguration());            // nothing loaded
             Assert.True(wrapper.CreateBaseConfiguration(SystemType.DBC, dbc, null));
             manager.UserSettings["Monitor 1"] = "open";
+            var controller = Assert.Single(manager.BaseConfiguration.Controllers);
+            controller.AddUserObject(new Logging(controller, "Logger 1", Path.Combine(folder, "l.asc")), UserObject.Logging);
+            controller.AddUserObject(new Monitor(controller, "Monitor 1"), UserObject.Monitoring);
             Assert.True(wrapper.SaveBaseConfiguration());
             wrapper.CloseBaseConfiguration();
+            Assert.Empty(controller.UserObjects);                     // closed with the configuration
 
+            // the configuration loaded again makes its user objects below their controller, before the tree hears of it
             Assert.True(wrapper.LoadGenericConfiguration(SystemType.DBC, dbc));
             Assert.True(wrapper.SerializationExist());
             Assert.Equal("open", manager.UserSettings["Monitor 1"]);
+            var objects = Assert.Single(manager.BaseConfiguration.Controllers).UserObjects;
+            Assert.Equal(Path.Combine(folder, "l.asc"), Assert.IsType<Logging>(objects[0]).LogFileFullPath);
+            Assert.Equal(("Monitor 1", torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Can), (Assert.IsType<Monitor>(objects[1]).Name, ((Monitor)objects[1]).ProtocolType));
         }
         finally
         {

@@ -54,24 +54,30 @@ internal sealed class Platform : IPlatform, IDataAquisitionSupport, ISynchroniza
 
     public IDataAquisitionSupport DataAquisitionSupport => this;
 
-    /// <summary>The interface channel of a CAN PC interface, from the platform's device properties (vendor, interface, channel,
-    /// serial number); the data source the monitor or logger names supplies interface and channel where the device gives none.</summary>
+    /// <summary>The interface channel of a CAN, LIN or Ethernet PC interface, from the platform's device properties (vendor,
+    /// interface, channel, serial number); the data source the monitor or logger names supplies interface and channel where the
+    /// device gives none.</summary>
     public ConnectionIdentifier ConnectionIdentifer
     {
         get
         {
-            if (BusType != BusType.Can || PlatformType != PlatformType.PC_BUS)
+            if (PlatformType != PlatformType.PC_BUS)
             {
                 throw new NotSupportedException($"No bus interface of a {platformObject.ProvidedPlatformType} platform is in the build.");
             }
 
             var properties = platformObject.PoInternalInterfaces as IDeviceProperties ?? platformObject as IDeviceProperties;
             var source = monitoringConfigurationProvider?.DataSourceInfo();
-            var identifier = new CANAPIConnectionIdentifier(
-                properties?.GetPropertyValue<string>("VendorName"),
-                properties?.GetPropertyValue<string>("InterfaceName") ?? source?.Item1,
-                properties?.GetPropertyValue<string>("ChannelName") ?? source?.Item2,
-                properties?.GetPropertyValue<string>("SerialNumber"));
+            string vendor = properties?.GetPropertyValue<string>("VendorName");
+            string interfaceName = properties?.GetPropertyValue<string>("InterfaceName") ?? source?.Item1;
+            string channel = properties?.GetPropertyValue<string>("ChannelName") ?? source?.Item2;
+            string serial = properties?.GetPropertyValue<string>("SerialNumber");
+            IConnectionIdentifier identifier = BusType switch
+            {
+                BusType.Lin => new LINAPIConnectionIdentifier(serial, channel, vendor, interfaceName),
+                BusType.Ethernet => new ETHAPIConnectionIdentifier(serial, channel, vendor, interfaceName),
+                _ => new CANAPIConnectionIdentifier(vendor, interfaceName, channel, serial),
+            };
             return new ConnectionIdentifier(identifier, new ConnectionIdentifierParams(() => UpdateRate));
         }
     }
