@@ -48,8 +48,8 @@ namespace torneTec.PlatformMeasurementCalibration.Interfaces
         IMeasurement GetMeasurement(IDataSinkProvider dataSinkProvider);
     }
 
-    /// <summary>The settings a platform is created from; the port holds one while it is connected (nothing in the tree
-    /// creates a platform, so it holds none).</summary>
+    /// <summary>The settings a platform is created from; the port holds one while it is connected (its Configure makes one
+    /// with the platform).</summary>
     public class PlatformConfiguration
     {
     }
