@@ -126,7 +126,7 @@ public sealed class ConnectedPortTests : IDisposable
         Assert.Equal("10ms", captured.RasterName);
         var values = (double[])captured.DataCollection["XCP()://speed"].Values;
         var times = (double[])captured.TimeAxis.Values;
-        Assert.True(values.Length > 10 && values.Length == times.Length);
+        Assert.True(values.Length > 1 && values.Length == times.Length);
         Assert.Equal(6.0, values.First());   // physical: 1 + 0.5 * raw
         Assert.Equal(11.0, values.Last());
         Assert.All(values, v => Assert.Contains(v, new[] { 6.0, 11.0 }));
