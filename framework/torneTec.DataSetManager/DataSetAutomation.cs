@@ -36,10 +36,11 @@ namespace torneTec.DataSetManager
         }
     }
 
-    /// <summary>The automation collection of data sets.</summary>
-    public sealed class XaDataSets : IXaDataSets, IXaDataSetManagement
+    /// <summary>The automation collection of data sets; as the data set management, a child of the application's events (087).</summary>
+    public sealed class XaDataSets : torneTec.Common.Automation.Events.EventSourceLeaf, IXaDataSets, IXaDataSetManagement
     {
         public XaDataSets(IReadOnlyList<DataSet> dataSets)
+            : base("DataSetManagement")
         {
             Items = dataSets;
         }

@@ -38,7 +38,8 @@ namespace ControlDeskFrame.Stub
         /// Offers the frame's services on the components' sites (those the caller did not export already): context menus,
         /// progress windows, help, the user settings (those of the given environment, else ControlDesk.ini in the settings
         /// folder) and that environment, the feature manager, the project manager, the platform management and the user settings
-        /// manager; in the application's registry the operator mode, the progress bar service and the Python add-on runner.
+        /// manager; in the application's registry the project manager, the operator mode, the progress bar service and the Python
+        /// add-on runner.
         /// </summary>
         public void PublishHostServices(IComponentServices services, IEnvironmentAccessor2 environment = null)
         {
@@ -51,6 +52,9 @@ namespace ControlDeskFrame.Stub
             Offer<IEnvironmentAccessor2>(services, settings);
             Offer<torneTec.Common.FeatureManager.IDSFeatureManager>(services, new torneTec.Common.FeatureManager.DSFeatureManager());
             Offer<IDSProjectManager>(services, new ModelDeskProjectManager(ProjectRoot));
+            // The project manager also in the application's registry, where 087, 171 and 253 read it (issue 131).
+            if (services.TryGetExport<IDSProjectManager>() is IDSProjectManager projectManager)
+                OfferService(projectManager);
             Offer<IExperimentPlatformAccess>(services, PlatformManagement);
             Offer<IPlatformNameProvider>(services, PlatformManagement);
             Offer<IPlatformSystemProvider>(services, PlatformManagement);

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Microsoft.Extensions.DependencyInjection;
 using Moq;
 using torneTec.Common.Automation.UserInterface;
 using System.Windows.Forms;
@@ -104,6 +105,30 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
+        public void TheManagementsAndFeatureFlagsOfThePartsThatTheStartLoadsReachTheAutomation()
+        {
+            FacadeFactory factory = AutomationCoreFrameApplication.Instance.FacadeFactory;
+
+            // Platform management (the component of ControlDesk's list): 196's automation and the active experiment's platforms.
+            Assert.IsType<torneTec.PlatformManagement.Automation.PlatformManagementAutomation>(factory.CreatePlatformManagement());
+            Assert.False(factory.CreateActiveExperimentPlatforms().GetEnumerator().MoveNext());
+            // The variables management (249) and the data set manager's recorded data sets (127).
+            Assert.NotNull(factory.CreateVariablesManagement());
+            Assert.Empty(Assert.IsType<torneTec.DataSetManager.XaDataSets>(factory.CreateDataSetManagement()).Items);
+            // A feature flag that a part registered at the start (249's), switched through the automation.
+            var flag = (IXaFeatureFlag)start.Application.Execute("FeatureFlag", "SomeIpFeatureFlag");
+            flag.IsEnabled = true;
+            try
+            {
+                Assert.True(ServiceAccess.GetService<IServiceProvider>().GetRequiredService<torneTec.ControlDesk.Infrastructure.FeatureFlags.IFeatureFlagService>().GetState("SomeIpFeatureFlag"));
+            }
+            finally
+            {
+                flag.IsEnabled = false;
+            }
+        }
+
+        [Fact]
         public void TheApplicationObjectAnswersItsNameAndRunsAutomationCommands()
         {
             Assert.Equal("ControlDesk", start.Application.Name);
@@ -123,8 +148,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             var refused = Assert.Throws<COMException>(() => start.Application.ActiveProject);
             Assert.Equal(Resources.ToolAutomationUnlicensed, refused.Message);
             Assert.Throws<COMException>(() => start.Application.ActiveExperiment);
-            Assert.Throws<COMException>(() => start.Application.OpenProject("/projects/Demo.cdp"));
-            start.ProjectManager.Verify(m => m.LoadProjectAndExperiment(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<string>()), Times.Never);
+            // A project in the frame's project root is not loaded.
+            string demo = System.IO.Path.Combine(start.Frame.ProjectRoot, "Demo");
+            System.IO.Directory.CreateDirectory(demo);
+            Assert.Throws<COMException>(() => start.Application.OpenProject(System.IO.Path.Combine(demo, "Demo.cdp")));
+            Assert.Null(start.ProjectManager.GetActiveProject());
         }
 
         [Fact]
@@ -246,8 +274,31 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         [Fact]
         public void QuitIsRefusedWhileTheApplicationIsOnline()
         {
+            // Going online checks the open experiment's variable descriptions (249): an experiment is opened as the frame's project
+            // manager runs the sequence controller's load sequence.
+            string experimentFolder = System.IO.Path.Combine(start.SettingsFolder, "Online", "Experiment");
+            System.IO.Directory.CreateDirectory(experimentFolder);
+            var project = new ModelDeskFrame.Stub.NavigatorProject("Online", start.SettingsFolder);
+            project.ActiveExperiment = (ModelDeskFrame.Stub.NavigatorExperiment)project.AddExperiment("Experiment");
+            foreach (string name in new[] { "VariableFilters", "Mappings" })   // the experiment's folders of variable filters and mappings
+            {
+                var folderItem = (IDSNavigatorItem7)start.ProjectManager.NewItem();
+                folderItem.Type = (int)ItemType.SolutionExplorer_ModelFolder;
+                folderItem.Name = folderItem.Targets = name;
+                folderItem.StoragePath = experimentFolder;
+                project.ActiveExperiment.AddItem(folderItem, null);
+            }
+            start.ProjectManager.Open(project, null);
+            ICSCSequence load = start.SequenceController.GetSequence(SequenceTypes.LoadExperiment);
+            var loading = (ICSCContextLoadExperiment)load.CreateInitialContext();
+            loading.ExperimentName = "Experiment";
+            loading.ProjectName = "Online";
+            loading.Experiment = project.ActiveExperiment;
+            ICSCErrorInfo loaded = load.Run(loading);
+            Assert.True(loaded.Success, loaded.Details?.ToString());
             ICSCSequence goOnline = start.SequenceController.GetSequence(SequenceTypes.StartGlobalOnlineCalibration);
-            Assert.True(goOnline.Run(goOnline.CreateInitialContext()).Success);
+            ICSCErrorInfo online = goOnline.Run(goOnline.CreateInitialContext());
+            Assert.True(online.Success, online.Details?.ToString());
             try
             {
                 var refused = Assert.Throws<InvalidOperationException>(() => start.Application.Quit(true));
@@ -258,6 +309,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             {
                 ICSCSequence goOffline = start.SequenceController.GetSequence(SequenceTypes.StopGlobalOnlineCalibration);
                 goOffline.Run(goOffline.CreateInitialContext());
+                ICSCSequence close = start.SequenceController.GetSequence(SequenceTypes.CloseExperiment);
+                var closing = (ICSCContextCloseExperiment)close.CreateInitialContext();
+                closing.ExperimentName = "Experiment";
+                close.Run(closing);
+                start.ProjectManager.Close();
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.ComTypes;
 using Microsoft.Extensions.DependencyInjection;
 using Moq;
 using torneTec.Common.PythonInterpreter;
@@ -14,31 +13,37 @@ using torneTec.ProjectExperimentInternalLib5;
 namespace torneTec.ControlDesk.Automation.Core.Tests
 {
     /// <summary>
-    /// ControlDesk's frame (stand-in) started with the automation server (ControlDesk.Application) and the services the
-    /// automation core takes; the frame's other parts are mocks. The product mode is unlicensed: the licence refuses.
+    /// ControlDesk's frame (stand-in) started with the automation server (ControlDesk.Application) on the parts and components that
+    /// ControlDesk's start makes (its own project manager and environment included); the frame's other parts are mocks. The
+    /// product mode is unlicensed: the licence refuses.
     /// The automation core is one per process, so the frame is started once for all tests.
     /// </summary>
     public sealed class ControlDeskStart : IDisposable
     {
         public const string Collection = "ControlDesk started";
         private readonly List<Action> unregister = new List<Action>();
+        private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
         public ControlDeskStart()
         {
-            ProjectManager = new Mock<IDSProjectManager6> { DefaultValue = DefaultValue.Mock };
-            ProjectManager.SetupProperty(m => m.QuietMode);
-            ProjectManager.As<IDSPEProperties4>();
-            var connectionPoint = new Mock<IConnectionPoint>();
-            int cookie = 1;
-            connectionPoint.Setup(c => c.Advise(It.IsAny<object>(), out cookie)).Callback((object sink, out int c) => { ProjectManagerSink = sink; c = 1; });
-            IConnectionPoint point = connectionPoint.Object;
-            ProjectManager.As<IConnectionPointContainer>().Setup(c => c.FindConnectionPoint(ref It.Ref<Guid>.IsAny, out point));
-            Register<IDSProjectManager>(ProjectManager.Object);
+            SettingsFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "087tests-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(SettingsFolder);
+            // The frame's environment puts the user's application settings where this setting points (the test's folder), and the
+            // parts log their unexpected exceptions below the user's data folder (the test's folder).
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", SettingsFolder);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", SettingsFolder);
+            // The frame's user settings where the parts' backend reads them (in the program the NX frame adapter's start puts the
+            // INI file beside the program there).
+            var frameSettings = new torneTec.Common.Configuration.EnvironmentAccessor(System.IO.Path.Combine(SettingsFolder, "ControlDesk.exe"));
+            Register(frameSettings.ReadSettings);
+            Register(frameSettings.WriteSettings);
 
             // The parts as ControlDesk's start (015) runs them (their IStartup): the sequence controller, the product mode (the
             // refusing licence leaves it unlicensed), the measurement configuration, the layouter (layout documents, time
-            // cursor), the diagnostics management and the measurement data management (issue 131).
-            IServiceProvider provider = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
+            // cursor), the diagnostics management, the measurement data management, the feature flags, the application
+            // messaging, the coordinator, the variable access manager (216), the global search and the variables management (249)
+            // (issue 131).
+            var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
                 new[]
                 {
                     typeof(torneTec.ControlDeskSequenceController.SequenceController).Assembly, typeof(ProductModeService).Assembly,
@@ -46,31 +51,28 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
                     typeof(torneTec.Visualization.Layouter.LayoutDocumentManager).Assembly,
                     typeof(torneTec.ControlDesk.DiagnosticsManagement.DiagnosticsManagementComponent).Assembly,
                     typeof(torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.MDMAutomationAccess).Assembly,
-                })).RegisterServices();
+                    typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.FeatureFlagService).Assembly,
+                    typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events.ApplicationEventSender).Assembly,
+                    typeof(torneTec.VOCoordinator.StartUp).Assembly, typeof(torneTec.ControlDesk.VariableAccessManager.StartUp).Assembly,
+                    typeof(torneTec.ControlDesk.GlobalSearch.GlobalSearchIndex).Assembly, typeof(torneTec.ControlDesk.VariablesManagement.Startup).Assembly,
+                }));
+            Register<IServiceProvider>(starter.RegisterServices());
+            starter.InitializeBackend();
             unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
             SequenceController = ServiceAccess.GetService<ISequenceController>();
-            Register<IServiceProvider>(provider);
 
-            Mocked<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
-            Mocked<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>();
-            Mocked<torneTec.ControlDesk.Core.IDSMAutomationAccess>();
             Mocked<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
             Mocked<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
-            Mocked<torneTec.ControlDesk.Infrastructure.FeatureFlags.IFeatureFlagService>();
 
-            SettingsFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "087tests-" + Guid.NewGuid().ToString("N"));
             // A user's Python add-on, which the frame's add-on runner runs once the application has started.
             UserSettingsFolder = System.IO.Path.Combine(SettingsFolder, "User");
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(UserSettingsFolder, "AddOns"));
             System.IO.File.WriteAllText(System.IO.Path.Combine(UserSettingsFolder, "AddOns", "started.py"),
                 "open(r'" + System.IO.Path.Combine(SettingsFolder, "started.txt") + "', 'w').write(Application.Name)\n");
-            // The frame's services (the user settings manager, the operator mode, the progress bar service, the add-on runner)
-            // and the log viewer and the BusNavigator, the components of ControlDesk's list (015) that the automation core reads.
+            // The frame's services (the project manager, the environment, the user settings manager, the operator mode, the progress
+            // bar service, the add-on runner) and the components of ControlDesk's list (015) that the automation core reads.
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
             Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
-            var environment = new Mock<torneTec.Common.Configuration.IEnvironmentAccessor2>();
-            environment.Setup(e => e.ApplicationSettingsPath).Returns(SettingsFolder);
-            Frame.ExportedServices[typeof(torneTec.Common.Configuration.IEnvironmentAccessor2)] = environment.Object;
             // 016's interpreter: the session its interactive window runs (the component and window are WPF, which Mono cannot
             // load: the mocked component hands the objects on as its window does, InterpreterControl.AddExternalObject).
             Session = new torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession();
@@ -89,7 +91,13 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             });
             Frame.ExportedServices[typeof(IPythonInterpreterComponent)] = Interpreter.Object;
 
-            Frame.Start(new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(), new torneTec.BusNavigator.Component.BusNavigatorComponent());
+            // The components of ControlDesk's list (015) in its order: platform management, the log viewer, the variables management
+            // (249), the data set manager (127), the BusNavigator.
+            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(),
+                new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(),
+                new torneTec.ControlDesk.VariablesManagement.VariablesManagementComponent(),
+                new torneTec.ControlDesk.DataSetManager.DataSetManagerComponent(),
+                new torneTec.BusNavigator.Component.BusNavigatorComponent());
             Application = (XaApplication)InterpreterObjects["Application"];
         }
 
@@ -101,7 +109,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         /// <summary>The frame's user settings folder of this run (beneath the settings folder; the user's add-ons lie there).</summary>
         public string UserSettingsFolder { get; }
 
-        public Mock<IDSProjectManager6> ProjectManager { get; }
+        /// <summary>The frame's project manager (the frame stand-in's), which the automation core reads from the application's registry.</summary>
+        public ModelDeskFrame.Stub.ModelDeskProjectManager ProjectManager => (ModelDeskFrame.Stub.ModelDeskProjectManager)ServiceAccess.GetService<IDSProjectManager>();
 
         public ISequenceController SequenceController { get; }
 
@@ -112,9 +121,6 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 
         /// <summary>What the automation core put into the interpreter's namespace.</summary>
         public Dictionary<string, object> InterpreterObjects { get; } = new Dictionary<string, object>();
-
-        /// <summary>The sink the automation core advised on the project manager's events.</summary>
-        public object ProjectManagerSink { get; private set; }
 
         public XaApplication Application { get; }
 
@@ -135,11 +141,18 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ServiceAccess.UnregisterService<torneTec.ControlDesk.Core.IDSOperatorMode>();
             ServiceAccess.UnregisterService<torneTec.ControlDesk.ProgressBar.IProgressBarService>();
             ServiceAccess.UnregisterService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>();
+            ServiceAccess.UnregisterService<IDSProjectManager>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.VariablesManagement.LegacyRasterService.Interfaces.ILegacyRasterService>();
+            ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
             // The services the automation core registered at its start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.AutomationServices.IFilesProvider>();
             ServiceAccess.UnregisterService<IPythonExecutionContextFactory>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventCommands>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventSourceConfiguration>();
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", null);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
             System.IO.Directory.Delete(SettingsFolder, true);
         }
 

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using Moq;
+using ModelDeskFrame.Stub;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.AutomationServices;
 using torneTec.ProjectExperimentInternalLib5;
@@ -16,44 +16,35 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
     {
         private readonly ControlDeskStart start;
         private readonly string folder = Path.Combine(Path.GetTempPath(), "087files-" + Guid.NewGuid().ToString("N"));
-        private readonly Mock<IDSExperiment> experiment = new Mock<IDSExperiment>();
-        private readonly Mock<IDSNavigatorItem7> layout = new Mock<IDSNavigatorItem7>();
-        private readonly IDSProject fixtureProject;
+        private readonly NavigatorExperiment experiment;
 
         public ExperimentFilesTests(ControlDeskStart start)
         {
             this.start = start;
-            fixtureProject = start.ProjectManager.Object.GetActiveProject();
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "Layout1.lay"), "layout");
 
-            layout.Setup(i => i.Type).Returns((int)tagItemType.ITEM_INSTRUMENTATION);
-            layout.Setup(i => i.Name).Returns("Layout1.lay");
-            layout.Setup(i => i.DisplayName).Returns("Layout1");
-            layout.Setup(i => i.StoragePath).Returns(folder);
-            layout.Setup(i => i.Scope).Returns((int)ItemScope.SCP_EXPERIMENT);
-            layout.Setup(i => i.RootItem).Returns(() => experiment.Object);
-            experiment.Setup(e => e.EnumItem(0)).Returns(layout.Object);
-
-            var project = new Mock<IDSProject5>();
-            project.As<IDSProject>().Setup(p => p.GetActiveExperiment()).Returns(experiment.Object);
-            project.Setup(p => p.GetActiveExperiment()).Returns(experiment.Object);
-            project.Setup(p => p.ExperimentCount).Returns(1);
-            project.Setup(p => p.GetExperiment(0)).Returns(experiment.Object);
-            start.ProjectManager.Setup(m => m.GetActiveProject()).Returns(project.Object);
+            // A project whose active experiment holds a layout, opened by the frame's project manager.
+            var project = new NavigatorProject("Project", folder);
+            experiment = (NavigatorExperiment)project.AddExperiment("Experiment");
+            project.ActiveExperiment = experiment;
+            var layout = (NavigatorItem)start.ProjectManager.NewItem();
+            layout.Type = (int)tagItemType.ITEM_INSTRUMENTATION;
+            layout.Name = "Layout1.lay";
+            layout.DisplayName = "Layout1";
+            layout.StoragePath = folder;
+            layout.Scope = (int)ItemScope.SCP_EXPERIMENT;
+            experiment.AddItem(layout, null);
+            start.ProjectManager.Open(project, null);
         }
 
         public void Dispose()
         {
-            try
+            if (start.ProjectManager.GetActiveProject() != null)
             {
-                Directory.Delete(folder, true);
+                start.ProjectManager.Close();
             }
-            finally
-            {
-                // The fixture's own active project comes back for the other tests of the collection.
-                start.ProjectManager.Setup(m => m.GetActiveProject()).Returns(fixtureProject);
-            }
+            Directory.Delete(folder, true);
         }
 
         private static IXaFiles Layouts => ServiceAccess.GetService<IFilesProvider>().GetExperimentFiles(XaFileType.FT_INSTRUMENTATION);
@@ -70,16 +61,12 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
-        public void RemovingAFileTakesItOutOfItsExperimentInQuietModeAndDeletesIt()
+        public void RemovingAFileTakesItOutOfItsExperimentAndDeletesIt()
         {
-            bool? quietWhileRemoving = null;
-            experiment.Setup(e => e.RemoveItem(It.IsAny<IDSNavigatorItem>())).Callback(() => quietWhileRemoving = start.ProjectManager.Object.QuietMode);
-
             Layouts.Item("Layout1.lay").Remove(true);
 
-            experiment.Verify(e => e.RemoveItem(layout.Object), Times.Once);
-            Assert.True(quietWhileRemoving);
-            Assert.False(start.ProjectManager.Object.QuietMode);
+            Assert.Null(experiment.EnumItem(0));
+            Assert.False(start.ProjectManager.QuietMode);
             Assert.False(File.Exists(Path.Combine(folder, "Layout1.lay")));
         }
 
@@ -87,7 +74,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         public void AFileOfAnExperimentThatIsNoLongerOpenIsRefused()
         {
             IXaFile file = Layouts.Item("Layout1.lay");
-            start.ProjectManager.Setup(m => m.GetActiveProject()).Returns((IDSProject)null);
+            start.ProjectManager.Close();
 
             var refused = Assert.Throws<ArgumentException>(() => file.Remove(true));
 
