@@ -38,24 +38,12 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             Register(frameSettings.ReadSettings);
             Register(frameSettings.WriteSettings);
 
-            // The parts as ControlDesk's start (015) runs them (their IStartup): the sequence controller, the product mode (the
-            // refusing licence leaves it unlicensed), the measurement configuration, the layouter (layout documents, time
-            // cursor), the diagnostics management, the measurement data management, the feature flags, the application
-            // messaging, the coordinator, the variable access manager (216), the global search and the variables management (249)
-            // (issue 131).
-            var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
-                new[]
-                {
-                    typeof(torneTec.ControlDeskSequenceController.SequenceController).Assembly, typeof(ProductModeService).Assembly,
-                    typeof(torneTec.Common.MeasurementConfiguration.MeasurementConfigurationService).Assembly,
-                    typeof(torneTec.Visualization.Layouter.LayoutDocumentManager).Assembly,
-                    typeof(torneTec.ControlDesk.DiagnosticsManagement.DiagnosticsManagementComponent).Assembly,
-                    typeof(torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.MDMAutomationAccess).Assembly,
-                    typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.FeatureFlagService).Assembly,
-                    typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events.ApplicationEventSender).Assembly,
-                    typeof(torneTec.VOCoordinator.StartUp).Assembly, typeof(torneTec.ControlDesk.VariableAccessManager.StartUp).Assembly,
-                    typeof(torneTec.ControlDesk.GlobalSearch.GlobalSearchIndex).Assembly, typeof(torneTec.ControlDesk.VariablesManagement.Startup).Assembly,
-                }));
+            // The parts as ControlDesk's start (015) runs them: the IStartup classes of the torneTec*.dll beside the program (here
+            // the test's folder): the sequence controller, the product mode (the refusing licence leaves it unlicensed), the
+            // measurement configuration, the layouter (layout documents, time cursor), the diagnostics management, the measurement
+            // data management, the feature flags, the application messaging, the coordinator, the variable access manager (216),
+            // the options, the global search and the variables management (249) (issue 131).
+            var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter();
             Register<IServiceProvider>(starter.RegisterServices());
             starter.InitializeBackend();
             unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
