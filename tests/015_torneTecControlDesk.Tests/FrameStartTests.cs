@@ -138,13 +138,16 @@ public class FrameStartTests : IDisposable
         string list = Path.Combine(dir, FrameComponentHost.ComponentListFileName);
         File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(2));
         var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);
+        ServiceAccess.UnregisterService<IDSProjectManager>();   // a frame started before in this process left its own
 
         frame.Start(list);
 
         Assert.NotNull(frame.TryGetExport<ILegacyContextMenu>());
         Assert.NotNull(frame.TryGetExport<IProgressWindowFactory>());
         Assert.NotNull(frame.TryGetExport<IHelpDesk>());
-        Assert.NotNull(frame.TryGetExport<IDSProjectManager>());
+        // The project manager also in the application's registry, where 087, 171 and 253 read it.
+        Assert.Same(frame.TryGetExport<IDSProjectManager>(), ServiceAccess.GetService<IDSProjectManager>());
+        ServiceAccess.UnregisterService<IDSProjectManager>();
         Assert.IsType<torneTec.Common.PlatformManagementComponent.ExperimentPlatforms>(frame.TryGetExport<IExperimentPlatformAccess>());
         Assert.NotNull(frame.TryGetExport<IPlatformNameProvider>());
         frame.TryGetExport<IWriteSettings>().WriteString("Frame", "Layout", "Classic");
