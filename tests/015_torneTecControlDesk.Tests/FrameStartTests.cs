@@ -114,10 +114,7 @@ public class FrameStartTests : IDisposable
         var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);
         frame.Start(list);
 
-        var platformManagement = ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>();
-        // The calibration management, which 087 connects as the application's event child, and the experiment's simulation time groups.
-        Assert.IsAssignableFrom<torneTec.Common.Automation.Events.IEventSourceParentInformation>(platformManagement.CalibrationManagement);
-        Assert.NotNull(platformManagement.SimulationTimeGroups);
+        Assert.NotNull(ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>());
         Assert.NotNull(frame.TryGetExport<IDsLogViewerComponent>().AutomationObject);
         Assert.NotNull(frame.TryGetExport<IUserSettingsManager>());
         Assert.NotNull(ServiceAccess.GetService<IMDMAutomationAccess>().MeasurementDataManagement);

@@ -83,7 +83,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             var children = new object[]
             {
                 factory.CreateMeasureDataManagement(), factory.CreateDiagnosticsManagement(), factory.CreateTimeCursorManagement(),
-                factory.CreateProgressBarManagement(), factory.CreateLayoutManagement(),
+                factory.CreateProgressBarManagement(), factory.CreateLayoutManagement(), factory.CreateCalibrationManagement(),
             }.Cast<torneTec.Common.Automation.Events.IEventSourceInformation>().ToList();
             Assert.All(children, c => Assert.Same(start.Application, c.Parent));
             Assert.Equal(children.Count, children.Select(c => c.UniqueKey[0]).Distinct().Count());
