@@ -13,6 +13,8 @@ namespace torneTec.VOCoordinator
     /// <summary>
     /// The coordinator of the variable objects of the running platforms: hands out the simple (current) value of a
     /// platform's variable and the signal buffers of the rasters it is measured in (the first one added is its default).
+    /// It is the platforms' data acquisition: at each step of a platform, each raster whose sampling period has come
+    /// samples its variables into their signal buffers, which then tell their accessors.
     /// </summary>
     public class VariableObjectCoordinator : ISimpleSignalValueProvider, ISignalBufferProvider
     {
@@ -20,7 +22,18 @@ namespace torneTec.VOCoordinator
         private readonly Dictionary<(string, string), SimpleSignalValue> values = new Dictionary<(string, string), SimpleSignalValue>();
         private readonly Dictionary<(string, string), List<SignalBuffer>> buffers = new Dictionary<(string, string), List<SignalBuffer>>();
 
-        public void AddPlatform(string deviceName, RealTimePlatform.RealTimePlatform platform) => platforms[deviceName] = platform;
+        public void AddPlatform(string deviceName, RealTimePlatform.RealTimePlatform platform)
+        {
+            platforms[deviceName] = platform;
+            platform.Stepped += time => Acquire(deviceName, time);
+        }
+
+        /// <summary>Samples the variables of the platform's rasters that are due at the time, then tells their readers.</summary>
+        private void Acquire(string deviceName, double time)
+        {
+            List<SignalBuffer> sampled = buffers.Where(b => b.Key.Item1 == deviceName).SelectMany(b => b.Value).Where(b => b.Sample(time)).ToList();
+            sampled.ForEach(b => b.NotifyValueChanged());
+        }
 
         /// <summary>Makes the variable of the platform's variable description reachable under its unique name.</summary>
         public void AddVariable(string deviceName, string variableName, IVariable variable) =>
@@ -52,10 +65,17 @@ namespace torneTec.VOCoordinator
             buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) ? rasters.Find(b => b.RasterName == rasterName) : null;
     }
 
-    /// <summary>The buffer of a variable measured in one raster: the variable's value object and its latest raw value.</summary>
-    public class SignalBuffer : ISignalBuffer, _SignalBuffer, ISignalBuffer2
+    /// <summary>
+    /// The buffer of a variable measured in one raster: the variable's value object and the samples measured in the raster
+    /// (raw values with their time stamps, a ring of the latest), whose readers are told of new samples.
+    /// </summary>
+    public class SignalBuffer : ISignalBuffer, _SignalBuffer, ISignalBuffer2, _OnVOValueChangeCCPoint
     {
+        private const int Capacity = 100000;
         private readonly SimpleSignalValue value;
+        private readonly Dictionary<uint, _OnVONotify3> readers = new Dictionary<uint, _OnVONotify3>();
+        private uint lastCookie;
+        private double? lastSample;
 
         public SignalBuffer(SimpleSignalValue value, string rasterName)
         {
@@ -67,10 +87,44 @@ namespace torneTec.VOCoordinator
 
         public string RasterName { get; }
 
-        public object SourceValue => value.CurrentValueSrc;
+        /// <summary>The measured samples (a value store whose time axis holds their time stamps).</summary>
+        public object SourceValue { get; } = new MeasurementValueStore(Capacity, new MeasurementValueStore(Capacity));
 
         /// <summary>The signal of the measurement configuration that measures the variable in this raster; null where none does.</summary>
         public ISignal Signal { get; internal set; }
+
+        public void Advise(ref Guid riid, object sink, uint flags, out uint cookie)
+        {
+            cookie = ++lastCookie;
+            readers[cookie] = (_OnVONotify3)sink;
+        }
+
+        public void Unadvise(uint cookie) => readers.Remove(cookie);
+
+        /// <summary>
+        /// Takes the variable's raw value as the sample at the time, where the raster's sampling period (of the measurement
+        /// configuration; none: every step) has passed since the last sample.
+        /// </summary>
+        internal bool Sample(double time)
+        {
+            double period = Signal?.Raster?.SamplingPeriod ?? 0;
+            if (lastSample is double last && time < last + period - 1e-9 || !(value.CurrentValueSrc is IValueStore raw) || !(raw.Value is IConvertible sample) || sample is string)
+            {
+                return false;
+            }
+
+            ((MeasurementValueStore)SourceValue).Add(time, Convert.ToDouble(sample));
+            lastSample = time;
+            return true;
+        }
+
+        internal void NotifyValueChanged()
+        {
+            foreach (_OnVONotify3 reader in readers.Values.ToList())
+            {
+                reader.OnValueChanged((int)PageID.PAGE_PHYSICAL);
+            }
+        }
     }
 
     /// <summary>

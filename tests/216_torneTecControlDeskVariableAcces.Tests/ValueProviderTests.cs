@@ -49,7 +49,10 @@ public partial class VariableAccessHelpersTests
             Assert.Equal("10ms", inDefaultRaster.RasterName);
             Assert.Same(inDefaultRaster.VariableObject, provider.VariableObject);
             Assert.Equal("x", provider.VariableName);
-            Assert.Equal(3.0, ((IValueStore)inDefaultRaster.SourceValue).Value);
+            device.Step(0.01);
+            var sample = new double[1];
+            ((MeasurementValueStore)inDefaultRaster.SourceValue).Fill8ByteArray(1, sample, 5, 0);
+            Assert.Equal(3.0, sample[0]);
             Assert.Equal("1s", ((_SignalBuffer)new SignalBufferProvider(true).GetValueProvider("Rig", "1s", "x", false, null, false)).RasterName);
 
             // Without the fallback the raster must hold it.

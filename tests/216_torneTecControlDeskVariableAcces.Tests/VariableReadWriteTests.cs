@@ -14,6 +14,7 @@ using torneTec.COORDINAOTRINTERFACESLib2;
 using torneTec.Symbolic2ByteItfs;
 using torneTec.Visualization.Layouter;
 using torneTec.VOCoordinator;
+using torneTec.ValueStoreKernelLib3;
 using Xunit;
 
 // The manager started as the host starts it reads and writes a variable of the platform's description: physical values
@@ -130,7 +131,7 @@ public partial class VariableAccessHelpersTests
     }
 
     [Fact]
-    public void BufferedAccessor_GivesTheSignalOfTheMeasurementConfigurationsRasterThatMeasuresTheVariable()
+    public void BufferedAccessor_GivesTheConfigurationsSignal_AndTheSamplesThePlatformMeasuresInItsRaster()
     {
         var settings = new MemorySettings();
         ServiceAccess.RegisterService<IReadSettings>(settings);
@@ -149,7 +150,8 @@ public partial class VariableAccessHelpersTests
         var configuration = (MeasurementConfigurationService)ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>();
         TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("HighPrio", 0.5);
         ((IDurationTrigger)raster.StopTrigger).Duration = 2;
-        coordinator.AddPlatform("Rig", new RealTimePlatform.RealTimePlatform());
+        var device = new RealTimePlatform.RealTimePlatform();
+        coordinator.AddPlatform("Rig", device);
         coordinator.AddVariable("Rig", "x", Resolver.Variables[("Rig", "x")]);
         coordinator.AddRaster("Rig", "x", "HighPrio");
         try
@@ -163,6 +165,25 @@ public partial class VariableAccessHelpersTests
             var measuredIn = Assert.IsAssignableFrom<ITriggeredRaster>(signal.Raster);
             Assert.Equal(2, ((IDurationTrigger)measuredIn.StopTrigger).Duration);
             Assert.Equal(0.5, ((VariableInfo)accessor.VariableInfo).SamplingPeriod);
+
+            // The platform's model runs in steps of 0.25 s: the raster samples x every 0.5 s into the accessor's source value
+            // (raw values with their time stamps) and the accessor tells its clients after each sample.
+            var changes = new List<VaPageIDConstants>();
+            ((IVaVariableAccessorEvents)accessor).OnValueChanged += changes.Add;
+            for (int step = 0; step < 5; step++)
+            {
+                device.Write("x", 10 * step);
+                device.Step(0.25);
+            }
+
+            var samples = (MeasurementValueStore)accessor.VariableSourceValue.CurrentValue;
+            double[] values = new double[3], times = new double[3];
+            samples.Fill8ByteArray(3, values, 5, 0);
+            samples.TimeStore.Fill8ByteArray(3, times, 5, 0);
+            Assert.Equal(new[] { 0, 20.0, 40 }, values);
+            Assert.Equal(new[] { 0, 0.5, 1.0 }, times);
+            Assert.Equal(3, changes.Count);
+            Assert.All(changes, page => Assert.Equal(VaPageIDConstants.vaPAGE_PHYSICAL, page));
         }
         finally
         {
