@@ -17,7 +17,8 @@ namespace torneTec.Common.PlatformManagementComponent
     /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
     /// It is its own device, whose named properties are those of its product configuration.
     /// </summary>
-    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription, IDeviceProperties2
+    public class ExperimentPlatform : IPlatformObject, IConnectionEvents, ISupportingVariableDescription, IDeviceProperties2,
+        torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         private readonly PlatformType platformType;
@@ -98,6 +99,10 @@ namespace torneTec.Common.PlatformManagementComponent
             string file = data?.A2LData?.A2LFileName ?? data?.BusData?.VariableDescriptionFile ?? data?.SdfData?.SdfFileName;
             return file != null && this.fileTypes.Any(x => x == ".*" || string.Equals(x, Path.GetExtension(file), StringComparison.OrdinalIgnoreCase));
         }
+
+        // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
+        // experiment's root (issue 132).
+        public torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7 GetParentNavigatorItemForVariableDescription(IVariableDescriptionContainer variableDescription) => null;
 
         public void Dispose()
         {

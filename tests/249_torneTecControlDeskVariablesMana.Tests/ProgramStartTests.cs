@@ -99,6 +99,18 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
             // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
             Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
+
+            // Issue 132: added through the AddVariableDescription sequence (the user's command stays behind the product mode's
+            // licence check; this begins behind it with the imported description), it is the platform's active description,
+            // whose variables the start's variable access manager (216) resolves from their paths.
+            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
+            context.PreviouslyImportedVariableDescriptionContainer = container;
+            context.PlatformId = joined.Id;
+            Assert.True(add.Run(context).Success);
+            Assert.Equal("Engine.a2l", joined.ActiveVariableDescription.Name);
+            var info = ServiceAccess.GetService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>().GetVariableInfo("Platform()://torque");
+            Assert.Equal(("torque", torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.VaVariableCharacteristicsAnalog), (info.UniqueName, info.VariableCharacteristics));
             frame.Shutdown();
         }
 
