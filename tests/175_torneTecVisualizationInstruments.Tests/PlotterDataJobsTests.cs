@@ -23,15 +23,15 @@ using Xunit;
 namespace torneTec.Visualization.Instruments.Plotter.Tests
 {
     /// <summary>
-    /// The plotter's jobs on measured data: a time plotter placed in a shown layout, a signal connected to a measured
-    /// variable of the host (its value store), the platform's samples delivered (0..20 s, 100..500).
+    /// The plotter's jobs on measured data: a time plotter placed in a shown layout of ControlDesk started with a measuring
+    /// platform, a signal connected to the platform's speed, measured in a raster of the program's measurement configuration
+    /// (0..20 s, 100..500).
     /// </summary>
     [Collection(PlotterStartTests.ProgramCollection)]
     public sealed class PlotterDataJobsTests : IDisposable
     {
         private readonly Form window = new Form { ClientSize = new Size(600, 400) };
-        private readonly MeasurementValueStore values = new MeasurementValueStore(100, new MeasurementValueStore(100));
-        private readonly LiveCurveTests.MeasuredVariable host;
+        private readonly MeasuredPlatform platform;
         private readonly TimePlotterInstrument plotter;
         private readonly TimeSignal signal;
         private readonly IViPlotter2Plot plot;
@@ -43,22 +43,22 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public PlotterDataJobsTests()
         {
             MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
-            // The program's measurement configuration: the variable is measured in the triggered raster HighPrio of the platform Rig.
-            configuration = (MeasurementConfigurationService)LiveCurveTests.StartProgram().GetRequiredService<IMeasurementConfigurationAccess>();
-            TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("HighPrio", 0.5);
+            platform = new MeasuredPlatform();
+            // The program's measurement configuration: the variable is measured in the triggered raster HighPrio (0.5 s) of the platform.
+            configuration = (MeasurementConfigurationService)platform.Services.GetRequiredService<IMeasurementConfigurationAccess>();
+            TriggeredTimerRaster raster = configuration.AddPlatform(platform.Id).AddTriggeredRaster("HighPrio", 0.5);
             stopTrigger = raster.StopTrigger;
             ((IDurationTrigger)stopTrigger).Duration = 2.0;
-            host = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values, raster.AddSignal("Rig()://Model/speed"));
             plotter = new TimePlotterInstrument
             {
-                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window },
                 Position = new Rectangle(0, 0, 600, 400),
             };
             plotter.FinishCreating();
             plot = ((IViPlotter2Instrument)plotter).ActivePlot;
             plot.YAxes.Item(0).ScalingMode = Plotter2ScalingModeConstants.Automatic;
             signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-            signal.Connect(host.Info);
+            signal.Connect(platform.Measure("speed", "HighPrio"));
             window.Show();
             Application.DoEvents();
         }
@@ -68,7 +68,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             if (!plotterClosed)
                 plotter.Dispose();
             window.Dispose();
-            ServiceAccess.UnregisterService<IServiceProvider>();
+            platform.Dispose();
             MessageHandlerAccess.Instance = null;
         }
 
@@ -76,10 +76,8 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         {
             for (int i = 0; i <= 40; i++)
             {
-                values.Add(i * 0.5, 100 + 10 * i);   // 0..20 s, 100..500
+                platform.Step(0.5, ("speed", 100 + 10 * i));   // 0..20 s, 100..500
             }
-            host.Deliver();
-            Application.DoEvents();
         }
 
         [Fact]
@@ -166,7 +164,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void RastersOfferedForTheSignals_AreTheRastersOfThePlatformsOfTheMeasurementConfiguration()
         {
             configuration.AddPlatform("Bench").AddTriggeredRaster("Slow", 1);
-            Assert.Equal(new[] { "Bench Slow", "Rig HighPrio" },
+            Assert.Equal(new[] { "Bench Slow", "Platform HighPrio" },
                 plotter.Plot.DaqManager.GetAvailableRaster().Select(r => r.Platform.Name + " " + r.Name).OrderBy(n => n));
         }
 
@@ -188,19 +186,18 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void AcquisitionViewsStartTrigger_SetsTheLevelInThePlatformTriggersCondition()
         {
             // A raster whose start trigger is a platform trigger with a simple condition (a rising edge of speed through 2).
-            TriggeredTimerRaster raster = configuration.AddPlatform("Rig").AddTriggeredRaster("LowPrio", 1);
+            TriggeredTimerRaster raster = configuration.AddPlatform(platform.Id).AddTriggeredRaster("LowPrio", 1);
             var start = (IPlatformTrigger)raster.StartTrigger;
             start.Condition = "posedge ( speed,2 )";
-            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", new MeasurementValueStore(100, new MeasurementValueStore(100)), raster.AddSignal("Rig()://Model/speed"));
             using (var layoutWindow = new Form { ClientSize = new Size(600, 400) })
             {
                 var triggered = new TimePlotterInstrument
                 {
-                    InstrumentContainer = new InstrumentContainer { ContainerWindow = layoutWindow, ClientComponents = variable },
+                    InstrumentContainer = new InstrumentContainer { ContainerWindow = layoutWindow },
                     Position = new Rectangle(0, 0, 600, 400),
                 };
                 triggered.FinishCreating();
-                ((TimeSignal)((IViPlotter2Instrument)triggered).ActivePlot.YAxes.Item(0).Signals.Add()).Connect(variable.Info);
+                ((TimeSignal)((IViPlotter2Instrument)triggered).ActivePlot.YAxes.Item(0).Signals.Add()).Connect(platform.Measure("speed", "LowPrio"));
                 layoutWindow.Show();
                 Application.DoEvents();
 
@@ -223,7 +220,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             // The measurement triggers part reports that the raster's stop trigger is enabled and ready for use.
             stopTrigger.Enabled = true;
             var events = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IServiceProvider>().GetRequiredService<IApplicationEventSender>();
-            events.Send(new RasterTriggerReadyForUseChangedEvent(new RasterTriggerDto("stop1", new RasterIdDto("Rig", "HighPrio"),
+            events.Send(new RasterTriggerReadyForUseChangedEvent(new RasterTriggerDto("stop1", new RasterIdDto(platform.Id, "HighPrio"),
                 RasterTriggerType.StopTrigger, isEnabled: true, isValid: true, isReadyForUse: true, assignedPlatformTriggerId: null)));
 
             Assert.Equal(PlotterMode.Trigger, daq.Mode);
@@ -237,7 +234,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             var commands = services.GetRequiredService<IApplicationCommandDispatcher>();
 
             // The user puts the raster into triggered mode and gives its stop trigger a platform trigger with a condition.
-            commands.Dispatch(new SetRasterTriggeredModeCommand(new RasterIdDto("Rig", "HighPrio")));
+            commands.Dispatch(new SetRasterTriggeredModeCommand(new RasterIdDto(platform.Id, "HighPrio")));
             commands.Dispatch(new AddPlatformTriggerCommand("Stop"));
             string platformTrigger = services.GetRequiredService<IPlatformTriggerQueries>().GetAll().Single().Id;
             commands.Dispatch(new SetPlatformTriggerConditionCommand(platformTrigger, "speed > 1"));

@@ -16,47 +16,34 @@ using Xunit;
 namespace torneTec.Visualization.Instruments.Plotter.Tests
 {
     /// <summary>
-    /// Measure and annotate: a time plotter in a shown layout whose host offers the live measurement
-    /// (the measurement access that ControlDesk's start makes, with its bookmarks) and a measured variable.
+    /// Measure and annotate: a time plotter in a shown layout of ControlDesk started with a measuring platform, whose
+    /// services offer the live measurement (the measurement access that the start makes, with its bookmarks) and the
+    /// platform's variables.
     /// </summary>
     [Collection(PlotterStartTests.ProgramCollection)]
     public sealed class PlotterMeasureAndAnnotateTests : IDisposable
     {
         private readonly Form window = new Form { ClientSize = new Size(600, 400) };
 
-        private sealed class Host : IServiceProvider
-        {
-            private readonly IServiceProvider variables;
-            private readonly IDSMeasurementAccess measurement;
-
-            public Host(IServiceProvider variables, IDSMeasurementAccess measurement)
-            {
-                this.variables = variables;
-                this.measurement = measurement;
-            }
-
-            public object GetService(Type serviceType) => serviceType == typeof(IDSMeasurementAccess) ? measurement : variables.GetService(serviceType);
-        }
-
-        private readonly IServiceProvider services;
+        private readonly MeasuredPlatform platform;
 
         public PlotterMeasureAndAnnotateTests()
         {
             MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
-            services = LiveCurveTests.StartProgram();
+            platform = new MeasuredPlatform();
         }
 
         public void Dispose()
         {
             window.Dispose();
-            ServiceAccess.UnregisterService<IServiceProvider>();
+            platform.Dispose();
             MessageHandlerAccess.Instance = null;
         }
 
-        // A time plotter placed in the test's window, with the program's services given by clientComponents.
-        private TimePlotterInstrument PlaceTimePlotter(IServiceProvider clientComponents) => new TimePlotterInstrument
+        // A time plotter placed in the test's window (its container hands it the start's services).
+        private TimePlotterInstrument PlaceTimePlotter() => new TimePlotterInstrument
         {
-            InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = clientComponents },
+            InstrumentContainer = new InstrumentContainer { ContainerWindow = window },
             Position = new Rectangle(0, 0, 600, 400),
         };
 
@@ -64,19 +51,17 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void VisibleBookmarksOfTheLiveMeasurementAreShownOnTheTimeAxisAtTheirTimes()
         {
             // The running measurement of the program's measurement data management, bookmarked at 3, 5 (hidden) and 8 s.
-            var measurement = (MeasurementAccess)services.GetService(typeof(IDSMeasurementAccess));
+            var measurement = (MeasurementAccess)platform.Services.GetService(typeof(IDSMeasurementAccess));
             foreach (double time in new double[] { 3, 5, 8 })
                 measurement.Bookmarks.CreateBookmark(Bookmark.BookmarkType.User, time, "B" + time, "", null, Bookmark.EventCauseType.Automation, false);
             measurement.Bookmarks[1].Visible = false;
-            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
-            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = this.PlaceTimePlotter(new Host(variable, measurement));
+            var plotter = this.PlaceTimePlotter();
             try
             {
                 plotter.FinishCreating();
                 IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
                 var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-                signal.Connect(variable.Info);
+                signal.Connect(platform.Measure("speed"));
                 window.Show();
 
                 BookmarkAxisElement[] shown = new BookmarkAxisElement[0];
@@ -111,15 +96,13 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void FrequencyViewOfTheDiagnostics_ShowsTheFundamentalFrequencyOfTheMeasuredSignal()
         {
-            var values = new MeasurementValueStore(200, new MeasurementValueStore(200));
-            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = this.PlaceTimePlotter(variable);
+            var plotter = this.PlaceTimePlotter();
             try
             {
                 plotter.FinishCreating();
                 IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
                 var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-                signal.Connect(variable.Info);
+                signal.Connect(platform.Measure("speed"));
                 window.Show();
                 Application.DoEvents();
                 plotter.PlotterDiagnostics.FrequencyViewEnabled = true;
@@ -129,9 +112,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 for (int update = 0; update < 2; update++)
                 {
                     for (int i = 100 * update; i < 100 * (update + 1); i++)
-                        values.Add(i * 0.05, 100 + 50 * Math.Sin(2 * Math.PI * 2 * i * 0.05));
-                    variable.Deliver();
-                    Application.DoEvents();
+                        platform.Step(0.05, ("speed", 100 + 50 * Math.Sin(2 * Math.PI * 2 * i * 0.05)));
                     f0 = FindText(plotter.BaseChartContainer.VisualElements, "f0:");
                 }
 
@@ -148,16 +129,14 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public void AxisShowsTheSymbolOfEachSignalOnIt()
         {
             // The time plotter's default y-axes view (vertical scroll) gives its axis a symbol view, as the other views do.
-            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
-            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = this.PlaceTimePlotter(variable);
+            var plotter = this.PlaceTimePlotter();
             try
             {
                 plotter.FinishCreating();
                 IViPlotter2YAxis yAxis = ((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0);
                 var connected = (TimeSignal)yAxis.Signals.Add();
                 var unconnected = (TimeSignal)yAxis.Signals.Add();
-                connected.Connect(variable.Info);
+                connected.Connect(platform.Measure("speed"));
                 window.Show();
                 Application.DoEvents();
 
