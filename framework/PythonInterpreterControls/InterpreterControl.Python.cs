@@ -25,8 +25,8 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             panel.Children.Add(this.input);
             panel.Children.Add(this.output);
             this.Content = panel;
-            this.session.Written += text => this.Dispatcher.Invoke(() => this.output.AppendText(text));
-            this.session.Cleared += () => this.Dispatcher.Invoke(() => this.output.Clear());
+            this.session.Written += text => this.OnControlThread(() => this.output.AppendText(text));
+            this.session.Cleared += () => this.OnControlThread(() => this.output.Clear());
             this.session.NamespaceCleared += () => this.NamespaceCleared?.Invoke(this, EventArgs.Empty);
             this.session.ScriptExecuting += (file, directory, arguments) => this.ScriptExecuting?.Invoke(this, new ScriptExecutionEventArgs(file, directory, arguments, true));
             this.session.ScriptExecuted += (file, directory, arguments, succeeded) => this.ScriptExecuted?.Invoke(this, new ScriptExecutionEventArgs(file, directory, arguments, succeeded));
@@ -90,6 +90,21 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
                 this.output.TextWrapping = controlOptions.WordWrapping ? TextWrapping.Wrap : TextWrapping.NoWrap;
             };
         }
+
+        // As Dispatcher.Invoke runs it: at once on the control's own thread (Mono's dispatcher runs no invokes), else through it.
+        private void OnControlThread(Action action)
+        {
+            if (this.Dispatcher.CheckAccess())
+            {
+                action();
+            }
+            else
+            {
+                this.InvokeOnControlThread(action);
+            }
+        }
+
+        private void InvokeOnControlThread(Action action) => this.Dispatcher.Invoke(action);
 
         public void SetFeatures(IInterpreterFeatures features) => this.session.Features = features;
 

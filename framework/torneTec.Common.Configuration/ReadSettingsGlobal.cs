@@ -33,7 +33,8 @@ namespace torneTec.Common.Configuration
             {
                 string root = this.ProductRoot;
                 string path = string.IsNullOrEmpty(root) ? null : Path.Combine(root, "GlobalSettings.ini");
-                return path != null && File.Exists(path) ? new GlobalIniSettings(path, new IniSettings(path)) : null;
+                // No global settings file (no product root): settings that hold no values.
+                return path != null && File.Exists(path) ? new GlobalIniSettings(path, new IniSettings(path)) : new IniSettings(null);
             }
         }
 

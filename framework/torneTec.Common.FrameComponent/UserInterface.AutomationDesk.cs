@@ -117,8 +117,15 @@ namespace torneTec.Common.FrameComponent
                 case Icon ico:
                     return ico.ToBitmap();
                 default:
-                    throw new ArgumentException("not a Bitmap or Icon: " + icon.GetType(), nameof(icon));
+                    return OtherImage(icon);
             }
         }
+
+        // A WPF image (016 draws its icons so) is converted as WpfIcons does; its own method, so that only it loads WPF.
+        private static Bitmap OtherImage(object icon) =>
+#if NETFRAMEWORK
+            icon is System.Windows.Media.ImageSource image ? WpfImaging.WpfIcons.ToBitmap(image) :
+#endif
+            throw new ArgumentException("not a Bitmap or Icon: " + icon.GetType(), nameof(icon));
     }
 }

@@ -130,6 +130,8 @@ namespace ControlDeskFrame.Stub
         /// <summary>Loads the components as the frame does at start-up: site, connections, user interface, finalized initialization, start-up completed.</summary>
         public void Start(params IFrameComponent[] components)
         {
+            // The frame is a WPF application: the pack: URI scheme of its components' resources is known (WindowsBase registers it).
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.IO.Packaging.PackUriHelper).TypeHandle);
             PublishHostServices(new ComponentSite(this));
             foreach (IFrameComponent component in components)
             {

@@ -114,6 +114,8 @@ namespace System.Windows.Media.Imaging
 
     public abstract class BitmapFrame : BitmapSource
     {
+        public static BitmapFrame Create(BitmapSource source) => new Frame { Data = source.Data };
+
         public static BitmapFrame Create(Stream bitmapStream, BitmapCreateOptions createOptions, BitmapCacheOption cacheOption)
         {
             using (var copy = new MemoryStream())
@@ -127,5 +129,27 @@ namespace System.Windows.Media.Imaging
         {
             protected override Freezable CreateInstanceCore() => new Frame();
         }
+    }
+
+    /// <summary>Writes the frames of a bitmap in an image format (decoded and encoded again with System.Drawing).</summary>
+    public abstract class BitmapEncoder
+    {
+        public Collections.Generic.IList<BitmapFrame> Frames { get; } = new Collections.Generic.List<BitmapFrame>();
+
+        internal abstract System.Drawing.Imaging.ImageFormat Format { get; }
+
+        /// <summary>Writes the first frame (the formats here hold one).</summary>
+        public void Save(Stream stream)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(new MemoryStream(Frames[0].Data)))
+            {
+                bitmap.Save(stream, Format);
+            }
+        }
+    }
+
+    public sealed class PngBitmapEncoder : BitmapEncoder
+    {
+        internal override System.Drawing.Imaging.ImageFormat Format => System.Drawing.Imaging.ImageFormat.Png;
     }
 }

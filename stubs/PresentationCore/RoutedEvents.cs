@@ -37,6 +37,8 @@ namespace System.Windows
 
         public DragDropEffects Effects { get; set; }
     }
+
+    public delegate void DragEventHandler(object sender, DragEventArgs e);
 }
 
 namespace System.Windows.Input
@@ -65,6 +67,12 @@ namespace System.Windows.Input
     public class MouseButtonEventArgs : MouseEventArgs
     {
     }
+
+    public delegate void KeyEventHandler(object sender, KeyEventArgs e);
+
+    public delegate void MouseButtonEventHandler(object sender, MouseButtonEventArgs e);
+
+    public delegate void MouseEventHandler(object sender, MouseEventArgs e);
 }
 
 namespace System.Windows.Markup

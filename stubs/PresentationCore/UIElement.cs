@@ -6,6 +6,13 @@ namespace System.Windows
     {
     }
 
+    public enum TextWrapping
+    {
+        WrapWithOverflow,
+        NoWrap,
+        Wrap
+    }
+
     public enum Visibility : byte
     {
         Visible,
@@ -28,6 +35,20 @@ namespace System.Windows
         public bool Focusable { get; set; }
 
         public bool AllowDrop { get; set; }
+
+        public Input.CommandBindingCollection CommandBindings { get; } = new Input.CommandBindingCollection();
+
+        public event Input.KeyEventHandler KeyDown;
+
+        public event RoutedEventHandler GotFocus;
+
+        public event DragEventHandler DragEnter;
+
+        public event DragEventHandler DragOver;
+
+        public event Input.MouseEventHandler PreviewMouseMove;
+
+        public event Input.MouseButtonEventHandler PreviewMouseLeftButtonDown;
 
         public bool IsMouseOver => false;
 

@@ -8,6 +8,7 @@ namespace System.Windows.Controls
 {
     public class Control : FrameworkElement
     {
+        public event Input.MouseButtonEventHandler MouseDoubleClick;
     }
 
     public class ContentControl : Control, IAddChild
@@ -166,6 +167,15 @@ namespace System.Windows.Controls.Primitives
 {
     public abstract class TextBoxBase : Control
     {
+        public bool IsReadOnly { get; set; }
+
+        public bool AcceptsReturn { get; set; }
+
+        public TextWrapping TextWrapping { get; set; }
+
+        public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+
+        public void AppendText(string textData) => ((TextBox)this).Text += textData;
     }
 }
 
@@ -174,6 +184,16 @@ namespace System.Windows.Controls
     public class TextBox : Primitives.TextBoxBase
     {
         public string Text { get; set; } = string.Empty;
+
+        public void Clear() => Text = string.Empty;
+    }
+
+    public enum ScrollBarVisibility
+    {
+        Disabled,
+        Auto,
+        Hidden,
+        Visible
     }
 }
 
@@ -197,6 +217,8 @@ namespace System.Windows.Controls
     public class ContextMenuEventArgs : RoutedEventArgs
     {
     }
+
+    public delegate void ContextMenuEventHandler(object sender, ContextMenuEventArgs e);
 
     public class ListBoxItem : ContentControl
     {

@@ -18,6 +18,8 @@ namespace System.Windows
 
         public event RoutedEventHandler Loaded;
 
+        public event Controls.ContextMenuEventHandler ContextMenuOpening;
+
 
         protected virtual void OnContextMenuOpening(Controls.ContextMenuEventArgs e)
         {

@@ -7,6 +7,12 @@ namespace System.Windows.Controls
 {
     public class UIElementCollection : Collection<UIElement>
     {
+        /// <summary>Adds the child; its index.</summary>
+        public new int Add(UIElement element)
+        {
+            base.Add(element);
+            return Count - 1;
+        }
     }
 
     public abstract class Panel : FrameworkElement, IAddChild
@@ -20,8 +26,20 @@ namespace System.Windows.Controls
         }
     }
 
+    public enum Dock
+    {
+        Left,
+        Top,
+        Right,
+        Bottom
+    }
+
     public class DockPanel : Panel
     {
+        /// <summary>Where the child docks (no layout here).</summary>
+        public static void SetDock(UIElement element, Dock dock)
+        {
+        }
     }
 
     public class StackPanel : Panel
@@ -30,11 +48,6 @@ namespace System.Windows.Controls
 
     public class Grid : Panel
     {
-    }
-
-    public class FrameworkContentElement : DependencyObject
-    {
-        public string Name { get; set; } = string.Empty;
     }
 
     public class DefinitionBase : FrameworkContentElement
@@ -71,5 +84,15 @@ namespace System.Windows.Controls
             get => (string)GetValue(TextProperty);
             set => SetValue(TextProperty, value);
         }
+    }
+}
+
+namespace System.Windows
+{
+    public class FrameworkContentElement : DependencyObject
+    {
+        public string Name { get; set; } = string.Empty;
+
+        public object DataContext { get; set; }
     }
 }

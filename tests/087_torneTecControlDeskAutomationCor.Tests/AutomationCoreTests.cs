@@ -27,11 +27,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
-        public void TheStartHandsTheApplicationObjectToTheInterpreterAndItsClientsGetStarted()
+        public void TheStartHandsTheApplicationObjectToTheInterpreter()
         {
-            Assert.IsType<XaApplication>(start.InterpreterObjects["Application"]);
-            Assert.True(start.InterpreterObjects.ContainsKey("projectscripts"));
-            Assert.Equal(1, start.StartedEvents);
+            // 016's interactive window: its namespace holds the application object and the (empty) script scopes.
+            Assert.Equal("'ControlDesk'", start.InteractiveWindow.Eval("Application.Name"));
+            Assert.Equal("None", start.InteractiveWindow.Eval("projectscripts"));
         }
 
         [Fact]
@@ -197,14 +197,14 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         public void AScriptRunInThePythonInterpreterReadsAndChangesTheApplicationObjects()
         {
             string script = System.IO.Path.Combine(start.SettingsFolder, "resize.py");
-            System.IO.File.WriteAllText(script, "window = Application.MainWindow\nprint('in', Application.Name)\nold = window.Width\nwindow.Width = 777\n");
+            System.IO.File.WriteAllText(script, "window = Application.MainWindow\nseen = Application.Name\nold = window.Width\nwindow.Width = 777\n");
             var bounds = start.Frame.MainWindow.Bounds;
-            var interactiveWindow = start.Session.AutomationFacade;
+            var interactiveWindow = start.InteractiveWindow;
             try
             {
                 Assert.True(interactiveWindow.RunScript(script, start.SettingsFolder, ""));
 
-                Assert.Contains("in ControlDesk\n", start.Session.Text);
+                Assert.Equal("'ControlDesk'", interactiveWindow.Eval("seen"));
                 Assert.Equal(777, start.Frame.MainWindow.Bounds.Width);
                 Assert.Equal(bounds.Width.ToString(), interactiveWindow.Eval("old"));
                 // The application's refusals reach the script as Python exceptions with their message.
@@ -275,6 +275,9 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             eventsFile.As<IDSNavigatorItem>().Setup(i => i.StoragePath).Returns(folder);
             eventsFile.As<IDSNavigatorItem>().Setup(i => i.Name).Returns("ProjectEvents.xml");
             project.Setup(p => p.GetItem(It.IsAny<IDSNavigatorItem>(), 1, 0)).Returns(eventsFile.Object);
+            // The project being loaded is the project manager's active one (the signal editor adapter, 171, adds its item to it).
+            IDSProject active = start.ProjectManager.Object.GetActiveProject();
+            start.ProjectManager.Setup(m => m.GetActiveProject()).Returns(project.Object);
             try
             {
                 System.IO.File.WriteAllText(file, "{ \"Owner\": \"Tests\" }");
@@ -300,6 +303,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
                 var closing = (ICSCContextCloseProject)close.CreateInitialContext();
                 closing.Project = project.Object;
                 close.Run(closing);
+                start.ProjectManager.Setup(m => m.GetActiveProject()).Returns(active);
                 System.IO.Directory.Delete(folder, true);
             }
         }

@@ -28,6 +28,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ProjectManager = new Mock<IDSProjectManager6> { DefaultValue = DefaultValue.Mock };
             ProjectManager.SetupProperty(m => m.QuietMode);
             ProjectManager.As<IDSPEProperties4>();
+            // The EES port (253) hands the project manager its tree items' drag and drop.
+            ProjectManager.As<IDSComponentSupport>();
             var connectionPoint = new Mock<IConnectionPoint>();
             int cookie = 1;
             connectionPoint.Setup(c => c.Advise(It.IsAny<object>(), out cookie)).Callback((object sink, out int c) => { ProjectManagerSink = sink; c = 1; });
@@ -54,8 +56,6 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             Mocked<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
             Mocked<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>();
             Mocked<torneTec.ControlDesk.Core.IDSMAutomationAccess>();
-            Mocked<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
-            Mocked<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
             Mocked<torneTec.ControlDesk.Infrastructure.FeatureFlags.IFeatureFlagService>();
 
             SettingsFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "087tests-" + Guid.NewGuid().ToString("N"));
@@ -67,30 +67,16 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             // The frame's services (the user settings manager, the operator mode, the progress bar service, the add-on runner)
             // and the log viewer and the BusNavigator, the components of ControlDesk's list (015) that the automation core reads.
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
-            Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
-            var environment = new Mock<torneTec.Common.Configuration.IEnvironmentAccessor2>();
-            environment.Setup(e => e.ApplicationSettingsPath).Returns(SettingsFolder);
-            Frame.ExportedServices[typeof(torneTec.Common.Configuration.IEnvironmentAccessor2)] = environment.Object;
-            // 016's interpreter: the session its interactive window runs (the component and window are WPF, which Mono cannot
-            // load: the mocked component hands the objects on as its window does, InterpreterControl.AddExternalObject).
-            Session = new torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession();
-            Session.Start();
-            Interpreter = new Mock<IPythonInterpreterComponent>();
-            Interpreter.Setup(i => i.AutomationObject).Returns(EventSource<torneTec.Common.Automation.PythonInterpreter.IPiInterpreter>());
-            Interpreter.Setup(i => i.AddExternalObject(It.IsAny<string>(), It.IsAny<object>())).Callback((string name, object value) =>
-            {
-                InterpreterObjects[name] = value;
-                Session.AddExternalObject(name, value);
-                if (value is XaApplication application)
-                {
-                    // A script holding the application object subscribes to its events.
-                    application.Started += () => StartedEvents++;
-                }
-            });
-            Frame.ExportedServices[typeof(IPythonInterpreterComponent)] = Interpreter.Object;
-
-            Frame.Start(new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(), new torneTec.BusNavigator.Component.BusNavigatorComponent());
-            Application = (XaApplication)InterpreterObjects["Application"];
+            // The components of ControlDesk's list (015) in its order: platform management, the log viewer, 016's interpreter, 057's user functions, 171's
+            // signal editor adapter, 253's EES port and the BusNavigator.
+            Interpreter = new torneTec.Common.PythonInterpreter.PythonInterpreterComponent();
+            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(), new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(), Interpreter, new torneTec.Common.Windows.Frame.UserFunctions.UserFunctionsComponent(),
+                new torneTec.ControlDesk.SignalEditorAdapter.ControlDeskSignalEditorAdapter(), new torneTec.XIL.Testbench.EESPort.GUI.Component.XILAPIEESPort(),
+                new torneTec.BusNavigator.Component.BusNavigatorComponent());
+            // The interactive window of the interpreter, into which the automation core put its objects; the application object as
+            // a COM client finds it once the application has started (the running object table).
+            InteractiveWindow = ((torneTec.Common.Automation.PythonInterpreter.IPiInterpreter)((IPythonInterpreterComponent)Interpreter).AutomationObject).InteractiveWindow;
+            Application = (XaApplication)RunningObjectTableAccess.GetObject(Frame.Name + ".Application");
         }
 
         public ControlDeskFrame.Stub.ControlDeskFrame Frame { get; }
@@ -105,25 +91,20 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 
         public ISequenceController SequenceController { get; }
 
-        public Mock<IPythonInterpreterComponent> Interpreter { get; }
+        /// <summary>016's interpreter component of ControlDesk's list.</summary>
+        public torneTec.Common.PythonInterpreter.PythonInterpreterComponent Interpreter { get; }
 
-        /// <summary>The Python interpreter (016's interactive window's session) that the application object was added to.</summary>
-        public torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession Session { get; }
-
-        /// <summary>What the automation core put into the interpreter's namespace.</summary>
-        public Dictionary<string, object> InterpreterObjects { get; } = new Dictionary<string, object>();
+        /// <summary>The interpreter's interactive window, into whose namespace the automation core put the application object.</summary>
+        public torneTec.Common.Automation.PythonInterpreter.IPiInteractiveInterpreterControl InteractiveWindow { get; }
 
         /// <summary>The sink the automation core advised on the project manager's events.</summary>
         public object ProjectManagerSink { get; private set; }
 
         public XaApplication Application { get; }
 
-        public int StartedEvents { get; private set; }
-
         public void Dispose()
         {
             Frame.Shutdown();
-            Session.Stop();
             unregister.ForEach(u => u());
             // The services that the parts and the frame registered at the start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.MeasureDataManagementInterfaces.IMDMAutomationAccess>();
@@ -135,20 +116,14 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ServiceAccess.UnregisterService<torneTec.ControlDesk.Core.IDSOperatorMode>();
             ServiceAccess.UnregisterService<torneTec.ControlDesk.ProgressBar.IProgressBarService>();
             ServiceAccess.UnregisterService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
+            ServiceAccess.UnregisterService<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
             // The services the automation core registered at its start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.AutomationServices.IFilesProvider>();
             ServiceAccess.UnregisterService<IPythonExecutionContextFactory>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventCommands>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventSourceConfiguration>();
             System.IO.Directory.Delete(SettingsFolder, true);
-        }
-
-        private static T EventSource<T>() where T : class
-        {
-            var source = new Mock<T>();
-            source.As<torneTec.Common.Automation.Events.IEventSourceParentInformation>();
-            source.As<torneTec.Common.Automation.Events.IEventSourceInformation>();
-            return source.Object;
         }
 
         private void Mocked<T>() where T : class => Register<T>(new Mock<T> { DefaultValue = DefaultValue.Mock }.Object);
