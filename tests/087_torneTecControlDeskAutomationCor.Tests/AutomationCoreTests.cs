@@ -309,6 +309,20 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
+        public void TheUserFunctionsAndTheEesPortOfTheApplicationAreThoseOfTheListsComponents()
+        {
+            // The unlicensed application refuses both: the test begins behind the licence, at the automation core's factory.
+            FacadeFactory factory = AutomationCoreFrameApplication.Instance.FacadeFactory;
+            var manager = (torneTec.Common.UserFunctions.IUserFunctionsManager)start.Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)];
+
+            factory.CreateUserFunctions().Add("List");
+            manager.DeleteUserFunction(manager.UserFunctions.Single(f => f.DisplayName == "List"));
+
+            Assert.False(factory.CreateUserFunctions().Contains("List"));
+            Assert.IsType<torneTec.XIL.Testbench.EESPort.GUI.Component.Automation.XILAPIEESPort>(factory.CreateEesPort());
+        }
+
+        [Fact]
         public void AnUnknownAutomationCommandIsRefused()
         {
             var refused = Assert.Throws<ArgumentException>(() => start.Application.Execute("No.Such.Command", null));

@@ -15,7 +15,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 {
     /// <summary>
     /// ControlDesk's frame (stand-in) started with the automation server (ControlDesk.Application) and the services the
-    /// automation core takes; the frame's other parts are mocks. The product mode is unlicensed: the licence refuses.
+    /// automation core takes, and the components of ControlDesk's list; the frame's other parts are mocks. The product mode is
+    /// unlicensed: the licence refuses.
     /// The automation core is one per process, so the frame is started once for all tests.
     /// </summary>
     public sealed class ControlDeskStart : IDisposable
@@ -67,10 +68,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             // The frame's services (the user settings manager, the operator mode, the progress bar service, the add-on runner)
             // and the log viewer and the BusNavigator, the components of ControlDesk's list (015) that the automation core reads.
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
-            // The components of ControlDesk's list (015) in its order: platform management, the log viewer, 016's interpreter, 057's user functions, 171's
-            // signal editor adapter, 253's EES port and the BusNavigator.
+            // The components of ControlDesk's list (015) in its order, on the frame's environment: platform management, the log
+            // viewer, 016's interpreter, 057's user functions, 171's signal editor adapter, 253's EES port and the BusNavigator.
             Interpreter = new torneTec.Common.PythonInterpreter.PythonInterpreterComponent();
-            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(), new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(), Interpreter, new torneTec.Common.Windows.Frame.UserFunctions.UserFunctionsComponent(),
+            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(), new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(),
+                Interpreter, new torneTec.Common.Windows.Frame.UserFunctions.UserFunctionsComponent(),
                 new torneTec.ControlDesk.SignalEditorAdapter.ControlDeskSignalEditorAdapter(), new torneTec.XIL.Testbench.EESPort.GUI.Component.XILAPIEESPort(),
                 new torneTec.BusNavigator.Component.BusNavigatorComponent());
             // The interactive window of the interpreter, into which the automation core put its objects; the application object as
