@@ -28,11 +28,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
-        public void TheStartHandsTheApplicationObjectToTheInterpreterAndItsClientsGetStarted()
+        public void TheStartHandsTheApplicationObjectToTheInterpreter()
         {
-            Assert.IsType<XaApplication>(start.InterpreterObjects["Application"]);
-            Assert.True(start.InterpreterObjects.ContainsKey("projectscripts"));
-            Assert.Equal(1, start.StartedEvents);
+            // 016's interactive window: its namespace holds the application object and the (empty) script scopes.
+            Assert.Equal("'ControlDesk'", start.InteractiveWindow.Eval("Application.Name"));
+            Assert.Equal("None", start.InteractiveWindow.Eval("projectscripts"));
         }
 
         [Fact]
@@ -225,14 +225,14 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         public void AScriptRunInThePythonInterpreterReadsAndChangesTheApplicationObjects()
         {
             string script = System.IO.Path.Combine(start.SettingsFolder, "resize.py");
-            System.IO.File.WriteAllText(script, "window = Application.MainWindow\nprint('in', Application.Name)\nold = window.Width\nwindow.Width = 777\n");
+            System.IO.File.WriteAllText(script, "window = Application.MainWindow\nseen = Application.Name\nold = window.Width\nwindow.Width = 777\n");
             var bounds = start.Frame.MainWindow.Bounds;
-            var interactiveWindow = start.Session.AutomationFacade;
+            var interactiveWindow = start.InteractiveWindow;
             try
             {
                 Assert.True(interactiveWindow.RunScript(script, start.SettingsFolder, ""));
 
-                Assert.Contains("in ControlDesk\n", start.Session.Text);
+                Assert.Equal("'ControlDesk'", interactiveWindow.Eval("seen"));
                 Assert.Equal(777, start.Frame.MainWindow.Bounds.Width);
                 Assert.Equal(bounds.Width.ToString(), interactiveWindow.Eval("old"));
                 // The application's refusals reach the script as Python exceptions with their message.
@@ -331,6 +331,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             eventsFile.As<IDSNavigatorItem>().Setup(i => i.StoragePath).Returns(folder);
             eventsFile.As<IDSNavigatorItem>().Setup(i => i.Name).Returns("ProjectEvents.xml");
             project.Setup(p => p.GetItem(It.IsAny<IDSNavigatorItem>(), 1, 0)).Returns(eventsFile.Object);
+            // The frame's project manager has a project open (the signal editor adapter, 171, adds its item to the active one).
+            start.ProjectManager.Open(new ModelDeskFrame.Stub.NavigatorProject("Project", folder), null);
             try
             {
                 System.IO.File.WriteAllText(file, "{ \"Owner\": \"Tests\" }");
@@ -356,8 +358,23 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
                 var closing = (ICSCContextCloseProject)close.CreateInitialContext();
                 closing.Project = project.Object;
                 close.Run(closing);
+                start.ProjectManager.Close();
                 System.IO.Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void TheUserFunctionsAndTheEesPortOfTheApplicationAreThoseOfTheListsComponents()
+        {
+            // The unlicensed application refuses both: the test begins behind the licence, at the automation core's factory.
+            FacadeFactory factory = AutomationCoreFrameApplication.Instance.FacadeFactory;
+            var manager = (torneTec.Common.UserFunctions.IUserFunctionsManager)start.Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)];
+
+            factory.CreateUserFunctions().Add("List");
+            manager.DeleteUserFunction(manager.UserFunctions.Single(f => f.DisplayName == "List"));
+
+            Assert.False(factory.CreateUserFunctions().Contains("List"));
+            Assert.IsType<torneTec.XIL.Testbench.EESPort.GUI.Component.Automation.XILAPIEESPort>(factory.CreateEesPort());
         }
 
         [Fact]

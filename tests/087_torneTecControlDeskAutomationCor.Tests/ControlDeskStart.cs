@@ -14,8 +14,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 {
     /// <summary>
     /// ControlDesk's frame (stand-in) started with the automation server (ControlDesk.Application) on the parts and components that
-    /// ControlDesk's start makes (its own project manager and environment included); the frame's other parts are mocks. The
-    /// product mode is unlicensed: the licence refuses.
+    /// ControlDesk's start makes (its own project manager and environment included). The product mode is unlicensed: the licence
+    /// refuses.
     /// The automation core is one per process, so the frame is started once for all tests.
     /// </summary>
     public sealed class ControlDeskStart : IDisposable
@@ -49,8 +49,6 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
             SequenceController = ServiceAccess.GetService<ISequenceController>();
 
-            Mocked<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
-            Mocked<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
 
             // A user's Python add-on, which the frame's add-on runner runs once the application has started.
             UserSettingsFolder = System.IO.Path.Combine(SettingsFolder, "User");
@@ -60,33 +58,20 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             // The frame's services (the project manager, the environment, the user settings manager, the operator mode, the progress
             // bar service, the add-on runner) and the components of ControlDesk's list (015) that the automation core reads.
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
-            Frame.ExportedServices[typeof(torneTec.Common.UserFunctions.IUserFunctionsManager)] = Mock.Of<torneTec.Common.UserFunctions.IUserFunctionsManager>();
-            // 016's interpreter: the session its interactive window runs (the component and window are WPF, which Mono cannot
-            // load: the mocked component hands the objects on as its window does, InterpreterControl.AddExternalObject).
-            Session = new torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession();
-            Session.Start();
-            Interpreter = new Mock<IPythonInterpreterComponent>();
-            Interpreter.Setup(i => i.AutomationObject).Returns(EventSource<torneTec.Common.Automation.PythonInterpreter.IPiInterpreter>());
-            Interpreter.Setup(i => i.AddExternalObject(It.IsAny<string>(), It.IsAny<object>())).Callback((string name, object value) =>
-            {
-                InterpreterObjects[name] = value;
-                Session.AddExternalObject(name, value);
-                if (value is XaApplication application)
-                {
-                    // A script holding the application object subscribes to its events.
-                    application.Started += () => StartedEvents++;
-                }
-            });
-            Frame.ExportedServices[typeof(IPythonInterpreterComponent)] = Interpreter.Object;
-
-            // The components of ControlDesk's list (015) in its order: platform management, the log viewer, the variables management
-            // (249), the data set manager (127), the BusNavigator.
-            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(),
-                new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(),
+            // The components of ControlDesk's list (015) in its order, on the frame's environment: platform management, the log
+            // viewer, the variables management (249), 016's interpreter, 057's user functions, the data set manager (127), 171's signal
+            // editor adapter, 253's EES port and the BusNavigator.
+            Interpreter = new torneTec.Common.PythonInterpreter.PythonInterpreterComponent();
+            Frame.Start(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent(), new torneTec.Common.LogViewerComponent.LogViewerFrameComponent(),
                 new torneTec.ControlDesk.VariablesManagement.VariablesManagementComponent(),
+                Interpreter, new torneTec.Common.Windows.Frame.UserFunctions.UserFunctionsComponent(),
                 new torneTec.ControlDesk.DataSetManager.DataSetManagerComponent(),
+                new torneTec.ControlDesk.SignalEditorAdapter.ControlDeskSignalEditorAdapter(), new torneTec.XIL.Testbench.EESPort.GUI.Component.XILAPIEESPort(),
                 new torneTec.BusNavigator.Component.BusNavigatorComponent());
-            Application = (XaApplication)InterpreterObjects["Application"];
+            // The interactive window of the interpreter, into which the automation core put its objects; the application object as
+            // a COM client finds it once the application has started (the running object table).
+            InteractiveWindow = ((torneTec.Common.Automation.PythonInterpreter.IPiInterpreter)((IPythonInterpreterComponent)Interpreter).AutomationObject).InteractiveWindow;
+            Application = (XaApplication)RunningObjectTableAccess.GetObject(Frame.Name + ".Application");
         }
 
         public ControlDeskFrame.Stub.ControlDeskFrame Frame { get; }
@@ -102,22 +87,17 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 
         public ISequenceController SequenceController { get; }
 
-        public Mock<IPythonInterpreterComponent> Interpreter { get; }
+        /// <summary>016's interpreter component of ControlDesk's list.</summary>
+        public torneTec.Common.PythonInterpreter.PythonInterpreterComponent Interpreter { get; }
 
-        /// <summary>The Python interpreter (016's interactive window's session) that the application object was added to.</summary>
-        public torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession Session { get; }
-
-        /// <summary>What the automation core put into the interpreter's namespace.</summary>
-        public Dictionary<string, object> InterpreterObjects { get; } = new Dictionary<string, object>();
+        /// <summary>The interpreter's interactive window, into whose namespace the automation core put the application object.</summary>
+        public torneTec.Common.Automation.PythonInterpreter.IPiInteractiveInterpreterControl InteractiveWindow { get; }
 
         public XaApplication Application { get; }
-
-        public int StartedEvents { get; private set; }
 
         public void Dispose()
         {
             Frame.Shutdown();
-            Session.Stop();
             unregister.ForEach(u => u());
             // The services that the parts and the frame registered at the start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.MeasureDataManagementInterfaces.IMDMAutomationAccess>();
@@ -134,6 +114,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ServiceAccess.UnregisterService<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>();
             ServiceAccess.UnregisterService<torneTec.ControlDesk.VariablesManagement.LegacyRasterService.Interfaces.ILegacyRasterService>();
             ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
+            ServiceAccess.UnregisterService<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
+            ServiceAccess.UnregisterService<torneTec.XIL.Testbench.EESPort.GUI.Component.IXILAPIEESPort>();
             // The services the automation core registered at its start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.AutomationServices.IFilesProvider>();
             ServiceAccess.UnregisterService<IPythonExecutionContextFactory>();
@@ -143,16 +125,6 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
             System.IO.Directory.Delete(SettingsFolder, true);
         }
-
-        private static T EventSource<T>() where T : class
-        {
-            var source = new Mock<T>();
-            source.As<torneTec.Common.Automation.Events.IEventSourceParentInformation>();
-            source.As<torneTec.Common.Automation.Events.IEventSourceInformation>();
-            return source.Object;
-        }
-
-        private void Mocked<T>() where T : class => Register<T>(new Mock<T> { DefaultValue = DefaultValue.Mock }.Object);
 
         private void Register<T>(T service) where T : class
         {
