@@ -16,7 +16,8 @@ namespace torneTec.Common.PlatformManagementComponent
 {
     /// <summary>
     /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
-    /// platform object manager on it with the host (the frame's user settings as the product settings), offers the experiment's
+    /// platform object manager on it and its seekers with the host (the frame's user settings as the product settings, also the
+    /// feature "ProductSettingsProvider" of the automation), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
     /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
     /// </summary>
@@ -50,16 +51,18 @@ namespace torneTec.Common.PlatformManagementComponent
 
         public void SetSite(IFrameComponentSite site)
         {
-            this.Host = new PlatformManagementHost(ProductContext, site.Services.TryGetExport<IReadSettings>(), site.Services.TryGetExport<IWriteSettings>());
+            this.Host = new PlatformManagementHost(ProductContext, site.Services.TryGetExport<IEnvironmentAccessor2>());
             ConfigurationFileHelper.Register(ProductContext, this.Host);
             this.licenses = new LicenseManager(ProductContext);
             this.reader = new ConfigurationReader(ProductContext, this.messages, this.licenses);
             this.manager = new PlatformObjectManager();
             this.Host.PlatformObjectManager = this.manager;
             this.manager.Create(this.messages, this.reader, this.Host, this.Host);
+            this.manager.CreateSeekers();
             this.Platforms = new ExperimentPlatforms(this.manager, (ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.DeviceCoordinator))) as torneTec.VOCoordinator.DeviceCoordinator);
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
+            this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
 
             site.Services.Export<IExperimentPlatformAccess>(this.Platforms);
             site.Services.Export<IPlatformNameProvider>(this.Platforms);

@@ -32,15 +32,13 @@ namespace torneTec.Common.PlatformManagementComponent
         };
 
         private readonly string productContext;
-        private readonly IReadSettings readSettings;
-        private readonly IWriteSettings writeSettings;
+        private readonly IEnvironmentAccessor2 environment;
         private readonly List<Transaction> transactions = new List<Transaction>();
 
-        public PlatformManagementHost(string productContext, IReadSettings readSettings, IWriteSettings writeSettings)
+        public PlatformManagementHost(string productContext, IEnvironmentAccessor2 environment)
         {
             this.productContext = productContext;
-            this.readSettings = readSettings;
-            this.writeSettings = writeSettings;
+            this.environment = environment;
         }
 
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanging;
@@ -98,9 +96,9 @@ namespace torneTec.Common.PlatformManagementComponent
 
         public bool StartTransaction(TransactionType type, IDictionary<string, object> parameters, out Guid id)
         {
-            var transaction = new Transaction(Guid.NewGuid(), type);
+            var transaction = new Transaction(Guid.NewGuid(), type, parameters);
             id = transaction.ID;
-            var args = new TransactionStateEventArgs(TransactionState.Started, TransactionState.Active, type, id);
+            var args = new TransactionStateEventArgs(TransactionState.Started, TransactionState.Active, type, id) { AffectedPlatforms = transaction.Platforms, Tag = transaction.Tag };
             this.TransactionStateChanging?.Invoke(this, args);
             lock (this.transactions)
             {
@@ -137,7 +135,7 @@ namespace torneTec.Common.PlatformManagementComponent
                 return;
             }
 
-            var args = new TransactionStateEventArgs(state, transaction.State, transaction.Type, id);
+            var args = new TransactionStateEventArgs(state, transaction.State, transaction.Type, id) { AffectedPlatforms = transaction.Platforms, Tag = transaction.Tag };
             this.TransactionStateChanging?.Invoke(this, args);
             transaction.State = state;
             lock (this.transactions)
@@ -148,15 +146,18 @@ namespace torneTec.Common.PlatformManagementComponent
             this.TransactionStateChanged?.Invoke(this, args);
         }
 
-        /// <summary>A setting of the frame's user settings; the default where none is written (or the frame has none).</summary>
+        /// <summary>A setting of the frame's user settings (as they are now); the default where none is written (or the frame has none).</summary>
         public object ReadSetting(string section, string name, object defaultValue, Type type)
         {
-            string value = this.readSettings?.ReadString(section, name, null);
+            string value = this.environment?.ReadSettings?.ReadString(section, name, null);
             return string.IsNullOrEmpty(value) ? defaultValue : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
         public void WriteSetting(string section, string name, object value) =>
-            this.writeSettings?.WriteString(section, name, Convert.ToString(value, CultureInfo.InvariantCulture));
+            this.environment?.WriteSettings?.WriteString(section, name, Convert.ToString(value, CultureInfo.InvariantCulture));
+
+        /// <summary>The folder of the installation's platform management configuration: beside the program.</summary>
+        public static string ConfigurationDirectory { get; set; } = AppDomain.CurrentDomain.BaseDirectory;
 
         /// <summary>The platforms the installation provides (with their classes): PlatformManagement.Global.xml beside the program.</summary>
         public XmlDocument GetGlobalConfiguration() => Load("PlatformManagement.Global.xml");
@@ -167,17 +168,24 @@ namespace torneTec.Common.PlatformManagementComponent
         private static XmlDocument Load(string name)
         {
             var document = new XmlDocument();
-            document.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name));
+            document.Load(Path.Combine(ConfigurationDirectory, name));
             return document;
         }
 
         private sealed class Transaction : ITransaction
         {
-            public Transaction(Guid id, TransactionType type)
+            // The platforms and the tag that the starter hands in ("AffectedPlatforms", "Tag"), which the events carry.
+            public Transaction(Guid id, TransactionType type, IDictionary<string, object> parameters)
             {
                 this.ID = id;
                 this.Type = type;
+                this.Platforms = parameters != null && parameters.TryGetValue("AffectedPlatforms", out object platforms) && platforms is IEnumerable<string> names ? names : new string[0];
+                this.Tag = parameters != null && parameters.TryGetValue("Tag", out object tag) ? tag : null;
             }
+
+            public IEnumerable<string> Platforms { get; }
+
+            public object Tag { get; }
 
             public Guid ID { get; }
 

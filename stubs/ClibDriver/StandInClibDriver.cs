@@ -114,7 +114,14 @@ namespace torneTec.ClibDriver.StandIn
         {
         }
 
-        public void GetDriverVersion(out uint major, out uint minor) => throw NotStoodIn();
+        /// <summary>The driver's version, which platform management reports when it activates its seekers.</summary>
+        public Version Version { get; set; } = new Version(1, 0);
+
+        public void GetDriverVersion(out uint major, out uint minor)
+        {
+            major = (uint)this.Version.Major;
+            minor = (uint)this.Version.Minor;
+        }
 
         public IClibPlatformInfoList GetAvailablePlatforms() => throw NotStoodIn();
 

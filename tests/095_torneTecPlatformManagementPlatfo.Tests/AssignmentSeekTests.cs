@@ -32,13 +32,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         {
             DeviceListProvider.Shared.Connect(this.bench);
             DeviceListProvider.Shared.Connect(this.rack);
-            this.host.Instances[ObjectFactoryTypeNames.ClibAccessWrapperFactory] = new ClibAccessWrapperFactory(new StandInClibDriver());
-        }
-
-        public override void Dispose()
-        {
-            this.manager.Destroy();
-            base.Dispose();
+            StandInClibDriver.Installed = new StandInClibDriver();
         }
 
         private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Cast<PlatformSeeker>()

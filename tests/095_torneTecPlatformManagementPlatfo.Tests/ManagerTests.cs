@@ -33,25 +33,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             DeviceListProvider.Shared.Connect(this.rack);
         }
 
-        public override void Dispose()
-        {
-            if (this.activated)
-            {
-                this.manager.Destroy();
-            }
-
-            base.Dispose();
-        }
-
-        private bool activated;
-
-        // The product activates the seekers once the manager is created; the test ends it with Destroy (smart synchronizer
-        // disposed, platforms and seekers removed).
-        private void Activate()
-        {
-            this.manager.ActivateSeekers(true);
-            this.activated = true;
-        }
+        // The product activates the seekers once the manager is created; the frame's shutdown ends it with Destroy (smart
+        // synchronizer disposed, platforms and seekers removed).
+        private void Activate() => this.manager.ActivateSeekers(true);
 
         private PlatformSeeker Seeker => (PlatformSeeker)this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).SingleOrDefault();
 
@@ -129,8 +113,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         public void Automation_registers_a_platform_by_its_registration_info()
         {
             this.Activate();
-            var automation = new torneTec.PlatformManagement.Automation.PlatformManagementAutomation(name => null, () => this.manager, () => this.host,
-                () => new torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper(6, 1801, "Platform Management"));
+            var automation = this.automation;
             var info = (IPlatformRegisterInfo)automation.CreatePlatformRegistrationInfo(PlatformType.PlatformDS2655);
             info.IPAddress = "192.168.140.13";
 
@@ -150,9 +133,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Start_up_seeking_switched_off_through_automation_keeps_the_activated_seekers_from_seeking()
         {
-            var automation = new torneTec.PlatformManagement.Automation.PlatformManagementAutomation(
-                name => name == PlatformManagementConstants.ProductSettingsProvider ? this.host : null, () => this.manager, () => this.host,
-                () => new torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper(6, 1801, "Platform Management"));
+            var automation = this.automation;
             bool startupSeeking = this.Seeker.EnableStartupSeeking;
             try
             {
@@ -271,7 +252,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.Equal(created.Select(x => x.PoName).OrderBy(x => x), this.manager.GetRegisteredPlatforms(x => true).Select(x => x.PoName).OrderBy(x => x));
 
             Assert.True(this.manager.Destroy());
-            this.activated = false;
 
             Assert.Empty(this.manager.GetRegisteredPlatforms(x => true));
             Assert.Null(this.Seeker);

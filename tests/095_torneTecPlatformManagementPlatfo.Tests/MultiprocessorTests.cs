@@ -54,15 +54,15 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     [Collection("Device list provider")]
     public sealed class MultiprocessorTests : ProductManagerTests
     {
-        internal static readonly string Global = ScanTests.Global.Replace("</Platforms>",
+        internal static readonly string Global = ScanTests.Global + (
             Platform("DS1006", PlatformType.DS1006, typeof(Ds1006MemberPlatform), true) +
             Platform("MPort", PlatformType.MPort, typeof(MPSystemPlatform), true) +
-            Platform("PlatformTMC", PlatformType.PlatformTMC, typeof(MPSystemPlatform), false) + "</Platforms>");
+            Platform("PlatformTMC", PlatformType.PlatformTMC, typeof(MPSystemPlatform), false));
 
-        internal static readonly string Local = ScanTests.Local.Replace("</Platforms>",
+        internal static readonly string Local = ScanTests.Local + (
             "<DS1006><PlatformType>" + (int)PlatformType.DS1006 + "</PlatformType><HasSeeker>1</HasSeeker><CreationInfo>Platform</CreationInfo></DS1006>" +
             "<MPort><PlatformType>" + (int)PlatformType.MPort + "</PlatformType><HasSeeker>1</HasSeeker><CreationInfo>Platform</CreationInfo></MPort>" +
-            "<PlatformTMC><PlatformType>" + (int)PlatformType.PlatformTMC + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></PlatformTMC></Platforms>");
+            "<PlatformTMC><PlatformType>" + (int)PlatformType.PlatformTMC + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></PlatformTMC>");
 
         private readonly StandInClibDriver driver = new StandInClibDriver();
 
@@ -82,7 +82,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         {
             this.driver.Boards.Add(new StandInBoard(ClibPlatformType.DS1006, "ds1006", 0, 4711));
             this.driver.Boards.Add(new StandInBoard(ClibPlatformType.DS1006, "ds1006_2", 1, 4712));
-            this.host.Instances[ObjectFactoryTypeNames.ClibAccessWrapperFactory] = new ClibAccessWrapperFactory(this.driver);
+            // The CLib driver installed on this machine: the manager's master CLib management (the host application index of a
+            // member's creation info) and the program's CLib access wrapper factory hand it out.
+            StandInClibDriver.Installed = this.driver;
         }
 
         private PlatformSeeker Seeker(PlatformType type) =>
@@ -90,7 +92,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public override void Dispose()
         {
-            StandInClibDriver.Installed = null;
             foreach (IPlatformObject platform in this.manager.GetRegisteredPlatforms(x => true).ToList())
             {
                 this.manager.DestroyPlatform(platform.PoName);
@@ -114,9 +115,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 system.AddChild(member);
             }
 
-            // The manager's master CLib management (the host application index of a member's creation info) is the
-            // installed driver's.
-            StandInClibDriver.Installed = this.driver;
             var detection = (PlatformDetectionBase)typeof(PlatformSeeker).GetProperty("PlatformDetection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this.Seeker(PlatformType.MPort));
             return detection.CreatePlatforms(new IPlatformRegisterInfo[] { system });
         }

@@ -72,26 +72,29 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             new GuidSupportingRealTimeApplication(Guid.Empty, path, name, buildDate);
     }
 
-    // A PHS-bus platform (DS1006) on the board stand-in of the CLib driver stand-in: created as the platform object manager
-    // creates it (its creation info from the detection, then Create with the host's feature manager).
+    // A PHS-bus platform (DS1006) on the board stand-in of the CLib driver stand-in (the driver installed): created as the
+    // platform object manager creates it (its creation info from the detection, then Create with the feature manager of the
+    // program's platform management, whose object factory makes the CLib access wrapper factory on the installed driver).
     public sealed class PhsPlatformTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81a_095_" + Guid.NewGuid().ToString("N"));
         private readonly StandInBoard board = new StandInBoard(ClibPlatformType.DS1006, "ds1006", 0, 4711);
         private readonly StandInClibDriver driver = new StandInClibDriver();
-        private readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
+        private readonly ProgramPlatformManagement program;
         private readonly List<Ds1006Platform> platforms = new List<Ds1006Platform>();
 
         public PhsPlatformTests()
         {
             Directory.CreateDirectory(this.folder);
             this.driver.Boards.Add(this.board);
-            this.host.Instances[ObjectFactoryTypeNames.ClibAccessWrapperFactory] = new ClibAccessWrapperFactory(this.driver);
+            StandInClibDriver.Installed = this.driver;
+            this.program = new ProgramPlatformManagement();
         }
 
         public void Dispose()
         {
             this.platforms.ForEach(x => x.Dispose());
+            this.program.Dispose();
             Directory.Delete(this.folder, true);
         }
 
@@ -105,7 +108,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             info.AddCreationInfo("HostApplicationIndex", 1);
             var platform = new Ds1006Platform(info, "ds1006_" + this.platforms.Count, new StandInPngLoader());
             this.platforms.Add(platform);
-            created = platform.Create(this.host, null);
+            created = platform.Create(this.program.Host, null);
             return platform;
         }
 

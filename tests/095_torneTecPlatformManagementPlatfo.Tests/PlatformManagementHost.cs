@@ -1,16 +1,14 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Xml;
+using System.IO;
+using torneTec.ClibDriver.StandIn;
+using torneTec.Common.FrameComponent;
+using torneTec.Common.PlatformManagementComponent;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
-using torneTec.Common.MessageHandler;
 using torneTec.HostCoreServer.DeviceListProvider;
 using torneTec.PlatformManagement.Automation;
-using torneTec.PlatformManagement.Configuration;
 using torneTec.PlatformManagement.Foundation;
 using torneTec.PlatformManagement.Foundation.Utils;
-using Xunit;
 
 // The test classes run one after the other: run side by side, xunit's runners load the test classes' assemblies at the
 // same time, which crashed Mono's loader now and then (mono_class_from_typeref, seen in about one run of four).
@@ -18,162 +16,54 @@ using Xunit;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Tests
 {
-    // The host of platform management as a product (ControlDesk) gives it to the platform object manager of 196: the feature
-    // manager whose coordinator names the product context, creates objects by type name, allows each transaction and
-    // answers settings with their defaults. Its object factory creates the types of the installation; the assignment info
-    // prototypes the manager's AssignmentManager asks for (the platform adapters' and the MP experiment adapter's, assemblies
-    // no folder holds) are given as the platform objects' assignment info, which has what the manager reads of them
-    // (IAssignmentInfo, ICloneable, IFilteredProperties).
-    internal sealed class FeatureManagerHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, ITransactionState,
-        ITransactionStateEvents, IProductSettingsProviderInternal
+    // Platform management as ControlDesk's frame starts it: the program's platform management component on the frame, which
+    // makes 196's platform object manager and its seekers with its host (feature manager, coordinator, object factory,
+    // transactions, product settings: the frame environment's user settings, in the test's folder) on the installation's
+    // platform management configuration.
+    // That configuration is the one the product ships (PlatformManagement.Global/Local.xml beside the program) with the test's
+    // platform types added, which the shipped one does not hold (the product's platform assemblies, in no folder: their entries
+    // and classes are the test's input), written into the test's folder. The CLib driver a test installs (the stand-in's) is removed at the end.
+    internal sealed class ProgramPlatformManagement : IDisposable
     {
-        private static readonly Dictionary<string, Type> Installed = new Dictionary<string, Type>
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "h131_095_" + Guid.NewGuid().ToString("N"));
+        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
+        private readonly PlatformManagementComponent component = new PlatformManagementComponent();
+        private readonly FrameComponentHost frame;
+
+        /// <summary>Starts platform management on the shipped configuration with the given platforms (global and local entries) added.</summary>
+        public ProgramPlatformManagement(string platforms = "", string supported = "")
         {
-            ["torneTec.PlatformAdapterObjects.AssignmentInfo, torneTec.PlatformAdapterObjects"] = typeof(AssignmentInfo),
-            ["torneTec.MPExperimentAdapter.MPAssignmentInfo, torneTec.MPExperimentAdapter"] = typeof(AssignmentInfo),
-        };
-
-        private readonly string productContext;
-
-        /// <summary>Objects of the installation that the factory hands out as they are (the CLib access wrapper factory of the driver stand-in).</summary>
-        public Dictionary<string, object> Instances { get; } = new Dictionary<string, object>();
-
-        public FeatureManagerHost(string productContext)
-        {
-            this.productContext = productContext;
+            Directory.CreateDirectory(this.folder);
+            this.Install("PlatformManagement.Global.xml", platforms);
+            this.Install("PlatformManagement.Local.xml", supported);
+            PlatformManagementHost.ConfigurationDirectory = this.folder;
+            this.frame = new FrameComponentHost("ControlDesk", "2026", this.folder, null);
+            this.frame.Start(new IFrameComponent[] { this.component });
         }
 
-        public object PlatformObjectAccess { get; set; }
+        /// <summary>The host of the program's platform management (feature manager, object factory, transactions, settings).</summary>
+        public PlatformManagementHost Host => this.component.Host;
 
-        public IPlatformManagementCoordinator Coordinator => this;
+        /// <summary>196's platform object manager that the component made.</summary>
+        public PlatformObjectManager Manager => (PlatformObjectManager)this.component.Host.PlatformObjectManager;
 
-        public IObjectFactory ObjectFactory => this;
+        /// <summary>The platform management automation that the component hands out.</summary>
+        public PlatformManagementAutomation Automation => (PlatformManagementAutomation)this.component.PlatformManagement;
 
-        object IPlatformManagementCoordinator.PlatformObjectManager => this.PlatformObjectAccess;
+        private void Install(string name, string platforms) =>
+            File.WriteAllText(Path.Combine(this.folder, name), File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name)).Replace("</Platforms>", platforms + "</Platforms>"));
 
-        // Issue 90: the coordinator's feature manager is this host.
-        IFeatureManager IPlatformManagementCoordinator.FeatureManager => this;
-
-        public string GetProductContext() => this.productContext;
-
-        /// <summary>The product's features by name (none unless a test gives one).</summary>
-        public Dictionary<string, object> Features { get; } = new Dictionary<string, object>();
-
-        public object GetFeature(string name) => this.Features.TryGetValue(name, out object feature) ? feature : null;
-
-        public object GetPlatformObjectAccess() => this.PlatformObjectAccess;
-
-        public object GetSTAInvoker() => torneTec.PlatformManagement.Foundation.Utils.STAInvokerAccess.STAInvoker;
-
-        public void UpdateGUI(FeatureManagerUpdate update, EventArgs args)
+        public void Dispose()
         {
-        }
-
-        public T CreateFromQualifiedName<T>(string qualifiedName, bool throwOnError) => this.CreateFromQualifiedName<T>(qualifiedName, throwOnError, null);
-
-        public T CreateFromQualifiedName<T>(string qualifiedName, bool throwOnError, object[] arguments)
-        {
-            if (this.Instances.TryGetValue(qualifiedName, out object instance))
+            this.frame.Shutdown();
+            PlatformManagementHost.ConfigurationDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            StandInClibDriver.Installed = null;
+            if (!this.invokerWasMade)
             {
-                return (T)instance;
+                STAInvokerAccess.STAInvoker = null;
             }
 
-            try
-            {
-                Type type = Installed.TryGetValue(qualifiedName, out Type installed) ? installed : Type.GetType(qualifiedName, throwOnError);
-                return type == null ? default(T) : (T)Activator.CreateInstance(type, arguments ?? new object[0]);
-            }
-            catch (Exception) when (!throwOnError)
-            {
-                return default(T);
-            }
-        }
-
-        /// <summary>A transaction type the host refuses (as when another transaction of the product is running).</summary>
-        public TransactionType? Refused { get; set; }
-
-        public bool RequestTransaction(TransactionType type, IEnumerable<string> platforms) => type != this.Refused;
-
-        private readonly List<OpenTransaction> open = new List<OpenTransaction>();
-
-        public bool StartTransaction(TransactionType type, IDictionary<string, object> parameters, out Guid id)
-        {
-            id = Guid.NewGuid();
-            lock (this.open)
-            {
-                this.open.Add(new OpenTransaction(id, type));
-            }
-
-            return true;
-        }
-
-        public void FinishTransaction(Guid id, IDictionary<string, object> parameters) => this.CancelTransaction(id);
-
-        public void CancelTransaction(Guid id)
-        {
-            lock (this.open)
-            {
-                this.open.RemoveAll(x => x.ID == id);
-            }
-        }
-
-        /// <summary>The started transactions of the type that are not finished yet.</summary>
-        public IEnumerable<ITransaction> GetTransactions(TransactionType type)
-        {
-            lock (this.open)
-            {
-                return this.open.Where(x => x.Type == type).ToList();
-            }
-        }
-
-        private sealed class OpenTransaction : ITransaction
-        {
-            public OpenTransaction(Guid id, TransactionType type)
-            {
-                this.ID = id;
-                this.Type = type;
-            }
-
-            public Guid ID { get; }
-
-            public TransactionState State => TransactionState.Started;
-
-            public TransactionType Type { get; }
-        }
-
-        public event EventHandler<TransactionStateEventArgs> TransactionStateChanging { add { } remove { } }
-
-        public event EventHandler<TransactionStateEventArgs> TransactionStateChanged { add { } remove { } }
-
-        /// <summary>The settings the user changed (by name); the others read as their defaults.</summary>
-        public Dictionary<string, object> Settings { get; } = new Dictionary<string, object>();
-
-        public object ReadSetting(string section, string name, object defaultValue, Type type) => this.Settings.TryGetValue(name, out object value) ? value : defaultValue;
-
-        public void WriteSetting(string section, string name, object value) => this.Settings[name] = value;
-    }
-
-    // The global and local platform management configuration of the product, as its start registers them.
-    internal sealed class ProductConfigurations : IConfigurationHelper
-    {
-        private readonly string global;
-        private readonly string local;
-
-        public ProductConfigurations(string global, string local)
-        {
-            this.global = global;
-            this.local = local;
-        }
-
-        public XmlDocument GetGlobalConfiguration() => Load(this.global);
-
-        public XmlDocument GetLocalConfiguration() => Load(this.local);
-
-        private static XmlDocument Load(string xml)
-        {
-            var document = new XmlDocument();
-            document.LoadXml(xml);
-            return document;
+            Directory.Delete(this.folder, true);
         }
     }
 
@@ -232,29 +122,25 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
     }
 
-    // 196's platform object manager as the product creates it (Create on the product's global and local configuration with
-    // the host's feature manager, then CreateSeekers) and as it ends (the manager no longer the application's platform
-    // object access, configurations and device list provider cleared). Prepare: what the product's installation holds
-    // before the manager is created (devices, drivers).
+    // 196's platform object manager as the program's platform management makes it (Create on the installation's configuration
+    // with the component's host, then CreateSeekers) and ends it at the frame's shutdown (Destroy: the manager no longer the
+    // application's platform object access). Prepare: what the installation holds before the start (devices, the CLib driver).
     public abstract class ProductManagerTests : IDisposable
     {
-        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
-        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-        private readonly LicenseManager licenses = new LicenseManager("ControlDesk 2026");
-        private readonly ConfigurationReader reader;
-        internal readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
-        internal readonly PlatformObjectManager manager = new PlatformObjectManager();
+        private readonly ProgramPlatformManagement program;
 
-        protected ProductManagerTests(string global, string local)
+        protected ProductManagerTests(string platforms, string supported)
         {
             DeviceListProvider.Shared.Clear();
             this.Prepare();
-            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(global, local));
-            this.reader = new ConfigurationReader("ControlDesk 2026", this.messages, this.licenses);
-            this.host.PlatformObjectAccess = this.manager;
-            Assert.True(this.manager.Create(this.messages, this.reader, this.host, this.host));
-            this.manager.CreateSeekers();
+            this.program = new ProgramPlatformManagement(platforms, supported);
         }
+
+        internal PlatformManagementHost host => this.program.Host;
+
+        internal PlatformObjectManager manager => this.program.Manager;
+
+        internal PlatformManagementAutomation automation => this.program.Automation;
 
         protected virtual void Prepare()
         {
@@ -262,15 +148,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public virtual void Dispose()
         {
-            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
-            if (!this.invokerWasMade)
-            {
-                STAInvokerAccess.STAInvoker = null;
-            }
-
-            this.reader.Dispose();
-            this.licenses.Dispose();
-            ConfigurationFileHelper.Register("ControlDesk", null);
+            this.program.Dispose();
             DeviceListProvider.Shared.Clear();
         }
     }

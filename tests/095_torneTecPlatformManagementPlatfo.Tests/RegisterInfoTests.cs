@@ -14,15 +14,18 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Processing_units_take_one_kind_of_identifier()
         {
-            // The collection hands its units the feature manager of the platform management (the host's, with 196's manager).
-            var units = new SmartPURegisterInfoCollection(PlatformType.SCALEXIO) { FeatureManager = new FeatureManagerHost("ControlDesk") { PlatformObjectAccess = new PlatformObjectManager() } };
-            units.Add().AliasName = "RackA";
-            var second = units.Add();
+            // The collection hands its units the feature manager of the program's platform management (its host, with 196's manager).
+            using (var program = new ProgramPlatformManagement())
+            {
+                var units = new SmartPURegisterInfoCollection(PlatformType.SCALEXIO) { FeatureManager = program.Host };
+                units.Add().AliasName = "RackA";
+                var second = units.Add();
 
-            var refused = Assert.Throws<COMException>(() => second.IPAddress = "192.168.140.11");
+                var refused = Assert.Throws<COMException>(() => second.IPAddress = "192.168.140.11");
 
-            Assert.Contains("AliasName", refused.Message);
-            Assert.True(string.IsNullOrEmpty(second.IPAddress));
+                Assert.Contains("AliasName", refused.Message);
+                Assert.True(string.IsNullOrEmpty(second.IPAddress));
+            }
         }
     }
 }

@@ -11,31 +11,30 @@ using Xunit;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Tests
 {
-    // PlatformSeeker as the program joins it: 196's platform object manager reads the product configuration, creates the
-    // seeker of a supported platform (the seeker class of its creation info), hands it the feature manager (Create: the
-    // core adapter detection of PlatformDetectionFactory) and activates it; a scan for register infos finds the devices of
+    // PlatformSeeker as the program joins it: the program's platform management makes 196's platform object manager on the
+    // installation's configuration, which creates the seeker of a supported platform (the seeker class of its creation info)
+    // and hands it the feature manager (Create: the core adapter detection of PlatformDetectionFactory); the test activates it; a scan for register infos finds the devices of
     // the device list provider (the host's, the stand-in's shared instance) and the manager creates a platform for each.
     [Collection("Device list provider")]
     public sealed class ScanTests : IDisposable
     {
         private static readonly int Ds2655 = (int)PlatformType.PlatformDS2655;
 
+        // The DS2655 platform type of the installation (global) and as the product supports it (local): the test's entries.
         internal static readonly string Global =
-            "<PlatformManagement><Platforms><DS2655><PlatformType>" + Ds2655 + "</PlatformType><Description>DS2655 FPGA base board</Description>" +
+            "<DS2655><PlatformType>" + Ds2655 + "</PlatformType><Description>DS2655 FPGA base board</Description>" +
             "<DefaultName>DS2655</DefaultName><CreationInfos><CoreAdapter>" +
             "<Wrapper><ClassName>" + typeof(CoreAdapterPlatform).AssemblyQualifiedName + "</ClassName></Wrapper>" +
             "<Seeker><ClassName>" + typeof(PlatformSeeker).AssemblyQualifiedName + "</ClassName></Seeker>" +
-            "</CoreAdapter></CreationInfos></DS2655></Platforms></PlatformManagement>";
+            "</CoreAdapter></CreationInfos></DS2655>";
 
         internal static readonly string Local =
-            "<PlatformManagement><Platforms><DS2655><PlatformType>" + Ds2655 + "</PlatformType><HasSeeker>1</HasSeeker>" +
-            "<CreationInfo>CoreAdapter</CreationInfo></DS2655></Platforms><Features /></PlatformManagement>";
+            "<DS2655><PlatformType>" + Ds2655 + "</PlatformType><HasSeeker>1</HasSeeker>" +
+            "<CreationInfo>CoreAdapter</CreationInfo></DS2655>";
 
         private readonly StandInDevice bench = new StandInDevice("192.168.140.13", 815, "DorvoDor", "DS1007", "Bench", "00-11-22-33-44-03");
         private readonly StandInDevice rack = new StandInDevice("192.168.140.14", 816, "DorvoDor", "DS1007", "Rack", "00-11-22-33-44-04");
         private readonly StandInDevice scalexio = new StandInDevice("192.168.140.11", 4711, "SmartHil", "DS6001", "Rack A", "00-11-22-33-44-01");
-
-        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
 
         public ScanTests()
         {
@@ -43,35 +42,16 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             DeviceListProvider.Shared.Connect(this.bench);
             DeviceListProvider.Shared.Connect(this.rack);
             DeviceListProvider.Shared.Connect(this.scalexio);
-            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(Global, Local));
         }
 
-        public void Dispose()
-        {
-            // The manager registers itself as the platform object access of the application; the feature manager hands
-            // out the application's STA invoker (made on first use).
-            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
-            if (!this.invokerWasMade)
-            {
-                STAInvokerAccess.STAInvoker = null;
-            }
-
-            ConfigurationFileHelper.Register("ControlDesk", null);
-            DeviceListProvider.Shared.Clear();
-        }
+        public void Dispose() => DeviceListProvider.Shared.Clear();
 
         [Fact]
         public void Seeker_scan_creates_a_platform_for_each_matching_device()
         {
-            var host = new FeatureManagerHost("ControlDesk");
-            var messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-            var manager = new PlatformObjectManager();
-            host.PlatformObjectAccess = manager;
-            using (var licenses = new LicenseManager("ControlDesk 2026"))
-            using (var reader = new ConfigurationReader("ControlDesk 2026", messages, licenses))
+            using (var program = new ProgramPlatformManagement(Global, Local))
             {
-                Assert.True(manager.Create(messages, reader, host, host));
-                manager.CreateSeekers();
+                var manager = program.Manager;
                 var seeker = Assert.IsType<PlatformSeeker>(Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true)));
                 Assert.Equal("CoreAdapter", seeker.Configuration);
                 // The seeker is activated by itself here (ManagerTests activate it through the manager's ActivateSeekers).
@@ -98,7 +78,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 Assert.Equal(new[] { created[1].PoName }, manager.GetRegisteredPlatforms(x => true).Select(x => x.PoName));
                 Assert.DoesNotContain(removed, manager.PlatformRegisterInfoServer.RegisteredPlatforms.Select(x => x.Name));
                 Assert.False(manager.PlatformNameServer.IsPlatformNameInUse(removed));
-                seeker.Dispose();
             }
         }
 
@@ -108,15 +87,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Scan_by_board_name_announces_the_board_and_creates_its_platforms()
         {
-            var host = new FeatureManagerHost("ControlDesk");
-            var messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-            var manager = new PlatformObjectManager();
-            host.PlatformObjectAccess = manager;
-            using (var licenses = new LicenseManager("ControlDesk 2026"))
-            using (var reader = new ConfigurationReader("ControlDesk 2026", messages, licenses))
+            using (var program = new ProgramPlatformManagement(Global, Local))
             {
-                Assert.True(manager.Create(messages, reader, host, host));
-                manager.CreateSeekers();
+                var manager = program.Manager;
                 var seeker = (PlatformSeeker)manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Single();
                 seeker.PoActive = true;
 
@@ -124,7 +97,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
                 Assert.Equal(new[] { "192.168.140.13", "192.168.140.14" }, manager.PlatformRegisterInfoServer.RegisteredPlatforms.Select(x => x.IPAddress).OrderBy(x => x));
                 Assert.Equal(2, created.Count);
-                seeker.Dispose();
             }
         }
 
@@ -133,19 +105,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Refresh_creates_the_platforms_of_the_active_recent_hardware_under_their_names()
         {
-            var host = new FeatureManagerHost("ControlDesk");
-            var messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-            var manager = new PlatformObjectManager();
-            host.PlatformObjectAccess = manager;
-            using (var licenses = new LicenseManager("ControlDesk 2026"))
-            using (var reader = new ConfigurationReader("ControlDesk 2026", messages, licenses))
+            using (var program = new ProgramPlatformManagement(Global, Local))
             {
-                Assert.True(manager.Create(messages, reader, host, host));
+                var manager = program.Manager;
                 manager.PlatformRegisterInfoServer.RecentHardware.AddItems(new IPlatformRegisterInfo[]
                 {
                     new PlatformRegisterInfo { Name = "TestBench", PlatformType = PlatformType.PlatformDS2655.ToString(), IPAddress = "192.168.140.14", Active = true },
                 });
-                manager.CreateSeekers();
                 var seeker = (PlatformSeeker)manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Single();
                 // No start-up seeking (a setting of all seekers, put back after the test): only the refresh seeks.
                 bool startupSeeking = seeker.EnableStartupSeeking;
@@ -164,7 +130,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 finally
                 {
                     seeker.EnableStartupSeeking = startupSeeking;
-                    seeker.Dispose();
                 }
             }
         }

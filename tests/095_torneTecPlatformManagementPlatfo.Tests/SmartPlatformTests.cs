@@ -32,13 +32,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     [Collection("Device list provider")]
     public sealed class SmartPlatformTests : ProductManagerTests
     {
-        private static readonly string Global = ScanTests.Global.Replace("</Platforms>",
+        private static readonly string Global = ScanTests.Global + (
             "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><Description>SCALEXIO system</Description>" +
             "<DefaultName>SCALEXIO</DefaultName><CreationInfos><Platform><Wrapper><ClassName>" + typeof(SCALEXIOPlatform).AssemblyQualifiedName +
-            "</ClassName></Wrapper></Platform></CreationInfos></SCALEXIO></Platforms>");
+            "</ClassName></Wrapper></Platform></CreationInfos></SCALEXIO>");
 
-        private static readonly string Local = ScanTests.Local.Replace("</Platforms>",
-            "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></SCALEXIO></Platforms>");
+        private static readonly string Local = ScanTests.Local + (
+            "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></SCALEXIO>");
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81a_smart_" + Guid.NewGuid().ToString("N"));
         private readonly PlatformHandle handle = new PlatformHandle();
@@ -52,7 +52,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public override void Dispose()
         {
-            this.manager.Destroy();
             base.Dispose();
             Directory.Delete(this.folder, true);
         }
@@ -137,8 +136,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.Empty(system.RTApplications.Cast<IRealTimeApplication>());
             Assert.Empty(this.host.GetTransactions(TransactionType.UnloadApplication));
         }
-        // Unload rests on its transaction and on the application being on the system: refused by the host, nothing is
-        // unloaded; unloaded already, a second Unload fails (ErrorUnloadFailed) and its transaction is cancelled.
+        // Unload rests on its transaction and on the application being on the system: refused by the host (another unload
+        // runs), nothing is unloaded; unloaded already, a second Unload fails (ErrorUnloadFailed) and its transaction is cancelled.
         [Fact]
         public void Unload_fails_when_the_transaction_is_refused_or_the_application_is_gone()
         {
@@ -146,11 +145,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             system.LoadRealTimeApplication(this.Application("Plant"), new AutomationDownloadSteerer2(null, LoadOption.Default), out IRealTimeApplication loaded);
             var application = (IControllableRealTimeApplication)loaded;
 
-            this.host.Refused = TransactionType.UnloadApplication;
+            this.host.StartTransaction(TransactionType.UnloadApplication, null, out Guid running);
             Assert.False(application.Unload());
             Assert.Single(system.RTApplications.Cast<IRealTimeApplication>());
 
-            this.host.Refused = null;
+            this.host.FinishTransaction(running, null);
             Assert.True(application.Unload());
             Assert.False(application.Unload());
             Assert.Empty(this.host.GetTransactions(TransactionType.UnloadApplication));
@@ -158,7 +157,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         // The support info file an automation client asks for (the product's support info provider, framework
         // FeatureProvider.XDesk): a Platform element per managed platform with its support info lines (name, type, view,
-        // application, processing units).
+        // application, processing units). The program's platform management offers no support info feature (nothing in the
+        // tree names the file): the test adds the provider with its file.
         [Fact]
         public void Support_info_file_lists_the_system_with_its_support_info_lines()
         {
@@ -166,7 +166,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             string file = Path.Combine(this.folder, "SupportInfo.xml");
             this.host.Features[PlatformManagementConstants.SupportInfoProvider] = new SupportInfoProvider(this.host, file);
 
-            ((IPmPlatformManagement)new PlatformManagementAutomation(this.host.GetFeature, () => this.manager, () => this.host, () => null)).CreateSupportInfoFile();
+            this.automation.CreateSupportInfoFile();
 
             var document = new System.Xml.XmlDocument();
             document.Load(file);
