@@ -7,6 +7,7 @@ namespace torneTec.VOCoordinator
     using torneTec.Common.MeasurementConfiguration;
     using torneTec.Common.VariableFramework.ScalingCalculator;
     using torneTec.Common.VariableFramework.VariableDescriptionModel;
+    using torneTec.ControlDesk.VariablesManagement.Interfaces;
     using torneTec.COORDINAOTRINTERFACESLib2;
     using torneTec.ValueStoreKernelLib3;
 
@@ -39,8 +40,31 @@ namespace torneTec.VOCoordinator
         public void AddVariable(string deviceName, string variableName, IVariable variable) =>
             values[(deviceName, variableName)] = new SimpleSignalValue(platforms[deviceName], variableName, variable);
 
-        public object GetSimpleSignalValue(string deviceName, string variableName) =>
-            values.TryGetValue((deviceName, variableName), out var value) ? value : null;
+        /// <summary>
+        /// The value object of the platform's variable; a variable of the platform's active description (the variables
+        /// management resolves its unique name) is made reachable when first asked for.
+        /// </summary>
+        public object GetSimpleSignalValue(string deviceName, string variableName)
+        {
+            if (!values.ContainsKey((deviceName, variableName)) && platforms.ContainsKey(deviceName) && ActiveVariable(deviceName, variableName) is IVariable variable)
+            {
+                AddVariable(deviceName, variableName, variable);
+            }
+
+            return values.TryGetValue((deviceName, variableName), out var value) ? value : null;
+        }
+
+        private static IVariable ActiveVariable(string deviceName, string variableName)
+        {
+            var management = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IVariablesManagement>();
+            if (management?.ActiveExperiment?.Platforms.TryGetValue(deviceName, out var platform) != true || platform.ActiveVariableDescription == null)
+            {
+                return null;
+            }
+
+            var identifier = management.IdentifierConverter.FromIdentifierComponents(deviceName, platform.ActiveVariableDescription.Name, variableName);
+            return management.IdentifierConverter.TryResolve(in identifier, out IVariable variable) ? variable : null;
+        }
 
         /// <summary>
         /// Measures a variable added before in a raster of its platform: where the application's measurement configuration
@@ -53,16 +77,30 @@ namespace torneTec.VOCoordinator
                 buffers[(deviceName, variableName)] = rasters = new List<SignalBuffer>();
             }
 
-            var raster = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>()?.Acquisition.Platforms
-                .FirstOrDefault(p => p.Name == deviceName)?.Rasters.OfType<TriggeredTimerRaster>().FirstOrDefault(r => r.Name == rasterName);
-            rasters.Add(new SignalBuffer(values[(deviceName, variableName)], rasterName) { Signal = raster?.AddSignal(variableName) });
+            rasters.Add(new SignalBuffer(values[(deviceName, variableName)], rasterName) { Signal = ConfiguredRaster(deviceName, rasterName)?.AddSignal(variableName) });
         }
+
+        private static TriggeredTimerRaster ConfiguredRaster(string deviceName, string rasterName) =>
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>()?.Acquisition.Platforms
+                .FirstOrDefault(p => p.Name == deviceName)?.Rasters.OfType<TriggeredTimerRaster>().FirstOrDefault(r => r.Name == rasterName);
 
         public ISignalBuffer GetDefaultSignalBuffer(string deviceName, string variableName) =>
             buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) ? rasters[0] : null;
 
-        public ISignalBuffer GetSignalBuffer(string deviceName, string variableName, string rasterName) =>
-            buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) ? rasters.Find(b => b.RasterName == rasterName) : null;
+        /// <summary>
+        /// The buffer of the variable in the raster; a variable of the platform is measured in a raster that the measurement
+        /// configuration has on the platform when first asked for.
+        /// </summary>
+        public ISignalBuffer GetSignalBuffer(string deviceName, string variableName, string rasterName)
+        {
+            if (!(buffers.TryGetValue((deviceName, variableName), out List<SignalBuffer> rasters) && rasters.Exists(b => b.RasterName == rasterName))
+                && ConfiguredRaster(deviceName, rasterName) != null && GetSimpleSignalValue(deviceName, variableName) != null)
+            {
+                AddRaster(deviceName, variableName, rasterName);
+            }
+
+            return buffers.TryGetValue((deviceName, variableName), out rasters) ? rasters.Find(b => b.RasterName == rasterName) : null;
+        }
     }
 
     /// <summary>

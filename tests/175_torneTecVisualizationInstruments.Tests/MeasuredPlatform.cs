@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using torneTec.Common.FrameComponent;
+using torneTec.Common.MeasurementConfiguration;
 using torneTec.Common.PlatformManagementComponent;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableAccessLib;
@@ -23,15 +24,15 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
     /// management takes a description of speed and pressure through the AddVariableDescription sequence (the user's command
     /// stays behind the product mode's licence check: this begins behind it, with the description of the platform's A2L file
     /// built in the description model).
-    /// The platform's hardware, the real-time platform stand-in, is handed to the start's coordinator, which measures the
-    /// platform's variables in their rasters while the platform's model runs in steps. The instruments' containers hand them
+    /// The platform's hardware, the real-time platform stand-in, is handed to the start's coordinator (nothing in the tree
+    /// assigns hardware to an experiment's platform), which measures the platform's variables in the rasters their signals
+    /// ask for while the platform's model runs in steps. The instruments' containers hand them
     /// the start's services, so a signal reads its variable through the start's variable access manager.
     /// </summary>
     internal sealed class MeasuredPlatform : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "i132_plotter_" + Guid.NewGuid().ToString("N"));
         private readonly ControlDeskFrame.Stub.ControlDeskFrame frame;
-        private readonly VariableObjectCoordinator coordinator;
 
         public MeasuredPlatform()
         {
@@ -69,8 +70,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             var platforms = (global::torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
             Id = ((torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform)).PoExperimentName;
             AddDescription("speed", "pressure");
-            coordinator = (VariableObjectCoordinator)Services.GetService(typeof(VariableObjectCoordinator));
-            coordinator.AddPlatform(Id, Device);
+            ((VariableObjectCoordinator)Services.GetService(typeof(VariableObjectCoordinator))).AddPlatform(Id, Device);
         }
 
         public IServiceProvider Services { get; }
@@ -82,15 +82,19 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public RealTimePlatform.RealTimePlatform Device { get; } = new RealTimePlatform.RealTimePlatform();
 
         /// <summary>
-        /// The variable measured in the raster (of the measurement configuration, where it has one of that name on the
-        /// platform): its info as the start's variable access manager gives it for the variable's path.
+        /// The variable's info in the raster of the platform in the measurement configuration (a raster of 10 ms is added
+        /// where the configuration has none of that name) as the start's variable access manager gives it for the variable's
+        /// path; the coordinator measures the variable in that raster once the signal connected to it asks for its buffer.
         /// </summary>
         public IVaVariableInfo Measure(string name, string raster = "10ms")
         {
-            var manager = ServiceAccess.GetService<IVaVariableAccessManager>();
-            coordinator.AddVariable(Id, name, (IVariable)((VariableInfoBase)manager.GetVariableInfo(Id + "()://" + name)).OriginalElement);
-            coordinator.AddRaster(Id, name, raster);
-            return manager.GetVariableInfo(Id + "(" + raster + ")://" + name);
+            var configuration = (MeasurementConfigurationService)Services.GetService(typeof(MeasurementConfigurationService));
+            if (!configuration.AddPlatform(Id).Rasters.Any(r => r.Name == raster))
+            {
+                configuration.AddPlatform(Id).AddTriggeredRaster(raster, 0.01);
+            }
+
+            return ServiceAccess.GetService<IVaVariableAccessManager>().GetVariableInfo(Id + "(" + raster + ")://" + name);
         }
 
         /// <summary>The model writes the values and runs one step (the rasters due sample them); the window's events run.</summary>
