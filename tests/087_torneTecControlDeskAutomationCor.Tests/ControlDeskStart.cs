@@ -23,6 +23,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         public const string Collection = "ControlDesk started";
         private readonly List<Action> unregister = new List<Action>();
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly string applicationSettings = Environment.GetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS");
 
         public ControlDeskStart()
         {
@@ -139,7 +140,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ServiceAccess.UnregisterService<IPythonExecutionContextFactory>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventCommands>();
             ServiceAccess.UnregisterService<torneTec.Common.Automation.Events.IEventSourceConfiguration>();
-            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", null);
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", applicationSettings);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
             System.IO.Directory.Delete(SettingsFolder, true);
         }

@@ -117,6 +117,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
             ServiceAccess.UnregisterService<IVaVariableAccessManager>();
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
+            ServiceAccess.UnregisterService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();   // the frame's, registered at its start
             Directory.Delete(folder, true);
         }
 
