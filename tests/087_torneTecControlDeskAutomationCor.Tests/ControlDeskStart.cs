@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
-using Moq;
 using torneTec.Common.PythonInterpreter;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.Automation.Core;
@@ -50,14 +49,13 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
             SequenceController = ServiceAccess.GetService<ISequenceController>();
 
-
             // A user's Python add-on, which the frame's add-on runner runs once the application has started.
             UserSettingsFolder = System.IO.Path.Combine(SettingsFolder, "User");
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(UserSettingsFolder, "AddOns"));
             System.IO.File.WriteAllText(System.IO.Path.Combine(UserSettingsFolder, "AddOns", "started.py"),
                 "open(r'" + System.IO.Path.Combine(SettingsFolder, "started.txt") + "', 'w').write(Application.Name)\n");
             // The frame's services (the project manager, the environment, the user settings manager, the operator mode, the progress
-            // bar service, the add-on runner) and the components of ControlDesk's list (015) that the automation core reads.
+            // bar service, the add-on runner).
             Frame = new ControlDeskFrame.Stub.ControlDeskFrame { AutomationServer = new ComServer(), SettingsFolder = UserSettingsFolder, ProjectRoot = System.IO.Path.Combine(SettingsFolder, "Projects") };
             // The components of ControlDesk's list (015) in its order, on the frame's environment: platform management, the log
             // viewer, the variables management (249), 016's interpreter, 057's user functions, the data set manager (127), 171's signal
