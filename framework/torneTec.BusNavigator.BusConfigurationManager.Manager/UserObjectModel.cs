@@ -39,6 +39,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
 
         public BusType BusType { get; }
 
+        /// <summary>The protocol of the controller's user objects: LIN or Ethernet on such a bus, CAN on any other.</summary>
+        internal ProtocolType ProtocolType =>
+            BusType == BusType.LinJ2602 ? ProtocolType.Lin : BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+
         /// <summary>The bus manager identifies its controllers by their identifier.</summary>
         public object BmIdentifier => UniqueID;
 
@@ -87,7 +91,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
             Parent = parent;
             Name = name;
             LogFileFullPath = logFileFullPath;
-            ProtocolType = parent.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+            ProtocolType = parent.ProtocolType;
         }
 
         public string Name { get; }
@@ -137,7 +141,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
             Parent = parent;
             Name = name;
             LogFileFullPath = logFileFullPath;
-            ProtocolType = parent.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+            ProtocolType = parent.ProtocolType;
         }
 
         public string Name { get; }
@@ -172,7 +176,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
         {
             Parent = parent;
             Name = name;
-            ProtocolType = protocolType ?? (parent?.BusType == BusType.LinJ2602 ? ProtocolType.Lin : parent?.BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can);
+            ProtocolType = protocolType ?? parent?.ProtocolType ?? ProtocolType.Can;
             MonitorSetting = BusNavigatorServiceProvider.GetService<IGlobalSettingsService>()?.MonitorDefaultSettings.MonitoringViewSettings
                 .FirstOrDefault(s => s.ProtocolType == ProtocolType)?.Clone() as IMonitorSetting;
         }
