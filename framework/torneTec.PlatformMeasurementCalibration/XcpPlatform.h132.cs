@@ -160,15 +160,16 @@ namespace torneTec.PlatformMeasurementCalibration
             }
         }
 
-        private sealed class Result : IPlatformAccessResult
+        /// <summary>A result of a platform access: succeeded unless it carries an error message.</summary>
+        private class Result : IPlatformAccessResult
         {
             public static readonly Result Ok = new Result();
 
-            public bool Succeeded => true;
+            public bool Succeeded => ErrorMessage == null;
 
-            public bool Failed => false;
+            public bool Failed => ErrorMessage != null;
 
-            public IMessage ErrorMessage => null;
+            public IMessage ErrorMessage { get; protected set; }
         }
 
         /// <summary>The rasters of an A2L's part: the EVENTs of the DAQ block of its IF_DATA XCP (name, short name, channel, direction,
@@ -211,17 +212,11 @@ namespace torneTec.PlatformMeasurementCalibration
             public IVariableDescriptionContainerPart Part { get; }
         }
 
-        private sealed class Result<T> : IPlatformAccessResult<T>
+        private sealed class Result<T> : Result, IPlatformAccessResult<T>
         {
             public Result(T value) => Value = value;
 
             public T Value { get; }
-
-            public bool Succeeded => ErrorMessage == null;
-
-            public bool Failed => ErrorMessage != null;
-
-            public IMessage ErrorMessage { get; private set; }
 
             public static Result<T> Fail(string text)
             {
