@@ -8,7 +8,8 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.Common.VariableFramework.RasterService.Provider
 {
-    internal sealed class ProvidedRaster : IRasterDefinition
+    /// <summary>A raster as a provider defines it (its cycle time in seconds).</summary>
+    public sealed class ProvidedRaster : IRasterDefinition
     {
         public ProvidedRaster(string name, int? id, AcquisitionType acquisitionType, double? cycleTime, IVariableDescriptionContainerPart part)
         {

@@ -180,36 +180,17 @@ namespace torneTec.PlatformMeasurementCalibration
                 ((part as VariableDescriptionContainerPart)?.FormatSpecificData?.A2LData?.IfData ?? new List<IA2LIfData>())
                 .Where(data => data.Name == "XCP").SelectMany(data => Blocks(data.Entries, "DAQ")).SelectMany(daq => Blocks(daq.Entries, "EVENT"))
                 .Select(e => e.Entries.OfType<A2LIfDataValueEntry>().SelectMany(entry => entry.Values).ToList())
-                .Select(v => (IRasterDefinition)new DaqEvent(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
+                .Select(v => Event(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
                 .ToList();
 
             public IReadOnlyList<IRasterDefinition> Rasters { get; }
 
+            /// <summary>An event with a time cycle is a periodic raster, one without an event raster.</summary>
+            private static IRasterDefinition Event(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part) =>
+                cycleTime > 0 ? new ProvidedRaster(name, id, AcquisitionType.Periodic, cycleTime, part) : new ProvidedRaster(name, id, AcquisitionType.Event, null, part);
+
             private static IEnumerable<A2LIfDataBlock> Blocks(IEnumerable<A2LIfDataEntry> entries, string name) =>
                 entries.OfType<A2LIfDataBlockEntry>().Where(entry => entry.Name == name).SelectMany(entry => entry.Blocks);
-        }
-
-        private sealed class DaqEvent : IRasterDefinition
-        {
-            public DaqEvent(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part)
-            {
-                Name = name;
-                Id = id;
-                CycleTime = cycleTime > 0 ? cycleTime : null;
-                Part = part;
-            }
-
-            public string Name { get; }
-
-            public int? Id { get; }
-
-            public AcquisitionType AcquisitionType => CycleTime.HasValue ? AcquisitionType.Periodic : AcquisitionType.Event;
-
-            public double? CycleTime { get; }
-
-            public TimeUnit TimeUnit => CycleTime.HasValue ? TimeUnit.Sec : TimeUnit.Unknown;
-
-            public IVariableDescriptionContainerPart Part { get; }
         }
 
         private sealed class Result<T> : Result, IPlatformAccessResult<T>
