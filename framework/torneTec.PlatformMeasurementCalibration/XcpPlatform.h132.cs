@@ -160,15 +160,16 @@ namespace torneTec.PlatformMeasurementCalibration
             }
         }
 
-        private sealed class Result : IPlatformAccessResult
+        /// <summary>A result of a platform access: succeeded unless it carries an error message.</summary>
+        private class Result : IPlatformAccessResult
         {
             public static readonly Result Ok = new Result();
 
-            public bool Succeeded => true;
+            public bool Succeeded => ErrorMessage == null;
 
-            public bool Failed => false;
+            public bool Failed => ErrorMessage != null;
 
-            public IMessage ErrorMessage => null;
+            public IMessage ErrorMessage { get; protected set; }
         }
 
         /// <summary>The rasters of an A2L's part: the EVENTs of the DAQ block of its IF_DATA XCP (name, short name, channel, direction,
@@ -179,49 +180,24 @@ namespace torneTec.PlatformMeasurementCalibration
                 ((part as VariableDescriptionContainerPart)?.FormatSpecificData?.A2LData?.IfData ?? new List<IA2LIfData>())
                 .Where(data => data.Name == "XCP").SelectMany(data => Blocks(data.Entries, "DAQ")).SelectMany(daq => Blocks(daq.Entries, "EVENT"))
                 .Select(e => e.Entries.OfType<A2LIfDataValueEntry>().SelectMany(entry => entry.Values).ToList())
-                .Select(v => (IRasterDefinition)new DaqEvent(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
+                .Select(v => Event(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
                 .ToList();
 
             public IReadOnlyList<IRasterDefinition> Rasters { get; }
+
+            /// <summary>An event with a time cycle is a periodic raster, one without an event raster.</summary>
+            private static IRasterDefinition Event(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part) =>
+                cycleTime > 0 ? new ProvidedRaster(name, id, AcquisitionType.Periodic, cycleTime, part) : new ProvidedRaster(name, id, AcquisitionType.Event, null, part);
 
             private static IEnumerable<A2LIfDataBlock> Blocks(IEnumerable<A2LIfDataEntry> entries, string name) =>
                 entries.OfType<A2LIfDataBlockEntry>().Where(entry => entry.Name == name).SelectMany(entry => entry.Blocks);
         }
 
-        private sealed class DaqEvent : IRasterDefinition
-        {
-            public DaqEvent(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part)
-            {
-                Name = name;
-                Id = id;
-                CycleTime = cycleTime > 0 ? cycleTime : null;
-                Part = part;
-            }
-
-            public string Name { get; }
-
-            public int? Id { get; }
-
-            public AcquisitionType AcquisitionType => CycleTime.HasValue ? AcquisitionType.Periodic : AcquisitionType.Event;
-
-            public double? CycleTime { get; }
-
-            public TimeUnit TimeUnit => CycleTime.HasValue ? TimeUnit.Sec : TimeUnit.Unknown;
-
-            public IVariableDescriptionContainerPart Part { get; }
-        }
-
-        private sealed class Result<T> : IPlatformAccessResult<T>
+        private sealed class Result<T> : Result, IPlatformAccessResult<T>
         {
             public Result(T value) => Value = value;
 
             public T Value { get; }
-
-            public bool Succeeded => ErrorMessage == null;
-
-            public bool Failed => ErrorMessage != null;
-
-            public IMessage ErrorMessage { get; private set; }
 
             public static Result<T> Fail(string text)
             {
