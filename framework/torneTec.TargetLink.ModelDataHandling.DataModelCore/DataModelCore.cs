@@ -202,6 +202,7 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
 
             this.matlabMessages.Clear();
             this.matlabMessages.AddRange(modelElementData.MatlabMessages);
+            this.Modified = this.PropertyModified;
         }
 
         /// <summary>A locked element keeps its values.</summary>

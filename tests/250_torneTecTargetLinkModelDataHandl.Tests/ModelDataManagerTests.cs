@@ -488,6 +488,35 @@ public class ModelDataManagerTests : IClassFixture<PropertyManager>
         Assert.True(((Element)this.controller.GetVmModelElement(outport)).WrongDdProjectFile);
     }
 
+    /// <summary>On the Property Manager's own data model (as 097 registers it) a reload takes MATLAB's values, and the element
+    /// no longer counts as modified: nothing is written back.</summary>
+    [Fact]
+    public void ReloadModelElementData_OnThePropertyManagersDataModel_TakesMatlabsValuesAndClearsModified()
+    {
+        ServiceProvider.Instance.SwapService<IDataModelCore>(new torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore.DataModelCore());
+        try
+        {
+            this.pm.Matlab.BlockValues["out"] = new Dictionary<string, string> { ["output.type"] = "Int8" };
+            double handle = this.LoadDemoModel("reload", 1100.5);
+            int rootKey = this.controller.GetModelElementItem(handle).PrimaryKey;
+            int outport = this.controller.GetModelElementByPath("reload/out").PrimaryKey;
+            this.LoadElementData(outport);
+            Await<IApplyModelElementDataResult>(r => this.controller.ModifyPropertyValue(
+                new Dictionary<int, ICollection<int>> { [outport] = new List<int>() }, new Attributes { DisplayName = "output.type" }, "UInt16", false, x => r(x)));
+            Assert.True(this.controller.HasModifiedModelElements(rootKey));
+            this.pm.Matlab.BlockValues["out"]["output.type"] = "Int32";
+
+            Await<IGetModelElementDataResult>(r => this.controller.ReloadModelElementData(handle + 4, x => r(x)));
+
+            Assert.Equal("Int32", this.controller.GetVmModelElement(outport).Properties["output.type"].StringValue);
+            Assert.False(this.controller.HasModifiedModelElements(rootKey));
+        }
+        finally
+        {
+            ServiceProvider.Instance.SwapService<IDataModelCore>(new DataModel());
+        }
+    }
+
     /// <summary>
     /// On the Property Manager's own data model (as 097 registers it) validation finds a type that names no typedef of the
     /// Data Dictionary, and the resync counts the elements whose DD objects changed since they were last read.
