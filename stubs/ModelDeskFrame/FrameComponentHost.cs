@@ -171,7 +171,7 @@ namespace ModelDeskFrame.Stub
         public int CreateAndDisplayWizard(WizardType wizardType)
         {
             this.Wizards.Add(wizardType);
-            return this.WizardResult;
+            return this.RunWizard(wizardType);
         }
 
         /// <summary>Opens the project: the components are told (GENERAL), then read their data from the stream.</summary>

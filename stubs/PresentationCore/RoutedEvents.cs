@@ -4,9 +4,48 @@ namespace System.Windows
 {
     public class RoutedEventArgs : EventArgs
     {
+        public RoutedEventArgs()
+        {
+        }
+
+        public RoutedEventArgs(RoutedEvent routedEvent, object source)
+        {
+            RoutedEvent = routedEvent;
+            OriginalSource = source;
+        }
+
+        public RoutedEvent RoutedEvent { get; set; }
+
         public bool Handled { get; set; }
 
         public object OriginalSource { get; set; }
+    }
+
+    public enum RoutingStrategy
+    {
+        Tunnel,
+        Bubble,
+        Direct
+    }
+
+    /// <summary>A registered routed event: raised on an element, it reaches the handlers added to that element.</summary>
+    public sealed class RoutedEvent
+    {
+        internal RoutedEvent(string name, Type ownerType)
+        {
+            Name = name;
+            OwnerType = ownerType;
+        }
+
+        public string Name { get; }
+
+        public Type OwnerType { get; }
+    }
+
+    public static class EventManager
+    {
+        public static RoutedEvent RegisterRoutedEvent(string name, RoutingStrategy routingStrategy, Type handlerType, Type ownerType) =>
+            new RoutedEvent(name, ownerType);
     }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);

@@ -6,6 +6,13 @@ namespace System.Windows
     {
     }
 
+    public enum TextTrimming
+    {
+        None,
+        CharacterEllipsis,
+        WordEllipsis
+    }
+
     public enum TextWrapping
     {
         WrapWithOverflow,
@@ -40,6 +47,8 @@ namespace System.Windows
 
         public event Input.KeyEventHandler KeyDown;
 
+        public event Input.KeyEventHandler PreviewKeyDown;
+
         public event RoutedEventHandler GotFocus;
 
         public event DragEventHandler DragEnter;
@@ -49,6 +58,28 @@ namespace System.Windows
         public event Input.MouseEventHandler PreviewMouseMove;
 
         public event Input.MouseButtonEventHandler PreviewMouseLeftButtonDown;
+
+        private readonly Collections.Generic.Dictionary<RoutedEvent, Delegate> routedHandlers = new Collections.Generic.Dictionary<RoutedEvent, Delegate>();
+
+        public void AddHandler(RoutedEvent routedEvent, Delegate handler) =>
+            routedHandlers[routedEvent] = Delegate.Combine(routedHandlers.TryGetValue(routedEvent, out var d) ? d : null, handler);
+
+        public void RemoveHandler(RoutedEvent routedEvent, Delegate handler)
+        {
+            if (routedHandlers.TryGetValue(routedEvent, out var d))
+            {
+                routedHandlers[routedEvent] = Delegate.Remove(d, handler);
+            }
+        }
+
+        /// <summary>Calls the handlers added to this element for the event.</summary>
+        public void RaiseEvent(RoutedEventArgs e)
+        {
+            if (routedHandlers.TryGetValue(e.RoutedEvent, out var d))
+            {
+                d?.DynamicInvoke(this, e);
+            }
+        }
 
         public bool IsMouseOver => false;
 

@@ -222,7 +222,24 @@ namespace System.Windows.Controls
 
     public class ListBoxItem : ContentControl
     {
-        public bool IsSelected { get; set; }
+        private bool isSelected;
+
+        /// <summary>Raised when the item becomes selected.</summary>
+        public event RoutedEventHandler Selected;
+
+        public bool IsSelected
+        {
+            get => isSelected;
+            set
+            {
+                bool select = value && !isSelected;
+                isSelected = value;
+                if (select)
+                {
+                    Selected?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+                }
+            }
+        }
     }
 
     public class ListViewItem : ListBoxItem
@@ -237,6 +254,10 @@ namespace System.Windows.Controls
     }
 
     public class Button : Primitives.ButtonBase
+    {
+    }
+
+    public class Label : ContentControl
     {
     }
 }

@@ -59,6 +59,11 @@ namespace System.Windows.Controls
         public GridLength Width { get; set; } = new GridLength(1.0, GridUnitType.Star);
     }
 
+    public class RowDefinition : DefinitionBase
+    {
+        public GridLength Height { get; set; } = new GridLength(1.0, GridUnitType.Star);
+    }
+
     public class Decorator : FrameworkElement, IAddChild
     {
         public UIElement Child { get; set; }

@@ -36,6 +36,14 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
             new torneTec.ModelDesk.MDLDProjectManagerNXProxy.FrameComponent().SetSite(new ModelDeskFrame.Stub.FrameComponentSite { Application = Instance });
         }
 
+        /// <summary>The frame loads the proxy component (146) as at its start: it joins the frame's project manager. Its
+        /// commands are defined once a process, so one test loads it.</summary>
+        public void LoadNativeProjectManager()
+        {
+            Server = MDLDProjectManagerHost.Stub.ProjectManagerServer.Running = new MDLDProjectManagerHost.Stub.ProjectManagerServer("MDLDProjectManager");
+            new ModelDeskFrame.Stub.FrameComponentSite { Application = Instance }.Load(new torneTec.ModelDesk.MDLDProjectManagerNXProxy.FrameComponent());
+        }
+
         /// <summary>The frame's project manager with the project root folders.</summary>
         public void UseProjectManager(params string[] projectRoots) =>
             Instance.Register<IDSProjectManager>(new ModelDeskFrame.Stub.ModelDeskProjectManager(projectRoots));

@@ -9,6 +9,7 @@ using torneTec.Common.Interop;
 using torneTec.DSCOMWizardLib2;
 using torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models;
 using torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.ViewModels;
+using torneTec.ProjectExperimentInternalLib5;
 using Xunit;
 
 namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
@@ -69,6 +70,28 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Tests
                 wizardObject.Update(this);
                 Assert.Single(own.Updates);
             }
+        }
+
+        /// <summary>The frame's new-experiment wizard shows the pages of the project manager's wizard objects (146); Finish
+        /// takes the session's parameter sets into the experiment, Cancel leaves it.</summary>
+        [Fact]
+        public void NewExperimentWizard_OfTheFrame_ShowsTheProjectManagersPagesAndFinishUpdatesTheExperiment()
+        {
+            using var frame = new Frame();
+            frame.UseProjectManager(frame.Root);
+            frame.LoadNativeProjectManager();
+            frame.UseExperiment(PlatformConstants.pcSimulink, Path.Combine(frame.Root, "car.slx"), Structure);
+            var projectManager = (ModelDeskFrame.Stub.ProjectManager)torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IDSProjectManager>();
+            ParameterSetConfiguration.StartNewSession(false);
+            ParameterSetConfiguration.AddParameterSet("Base");
+
+            projectManager.WizardResult = 2;
+            Assert.Equal(2, projectManager.CreateAndDisplayWizard(WizardType.wptNewExperiment));
+            Assert.Empty(frame.Configuration.ExperimentParameterSetNames);
+
+            projectManager.WizardResult = 12325;
+            Assert.Equal(12325, projectManager.CreateAndDisplayWizard(WizardType.wptNewExperiment));
+            Assert.Equal(new[] { "Base" }, frame.Configuration.ExperimentParameterSetNames);
         }
 
         [Fact]
