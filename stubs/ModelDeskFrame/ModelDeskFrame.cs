@@ -115,6 +115,8 @@ namespace ModelDeskFrame.Stub
             this.Register<torneTec.Common.HelpAccess.IHelpManager>(this.Help);
             this.Register<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>(new FramePython());
             this.Register<torneTec.Common.InterfaceDefinitions.IDSLocalExperimentSettings>(this.LocalSettings);
+            this.Register<torneTec.Common.Help.IHelpDesk>(this.HelpDesk);
+            this.Register<torneTec.Common.PythonInterpreter.IPythonInterpreterComponent>(this.Interpreter);
         }
 
         /// <summary>The local settings of the active project or experiment (issue 136).</summary>
@@ -122,6 +124,12 @@ namespace ModelDeskFrame.Stub
 
         /// <summary>The frame's help (issue 136).</summary>
         public FrameHelp Help { get; } = new FrameHelp();
+
+        /// <summary>The frame's help desk: the help files and topics it was asked to open.</summary>
+        public torneTec.Common.Help.HelpDeskAccess HelpDesk { get; } = new torneTec.Common.Help.HelpDeskAccess("ModelDesk", 0, 0);
+
+        /// <summary>The frame's Python interpreter (the interpreter component's stand-in, stubs/PythonInterpreterComponent).</summary>
+        public PythonInterpreterComponent.Stub.PythonInterpreter Interpreter { get; } = new PythonInterpreterComponent.Stub.PythonInterpreter();
 
         /// <summary>A component makes itself known to the frame under its name.</summary>
         public void Register(object component, string name)

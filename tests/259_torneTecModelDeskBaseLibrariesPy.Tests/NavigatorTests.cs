@@ -1,17 +1,17 @@
-using System.Collections.Generic;
+using System;
 using System.IO;
 using System.Linq;
 using ModelDeskFrame.Stub;
 using torneTec.Common.DataTypes;
-using torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Commands;
 using torneTec.ProjectExperimentInternalLib5;
 using Xunit;
 
 namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
 {
     /// <summary>
-    /// The navigator support the component builds on CreateUserInterface (ProjectExperimentSupport), in the ModelDesk frame
-    /// stand-in, with the script commands as the component creates them.
+    /// The component as the ModelDesk frame stand-in loads it: on CreateUserInterface it takes the frame's services (project
+    /// manager, interpreter, help desk, feature manager, local settings), binds its commands in the frame and offers them in
+    /// the navigator (ProjectExperimentSupport).
     /// </summary>
     public class NavigatorTests
     {
@@ -19,31 +19,36 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
         private const string RunScript = "PythonScriptManagement.RunScript";
 
         [Fact]
-        public void Navigator_offers_the_script_commands_on_a_script_node_binds_them_in_the_frame_and_runs_the_picked_one()
+        public void Frame_loads_the_component_which_offers_the_script_commands_on_a_script_node_and_runs_the_picked_one()
         {
-            using var project = new ScriptProject();
-            string script = Path.Combine(project.ExperimentScriptFolder, "a.py");
-            File.WriteAllText(script, "print(6 * 7)\n");
-            var site = new FrameComponentSite();
-            var scriptCommands = new Dictionary<string, CommandBase<string>>
+            string root = Path.Combine(Path.GetTempPath(), "pyload259_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            try
             {
-                { OpenScript, new OpenScriptCommand(project.Scripts, project.InterpreterAdapter, project.Files) },
-                { RunScript, new RunScriptCommand(project.InterpreterAdapter, project.Features, project.Messages, project.Scripts, project.Files) },
-            };
-            using var support = new ProjectExperimentSupport(site, new ModelDeskProjectManager(), project.Scripts,
-                new Dictionary<string, CommandBase<string>>(), scriptCommands, new Dictionary<string, CommandBase<string>>());
-            var node = new ScriptNode { Type = 42, Name = "a.py", StoragePath = project.ExperimentScriptFolder };
+                var frame = new ModelDeskFrame.Stub.ModelDeskFrame("5.5");
+                frame.Start();
+                frame.Register<IDSProjectManager>(new ModelDeskProjectManager(root));
+                var site = new FrameComponentSite { Application = frame };
+                var component = new PythonScriptManagement();
+                File.WriteAllText(Path.Combine(root, "a.py"), "print(6 * 7)\n");
+                var node = new ScriptNode { Type = 42, Name = "a.py", StoragePath = root };
 
-            support.ProvideCommands(node, out IStrings captions, out IStrings ids, out _, out string defaultCommand);
-            support.Command(node, RunScript);
+                site.Load(component);
+                component.ProvideCommands(node, out IStrings captions, out IStrings ids, out _, out string defaultCommand);
+                component.Command(node, RunScript);
 
-            Assert.Equal(new[] { OpenScript, RunScript }, Enumerable.Range(0, ids.Count).Select(ids.Item));
-            Assert.Equal(OpenScript, defaultCommand);
-            Assert.Equal(new[] { OpenScript, RunScript }, site.Commands.Select(binding => binding.CommandID));
-            Assert.Equal("42\n", Assert.Single(project.Interpreter.Output));
-            node.Flags = 1024;  // hidden items get no commands
-            support.ProvideCommands(node, out _, out ids, out _, out _);
-            Assert.Equal(0, ids.Count);
+                Assert.Contains(RunScript, Enumerable.Range(0, ids.Count).Select(ids.Item));
+                Assert.Equal(OpenScript, defaultCommand);
+                Assert.Contains(RunScript, site.Commands.Select(binding => binding.CommandID));
+                Assert.Equal("42\n", Assert.Single(frame.Interpreter.Output));
+                node.Flags = 1024;  // hidden items get no commands
+                component.ProvideCommands(node, out _, out ids, out _, out _);
+                Assert.Equal(0, ids.Count);
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
         }
 
         private sealed class ScriptNode : IDSNavigatorItem
