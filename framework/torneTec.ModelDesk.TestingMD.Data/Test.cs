@@ -41,6 +41,19 @@ namespace torneTec.ModelDesk.TestingMD.Data
         void AddSimulationMarker();
 
         void AddValidationMarker();
+
+        /// <summary>The validation functions the validation scripts evaluate (Type 0) or report (Type 1).</summary>
+        IList<TestCaseFunction> ValidationFunctions { get; }
+    }
+
+    /// <summary>A validation function of a concrete test case: its id, its kind (0: evaluation, 1: reporting) and comment.</summary>
+    public class TestCaseFunction
+    {
+        public int Id { get; set; }
+
+        public int Type { get; set; }
+
+        public string Comment { get; set; } = string.Empty;
     }
 
     /// <summary>A logical test case with its concrete test cases.</summary>
@@ -101,6 +114,8 @@ namespace torneTec.ModelDesk.TestingMD.Data
         public void AddSimulationMarker() => HasSimulationMarker = true;
 
         public void AddValidationMarker() => HasValidationMarker = true;
+
+        public IList<TestCaseFunction> ValidationFunctions { get; } = new List<TestCaseFunction>();
     }
 
     public class TestCaseLogical : ITestCaseLogical
@@ -118,7 +133,7 @@ namespace torneTec.ModelDesk.TestingMD.Data
 
     /// <summary>
     /// The test model. Its file is XML: &lt;Test Name LastModification&gt; with &lt;LogicalTestCase Name Enabled&gt; elements
-    /// holding &lt;ConcreteTestCase Name Simulate Validate/&gt;.
+    /// holding &lt;ConcreteTestCase Name Simulate Validate&gt; with &lt;ValidationFunction Id Type Comment/&gt;.
     /// </summary>
     public class Test : ITest
     {
@@ -215,12 +230,18 @@ namespace torneTec.ModelDesk.TestingMD.Data
                     var logical = new TestCaseLogical { Name = (string)logicalElement.Attribute("Name"), Enabled = (bool?)logicalElement.Attribute("Enabled") ?? true };
                     foreach (XElement concreteElement in logicalElement.Elements("ConcreteTestCase"))
                     {
-                        logical.ConcreteTestCases.Add(new TestCaseConcrete
+                        var concrete = new TestCaseConcrete
                         {
                             Name = (string)concreteElement.Attribute("Name"),
                             Simulate = (bool?)concreteElement.Attribute("Simulate") ?? false,
                             Validate = (bool?)concreteElement.Attribute("Validate") ?? false,
-                        });
+                        };
+                        foreach (XElement function in concreteElement.Elements("ValidationFunction"))
+                        {
+                            concrete.ValidationFunctions.Add(new TestCaseFunction { Id = (int)function.Attribute("Id"), Type = (int?)function.Attribute("Type") ?? 0, Comment = (string)function.Attribute("Comment") ?? string.Empty });
+                        }
+
+                        logical.ConcreteTestCases.Add(concrete);
                     }
 
                     test.LogicalTestCases.Add(logical);
@@ -248,7 +269,9 @@ namespace torneTec.ModelDesk.TestingMD.Data
                     l.ConcreteTestCases.Select(c => new XElement("ConcreteTestCase",
                         new XAttribute("Name", c.Name ?? string.Empty),
                         new XAttribute("Simulate", c.Simulate),
-                        new XAttribute("Validate", c.Validate))))));
+                        new XAttribute("Validate", c.Validate),
+                        c.ValidationFunctions.Select(f => new XElement("ValidationFunction",
+                            new XAttribute("Id", f.Id), new XAttribute("Type", f.Type), new XAttribute("Comment", f.Comment ?? string.Empty))))))));
             new XDocument(root).Save(fileName);
         }
     }

@@ -36,10 +36,14 @@ namespace torneTec.ModelDesk.TestingMD.Execution
 
         public IList<ITestCaseConcrete> ValidatedTestCases { get; } = new List<ITestCaseConcrete>();
 
+        /// <summary>The verdicts of the run's validation: per validated concrete test case, its evaluation functions' results.</summary>
+        public IDictionary<ITestCaseConcrete, IDictionary<int, ValidationResult>> Verdicts { get; } = new Dictionary<ITestCaseConcrete, IDictionary<int, ValidationResult>>();
+
         public void StartExecution(ITest test)
         {
             SimulatedTestCases.Clear();
             ValidatedTestCases.Clear();
+            Verdicts.Clear();
             if (test == null || ExecutionRunning)
             {
                 return;
@@ -84,11 +88,37 @@ namespace torneTec.ModelDesk.TestingMD.Execution
             ExecutionRunning = false;
             if (wasRunning)
             {
+                ValidateRun();
                 Reporting?.Report(RunningTest);
             }
 
             RunningTest = null;
             return wasRunning;
+        }
+
+        /// <summary>
+        /// Validates each concrete test case of the run that is marked for validation (ids from 1 in its logical test case) with
+        /// its validation functions, and records the verdicts. The run's signals come from the simulator (a host): none here.
+        /// </summary>
+        private void ValidateRun()
+        {
+            if (Validation == null)
+            {
+                return;
+            }
+
+            foreach (ITestCaseLogical logical in RunningTest.LogicalTestCases.Where(l => l.HasExecutionMarker))
+            {
+                for (int i = 0; i < logical.ConcreteTestCases.Count; i++)
+                {
+                    ITestCaseConcrete concrete = logical.ConcreteTestCases[i];
+                    if (concrete.HasValidationMarker)
+                    {
+                        var functions = concrete.ValidationFunctions.Select(f => new ValidationFunction(f.Id, (ValidationLibrary.Internal.FunctionType)f.Type, f.Comment));
+                        Verdicts[concrete] = Validation.Validate(RunningTest, logical, i + 1, functions, Enumerable.Empty<SignalData>());
+                    }
+                }
+            }
         }
     }
 

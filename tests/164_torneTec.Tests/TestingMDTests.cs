@@ -130,6 +130,44 @@ namespace TestingMDTests
             Assert.NotNull(FactoryManager.Instance.GetFactory<ISerializationAdapterHolder>());
         }
 
+        /// <summary>
+        /// A run of the engine TestingMD registers validates the concrete test cases marked for validation: the validation script
+        /// subscribed to the run's controller gets each evaluation function of the test file and its verdicts are recorded.
+        /// </summary>
+        [Fact]
+        public void TestRun_ValidatesTheMarkedConcreteTestCasesThroughTheScriptsAndRecordsTheVerdicts()
+        {
+            Load(new FrameComponentSite());
+            string file = Path.Combine(this.root, "Brake.mdtest");
+            File.WriteAllText(file, "<Test Name=\"Brake\"><LogicalTestCase Name=\"Wet\"><ConcreteTestCase Name=\"Wet1\" Validate=\"true\">" +
+                "<ValidationFunction Id=\"7\" Type=\"0\"/><ValidationFunction Id=\"8\" Type=\"0\"/><ValidationFunction Id=\"9\" Type=\"1\"/>" +
+                "</ConcreteTestCase></LogicalTestCase></Test>");
+            ITest test = Test.DeSerialize(file, false);
+            test.AddExecutionMarker();
+            ITestCaseLogical logical = test.LogicalTestCases.Single();
+            logical.AddExecutionMarker();
+            logical.ConcreteTestCases.Single().AddValidationMarker();
+            var engine = (torneTec.ModelDesk.TestingMD.Execution.TestExecutionEngine)FactoryManager.Instance.GetFactory<torneTec.ModelDesk.TestingMD.Execution.ITestExecutionEngineHolder>().Instance;
+
+            engine.StartExecution(test);
+            var validation = engine.Validation;
+            var evaluated = new List<string>();
+            ((torneTec.ModelDesk.TestingMD.ValidationLibrary.ITVValidationEvents)validation).EvaluateFunction += (sender, id) =>
+            {
+                evaluated.Add(validation.ValidationData.ExecutionMetaData.LogicalTestCaseName + " " + id);
+                if (id == 7)
+                {
+                    validation.SetFunctionResult(id, torneTec.ModelDesk.TestingMD.ValidationLibrary.Internal.ValidationVerdict.Passed, string.Empty, "ok");
+                }
+            };
+            Assert.True(engine.StopExecution());
+
+            Assert.Equal(new[] { "Wet 7", "Wet 8" }, evaluated);
+            var verdicts = engine.Verdicts[logical.ConcreteTestCases.Single()];
+            Assert.Equal(torneTec.ModelDesk.TestingMD.ValidationLibrary.Internal.ValidationVerdict.Passed, verdicts[7].Verdict);
+            Assert.Equal(torneTec.ModelDesk.TestingMD.ValidationLibrary.Internal.ValidationVerdict.Undefined, verdicts[8].Verdict);
+        }
+
         [Fact]
         public void CreateFile_WritesANewTestFileIntoTheExperimentAndAddsItToTheProject()
         {
