@@ -12,6 +12,14 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
     {
         private string text = string.Empty;
         private bool isModified;
+        private readonly EditorProperties properties;
+        private readonly TextSelection selection;
+
+        public EditorText()
+        {
+            this.properties = new EditorProperties(this);
+            this.selection = new TextSelection(() => this.text, value => this.FullText = value, () => this.properties.TabWidth);
+        }
 
         /// <summary>Raised when the modified state changes.</summary>
         public event Action IsModifiedChanged;
@@ -42,9 +50,9 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
 
         public int TextLength => this.text.Length;
 
-        public IPiEditorProperties Properties => throw NotAvailable();
+        public IPiEditorProperties Properties => this.properties;
 
-        public IPiSelection Selection => throw NotAvailable();
+        public IPiSelection Selection => this.selection;
 
         /// <summary>The user typed: the editor holds the new text.</summary>
         public void Edit(string newText)
@@ -85,15 +93,15 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
         /// <summary>Moves to the line (1-based, as the automation counts).</summary>
         public void GoToLine(int Line) => this.CurrentLineIndex = Math.Max(0, Math.Min(Line - 1, this.LineCount - 1));
 
-        public IPiSelection Find(string Text, int Options = 0) => throw NotAvailable();
+        public IPiSelection Find(string Text, int Options = 0) => this.selection.Find(Text, Options);
 
-        public IPiSelection FindNext() => throw NotAvailable();
+        public IPiSelection FindNext() => this.selection.FindNext();
 
-        public IPiSelection FindPrevious() => throw NotAvailable();
+        public IPiSelection FindPrevious() => this.selection.FindPrevious();
 
-        public IPiSelection Select(int RowStart = 1, int ColumnStart = 1, int RowEnd = 0, int ColumnEnd = 0) => throw NotAvailable();
+        public IPiSelection Select(int RowStart = 1, int ColumnStart = 1, int RowEnd = 0, int ColumnEnd = 0) => this.selection.Select(RowStart, ColumnStart, RowEnd, ColumnEnd);
 
-        public IPiSelection SelectAll() => throw NotAvailable();
+        public IPiSelection SelectAll() => this.selection.SelectAll();
 
         private string[] Lines() => this.text.Split(new[] { "\r\n", "\n", "\r" }, StringSplitOptions.None);
 
@@ -105,9 +113,6 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
                 this.IsModifiedChanged?.Invoke();
             }
         }
-
-        // The editor's selections and properties are not written (issue 92).
-        private static NotSupportedException NotAvailable() => new NotSupportedException("Not available in this editor.");
     }
 
     /// <summary>The editor control of a script window.</summary>

@@ -43,6 +43,9 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
         /// <summary>What the console shows: the input echoed after the prompt, and what the code wrote.</summary>
         public string Text { get; private set; } = string.Empty;
 
+        /// <summary>The commands entered at the prompt, in order.</summary>
+        public IList<string> History { get; } = new List<string>();
+
         public bool IsRunning => this.Engine.IsRunning;
 
         public bool CanRunScripts => this.IsRunning && this.Features.MayExecuteCode && this.Features.MayExecuteRunScriptCommand;
@@ -76,6 +79,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
         public bool Execute(string code)
         {
             this.Write(">>> " + code.Replace("\n", "\n... ") + "\n");
+            this.History.Add(code);
             if (!this.Features.MayExecuteCode)
             {
                 return false;
@@ -138,6 +142,13 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             return match.Success;
         }
 
+        /// <summary>The console shows the text instead of what it showed (an automation client edited it).</summary>
+        internal void ReplaceText(string text)
+        {
+            this.ClearWindow();
+            this.Write(text);
+        }
+
         private bool BindExternalObjects()
         {
             foreach (var external in this.ExternalObjects)
@@ -179,11 +190,18 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
     }
 
     /// <summary>The interactive window as automation clients see it.</summary>
-    internal sealed class InteractiveInterpreterAutomation : IPiInteractiveInterpreterControl
+    internal sealed class InteractiveInterpreterAutomation : IPiInteractiveInterpreterControl, IPiPythonThreads
     {
         private InterpreterSession session;
+        private readonly InterpreterProperties properties;
+        private readonly TextSelection selection;
 
-        internal InteractiveInterpreterAutomation(InterpreterSession session) => this.session = session;
+        internal InteractiveInterpreterAutomation(InterpreterSession session)
+        {
+            this.session = session;
+            this.properties = new InterpreterProperties(session);
+            this.selection = new TextSelection(() => this.Session.Text, session.ReplaceText, () => this.properties.TabWidth);
+        }
 
         private InterpreterSession Session
         {
@@ -194,13 +212,18 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             }
         }
 
-        public IPiCommands CommandStack => throw NotAvailable();
+        public IPiCommands CommandStack => new CommandHistory(this.Session);
 
-        public IPiInterpreterProperties Properties => throw NotAvailable();
+        public IPiInterpreterProperties Properties => this.Connected(this.properties);
 
-        public IPiInterpreterSelection Selection => throw NotAvailable();
+        public IPiInterpreterSelection Selection => this.Connected(this.selection);
 
-        public IPiPythonThreads Threads => throw NotAvailable();
+        public IPiPythonThreads Threads => this.Connected(this);
+
+        /// <summary>The interpreter runs in one Python process: its threads stop with it.</summary>
+        public void StopAll() => this.Session.Stop();
+
+        public void StopMainThread() => this.Session.Stop();
 
         public void ClearNamespace() => this.Session.ClearNamespace();
 
@@ -226,23 +249,27 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             }
         }
 
-        public IPiInterpreterSelection Find(string Text, int Options = 0) => throw NotAvailable();
+        public IPiInterpreterSelection Find(string Text, int Options = 0) => this.Connected(this.selection).Find(Text, Options);
 
-        public IPiInterpreterSelection FindNext() => throw NotAvailable();
+        public IPiInterpreterSelection FindNext() => this.Connected(this.selection).FindNext();
 
-        public IPiInterpreterSelection FindPrevious() => throw NotAvailable();
+        public IPiInterpreterSelection FindPrevious() => this.Connected(this.selection).FindPrevious();
 
         public bool ImportScript(string FileName) => this.Session.ImportModule(FileName);
 
         public bool RunScript(string FileName, string WorkingDirectory = "", string Arguments = "") => this.Session.RunScript(FileName, WorkingDirectory, Arguments);
 
-        public IPiInterpreterSelection Select(int RowStart = 1, int ColumnStart = 1, int RowEnd = 0, int ColumnEnd = 0) => throw NotAvailable();
+        public IPiInterpreterSelection Select(int RowStart = 1, int ColumnStart = 1, int RowEnd = 0, int ColumnEnd = 0) =>
+            this.Connected(this.selection).Select(RowStart, ColumnStart, RowEnd, ColumnEnd);
 
-        public IPiInterpreterSelection SelectAll() => throw NotAvailable();
+        public IPiInterpreterSelection SelectAll() => this.Connected(this.selection).SelectAll();
 
         internal void Detach() => this.session = null;
 
-        // The selection, history, properties and threads of the console are not written (issue 92).
-        private static NotSupportedException NotAvailable() => new NotSupportedException("Not available in this interpreter control.");
+        private T Connected<T>(T part)
+        {
+            Utilities.Guard.Connected(this.session);
+            return part;
+        }
     }
 }

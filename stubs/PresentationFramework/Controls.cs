@@ -171,9 +171,18 @@ namespace System.Windows.Controls.Primitives
 
         public bool AcceptsReturn { get; set; }
 
+        public bool AcceptsTab { get; set; }
+
         public TextWrapping TextWrapping { get; set; }
 
         public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+
+        public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; }
+
+        /// <summary>Raised when the text changes.</summary>
+        public event TextChangedEventHandler TextChanged;
+
+        protected void OnTextChanged() => TextChanged?.Invoke(this, new TextChangedEventArgs());
 
         public void AppendText(string textData) => ((TextBox)this).Text += textData;
     }
@@ -183,10 +192,37 @@ namespace System.Windows.Controls
 {
     public class TextBox : Primitives.TextBoxBase
     {
-        public string Text { get; set; } = string.Empty;
+        private string text = string.Empty;
+
+        public string Text
+        {
+            get => text;
+            set
+            {
+                string changed = value ?? string.Empty;
+                if (changed != text)
+                {
+                    text = changed;
+                    OnTextChanged();
+                }
+            }
+        }
+
+        public int LineCount => text.Split('\n').Length;
 
         public void Clear() => Text = string.Empty;
+
+        /// <summary>Nothing is laid out or scrolled.</summary>
+        public void ScrollToLine(int lineIndex)
+        {
+        }
     }
+
+    public class TextChangedEventArgs : RoutedEventArgs
+    {
+    }
+
+    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
 
     public enum ScrollBarVisibility
     {
