@@ -32,6 +32,8 @@ namespace System.Windows
 
         public bool IsEnabled { get; set; } = true;
 
+        public event DependencyPropertyChangedEventHandler IsEnabledChanged;
+
         public bool Focusable { get; set; }
 
         public bool AllowDrop { get; set; }

@@ -28,8 +28,10 @@ namespace System.Windows.Markup
         // The framework's own element types, which the format names by a fixed negative id instead of a type record.
         private static readonly Dictionary<short, Type> KnownTypes = new Dictionary<short, Type>
         {
-            [-50] = typeof(Border), [-90] = typeof(ColumnDefinition), [-163] = typeof(DockPanel), [-254] = typeof(Grid),
-            [-257] = typeof(GridSplitter), [-638] = typeof(TextBlock), [-668] = typeof(ToggleButton), [-669] = typeof(ToolBar),
+            [-50] = typeof(Border), [-55] = typeof(Button), [-74] = typeof(CheckBox), [-90] = typeof(ColumnDefinition),
+            [-163] = typeof(DockPanel), [-254] = typeof(Grid), [-257] = typeof(GridSplitter), [-503] = typeof(RadioButton),
+            [-541] = typeof(RowDefinition), [-601] = typeof(StackPanel), [-638] = typeof(TextBlock), [-668] = typeof(ToggleButton),
+            [-669] = typeof(ToolBar),
         };
 
         private readonly BinaryReader reader;

@@ -142,6 +142,10 @@ namespace System.Windows.Controls
     {
     }
 
+    public class ContextMenu : ItemsControl
+    {
+    }
+
     public class GridSplitter : Primitives.Thumb
     {
     }
@@ -233,6 +237,10 @@ namespace System.Windows.Controls
 namespace System.Windows.Controls
 {
     public class CheckBox : Primitives.ToggleButton
+    {
+    }
+
+    public class RadioButton : Primitives.ToggleButton
     {
     }
 

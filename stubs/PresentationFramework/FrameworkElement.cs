@@ -16,7 +16,11 @@ namespace System.Windows
 
         public double MinWidth { get; set; }
 
+        public VerticalAlignment VerticalAlignment { get; set; } = VerticalAlignment.Stretch;
+
         public event RoutedEventHandler Loaded;
+
+        public event SizeChangedEventHandler SizeChanged;
 
         public event Controls.ContextMenuEventHandler ContextMenuOpening;
 
@@ -29,6 +33,36 @@ namespace System.Windows
 
 namespace System.Windows
 {
+    public enum VerticalAlignment
+    {
+        Top,
+        Center,
+        Bottom,
+        Stretch
+    }
+
+    public struct Thickness
+    {
+        public Thickness(double uniformLength)
+        {
+            Left = Top = Right = Bottom = uniformLength;
+        }
+
+        public double Left { get; set; }
+
+        public double Top { get; set; }
+
+        public double Right { get; set; }
+
+        public double Bottom { get; set; }
+    }
+
+    public class SizeChangedEventArgs : RoutedEventArgs
+    {
+    }
+
+    public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
+
     public enum GridUnitType
     {
         Auto,

@@ -59,6 +59,11 @@ namespace System.Windows.Controls
         public GridLength Width { get; set; } = new GridLength(1.0, GridUnitType.Star);
     }
 
+    public class RowDefinition : DefinitionBase
+    {
+        public GridLength Height { get; set; } = new GridLength(1.0, GridUnitType.Star);
+    }
+
     public class Decorator : FrameworkElement, IAddChild
     {
         public UIElement Child { get; set; }
@@ -72,6 +77,9 @@ namespace System.Windows.Controls
 
     public class Border : Decorator
     {
+        public Thickness BorderThickness { get; set; }
+
+        public Thickness Padding { get; set; }
     }
 
     public class TextBlock : FrameworkElement
@@ -84,6 +92,8 @@ namespace System.Windows.Controls
             get => (string)GetValue(TextProperty);
             set => SetValue(TextProperty, value);
         }
+
+        public TextWrapping TextWrapping { get; set; }
     }
 }
 

@@ -1,8 +1,11 @@
-// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths), its Python engine (IronPython) with ServiceProvider, and its project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
+// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths), its Python engine (IronPython), its licence management (refusing) and its message window's link registry with ServiceProvider, and its bar keeper (ribbon and panels), project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.Components.BarKeeper;
+using torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.Components.ProjectManager;
 using torneTec.SystemDesk.Components.VariableDescriptionServices;
 using torneTec.SystemDesk.Components.VariableDescriptionServices.A2lHandling;
@@ -18,8 +21,8 @@ namespace torneTec.SystemDesk.Components.HostServices
 {
     /// <summary>
     /// The host's own services as the host registers them when it starts (<see cref="ComponentBase.Load"/>): the environment,
-    /// working directory manager and Python engine with <see cref="ServiceProvider"/>, the project manager and variable
-    /// description services for their component accesses. The installation folder is the one the host was started from unless set.
+    /// working directory manager, Python engine, licence management and message forwarder with <see cref="ServiceProvider"/>,
+    /// the bar keeper, project manager and variable description services for their component accesses. The installation folder is the one the host was started from unless set.
     /// </summary>
     public sealed class HostServicesStandInComponent : ComponentBase
     {
@@ -34,11 +37,18 @@ namespace torneTec.SystemDesk.Components.HostServices
 
         public ProjectManagerStandIn ProjectManager { get; } = new ProjectManagerStandIn();
 
+        public BarKeeperStandIn BarKeeper { get; } = new BarKeeperStandIn();
+
+        public MessageForwarderStandIn MessageForwarder { get; } = new MessageForwarderStandIn();
+
         protected override void CreateAndPublishParts()
         {
             ServiceProvider.RegisterService<IEnvironmentManager>(Environment);
             ServiceProvider.RegisterService<IWorkingDirectoryManager>(WorkingDirectories);
             ServiceProvider.RegisterService<IPythonExecutionService>(new PythonExecutionServiceStandIn());
+            ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+            ServiceProvider.RegisterService<IMessageForwarder>(MessageForwarder);
+            PublishedParts[typeof(IBarKeeper)] = BarKeeper;
             PublishedParts[typeof(IProjectManager)] = ProjectManager;
             PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
         }
@@ -61,6 +71,61 @@ namespace torneTec.SystemDesk.Components.HostServices
         public string BswModuleDefsPath => Path.Combine(ApplicationRoot, "Bsw", "ModuleDefs");
 
         public string PythonHome => Path.Combine(ApplicationRoot, "Python");
+    }
+
+    /// <summary>
+    /// The bar keeper without a main window (no WPF here): it keeps the commands bound to bar items and the ribbon pages
+    /// removed; it makes no windows or panels (null, as where it cannot).
+    /// </summary>
+    public sealed class BarKeeperStandIn : IBarKeeper
+    {
+        private readonly Dictionary<string, List<AbstractCommand>> commands = new Dictionary<string, List<AbstractCommand>>();
+
+        /// <summary>The ribbon pages removed because their component is not available.</summary>
+        public ISet<RibbonPageContext> RemovedRibbonPages { get; } = new HashSet<RibbonPageContext>();
+
+        public IApplicationWindow ApplicationWindow => null;
+
+        public bool IsDropAllowed => true;
+
+        public void AddCommand(AbstractCommand command, string barItemKey)
+        {
+            if (!commands.TryGetValue(barItemKey, out var list))
+            {
+                commands[barItemKey] = list = new List<AbstractCommand>();
+            }
+
+            list.Add(command);
+        }
+
+        public void RemoveCommand(AbstractCommand command, string barItemKey)
+        {
+            if (commands.TryGetValue(barItemKey, out var list))
+            {
+                list.Remove(command);
+            }
+        }
+
+        /// <summary>The commands bound to the bar item, or null where none is.</summary>
+        public object GetBarItem(string barItemKey) => commands.TryGetValue(barItemKey, out var list) && list.Count > 0 ? list.ToList() : null;
+
+        public IWindow CreateMdiWindow(string name, string caption, RibbonCategoryContext context) => null;
+
+        public IWindow CreatePanel(string name, string caption, RibbonPageContext context) => null;
+
+        public void RemoveRibbonPage(RibbonPageContext context) => RemovedRibbonPages.Add(context);
+    }
+
+    /// <summary>The message window's registry of the parameter-link encoders and viewers that components add.</summary>
+    public sealed class MessageForwarderStandIn : IMessageForwarder
+    {
+        public List<ParameterLinkEncoder> Encoders { get; } = new List<ParameterLinkEncoder>();
+
+        public List<IParameterLinkViewer> Viewers { get; } = new List<IParameterLinkViewer>();
+
+        public void AddParameterLinkEncoder(ParameterLinkEncoder encoder) => Encoders.Add(encoder);
+
+        public void AddParameterLinkViewer(IParameterLinkViewer viewer) => Viewers.Add(viewer);
     }
 
     /// <summary>Resolves and writes the folder macros of paths: the installation folder, the project's folder and name.</summary>

@@ -6,7 +6,7 @@ using torneTec.SystemDesk.Core;
 
 namespace torneTec.SystemDesk.ComponentFoundation
 {
-    /// <summary>An add-on component: the host calls <see cref="CreateAndPublishParts"/> once when it loads it.</summary>
+    /// <summary>An add-on component: the host calls <see cref="CreateAndPublishParts"/> once when it loads it, then <see cref="PrepareToStart"/>.</summary>
     public abstract partial class ComponentBase
     {
         private readonly List<object> parts = new List<object>();
@@ -14,11 +14,12 @@ namespace torneTec.SystemDesk.ComponentFoundation
         /// <summary>The parts the component has created, by the interface they were published under.</summary>
         public IDictionary<Type, object> PublishedParts { get; } = new Dictionary<Type, object>();
 
-        /// <summary>Loads the component as the host does: lets it create and publish its parts.</summary>
+        /// <summary>Loads the component as the host does: lets it create and publish its parts, then runs its start phase.</summary>
         public void Load()
         {
             CreateAndPublishParts();
             MultiPort.Register(this);
+            PrepareToStart();
         }
 
         protected abstract void CreateAndPublishParts();

@@ -92,8 +92,10 @@ namespace SystemConfiguratorTests
             this.settings = settings;
         }
 
+        /// <summary>The host starts with its own services (no project open), then loads the component and runs its start.</summary>
         private static SystemConfiguratorPart LoadSystemConfigurator()
         {
+            new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
             new SystemConfiguratorComponent().Load();
             return SystemConfiguratorComponent.SystemConfigurator;
         }

@@ -107,8 +107,8 @@ public class BswPluginManagerTests
         return host;
     }
 
-    // The component's own PrepareToStart also registers its parameter-link viewer with the message window, a WPF type
-    // (ContextMenu) that Mono cannot load; the start of its plug-in manager part on the BSW modules folder is run here.
+    // The host's load runs the component's start (PrepareToStart): its parameter-link encoder and viewer go to the message
+    // window, its plug-in manager part starts on the host's BSW modules folder; the part's start is also run on other folders here.
     [Fact]
     public void Component_PublishesThePluginManager_WhichStartsOnTheBswModulesFolder()
     {
@@ -117,17 +117,17 @@ public class BswPluginManagerTests
         Directory.CreateDirectory(Path.Combine(folder, "Dio"));
         try
         {
-            StartHost(installation);
+            var host = StartHost(installation);
+            int NoFolderMessages() => RawMessage.Log.ToList().Count(m => m.MessageIdentifier == "97:500:1023");
+            var before = NoFolderMessages();
             new BswPluginManagerComponent().Load();
             var part = Assert.IsType<BswPluginManagerPart>(BswPluginManagerComponentAccess.BswPluginManager);
             Assert.NotNull(BswPluginManagerComponentAccess.BswGenerator);
             Assert.NotNull(BswPluginManagerComponentAccess.BswModuleScriptManager);
 
-            int NoFolderMessages() => RawMessage.Log.ToList().Count(m => m.MessageIdentifier == "97:500:1023");
-            var before = NoFolderMessages();
-            part.PrepareToStart(folder);
-            Assert.Equal(before, NoFolderMessages());
             Assert.Equal(folder, part.BswPluginFolder);
+            Assert.Equal(before, NoFolderMessages());
+            Assert.Contains(host.MessageForwarder.Viewers, viewer => viewer is torneTec.SystemDesk.Components.BswPluginManager.Internal.BswParameterLinkManager);
 
             part.PrepareToStart(Path.Combine(folder, "missing"));
             Assert.Equal(before + 1, NoFolderMessages());
@@ -299,6 +299,7 @@ public class BswPluginManagerTests
     {
         var model = new Model(("Generate", ExecutableEnvironment), ("Check", MefEnvironment));
         model.Manifest.BuildActions.First().Category.Set("Generation");
+        StartHost(Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N")));
         new BswPluginManagerComponent().Load();
 
         var generator = BswPluginManagerComponentAccess.BswGenerator;
@@ -319,6 +320,7 @@ public class BswPluginManagerTests
         var level = options.SdgContents.SetNew().Sd.AddNew();
         level.Gid.Set("Level");
         level.Value.Set("1");
+        StartHost(Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N")));
         new BswPluginManagerComponent().Load();
         var manager = BswPluginManagerComponentAccess.BswPluginManager;
 

@@ -51,21 +51,11 @@ public class VEcuManagerTests : IDisposable
         host.WorkingDirectories.VEcuBuildScriptTemplate = "<InstallationDir>/templates/vecu.py.st";
         host.WorkingDirectories.VEcuContainerFile = "<ProjectDir>/out/ecu.vecu";
         host.WorkingDirectories.VEcuBuildDirectory = "<ProjectDir>/work";
-        host.Load();
         // The host registers the licence management (the stand-in refuses).
-        ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+        host.Load();
     }
 
     private readonly List<Action> restore = new List<Action>();
-
-    /// <summary>Registers a host service for this test; Dispose puts the previous one back.</summary>
-    private void Register<T>(T service)
-        where T : class
-    {
-        var previous = ServiceProvider.TryGetService<T>();
-        restore.Add(() => ServiceProvider.RegisterService(previous));
-        ServiceProvider.RegisterService(service);
-    }
 
     public void Dispose()
     {
@@ -248,20 +238,13 @@ public class VEcuManagerTests : IDisposable
         {
             Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", CompilerToolchain = "<InstallationDir>/gcc.cmake" } },
         };
-        Register<IFmuExportConfigurationProvider>(new FmuExportConfigurationProvider());
-        Register<IPackageContainerExtractorFactory>(new PackageContainerExtractorFactory());
-        Register<IVEcuSourceAnalyzerFactory>(new VEcuSourceAnalyzerFactory());
-        // The services the part registers (RegisterServices): the previous ones are put back after the test.
-        Register<ICMakeProjectGenerator>(null);
-        Register<ICMakeProjectFileAllocatorFactory>(null);
-        Register<ICMakeListsWriterFactory>(null);
-        Register<ICopyService>(null);
-        Register<IVEcuFmiAdAccessService>(null);
-        // The host loads the component; its VEcuManagerPart holds a WPF control in a field (the WPF stand-ins load it under Mono).
+        // The host loads the component and runs its start (PrepareToStart registers the services the part's job reads); its
+        // VEcuManagerPart holds a WPF control in a field (the WPF stand-ins load it under Mono).
         new VEcuManagerComponent().Load();
         Assert.IsType<VEcuManagerPart>(VEcuManagerComponentAccess.VEcuManager);
         Assert.IsType<ModuleContractExporter>(VEcuManagerComponentAccess.ModuleContractExporter);
-        ((CMakeProjectGenerationPart)VEcuManagerComponentAccess.CMakeProjectCreator).RegisterServices();
+        // Without the licence (the stand-in refuses) the component makes no window and removes its ribbon page.
+        Assert.Contains(torneTec.SystemDesk.Components.BarKeeper.RibbonPageContext.VEcu, host.BarKeeper.RemovedRibbonPages);
         ICMakeProjectCreator part = VEcuManagerComponentAccess.CMakeProjectCreator;
         Assert.IsType<CMakeProjectGenerationPart>(part);
 
