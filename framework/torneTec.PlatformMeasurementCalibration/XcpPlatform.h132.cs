@@ -2,8 +2,8 @@
 // rasters (the raster service over the MA port tasks of the description's parts), signal clusters and streams from and
 // measures with (an A2L's part: the DAQ events of its IF_DATA XCP): a measurement samples the ECU's values of its variables
 // once per raster period into the raster's cluster, where each client fetches the samples it has not fetched yet. Its
-// calibration reads and writes the ECU's raw values (scalars: the stand-in ECU holds one value per variable), its scaling
-// converts them by the variable's scaling.
+// calibration reads and writes the ECU's raw values (scalars and arrays, all elements of an array at once), its scaling
+// converts them element by element by the variable's scaling.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -78,18 +78,29 @@ namespace torneTec.PlatformMeasurementCalibration
 
         public IPlatformAccessResult Stop(object context) => Result.Ok;
 
-        public IPlatformAccessResult<IVariableDataObject> ReadVariable(object context, IVariable variable) =>
-            variable is IScalarVariable ? new Result<IVariableDataObject>(new UnstructuredVariableDataObject(variable, ecu.Read(variable.Name)))
-                : Result<IVariableDataObject>.Fail("The ECU holds scalar values only: " + variable.Name);
+        public IPlatformAccessResult<IVariableDataObject> ReadVariable(object context, IVariable variable)
+        {
+            switch (variable)
+            {
+                case IScalarVariable _:
+                    return new Result<IVariableDataObject>(new UnstructuredVariableDataObject(variable, ecu.Read(variable.Name)));
+                case IArrayVariable array:
+                    var dimensions = array.TypeInfo.Dimensions;
+                    return new Result<IVariableDataObject>(new UnstructuredVariableDataObject(variable,
+                        new Variant(ecu.Read(variable.Name, dimensions.Aggregate(1, (n, d) => n * d)), dimensions[0], dimensions.Skip(1).ToArray())));
+                default:
+                    return Result<IVariableDataObject>.Fail("The ECU holds scalar and array values only: " + variable.Name);
+            }
+        }
 
         public IPlatformAccessResult WriteVariable(object context, IVariableDataObject value)
         {
-            if (!(value is IUnstructuredVariableDataObject scalar) || scalar.Value.IsArray)
+            if (!(value is IUnstructuredVariableDataObject data) || !(value.Variable is IScalarVariable || value.Variable is IArrayVariable))
             {
-                return Result<IVariableDataObject>.Fail("The ECU holds scalar values only: " + value.Variable.Name);
+                return Result<IVariableDataObject>.Fail("The ECU holds scalar and array values only: " + value.Variable.Name);
             }
 
-            ecu.Write(value.Variable.Name, (double)scalar.Value);
+            ecu.Write(value.Variable.Name, ((ReadOnlySpan<double>)data.Value).ToArray());
             return Result.Ok;
         }
 
@@ -101,12 +112,31 @@ namespace torneTec.PlatformMeasurementCalibration
         public IPlatformAccessResult<IVariableDataObject> ConvertedToSource(IVariableDataObject value, bool checkLimits) =>
             Scale(value, v => Scalings.CalculateInverse(value.Variable.Scaling, v));
 
+        /// <summary>The value scaled element by element (a scalar, or an array in its dimensions).</summary>
         private static IPlatformAccessResult<IVariableDataObject> Scale(IVariableDataObject value, Func<double, CalculationValue?> scale)
         {
-            var result = value is IUnstructuredVariableDataObject scalar && !scalar.Value.IsArray ? scale((double)scalar.Value) : null;
-            return result == null ? Result<IVariableDataObject>.Fail("The scaling of " + value.Variable.Name + " gives no value.")
-                : new Result<IVariableDataObject>(new UnstructuredVariableDataObject(value.Variable,
-                    result.Value.NumericValue.HasValue ? (Variant)result.Value.NumericValue.Value : result.Value.TextValue));
+            var source = value as IUnstructuredVariableDataObject;
+            var results = source == null ? null : ((ReadOnlySpan<double>)source.Value).ToArray().Select(scale).ToList();
+            if (results == null || results.Any(result => result == null))
+            {
+                return Result<IVariableDataObject>.Fail("The scaling of " + value.Variable.Name + " gives no value.");
+            }
+
+            Variant scaled;
+            if (!source.Value.IsArray)
+            {
+                scaled = results[0].Value.NumericValue.HasValue ? (Variant)results[0].Value.NumericValue.Value : results[0].Value.TextValue;
+            }
+            else if (results.All(result => result.Value.NumericValue.HasValue))
+            {
+                scaled = new Variant(results.Select(result => result.Value.NumericValue.Value).ToArray(), source.Value.Dimensions[0], source.Value.Dimensions.Skip(1).ToArray());
+            }
+            else
+            {
+                scaled = new Variant(results.Select(result => result.Value.TextValue).ToArray(), source.Value.Dimensions[0], source.Value.Dimensions.Skip(1).ToArray());
+            }
+
+            return new Result<IVariableDataObject>(new UnstructuredVariableDataObject(value.Variable, scaled));
         }
 
         public IDataSinkProvider DataSinkProvider => this;

@@ -1,5 +1,5 @@
 // Stand-in for the ECU behind the ECU port (an XCP on Ethernet slave): it holds the raw values written to its variables
-// and answers reads with them; its clock counts the seconds since it was switched on. One ECU answers at each address and port
+// (one for a scalar, all elements of an array) and answers reads with them; its clock counts the seconds since it was switched on. One ECU answers at each address and port
 // of the network (the ECU port's transport layer settings).
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ namespace XcpEcu.StandIn
 {
     public class Ecu
     {
-        private readonly Dictionary<string, double> memory = new Dictionary<string, double>();
+        private readonly Dictionary<string, double[]> memory = new Dictionary<string, double[]>();
         private readonly Stopwatch clock = Stopwatch.StartNew();
         private static readonly Dictionary<string, Ecu> Network = new Dictionary<string, Ecu>();
 
@@ -32,25 +32,35 @@ namespace XcpEcu.StandIn
 
         public void Disconnect() => this.Connected = false;
 
-        public void Write(string name, double rawValue)
+        /// <summary>Writes the raw value, or the raw values of an array's elements, of the variable.</summary>
+        public void Write(string name, params double[] rawValues)
         {
             lock (this.memory)
             {
-                this.memory[name] = rawValue;
+                this.memory[name] = (double[])rawValues.Clone();
             }
         }
 
-        public double Read(string name)
+        public double Read(string name) => this.Read(name, 1)[0];
+
+        /// <summary>The first <paramref name="count"/> raw values of the variable; 0 where nothing was written.</summary>
+        public double[] Read(string name, int count)
         {
             if (!this.Connected)
             {
                 throw new InvalidOperationException("The ECU is not connected.");
             }
 
+            var values = new double[count];
             lock (this.memory)
             {
-                return this.memory.TryGetValue(name, out var value) ? value : 0;
+                if (this.memory.TryGetValue(name, out var written))
+                {
+                    Array.Copy(written, values, Math.Min(count, written.Length));
+                }
             }
+
+            return values;
         }
     }
 }

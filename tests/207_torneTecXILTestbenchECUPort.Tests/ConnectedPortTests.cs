@@ -40,6 +40,7 @@ public sealed class ConnectedPortTests : IDisposable
     /begin MEASUREMENT speed ""vehicle speed"" SWORD CM_lin 1 0 -100 100 ECU_ADDRESS 0x4000 /end MEASUREMENT
     /begin CHARACTERISTIC gain """" VALUE 0x4010 RL_val 0 CM_lin -10 10 /end CHARACTERISTIC
     /begin CHARACTERISTIC offset """" VALUE 0x4014 RL_val 0 CM_lin -10 10 READ_ONLY /end CHARACTERISTIC
+    /begin CHARACTERISTIC table """" VAL_BLK 0x4020 RL_val 0 CM_lin -10 10 MATRIX_DIM 3 /end CHARACTERISTIC
   /end MODULE
 /end PROJECT
 ";
@@ -72,7 +73,7 @@ public sealed class ConnectedPortTests : IDisposable
         var info = (ECUPortVariableInfo)ecuPort.GetVariableInfo("XCP()://speed");
 
         Assert.Equal(ECUPortMeasurementState.Connected, ecuPort.MeasurementState);
-        Assert.Equal(new[] { "XCP()://speed", "XCP()://gain", "XCP()://offset" }, ((ECUPort)ecuPort).VariableNames);
+        Assert.Equal(new[] { "XCP()://speed", "XCP()://gain", "XCP()://offset", "XCP()://table" }, ((ECUPort)ecuPort).VariableNames);
         Assert.Equal("vehicle speed", info.Description);
         Assert.Equal(DataType.eFLOAT, info.DataType);
         Assert.False(ecuPort.IsWriteable("XCP()://offset"));
@@ -90,6 +91,22 @@ public sealed class ConnectedPortTests : IDisposable
 
         Assert.Equal(3.0, this.Ecu.Read("gain"));   // raw: (2.5 - 1) / 0.5
         Assert.Equal(2.5, Assert.IsType<FloatValue>(ecuPort.Read("XCP()://gain")).Value);
+    }
+
+    [Fact]
+    public void ParameterSetWithAValueBlockWritesItsElementsToTheEcuAndReadsThemBack()
+    {
+        var ecuPort = (ECUPort)this.Connect();
+        var set = Path.Combine(this.folder, "set.cdfx");
+        File.WriteAllText(set, Cdfx("gain", 2.5).Replace("</SW-INSTANCE-TREE>", "<SW-INSTANCE><SHORT-NAME>table</SHORT-NAME><CATEGORY>VAL_BLK</CATEGORY>"
+            + "<SW-VALUE-CONT><SW-ARRAYSIZE><V>3</V></SW-ARRAYSIZE><SW-VALUES-PHYS><V>1.5</V><V>2</V><V>3</V></SW-VALUES-PHYS></SW-VALUE-CONT></SW-INSTANCE></SW-INSTANCE-TREE>"));
+
+        ecuPort.StartOnlineCalibration(LoadingType.WorkPage);
+        ecuPort.DownloadParameterSets(new[] { set });
+
+        Assert.Equal(3.0, this.Ecu.Read("gain"));
+        Assert.Equal(new[] { 1.0, 2, 4 }, this.Ecu.Read("table", 3));   // raw: (phys - 1) / 0.5
+        Assert.Equal(new[] { 1.5, 2, 3 }, Assert.IsType<FloatVectorValue>(ecuPort.Read("XCP()://table")).Value);
     }
 
     [Fact]
