@@ -58,7 +58,7 @@ namespace torneTec.SystemDesk.Model.Domain
     /// are more than that are registered in <see cref="Operations"/> (the navigation the system analysis needs is);
     /// any other throws <see cref="NotSupportedException"/>.
     /// </summary>
-    public sealed class ModelStore
+    public sealed partial class ModelStore
     {
         private readonly ProxyGenerator generator = new ProxyGenerator();
         private readonly List<StoredElementState> elements = new List<StoredElementState>();
@@ -191,6 +191,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 a[0] = mapping;
                 return result;
             });
+            RegisterInstanceRefViews();
         }
 
         /// <summary>
@@ -444,6 +445,12 @@ namespace torneTec.SystemDesk.Model.Domain
                         return Path();
                 }
 
+                var view = state.Store.ViewOf(state, property, type);
+                if (view != null)
+                {
+                    return view;
+                }
+
                 if (!state.Values.TryGetValue(property, out var value))
                 {
                     value = state.Store.DefaultValue(state, property, type);
@@ -476,12 +483,14 @@ namespace torneTec.SystemDesk.Model.Domain
             private readonly Type itemType;
             private readonly IList items;
 
-            public ListInterceptor(ModelStore store, IBaseElement owner, Type itemType)
+            internal IList Items => items;
+
+            public ListInterceptor(ModelStore store, IBaseElement owner, Type itemType, IList items = null)
             {
                 this.store = store;
                 this.owner = owner;
                 this.itemType = itemType;
-                items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                this.items = items ?? (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
             }
 
             public void Intercept(IInvocation invocation)
@@ -562,13 +571,34 @@ namespace torneTec.SystemDesk.Model.Domain
             private readonly ModelStore store;
             private readonly IBaseElement owner;
             private readonly Type valueType;
-            private object value;
+            private readonly Func<object> read;
+            private readonly Action<object> write;
+            private object own;
 
-            public CreateableInterceptor(ModelStore store, IBaseElement owner, Type valueType)
+            /// <summary>A property that keeps its value, or (with <paramref name="read"/> and <paramref name="write"/>) a view of one kept elsewhere.</summary>
+            public CreateableInterceptor(ModelStore store, IBaseElement owner, Type valueType, Func<object> read = null, Action<object> write = null)
             {
                 this.store = store;
                 this.owner = owner;
                 this.valueType = valueType;
+                this.read = read;
+                this.write = write;
+            }
+
+            private object value
+            {
+                get => read != null ? read() : own;
+                set
+                {
+                    if (write != null)
+                    {
+                        write(value);
+                    }
+                    else
+                    {
+                        own = value;
+                    }
+                }
             }
 
             public void Intercept(IInvocation invocation)

@@ -126,14 +126,18 @@ namespace SystemAnalysisTests
             var mapping = model.Store.Create<ISenderReceiverToSignalMapping>("SpeedMapping", model.System.Mappings.First());
             mapping.SystemSignalRef.Set(speed);
             model.Store.CreatedTypes[(typeof(ISenderReceiverToSignalMapping), typeof(IAnyInstanceRef))] = typeof(IVariableDataPrototypeInSystemInstanceRef);
-            var iref = mapping.DataElementIref.SetNew();
-            iref.ContextElementRef.Add(model.System.RootSoftwareCompositions.First());
-            iref.ContextElementRef.Add(model.A);
-            iref.ContextElementRef.Add(model.Out);
-            iref.TargetRef.Set(((ISenderReceiverInterface)model.Out.GetInterface()).DataElements.First());
+            // The data element instance reference written through its typed members; the system analysis reads its generic ones.
+            var iref = (IVariableDataPrototypeInSystemInstanceRef)mapping.DataElementIref.SetNew();
+            var element = ((ISenderReceiverInterface)model.Out.GetInterface()).DataElements.First();
+            iref.ContextCompositionRef.Set(model.System.RootSoftwareCompositions.First());
+            iref.ContextPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.VariableDataPrototypeInSystemInstanceRefSubtypes.IContextPortRef)model.Out);
+            iref.ContextComponentRef.Add(model.A);
+            iref.TargetDataPrototypeRef.Set(element);
 
             var system = new SystemInstance(model.System);
 
+            Assert.Equal(new object[] { model.System.RootSoftwareCompositions.First(), model.A, model.Out }, iref.ContextElementRef.Cast<object>());
+            Assert.Same(element, iref.TargetRef.Value);
             Assert.True(system.IsRequired(speed, model.Ecu));
             Assert.True(system.IsRequired(speed, ecu2));
             Assert.False(system.IsRequired(speed, model.Store.Create<IEcuInstance>("Ecu3", model.System)));
