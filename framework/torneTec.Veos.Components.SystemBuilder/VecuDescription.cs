@@ -1,7 +1,8 @@
 // The description of a V-ECU container that the preload reads into the target software configurations of its build: the
 // FMI model description (2.0 or 3.0 co-simulation, 3.0 scheduled execution), the ECUC values of its Os module, the import
 // parameters, the global elements (system timer, task triggerings, counter samplings, service events) that join them, and
-// the simulation frame settings (the FMU's ports) and the XCP service of its Xcp and Sab modules.
+// the simulation frame settings (the FMU's ports; for a V-ECU implementation container without FMU those its Sfc, Sab and bus
+// driver modules give) and the XCP service of its Xcp and Sab modules.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -23,6 +24,7 @@ using torneTec.Veos.Libraries.TargetSwTypes.Strategy.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP;
 using Os = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
+using Bsw = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
 namespace torneTec.Veos.Components.SystemBuilder
 {
@@ -36,7 +38,9 @@ namespace torneTec.Veos.Components.SystemBuilder
         /// configuration and the import parameters, the ECUC values (.arxml) of its Os module give the module configuration,
         /// both together the global elements; a container without both gives none. An FMI 2.0 or 3.0 co-simulation
         /// description gives the FMU configuration and the import parameters alone (its frame is stepped, no Os joins it;
-        /// its global elements are empty). Each FMU gives the simulation frame settings of its ports.
+        /// its global elements are empty). Each FMU gives the simulation frame settings of its ports. A V-ECU implementation
+        /// container (sources, no FMU) whose ECUC values hold an Sfc or Sab module gives the simulation frame settings of those
+        /// modules, no global elements of its own and the XCP service of its Xcp module.
         /// </summary>
         public static IEnumerable<ITargetSoftwareConfiguration> Read(ZipArchive archive, AdjustableParameters parameters)
         {
@@ -49,22 +53,8 @@ namespace torneTec.Veos.Components.SystemBuilder
                 fmu = FmuConfiguration.Read(XDocument.Load(stream).Root);
                 fmu?.ReadBinaries(archive);
             }
-            Os.IOs os = null;
-            foreach (var entry in archive.Entries.Where(e => e.FullName.EndsWith(".arxml", StringComparison.OrdinalIgnoreCase)))
-            {
-                var document = new XmlDocument();
-                using (var stream = entry.Open())
-                {
-                    document.Load(stream);
-                }
-                // The Os module of the V-ECU: the newest revision of the module interfaces (3.4.0) takes it.
-                var module = AssemblyModuleCatalog.Create().Instantiate<Os.IOs>();
-                if (XmlImport.Import(document, (Module)(object)module))
-                {
-                    os = module;
-                    break;
-                }
-            }
+            // The Os module of the V-ECU: the newest revision of the module interfaces (3.4.0) takes it.
+            var os = Module<Os.IOs>(archive);
             // The Os and the scheduled-execution frame both need the global elements that join the two: a container with
             // only one of them (a plain FMU, an Os alone) is no V-ECU description and gives none.
             if (fmu is Fmi3SeConfiguration scheduled && os != null)
@@ -77,6 +67,16 @@ namespace torneTec.Veos.Components.SystemBuilder
                 {
                     result.Add(xcp);
                 }
+            }
+            else if (fmu == null && SimulationFrameSettings.Of(Module<Bsw.ISfc>(archive), Module<Bsw.ISab>(archive), EcucValues(archive)) is SimulationFrameSettings frame)
+            {
+                result.Add(new GlobalElements());
+                result.Add(frame);
+                if (XcpConfiguration.Read(EcucValues(archive)) is XcpConfiguration xcp)
+                {
+                    result.Add(xcp);
+                }
+                return result;
             }
             else if (fmu == null || fmu is Fmi3SeConfiguration)
             {
@@ -91,6 +91,26 @@ namespace torneTec.Veos.Components.SystemBuilder
             result.Add(import);
             result.Add(SimulationFrameSettings.Of(fmu, import));
             return result;
+        }
+
+        /// <summary>The module of the V-ECU the first .arxml entry that holds it gives; null where none does.</summary>
+        private static T Module<T>(ZipArchive archive)
+            where T : class, IModule
+        {
+            foreach (var entry in archive.Entries.Where(e => e.FullName.EndsWith(".arxml", StringComparison.OrdinalIgnoreCase)))
+            {
+                var document = new XmlDocument();
+                using (var stream = entry.Open())
+                {
+                    document.Load(stream);
+                }
+                var module = AssemblyModuleCatalog.Create().Instantiate<T>();
+                if (XmlImport.Import(document, (Module)(object)module))
+                {
+                    return module;
+                }
+            }
+            return null;
         }
 
         /// <summary>The ECUC values of the container: its .arxml entries.</summary>
@@ -590,7 +610,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         }
 
         /// <summary>The port handle of a variable: its id and whether the frame writes the port (an output).</summary>
-        private sealed class Handle : ICodeObjectHandle
+        internal sealed class Handle : ICodeObjectHandle
         {
             public Handle(uint id, string name, bool write) { HandleId = id; Name = name; SpecialInfo = write; }
 
@@ -635,7 +655,7 @@ namespace torneTec.Veos.Components.SystemBuilder
     /// port handle, named after it and carrying its one signal (type, initial value and handle of the variable). The frame
     /// calls the FMU frame through its C interface (prefix FMI2, the prefix of the FMI frame's functions) each step.
     /// </summary>
-    internal sealed class SimulationFrameSettings : ISimulationFrameSettings, IApplicationFrameConfiguration, IBusConfiguration, IExperimentationConfiguration, IBusInterface
+    internal sealed class SimulationFrameSettings : ISimulationFrameSettings, IApplicationFrameConfiguration, IBusConfiguration, IExperimentationConfiguration
     {
         private readonly List<IPort> incoming = new List<IPort>();
         private readonly List<IPort> outgoing = new List<IPort>();
@@ -660,6 +680,77 @@ namespace torneTec.Veos.Components.SystemBuilder
             return settings;
         }
 
+        /// <summary>
+        /// The VEOS simulation frame of a V-ECU implementation container, from its ECUC modules: a port for each I-PDU of its
+        /// Sfc module (incoming where received, outgoing where sent), named after the I-PDU and carrying the Sfc signals it
+        /// references, in their order (typed by SfcSignalType, UINT8_N a vector of SfcSignalLength bytes; the initial values
+        /// SfcInitValue, comma separated, else zero), with port handles numbered from 1; the functions the frame calls, by name,
+        /// from the Sab module's state management (SabPreStartupFunction once loaded, SabStartupFunction at the start,
+        /// SabShutdownFunction at the stop); the CAN, LIN and Ethernet bus simulation where the V-ECU holds that bus driver
+        /// module (/torneTec_Sim/Can, Lin, Eth) and its Sfc module does not replace that bus. Null without an Sfc or Sab module.
+        /// </summary>
+        public static SimulationFrameSettings Of(Bsw.ISfc sfc, Bsw.ISab sab, IEnumerable<XDocument> ecucValues)
+        {
+            if (sfc == null && sab == null)
+            {
+                return null;
+            }
+            var drivers = ecucValues.SelectMany(d => d.Descendants().Where(e => e.Name.LocalName == "ECUC-MODULE-CONFIGURATION-VALUES"))
+                .Select(m => m.Elements().FirstOrDefault(e => e.Name.LocalName == "DEFINITION-REF")?.Value.Trim()).ToList();
+            var general = sfc?.SfcGeneral;
+            IBusInterface Bus(string driver, bool replaced, BusInterfaceMode mode) =>
+                new BusInterface(drivers.Contains("/torneTec_Sim/" + driver) && !replaced ? mode : BusInterfaceMode.InterfaceDeactivated);
+            var state = sab?.SabStateManagement;
+            var settings = new SimulationFrameSettings
+            {
+                UseCInterfaces = false,
+                CInterfaceMemberPrefix = null,
+                DownloadFunctionName = state?.SabPreStartupFunction.FirstOrDefault(),
+                InitFunctionName = state?.SabStartupFunction,
+                StopFunctionName = state?.SabShutdownFunction,
+                CanBusSimulationSupport = Bus("Can", general?.SfcReplaceCanBus == true, BusInterfaceMode.Enabled),
+                LinBusSimulationSupport = Bus("Lin", general?.SfcReplaceLinBus == true, BusInterfaceMode.Enabled),
+                EthernetBusSimulationSupport = Bus("Eth", general?.SfcReplaceEthernetBus == true, BusInterfaceMode.SimulationApiManaged),
+            };
+            var signals = sfc?.SfcConfig?.SfcSignal.ToDictionary(NameOf) ?? new Dictionary<string, Bsw.ISfcSignal>();
+            uint handle = 0;
+            foreach (var pdu in sfc?.SfcConfig?.SfcIPdu ?? Enumerable.Empty<Bsw.ISfcIPdu>())
+            {
+                bool send = pdu.SfcIPduDirection == Bsw.EnumSfcIPduDirection.SEND;
+                var portSignals = new List<ISignal>();
+                foreach (var reference in pdu.SfcIPduSignalRef)
+                {
+                    var name = reference.Substring(reference.LastIndexOf('/') + 1);
+                    var signal = signals.TryGetValue(name, out var found) ? found
+                        : throw new InvalidDataException($"The I-PDU {NameOf(pdu)} of the Sfc module references the signal {reference}, which the module does not hold.");
+                    portSignals.Add(SignalOf(signal, new FmuConfiguration.Handle(++handle, name, send)));
+                }
+                (send ? settings.outgoing : settings.incoming).Add(new Port(NameOf(pdu), portSignals));
+            }
+            return settings;
+        }
+
+        private static string NameOf(object container) => ((ModuleContainer)container).Name;
+
+        /// <summary>The frame signal of an Sfc signal, of the C# type of its SfcSignalType.</summary>
+        private static ISignal SignalOf(Bsw.ISfcSignal signal, ICodeObjectHandle handle)
+        {
+            Type type;
+            switch (signal.SfcSignalType)
+            {
+                case Bsw.EnumSfcSignalType.BOOLEAN: type = typeof(bool); break;
+                case Bsw.EnumSfcSignalType.SINT8: type = typeof(sbyte); break;
+                case Bsw.EnumSfcSignalType.SINT16: type = typeof(short); break;
+                case Bsw.EnumSfcSignalType.SINT32: type = typeof(int); break;
+                case Bsw.EnumSfcSignalType.SINT64: type = typeof(long); break;
+                case Bsw.EnumSfcSignalType.UINT16: type = typeof(ushort); break;
+                case Bsw.EnumSfcSignalType.UINT32: type = typeof(uint); break;
+                case Bsw.EnumSfcSignalType.UINT64: type = typeof(ulong); break;
+                default: type = typeof(byte); break;
+            }
+            return (ISignal)Activator.CreateInstance(typeof(SfcSignal<>).MakeGenericType(type), signal, handle);
+        }
+
         public IEnumerable<IPort> IncomingPorts => incoming;
 
         public IEnumerable<IPort> OutgoingPorts => outgoing;
@@ -672,17 +763,17 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public ApplicationFrameType ApplicationFrameType => ApplicationFrameType.SynchronousPeriodic;
 
-        public bool UseCInterfaces => true;
+        public bool UseCInterfaces { get; private set; } = true;
 
-        public string CInterfaceMemberPrefix => "FMI2";
+        public string CInterfaceMemberPrefix { get; private set; } = "FMI2";
 
-        public string DownloadFunctionName => null;
+        public string DownloadFunctionName { get; private set; }
 
-        public string InitFunctionName => null;
+        public string InitFunctionName { get; private set; }
 
         public string TriggerFunctionName => null;
 
-        public string StopFunctionName => null;
+        public string StopFunctionName { get; private set; }
 
         public bool IoHandlerFunctionSupported => false;
 
@@ -694,26 +785,20 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public uint NumberOfBusAccessRequests { get; private set; }
 
-        // No bus simulation is connected to the frame: every bus interface is deactivated.
-        public IBusInterface CanBusSimulationSupport => this;
+        // The bus simulations connected to the frame: an FMU's frame connects none.
+        public IBusInterface CanBusSimulationSupport { get; private set; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface LinBusSimulationSupport => this;
+        public IBusInterface LinBusSimulationSupport { get; private set; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface IdealizedBusSimulationSupport => this;
+        public IBusInterface IdealizedBusSimulationSupport { get; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface EthernetBusSimulationSupport => this;
+        public IBusInterface EthernetBusSimulationSupport { get; private set; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface SocketBasedSimulationSupport => this;
+        public IBusInterface SocketBasedSimulationSupport { get; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface PcapBasedSimulationSupport => this;
+        public IBusInterface PcapBasedSimulationSupport { get; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
-        public IBusInterface FlexRayBusSimulationSupport => this;
-
-        public BusInterfaceMode Mode => BusInterfaceMode.InterfaceDeactivated;
-
-        public string SimulatorHandleVariableName => null;
-
-        public string ApiInitializationFunction => null;
+        public IBusInterface FlexRayBusSimulationSupport { get; } = new BusInterface(BusInterfaceMode.InterfaceDeactivated);
 
         public bool SmartServicesAvailable => false;
 
@@ -721,13 +806,30 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public bool ExternalXcpDataAcquisitionAvailable => false;
 
+        private sealed class BusInterface : IBusInterface
+        {
+            public BusInterface(BusInterfaceMode mode) { Mode = mode; }
+
+            public BusInterfaceMode Mode { get; }
+
+            public bool UseCInterfaces => false;
+
+            public string CInterfaceMemberPrefix => null;
+
+            public string SimulatorHandleVariableName => null;
+
+            public string ApiInitializationFunction => null;
+        }
+
         private sealed class Port : IPort
         {
-            public Port(ISignal signal) { Signals = new[] { signal }; }
+            public Port(ISignal signal) : this(signal.Name, new[] { signal }) { ForeignReference = signal.ForeignReference; }
 
-            public string Name => Signals.Single().Name;
+            public Port(string name, IEnumerable<ISignal> signals) { Name = name; ForeignReference = name; Signals = signals.ToList(); }
 
-            public string ForeignReference => Signals.Single().ForeignReference;
+            public string Name { get; }
+
+            public string ForeignReference { get; }
 
             public string UniqueName => Name;
 
@@ -775,6 +877,57 @@ namespace torneTec.Veos.Components.SystemBuilder
             public string ShortElementPath => variable.Name;
 
             public T[] InitialValues => variable.InitialValue.Length > 0 ? variable.InitialValue : new T[1];
+        }
+
+        private sealed class SfcSignal<T> : ISignal<T>
+        {
+            public SfcSignal(Bsw.ISfcSignal signal, ICodeObjectHandle handle)
+            {
+                Name = NameOf(signal);
+                Handle = handle;
+                Unit = signal.SfcUnit;
+                bool vector = signal.SfcSignalType == Bsw.EnumSfcSignalType.UINT8_N;
+                SignalCardinality = vector ? SignalCardinality.Vector : SignalCardinality.Scalar;
+                ArraySize = vector ? (uint)(signal.SfcSignalLength ?? 1) : 1;
+                var values = (signal.SfcInitValue ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => v.Trim())
+                    .Select(v => typeof(T) == typeof(bool) ? (T)(object)(v != "0" && !string.Equals(v, "false", StringComparison.OrdinalIgnoreCase))
+                        : (T)Convert.ChangeType(v, typeof(T), CultureInfo.InvariantCulture));
+                InitialValues = values.Concat(Enumerable.Repeat(default(T), (int)ArraySize)).Take((int)ArraySize).ToArray();
+            }
+
+            public string Name { get; }
+
+            public string ForeignReference => Name;
+
+            public string UniqueName => Name;
+
+            public uint UniqueSignalId => Handle.HandleId;
+
+            public SignalCategory Category => SignalCategory.Default;
+
+            public SignalCardinality SignalCardinality { get; }
+
+            public uint ArraySize { get; }
+
+            public string[] ParentStructureMemberNames => Array.Empty<string>();
+
+            public ICodeObjectHandle Handle { get; }
+
+            public string AssociatedFunctionModuleName => null;
+
+            public double? SamplingInterval => null;
+
+            public PeriodicState PeriodicState => PeriodicState.Undefined;
+
+            public string Unit { get; }
+
+            public string Description => null;
+
+            public string Origin => Name;
+
+            public string ShortElementPath => Name;
+
+            public T[] InitialValues { get; }
         }
     }
 }

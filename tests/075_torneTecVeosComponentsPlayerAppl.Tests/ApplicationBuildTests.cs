@@ -19,6 +19,7 @@ using torneTec.Veos.Libraries.BuilderCore;
 using torneTec.Veos.Libraries.BuilderCore.IO;
 using Xunit;
 using OsModule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Current;
+using Bsw = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
 /// <summary>
 /// The build the player's import runs after the licence check (which refuses here): the system builder the host hands
@@ -326,6 +327,86 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains("2 /* MAX_EVENT_CHANNEL */", ifData);
         Assert.Contains("\"Task10ms\"", ifData);
         Assert.Contains("\"Background\"", ifData);
+    }
+
+    /// <summary>
+    /// The ECUC values of a V-ECU implementation's Sfc and Sab modules as its module configurations hold them (XmlExport): a
+    /// sent I-PDU of a 16-bit signal and a vector of 4 bytes; the start and stop functions of the backplane's state management.
+    /// </summary>
+    private static string FrameModulesArxml()
+    {
+        var catalog = torneTec.Common.ViVaModuleClasses.AssemblyModuleCatalog.Create();
+        var sfc = catalog.Instantiate<Bsw.ISfc>();
+        var pressure = sfc.SfcConfig.SfcSignal.AddNew("Pressure");
+        pressure.SfcSignalType = Bsw.EnumSfcSignalType.UINT16;
+        pressure.SfcInitValue = "7";
+        var flags = sfc.SfcConfig.SfcSignal.AddNew("Flags");
+        flags.SfcSignalType = Bsw.EnumSfcSignalType.UINT8_N;
+        flags.SfcSignalLength = 4;
+        var pdu = sfc.SfcConfig.SfcIPdu.AddNew("BrakePdu");
+        pdu.SfcIPduDirection = Bsw.EnumSfcIPduDirection.SEND;
+        pdu.SfcIPduBusSource = Bsw.EnumSfcIPduBusSource.CAN;
+        pdu.SfcIPduSignalRef.Add(pressure.ToString());
+        pdu.SfcIPduSignalRef.Add(flags.ToString());
+        var sab = catalog.Instantiate<Bsw.ISab>();
+        sab.SabStateManagement.SabStartupFunction = "EcuM_Init";
+        sab.SabStateManagement.SabShutdownFunction = "EcuM_Shutdown";
+        System.Xml.XmlDocument document = null;
+        torneTec.CmnEcuConfigBaseServices.XmlExport.Export(new[] { (torneTec.CmnEcuConfigBaseServices.Module)(object)sfc, (torneTec.CmnEcuConfigBaseServices.Module)(object)sab }, ref document, Guid.NewGuid());
+        return document.OuterXml;
+    }
+
+    private const string CanDriverArxml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
+        + "<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>Can</SHORT-NAME>"
+        + "<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Can</DEFINITION-REF></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
+
+    /// <summary>The VEOS x64 platform the frame code is generated for.</summary>
+    private sealed class FramePlatform : torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.IMicroControllerPlatform
+    {
+        public bool IsMicroControllerSpecific => true;
+        public string TargetPlatformName => "VEOS x64";
+        public string MicroControllerName => "x64";
+        public string CompilerName => "gcc";
+        public string TargetBoardName => "VEOS";
+        public torneTec.Veos.Libraries.BuilderTypes.SimulationTargets.ISimulationTargetPlatform DesiredTargetPlatform => null;
+        public torneTec.Veos.Libraries.BuilderTypes.IO.IFileDescriptor[] BasicSoftwareInstallationExtension => new torneTec.Veos.Libraries.BuilderTypes.IO.IFileDescriptor[0];
+        public torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.InstructionSetLength InstructionSetLength => torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.InstructionSetLength.InstructionSet64Bit;
+    }
+
+    // A V-ECU implementation container (sources and module configurations, no FMU; laid out as the V-ECU manager's container
+    // export writes a package): its Sfc, Sab and CAN driver modules give the frame generator the ports, functions and bus.
+    [Fact]
+    public void ImplementationContainerGivesTheFrameGeneratorThePortsFunctionsAndBusOfItsModules()
+    {
+        var path = Path.Combine(root, "Brake.vecu");
+        using (var archive = ZipFile.Open(path, ZipArchiveMode.Create))
+        {
+            foreach (var (name, text) in new[] { ("Brake.App/app.c", "void EcuM_Init(void) {}\n"), ("Brake.Bsw/Frame.arxml", FrameModulesArxml()), ("Brake.Bsw/Can.arxml", CanDriverArxml) })
+            {
+                using var writer = new StreamWriter(archive.CreateEntry(name).Open());
+                writer.Write(text);
+            }
+        }
+        var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path));
+        Assert.Equal(torneTec.Veos.Libraries.BuilderTypes.Import.ContainerContentType.SourceContainer, vecu.ContainerInfo.ContainerContent);
+        var configuration = new torneTec.Veos.Libraries.CodeGenerationBase.CodeGeneratorConfiguration();
+        configuration.AddTargetSoftwareConfigurations(vecu.ContainerInfo.TargetSoftwareConfigurations);
+        var frame = torneTec.Veos.Libraries.CodeGenerationBase.MetaData.CodeGeneratorLoader
+            .CreateGenerators(typeof(torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator).Assembly, configuration).Single();
+        frame.CreateModuleView();
+        var directory = Directory.CreateDirectory(Path.Combine(root, "frame")).FullName;
+
+        frame.StartCodeGeneration(new FramePlatform(), directory);
+
+        var header = File.ReadAllText(Path.Combine(directory, "VEOS_Cfg.h"));
+        var data = File.ReadAllText(Path.Combine(directory, "VEOS_Data.h"));
+        Assert.Contains("#define VEOS_APPFRAME_INITFUNCTION EcuM_Init", header);
+        Assert.Contains("#define VEOS_APPFRAME_STOPFUNCTION EcuM_Shutdown", header);
+        Assert.Matches(@"#define VEOS_BUSAPI_SIMULATION_CFG_VALUE\s+VEOS_ON", header);
+        Assert.Matches(@"#define VEOS_PORTAPI_NUMBEROFOUTGOINGUINT16SCALARSIGNALS_CFG_VALUE\s+1", header);
+        Assert.Matches(@"#define VEOS_PORTAPI_NUMBEROFOUTGOINGUINT8VECTORSIGNALS_CFG_VALUE\s+1", header);
+        Assert.Contains("Pressure", data);
+        Assert.Contains("Flags", data);
     }
 
     /// <summary>The frame generator writes the V-ECU's XCP backend into the topology of the build, which gives the built process its XCP service.</summary>

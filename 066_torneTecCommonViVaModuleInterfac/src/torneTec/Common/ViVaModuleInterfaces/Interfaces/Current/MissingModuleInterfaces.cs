@@ -77,4 +77,15 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     public interface IOs : IOs_OsAlarm, IOs_OsAppMode, IOs_OsApplication, IOs_OsCounter, IOs_OsEvent, IOs_OsIoc, IOs_OsOS, IOs_OsPeripheralArea, IOs_OsResource, IOs_OsScheduleTable, IOs_OsSpinlock, IOs_OsTask
     {
     }
+
+    // The simulator backplane and signal frame communication modules of a V-ECU, which the system builder reads the frame from.
+    [DefinitionRef("/torneTec_Sim/Sab")]
+    public interface ISab : ISab_SabContainerContents, ISab_SabDataTypeConfiguration, ISab_SabMemorySegmentConfiguration, ISab_SabStateManagement
+    {
+    }
+
+    [DefinitionRef("/torneTec_Sim/Sfc")]
+    public interface ISfc : ISfc_SfcConfig, ISfc_SfcGeneral, ISfc_SfcSelection
+    {
+    }
 }
