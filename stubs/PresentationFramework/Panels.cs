@@ -77,6 +77,9 @@ namespace System.Windows.Controls
 
     public class Border : Decorator
     {
+        public Thickness BorderThickness { get; set; }
+
+        public Thickness Padding { get; set; }
     }
 
     public class TextBlock : FrameworkElement
@@ -89,6 +92,8 @@ namespace System.Windows.Controls
             get => (string)GetValue(TextProperty);
             set => SetValue(TextProperty, value);
         }
+
+        public TextWrapping TextWrapping { get; set; }
     }
 }
 
