@@ -16,7 +16,7 @@ namespace torneTec.Common.PlatformManagementComponent
 {
     /// <summary>
     /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
-    /// platform object manager on it and its seekers with the host (the frame's user settings as the product settings, also the
+    /// platform object manager on it and its seekers with the host, and activates them (the frame's user settings as the product settings, also the
     /// feature "ProductSettingsProvider" of the automation), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
     /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
@@ -59,6 +59,7 @@ namespace torneTec.Common.PlatformManagementComponent
             this.Host.PlatformObjectManager = this.manager;
             this.manager.Create(this.messages, this.reader, this.Host, this.Host);
             this.manager.CreateSeekers();
+            this.manager.ActivateSeekers(true);
             this.Platforms = new ExperimentPlatforms(this.manager, (ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.DeviceCoordinator))) as torneTec.VOCoordinator.DeviceCoordinator);
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;

@@ -35,7 +35,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             StandInClibDriver.Installed = new StandInClibDriver();
         }
 
-        private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Cast<PlatformSeeker>()
+        private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>()
             .Single(x => x.ProvidedPlatformType == PlatformType.PlatformDS2655);
 
         private static StreamSection Experiment(string netClient) => new StreamSection("Experiment", new StreamSection("DeviceConfiguration",

@@ -33,15 +33,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             DeviceListProvider.Shared.Connect(this.rack);
         }
 
-        // The product activates the seekers once the manager is created; the frame's shutdown ends it with Destroy (smart
-        // synchronizer disposed, platforms and seekers removed).
-        private void Activate() => this.manager.ActivateSeekers(true);
-
-        private PlatformSeeker Seeker => (PlatformSeeker)this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).SingleOrDefault();
+        private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().SingleOrDefault();
 
         private System.Collections.Generic.List<IPlatformObject> ScanBoth()
         {
-            this.Activate();
             return this.Seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { IPAddress = "192.168.140.13" }, new PlatformRegisterInfo { AliasName = "Rack" } }).ToList();
         }
 
@@ -112,7 +107,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Automation_registers_a_platform_by_its_registration_info()
         {
-            this.Activate();
             var automation = this.automation;
             var info = (IPlatformRegisterInfo)automation.CreatePlatformRegistrationInfo(PlatformType.PlatformDS2655);
             info.IPAddress = "192.168.140.13";
@@ -139,8 +133,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             {
                 Assert.True(automation.SeekPlatformsOnStartup);
 
+                this.manager.ActivateSeekers(false);
                 automation.SeekPlatformsOnStartup = false;
-                this.Activate();
+                this.manager.ActivateSeekers(true);
 
                 Assert.False(automation.SeekPlatformsOnStartup);
                 Assert.True(this.Seeker.PoActive);
@@ -157,7 +152,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void The_smart_synchronizer_keeps_an_entity_per_platform_handle()
         {
-            this.Activate();
             var synchronizer = torneTec.PlatformManagement.PlatformObjects.Utils.SmartSynchronizer.Instance;
             var handle = new PlatformHandle();
 
@@ -178,7 +172,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void A_found_platform_added_with_its_inventory_gets_its_processing_unit_and_board()
         {
-            this.Activate();
             var inventory = new System.Xml.XmlDocument();
             inventory.LoadXml("<ROOT><CN INDEX='815'><NAME><VALUE>Bench</VALUE></NAME><PRODUCT><BOARD_TYPE><VALUE>DS1007</VALUE></BOARD_TYPE>" +
                 "<SERIAL_NUMBER><VALUE>815</VALUE></SERIAL_NUMBER></PRODUCT><NETWORK><ION INDEX='5'><SLOT><VALUE>5</VALUE></SLOT><PRODUCT>" +
@@ -212,10 +205,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
 
         // The recent platform configuration (the automation's view of the recent hardware, as former sessions left it): its
-        // entries by name or position; a removed one is no longer listed.
+        // entries by name or position; a removed one is no longer listed (written with the seekers deactivated, as by a former session).
         [Fact]
         public void Recent_configurations_list_the_recent_hardware_and_drop_a_removed_entry()
         {
+            this.manager.ActivateSeekers(false);
             this.manager.PlatformRegisterInfoServer.RecentHardware.AddItems(new IPlatformRegisterInfo[]
             {
                 new PlatformRegisterInfo { Name = "TestBench", PlatformType = PlatformType.PlatformDS2655.ToString(), IPAddress = "192.168.140.14", Active = true },
@@ -241,7 +235,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         [Fact]
         public void Activated_seekers_create_the_platforms_of_a_scan_and_Destroy_removes_them()
         {
-            this.Activate();
 
             PlatformSeeker seeker = this.Seeker;
             Assert.True(seeker.PoActive);

@@ -72,9 +72,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             (seeker ? "<Seeker><ClassName>" + typeof(PlatformSeeker).AssemblyQualifiedName + "</ClassName></Seeker>" : string.Empty) +
             "</Platform></CreationInfos></" + element + ">";
 
-        // The seekers made, not activated: no start-up seeking registers the boards on its own.
+        // The program's start-up seeking switched off (its settings): no seeker registers the boards on its own.
         public MultiprocessorTests()
-            : base(Global, Local)
+            : base(Global, Local, "[GeneralSettings]\nInitialSearch=0\n")
         {
         }
 
@@ -88,7 +88,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
 
         private PlatformSeeker Seeker(PlatformType type) =>
-            this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Cast<PlatformSeeker>().Single(x => x.ProvidedPlatformType == type);
+            this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single(x => x.ProvidedPlatformType == type);
 
         public override void Dispose()
         {

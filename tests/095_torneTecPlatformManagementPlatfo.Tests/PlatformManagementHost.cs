@@ -30,10 +30,18 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         private readonly PlatformManagementComponent component = new PlatformManagementComponent();
         private readonly FrameComponentHost frame;
 
-        /// <summary>Starts platform management on the shipped configuration with the given platforms (global and local entries) added.</summary>
-        public ProgramPlatformManagement(string platforms = "", string supported = "")
+        /// <summary>
+        /// Starts platform management on the shipped configuration with the given platforms (global and local entries) added,
+        /// and the program's settings (its INI file) where given.
+        /// </summary>
+        public ProgramPlatformManagement(string platforms = "", string supported = "", string settings = null)
         {
             Directory.CreateDirectory(this.folder);
+            if (settings != null)
+            {
+                File.WriteAllText(Path.Combine(this.folder, "ControlDesk.ini"), settings);
+            }
+
             this.Install("PlatformManagement.Global.xml", platforms);
             this.Install("PlatformManagement.Local.xml", supported);
             PlatformManagementHost.ConfigurationDirectory = this.folder;
@@ -129,11 +137,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     {
         private readonly ProgramPlatformManagement program;
 
-        protected ProductManagerTests(string platforms, string supported)
+        protected ProductManagerTests(string platforms, string supported, string settings = null)
         {
             DeviceListProvider.Shared.Clear();
             this.Prepare();
-            this.program = new ProgramPlatformManagement(platforms, supported);
+            this.program = new ProgramPlatformManagement(platforms, supported, settings);
         }
 
         internal PlatformManagementHost host => this.program.Host;

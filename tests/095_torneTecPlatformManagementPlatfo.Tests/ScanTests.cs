@@ -52,7 +52,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             using (var program = new ProgramPlatformManagement(Global, Local))
             {
                 var manager = program.Manager;
-                var seeker = Assert.IsType<PlatformSeeker>(Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true)));
+                var seeker = Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>());
                 Assert.Equal("CoreAdapter", seeker.Configuration);
                 // The seeker is activated by itself here (ManagerTests activate it through the manager's ActivateSeekers).
                 seeker.PoActive = true;
@@ -90,7 +90,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             using (var program = new ProgramPlatformManagement(Global, Local))
             {
                 var manager = program.Manager;
-                var seeker = (PlatformSeeker)manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Single();
+                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single();
                 seeker.PoActive = true;
 
                 var created = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { BoardName = "DS1007" } }).ToList();
@@ -108,11 +108,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             using (var program = new ProgramPlatformManagement(Global, Local))
             {
                 var manager = program.Manager;
+                // The recent hardware as a former session left it: written while the seekers are not active.
+                manager.ActivateSeekers(false);
                 manager.PlatformRegisterInfoServer.RecentHardware.AddItems(new IPlatformRegisterInfo[]
                 {
                     new PlatformRegisterInfo { Name = "TestBench", PlatformType = PlatformType.PlatformDS2655.ToString(), IPAddress = "192.168.140.14", Active = true },
                 });
-                var seeker = (PlatformSeeker)manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Single();
+                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single();
                 // No start-up seeking (a setting of all seekers, put back after the test): only the refresh seeks.
                 bool startupSeeking = seeker.EnableStartupSeeking;
                 seeker.EnableStartupSeeking = false;

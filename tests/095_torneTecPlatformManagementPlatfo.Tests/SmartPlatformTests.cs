@@ -47,7 +47,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             : base(Global, Local)
         {
             Directory.CreateDirectory(this.folder);
-            this.manager.ActivateSeekers(true);
         }
 
         public override void Dispose()

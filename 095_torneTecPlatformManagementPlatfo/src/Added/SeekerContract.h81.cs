@@ -146,8 +146,17 @@ namespace torneTec.PlatformManagement.PlatformObjects
         public void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) => this.InsertPlatforms(false);
     }
 
-    public partial class PlatformSeekerCoreAdapter
+    // The core adapter is taken as IPlatformSeekerInternal too: no platform variants of its own, a platform activated by
+    // registering it, a register info of its platform type valid.
+    public partial class PlatformSeekerCoreAdapter : IPlatformSeekerInternal
     {
+        IDictionary<string, IDictionary<string, object>> IPlatformSeekerInternal.SupportedPlatformVariants { get; } = new Dictionary<string, IDictionary<string, object>>();
+
+        IPlatformObject IPlatformSeekerInternal.ActivatePlatform(IPlatformRegisterInfo registerInfo) => this.RegisterPlatforms(new[] { registerInfo })?.FirstOrDefault();
+
+        bool IPlatformSeekerInternal.IsRegisterInfoValid(IPlatformRegisterInfo registerInfo) =>
+            registerInfo != null && registerInfo.PlatformType == this.m_PlatformType.ToString();
+
         string IPlatformSeeker.Caption => ((IPlatformSeeker)this).ProvidedPlatformType.ToString();
 
         // A seeker of the older form registers through SeekPlatformsBy*: it was given no register info.
