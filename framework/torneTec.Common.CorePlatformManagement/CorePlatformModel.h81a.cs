@@ -23,6 +23,10 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         private readonly Dictionary<string, LinkRelationAccessor> relations = new Dictionary<string, LinkRelationAccessor>();
         private readonly HashSet<string> generators = new HashSet<string>();
 
+        /// <summary>223's generator of inventory-based elements (the reader's assembly is above this one: found by name).</summary>
+        private const string InventoryBasedGeneratorType =
+            "torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedGenerators.InventoryBasedGenerator, torneTec.Common.CorePlatformManagement.InventoryReader";
+
         /// <summary>An element of the model; its roles are the generator name it was made by and those added later.</summary>
         public class Element : IObjectBase
         {
@@ -105,7 +109,11 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         /// <summary>Every relation name: the model makes a relation of any name it is asked for.</summary>
         public override bool IsRelationAccessorName(string name) => !string.IsNullOrEmpty(name);
 
-        /// <summary>The generator of a role: each element it makes is of that role, linked and valued by its arguments.</summary>
+        /// <summary>
+        /// The generator of a role: each element it makes is of that role, linked and valued by its arguments. A board's DS
+        /// number (DSxxxx) names 223's inventory-based generator of that role: it links the elements of the role that match
+        /// its arguments and makes new ones only where the boards' inventory files lie (the product's "IBinFilePath").
+        /// </summary>
         public override IGenerator<T> GetGenerator1<T>(string name, IList args)
         {
             if (!typeof(T).IsAssignableFrom(typeof(Element)))
@@ -116,6 +124,16 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             lock (this.syncRoot)
             {
                 this.generators.Add(name);
+            }
+
+            Type inventoryBased = typeof(T) == typeof(IObjectBase) && System.Text.RegularExpressions.Regex.IsMatch(name ?? string.Empty, "^(DS[0-9]{4})$")
+                ? Type.GetType(InventoryBasedGeneratorType, false) : null;
+            if (inventoryBased != null)
+            {
+                Func<IObjectBase, bool> isOfRole = o => (o as Element)?.IsOfRole(name) == true;
+                Func<IEnumerable<Pair<IRelationAccessor, IEnumerable<IObjectBase>>>, IEnumerable<Pair<IDataAccessor<object>, object>>, Func<IObjectBase>> make =
+                    (relations, values) => () => new Element(name);
+                return (IGenerator<T>)Activator.CreateInstance(inventoryBased, isOfRole, make);
             }
 
             return new FunctorGenerator<T>(a => (T)(object)Apply(new Element(name), a));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedGenerators;
+using torneTec.Common.CorePlatformManagement.Operations;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.FundamentalTypes;
 using TorneTec.Evdevik.Data;
@@ -22,6 +23,31 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
             new[] { new Pair<IRelationAccessor, IEnumerable<IObjectBase>>(access.DataAspect.GetRelationAccessor("ToAttachedPorts"), new[] { unit }) },
             new[] { new Pair<IDataAccessor<object>, object>(access.DataAspect.GetDataAccessor<object>("Name"), "Board") },
         };
+
+        // The program's core platform model gives the readers (their accessor handler, Common.cs, asks the data aspect so) the
+        // inventory-based generator where the name is a board's DS number, the plain generator of a role otherwise.
+        [Fact]
+        public void CoreModel_GivesTheReadersTheInventoryBasedGeneratorOfADsNumber()
+        {
+            var access = AccessPlatformSynchronisation.CreateAccessInstance();
+            var unit = new CorePlatformModel.Element("IOUnit", "Unit");
+            var previousIBinFilePath = ProductEnvironment.GetGenericInformation("IBinFilePath");
+            ProductEnvironment.Setter.SetGenericInformation("IBinFilePath", Path.GetTempPath());
+            try
+            {
+                var generator = Assert.IsType<InventoryBasedGenerator>(access.DataAspect.GetGenerator<IObjectBase>("DS2601"));
+                var board = Assert.Single(generator.GenerateMultiple1(1, Arguments(access, unit)));
+
+                Assert.True(((CorePlatformModel.Element)board).IsOfRole("DS2601"));
+                Assert.Equal("Board", access.DataAspect.GetDataAccessor<object>("Name").GetValue(board));
+                Assert.Equal(new[] { board }, access.DataAspect.GetRelationAccessor("ToAttachedPorts").Children(unit));
+                Assert.IsNotType<InventoryBasedGenerator>(access.DataAspect.GetGenerator<IObjectBase>("IOUnit"));
+            }
+            finally
+            {
+                ProductEnvironment.Setter.SetGenericInformation("IBinFilePath", previousIBinFilePath);
+            }
+        }
 
         [Fact]
         public void InventoryBasedGenerator_MakesNothingWithoutAnInventoryFileLocation()
