@@ -9,6 +9,7 @@ using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Management;
 using torneTec.Common.Foundation.BasicDataStructures.Misc;
 using TorneTec.Evdevik.Data.Helpers.Misc;
+using TorneTec.Evdevik.DataModelHost;
 using Xunit;
 using ArtifactOperations = torneTec.CommonOperationsImplementations.ExternalArtifacts.Operations;
 
@@ -21,25 +22,6 @@ namespace torneTec.CommonOperationsImplementations.Tests
         public string Kind { get; }
         public string GetDispatchId() { return Kind; }
         public override string ToString() { return Name; }
-    }
-
-    /// <summary>Test data: the base directory and the associated resources of an access.</summary>
-    internal sealed class TestMetaInfo : MetaInfoAspect
-    {
-        private readonly Dictionary<object, Dictionary<string, string>> resources = new Dictionary<object, Dictionary<string, string>>();
-        public override string Name { get; set; }
-        public override string BaseDirectory { get; set; }
-        public override bool OmitTransactionChecks { get; set; }
-        public override UndoRedoSerializationSettings UndoRedoSerialization { get; set; }
-        public override Access GetRelatedAccess1(string name, IList args) => null;
-        public override IEnumerable<object> AssociatedResources => resources.Keys;
-        public override object AddAssociatedResource() { var r = new object(); resources[r] = new Dictionary<string, string>(); return r; }
-        public override void RemoveAssociatedResource(object aR) => resources.Remove(aR);
-        public override void AttachAssociatedResourceData(object aR, string key, string v) => resources[aR][key] = v;
-        public override void RemoveAssociatedResourceData(object aR, string key) => resources[aR].Remove(key);
-        public override IEnumerable<string> GetAttachedAssociatedResourceDataKeys(object aR) => resources[aR].Keys;
-        public override string GetAttachedAssociatedResourceData(object aR, string key) => resources[aR].TryGetValue(key, out var v) ? v : null;
-        public override event VoidFunctor<Access, EventArgs> Changed { add { } remove { } }
     }
 
     /// <summary>Test data: property values, relations and generators held in dictionaries, served by name.</summary>
@@ -154,7 +136,7 @@ namespace torneTec.CommonOperationsImplementations.Tests
         public void HasReferencedArtifactChanged_ComparesTheFileWithTheLocalCopyThatTheOperationsMade()
         {
             var access = TestModel.NewAccess(out var model);
-            access.MetaInfoAspect = new TestMetaInfo { BaseDirectory = Path.Combine(folder, "project") };
+            access.MetaInfoAspect = new ProjectInfo { BaseDirectory = Path.Combine(folder, "project") };
             model.Generators["ExternalArtifactCopy"] = args => new Entity("copy");
             var artifact = new Entity("artifact");
             Assert.Equal(Bool3.Unknown, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
@@ -165,32 +147,23 @@ namespace torneTec.CommonOperationsImplementations.Tests
             Assert.Equal(Bool3.True, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
         }
 
+        // The host's data model (stubs/DataModelHost) registers this assembly's declared providers: the external-artifact
+        // operations run on its access, the local copy made by its generator, groups and default relations served.
         [Fact]
-        public void ExternalArtifactsGroupsAndDefaultRelations_ServeAModelThatRegistersTheDeclaredProviders()
+        public void ExternalArtifactsGroupsAndDefaultRelations_ServeTheHostsModelWithTheDeclaredProviders()
         {
-            var kernel = TestModel.NewAccess(out var store);
-            kernel.MetaInfoAspect = new TestMetaInfo { BaseDirectory = Path.Combine(folder, "project") };
-            store.Generators["ExternalArtifactCopy"] = args => new Entity("copy", "ExternalArtifactCopy");
-            var kinds = new[] { "ExternalArtifact", "ExternalArtifactCopy", "Computed_Group" };
-            var access = new Access { MetaInfoAspect = kernel.MetaInfoAspect };
-            var coordinator = new IndexBasedAccessorCoordinator(access, o => Array.IndexOf(kinds, ((IDispatchable)o).GetDispatchId()), kernel);
-            access.DataAspect = new TorneTec.Evdevik.Data.Helpers.Aspect.SimpleDataAspect(coordinator, null);
-            coordinator.RegisterDeclaredProviders(typeof(ArtifactOperations).Assembly, kernel, access, new Dictionary<string, Pair<int, string>>
-            {
-                { "BasicExternalArtifact", FTuple.Get(0, kinds[0]) },
-                { "ExternalArtifactCopy", FTuple.Get(1, kinds[1]) },
-                { "Computed_GroupImpl", FTuple.Get(2, kinds[2]) },
-            });
+            var host = new DataModelHost(Path.Combine(folder, "project"), new string[0], new string[0], new string[0]);
+            var access = host.Access;
 
-            var artifact = new Entity("artifact", "ExternalArtifact");
+            var artifact = new ModelEntity("ExternalArtifact");
             Assert.Equal(Bool3.False, InitWithLocalCopy(access, artifact, "model.slx"));
-            var copy = (IObjectBase)store.Relations["ExternalArtifactToLocalCopies"].Children(artifact).Single();
-            Assert.Equal("ExternalArtifactCopy", ((Entity)copy).Kind);
-            Assert.Equal("model.slx", store.Values["Name"][artifact]);
+            var copy = host.Store.GetRelationAccessor1("ExternalArtifactToLocalCopies", null).Children(artifact).Single();
+            Assert.Equal("ExternalArtifactCopy", ((ModelEntity)copy).Kind);
+            Assert.Equal("model.slx", host.Store.GetDataAccessor1<object>("Name", null).GetValue(artifact));
 
             var group = new Group<string>(null, null, new IObjectBase[0], "Inputs", "id", new[] { "Port" });
             Assert.Equal("Inputs", access.DataAspect.GetDataAccessor<object>("Name").GetValue(group));
-            store.GetRelationAccessor1("ReferencedElements", null).Add(new IObjectBase[] { copy }, artifact, null);
+            host.Store.GetRelationAccessor1("ReferencedElements", null).Add(new IObjectBase[] { copy }, artifact, null);
             Assert.Equal(new[] { copy }, access.DataAspect.GetRelationAccessor("ToReferencedElementsInternalDefault2", "Any").Children(artifact));
         }
 
