@@ -51,7 +51,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
     }
 
-    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal
+    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal, IBnContainerObject
     {
         /// <summary>The user data of a base configuration is kept beside its description file under this extension.</summary>
         public const string UserDataExtension = ".bnuserdata";
@@ -67,6 +67,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public string Name => BaseConfiguration == null ? PlatformName : Path.GetFileNameWithoutExtension(BaseConfiguration.SourcePath);
 
         public object Parent => null;
+
+        /// <summary>The controllers of the loaded base configuration, where the decoders look for a controller's matrix.</summary>
+        public IEnumerable<IBnObject> Children => BaseConfiguration?.Controllers ?? new BusController[0];
 
         public BnSystemType SystemType { get; set; }
 
@@ -314,6 +317,14 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             BaseConfiguration.Controllers = model.GetClusters().Select((cluster, index) => new BusController(this, cluster.ShortName, index + 1,
                 cluster.BusProtocol == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : cluster.BusProtocol == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
                 : cluster.BusProtocol == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can)).ToList();
+            foreach (BusController controller in BaseConfiguration.Controllers)
+            {
+                foreach (CommunicationMatrix matrix in controller.CommunicationMatrices.OfType<CommunicationMatrix>())
+                {
+                    matrix.Parent = controller;
+                }
+            }
+
             BusConfigurationEvents?.ModifiedStateChanged();
             return true;
         }

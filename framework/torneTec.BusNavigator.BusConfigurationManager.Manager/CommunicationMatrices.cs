@@ -37,7 +37,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     }
 
     /// <summary>A bus of the description: its settings, its nodes (ECUs) with the frames they send or receive.</summary>
-    public sealed class CommunicationMatrix : IBmCommunicationMatrix, ICommunicationMatrixSettings, Data.Model.Configuration.Interfaces.ICommunicationMatrixInternal
+    public sealed class CommunicationMatrix : IBmCommunicationMatrix, ICommunicationMatrixSettings, Data.Model.Configuration.Interfaces.ICommunicationMatrixInternal,
+        Data.Model.Base.Interfaces.IBnChildObject
     {
         internal CommunicationMatrix(Bus.IModel model, Bus.ICluster cluster, int databaseId)
         {
@@ -97,6 +98,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 .Concat((triggering.InPorts ?? new List<Bus.IInPort>()).Select(p => p.ECUConnector)).Where(c => c != null);
 
         public string Name { get; }
+
+        /// <summary>The controller of the matrix's bus, once the configuration has made it.</summary>
+        public object Parent { get; internal set; }
 
         public int DatabaseID { get; }
 
@@ -190,7 +194,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     }
 
     /// <summary>A signal PDU of a frame as the bus manager keeps it; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
-    public sealed class Message : IBmMessage, IMessageDetails
+    public sealed class Message : IBmMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
     {
         internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol)
         {
@@ -208,7 +212,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 : group.Sdus.OfType<Bus.IStandardIPDU>().SelectMany(sdu => sdu.SignalInstances ?? new List<Bus.ISignalInstance>());
             PhysicalSignals = (signals ?? new List<Bus.ISignalInstance>())
                 .Where(s => s.Signal is Bus.IISignal)
-                .Select(s => (IPhysicalSignal)new PhysicalSignal(s)).ToList();
+                .Select(s => (IPhysicalSignal)new PhysicalSignal(s, this)).ToList();
             if (group != null && protocol == ProtocolType.Can)
             {
                 ProtocolType = ProtocolType.CanJ1939;
@@ -256,10 +260,11 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     }
 
     /// <summary>A signal of a PDU: its place (start bit, length, byte order), coded type and linear scaling with unit.</summary>
-    public sealed class PhysicalSignal : IPhysicalSignal, ISignalDecodingInfo, ILinearScalingInfo
+    public sealed class PhysicalSignal : IBmPhysicalSignal, ISignalDecodingInfo, ILinearScalingInfo, Data.Model.Base.Interfaces.IBnChildObject
     {
-        internal PhysicalSignal(Bus.ISignalInstance instance)
+        internal PhysicalSignal(Bus.ISignalInstance instance, Message message)
         {
+            Parent = message;
             var signal = (Bus.IISignal)instance.Signal;
             Name = signal.ShortName;
             SignalStartBit = instance.Layout.StartBitPosition;
@@ -275,6 +280,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         }
 
         public string Name { get; }
+
+        /// <summary>The message (PDU) of the signal.</summary>
+        public object Parent { get; }
 
         public ISignalDecodingInfo DecodingInfo => this;
 

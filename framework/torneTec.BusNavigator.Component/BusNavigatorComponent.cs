@@ -2,7 +2,8 @@
 // its host (Init with the options pages' updaters, InitializationCompleted, Parent, DeInit), which makes the BusNavigator's
 // services and registers them in the BusNavigator's service locator, and offers itself as IBusNavigatorComponent where the
 // automation core (087) looks. For each platform of the experiment that the BusNavigator supports it makes the platform's bus
-// manager (180's UltimateBusManagerWrapper, connected: its bus configuration joins the adapter's root) while the platform is there.
+// manager (180's UltimateBusManagerWrapper, connected: its bus configuration joins the adapter's root, loaded from the bus
+// description that the platform names, with the user objects saved beside it) while the platform is there.
 // It adds the BusNavigator instrument's library to the layouter's instrument libraries (which the layouter's part of the start
 // registers in the application's service provider before the frame loads its components), where the layout generator (122) looks.
 using System;
@@ -82,9 +83,15 @@ namespace torneTec.BusNavigator.Component
         {
             if (PlatformManagementHelper.IsBusNavigatorCompatibleDevice(platform) && !busManagers.ContainsKey(platform.PoExperimentName))
             {
-                var busManager = new UltimateBusManagerWrapper(new ExperimentBusPlatform(platform));
+                var busPlatform = new ExperimentBusPlatform(platform);
+                var busManager = new UltimateBusManagerWrapper(busPlatform);
                 busManager.Connect();
                 busManagers[platform.PoExperimentName] = busManager;
+                // the bus configuration from the platform's description, with the user objects saved beside it
+                if (!string.IsNullOrEmpty(busPlatform.DescriptionFile))
+                {
+                    busManager.LoadGenericConfiguration(busPlatform.SystemType, busPlatform.DescriptionFile);
+                }
             }
         }
 

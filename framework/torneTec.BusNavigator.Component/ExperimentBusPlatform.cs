@@ -3,6 +3,7 @@
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Helper;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Interfaces;
 using torneTec.BusNavigator.Business.Enums;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 
 namespace torneTec.BusNavigator.Component
@@ -13,7 +14,13 @@ namespace torneTec.BusNavigator.Component
         public ExperimentBusPlatform(IPlatformObject platformObject)
         {
             Name = platformObject.PoExperimentName;
+            object description = null;
+            (platformObject.PoInternalInterfaces as IDeviceProperties)?.GetProperty("DescriptionFile", out description);
+            DescriptionFile = description as string;
         }
+
+        /// <summary>The bus description the platform names (its device property DescriptionFile), null where it names none.</summary>
+        public string DescriptionFile { get; }
 
         public string Name { get; }
 

@@ -20,6 +20,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.VEOS, PfmPlatformType.VeosProcessing),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.XIL, PfmPlatformType.XilApi),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.XIL, PfmPlatformType.pfmXILAPIPlatform),
+            new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.DBC, PfmPlatformType.DBC),
+            new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.LIN, PfmPlatformType.LIN),
+            new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.ETHERNET, PfmPlatformType.ETHERNET),
         };
 
         public static PfmPlatformType ToPfmPlatformType(PlatformType platformType)

@@ -7,10 +7,10 @@ namespace torneTec.PlatformManagement.Automation
     public enum PlatformType
     {
         // Issue 81 (095): "None" of another version is the unknown type (PlatformSeeker's range check starts at it).
-        // It stands first so that Enum.GetName's binary search (Mono) meets "Unknown" for 0: ToString of 0 stays
-        // "Unknown" (checked under Mono against the built dll; adding members moves that place: check again).
-        None = 0,
+        // It stands second so that Enum.GetName's binary search (Mono) meets "Unknown" for 0: ToString of 0 stays
+        // "Unknown" (checked under Mono with the members below; adding members moves that place: check again).
         Unknown = 0,
+        None = 0,
         Dummy,
         System,
         AutoBox,
@@ -108,6 +108,12 @@ namespace torneTec.PlatformManagement.Automation
         DorvoDor,
         // Issue 132 (203): ControlDesk's GNSS platform, a GNSS receiver on a serial port (framework PlatformObjects.GNSSPlatform).
         GNSS,
+        // ControlDesk's bus interface platforms, which the BusNavigator works on (framework PlatformManagementComponent's
+        // BusInterfacePlatform): a CAN interface with its DBC description, a LIN interface, an Ethernet interface (91-93:
+        // platform management indexes its default names by the value, so the values follow on).
+        DBC,
+        LIN,
+        ETHERNET,
     }
 
     /// <summary>How a platform is connected to the host.</summary>

@@ -25,12 +25,13 @@ internal sealed class AdapterStart : IDisposable
 {
     private readonly string folder = Path.Combine(Path.GetTempPath(), "bnv_frame_" + Guid.NewGuid().ToString("N"));
 
-    public AdapterStart()
+    /// <param name="platformManagement">Whether the frame also loads the list's platform management (where the test project ships it).</param>
+    public AdapterStart(bool platformManagement = false)
     {
         Directory.CreateDirectory(folder);
         string list = Path.Combine(folder, FrameComponentHost.ComponentListFileName);
         File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName))
-            .Where((entry, index) => index == 0 || entry.Contains(".BusNavigator.")));
+            .Where((entry, index) => index == 0 || entry.Contains(".BusNavigator.") || (platformManagement && entry.Contains(".PlatformManagementComponent."))));
         Frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", folder, new string[0]);
         Frame.Start(list);
     }
@@ -54,6 +55,22 @@ internal sealed class AdapterStart : IDisposable
     {
         var platform = new MonitorServicePlatform(new InterfaceChannel(vendor, interfaceName, channel, serial, type), null);
         platform.Connect();
+        return platform;
+    }
+
+    /// <summary>
+    /// A bus interface platform of the type (DBC: CAN, LIN, ETHERNET) that the program's platform management makes, its device
+    /// properties naming its channel and its bus description (if any), added to the experiment and connected to its channel.
+    /// </summary>
+    public IPlatformObject AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string channel, string description = null)
+    {
+        var experiment = torneTec.Common.Types.Utilities.ServiceAccess.GetService<IExperimentPlatformAccess>();
+        IPlatformObject platform = ((IAddPlatformProviderInternal)experiment).CreateExperimentPlatform(type);
+        var properties = (IDeviceProperties2)platform.PoInternalInterfaces;
+        properties.SetProperty("ChannelName", channel);
+        properties.SetProperty("DescriptionFile", description);
+        ((IAddPlatformProvider)experiment).AddPlatformToExperiment(platform);
+        ((IBasePlatform)platform).Connect();
         return platform;
     }
 

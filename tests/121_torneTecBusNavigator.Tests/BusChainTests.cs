@@ -39,6 +39,7 @@ using Xunit;
 using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 using MonitoringBusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
 using ServiceProvider = torneTec.BusNavigator.MonitoringControl.ServiceProvider;
+using MonitorServicePlatform = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform;
 using ModelDirection = torneTec.BusNavigator.Data.Model.Bus.Enums.Direction;
 using MessageFormat = torneTec.BusNavigator.Data.Model.Bus.Enums.MessageFormat;
 
@@ -52,9 +53,45 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     /// </summary>
     public class BusChainTests : IDisposable
     {
-        private readonly AdapterStart adapter = new AdapterStart();
+        private readonly AdapterStart adapter = new AdapterStart(platformManagement: true);
 
         public void Dispose() => adapter.Dispose();
+
+        [Fact]
+        public void MonitorOfTheCanPlatformAddedThroughPlatformManagement_AFrameSentOnItsChannelIsDecodedIntoTheSignalsOfItsDbc()
+        {
+            string dbc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bnv_" + Guid.NewGuid().ToString("N") + ".dbc");
+            System.IO.File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: ECU\n\nBO_ 291 VehicleSpeed: 2 ECU\n SG_ Speed : 8|8@1+ (0.5,0) [0|127] \"km/h\" ECU\n");
+            torneTec.Common.Types.Utilities.ServiceAccess.RegisterService<System.IServiceProvider>(new torneTec.ControlDesk.Infrastructure.Startup.Starter(new torneTec.ControlDesk.Infrastructure.Startup.IStartup[0]).RegisterServices());
+            try
+            {
+                string channel = "Ch121p-" + Guid.NewGuid().ToString("N");
+                var platform = adapter.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, channel, dbc);
+                // a monitor below the controller of the bus configuration that the BusNavigator component loaded from the DBC
+                var configuration = (torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems.Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+                var monitor = new torneTec.BusNavigator.BusConfigurationManager.UserObjects.Monitor(configuration.BaseConfiguration.Controllers[0], "Monitor 1", torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Can);
+                var bus = new CANAPIConnectionIdentifier("torneTec", "CAN", channel, "0");
+                Monitor(bus, monitor, controller =>
+                {
+                    using (CanApiReplayInterface sender = Sender(bus))
+                    {
+                        sender.TransmitFrame(new CanMessage { CanIdentifier = 291, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 2, Data = new byte[] { 0x01, 0x64 } });
+                        WaitForRows(controller);
+                    }
+
+                    Assert.Equal("VehicleSpeed", Row(controller, Property.NAME)[0]);
+                    controller.Kernel.Expand(0);
+                    string[] signal = Row(controller, 1, Property.strShortFullName, Property.fVal);
+                    Assert.Equal("Speed", signal[0]);
+                    Assert.Equal(50.0, double.Parse(signal[1].Split(' ')[0], System.Globalization.CultureInfo.InvariantCulture));
+                }, platform: new MonitorServicePlatform(platform, monitor));
+            }
+            finally
+            {
+                torneTec.Common.Types.Utilities.ServiceAccess.UnregisterService<System.IServiceProvider>();
+                System.IO.File.Delete(dbc);
+            }
+        }
 
         [Fact]
         public void MonitorCanBusOnTheStandIn_AFrameSentOnTheBusIsARowOfTheLiveViewDecodedIntoItsSignals()
@@ -237,8 +274,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         /// The monitor service's part: a monitoring client of the control's monitor controller added to the data acquisition
         /// service for the platform's bus, the controller started (the monitor goes online) and the monitor started.
         /// </summary>
-        private void Monitor(IConnectionIdentifier channel, FilteredMonitor monitor, Action<MonitorController> run,
-            MonitoringBusType busType = MonitoringBusType.CAN, IDecoderInitializer decoderInitializer = null)
+        private void Monitor(IConnectionIdentifier channel, IMonitor monitor, Action<MonitorController> run,
+            MonitoringBusType busType = MonitoringBusType.CAN, IDecoderInitializer decoderInitializer = null, MonitorServicePlatform platform = null)
         {
             var validators = adapter.Validators();
             var provider = new ServiceProvider();
@@ -249,7 +286,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             var client = new ControlClient(controller);
             // the CAN channel's or Ethernet interface's platform as the adapter's monitor access service makes it
             var bus = (IConnectionIdentifierExtended)channel;
-            var platform = adapter.Platform(bus.VendorName, bus.InterfaceName, bus.ChannelIdentifier, bus.SerialNumber, channel is CANAPIConnectionIdentifier
+            platform ??= adapter.Platform(bus.VendorName, bus.InterfaceName, bus.ChannelIdentifier, bus.SerialNumber, channel is CANAPIConnectionIdentifier
                 ? torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.DBC : torneTec.InterfaceDefinitions.PlatformManagement.PfmPlatformType.ETHERNET);
             var service = DataAquisitionService.GetInstance();
             try

@@ -165,6 +165,78 @@ public class AdapterTests : IDisposable
         }
     }
 
+    /// <summary>A DBC of one message, Door (id 801), with its signal Open.</summary>
+    internal const string BodyDbc = "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n";
+
+    [Fact]
+    public void CanPlatformAddedThroughTheProgramsPlatformManagement_LoadsItsDbcWithTheSavedUserObjects_ItsLoggerRecordsAndItsReplayPlaysItsChannel()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "bnv_platform_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        string channel = "Ch180p-" + Guid.NewGuid().ToString("N");
+        string dbc = Path.Combine(folder, "body.dbc");
+        File.WriteAllText(dbc, BodyDbc);
+        string replayLog = Path.Combine(folder, "replay.asc");
+        File.WriteAllLines(replayLog, new[] { "date Wed Dec 16 06:00:00.000 am 2026", "base hex  timestamps absolute", "Begin Triggerblock",
+            "   0.000000 1  456             Rx   d 1 07", "End TriggerBlock" });
+        // the monitor, logger and replay saved beside the description, below the controller of its bus
+        File.WriteAllText(dbc + BusConfigurationManager.UserDataExtension, new System.Xml.Linq.XElement("UserData",
+            new[] { ("Monitoring", "Monitor 1", ""), ("Logging", "Logger 1", Path.Combine(folder, "recording.asc")), ("Replay", "Replay 1", replayLog) }
+            .Select(o => new System.Xml.Linq.XElement("UserObject", new System.Xml.Linq.XAttribute("Type", o.Item1), new System.Xml.Linq.XAttribute("Controller", "body"),
+                new System.Xml.Linq.XAttribute("Name", o.Item2), new System.Xml.Linq.XAttribute("File", o.Item3)))).ToString());
+        ServiceAccess.RegisterService<System.IServiceProvider>(new torneTec.ControlDesk.Infrastructure.Startup.Starter(new torneTec.ControlDesk.Infrastructure.Startup.IStartup[0]).RegisterServices());
+        var bus = new torneTec.BusNavigator.DataFlow.BusInterface.CANAPIConnectionIdentifier("torneTec", "CAN", channel, "0");
+        int receiver = -1;
+        try
+        {
+            using var start = new AdapterStart(platformManagement: true);
+            var platform = start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, channel, dbc);
+
+            // the platform management's CAN interface; the BusNavigator component's bus manager loaded its description and user data
+            Assert.IsType<torneTec.Common.PlatformManagementComponent.CanInterfacePlatform>(platform);
+            var configuration = Assert.IsType<BusConfigurationManager>(Adapter.Instance.ConfigurationService.Root.Configurations.Item(0));
+            Assert.Same(platform, configuration.Platform);
+            BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+            Assert.Equal(new[] { "Door" }, Assert.IsAssignableFrom<torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>(Assert.Single(controller.CommunicationMatrices)).Messages.Select(m => m.Name));
+            Assert.Equal(new[] { typeof(torneTec.BusNavigator.BusConfigurationManager.UserObjects.Monitor), typeof(Logging), typeof(Replay) }, controller.UserObjects.Select(o => o.GetType()));
+
+            // the logger records the frames sent on the platform's channel
+            var logging = controller.UserObjects.OfType<Logging>().Single();
+            var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
+            Assert.True(loggers.LoggerActivated(logging));
+            Assert.True(loggers.LoggerStarted(logging));
+            logging.IsLoggingRunning = true;
+            using (var sender = LoggingClientTests.Sender(bus))
+            {
+                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x321, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Std, MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
+                Thread.Sleep(500);
+            }
+
+            Assert.True(loggers.LoggerStopped(logging));
+            Assert.True(loggers.LoggerDeactivated(logging));
+            string[] lines = new string[0];
+            SpinWait.SpinUntil(() => (lines = LoggingClientTests.FrameLines(logging.LogFileFullPath)).Length == 1, 5000);
+            Assert.Contains(" 321 ", Assert.Single(lines));
+
+            // the replay plays its log file onto the platform's channel
+            Assert.Equal(torneTec.BusAccess.Can.ErrorCode.OK, torneTec.BusAccess.Can.Functions.RegisterChannel("torneTec", "CAN", "0", channel, out receiver));
+            torneTec.BusAccess.Can.Functions.InitChannel(receiver, torneTec.BusAccess.Can.IdentifierType.Both, 100, false, out _);
+            torneTec.BusAccess.Can.Functions.ActivateChannel(receiver);
+            var replay = controller.UserObjects.OfType<Replay>().Single();
+            var handler = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.EventHandlers.BusConfigurationEventHandler)configuration.BusConfigurationEvents;
+            Assert.True(handler.ReplayEnabled(replay));
+            Assert.True(SpinWait.SpinUntil(() => !handler.IsReplayRunning(replay), 5000));
+            torneTec.BusAccess.Can.Functions.ReadReceiveQueue(receiver, out torneTec.BusAccess.Can.CanMessage[] received);
+            Assert.Equal(new[] { 0x456u }, received.Select(m => m.CanIdentifier));
+        }
+        finally
+        {
+            torneTec.BusAccess.Can.Functions.UnregisterChannel(receiver);
+            ServiceAccess.UnregisterService<System.IServiceProvider>();
+            Directory.Delete(folder, true);
+        }
+    }
+
     [Fact]
     public void AdapterErrorMessages_UnderAutomation_AreThrownWhereTheCallerAsksInsteadOfShown()
     {
