@@ -10,5 +10,8 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.PluginDecoderSe
 
         /// <summary>Turns a captured Ethernet datagram into the frame handed to the plug-in.</summary>
         IEthernetFrameDatagramConverter EthernetFrameDatagramConverter { get; }
+
+        /// <summary>A wrapper of a new instance of the plug-in for a monitor's decoding view; null where there is no plug-in.</summary>
+        IPluginWrapper<torneTec.BusNavigator.BusNavigatorCommonTypes.Data.MonitoringDatagrams.IDatagram> CreatePluginWrapper(string identifier);
     }
 }

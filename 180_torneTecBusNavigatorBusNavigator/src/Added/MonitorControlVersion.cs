@@ -4,7 +4,9 @@
 // names in the view configuration, keeps the decoder it was configured with, and saves and loads its buffer itself.
 using System;
 using System.Collections.Generic;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.PluginDecoderService;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Interfaces;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileSuccessInfo;
 using torneTec.BusNavigator.BusProtocolSupport.LogFileSupport.Interfaces;
@@ -26,7 +28,8 @@ using BusMonitoringControl = torneTec.BusNavigator.MonitoringControl.Control.Bus
 internal static class MonitorControlVersion
 {
     /// <summary>The matrix names (an Event monitor's description mappings) join the view's name resolution; the log-file support
-    /// is not handed on (121's control writes and reads its logs itself), nor a plug-in wrapper.</summary>
+    /// is not handed on (121's control writes and reads its logs itself); an Ethernet monitor's decoding view gets a wrapper of the
+    /// plug-in decoder where the plug-in decoder manager has one.</summary>
     public static void Configure(this INewMonitorControl control, Dictionary<string, string> matrixNameResolution, IViewConfiguration viewConfiguration,
         INotifyPropertyValueChanged<bool> isMonitoringEnabled, Tuple<DateTime, long> syncTimeStart, ICanFdFeatureValidator canFdFeatureValidator,
         IEthernetAdapterFeatureValidator ethernetCapabilityValidator, IBusStatisticFeatureValidator busStatisticFeatureValidator,
@@ -38,7 +41,8 @@ internal static class MonitorControlVersion
         }
 
         control.Configure(viewConfiguration, isMonitoringEnabled, syncTimeStart, canFdFeatureValidator, ethernetCapabilityValidator,
-            busStatisticFeatureValidator, monitorSetting, dataModelContext, platformName, decoderInitializer, null);
+            busStatisticFeatureValidator, monitorSetting, dataModelContext, platformName, decoderInitializer,
+            viewConfiguration?.BusType == BusType.Ethernet ? BusNavigatorServiceProvider.GetService<IPluginDecoderManagerService>()?.CreatePluginWrapper(platformName) : null);
     }
 
     /// <summary>121's control keeps the decoder initializer it was configured with.</summary>

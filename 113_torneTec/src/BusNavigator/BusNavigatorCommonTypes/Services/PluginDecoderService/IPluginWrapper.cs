@@ -5,7 +5,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.PluginDecoderSe
     /// <summary>
     /// Gives access to an external decoding plug-in for datagrams of type T.
     /// </summary>
-    public interface IPluginWrapper<T>
+    public interface IPluginWrapper<in T>
     {
         /// <summary>
         /// PDML text of the frame as decoded by the plug-in, or null when it cannot decode it.
