@@ -51,7 +51,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
     }
 
-    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal, IBnContainerObject
+    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal, IBnContainerObject,
+        torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmBusConfiguration
     {
         /// <summary>The user data of a base configuration is kept beside its description file under this extension.</summary>
         public const string UserDataExtension = ".bnuserdata";
@@ -70,6 +71,12 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>The controllers of the loaded base configuration, where the decoders look for a controller's matrix.</summary>
         public IEnumerable<IBnObject> Children => BaseConfiguration?.Controllers ?? new BusController[0];
+
+        /// <summary>The features the configuration gives the messages of its buses: each is observed (its RX and TX views).</summary>
+        public IEnumerable<Data.Model.Features.Interfaces.BusManager.IBmFeature> Features =>
+            (BaseConfiguration?.Controllers ?? new BusController[0]).SelectMany(c => c.CommunicationMatrices)
+            .OfType<Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>().SelectMany(m => m.Messages)
+            .Select(m => new BmFeature(Data.Model.Features.Interfaces.BusManager.FeatureSemantic.Diagnostic, this, m));
 
         public BnSystemType SystemType { get; set; }
 

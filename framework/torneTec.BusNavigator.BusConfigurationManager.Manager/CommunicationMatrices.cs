@@ -248,7 +248,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public List<ISignalGroup> SignalGroups { get; } = new List<ISignalGroup>();
 
-        public IEnumerable<IBmFeature> Features { get; } = new List<IBmFeature>();
+        /// <summary>The features that the bus configuration of the message's bus gives it.</summary>
+        public IEnumerable<IBmFeature> Features =>
+            Data.Model.Extensions.ParentExtensions.GetParent<IBmBusConfiguration>(this)?.Features.Where(f => f.Identifier == this) ?? Enumerable.Empty<IBmFeature>();
 
         public IMultiplexedPduInfo MultiplexedPduInfo => null;
 

@@ -19,7 +19,7 @@ using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserOb
 namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
 {
     /// <summary>A controller of a bus configuration: one bus of its description, on the configuration's platform.</summary>
-    public sealed class BusController : IController, IControllerDetails, IBmIdentifier
+    public sealed class BusController : IController, IControllerDetails, IBmIdentifier, Data.Model.Configuration.Interfaces.IHardware
     {
         private readonly List<IUserObject> userObjects = new List<IUserObject>();
 

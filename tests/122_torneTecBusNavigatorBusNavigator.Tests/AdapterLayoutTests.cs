@@ -73,5 +73,36 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Equal("Cfg/CAN1/Body/F/EngineData", accessor.SerializationString);
             Assert.Same(layout, Assert.Single(layouts.GetLayoutsByAccessor(accessor)));
         }
+
+        [Fact]
+        public void GenerateRXView_OfAMessageOfTheDbcOfACanPlatform_AddsTheLayoutWithATabOfItsBusConfigurationShowingItsSignals()
+        {
+            string dbc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bnv_" + System.Guid.NewGuid().ToString("N") + ".dbc");
+            System.IO.File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: ECU\n\nBO_ 291 EngineData: 4 ECU\n" +
+                " SG_ Speed : 0|16@1+ (1,0) [0|65535] \"\" ECU\n SG_ Rpm : 16|16@1+ (1,0) [0|65535] \"\" ECU\n");
+            torneTec.Common.Types.Utilities.ServiceAccess.RegisterService<System.IServiceProvider>(
+                new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new LayouterStartUp() }).RegisterServices());
+            try
+            {
+                using var start = new AdapterStart(platformManagement: true);
+                Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
+                start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, "Ch122-" + System.Guid.NewGuid().ToString("N"), dbc);
+                var configuration = (torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+                var controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+                var message = Assert.Single(((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages);
+
+                var layout = (LayoutDocument)new BusNavigatorLayoutGenerator().GenerateRXView(message);
+
+                Assert.Equal(controller.Name + " EngineData RX", Assert.Single(((BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement).Layouts).Name);
+                var view = Assert.Single(Assert.Single(Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(layout.Instruments)).Instruments).Views);
+                Assert.Equal(("CAN RX", configuration.Name + ": EngineData"), (view.Kind, view.TabName));
+                Assert.Equal(new[] { "Speed", "Rpm" }, view.Rows);
+            }
+            finally
+            {
+                torneTec.Common.Types.Utilities.ServiceAccess.UnregisterService<System.IServiceProvider>();
+                System.IO.File.Delete(dbc);
+            }
+        }
     }
 }
