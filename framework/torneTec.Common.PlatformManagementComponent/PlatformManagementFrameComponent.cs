@@ -30,6 +30,7 @@ namespace torneTec.Common.PlatformManagementComponent
         private LicenseManager licenses;
         private ConfigurationReader reader;
         private PlatformObjectManager manager;
+        private PlatformHardwareConnector hardware;
 
         public PlatformManagementHost Host { get; private set; }
 
@@ -60,6 +61,9 @@ namespace torneTec.Common.PlatformManagementComponent
             this.manager.Create(this.messages, this.reader, this.Host, this.Host);
             this.manager.CreateSeekers();
             this.Platforms = new ExperimentPlatforms(this.manager, (ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.DeviceCoordinator))) as torneTec.VOCoordinator.DeviceCoordinator);
+            this.hardware = new PlatformHardwareConnector(this.Platforms, this.manager.PlatformRegisterInfoServer,
+                ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.VariableObjectCoordinator)) as torneTec.VOCoordinator.VariableObjectCoordinator,
+                ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>());
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
@@ -79,6 +83,7 @@ namespace torneTec.Common.PlatformManagementComponent
 
         private void Disconnect()
         {
+            this.hardware.Dispose();
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<IPlatformNameProvider>();

@@ -23,8 +23,14 @@ namespace torneTec.VOCoordinator
         private readonly Dictionary<(string, string), SimpleSignalValue> values = new Dictionary<(string, string), SimpleSignalValue>();
         private readonly Dictionary<(string, string), List<SignalBuffer>> buffers = new Dictionary<(string, string), List<SignalBuffer>>();
 
+        /// <summary>Measures, reads and writes the platform's variables on the device; the same device is added once.</summary>
         public void AddPlatform(string deviceName, RealTimePlatform.RealTimePlatform platform)
         {
+            if (platforms.TryGetValue(deviceName, out var known) && known == platform)
+            {
+                return;
+            }
+
             platforms[deviceName] = platform;
             platform.Stepped += time => Acquire(deviceName, time);
         }

@@ -12,7 +12,6 @@ using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ControlDesk.VariableAccessManager;
 using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
-using torneTec.VOCoordinator;
 using Xunit;
 
 namespace torneTec.Visualization.Instruments.Plotter.Tests
@@ -24,15 +23,16 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
     /// management takes a description of speed and pressure through the AddVariableDescription sequence (the user's command
     /// stays behind the product mode's licence check: this begins behind it, with the description of the platform's A2L file
     /// built in the description model).
-    /// The platform's hardware, the real-time platform stand-in, is handed to the start's coordinator (nothing in the tree
-    /// assigns hardware to an experiment's platform), which measures the platform's variables in the rasters their signals
-    /// ask for while the platform's model runs in steps. The instruments' containers hand them
+    /// The platform's hardware, the real-time platform stand-in, is registered with platform management for the platform; when
+    /// the experiment goes online platform management hands it to the start's coordinator, which measures the platform's
+    /// variables in the rasters their signals ask for while the platform's model runs in steps. The instruments' containers hand them
     /// the start's services, so a signal reads its variable through the start's variable access manager.
     /// </summary>
     internal sealed class MeasuredPlatform : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "i132_plotter_" + Guid.NewGuid().ToString("N"));
         private readonly ControlDeskFrame.Stub.ControlDeskFrame frame;
+        private static int lastPort = 17600;
 
         public MeasuredPlatform()
         {
@@ -68,9 +68,10 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             });
             LoadExperiment();
             var platforms = (global::torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
-            Id = ((torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform)).PoExperimentName;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            Id = platform.PoExperimentName;
             AddDescription("speed", "pressure");
-            ((VariableObjectCoordinator)Services.GetService(typeof(VariableObjectCoordinator))).AddPlatform(Id, Device);
+            GoOnline(platform.PoName);
         }
 
         public IServiceProvider Services { get; }
@@ -79,7 +80,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public string Id { get; }
 
         /// <summary>The platform's hardware (stand-in): its model's variables and clock.</summary>
-        public RealTimePlatform.RealTimePlatform Device { get; } = new RealTimePlatform.RealTimePlatform();
+        public RealTimePlatform.RealTimePlatform Device { get; } = RealTimePlatform.RealTimePlatform.At("127.0.0.1", ++lastPort);
 
         /// <summary>
         /// The variable's info in the raster of the platform in the measurement configuration (a raster of 10 ms is added
@@ -123,6 +124,17 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();   // the frame's, registered at its start
             Directory.Delete(folder, true);
+        }
+
+        // The platform's hardware registered by its name at the device's address (the platform management service keeps the
+        // register), then the experiment goes online through the sequence controller.
+        private void GoOnline(string platformName)
+        {
+            var platformManagement = (PlatformManagementComponent)ServiceAccess.GetService<IDsPlatformManagementComponent>();
+            ((global::torneTec.PlatformManagement.PlatformRegisterInfoServerBase)((global::torneTec.PlatformManagement.PlatformObjectManager)platformManagement.Host.PlatformObjectManager).PlatformRegisterInfoServer)
+                .AddRegisterInfo(new[] { new global::torneTec.PlatformManagement.Foundation.PlatformRegisterInfo { Name = platformName, IPAddress = "127.0.0.1", PortAddress = lastPort } }, true);
+            var online = ServiceAccess.GetService<ISequenceController>().GetSequence(SequenceTypes.StartGlobalOnlineCalibration);
+            Assert.True(online.Run(online.CreateInitialContext()).Success);
         }
 
         // An experiment opens as the project manager runs the sequence controller's load sequence.
