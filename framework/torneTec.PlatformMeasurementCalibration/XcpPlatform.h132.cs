@@ -13,6 +13,7 @@ using torneTec.Common.MessageHandler;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Provider;
 using torneTec.Common.VariableFramework.RasterService.Provider;
+using torneTec.Common.VariableFramework.RasterService.Provider.A2L;
 using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.VariableFramework.ScalingCalculator;
@@ -57,7 +58,7 @@ namespace torneTec.PlatformMeasurementCalibration
         public IConnection GetConnection() => this;
 
         public IRasterService GetRasterService() => rasterService ??=
-            new RasterService(description.VariableDescriptions.Select(part => new XilMaPortRasterProvider(part, new DaqEvents(part))));
+            new RasterService(description.VariableDescriptions.Select(part => new XilMaPortRasterProvider(part, new A2LDaqEventRasterProvider(part))));
 
         public IMeasurementDataDistributor GetMeasurementDataDistributor() => this;
 
@@ -170,27 +171,6 @@ namespace torneTec.PlatformMeasurementCalibration
             public bool Failed => ErrorMessage != null;
 
             public IMessage ErrorMessage { get; protected set; }
-        }
-
-        /// <summary>The rasters of an A2L's part: the EVENTs of the DAQ block of its IF_DATA XCP (name, short name, channel, direction,
-        /// maximum DAQ lists, time cycle, time unit as a power of ten of nanoseconds, priority).</summary>
-        private sealed class DaqEvents : IRasterProvider
-        {
-            public DaqEvents(IVariableDescriptionContainerPart part) => Rasters =
-                ((part as VariableDescriptionContainerPart)?.FormatSpecificData?.A2LData?.IfData ?? new List<IA2LIfData>())
-                .Where(data => data.Name == "XCP").SelectMany(data => Blocks(data.Entries, "DAQ")).SelectMany(daq => Blocks(daq.Entries, "EVENT"))
-                .Select(e => e.Entries.OfType<A2LIfDataValueEntry>().SelectMany(entry => entry.Values).ToList())
-                .Select(v => Event(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
-                .ToList();
-
-            public IReadOnlyList<IRasterDefinition> Rasters { get; }
-
-            /// <summary>An event with a time cycle is a periodic raster, one without an event raster.</summary>
-            private static IRasterDefinition Event(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part) =>
-                cycleTime > 0 ? new ProvidedRaster(name, id, AcquisitionType.Periodic, cycleTime, part) : new ProvidedRaster(name, id, AcquisitionType.Event, null, part);
-
-            private static IEnumerable<A2LIfDataBlock> Blocks(IEnumerable<A2LIfDataEntry> entries, string name) =>
-                entries.OfType<A2LIfDataBlockEntry>().Where(entry => entry.Name == name).SelectMany(entry => entry.Blocks);
         }
 
         private sealed class Result<T> : Result, IPlatformAccessResult<T>

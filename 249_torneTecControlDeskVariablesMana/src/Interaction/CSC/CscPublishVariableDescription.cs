@@ -12,6 +12,8 @@ using torneTec.ControlDesk.VariablesManagement.XILMappingParser.ParserModel;
 using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
 using torneTec.Common.VariableFramework.RasterService.Provider;
+using torneTec.Common.VariableFramework.RasterService.Provider.A2L;
+using torneTec.Common.MeasurementConfiguration;
 using torneTec.Common.VariableFramework.RasterService.Provider.XilMaPort;
 using torneTec.ControlDesk.VariablesManagement.LegacyRasterService.Events;
 
@@ -173,14 +175,24 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
         }
 
         /// <summary>
-        /// Gives the raster service the tasks of each part of the new description.
+        /// Gives the raster service the tasks of each part of the new description (an A2L's part: its DAQ events), and the
+        /// platform in the application's measurement configuration a raster of each (its cycle time the sampling period).
         /// </summary>
         private void OnAddRasterProvider(ICSCContext context)
         {
             ICSCContextPublishVariableDescription sequenceContext = GetSequenceContext(context);
             foreach (var part in sequenceContext.NewVariableDescription.Container.VariableDescriptions)
             {
-                ((RasterService)sequenceContext.RasterService).AddProvider(new XilMaPortRasterProvider(part, null));
+                ((RasterService)sequenceContext.RasterService).AddProvider(new XilMaPortRasterProvider(part, new A2LDaqEventRasterProvider(part)));
+            }
+
+            if (torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>() is MeasurementConfigurationService configuration)
+            {
+                AcquisitionPlatform platform = configuration.AddPlatform(sequenceContext.PlatformId);
+                foreach (var group in sequenceContext.RasterService.Groups.Result.Where(g => !platform.Rasters.Any(r => r.Name == g.Name)))
+                {
+                    platform.AddTriggeredRaster(group.Name, group.Rasters[0].CycleTime ?? 0);
+                }
             }
         }
 
