@@ -30,6 +30,7 @@ namespace torneTec.Common.PlatformManagementComponent
         private LicenseManager licenses;
         private ConfigurationReader reader;
         private PlatformObjectManager manager;
+        private PlatformHardwareConnector hardware;
 
         public PlatformManagementHost Host { get; private set; }
 
@@ -61,6 +62,9 @@ namespace torneTec.Common.PlatformManagementComponent
             this.manager.CreateSeekers();
             this.manager.ActivateSeekers(true);
             this.Platforms = new ExperimentPlatforms(this.manager, (ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.DeviceCoordinator))) as torneTec.VOCoordinator.DeviceCoordinator);
+            this.hardware = new PlatformHardwareConnector(this.Platforms, this.manager.PlatformRegisterInfoServer,
+                ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.VariableObjectCoordinator)) as torneTec.VOCoordinator.VariableObjectCoordinator,
+                ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>());
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
@@ -80,6 +84,7 @@ namespace torneTec.Common.PlatformManagementComponent
 
         private void Disconnect()
         {
+            this.hardware.Dispose();
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<IPlatformNameProvider>();
