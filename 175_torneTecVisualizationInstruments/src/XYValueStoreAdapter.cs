@@ -718,7 +718,12 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
             else if (bufferType == SourceBufferType.YBuffer)
             {
-                return xValueStoreAccess.FillDoubleArrayY(indexOfFirstItem, indexOfLastItem);
+                long itemsToTransfer = indexOfLastItem - indexOfFirstItem + 1;
+
+                if (itemsToTransfer <= 0)
+                    itemsToTransfer += BufferSize;
+
+                return yValueStoreAccess.FillDoubleArrayY(indexOfFirstItem, itemsToTransfer);
             }
             return null;
         }

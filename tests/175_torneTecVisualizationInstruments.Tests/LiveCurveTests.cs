@@ -148,6 +148,10 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 var curve = signal.ChartSignal.Statistics;
                 Assert.Equal(5, curve.NumberOfDataPoints);
                 Assert.Equal(new[] { 10.0, 50, -17, 3 }, new[] { curve.XMin, curve.XMax, curve.YMin, curve.YMax });
+                // The points read back from the curve's buffer, as the chart's analysis reads them.
+                var buffer = signal.ChartSignal.SourceBufferAdapter;
+                Assert.Equal(new[] { 10.0, 20, 30, 40, 50 }, buffer.GetValues(PlotChart.SourceBufferType.X_Values, buffer.IndexOfFirstItem, buffer.IndexOfLastItem));
+                Assert.Equal(new[] { 3.0, -2, -7, -12, -17 }, buffer.GetValues(PlotChart.SourceBufferType.Y_Values, buffer.IndexOfFirstItem, buffer.IndexOfLastItem));
             }
             finally
             {
