@@ -20,8 +20,8 @@ namespace torneTec.Common.MeasureDataManagement
 
         public IDSMeasurements Measurements { get; } = new OpenMeasurements();
 
-        /// <summary>The file types of the recorded measurement files.</summary>
-        public FileTypeManager FileTypes { get; } = new FileTypeManager(new IFileType[] { new torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Mf4FileType() }, new FileTypeManagerFileIo());
+        /// <summary>The file types of the recorded measurement files: the file-type plug-ins beside the program.</summary>
+        public FileTypeManager FileTypes { get; } = new FileTypeManager(FileTypeManager.PlugIns(System.AppContext.BaseDirectory), new FileTypeManagerFileIo());
 
         /// <summary>The recorded measurement files open for post-processing.</summary>
         public List<MeasurementFile> RecordedFiles { get; } = new List<MeasurementFile>();

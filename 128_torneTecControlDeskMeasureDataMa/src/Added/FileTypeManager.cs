@@ -53,6 +53,19 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public IReadOnlyList<IFileType> FileTypes => fileTypes;
 
+        /// <summary>
+        /// The file-type plug-ins a program has beside it: each public class implementing <see cref="IFileType"/> with a
+        /// constructor without parameters in the folder's *FileType.dll (those loaded already as they are), taken in file-name
+        /// order, one for each extension.
+        /// </summary>
+        public static IEnumerable<IFileType> PlugIns(string folder) =>
+            Directory.GetFiles(folder, "*FileType.dll").OrderBy(f => f, StringComparer.OrdinalIgnoreCase)
+                .SelectMany(f => (AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => string.Equals(a.GetName().Name, Path.GetFileNameWithoutExtension(f), StringComparison.OrdinalIgnoreCase))
+                    ?? System.Reflection.Assembly.LoadFrom(f)).GetExportedTypes())
+                .Where(t => t.IsClass && !t.IsAbstract && typeof(IFileType).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null)
+                .Select(t => (IFileType)Activator.CreateInstance(t))
+                .GroupBy(t => t.FileExtension, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
+
         private IFileType FindByExtension(string filePath, Func<IFileType, bool> canDo) =>
             fileTypes.FirstOrDefault(t => canDo(t) && string.Equals(t.FileExtension, Path.GetExtension(filePath ?? ""), StringComparison.OrdinalIgnoreCase));
 
