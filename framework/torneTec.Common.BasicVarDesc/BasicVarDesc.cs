@@ -186,9 +186,10 @@ namespace torneTec.Common.BasicVarDesc
         Unknown,
         Discrete,
         Input,
-        Output,
-        Parameter,
-        UserVariable,
+        // The select-variable dialog's (147) names of a measurement and of a calibratable scalar.
+        Output = V_MEASUREMENT,
+        Parameter = V_SCALAR,
+        UserVariable = Input + 3,
         State,
         Variable,
         ParameterSet,

@@ -124,37 +124,38 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     }
 
     /// <summary>
-    /// Whether limits are given in raw values (Identical) or in the physical values of the scaling.
+    /// Whether limits are given in raw values (Customized) or in the physical values of the scaling (Identical: the A2L import's
+    /// limits of an invertible scaling or of none).
     /// </summary>
     public enum ConversionType
     {
-        Identical,
         Customized,
+        Identical,
 
         // The variable property grid (249, issue 90): raw limits are shown converted to physical values, physical ones back to raw
         // (placed where the values' ToString stays RawValue and Physical under Mono, checked with mcs/mono).
-        PhysicalToRaw = Customized,
-        RawToPhysical = Identical,
+        PhysicalToRaw = Identical,
+        RawToPhysical = Customized,
 
         // Added by issue 45 (variable access manager 216): limits in raw values, limits in physical values.
-        Raw = Identical,
-        Physical = Customized,
+        Raw = Customized,
+        Physical = Identical,
 
         // Named by the VAM's value calculator: raw limits are converted directly, physical ones through the inverse.
-        Direct = Identical,
-        Inverse = Customized,
-        None = Identical, Analysis = Customized, // issue 98 (008): limits of signals without / with a conversion
+        Direct = Customized,
+        Inverse = Identical,
+        None = Customized, Analysis = Identical, // issue 98 (008): limits of signals without / with a conversion
 
         // The variable access manager's limits dialog (216, issue 89): limits shown in source (raw) values.
-        AsSource = Identical,
+        AsSource = Customized,
 
         // The bus converter (210, issue 86): limits of signals and raw bytes in raw values, and the limits a type gives.
-        Source = Identical,
-        RawValue = Identical,
-        FixedValueConversion = Identical,
+        Source = Customized,
+        RawValue = Customized,
+        FixedValueConversion = Customized,
 
         // The smart experiment adapter (021, issue 81): limits given through the scaling, in physical values.
-        Scaling = Customized,
+        Scaling = Identical,
     }
 
     /// <summary>
@@ -214,8 +215,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         State = 12,
         Measurement = Measured,
         Value,
-        Fixed,
-        TuningParameter,
+        // A calibratable value (the A2L import's CHARACTERISTIC) is the default kind, which the type properties of 249 and 193 show
+        // as a parameter.
+        Fixed = None,
+        TuningParameter = Value + 2,
 
         // Added by issue 45 (variable access manager 216): a value of the IF_DATA of a description.
         IfData,
@@ -223,9 +226,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         // The Measurement Data API (048, issue 98): an array variable whose elements are the bits of one value.
         Bitobject,
 
-        // The variable access manager (216, issue 89) names the calibratable values (the importer's Value kind) characteristics.
-        Characteristic = Value,
-        Parameter = Value, // issue 98 (008): the calibration signals of MF4 files
+        // The variable access manager (216) names the calibratable values characteristics, the property grid, automation and
+        // MF4 files (249, 008, 048) parameters.
+        Characteristic = Fixed,
+        Parameter = Fixed,
 
         // The bus converter (210, issue 86): bus signals that are only read, raw bytes of a frame that are also written, other
         // (SOME/IP) values.
@@ -235,6 +239,6 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         // The variable property grid (249, issue 90): a measured scalar (a DAQ channel) and an array of calibratable values.
         DAQChannelVariable = Measured,
-        ValueBlock = Value,
+        ValueBlock = Fixed,
     }
 }

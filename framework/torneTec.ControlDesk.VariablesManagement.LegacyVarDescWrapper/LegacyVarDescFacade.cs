@@ -322,8 +322,8 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
                 _ => VDMemoryContentConstants.vdMemContUndefined,
             };
 
-            /// <summary>The mirror addresses as an int[], null where the segment has none.</summary>
-            public object MirrorAddresses => this.Segment?.MirrorAddresses.Count > 0 ? this.Segment.MirrorAddresses.Select(a => unchecked((int)a)).ToArray() : null;
+            /// <summary>The mirror addresses as an int[], empty where the segment has none.</summary>
+            public object MirrorAddresses => this.Segment?.MirrorAddresses.Select(a => unchecked((int)a)).ToArray() ?? new int[0];
         }
     }
 }

@@ -1,6 +1,9 @@
+using System.Linq;
 using torneTec.Common.BasicVarDesc;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.VariableSelectionControl.Dialogs.SelectVariableDialog.ViewModel;
 using torneTec.Common.VariableServicesInterfaces.FilterExpressions;
+using torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper;
 using Xunit;
 
 namespace torneTec.Common.VariableSelectionControl.Tests
@@ -25,6 +28,33 @@ namespace torneTec.Common.VariableSelectionControl.Tests
 
             model.ConfirmDialog();
             Assert.True(model.DialogResult);
+        }
+
+        // The legacy variables of a description of the program's model, as the legacy database gives them: a dialog for
+        // parameters confirms a calibratable scalar but not a measurement, which a dialog for outputs confirms.
+        [Fact]
+        public void Selection_confirms_the_legacy_variables_of_a_description_by_their_type()
+        {
+            var model = new VariableDescriptionModel();
+            var part = new VariableDescriptionContainerPart(model, "Engine") { RootGroup = new Group(model, string.Empty) };
+            part.RootGroup.Variables.Add(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Parameter });
+            part.RootGroup.Variables.Add(new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured });
+            var container = new VariableDescriptionContainer(model, "Engine");
+            container.VariableDescriptions.Add(part);
+            var variables = ((IVDVariableDescriptionContent)new LegacyVarDescFacade().AddVariableDescription(container)).Variables.Cast<IVDVariable>();
+
+            string Confirmed(VsVariableTypeConstants validType) => string.Join(",", variables.Where(variable =>
+            {
+                var dialog = new SelectVariableViewModel();
+                var validTypes = dialog.ValidVariableTypes;
+                validTypes.Clear();
+                validTypes.Add(validType);
+                dialog.SelectedVariables.Add(variable);
+                return dialog.CanExecuteConfirmCommand(null);
+            }).Select(variable => variable.Name));
+
+            Assert.Equal("gain", Confirmed(VsVariableTypeConstants.Parameter));
+            Assert.Equal("speed", Confirmed(VsVariableTypeConstants.Output));
         }
 
         [Fact]

@@ -6,6 +6,8 @@ using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.PlatformManagementComponent;
 using torneTec.Common.Types.Utilities;
+using torneTec.Common.VariableAccessLib;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.DataSetManager;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
 using torneTec.ControlDesk.Infrastructure.FeatureFlags;
@@ -45,6 +47,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
+            // The variable access manager keeps the variables management of the process's one start: the next test's start has another.
+            typeof(VariableAccessManager.VariableAccessManager).Assembly.GetType("torneTec.ControlDesk.VariableAccessManager.ServiceProvider")
+                .GetField("variablesManagement", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             MessageDialogService.Clear();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", this.dataHome);
@@ -75,23 +80,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         [Fact]
         public void APlatformAddedThroughPlatformManagementJoinsTheExperimentAndTakesAnA2LDescription()
         {
-            var (services, frame, variables) = this.StartProgram(new PlatformManagementComponent());
-            this.LoadExperiment(frame);
+            var (_, frame, _, platforms, joined, container) = this.StartAndImport(this.WriteA2L());
 
-            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
-            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
-
-            Assert.Equal(("Platform", 1), (platform.PoExperimentName, platforms.Count));
-            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
-            Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
-            string a2l = this.WriteA2L();
-            // The module's own platform information for an import (its platform management adapter on the host's services).
-            object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
-            object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
-            var platformInfo = (ExternalAbstraction.PlatformManagementAdapter)composition.GetType().GetMethod("Get")
-                .MakeGenericMethod(typeof(ExternalAbstraction.PlatformManagementAdapter)).Invoke(composition, null);
-            var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
-            Assert.True(imported, message?.ToString());
+            Assert.Equal(("Platform", 1), (joined.Id, platforms.Count));
             Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
             // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
             Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
@@ -99,14 +90,71 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             // Issue 132: added through the AddVariableDescription sequence (the user's command stays behind the product mode's
             // licence check; this begins behind it with the imported description), it is the platform's active description,
             // whose variables the start's variable access manager (216) resolves from their paths.
-            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
-            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
-            context.PreviouslyImportedVariableDescriptionContainer = container;
-            context.PlatformId = joined.Id;
-            Assert.True(add.Run(context).Success);
+            Add(joined, container);
             Assert.Equal("Engine.a2l", joined.ActiveVariableDescription.Name);
             var info = ServiceAccess.GetService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>().GetVariableInfo("Platform()://torque");
             Assert.Equal(("torque", torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.VaVariableCharacteristicsAnalog), (info.UniqueName, info.VariableCharacteristics));
+            frame.Shutdown();
+        }
+
+        // A CHARACTERISTIC with a linear RAT_FUNC (raw = 2 * degC + 40) and physical limits -10..100 degC: the start's variable
+        // access manager takes it as a characteristic with the limits 20..240 in raw values and writes 35 degC to the platform's
+        // device (the real-time platform stand-in) as raw 110; the module's property grid shows it as a parameter.
+        [Fact]
+        public void AnA2LCharacteristicIsCalibratedInPhysicalValuesWithinItsPhysicalLimits()
+        {
+            var (services, frame, variables, _, joined, container) = this.StartAndImport(this.WriteA2L(
+                "    /begin COMPU_METHOD cm_temp \"temperature\" RAT_FUNC \"%5.1\" \"degC\" COEFFS 0 2 40 0 0 1 /end COMPU_METHOD\n"
+                + "    /begin RECORD_LAYOUT RL_UBYTE FNC_VALUES 1 UBYTE COLUMN_DIR DIRECT /end RECORD_LAYOUT\n"
+                + "    /begin CHARACTERISTIC temp \"coolant limit\" VALUE 0x5000 RL_UBYTE 0 cm_temp -10 100 BIT_MASK 0xFF /end CHARACTERISTIC\n"));
+            Add(joined, container);
+            var device = new RealTimePlatform.RealTimePlatform();
+            services.GetRequiredService<torneTec.VOCoordinator.VariableObjectCoordinator>().AddPlatform(joined.Id, device);
+            var manager = ServiceAccess.GetService<IVaVariableAccessManager>();
+            var info = manager.GetVariableInfo("Platform()://temp");
+
+            Assert.True(((VariableAccessManager.VariableInfoBase)info).IsCharacteristic);
+            Assert.Equal((20.0, 240.0), (Convert.ToDouble(info.SourceInfo.MinWeak), Convert.ToDouble(info.SourceInfo.MaxWeak)));
+            manager.GetVariableAccessor(info, VaVariableAccessType.Simple).VariableConvertedValue.CurrentValue = 35.0;
+            Assert.Equal(110.0, device.Read("temp"));
+            var temp = container.VariableDescriptions.Single().RootGroup.Variables["temp"];
+            Assert.IsType<Interaction.PropertyGrid.Variables.Properties.ParameterPropertyWrapper>(
+                Get<Interaction.PropertyGrid.Variables.VariablePropertyWrapperFactory>(variables).CreatePropertyWrapper(temp));
+            frame.Shutdown();
+        }
+
+        // A member of an A2L GROUP, which the import puts into the group as a reference, is named by its group path.
+        [Fact]
+        public void AVariableOfAnA2LGroupIsNamedByItsGroupPath()
+        {
+            var (_, frame, _, _, joined, container) = this.StartAndImport(this.WriteA2L(
+                "    /begin MEASUREMENT ShiftDelay \"shift delay\" UBYTE NO_COMPU_METHOD 1 0 0 255 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
+                + "    /begin GROUP Gearbox \"gearbox\" /begin REF_MEASUREMENT ShiftDelay /end REF_MEASUREMENT /end GROUP\n"));
+            Add(joined, container);
+            var converter = ServiceAccess.GetService<IVariablesManagement>().IdentifierConverter;
+
+            var identifier = converter.FromIdentifierComponents(joined.Id, "Engine.a2l", "Gearbox/ShiftDelay");
+
+            Assert.True(converter.TryResolve(in identifier, out IVariable variable));
+            Assert.Same(container.VariableDescriptions.Single().RootGroup.Variables["ShiftDelay"], variable);
+            frame.Shutdown();
+        }
+
+        // The IF_DATA access (003) of the legacy description of the platform's active description, whose memory segment has no
+        // mirror addresses.
+        [Fact]
+        public void TheIfDataOfADescriptionWithASegmentWithoutMirrorAddressesIsRead()
+        {
+            var (_, frame, _, _, joined, container) = this.StartAndImport(this.WriteA2L(
+                "    /begin MOD_PAR \"mp\"\n      /begin MEMORY_SEGMENT Code \"code\" CODE FLASH INTERN 0x0 0x8000 -1 -1 -1 -1 -1 /end MEMORY_SEGMENT\n    /end MOD_PAR\n"));
+            Add(joined, container);
+            var access = new torneTec.LegacyIfDataAccessWrapper.LegacyIfDataAccess();
+
+            access.Initialize(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.GetActiveLegacyVariableDescriptionOfPlatform(joined.Id));
+
+            var code = access.MemorySegmentsCollection.GetItemByName("Code");
+            Assert.Equal(("code", 0x8000), (code.LongIdentifier, code.Size));
+            Assert.Empty(code.Offset);
             frame.Shutdown();
         }
 
@@ -150,14 +198,48 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        private string WriteA2L()
+        private string WriteA2L(string entries = "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
+            + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n")
         {
             string a2l = Path.Combine(this.folder, "Engine.a2l");
-            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
-                + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
-                + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n"
-                + "  /end MODULE\n/end PROJECT\n");
+            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n" + entries + "  /end MODULE\n/end PROJECT\n");
             return a2l;
+        }
+
+        // The program starts with platform management, opens an experiment, adds a generic platform to it, which joins the
+        // module's experiment, and imports the A2L file for it through the published API with the module's own platform
+        // information (its platform management adapter on the host's services).
+        private (IServiceProvider Services, global::ControlDeskFrame.Stub.ControlDeskFrame Frame, VariablesManagementComponent Variables, torneTec.PlatformManagement.PlatformCollection Platforms,
+            Interfaces.Model.IExperimentPlatform Platform, IVariableDescriptionContainer Container) StartAndImport(string a2l)
+        {
+            var (services, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            var platformInfo = Get<ExternalAbstraction.PlatformManagementAdapter>(variables);
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
+            Assert.True(imported, message?.ToString());
+            return (services, frame, variables, platforms, joined, container);
+        }
+
+        // A part of the module's composition.
+        private static T Get<T>(VariablesManagementComponent variables)
+        {
+            object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
+            object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
+            return (T)composition.GetType().GetMethod("Get").MakeGenericMethod(typeof(T)).Invoke(composition, null);
+        }
+
+        // The imported description added to the platform through the AddVariableDescription sequence.
+        private static void Add(Interfaces.Model.IExperimentPlatform platform, IVariableDescriptionContainer container)
+        {
+            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
+            context.PreviouslyImportedVariableDescriptionContainer = container;
+            context.PlatformId = platform.Id;
+            Assert.True(add.Run(context).Success);
         }
 
         // An experiment opens as the project manager runs the sequence controller's load sequence.

@@ -82,7 +82,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         {
             var element = this.UInt8();
             var measured = new ScalarVariable(this.model, "speed", element) { Kind = VariableKind.Measured };
-            var block = new ArrayVariable(this.model, "gains", new ArrayTypeInformation(this.model, "uint8_2", element, new[] { 2 })) { Kind = VariableKind.Value };
+            var block = new ArrayVariable(this.model, "gains", new ArrayTypeInformation(this.model, "uint8_2", element, new[] { 2 })) { Kind = VariableKind.ValueBlock };
             block.Elements.SetElementsFlat(new[] { 2 }, i => new ScalarVariable(this.model, $"gains[{i}]", element));
             var x = new CalibratableAxis(this.model, "rpm_axis", null);
             var y = new CalibratableAxis(this.model, "load_axis", null) { IsShared = true };

@@ -172,6 +172,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
                 {
                     return variable;
                 }
+
+                // A member of an A2L GROUP or FUNCTION, which the import puts into the group as a reference.
+                if (group != null && name != null && group.References.TryGetValue(name, out var reference))
+                {
+                    return reference.ReferencedVariable;
+                }
             }
 
             return null;
