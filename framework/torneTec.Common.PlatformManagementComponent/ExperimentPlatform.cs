@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Devices.VariableDescription;
@@ -15,12 +16,18 @@ namespace torneTec.Common.PlatformManagementComponent
     /// <summary>
     /// A platform of the experiment that no hardware is assigned to yet: its names, its type, and the variable description
     /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
-    /// It is its own device, whose named properties are those of its product configuration.
+    /// It is its own device, whose named properties are those of its product configuration, and whose states (calibration,
+    /// measurement) are offline until set.
     /// </summary>
-    public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, IDeviceProperties2,
+    public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, IDeviceProperties2, IDeviceState,
         torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+        private readonly Dictionary<int, object> states = new Dictionary<int, object>
+        {
+            [(int)DeviceProperties.DEVICEPROPERTIES_CALIBRATION_STATE] = DeviceCalibrationStateValues.DeviceCalibrationState_Offline,
+            [(int)DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE] = DeviceMeasurementStateValues.DeviceMeasurementState_Offline,
+        };
         private readonly PlatformType platformType;
         private string[] fileTypes = new string[0];
 
@@ -81,6 +88,15 @@ namespace torneTec.Common.PlatformManagementComponent
         public int AddProperty(string name, object value) => this.SetProperty(name, value);
 
         public int RemoveProperty(string name) => this.properties.Remove(name) ? 0 : 1;
+
+        public int SetState(int state, object value)
+        {
+            this.states[state] = value;
+            return 0;
+        }
+
+        /// <summary>The state of the kind as last set; a kind never set is no state of this device (1).</summary>
+        public VarErrorCode GetState(int state, out object value) => this.states.TryGetValue(state, out value) ? VarErrorCode.ERR_OK : (VarErrorCode)1;
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 

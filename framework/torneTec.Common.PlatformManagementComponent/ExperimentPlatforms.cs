@@ -89,7 +89,7 @@ namespace torneTec.Common.PlatformManagementComponent
                 this.experiment.Remove(platform);
             }
 
-            this.PlatformRemovedFromExperiment?.Invoke(new PlatformObjectEventArgs(platform.ProvidedPlatformTypeOf(), platform));
+            this.PlatformRemovedFromExperiment?.Invoke(new PlatformObjectEventArgs(platform.ProvidedPlatformTypeOf(), platform) { Reason = PlatformObjectEventArgs.EventReason.Removed });
         }
 
         public void RemovePlatformFromProject(IPlatformObject platform)
@@ -103,7 +103,7 @@ namespace torneTec.Common.PlatformManagementComponent
                 }
             }
 
-            this.PlatformRemovedFromProject?.Invoke(new PlatformObjectEventArgs(platform.ProvidedPlatformTypeOf(), platform));
+            this.PlatformRemovedFromProject?.Invoke(new PlatformObjectEventArgs(platform.ProvidedPlatformTypeOf(), platform) { Reason = PlatformObjectEventArgs.EventReason.Removed });
         }
 
         public IPlatformObject GetPlatform(string name)
@@ -145,9 +145,23 @@ namespace torneTec.Common.PlatformManagementComponent
             }
         }
 
-        // The product's navigator has no item of its own for a platform here.
+        // The product's navigator has no item of its own for a platform here: the platform leaves the project (or only the
+        // experiment), and one that belongs to neither is destroyed by the manager.
         public void RemoveNavigatorItemForPlatformObject(IPlatformObject platform, bool removeFromProject)
         {
+            if (removeFromProject)
+            {
+                this.RemovePlatformFromProject(platform);
+            }
+            else
+            {
+                this.RemovePlatformFromExperiment(platform);
+            }
+
+            if (!this.IsPlatformInProject(platform))
+            {
+                this.manager.DestroyPlatform(platform.PoName);
+            }
         }
 
         // The platforms stand on their own: none is a member of a multi-platform system.

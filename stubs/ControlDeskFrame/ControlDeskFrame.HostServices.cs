@@ -38,8 +38,8 @@ namespace ControlDeskFrame.Stub
         /// Offers the frame's services on the components' sites (those the caller did not export already): context menus,
         /// progress windows, help, the user settings (those of the given environment, else ControlDesk.ini in the settings
         /// folder) and that environment, the feature manager, the project manager, the platform management and the user settings
-        /// manager; in the application's registry the project manager, the operator mode, the progress bar service and the Python
-        /// add-on runner.
+        /// manager; in the application's registry the project manager, the operator mode, the progress bar service, the Python
+        /// add-on runner and the property grid.
         /// </summary>
         public void PublishHostServices(IComponentServices services, IEnvironmentAccessor2 environment = null)
         {
@@ -69,6 +69,8 @@ namespace ControlDeskFrame.Stub
             OfferService<IDSOperatorMode>(new OperatorMode());
             OfferService<IProgressBarService>(new ProgressBarService());
             OfferService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>(new CmnDSPyAddOnExecLib.PythonAddOnExecutor(Path.Combine(settingsFolder, "AddOns")));
+            // The frame's property grid, which the components show their selected objects in.
+            OfferService<torneTec.Visualization.PropertyGrid.IXGrid>(new torneTec.Visualization.PropertyGrid.XGrid());
         }
 
         // A service already in the application's registry stays.

@@ -86,10 +86,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
             string a2l = this.WriteA2L();
             // The module's own platform information for an import (its platform management adapter on the host's services).
-            object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
-            object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
-            var platformInfo = (ExternalAbstraction.PlatformManagementAdapter)composition.GetType().GetMethod("Get")
-                .MakeGenericMethod(typeof(ExternalAbstraction.PlatformManagementAdapter)).Invoke(composition, null);
+            var platformInfo = Composed<ExternalAbstraction.PlatformManagementAdapter>(variables);
             var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
             Assert.True(imported, message?.ToString());
             Assert.Equal(new[] { "speed", "torque" }, container.VariableDescriptions.Single().RootGroup.Variables.Select(v => v.Name).OrderBy(n => n));
@@ -107,6 +104,70 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal("Engine.a2l", joined.ActiveVariableDescription.Name);
             var info = ServiceAccess.GetService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>().GetVariableInfo("Platform()://torque");
             Assert.Equal(("torque", torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.VaVariableCharacteristicsAnalog), (info.UniqueName, info.VariableCharacteristics));
+            frame.Shutdown();
+        }
+
+        // A second description added to a platform of platform management deactivates the first, which is saved (.vdp and
+        // .metadata); activating it again runs the activate sequence, whose precondition asks the platform's device whether it is
+        // online: the generic platform is offline, and the saved description is the platform's active one again.
+        [Fact]
+        public void ASavedDescriptionOfAPlatformOfPlatformManagementIsActivatedAgain()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            var platformInfo = Composed<ExternalAbstraction.PlatformManagementAdapter>(variables);
+            var addSequence = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            foreach (string name in new[] { "Engine", "Gearbox" })
+            {
+                Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteA2L(name), platformInfo, out var container).Item1);
+                var add = (ICSCContextAddVariableDescription)addSequence.CreateInitialContext();
+                add.PreviouslyImportedVariableDescriptionContainer = container;
+                add.PlatformId = joined.Id;
+                add.OldVariableDescription = joined.ActiveVariableDescription;
+                Assert.True(addSequence.Run(add).Success);
+            }
+
+            Assert.Equal("Gearbox.a2l", joined.ActiveVariableDescription.Name);
+            torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions descriptions = ((Interaction.Automation.ToolAutomationProvider)ServiceAccess
+                .GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined);
+            using (new torneTec.Common.Automation.AutomationFlag(true))   // a script's call: the question is answered Yes
+            {
+                descriptions.Item("Engine.a2l").Activate();
+            }
+
+            Assert.Equal("Engine.a2l", joined.ActiveVariableDescription.Name);
+            frame.Shutdown();
+        }
+
+        // A platform removed from the experiment's platforms (with its description) leaves platform management, which destroys
+        // it, and the module's experiment.
+        [Fact]
+        public void APlatformRemovedFromTheExperimentLeavesPlatformManagementAndTheModulesExperiment()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var component = (PlatformManagementComponent)ServiceAccess.GetService<IDsPlatformManagementComponent>();
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)component.ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var experiment = (Api.ApiExperiment)api.ActiveExperiment;
+            Assert.True(api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, this.WriteA2L(), Composed<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container).Item1);
+            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
+            context.PreviouslyImportedVariableDescriptionContainer = container;
+            context.PlatformId = platform.PoExperimentName;
+            Assert.True(add.Run(context).Success);
+
+            platforms.Remove(platform.PoName);
+
+            Assert.Equal(0, platforms.Count);
+            Assert.Null(component.Platforms.GetPlatform(platform.PoExperimentName));
+            Assert.Null(((torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObjectAccess)component.Host.PlatformObjectManager).GetPlatformObject(platform.PoName));
+            Assert.False(experiment.Platforms.ContainsKey(platform.PoExperimentName));
             frame.Shutdown();
         }
 
@@ -150,9 +211,17 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        private string WriteA2L()
+        // The module's own part of the type, as its composition makes it.
+        private static T Composed<T>(VariablesManagementComponent variables)
         {
-            string a2l = Path.Combine(this.folder, "Engine.a2l");
+            object root = typeof(VariablesManagementComponent).GetField("compositionRoot", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(variables);
+            object composition = typeof(CompositionRoot).GetField("container", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(root);
+            return (T)composition.GetType().GetMethod("Get").MakeGenericMethod(typeof(T)).Invoke(composition, null);
+        }
+
+        private string WriteA2L(string name = "Engine")
+        {
+            string a2l = Path.Combine(this.folder, name + ".a2l");
             File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
                 + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
                 + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n"
