@@ -158,6 +158,70 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
+        // A second description added to a platform of platform management deactivates the first, which is saved (.vdp and
+        // .metadata); activating it again runs the activate sequence, whose precondition asks the platform's device whether it is
+        // online: the generic platform is offline, and the saved description is the platform's active one again.
+        [Fact]
+        public void ASavedDescriptionOfAPlatformOfPlatformManagementIsActivatedAgain()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            Interfaces.Model.IExperimentPlatform joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            var platformInfo = Get<ExternalAbstraction.PlatformManagementAdapter>(variables);
+            var addSequence = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            foreach (string name in new[] { "Engine", "Gearbox" })
+            {
+                Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteA2L(name: name), platformInfo, out var container).Item1);
+                var add = (ICSCContextAddVariableDescription)addSequence.CreateInitialContext();
+                add.PreviouslyImportedVariableDescriptionContainer = container;
+                add.PlatformId = joined.Id;
+                add.OldVariableDescription = joined.ActiveVariableDescription;
+                Assert.True(addSequence.Run(add).Success);
+            }
+
+            Assert.Equal("Gearbox.a2l", joined.ActiveVariableDescription.Name);
+            torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions descriptions = ((Interaction.Automation.ToolAutomationProvider)ServiceAccess
+                .GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined);
+            using (new torneTec.Common.Automation.AutomationFlag(true))   // a script's call: the question is answered Yes
+            {
+                descriptions.Item("Engine.a2l").Activate();
+            }
+
+            Assert.Equal("Engine.a2l", joined.ActiveVariableDescription.Name);
+            frame.Shutdown();
+        }
+
+        // A platform removed from the experiment's platforms (with its description) leaves platform management, which destroys
+        // it, and the module's experiment.
+        [Fact]
+        public void APlatformRemovedFromTheExperimentLeavesPlatformManagementAndTheModulesExperiment()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var component = (PlatformManagementComponent)ServiceAccess.GetService<IDsPlatformManagementComponent>();
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)component.ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var experiment = (Api.ApiExperiment)api.ActiveExperiment;
+            Assert.True(api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, this.WriteA2L(), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container).Item1);
+            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
+            context.PreviouslyImportedVariableDescriptionContainer = container;
+            context.PlatformId = platform.PoExperimentName;
+            Assert.True(add.Run(context).Success);
+
+            platforms.Remove(platform.PoName);
+
+            Assert.Equal(0, platforms.Count);
+            Assert.Null(component.Platforms.GetPlatform(platform.PoExperimentName));
+            Assert.Null(((torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObjectAccess)component.Host.PlatformObjectManager).GetPlatformObject(platform.PoName));
+            Assert.False(experiment.Platforms.ContainsKey(platform.PoExperimentName));
+            frame.Shutdown();
+        }
+
         // Issue 131: a script adds an A2L description to a platform of the experiment through the automation (the test begins
         // behind the application's experiment object, which the unlicensed product mode refuses). The add sequence's first step
         // finds no licence for adding descriptions (the licence check stays in force) and gives its context the message, which
@@ -268,9 +332,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n";
 
         private string WriteA2L(string entries = "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
-            + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n")
+            + "    /begin MEASUREMENT torque \"torque\" SWORD NO_COMPU_METHOD 1 0 -500 500 ECU_ADDRESS 0x4002 /end MEASUREMENT\n", string name = "Engine")
         {
-            string a2l = Path.Combine(this.folder, "Engine.a2l");
+            string a2l = Path.Combine(this.folder, name + ".a2l");
             File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n" + entries + "  /end MODULE\n/end PROJECT\n");
             return a2l;
         }
