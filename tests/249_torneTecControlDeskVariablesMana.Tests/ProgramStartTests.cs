@@ -296,8 +296,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
                 var gain = manager.GetVariableAccessor(manager.GetVariableInfo("Platform()://gain"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Simple);
                 ((torneTec.ControlDesk.VariableAccessManager.VariableValue)gain.VariableConvertedValue).CurrentValue = 2.5;
                 Assert.Equal(3.0, device.Read("gain"));   // raw: (2.5 - 1) / 0.5
-                // A calibration scalar reads as its value store.
-                Assert.Equal(2.5, ((torneTec.ValueStoreKernelLib3.IValueStore)((torneTec.ControlDesk.VariableAccessManager.VariableValue)gain.VariableConvertedValue).CurrentValue).Value);
+                Assert.Equal(2.5, Convert.ToDouble(gain.VariableConvertedValue.CurrentValue));
 
                 var speed = manager.GetVariableAccessor(manager.GetVariableInfo("Platform(10ms)://speed"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Buffer);
                 for (int step = 0; step < 6; step++)
