@@ -33,9 +33,11 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "i132_plotter_" + Guid.NewGuid().ToString("N"));
         private readonly ControlDeskFrame.Stub.ControlDeskFrame frame;
         private static int lastPort = 17600;
+        private readonly int port = ++lastPort;
 
         public MeasuredPlatform()
         {
+            Device = RealTimePlatform.RealTimePlatform.At("127.0.0.1", port);
             Directory.CreateDirectory(folder);
             var starter = new Starter(Starter.FindStartups(new[]
             {
@@ -80,7 +82,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         public string Id { get; }
 
         /// <summary>The platform's hardware (stand-in): its model's variables and clock.</summary>
-        public RealTimePlatform.RealTimePlatform Device { get; } = RealTimePlatform.RealTimePlatform.At("127.0.0.1", ++lastPort);
+        public RealTimePlatform.RealTimePlatform Device { get; }
 
         /// <summary>
         /// The variable's info in the raster of the platform in the measurement configuration (a raster of 10 ms is added
@@ -126,13 +128,13 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Directory.Delete(folder, true);
         }
 
-        // The platform's hardware registered by its name at the device's address (the platform management service keeps the
-        // register), then the experiment goes online through the sequence controller.
+        // The platform's hardware registered by its name at the device's address in platform management's register (not passed
+        // on to the service, whose register lies outside the test's folder), then the experiment goes online.
         private void GoOnline(string platformName)
         {
             var platformManagement = (PlatformManagementComponent)ServiceAccess.GetService<IDsPlatformManagementComponent>();
             ((global::torneTec.PlatformManagement.PlatformRegisterInfoServerBase)((global::torneTec.PlatformManagement.PlatformObjectManager)platformManagement.Host.PlatformObjectManager).PlatformRegisterInfoServer)
-                .AddRegisterInfo(new[] { new global::torneTec.PlatformManagement.Foundation.PlatformRegisterInfo { Name = platformName, IPAddress = "127.0.0.1", PortAddress = lastPort } }, true);
+                .AddRegisterInfo(new[] { new global::torneTec.PlatformManagement.Foundation.PlatformRegisterInfo { Name = platformName, IPAddress = "127.0.0.1", PortAddress = port } }, false);
             var online = ServiceAccess.GetService<ISequenceController>().GetSequence(SequenceTypes.StartGlobalOnlineCalibration);
             Assert.True(online.Run(online.CreateInitialContext()).Success);
         }
