@@ -203,6 +203,13 @@ namespace torneTec.ControlDesk
             // Services and backend must be ready before base startup runs, since the frame may
             // request them.
             base.OnStartup(eventArgs);
+            starter.InitializeFrontend();
+        }
+
+        protected override void OnExit(ExitEventArgs e)
+        {
+            base.OnExit(e);
+            NXFrameComponent.Starter?.Shutdown();
         }
     }
 }

@@ -31,30 +31,41 @@ namespace torneTec.Common.Configuration
             get
             {
                 string path = Path.ChangeExtension((this.toolPath ?? this.ExecutablePath ?? string.Empty).Replace('\\', Path.DirectorySeparatorChar), ".ini");
-                return new IniSettings(File.Exists(path) ? path : null);
+                return new IniSettings(path);
             }
         }
 
-        /// <summary>Settings of an INI file: "[section]" lines and "key=value" lines.</summary>
+        /// <summary>Settings of an INI file: "[section]" lines and "key=value" lines, as the file holds them when read.</summary>
         private sealed partial class IniSettings : IReadSettings
         {
-            private readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            private readonly string path;
 
             public IniSettings(string path)
             {
-                string section = string.Empty;
-                foreach (string raw in path == null ? new string[0] : File.ReadAllLines(path))
+                this.path = path;
+            }
+
+            private Dictionary<string, string> values
+            {
+                get
                 {
-                    string line = raw.Trim();
-                    if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))
+                    var values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    string section = string.Empty;
+                    foreach (string raw in File.Exists(this.path) ? File.ReadAllLines(this.path) : new string[0])
                     {
-                        section = line.Substring(1, line.Length - 2).Trim();
+                        string line = raw.Trim();
+                        if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))
+                        {
+                            section = line.Substring(1, line.Length - 2).Trim();
+                        }
+                        else if (line.IndexOf('=') > 0 && !line.StartsWith(";", StringComparison.Ordinal))
+                        {
+                            int split = line.IndexOf('=');
+                            values[section + "\n" + line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
+                        }
                     }
-                    else if (line.IndexOf('=') > 0 && !line.StartsWith(";", StringComparison.Ordinal))
-                    {
-                        int split = line.IndexOf('=');
-                        this.values[section + "\n" + line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
-                    }
+
+                    return values;
                 }
             }
 

@@ -53,6 +53,8 @@ namespace torneTec.Common.FrameComponent
 
             Export<torneTec.Common.Configuration.IEnvironmentAccessor2>(new torneTec.Common.Configuration.EnvironmentAccessor(program));
             Export<torneTec.Common.FeatureManager.IDSFeatureManager>(new torneTec.Common.FeatureManager.DSFeatureManager());
+            // The options dialog's page requests also in the application's registry, where parts made after the frame join it.
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.Common.OptionsPages.IOptionsPageRequest), this);
         }
 
         public event EventHandler IsVisibleChanged;

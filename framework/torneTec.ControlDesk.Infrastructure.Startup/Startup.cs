@@ -28,6 +28,16 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         /// The backend is initialized, with the services registered before (added by issue 46, for the ControlDesk start).
         /// </summary>
         StartupPhase<IServiceProvider> InitializeBackend { get; }
+
+        /// <summary>
+        /// The frontend is initialized: the frame's window and components are up, its services in the registry.
+        /// </summary>
+        StartupPhase<IServiceProvider> InitializeFrontend { get; }
+
+        /// <summary>
+        /// The program ends: the parts save what they keep and let go of their backend.
+        /// </summary>
+        StartupPhase<IServiceProvider> Shutdown { get; }
     }
 
     /// <summary>
@@ -63,6 +73,10 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         public StartupPhase<IServiceCollection> RegisterServices { get; } = new StartupPhase<IServiceCollection>();
 
         public StartupPhase<IServiceProvider> InitializeBackend { get; } = new StartupPhase<IServiceProvider>();
+
+        public StartupPhase<IServiceProvider> InitializeFrontend { get; } = new StartupPhase<IServiceProvider>();
+
+        public StartupPhase<IServiceProvider> Shutdown { get; } = new StartupPhase<IServiceProvider>();
     }
 
     /// <summary>
@@ -138,6 +152,16 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
             }
             phases.InitializeBackend.Run(serviceProvider);
         }
+
+        /// <summary>
+        /// Lets every part initialize its frontend, once the frame has started (after <see cref="InitializeBackend"/>).
+        /// </summary>
+        public void InitializeFrontend() => phases.InitializeFrontend.Run(serviceProvider);
+
+        /// <summary>
+        /// Lets every part end when the program ends.
+        /// </summary>
+        public void Shutdown() => phases.Shutdown.Run(serviceProvider);
 
         public static IEnumerable<IStartup> FindStartups(IEnumerable<Assembly> assemblies)
         {

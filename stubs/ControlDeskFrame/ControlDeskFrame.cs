@@ -133,6 +133,7 @@ namespace ControlDeskFrame.Stub
             // The frame is a WPF application: the pack: URI scheme of its components' resources is known (WindowsBase registers it).
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.IO.Packaging.PackUriHelper).TypeHandle);
             PublishHostServices(new ComponentSite(this));
+            torneTec.Common.Types.Utilities.ServiceAccess.RegisterService<IOptionsPageRequest>(this);   // the options dialog's page requests, as the frame offers them
             foreach (IFrameComponent component in components)
             {
                 ComponentSite site = new ComponentSite(this);

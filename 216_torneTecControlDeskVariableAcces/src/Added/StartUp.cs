@@ -2,7 +2,8 @@
 // variable visualization options (the one instance the manager registers at its initialization), which 249's composition
 // asks the application's services for. Issue 131: it makes the application's one manager when the services are registered
 // (in the application's registry, where 171 reads it, and in the start's services, which the instruments' containers hand
-// on) and initializes it with the backend, after the other parts registered the services it reads.
+// on) and initializes it with the backend, after the other parts registered the services it reads; the program's end
+// uninitializes it.
 using System.Globalization;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Types.Utilities;
@@ -23,6 +24,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 services.AddSingleton<IVariableVisualizationOptionsChangedEvents>(VariableAccessOptions.Instance).AddSingleton<IVaVariableAccessManager>(manager);
             });
             startupPhases.InitializeBackend.AddCallback(_ => manager.Initialize(null, "ControlDesk", CultureInfo.CurrentUICulture.Name));
+            startupPhases.Shutdown.AddCallback(_ => manager.UnInitialize());   // saves the options of the session
         }
     }
 }

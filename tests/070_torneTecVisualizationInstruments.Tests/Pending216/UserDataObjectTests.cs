@@ -109,4 +109,41 @@ public class UserDataObjectTests
             System.IO.Directory.Delete(folder, true);
         }
     }
+
+    [Fact]
+    public void Start_MakesTheInstrumentDefaultsOnceTheFrameIsUp_WithTheSettingsOfTheSessionJoiningTheFramesOptionsDialog()
+    {
+        // The frame's user settings (the program's INI file) in the registry, as the frame adapter's part of the start puts them.
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cd070-start-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder);
+        var frameSettings = new EnvironmentAccessor(System.IO.Path.Combine(folder, "ControlDesk.exe"));
+        ServiceAccess.RegisterService<IReadSettings>(frameSettings.ReadSettings);
+        ServiceAccess.RegisterService<IWriteSettings>(frameSettings.WriteSettings);
+        var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
+            new[] { typeof(InstrumentationProperties).Assembly, typeof(InstrumentUserDataObject).Assembly }));
+        ServiceAccess.RegisterService(starter.RegisterServices());
+        starter.InitializeBackend();
+        var frame = new torneTec.Common.FrameComponent.FrameComponentHost("ControlDesk", "1.0", folder, null);
+        try
+        {
+            frameSettings.WriteSettings.WriteUInt32("InstrumentUserDataObject", "UpColor", 0x0080FF);   // during the session
+
+            starter.InitializeFrontend();
+
+            var defaults = ServiceAccess.GetService<InstrumentUserDataObject>();
+            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), defaults.UpColor.ToArgb());
+            // The options dialog whose page requests the defaults joined (their WPF page is not built under Mono) is the frame's.
+            Assert.Same(frame, ServiceAccess.GetService<IOptionsPageRequest>());
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<InstrumentUserDataObject>();
+            ServiceAccess.UnregisterService<IOptionsPageRequest>();
+            ServiceAccess.UnregisterService<IInstrumentationProperties>();
+            ServiceAccess.UnregisterService<IServiceProvider>();
+            ServiceAccess.UnregisterService<IReadSettings>();
+            ServiceAccess.UnregisterService<IWriteSettings>();
+            System.IO.Directory.Delete(folder, true);
+        }
+    }
 }
