@@ -144,7 +144,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         // Named by the VAM's value calculator: raw limits are converted directly, physical ones through the inverse.
         Direct = Customized,
         Inverse = Identical,
-        None = Customized, Analysis = Identical, // issue 98 (008): limits of signals without / with a conversion
+        None = Customized, Analysis = Identical, // MF4 signals (008): limits of signals without / with a conversion
 
         // The variable access manager's limits dialog (216, issue 89): limits shown in source (raw) values.
         AsSource = Customized,
