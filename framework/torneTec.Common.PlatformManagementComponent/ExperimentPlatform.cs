@@ -19,7 +19,8 @@ namespace torneTec.Common.PlatformManagementComponent
     /// It is its own device, whose named properties are those of its product configuration, and whose states (calibration,
     /// measurement) are offline until set.
     /// </summary>
-    public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, IDeviceProperties2, IDeviceState,
+    public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, ISupportingSdfVariableDescription,
+        IDeviceProperties2, IDeviceState,
         torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
@@ -107,6 +108,14 @@ namespace torneTec.Common.PlatformManagementComponent
             string file = data?.A2LData?.A2LFileName ?? data?.BusData?.VariableDescriptionFile ?? data?.SdfData?.SdfFileName;
             return file != null && this.fileTypes.Any(x => x == ".*" || string.Equals(x, Path.GetExtension(file), StringComparison.OrdinalIgnoreCase));
         }
+
+        /// <summary>
+        /// An SDF (where the platform takes SDF files) whose application runs on one processor: of the platform's own type, or of
+        /// any type on the generic platform, which no hardware is assigned to.
+        /// </summary>
+        public bool MatchesSdfPlatformType(string sdfPlatformType, int numberOfTrcFiles) =>
+            this.fileTypes.Any(x => x == ".*" || string.Equals(x, ".sdf", StringComparison.OrdinalIgnoreCase)) && numberOfTrcFiles == 1
+            && (this.platformType == PlatformType.GenericPlatform || string.Equals(sdfPlatformType, this.platformType.ToString(), StringComparison.OrdinalIgnoreCase));
 
         // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
         // experiment's root (issue 132).

@@ -1,3 +1,4 @@
+extern alias Selection;
 using System;
 using System.IO;
 using System.Linq;
@@ -168,6 +169,52 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Null(component.Platforms.GetPlatform(platform.PoExperimentName));
             Assert.Null(((torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObjectAccess)component.Host.PlatformObjectManager).GetPlatformObject(platform.PoName));
             Assert.False(experiment.Platforms.ContainsKey(platform.PoExperimentName));
+            frame.Shutdown();
+        }
+
+        // The generic platform takes an SDF description (one application of any processor type) through the AddVariableDescription
+        // sequence; the block-group tree of the variable selection control, filled with the platform's active description as the
+        // select-variable dialog fills it, shows its groups but the hidden one.
+        [Fact]
+        public void AnSdfDescriptionOfTheGenericPlatformReachesTheBlockGroupTreeWithoutItsHiddenGroups()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var experiment = (Api.ApiExperiment)api.ActiveExperiment;
+            File.WriteAllText(Path.Combine(this.folder, "model.trc"), "group \"Model Root\"\n  gain\n  {\n    addr: 0x1000\n    type: flt(64,IEEE)\n    flags: PARAM\n  }\n"
+                + "  group \"Internal\"\n  {\n    flags: HIDDEN\n  }\n    secret\n    {\n      addr: 0x1010\n      type: int(16)\n    }\n  endgroup\n"
+                + "  group \"Ignition\"\n    angle\n    {\n      addr: 0x1020\n      type: int(16)\n    }\n  endgroup\nendgroup\n");
+            string sdf = Path.Combine(this.folder, "system.sdf");
+            File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\n\n[cpu1]\nType=DS1006\nTraceFile=model.trc\n");
+
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, sdf, Composed<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
+            Assert.True(imported, message?.ToString());
+            Assert.NotNull(container.VariableDescriptions.Single().RootGroup.SubGroups["Model Root"].SubGroups["Internal"]);
+            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
+            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
+            context.PreviouslyImportedVariableDescriptionContainer = container;
+            context.PlatformId = platform.PoExperimentName;
+            Assert.True(add.Run(context).Success);
+
+            var meta = new Selection::torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.BlockGroupViewerMetaModel();
+            ((Selection::torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.BlockGroupAccess)meta.BlockGroupAccessManager.BlockGroupAccess)
+                .AddVariableDescription(experiment.GetActiveLegacyVariableDescriptionOfPlatform(platform.PoExperimentName));
+            var tree = new torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure.Tree<Selection::torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.ILanranexBlockGroupNode>(meta);
+            tree.ExpandRoot(true);
+            foreach (var row in Enumerable.Range(0, 3).SelectMany(level => tree.All().ToList()))   // three levels down
+            {
+                row.IsExpanded = true;
+            }
+
+            Assert.Equal("(all),system.sdf,Model Root,Ignition", string.Join(",", tree.All().Select(r => r.Tag.Object switch
+            {
+                torneTec.Common.BasicVarDesc.IVDVariableDescription d => d.Information.Name,
+                torneTec.Common.BasicVarDesc.IVDBlockGroup g => g.Name,
+                _ => "(all)",
+            })));
             frame.Shutdown();
         }
 
