@@ -17,7 +17,8 @@ namespace torneTec.Common.PlatformManagementComponent
     /// <summary>
     /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
     /// platform object manager on it and its seekers with the host (the frame's user settings as the product settings, also the
-    /// feature "ProductSettingsProvider" of the automation), offers the experiment's
+    /// feature "ProductSettingsProvider" of the automation), keeps the platforms' device properties with the project (feature
+    /// "DeviceProperties", a component of the frame's project manager), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
     /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
     /// </summary>
@@ -34,6 +35,9 @@ namespace torneTec.Common.PlatformManagementComponent
         public PlatformManagementHost Host { get; private set; }
 
         public ExperimentPlatforms Platforms { get; private set; }
+
+        /// <summary>The device properties of the platforms, by platform name (feature "DeviceProperties").</summary>
+        public PlatformDeviceProperties DeviceProperties { get; } = new PlatformDeviceProperties();
 
         /// <summary>196's automation of platform management on this manager.</summary>
         public IPmPlatformManagement PlatformManagement =>
@@ -63,6 +67,10 @@ namespace torneTec.Common.PlatformManagementComponent
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
+            // The platforms' device properties, kept with the project that the frame's project manager saves and opens.
+            this.Host.Features["DeviceProperties"] = this.DeviceProperties.Platforms;
+            (site.Services.TryGetExport<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>() as torneTec.ProjectExperimentInternalLib5.IDSComponentSupport)
+                ?.AddComponent("PlatformManagement", this.DeviceProperties);
 
             site.Services.Export<IExperimentPlatformAccess>(this.Platforms);
             site.Services.Export<IPlatformNameProvider>(this.Platforms);

@@ -11,5 +11,8 @@ namespace torneTec.ControlDesk.Devices.Properties
         public void GetProperty(string name, out object value) => values.TryGetValue(name, out value);
 
         public void SetProperty(string name, object value) => values[name] = value;
+
+        /// <summary>The values by name, as the project keeps them.</summary>
+        public IReadOnlyDictionary<string, object> Values => values;
     }
 }

@@ -1,7 +1,8 @@
 // Added by issue 132 (203): ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
 // makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
 // Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
-// identifier and the application's sequence controller; once the platform has joined the experiment (PlatformAdded of platform
+// identifier and the application's sequence controller (the property store is the one platform management keeps with the project
+// under the platform's name); once the platform has joined the experiment (PlatformAdded of platform
 // management's feature "AddPlatform") it adds the core's generated variable description through that controller's
 // AddVariableDescription sequence. Measured data goes into the platform's buffer of each raster.
 using System;
@@ -44,7 +45,7 @@ namespace torneTec.PlatformObjects.GNSSPlatform
         public string PlatformId => PoName;
 
         /// <summary>The device's property store (interface selection, serial port settings).</summary>
-        public DeviceProperties Properties { get; } = new DeviceProperties();
+        public DeviceProperties Properties { get; private set; } = new DeviceProperties();
 
         public IGNSSDeviceCore DeviceCore { get; private set; }
 
@@ -59,6 +60,17 @@ namespace torneTec.PlatformObjects.GNSSPlatform
 
         public bool Create(object featureManager, object configuration)
         {
+            // The store that platform management keeps with the project under the platform's name (made there for a new name).
+            if ((featureManager as IFeatureManager)?.GetFeature("DeviceProperties") is IDictionary<string, DeviceProperties> kept)
+            {
+                if (!kept.TryGetValue(PoName, out DeviceProperties properties))
+                {
+                    kept[PoName] = properties = new DeviceProperties();
+                }
+
+                Properties = properties;
+            }
+
             var messageHandler = new MessageHandlerWrapperFactory().Create(56, 12, () => "GNSSDeviceCore");
             DeviceCore = GNSSDeviceCoreFactory.CreateDeviceCore(Properties, messageHandler, this,
                 torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<ISequenceController>());

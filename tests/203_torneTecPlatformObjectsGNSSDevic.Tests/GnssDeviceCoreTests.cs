@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using GNSSReceiver.StandIn;
@@ -104,6 +105,34 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
                 Assert.Equal("GNSS Data", container.Name);
                 IEnumerable<string> Names(IGroup group) => group.Variables.Select(v => v.Name).Concat(group.SubGroups.SelectMany(Names));
                 Assert.Contains("Latitude", Names(((VariableDescriptionContainer)container).VariableDescriptions.Single().RootGroup));
+            }
+        }
+
+        [Fact]
+        public void SavedProject_GivesTheInterfaceSelectionBackToThePlatformOfThatNameWhenOpenedAgain()
+        {
+            using (var host = new ProgramPlatformManagement())
+            using (var receiver = new GnssReceiver())
+            {
+                var project = new ModelDeskFrame.Stub.Project("Project");
+                host.ProjectManager.Open(project, null);
+                var platform = CreateDevice(host, receiver);
+                string file = Path.Combine(host.Folder, "Project.xml");
+                var stream = new torneTec.DSSerializeLib3.XMLSerializePrettyPrintClass();
+                stream.OpenStream(torneTec.Common.Serialization.StreamMode.DS_STREAM_WRITE, file);
+                host.ProjectManager.Save(stream);
+                stream.CloseStream();
+                host.ProjectManager.Close();
+                host.ActivePlatforms.Remove(platform.PoName);
+
+                stream.OpenStream(torneTec.Common.Serialization.StreamMode.DS_STREAM_READ, file);
+                host.ProjectManager.Open(project, stream);
+                stream.CloseStream();
+                var reopened = host.AddGnssPlatform();
+
+                Assert.Equal(platform.PoName, reopened.PoName);
+                Assert.NotSame(platform.Properties, reopened.Properties);
+                Assert.Equal(receiver.PortName, reopened.DeviceCore.InterfaceSelection.SelectedItem.DisplayName);
             }
         }
 

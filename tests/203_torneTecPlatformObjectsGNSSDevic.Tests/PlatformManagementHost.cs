@@ -26,11 +26,22 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
             starter.InitializeBackend();
             Directory.CreateDirectory(this.folder);
             this.frame = new FrameComponentHost("ControlDesk", "2026", this.folder, null);
-            this.frame.Start(new IFrameComponent[] { this.component });
+            // The program's component list: the frame's services (its project manager) first.
+            this.frame.Start(new IFrameComponent[] { new ControlDeskFrame.Stub.ControlDeskFrameServices(), this.component });
         }
 
         /// <summary>The experiment's platforms of the program's platform management.</summary>
         public ExperimentPlatforms Platforms => this.component.Platforms;
+
+        /// <summary>The test's own folder (the frame's settings).</summary>
+        public string Folder => this.folder;
+
+        /// <summary>The frame's project manager, which saves and opens the project with the components' data.</summary>
+        public ModelDeskFrame.Stub.ProjectManager ProjectManager =>
+            (ModelDeskFrame.Stub.ProjectManager)torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();
+
+        /// <summary>The collection of the active experiment's platforms (a platform is added and removed through it).</summary>
+        public PlatformCollection ActivePlatforms => (PlatformCollection)this.component.ActiveExperimentPlatforms;
 
         /// <summary>A GNSS platform added to the active experiment's platforms, as platform management makes it.</summary>
         public GNSSPlatform.GNSSPlatform AddGnssPlatform() =>
@@ -45,6 +56,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
 
             this.frame.Shutdown();
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(torneTec.ControlDeskSequenceController.Interfaces.ISequenceController));
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(torneTec.ProjectExperimentInternalLib5.IDSProjectManager));
             Directory.Delete(this.folder, true);
         }
     }
