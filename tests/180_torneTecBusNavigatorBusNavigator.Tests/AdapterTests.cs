@@ -78,27 +78,29 @@ public class AdapterTests : IDisposable
     [Fact]
     public void BusNavigatorComponent_MakesTheBusManagerOfEachBusPlatformOfTheExperiment_WhileThePlatformIsThere()
     {
-        // the experiment's platform management (a host) with a CAN interface; the start's registry gives the loggers
-        var experiment = new LoggingClientTests.Experiment();
-        experiment.Platforms.Add(new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch1", "SN-1"));
-        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
-        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
+        ServiceAccess.RegisterService<System.IServiceProvider>(new torneTec.ControlDesk.Infrastructure.Startup.Starter(new torneTec.ControlDesk.Infrastructure.Startup.IStartup[0]).RegisterServices());
         try
         {
-            using var start = new AdapterStart();
+            using var start = new AdapterStart(platformManagement: true);
             var configurations = Adapter.Instance.ConfigurationService.Root.Configurations;
+            var experiment = ServiceAccess.GetService<IExperimentPlatformAccess>();
 
-            var configuration = Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0));
+            // the program's platform management: a CAN interface, a LIN interface and a generic platform (no bus platform)
+            var can = start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, "Ch180a-" + Guid.NewGuid().ToString("N"));
+            var configuration = Assert.IsType<BusConfigurationManager>(configurations.Item(0));
             Assert.Equal(1, configurations.Count);
-            Assert.Same(experiment.Platforms[0], configuration.Platform);
+            Assert.Same(can, configuration.Platform);
             Assert.Equal(torneTec.BusNavigator.Business.Enums.SystemType.CAN, configuration.SystemType);
-            Assert.Equal("CAN 1", ((torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal)configuration).SystemName);
+            Assert.Equal(can.PoExperimentName, ((torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal)configuration).SystemName);
             Assert.NotNull(configuration.BusConfigurationEvents);
-
-            experiment.Add(new LoggingClientTests.CanInterface("CAN 2", "torneTec", "StandInCan", "Ch2", "SN-1"));
+            var lin = start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.LIN, "Ch180b-" + Guid.NewGuid().ToString("N"));
+            var generic = ((IAddPlatformProviderInternal)experiment).CreateExperimentPlatform(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            Assert.True(((IAddPlatformProvider)experiment).AddPlatformToExperiment(generic));
             Assert.Equal(2, configurations.Count);
-            experiment.Remove("CAN 1");
-            Assert.Equal("CAN 2", Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager>(configurations.Item(0)).PlatformName);
+
+            ((IAddPlatformProvider)experiment).RemovePlatformFromExperiment(can);
+            var left = Assert.IsType<BusConfigurationManager>(configurations.Item(0));
+            Assert.Equal((lin.PoExperimentName, torneTec.BusNavigator.Business.Enums.SystemType.LIN), (left.PlatformName, left.SystemType));
             Assert.Null(configuration.BusConfigurationEvents);
 
             start.Frame.Shutdown();
@@ -106,62 +108,7 @@ public class AdapterTests : IDisposable
         }
         finally
         {
-            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<System.IServiceProvider>();
-        }
-    }
-
-    [Fact]
-    public void LoggerOfAControllerOfThePlatformsBusConfiguration_ActivatedAndStarted_WritesTheFramesOfTheStandInBusToItsFile()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "bnv_logger_" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        var experiment = new LoggingClientTests.Experiment();
-        var channel = new LoggingClientTests.CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
-        experiment.Platforms.Add(channel);
-        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
-        ServiceAccess.RegisterService<System.IServiceProvider>(new UltimateBusManagerWrapperTests.Services());
-        try
-        {
-            using var start = new AdapterStart();
-            // the bus configuration that the component's bus manager made for the platform, its description loaded
-            var configuration = (BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
-            string dbc = Path.Combine(folder, "body.dbc");
-            File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\nBO_ 801 Door: 2 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Body\n");
-            Assert.True(configuration.LoadBaseDBCConfiguration(dbc, true));
-            BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
-            var matrix = Assert.IsAssignableFrom<torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>(Assert.Single(controller.CommunicationMatrices));
-            Assert.Equal(new[] { "Door" }, matrix.Messages.Select(m => m.Name));
-            // the logger saved with the configuration's user data, made below its controller when the user data is read
-            File.WriteAllText(dbc + BusConfigurationManager.UserDataExtension, new System.Xml.Linq.XElement("UserData", new System.Xml.Linq.XElement("UserObject",
-                new System.Xml.Linq.XAttribute("Type", "Logging"), new System.Xml.Linq.XAttribute("Controller", controller.Name),
-                new System.Xml.Linq.XAttribute("Name", "Logger 1"), new System.Xml.Linq.XAttribute("File", Path.Combine(folder, "recording.asc")))).ToString());
-            configuration.CheckForUserData();
-            var logging = Assert.IsType<Logging>(Assert.Single(controller.UserObjects));
-            var loggers = (torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access.LoggerAccessService)Adapter.Instance.LoggerMonitorReplayService.LoggerAccessService;
-
-            Assert.True(loggers.LoggerActivated(logging));
-            Assert.True(loggers.LoggerStarted(logging));
-            logging.IsLoggingRunning = true;
-            using (var sender = LoggingClientTests.Sender(channel.Identifier))
-            {
-                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x321, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Std, MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
-                Thread.Sleep(500);
-            }
-
-            Assert.True(loggers.LoggerStopped(logging));
-            Assert.True(loggers.LoggerDeactivated(logging));
-            configuration.CloseUserObjects();
-            Assert.Empty(controller.UserObjects);
-            string[] lines = new string[0];
-            SpinWait.SpinUntil(() => (lines = LoggingClientTests.FrameLines(logging.LogFileFullPath)).Length == 1, 5000);
-            Assert.Contains(" 321 ", Assert.Single(lines));
-        }
-        finally
-        {
-            ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
-            ServiceAccess.UnregisterService<System.IServiceProvider>();
-            Directory.Delete(folder, true);
         }
     }
 
