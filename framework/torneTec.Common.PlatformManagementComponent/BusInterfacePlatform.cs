@@ -18,9 +18,6 @@ namespace torneTec.Common.PlatformManagementComponent
     /// </summary>
     public class BusInterfacePlatform : ExperimentPlatform, IBasePlatform, IDeviceProperties, IConnectionEvents
     {
-        /// <summary>The device property naming the bus description of the platform.</summary>
-        public const string DescriptionFile = "DescriptionFile";
-
         private bool connected;
 
         public BusInterfacePlatform(object deviceHandle, string platformName, PlatformType platformType)
