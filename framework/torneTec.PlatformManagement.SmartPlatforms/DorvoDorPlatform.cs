@@ -15,8 +15,8 @@ namespace torneTec.PlatformManagement.Platforms
     /// <summary>
     /// A processor board found by the core adapter: a Smart platform handled as a SCALEXIO system is (hardware tree,
     /// verification on the core model). It adds itself to the smart synchronizer with its inventory (the board's processing
-    /// unit and I/O boards adopted into the core model under its entity), takes its entity from there and registers the board
-    /// by its address, serial number and names.
+    /// unit and I/O boards adopted into the core model under its entity), takes its entity from there and describes the board
+    /// in its register info (address, serial number, names).
     /// </summary>
     public class DorvoDorPlatform : SCALEXIOPlatform
     {

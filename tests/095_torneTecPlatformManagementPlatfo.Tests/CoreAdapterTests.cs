@@ -45,6 +45,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         {
             IPlatformSeeker seeker = this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeekerCoreAdapter>().Single();
             Assert.True(((IPlatformObject)seeker).PoActive);
+            Assert.Equal(torneTec.PlatformManagement.Automation.PlatformType.PLT_DSDorvoDor, seeker.ProvidedPlatformType);
 
             var platforms = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { BoardName = "DS1007" } }).Cast<DorvoDorPlatform>().ToList();
 
