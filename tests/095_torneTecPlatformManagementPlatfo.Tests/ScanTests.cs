@@ -13,7 +13,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 {
     // PlatformSeeker as the program joins it: the program's platform management makes 196's platform object manager on the
     // installation's configuration, which creates the seeker of a supported platform (the seeker class of its creation info)
-    // and hands it the feature manager (Create: the core adapter detection of PlatformDetectionFactory); the test activates it; a scan for register infos finds the devices of
+    // and hands it the feature manager (Create: the core adapter detection of PlatformDetectionFactory); the program activates it; a scan for register infos finds the devices of
     // the device list provider (the host's, the stand-in's shared instance) and the manager creates a platform for each.
     [Collection("Device list provider")]
     public sealed class ScanTests : IDisposable
@@ -54,8 +54,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 var manager = program.Manager;
                 var seeker = Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>());
                 Assert.Equal("CoreAdapter", seeker.Configuration);
-                // The seeker is activated by itself here (ManagerTests activate it through the manager's ActivateSeekers).
-                seeker.PoActive = true;
+                // The program activated the seeker at its start (the manager's ActivateSeekers).
+                Assert.True(seeker.PoActive);
 
                 // A scan for two register infos (an address, an alias): the DS1007 boards (hardware generation DorvoDor: DS2655)
                 // they name; the SCALEXIO is left alone.
@@ -91,7 +91,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             {
                 var manager = program.Manager;
                 var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single();
-                seeker.PoActive = true;
 
                 var created = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { BoardName = "DS1007" } }).ToList();
 
