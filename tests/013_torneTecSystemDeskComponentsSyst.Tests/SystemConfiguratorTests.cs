@@ -338,28 +338,19 @@ namespace SystemConfiguratorTests
         {
             var model = new ComponentModel();
             var configurator = LoadSystemConfigurator();
-            // No host program registers the licence management: the test does, as the host would.
-            var previous = torneTec.SystemDesk.Core.ServiceProvider.TryGetService<ILicenseManagement>();
-            torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+            // The host registered its licence management (refusing) when it started.
             var asked = CodeMeter.LicenseRuntime.Instance.Requests.Count;
-            try
-            {
-                var classic = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateVEcu(model.Brake, configurator.GetNewCreateVEcuOptions(model.Brake)));
-                var adaptive = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateAdaptiveVEcu(model.Radar, configurator.GetNewCreateAdaptiveVEcuOptions(model.Radar)));
+            var classic = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateVEcu(model.Brake, configurator.GetNewCreateVEcuOptions(model.Brake)));
+            var adaptive = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateAdaptiveVEcu(model.Radar, configurator.GetNewCreateAdaptiveVEcuOptions(model.Radar)));
 
-                Assert.Equal("Virtual ECU creation not possible due to SystemDesk licence constraints.", classic.Message);
-                Assert.Equal(classic.Message, adaptive.Message);
-                // The licence runtime was asked for the full licence, without a message to the user, and refused it.
-                var requests = CodeMeter.LicenseRuntime.Instance.Requests.Skip(asked).OfType<LMCouple.LicenseRequest>().ToList();
-                Assert.NotEmpty(requests);
-                Assert.All(requests, r => Assert.Equal(torneTec.SystemDesk.Components.LicenseType.FullLicense, r.License));
-                Assert.All(requests, r => Assert.False(r.ShowDialog));
-                Assert.Equal(CodeMeter.LicenseRuntime.NoLicense, CodeMeter.LicenseRuntime.Instance.LastError);
-            }
-            finally
-            {
-                torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(previous);
-            }
+            Assert.Equal("Virtual ECU creation not possible due to SystemDesk licence constraints.", classic.Message);
+            Assert.Equal(classic.Message, adaptive.Message);
+            // The licence runtime was asked for the full licence, without a message to the user, and refused it.
+            var requests = CodeMeter.LicenseRuntime.Instance.Requests.Skip(asked).OfType<LMCouple.LicenseRequest>().ToList();
+            Assert.NotEmpty(requests);
+            Assert.All(requests, r => Assert.Equal(torneTec.SystemDesk.Components.LicenseType.FullLicense, r.License));
+            Assert.All(requests, r => Assert.False(r.ShowDialog));
+            Assert.Equal(CodeMeter.LicenseRuntime.NoLicense, CodeMeter.LicenseRuntime.Instance.LastError);
         }
 
         /// <summary>A predefined ECU configuration of the preferences: its name and the modules it brings.</summary>
