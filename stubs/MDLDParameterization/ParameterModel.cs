@@ -1,6 +1,7 @@
-// Stand-in for the parameter objects of ModelDesk's native MDLDParameterization component: a parameter record of the active
-// parameter set (IDsPIParameterRecord) with its vector parameters (IDsPIVectorParameter: the vector's values as PIVectorValue,
-// the processing of the parameter as PIParameterProcessingInfo). The records are those the component was given.
+// Stand-in for the parameter objects of ModelDesk's native MDLDParameterization component: its public interface with the active
+// parameter set of the experiment (IDsPIParameterizationPublic: the set's name, its main components with their parameter records),
+// a parameter record (IDsPIParameterRecord) with its vector parameters (IDsPIVectorParameter: the vector's values as PIVectorValue,
+// its real-time path, the processing of the parameter as PIParameterProcessingInfo). The records are those the component was given.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,17 +9,120 @@ using MDLDParameterizationInternalLib;
 
 namespace MDLDParameterization.Stub
 {
-    public partial class ParameterizationComponent
+    public partial class ParameterizationComponent : IDsPIParameterizationPublic
     {
+        private readonly Dictionary<int, object> parameterSetSinks = new Dictionary<int, object>();
+        private int nextCookie = 1;
+
         /// <summary>The parameter records of the active parameter set.</summary>
         public IList<NativeRecord> Records { get; } = new List<NativeRecord>();
 
-        /// <summary>Adds a parameter record (a main component's instance) to the active parameter set.</summary>
-        public NativeRecord AddRecord(string name, int instanceId)
+        /// <summary>The active parameter set: the experiment's set marked active, with the main components of its records; null while none is.</summary>
+        public PIActiveParameterSet ActiveParameterSet
         {
-            var record = new NativeRecord(name, instanceId);
+            get
+            {
+                string name = this.configuration.ExperimentParameterSets.FirstOrDefault(s => s.Active)?.Name;
+                return name == null ? null : new ActiveSet(name, this.Records);
+            }
+        }
+
+        /// <summary>Adds a parameter record (an instance of the main component, of the record's name unless told otherwise) to the active parameter set.</summary>
+        public NativeRecord AddRecord(string name, int instanceId, string mainComponent = null)
+        {
+            var record = new NativeRecord(name, instanceId) { MainComponentName = mainComponent ?? name, Component = this };
             this.Records.Add(record);
             return record;
+        }
+
+        public bool IsAParametersetActive() => this.ActiveParameterSet != null;
+
+        public void AdviseToParameterSetConnectionPoint(object sink, out int cookie)
+        {
+            cookie = this.nextCookie++;
+            this.parameterSetSinks[cookie] = sink;
+        }
+
+        public void UnadviseFromParameterSetConnectionPoint(int cookie) => this.parameterSetSinks.Remove(cookie);
+
+        /// <summary>The main component of that name with its records in the active parameter set.</summary>
+        internal PIMainComponent MainComponentOf(string name) => new MainComponent(name, this.Records.Where(r => r.MainComponentName == name).ToList());
+
+        private class ActiveSet : PIActiveParameterSet
+        {
+            private readonly IList<NativeRecord> records;
+
+            public ActiveSet(string name, IList<NativeRecord> records)
+            {
+                this.Name = name;
+                this.records = records;
+            }
+
+            public string Name { get; }
+
+            public PIMainComponents MainComponents => new MainComponentList(this.records.Select(r => r.MainComponent).GroupBy(c => c.Name).Select(g => g.First()).ToList());
+
+            // Not given to the stand-in: the set's subleases and processing.
+            public PIParameterSetSubleases Subleases => null;
+
+            public PIProcessing Processing => null;
+
+            // The vtable gaps of the interop interface, bound by name at run time as NativeVector's; nothing calls them.
+            public virtual void _VtblGap2_4() => throw new System.NotSupportedException();
+
+            public virtual void _VtblGap2_2() => throw new System.NotSupportedException();
+        }
+
+        private sealed class MainComponentList : PIMainComponents
+        {
+            private readonly IList<PIMainComponent> components;
+
+            public MainComponentList(IList<PIMainComponent> components)
+            {
+                this.components = components;
+            }
+
+            public int Count => this.components.Count;
+
+            /// <summary>A main component by its index or its name; an unknown name has none.</summary>
+            public PIMainComponent this[object index] => index is string name ? this.components.FirstOrDefault(c => c.Name == name) : this.components[System.Convert.ToInt32(index)];
+
+            public IEnumerator GetEnumerator() => this.components.GetEnumerator();
+        }
+
+        private sealed class MainComponent : PIMainComponent
+        {
+            private readonly IList<NativeRecord> records;
+
+            public MainComponent(string name, IList<NativeRecord> records)
+            {
+                this.Name = name;
+                this.records = records;
+            }
+
+            public string Name { get; }
+
+            public PIParameterRecords ParameterRecords => new RecordList(this.records);
+        }
+
+        private sealed class RecordList : PIParameterRecords
+        {
+            private readonly IList<NativeRecord> records;
+
+            public RecordList(IList<NativeRecord> records)
+            {
+                this.records = records;
+            }
+
+            public int Count => this.records.Count;
+
+            public PIParameterRecord this[object index] => this.records[System.Convert.ToInt32(index)];
+
+            /// <summary>The record of that instance whose name is the GUI page (the stand-in's records have no pages of their own).</summary>
+            public PIParameterRecord GetParameterRecordByGUIPage(string guiPage, int instanceId) =>
+                this.records.FirstOrDefault(r => r.Name == guiPage && r.InstanceId == instanceId);
+
+            public IEnumerator GetEnumerator() => this.records.GetEnumerator();
         }
     }
 
@@ -44,7 +148,12 @@ namespace MDLDParameterization.Stub
 
         public bool Active { get; set; } = true;
 
-        public PIMainComponent MainComponent => null;
+        /// <summary>The name of the main component the record is an instance of.</summary>
+        public string MainComponentName { get; set; }
+
+        internal ParameterizationComponent Component { get; set; }
+
+        public PIMainComponent MainComponent => this.Component?.MainComponentOf(this.MainComponentName);
 
         public BSTRCollection GUIPageNames => null;
 
@@ -108,7 +217,8 @@ namespace MDLDParameterization.Stub
 
         public PITime ModificationTime => null;
 
-        public string RealTimePath => string.Empty;
+        /// <summary>The parameter's path in the real-time application, as given.</summary>
+        public string RealTimePath { get; set; } = string.Empty;
 
         public string MaskVariable => string.Empty;
 

@@ -85,8 +85,8 @@ namespace MDLDParameterization.Stub
 
         public void WriteAllocationParameter(AllocationParameter allocationParameter) => ModelParameters[allocationParameter.AllocationParameterAddress] = allocationParameter;
 
-        // Issue 100 (246): the active parameter set's public interface, as it was given.
-        public IDsPIParameterizationPublic PublicInterface { get; set; }
+        /// <summary>The public interface of the parameterization: the active parameter set with the records it was given.</summary>
+        public IDsPIParameterizationPublic PublicInterface => this;
 
         /// <summary>The MATLAB the parameterization connects to, as chosen in ModelDesk's options (issue 136).</summary>
         public MatlabSelection Matlab { get; } = new MatlabSelection();

@@ -53,6 +53,31 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             }
         }
 
+        /// <summary>
+        /// The parameter models of the active parameter set come from the parameterization's public interface: the records of its
+        /// main components and their parameters with their real-time paths.
+        /// </summary>
+        [Fact]
+        public void TheParameterModelsOfTheActiveParameterSetAreBuiltFromTheParameterization()
+        {
+            var configuration = new ParameterSetConfiguration(new ModelConfiguration());
+            var parameterization = new ParameterizationComponent(configuration);
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), parameterization);
+            var record = parameterization.AddRecord("EngineRecord", 2, "Engine");
+            record.AddVector("Engine.Usk1.Gain", new[] { 1.5, 2.5 }).RealTimePath = "Model Root/Engine/Gain";
+            Assert.Empty(PIPAdapter.Instance.GetMainComponentNamesFromParameterSet());
+            configuration.ParameterSetInfos.AddByName("Base").Active = true;
+            configuration.UpdateParameterSets();
+
+            ModelManager.Instance.UpdateParameterRecordModelCollection();
+
+            Assert.Equal(new[] { "Engine" }, PIPAdapter.Instance.GetMainComponentNamesFromParameterSet());
+            var model = Assert.Single(ModelManager.Instance.ParameterRecordModels);
+            Assert.Equal(("EngineRecord", 2, "Engine"), (model.Name, model.InstanceId, model.HSK));
+            var gain = Assert.IsType<VectorParameter>(Assert.Single(model.Parameters));
+            Assert.Equal("Model Root/Engine/Gain", gain.RealTimePath);
+        }
+
         [Fact]
         public void TheParameterStructOfARunIsEvaluatedInMatlabAndReadBack()
         {
