@@ -241,7 +241,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             string sdf = Path.Combine(this.folder, "system.sdf");
             File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\n\n[cpu1]\nType=DS1006\nTraceFile=model.trc\n");
 
-            var (imported, message) = api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, sdf, Composed<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, sdf, Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
             Assert.True(imported, message?.ToString());
             Assert.NotNull(container.VariableDescriptions.Single().RootGroup.SubGroups["Model Root"].SubGroups["Internal"]);
             var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
