@@ -43,7 +43,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     [ComDefaultInterface(typeof(IViPlotter2DAQ))]
     [Serializable]
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class DAQManager : MarshalByRefObject, IViPlotter2DAQ, IPlotter2DAQInternal, IDisposable, ISerializable, IPlotInitializations, INotifyPropertyChanged
+    public partial class DAQManager : MarshalByRefObject, IViPlotter2DAQ, IPlotter2DAQInternal, IDisposable, ISerializable, IPlotInitializations, INotifyPropertyChanged
     {
         /// <summary>
         /// Written as "DAQManagerVersion" by GetObjectData. The serialization constructor has one

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -92,6 +93,40 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 // The automation's GetValue reads the sample at the index given (the x value taken as a whole number).
                 Assert.Equal(150, ((IViPlotter2Signal)signal).GetValue(5));
                 Assert.Equal(200, ((IViPlotter2Signal)signal).GetValue(10.7));
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ChartTriggerConfigurationOnThePlot_AutoAdjustsThePlottersTriggerToOnePeriodOfTheCurve()
+        {
+            TimePlotterInstrument plotter = PlaceShownPlotter(out _, out TimeSignal signal);
+            try
+            {
+                int step = 0;
+                void Measure() => platform.Step(0.01, ("speed", 2 * Math.Sin(2 * Math.PI * 5 * 0.01 * step++)));   // a 5 Hz sine
+                for (int i = 0; i < 200; i++)
+                    Measure();
+                // PlotChart's trigger configuration on the plot's chart edits the trigger settings of the plotter's acquisition.
+                DAQManager daq = plotter.Plot.DaqManager;
+                new PlotChart.TriggerConfiguration(plotter.ChartContainer, signal.ChartSignal.XAxis, signal.ChartSignal.YAxis, signal.ChartSignal, daq);
+                IEnumerable<PlotChart.IVisualElement> Elements(PlotChart.VisualElements elements) => elements.Cast<PlotChart.IVisualElement>()
+                    .SelectMany(e => e is PlotChart.ContainerElement c ? Elements(c.VisualElements).Prepend(e) : new[] { e });
+                var autoAdjust = (PlotChart.BaseElement)Elements(plotter.ChartContainer.VisualElements).Last(e => e.GetType() == typeof(PlotChart.BaseElement));
+
+                Assert.NotInRange(daq.LeadingRaster.StopTrigger.Duration, 0.18, 0.22);
+
+                autoAdjust.OnMouseClick(Point.Empty, MouseButtons.Left, PlotChart.MouseClickType.MouseDown);
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 4000 && Math.Abs(daq.LeadingRaster.StopTrigger.Duration - 0.2) > 0.02)
+                    Measure();
+
+                // the leading raster's stop trigger lasts one period, its start trigger's level lies within the curve
+                Assert.InRange(daq.LeadingRaster.StopTrigger.Duration, 0.18, 0.22);
+                Assert.InRange(daq.LeadingRaster.StartTrigger.Level, -2, 2);
             }
             finally
             {
