@@ -5,13 +5,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.Serialization;
-using torneTec.ControlDesk.Devices.Properties;
 using torneTec.ModelDesk.BaseLibraries.ProjectAccess;
 
 namespace torneTec.Common.PlatformManagementComponent
 {
     /// <summary>
-    /// The device property stores by platform name (a platform takes the store kept under its name), written into the project as
+    /// The device properties (values by name) of the platforms by platform name (a platform keeps its device's under its name), written into the project as
     /// a section of platforms, each with its name and its properties (name and value; values that are not set are left out), and
     /// read back when the project opens, which first drops the stores of the project before.
     /// </summary>
@@ -19,16 +18,16 @@ namespace torneTec.Common.PlatformManagementComponent
     {
         private const string Section = "PlatformDeviceProperties";
 
-        public Dictionary<string, DeviceProperties> Platforms { get; } = new Dictionary<string, DeviceProperties>();
+        public Dictionary<string, IDictionary<string, object>> Platforms { get; } = new Dictionary<string, IDictionary<string, object>>();
 
         public override void SaveProjectInformation(IDSSerialize stream)
         {
             stream.NewSection(Section);
-            foreach (KeyValuePair<string, DeviceProperties> platform in this.Platforms)
+            foreach (KeyValuePair<string, IDictionary<string, object>> platform in this.Platforms)
             {
                 stream.NewSection("Platform");
                 stream.WriteData("Name", platform.Key);
-                foreach (KeyValuePair<string, object> property in platform.Value.Values.Where(x => x.Value != null))
+                foreach (KeyValuePair<string, object> property in platform.Value.Where(x => x.Value != null))
                 {
                     stream.NewSection("Property");
                     stream.WriteData("Name", property.Key);
@@ -53,11 +52,11 @@ namespace torneTec.Common.PlatformManagementComponent
 
             for (string platform = null; stream.OpenSection(ref platform) == dSTransDataID_t_Values.Result_OK; platform = null)
             {
-                var properties = new DeviceProperties();
+                var properties = new Dictionary<string, object>();
                 this.Platforms[Convert.ToString(Read(stream, "Name"))] = properties;
                 for (string property = null; stream.OpenSection(ref property) == dSTransDataID_t_Values.Result_OK; property = null)
                 {
-                    properties.SetProperty(Convert.ToString(Read(stream, "Name")), Read(stream, "Value"));
+                    properties[Convert.ToString(Read(stream, "Name"))] = Read(stream, "Value");
                     stream.CloseSection();
                 }
 

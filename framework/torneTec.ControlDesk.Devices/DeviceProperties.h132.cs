@@ -6,13 +6,18 @@ namespace torneTec.ControlDesk.Devices.Properties
     /// <summary>The values a device keeps by name (its interface selection, baud rate, variable description settings).</summary>
     public class DeviceProperties : IDeviceProperties
     {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private readonly IDictionary<string, object> values;
+
+        public DeviceProperties()
+            : this(new Dictionary<string, object>())
+        {
+        }
+
+        /// <summary>A store over values kept elsewhere (those platform management keeps with the project).</summary>
+        public DeviceProperties(IDictionary<string, object> values) => this.values = values;
 
         public void GetProperty(string name, out object value) => values.TryGetValue(name, out value);
 
         public void SetProperty(string name, object value) => values[name] = value;
-
-        /// <summary>The values by name, as the project keeps them.</summary>
-        public IReadOnlyDictionary<string, object> Values => values;
     }
 }

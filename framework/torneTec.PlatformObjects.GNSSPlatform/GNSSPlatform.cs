@@ -60,15 +60,15 @@ namespace torneTec.PlatformObjects.GNSSPlatform
 
         public bool Create(object featureManager, object configuration)
         {
-            // The store that platform management keeps with the project under the platform's name (made there for a new name).
-            if ((featureManager as IFeatureManager)?.GetFeature("DeviceProperties") is IDictionary<string, DeviceProperties> kept)
+            // The values that platform management keeps with the project under the platform's name (made there for a new name).
+            if ((featureManager as IFeatureManager)?.GetFeature("DeviceProperties") is IDictionary<string, IDictionary<string, object>> kept)
             {
-                if (!kept.TryGetValue(PoName, out DeviceProperties properties))
+                if (!kept.TryGetValue(PoName, out IDictionary<string, object> values))
                 {
-                    kept[PoName] = properties = new DeviceProperties();
+                    kept[PoName] = values = new Dictionary<string, object>();
                 }
 
-                Properties = properties;
+                Properties = new DeviceProperties(values);
             }
 
             var messageHandler = new MessageHandlerWrapperFactory().Create(56, 12, () => "GNSSDeviceCore");

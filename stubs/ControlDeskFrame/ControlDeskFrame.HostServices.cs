@@ -69,9 +69,19 @@ namespace ControlDeskFrame.Stub
             OfferService<IDSOperatorMode>(new OperatorMode());
             OfferService<IProgressBarService>(new ProgressBarService());
             OfferService<CmnDSPyAddOnExecLib.IExecutePythonAddOns>(new CmnDSPyAddOnExecLib.PythonAddOnExecutor(Path.Combine(settingsFolder, "AddOns")));
-            // The frame's property grid, which the components show their selected objects in.
-            OfferService<torneTec.Visualization.PropertyGrid.IXGrid>(new torneTec.Visualization.PropertyGrid.XGrid());
+            // The frame's property grid, which the components show their selected objects in: a WinForms grid, none in a process
+            // without WinForms (a .NET 10 process on Linux).
+            try
+            {
+                OfferPropertyGrid();
+            }
+            catch (FileNotFoundException)
+            {
+            }
         }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void OfferPropertyGrid() => OfferService<torneTec.Visualization.PropertyGrid.IXGrid>(new torneTec.Visualization.PropertyGrid.XGrid());
 
         // A service already in the application's registry stays.
         private static void OfferService<T>(T service) where T : class

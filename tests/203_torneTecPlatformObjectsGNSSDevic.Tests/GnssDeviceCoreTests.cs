@@ -131,7 +131,6 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
                 var reopened = host.AddGnssPlatform();
 
                 Assert.Equal(platform.PoName, reopened.PoName);
-                Assert.NotSame(platform.Properties, reopened.Properties);
                 Assert.Equal(receiver.PortName, reopened.DeviceCore.InterfaceSelection.SelectedItem.DisplayName);
             }
         }
