@@ -106,7 +106,7 @@ namespace torneTec.Common.PlatformManagementComponent
         {
             FormatSpecificVariableDescriptionContainerData data = variableDescription?.FormatSpecificData;
             string file = data?.A2LData?.A2LFileName ?? data?.BusData?.VariableDescriptionFile ?? data?.SdfData?.SdfFileName;
-            return file != null && this.fileTypes.Any(x => x == ".*" || string.Equals(x, Path.GetExtension(file), StringComparison.OrdinalIgnoreCase));
+            return file != null && this.Takes(Path.GetExtension(file));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace torneTec.Common.PlatformManagementComponent
         /// any type on the generic platform, which no hardware is assigned to.
         /// </summary>
         public bool MatchesSdfPlatformType(string sdfPlatformType, int numberOfTrcFiles) =>
-            this.fileTypes.Any(x => x == ".*" || string.Equals(x, ".sdf", StringComparison.OrdinalIgnoreCase)) && numberOfTrcFiles == 1
+            this.Takes(".sdf") && numberOfTrcFiles == 1
             && (this.platformType == PlatformType.GenericPlatform || string.Equals(sdfPlatformType, this.platformType.ToString(), StringComparison.OrdinalIgnoreCase));
 
         // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
@@ -124,5 +124,8 @@ namespace torneTec.Common.PlatformManagementComponent
         public void Dispose()
         {
         }
+
+        // Files of the extension are among those the configuration names (".*": any).
+        private bool Takes(string extension) => this.fileTypes.Any(x => x == ".*" || string.Equals(x, extension, StringComparison.OrdinalIgnoreCase));
     }
 }
