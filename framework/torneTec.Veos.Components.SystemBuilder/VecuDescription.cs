@@ -40,7 +40,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         /// description gives the FMU configuration and the import parameters alone (its frame is stepped, no Os joins it;
         /// its global elements are empty). Each FMU gives the simulation frame settings of its ports. A V-ECU implementation
         /// container (sources, no FMU) whose ECUC values hold an Sfc or Sab module gives the simulation frame settings of those
-        /// modules, no global elements of its own and the XCP service of its Xcp module.
+        /// modules, the XCP service of its Xcp module and the service events of its event channels as the global elements.
         /// </summary>
         public static IEnumerable<ITargetSoftwareConfiguration> Read(ZipArchive archive, AdjustableParameters parameters)
         {
@@ -70,9 +70,10 @@ namespace torneTec.Veos.Components.SystemBuilder
             }
             else if (fmu == null && SimulationFrameSettings.Of(Module<Bsw.ISfc>(archive), Module<Bsw.ISab>(archive), EcucValues(archive)) is SimulationFrameSettings frame)
             {
-                result.Add(new GlobalElements());
+                var xcp = XcpConfiguration.Read(EcucValues(archive));
+                result.Add(GlobalElements.Of(xcp?.ServiceEvents ?? Enumerable.Empty<IServiceEvent>()));
                 result.Add(frame);
-                if (XcpConfiguration.Read(EcucValues(archive)) is XcpConfiguration xcp)
+                if (xcp != null)
                 {
                     result.Add(xcp);
                 }
@@ -140,6 +141,17 @@ namespace torneTec.Veos.Components.SystemBuilder
         public IOperatingSystemCounter SystemTimer { get; private set; }
 
         public string DefaultApplicationMode { get; private set; }
+
+        /// <summary>The global elements of a V-ECU without Os and FMU: its service events alone.</summary>
+        public static GlobalElements Of(IEnumerable<IServiceEvent> serviceEvents)
+        {
+            var elements = new GlobalElements();
+            foreach (var serviceEvent in serviceEvents)
+            {
+                elements.events.Add(serviceEvent.Name, serviceEvent);
+            }
+            return elements;
+        }
 
         /// <summary>
         /// The system timer is the fastest hardware counter of the Os (212's rule: the fewest seconds per tick, the first of

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware;
+using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
 using torneTec.Veos.Libraries.TargetSwTypes.Backplane.Common;
 
 namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
@@ -13,7 +14,8 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
     /// <summary>
     /// Read from the ECUC values (.arxml) of a V-ECU: its Xcp module (/torneTec_FMI3/Xcp) gives the TCP port (XcpTcpIpPort,
     /// 44001 where unset) and the event channels (XcpEventChannelNumber; the cycle XcpEventChannelTimeCycle in
-    /// XcpEventChannelTimeUnit, 100 ms where unset; cycle 0 is aperiodic); each SabMemorySegment of its Sab module gives a
+    /// XcpEventChannelTimeUnit, 100 ms where unset; cycle 0 is aperiodic; each channel is the service event of its number, for
+    /// the services of XcpEventChannelType: DAQ where unset, STIM, DAQ_STIM); each SabMemorySegment of its Sab module gives a
     /// memory section: the segment is named after the container, the section after SabMemorySectionName (the section of the
     /// linker map), numbered in order, a calibration data segment in RAM with a working and a reference page.
     /// </summary>
@@ -33,6 +35,9 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
         public IEnumerable<IXcpEventChannel> EventChannels => channels;
 
         public IReadOnlyCollection<IMemorySection> MemorySections => sections;
+
+        /// <summary>The service events of the event channels.</summary>
+        public IEnumerable<IServiceEvent> ServiceEvents => channels.Cast<IServiceEvent>();
 
         /// <summary>The XCP service of the ECUC values; null when none of them holds an Xcp module.</summary>
         public static XcpConfiguration Read(IEnumerable<XDocument> ecucValues)
@@ -58,6 +63,12 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
                         Id = ushort.Parse(Parameter(container, "XcpEventChannelNumber"), CultureInfo.InvariantCulture),
                         Name = Child(container, "SHORT-NAME"),
                         SampleTimeInSeconds = cycle == 0 ? (double?)null : cycle * SecondsOf(Parameter(container, "XcpEventChannelTimeUnit") ?? "TIMESTAMP_UNIT_100MS"),
+                        Service = (Parameter(container, "XcpEventChannelType") ?? "DAQ") switch
+                        {
+                            "STIM" => ServiceFlags.Stimulation,
+                            "DAQ_STIM" => ServiceFlags.Daq | ServiceFlags.Stimulation,
+                            _ => ServiceFlags.Daq,
+                        },
                     });
                 }
             }
@@ -103,13 +114,17 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
             return int.Parse(digits, CultureInfo.InvariantCulture) * scale;
         }
 
-        private sealed class EventChannel : IXcpEventChannel
+        private sealed class EventChannel : IXcpEventChannel, IServiceEvent
         {
             public ushort Id { get; set; }
 
             public string Name { get; set; }
 
             public double? SampleTimeInSeconds { get; set; }
+
+            public ushort EventId => Id;
+
+            public ServiceFlags Service { get; set; }
         }
 
         private sealed class MemorySection : IMemorySection

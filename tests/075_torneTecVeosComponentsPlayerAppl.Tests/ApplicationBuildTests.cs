@@ -374,14 +374,17 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
     }
 
     // A V-ECU implementation container (sources and module configurations, no FMU; laid out as the V-ECU manager's container
-    // export writes a package): its Sfc, Sab and CAN driver modules give the frame generator the ports, functions and bus.
+    // export writes a package): its Sfc, Sab and CAN driver modules give the frame generator the ports, functions and bus, the
+    // event channel of its Xcp module a service event for measurement and stimulation.
     [Fact]
     public void ImplementationContainerGivesTheFrameGeneratorThePortsFunctionsAndBusOfItsModules()
     {
         var path = Path.Combine(root, "Brake.vecu");
         using (var archive = ZipFile.Open(path, ZipArchiveMode.Create))
         {
-            foreach (var (name, text) in new[] { ("Brake.App/app.c", "void EcuM_Init(void) {}\n"), ("Brake.Bsw/Frame.arxml", FrameModulesArxml()), ("Brake.Bsw/Can.arxml", CanDriverArxml) })
+            foreach (var (name, text) in new[] { ("Brake.App/app.c", "void EcuM_Init(void) {}\n"), ("Brake.Bsw/Frame.arxml", FrameModulesArxml()), ("Brake.Bsw/Can.arxml", CanDriverArxml),
+                ("Brake.Bsw/Xcp.arxml", XcpValues.Replace(XcpContainer("Background", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1", null),
+                    XcpContainer("Stimulus", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1;XcpEventChannelType=DAQ_STIM", null))) })
             {
                 using var writer = new StreamWriter(archive.CreateEntry(name).Open());
                 writer.Write(text);
@@ -407,6 +410,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Matches(@"#define VEOS_PORTAPI_NUMBEROFOUTGOINGUINT8VECTORSIGNALS_CFG_VALUE\s+1", header);
         Assert.Contains("Pressure", data);
         Assert.Contains("Flags", data);
+        Assert.Contains("VEOS_ExpApi_ServiceType_Daq | VEOS_ExpApi_ServiceType_Stimulation", header);
     }
 
     /// <summary>The frame generator writes the V-ECU's XCP backend into the topology of the build, which gives the built process its XCP service.</summary>
