@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its feature manager, its undo service, its help, its Python execution contexts and the local settings of the project as services.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its feature manager, its undo service, its help, its Python execution contexts and the local settings of the project as services; runs the starts of the program's parts and loads the Plot Manager.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -8,7 +8,7 @@ using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
 
 namespace ModelDeskFrame.Stub
 {
-    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables, torneTec.Common.ProductInformation.IProductVersion, IFrameApplicationWindows
+    public class ModelDeskFrame : System.IServiceProvider, IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables, torneTec.Common.ProductInformation.IProductVersion, IFrameApplicationWindows
     {
         public ModelDeskFrame(string version)
         {
@@ -118,6 +118,41 @@ namespace ModelDeskFrame.Stub
             this.Register<torneTec.Common.Help.IHelpDesk>(this.HelpDesk);
             this.Register<torneTec.Common.PythonInterpreter.IPythonInterpreterComponent>(this.Interpreter);
         }
+
+        /// <summary>The folder of the frame's user settings (ModelDesk.ini).</summary>
+        public string SettingsFolder { get; set; } = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "torneTec", "ModelDesk");
+
+        /// <summary>
+        /// Runs the starts of the program's parts (their IStartup classes) as the host does: with the frame's user settings
+        /// where they read them, their services registered (the variable access manager where the program has one, 216) and
+        /// their backend initialized.
+        /// </summary>
+        public System.IServiceProvider StartParts(params System.Reflection.Assembly[] parts)
+        {
+            var settings = new EnvironmentAccessor(System.IO.Path.Combine(this.SettingsFolder, this.Name + ".exe"));
+            this.Register(settings.ReadSettings);
+            this.Register(settings.WriteSettings);
+            var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(parts));
+            System.IServiceProvider services = starter.RegisterServices();
+            this.Register(services);
+            starter.InitializeBackend();
+            this.stopParts = starter.Shutdown;
+            return services;
+        }
+
+        private System.Action stopParts;
+
+        /// <summary>The program ends: its parts end (the variable access manager saves its options in the frame's settings).</summary>
+        public void StopParts() => this.stopParts?.Invoke();
+
+        /// <summary>Loads the Plot Manager on its layout configuration file; the plotters ask the frame for the host's components.</summary>
+        public torneTec.ModelDesk.PlotManager.LayoutConfigurationManager LoadPlotManager(string configurationFile, System.Action<torneTec.ModelDesk.PlotManager.MeasurementManager> provideSignals)
+        {
+            return new torneTec.ModelDesk.PlotManager.LayoutConfigurationManager(configurationFile, this, new torneTec.ModelDesk.PlotManager.DataAcquisition(), provideSignals);
+        }
+
+        /// <summary>The frame's services, by interface.</summary>
+        public object GetService(System.Type serviceType) => ServiceProvider.Instance.GetService(torneTec.Common.ServiceProviderInterfaces.ServiceGuid.Of(serviceType));
 
         /// <summary>The local settings of the active project or experiment (issue 136).</summary>
         public LocalExperimentSettings LocalSettings { get; } = new LocalExperimentSettings();

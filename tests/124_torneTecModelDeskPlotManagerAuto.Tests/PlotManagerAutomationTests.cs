@@ -78,6 +78,33 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         }
 
         [Fact]
+        public void PlotManagerLoadedByTheFrame_ReachesTheProgramsVariableAccessManagerWhoseStartReadsTheFramesSettings()
+        {
+            var frame = new ModelDeskFrame.Stub.ModelDeskFrame("5.5") { SettingsFolder = dir };
+            frame.StartParts(TimePlotterAutomationTests.PlotterParts.Append(typeof(ControlDesk.VariableAccessManager.VariableAccessManager).Assembly).ToArray());
+            try
+            {
+                LayoutConfigurationManager manager = frame.LoadPlotManager(Path.Combine(dir, "Plots.xml"), null);
+                ((IMAActivePlotting)manager.AutomationWrapper).Layouts.Add("Engine", false, LayoutConfigurations.SimPlotter);
+
+                var plotter = (PlotterTime)manager.ActiveLayoutConfiguration.LayoutManager.LayoutDocuments.Single().Instruments.Single();
+                Assert.IsType<ControlDesk.VariableAccessManager.VariableAccessManager>(plotter.Instrument.ConnectionObjectInternal.VarAccessManager);
+                Assert.Same(ServiceAccess.GetService<IVaVariableAccessManager>(), plotter.Instrument.ConnectionObjectInternal.VarAccessManager);
+            }
+            finally
+            {
+                frame.StopParts();   // the manager saves its options
+                ServiceAccess.UnregisterService<IVaVariableAccessManager>();
+                ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
+                ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
+            }
+            // The placed plotter and the manager read and wrote the frame's settings.
+            string settings = File.ReadAllText(Path.Combine(dir, "ModelDesk.ini"));
+            Assert.Contains("[Instruments\\PlotterInstruments]", settings);
+            Assert.Contains("[VariableAccessOptions]", settings);
+        }
+
+        [Fact]
         public void TimePlotterChangedIntoAnXYPlotter_PlotsACurveOfTwoSignalsAndIsKeptWithTheLayout()
         {
             IMAActivePlotting plotting = Open();

@@ -67,15 +67,17 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         }
 
         /// <summary>The parts of the program's start whose services a placed plotter takes.</summary>
+        internal static readonly Assembly[] PlotterParts =
+        {
+            typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
+            typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
+            typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
+            typeof(TimePlotterInstrument).Assembly,
+        };
+
         internal static void StartServices()
         {
-            var starter = new Starter(Starter.FindStartups(new[]
-            {
-                typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
-                typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
-                typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
-                typeof(TimePlotterInstrument).Assembly,
-            }));
+            var starter = new Starter(Starter.FindStartups(PlotterParts));
             ServiceAccess.RegisterService<IServiceProvider>(starter.RegisterServices());
             starter.InitializeBackend();
         }
