@@ -208,11 +208,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
             var experiment = (Api.ApiExperiment)api.ActiveExperiment;
             Assert.True(api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, this.WriteA2L(), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container).Item1);
-            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
-            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
-            context.PreviouslyImportedVariableDescriptionContainer = container;
-            context.PlatformId = platform.PoExperimentName;
-            Assert.True(add.Run(context).Success);
+            Add(experiment.Platforms[platform.PoExperimentName], container);
 
             platforms.Remove(platform.PoName);
 
@@ -244,11 +240,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             var (imported, message) = api.VariableDescriptionImporter.TryImport(platform.PoExperimentName, sdf, Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
             Assert.True(imported, message?.ToString());
             Assert.NotNull(container.VariableDescriptions.Single().RootGroup.SubGroups["Model Root"].SubGroups["Internal"]);
-            var add = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription);
-            var context = (ICSCContextAddVariableDescription)add.CreateInitialContext();
-            context.PreviouslyImportedVariableDescriptionContainer = container;
-            context.PlatformId = platform.PoExperimentName;
-            Assert.True(add.Run(context).Success);
+            Add(experiment.Platforms[platform.PoExperimentName], container);
 
             var meta = new Selection::torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.BlockGroupViewerMetaModel();
             ((Selection::torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.BlockGroupAccess)meta.BlockGroupAccessManager.BlockGroupAccess)
