@@ -2,63 +2,63 @@
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallPointSubtypes
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IVariableDataPrototypeInAtomicSwcInstanceRefSubtypes
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ServerCallPointSubtypes
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableAccessSubtypes
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CommonOptionsDescriptors
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Analysis
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Utils
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Ecu.IntegrationVariation
 {
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }

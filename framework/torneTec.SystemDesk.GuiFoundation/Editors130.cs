@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Editors
 namespace torneTec.SystemDesk.GuiFoundation.Properties
 {
     // The resources namespace of the GUI foundation, which 130 imports; it holds nothing 130 reads yet.
-    internal static class NamespaceMarkerH83
+    internal static class RteInterventionsNamespaceMarker
     {
     }
 }
