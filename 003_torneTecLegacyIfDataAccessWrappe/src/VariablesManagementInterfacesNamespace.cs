@@ -1,4 +1,4 @@
-// Added by issue 42: LegacyIfDataAccessFactory imports the older namespace name of the variables management
+// LegacyIfDataAccessFactory imports the older namespace name of the variables management
 // interfaces; IVariablesManagement lives in torneTec.ControlDesk.VariablesManagement.Interfaces.
 namespace torneTec.ControlDesk.VariablesManagementInterfaces
 {

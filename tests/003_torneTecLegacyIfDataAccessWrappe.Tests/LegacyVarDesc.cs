@@ -17,7 +17,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Model;
 /// </summary>
 public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperConverter, IDisposable
 {
-    // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+    // Members of the variables management that the variable access manager (216) calls; this double offers none.
     torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
     bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
     torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;
@@ -137,7 +137,7 @@ public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperC
 
     public sealed class Information : IVDInformation
     {
-        // The options of the description (issue 89: read by the variable access manager); none given here.
+        // The options of the description (read by the variable access manager); none given here.
         public object OptionsBitfieldSafe => null;
 
         public string Name { get; set; }
