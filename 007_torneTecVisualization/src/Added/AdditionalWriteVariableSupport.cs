@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what automation needs from the connection object of an instrument to connect variables
+// For 120: what automation needs from the connection object of an instrument to connect variables
 // given as automation objects (paths or variable objects): an additional write variable of a variable manager, and
 // the accessor of a variable. (056 keeps its own copy of this interface, not built.)
 using torneTec.Common.VariableAccessLib;

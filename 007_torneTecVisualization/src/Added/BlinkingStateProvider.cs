@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the blinking of an LED of an instrument: while enabled, a timer of the blinking interval
+// For 120: the blinking of an LED of an instrument: while enabled, a timer of the blinking interval
 // switches the LED between its colour and the blinking colour and has it drawn again; it blinks only while its
 // instrument is valid. It is kept with its LED state in a layout (LedState/LedDefaultState of 120 serialize it); the timer and
 // the redraw are not: the state's OnDeserialization gives the redraw again, which starts the timer.

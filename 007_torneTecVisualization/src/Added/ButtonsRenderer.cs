@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): a button drawn without a picture (the radio buttons of the Hierarchy Array's cells).
+// For 120: a button drawn without a picture (the radio buttons of the Hierarchy Array's cells).
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the connection object of a connectable instrument: it connects the variables dropped onto
+// For 120: the connection object of a connectable instrument: it connects the variables dropped onto
 // the instrument (or pasted, or given by automation) to the instrument's variable managers, as main or additional write
 // variables, answers whether dropped variables are supported, and loads and saves the connections with the layout.
 // Instruments with their own parts (cells, axes) override which variable managers there are and where a drop lands.

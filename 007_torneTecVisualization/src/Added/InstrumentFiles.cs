@@ -1,4 +1,4 @@
-// Added by issue 97 (194): the files an instrument keeps beside its layout (the Viewer3D's pictures): a picture written
+// The files an instrument keeps beside its layout (the Viewer3D's pictures): a picture written
 // to a temporary file and handed to the experiment's related-file manager, file paths registered with that manager,
 // and paths saved relative to the working root.
 using System;

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the hooks of the instrument root and the connectable instrument that instruments override
+// For 120: the hooks of the instrument root and the connectable instrument that instruments override
 // beyond the first ones (their background and captions; the connection object that connects
 // dropped variables; connection-assignment, copy-value and write support; the value-changed and search-result calls
 // of the layouter) and the connection events for automation clients.

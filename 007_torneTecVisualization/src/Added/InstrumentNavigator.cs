@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the instrument navigator's entries of instruments and the commands of their variables: an
+// For 120: the instrument navigator's entries of instruments and the commands of their variables: an
 // instrument's entry (name, selection, deletion) and a connectable instrument's (adds variables, pastes them), and the
 // variable commands an entry of a variable manager offers: add, cut, copy, paste, delete a connection, select the
 // variable in the variable browser, show its information, copy its value. Cut and copy put the variable's name on the

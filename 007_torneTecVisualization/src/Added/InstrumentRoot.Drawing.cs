@@ -1,4 +1,4 @@
-// Added for 175 (issue 95): hooks of the instrument root that the plotter instruments override: drawing the instrument
+// For 175: hooks of the instrument root that the plotter instruments override: drawing the instrument
 // (Paint draws through Draw; the root draws its operating elements). The plotter's GetUIAutomationProvider override has
 // no base here: a virtual member with UI Automation types in its signature makes Mono (which has no UI Automation
 // assemblies) fail to load every instrument class.

@@ -1,4 +1,4 @@
-// Added by issue 96 (120): the configuration dialog that an instrument opens for some of its objects (cells, rows, tabs),
+// The configuration dialog that an instrument opens for some of its objects (cells, rows, tabs),
 // and the access to the client components that it hands to what it configures.
 using torneTec.Visualization.PropertyGrid.Dialogs;
 

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the property-grid converter of instruments: an instrument is shown expanded, with the
+// For 120: the property-grid converter of instruments: an instrument is shown expanded, with the
 // properties the grid may show (those not marked [Browsable(false)]), sorted by their [SortOrder].
 using System;
 using System.ComponentModel;

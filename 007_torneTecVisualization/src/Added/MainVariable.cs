@@ -1,4 +1,4 @@
-// Added for the build (issue 95/100): the main variable of a variable manager as the plotter (175) and the Plot Manager
+// For the build: the main variable of a variable manager as the plotter (175) and the Plot Manager
 // automation (124) reach it: `MainVariable.GetVariableInfo()` and `MainVariableAdapter` (the accessor of the connected
 // variable, its URI, whether it is connected, its conversion of values). Both read the manager's main connection
 // (SetMainConnection, VariableManagerConnection.cs).

@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the hooks of the variable manager and the connection object that instruments reading recorded
+// The hooks of the variable manager and the connection object that instruments reading recorded
 // or buffered data (the plotter) override: the access type their variables are read with, the stream a connection is kept
 // in, the switch of a connection from one recorded data item to another, the disposal of a manager, and the conversion
 // of connected variables to their mapping variables.

@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): what the plotter instruments call of the instruments' shared settings and
+// What the plotter instruments call of the instruments' shared settings and
 // connection objects: the plotter's instrument-wide background colour and the change events of the plotter colours and the
 // text font, the colour of read-only foreground parts, the connection object as the WinForms drop target the plot parts
 // hand a drag to, and the notice before a variable manager's main connection changes.
@@ -255,7 +255,7 @@ namespace torneTec.Visualization.Instruments.Messages
 
 namespace torneTec.Visualization.Instruments
 {
-    // Issue 95 (sixth session): the instrument's background as automation reaches it (the plotter's
+    // The instrument's background as automation reaches it (the plotter's
     // IViPlotter2Instrument.Background asks for it), where the background offers the automation interface: the one the
     // instrument makes (CreateBackground: the plotter's, the Viewer3D's chart background), else its standard one.
     public abstract partial class InstrumentRoot : torneTec.Visualization.Automation.Internal.ISupportsBackgroundInternal

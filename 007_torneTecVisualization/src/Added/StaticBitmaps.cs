@@ -1,4 +1,4 @@
-// Added by issue 97 (194, 175): the small images that instruments show in their navigator entries and menus (connected /
+// The small images that instruments show in their navigator entries and menus (connected /
 // unconnected variable, delete) and the image of a variable's kind. The product's pictures did not ship: blank
 // placeholders of the navigator's 16x16 size, one per name and per kind, made once.
 using System.Collections.Generic;

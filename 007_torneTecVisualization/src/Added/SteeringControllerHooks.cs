@@ -1,4 +1,4 @@
-// Added for the Steering Controller (056, issue 97): what its connection object calls of the instrument's connection
+// For the Steering Controller (056): what its connection object calls of the instrument's connection
 // object beyond the first instruments: connecting without the "connecting allowed" check during an import
 // (IgnoreConnectingAllowed), the display modes the variable managers share (GlobalDisplayFormat), the check of a variable an
 // automation client hands in, the notification around each connection change made by automation (OnConnectionModifying/

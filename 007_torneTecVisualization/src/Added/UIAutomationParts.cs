@@ -1,4 +1,4 @@
-// Added by issue 76: what the UI Automation providers of src/UIAutomation name and no folder holds. They stand here, not in
+// What the UI Automation providers of src/UIAutomation name and no folder holds. They stand here, not in
 // framework/, because they derive from this assembly's OpElt and OpEltProvider. The operating elements of the slider, knob,
 // multi-switch, selection-box and multi-state-display instruments (whose instruments are not in the repository) are only
 // their base classes, which OpEltCollectionProvider tells apart; the providers of the operating elements are the

@@ -1,4 +1,4 @@
-// Added (issue 89): the connection of a variable manager to its variable through the variable access manager (216): the
+// The connection of a variable manager to its variable through the variable access manager (216): the
 // accessor of the main variable gives the values the instrument shows, and the values written through the manager go
 // to it (converted or source, as the manager works), then the variable's values are read back.
 using System;

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what the cells of the Hierarchy Array read of their variable manager beyond the first
+// For 120: what the cells of the Hierarchy Array read of their variable manager beyond the first
 // instruments: the variable's value table (the source/converted value pairs of a conversion table, handed to the manager
 // by its connection), the unit and the no-value text, the tracked minimum/maximum of the value and the text macros
 // that show them, the display string of the value, the value as string, object, 64-bit integer and bit mask, the

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what instruments with many variable managers (one a cell) override and call on a variable
+// For 120: what instruments with many variable managers (one a cell) override and call on a variable
 // manager: whether it writes, the automation object and property it stands for, whether its main variable is
 // supported, its visualization (value shown and edited in place) and its binary serialization with the instrument.
 using System;

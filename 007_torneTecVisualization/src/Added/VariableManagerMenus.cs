@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the menus a cell of the Hierarchy Array merges into its context menu from its variable
+// For 120: the menus a cell of the Hierarchy Array merges into its context menu from its variable
 // manager (how the value is shown, writing steps, copying the value, the variable's properties) and the dialog that
 // toggles the bits of an integer value.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 89): what 007's VariableManagerPropertyAccess reads of the variable manager (the instrument and its
+// What 007's VariableManagerPropertyAccess reads of the variable manager (the instrument and its
 // attributes, the variable's path, data type, the supported display modes and data sources), the manager of instruments
 // that also write additional variables, the display formats as the property grid shows them and the copy of variable
 // settings between instruments; no folder holds them.

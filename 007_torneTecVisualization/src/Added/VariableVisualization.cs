@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the visualization of a variable's value in a part of an instrument (a numeric input cell):
+// For 120: the visualization of a variable's value in a part of an instrument (a numeric input cell):
 // it draws the value of its variable manager as text and edits it in place: a key or a double click opens an edit box
 // over the value, Enter writes the typed value through the variable manager (limited by its range check), Escape or
 // leaving the box drops it. The users are told when a change by user input begins, writes a value and ends.

@@ -1,4 +1,4 @@
-// Added (issue 97): the overridable members of the instrument base that the Viewer3D instrument (194) overrides: the
+// The overridable members of the instrument base that the Viewer3D instrument (194) overrides: the
 // variable manager's conversion, value and connection hooks and its start with the host's client components, the
 // connection object's start and disconnect commands, the instrument's lock and script state.
 using System;
