@@ -1,4 +1,4 @@
-// Added by issue 98: the 64-bit setting that the sectionwise conversion reads (the settings store keeps it as text).
+// The 64-bit setting that the sectionwise conversion reads (the settings store keeps it as text).
 using System.Globalization;
 using torneTec.Common.Configuration;
 
