@@ -1,4 +1,4 @@
-// (h85b) Names of configurations on preference pages (013's port connector page): a new configuration gets the first free
+// Names of configurations on preference pages (013's port connector page): a new configuration gets the first free
 // name, and a renamed one must keep its name unique.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added (h85b): namespaces that files of this folder import without using a type from them; a namespace exists only with a
+// Namespaces that files of this folder import without using a type from them; a namespace exists only with a
 // type in it. The configurator's own (PortConnector.View/ViewModel, Wizard.Common.Model, Wizard.SelectEcuConfiguration) and
 // those of its hosts that no project declares yet.
 namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.View { internal static class NamespaceMarker { } }

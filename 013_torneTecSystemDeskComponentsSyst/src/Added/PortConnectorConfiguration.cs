@@ -1,4 +1,4 @@
-// Added (h85b): the port connector's configuration and its stored list, and the result of a search, which the folder's files
+// The port connector's configuration and its stored list, and the result of a search, which the folder's files
 // use (PortConnectorLogic, the wizard and the preferences page) and no file of it holds. A configuration names the strategies
 // the search applies (port names by the source/target patterns, interface names, interface types), the options of the
 // connections it makes and the interfaces it may use; it is valid when a strategy is chosen and, for port names, both

@@ -1,4 +1,4 @@
-// Added (h85b): the automation collection of the port connector's preferences tab (PortConnectorPreferencesTab hands it out;
+// The automation collection of the port connector's preferences tab (PortConnectorPreferencesTab hands it out;
 // the folder lacks it): its elements are the stored port connector configurations by name, its preferences the settings of
 // one configuration. Changes are stored in the user settings.
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added (h85b): the user settings of the system configurator (Properties.Settings, whose Settings.settings and designer file
+// The user settings of the system configurator (Properties.Settings, whose Settings.settings and designer file
 // the folder lacks): the last choices of the V-ECU and executables wizards, the port connector configurations and the
 // patterns last used. Each setting as the files read and write it; the default port connector configuration comes from
 // PortConnectorConfigurations.CreateDefault.

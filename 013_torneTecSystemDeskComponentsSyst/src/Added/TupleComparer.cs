@@ -1,4 +1,4 @@
-// Added (h85b): the equality of port pairs in the port connector's sets (PortConnectorLogic), which the folder uses and does
+// The equality of port pairs in the port connector's sets (PortConnectorLogic), which the folder uses and does
 // not hold: a pair of ports is the same connection in either order, so (a, b) and (b, a) count once.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added (h85b): the V-ECU manager's Locate in the form the configurator calls it (V-ECU and element, without the exactMatch
+// The V-ECU manager's Locate in the form the configurator calls it (V-ECU and element, without the exactMatch
 // flag of 195's IVEcuManager.Locate): the element is located in the V-ECU, not only an exact match.
 using torneTec.SystemDesk.Components.VEcuManager;
 using torneTec.SystemDesk.DomainModel.VEcu;
