@@ -36,7 +36,7 @@ using torneTec.Test.ControlDesk.MeasureDataManagement;
 using torneTec.Test.ControlDesk.MeasurementConfiguration;
 using torneTec.Visualization.Layouter;
 
-// ControlDesk's start as App.OnStartup runs it, over the parts and the component list shipped beside the program (issue 131).
+// ControlDesk's start as App.OnStartup runs it, over the parts and the component list shipped beside the program.
 // The components' own start-up (016, 057, 117, 127, 171, 249, 253) reaches WPF and WinForms, which .NET 10 on Linux lacks:
 // their list and the frame's services that their sites get are tested.
 public class FrameStartTests : IDisposable
@@ -105,7 +105,7 @@ public class FrameStartTests : IDisposable
     [Fact]
     public void StartAndFrame_MakeTheServicesThatTheAutomationCoreReads()
     {
-        // 087's FacadeFactory reads these from the application's services and from its site (issue 131), after the list's first
+        // 087's FacadeFactory reads these from the application's services and from its site, after the list's first
         // three entries (the frame's services, platform management, the log viewer); the BusNavigator component comes later.
         var starter = new Starter();
         IServiceProvider provider = starter.RegisterServices();
@@ -134,7 +134,7 @@ public class FrameStartTests : IDisposable
     public void Frame_OffersItsServicesToTheComponentsOfTheList_WithTheUserSettingsOfItsEnvironment()
     {
         // The first entries of the list: the frame's services, which the start's frame loads before the components, and platform
-        // management (issue 131), whose experiment platforms replace the frame stand-in's host.
+        // management, whose experiment platforms replace the frame stand-in's host.
         string list = Path.Combine(dir, FrameComponentHost.ComponentListFileName);
         File.WriteAllLines(list, FrameComponentHost.ReadComponentList(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName)).Take(2));
         var frame = new FrameComponentHost("torneTec.ControlDesk", "1.0", dir, new string[0]);

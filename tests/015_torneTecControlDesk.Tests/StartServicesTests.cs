@@ -11,7 +11,7 @@ using torneTec.MeasurementDataDistribution.Interfaces;
 using torneTec.Visualization.Layouter;
 using Xunit;
 
-// The services of issue 131 item 6 as the start makes them from the parts beside the program (their jobs are tested in 070,
+// The services of as the start makes them from the parts beside the program (their jobs are tested in 070,
 // 175 and 171 on the same parts).
 public class StartServicesTests
 {
