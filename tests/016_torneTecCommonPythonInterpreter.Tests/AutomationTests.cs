@@ -8,7 +8,7 @@ using Xunit;
 // interactive window's text and the editor's text through the automation the component hands out (IPiInterpreter).
 public class AutomationTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i145-016-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "016-" + Guid.NewGuid().ToString("N"));
     private readonly ControlDeskFrame.Stub.ControlDeskFrame frame;
     private readonly IPiInterpreter interpreter;
 

@@ -14,7 +14,7 @@ using Xunit;
 // (InterpreterFeatures) load without WPF. One test a job: input with an error, run script, import, feature switch.
 public class InterpreterTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i92-016-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "016-" + Guid.NewGuid().ToString("N"));
     private readonly InterpreterSession session = new InterpreterSession();
 
     public InterpreterTests()

@@ -16,7 +16,7 @@ using Frame = ControlDeskFrame.Stub.ControlDeskFrame;
 // component's WPF script window cannot load under Mono, so the documents get a window that holds the editor's text.
 public class ScriptDocumentTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i92-016d-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "016d-" + Guid.NewGuid().ToString("N"));
     private readonly Frame frame = new Frame();
     private readonly Host host = new Host();
 

@@ -1,4 +1,4 @@
-// Added by issue 92: a namespace that IInterpreterSite.cs imports and no type of the tree declares.
+// A namespace that IInterpreterSite.cs imports and no type of the tree declares.
 namespace torneTec.Common.PythonInterpreter.Workspace
 {
 }

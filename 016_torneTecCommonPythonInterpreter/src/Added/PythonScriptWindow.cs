@@ -1,4 +1,4 @@
-// Added by issue 92: the window of a Python script document (the component creates one per document window; no file of
+// The window of a Python script document (the component creates one per document window; no file of
 // the folder holds it): the script editor of the interpreter controls and the messages and questions of the document.
 // The editor's commands (find, replace, go to line, check syntax, comment out) are not bound to the frame: BindCommands is
 // empty, and the undo manager the component hands in is not used.

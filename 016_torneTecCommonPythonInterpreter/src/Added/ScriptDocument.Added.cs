@@ -1,4 +1,4 @@
-// Added by issue 92: the save that the component asks of the active script before running it (SaveChanges with
+// The save that the component asks of the active script before running it (SaveChanges with
 // PreserveModifiedState; no file of the folder holds it): the script is written, the document stays modified.
 using System.IO;
 

@@ -1,4 +1,4 @@
-// Added by issue 92: string.Replace with a comparison (of .NET Core 2+), which the command line parsing calls; .NET
+// String.Replace with a comparison (of .NET Core 2+), which the command line parsing calls; .NET
 // Framework has the ordinal Replace only.
 using System;
 
