@@ -1,4 +1,4 @@
-// Added by issue 94: the UI Automation property identifiers (UIA_*PropertyId of UIAutomationClient) the providers
+// The UI Automation property identifiers (UIA_*PropertyId of UIAutomationClient) the providers
 // answer in GetPropertyValue.
 namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
 {

@@ -1,4 +1,4 @@
-// Added by issue 94: the command IDs of the Signal Editor's views by name. The numbers the views' menus and keys already
+// The command IDs of the Signal Editor's views by name. The numbers the views' menus and keys already
 // use (ViewMenuItem("53821", "Cut"), Ctrl+X → "53821" …) are taken as they stand; the commands named only here get
 // numbers of their own in the same range. The older names some files use for the mouse mode are the view's mouse mode.
 global using MouseMode = torneTec.Common.SignalEditor.ViewLibrary.ViewMouseMode;

@@ -1,4 +1,4 @@
-// Added by issue 94: the samples of an evaluation's bound or reference given as a symbol, which EvalutionSignals'
+// The samples of an evaluation's bound or reference given as a symbol, which EvalutionSignals'
 // curves call for: a signal symbol gives its signal's samples, a constant gives its value at the evaluated signal's
 // sample times (or at the ends of the clip where that signal has none).
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;

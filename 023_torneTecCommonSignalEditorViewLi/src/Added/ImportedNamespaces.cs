@@ -1,4 +1,4 @@
-// Added by issue 94: namespaces that files of this folder import (using directives) but from which no type is called yet:
+// Namespaces that files of this folder import (using directives) but from which no type is called yet:
 // an internal marker each, so the using directives resolve; a namespace's marker goes when a called type of it is written in
 // its own project.
 namespace torneTec.Runtime.InteropServices { internal static class NamespaceMarker { } }

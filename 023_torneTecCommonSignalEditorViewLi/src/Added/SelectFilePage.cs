@@ -1,4 +1,4 @@
-// Added by issue 94: the file dialog of the data import (the MAT importer and the MF4 selector open it through the grid's
+// The file dialog of the data import (the MAT importer and the MF4 selector open it through the grid's
 // editor service): a file picked, its vectors or channels chosen on the page below, the choice in FileInfos.
 using System;
 using System.Collections.Generic;

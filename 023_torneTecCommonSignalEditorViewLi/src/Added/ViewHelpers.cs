@@ -1,4 +1,4 @@
-// Added by issue 94: small parts the views call that the folder lacks — the UI Automation entry points of the views'
+// Small parts the views call that the folder lacks — the UI Automation entry points of the views'
 // window procedures, the column sorter of the mapping list and the platform choice of the mapping view.
 using System;
 using System.Collections;
@@ -75,7 +75,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 namespace torneTec.Common.SignalEditor.ViewLibrary
 {
     /// <summary>
-    /// Added by issue 94: the row-insert side by the name the list view compares a signal's insertion point with
+    /// The row-insert side by the name the list view compares a signal's insertion point with
     /// (<see cref="InsertionPoint"/>: before a row is its left side).
     /// </summary>
     internal static class RowInsertPosition
