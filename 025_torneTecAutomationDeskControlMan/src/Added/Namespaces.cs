@@ -1,4 +1,4 @@
-// Added by issue 66: namespaces the files of this folder import but that hold nothing they use.
+// Namespaces the files of this folder import but that hold nothing they use.
 namespace torneTec.AutomationDesk.ControlManager.Extensions
 {
 }
