@@ -1,4 +1,4 @@
-// Added for issue 61: the abstractions this assembly's own files use but do not declare.
+// The abstractions this assembly's own files use but do not declare.
 using torneTec.SimulationSystems.DataModel.Abstractions.Base;
 using torneTec.SimulationSystems.DataModel.Abstractions.LayeredStandards.NetworkCommunication;
 

@@ -1,4 +1,4 @@
-// Added for issue 61: the XmlName attribute the enums of this assembly carry, and its reader.
+// The XmlName attribute the enums of this assembly carry, and its reader.
 using System.Reflection;
 
 namespace torneTec.SimulationSystems.DataModel.Attributes;

@@ -1,4 +1,4 @@
-// Added for issue 61: the base classes of the XElement-backed model elements (namespace Implementation.Base).
+// The base classes of the XElement-backed model elements (namespace Implementation.Base).
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
