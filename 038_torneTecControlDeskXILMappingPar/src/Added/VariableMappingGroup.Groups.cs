@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace torneTec.ControlDesk.XILMappingParser.Model;
 
-// Added (issue 90, h90a): 249's mapping browser names a group's sub groups VariableMappingGroups, as MappingModel names its
+// 249's mapping browser names a group's sub groups VariableMappingGroups, as MappingModel names its
 // top-level groups; the same dictionary as SubGroups.
 public partial class VariableMappingGroup
 {

@@ -11,7 +11,7 @@ namespace torneTec.ControlDesk.XILMappingParser.Model
         Curve,
         Map,
 
-        // Added by issue 90 (h90a): the further multiplicities that 249's identifier resolver converts (values above kept).
+        // The further multiplicities that 249's identifier resolver converts (values above kept).
         Multiple,
         Single,
         OptionalSingle,

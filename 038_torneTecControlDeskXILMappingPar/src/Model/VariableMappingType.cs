@@ -13,7 +13,7 @@ namespace torneTec.ControlDesk.XILMappingParser.Model
         String,
         Boolean,
 
-        // Added by issue 90 (h90a): the further types that 249's identifier resolver converts (values of the members above kept).
+        // The further types that 249's identifier resolver converts (values of the members above kept).
         Struct,
         Raw,
         Undefined,
