@@ -1,4 +1,4 @@
-// Added by issue 66: the MonitorFromWindow flags that NativeMethods.GetMonitorWorkingAreaFromHandle passes (user32 values).
+// The MonitorFromWindow flags that NativeMethods.GetMonitorWorkingAreaFromHandle passes (user32 values).
 namespace torneTec.AutomationDesk.TAMResources
 {
     internal enum Monitor

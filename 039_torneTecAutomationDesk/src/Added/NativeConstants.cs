@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): the window style bits as 153 names them; they are the
+// The window style bits as 153 names them; they are the
 // constants of NativeMethods.
 namespace torneTec.AutomationDesk.TAMResources
 {
