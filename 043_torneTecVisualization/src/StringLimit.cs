@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): texts that the instruments take from users are cut to a longest length.
+// For 120: texts that the instruments take from users are cut to a longest length.
 namespace torneTec.Visualization
 {
     public static class StringLimitExtensions

@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the base of the drag data mergers of one format: it keeps the data appended to it, in order
+// The base of the drag data mergers of one format: it keeps the data appended to it, in order
 // (null until the first); each merger puts them into the drag data object in its own form.
 namespace torneTec.Visualization.DragAndDrop
 {

@@ -1,4 +1,4 @@
-// Added by issue 95 (175's index plotter): registers an instrument icon class under the icon type name of an instrument
+// Registers an instrument icon class under the icon type name of an instrument
 // display, so that the display finds its icon by that name.
 namespace torneTec.Visualization.Instruments
 {

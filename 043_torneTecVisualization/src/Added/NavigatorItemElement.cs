@@ -1,4 +1,4 @@
-// Added (issue 97): the base of a navigator entry's element that draws itself (the Viewer3D's item icon, 194).
+// The base of a navigator entry's element that draws itself (the Viewer3D's item icon, 194).
 using System.Drawing;
 
 namespace torneTec.Visualization.Navigator

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the state an instrument part is shown in, the change of a variable connection that a
+// For 120: the state an instrument part is shown in, the change of a variable connection that a
 // variable manager reports (with its reason), the drag of an instrument part (it fills the drag data) and the
 // configuration an instrument offers.
 namespace torneTec.Visualization

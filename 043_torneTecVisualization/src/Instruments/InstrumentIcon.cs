@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the icon of an instrument class in the instrument selection, made from its bitmap (an
+// For 120: the icon of an instrument class in the instrument selection, made from its bitmap (an
 // instrument names its icon class in [InstrumentAttributes(Icon = ...)]).
 namespace torneTec.Visualization.Instruments
 {

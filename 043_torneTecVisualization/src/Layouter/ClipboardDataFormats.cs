@@ -1,7 +1,7 @@
 namespace torneTec.Visualization.Layouter
 {
     /// <summary>
-    /// Names of the clipboard / drag-and-drop data formats of the visualization (added by issue 32): variable descriptions
+    /// Names of the clipboard / drag-and-drop data formats of the visualization: variable descriptions
     /// (a List&lt;string&gt; of variable paths) and layout generation data.
     /// </summary>
     public static class ClipboardDataFormats

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the commands a navigator entry offers (its context menu): a command with sub-commands is a
+// For 120: the commands a navigator entry offers (its context menu): a command with sub-commands is a
 // sub-menu. Execute runs for each selected entry, Executed once after all of them.
 namespace torneTec.Visualization.Instruments
 {

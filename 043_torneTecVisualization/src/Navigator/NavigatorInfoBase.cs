@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the entries of the instrument navigator (a tree of instruments and their parts). An entry
+// For 120: the entries of the instrument navigator (a tree of instruments and their parts). An entry
 // has its drawn elements (icon, text, ...), its commands, its children, and tells the navigator tree (its notification
 // sink) when it changes. A children collection tells its owner of added and removed children, which become its children.
 namespace torneTec.Visualization.Navigator

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): full-text search of navigator entries, the text match the searches share, and the search
+// For 120: full-text search of navigator entries, the text match the searches share, and the search
 // criteria an instrument class names in [SupportedSearchCriteria]: each matches the entries that offer its search.
 namespace torneTec.Visualization.Searching
 {
