@@ -1,4 +1,4 @@
-// Added by issue 90 (249): the flag with which a sequence client tells the sequence controller that it has already shown the
+// The flag with which a sequence client tells the sequence controller that it has already shown the
 // user why the sequence stops (a question answered with cancel), so that the controller shows no error of its own.
 namespace torneTec.ControlDeskSequenceController.Interfaces
 {

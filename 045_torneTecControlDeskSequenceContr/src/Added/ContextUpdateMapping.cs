@@ -1,4 +1,4 @@
-// Added by issue 89: the context of the mapping update sequence (SequenceTypes.UpdateMapping), which the variable
+// The context of the mapping update sequence (SequenceTypes.UpdateMapping), which the variable
 // access manager (216) tells apart from the other contexts of its sequence events.
 namespace torneTec.ControlDeskSequenceController.Interfaces
 {

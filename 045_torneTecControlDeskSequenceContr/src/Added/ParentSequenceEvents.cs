@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the event sets of the parent sequences that go online or reconnect, during which the variable
+// The event sets of the parent sequences that go online or reconnect, during which the variable
 // description of a platform is withdrawn and published again (the child sequences that the Signal Editor adapter follows).
 using torneTec.ControlDeskSequenceController.Interfaces.Attributes;
 

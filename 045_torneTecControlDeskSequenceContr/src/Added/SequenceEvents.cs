@@ -1,4 +1,4 @@
-// Added by issue 46: the base of the per-sequence event interfaces (declared by none of the files), and the older
+// The base of the per-sequence event interfaces (declared by none of the files), and the older
 // namespace names of the variables management contracts, which the files only import.
 namespace torneTec.ControlDeskSequenceController.Interfaces
 {

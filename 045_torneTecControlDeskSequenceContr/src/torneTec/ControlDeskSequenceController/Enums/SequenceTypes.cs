@@ -153,19 +153,19 @@ namespace torneTec.ControlDeskSequenceController.Enums
         /// </summary>
         RemoveMappingFiles,
         /// <summary>
-        /// The go online sequence (added by issue 94).
+        /// The go online sequence.
         /// </summary>
         GoOnline,
         /// <summary>
-        /// The create configuration and go online sequence (added by issue 94).
+        /// The create configuration and go online sequence.
         /// </summary>
         CreateConfigurationAndGoOnline,
         /// <summary>
-        /// The create configuration and reconnect sequence (added by issue 94).
+        /// The create configuration and reconnect sequence.
         /// </summary>
         CreateConfigurationAndReconnect,
 
-        // The names the ControlDesk variables management's sequence clients give these sequences (249, issue 90): aliases
+        // The names the ControlDesk variables management's sequence clients give these sequences (249): aliases
         // at the end, so that no number above moves.
         VariableDescriptionPublish = PublishVariableDescription,
         CloseVariableDescriptionScript = WithdrawVariableDescription,
