@@ -1,4 +1,4 @@
-// Added by issue 105: stands in, for this program only, for System.Runtime.InteropServices.Marshal's ReleaseComObject (the one
+// Stands in, for this program only, for System.Runtime.InteropServices.Marshal's ReleaseComObject (the one
 // member the demos call). The demos release every object they got from AutomationDesk's COM server; that server is created as
 // the class it is (framework/torneTec.TAMAutomation, ComServers), and its objects are no COM wrappers, which Marshal.ReleaseComObject
 // refuses (ArgumentException). This type, compiled into the program, takes the place of the framework's (warning CS0436) and
