@@ -1,4 +1,4 @@
-// Added by issue 98: the null check that the later files call with the value only; the message names the argument's type.
+// The null check that the later files call with the value only; the message names the argument's type.
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 {
     internal static partial class ApiGuard

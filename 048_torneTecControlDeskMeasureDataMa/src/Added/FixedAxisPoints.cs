@@ -1,4 +1,4 @@
-// Added by issue 98: the points of a fixed axis are doubles in the variable description model; the files read each point's
+// The points of a fixed axis are doubles in the variable description model; the files read each point's
 // number format (a double point is a float) and add points given as numeric variants.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 98: the argument checks of the API under the name that the later files of this folder call them by
+// The argument checks of the API under the name that the later files of this folder call them by
 // (Guard); the checks that ApiGuard holds are its own, the null, empty-text and internal-error checks are added here.
 using System;
 using torneTec.Common.MessageHandler;

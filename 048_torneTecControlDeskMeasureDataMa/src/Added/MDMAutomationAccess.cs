@@ -1,4 +1,4 @@
-// Added by issue 131: the measurement data management's automation access and its part of ControlDesk's start: the start makes
+// The measurement data management's automation access and its part of ControlDesk's start: the start makes
 // the access (IMDMAutomationAccess, also the measurement data management's test interface) in the application's registry,
 // where the automation core (087, FacadeFactory) reads it and connects its automation object, the measurement data management.
 using torneTec.Common.Automation.Events;

@@ -1,4 +1,4 @@
-// Added by issue 98: the limit members of the fixed-axis signal. A fixed axis holds no limit set in the variable
+// The limit members of the fixed-axis signal. A fixed axis holds no limit set in the variable
 // description, so the wrapper keeps its own: unbounded until set, each setter keeping the other limits.
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 

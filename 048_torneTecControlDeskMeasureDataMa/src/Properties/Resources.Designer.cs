@@ -1,4 +1,4 @@
-// Added by issue 98: the resource class of this folder (its .resx holds the texts that ApiGuard and the server read).
+// The resource class of this folder (its .resx holds the texts that ApiGuard and the server read).
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.Properties
 {
     internal class Resources
