@@ -75,7 +75,7 @@ public class BswPluginManagerTests
 
         public PathReference(string path) => this.path = path;
 
-        // (h85) The model's properties tell their changes; this reference never changes.
+        // The model's properties tell their changes; this reference never changes.
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { } remove { } }
 
         public string PropertyName => "RequiredEnvironmentRef";
@@ -201,7 +201,7 @@ public class BswPluginManagerTests
         return model;
     }
 
-    // Issue 134 item 4: a PLD plug-in (here a class of this assembly) runs on a module configuration, which it reads through
+    // A PLD plug-in (here a class of this assembly) runs on a module configuration, which it reads through
     // SystemDesk's automation facade; the code file it returns is described on the module's BSW implementation.
     [Fact]
     public void RunBswPlugin_OfAPldAction_OnAModuleConfiguration_RunsThePluginOnItsAutomationEntity()
@@ -232,7 +232,7 @@ public class BswPluginManagerTests
         }
     }
 
-    // Issue 134 item 4: a BSW module script (Python) runs in the host's Python engine on the module configuration's automation entity.
+    // A BSW module script (Python) runs in the host's Python engine on the module configuration's automation entity.
     [Fact]
     public void RunBswPlugin_OfAPythonScriptAction_RunsTheScriptOnTheModulesAutomationEntity()
     {

@@ -60,7 +60,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.AutoGenerate
             return GetGroups(moduleConfigurationCollection).Select(group => new GeneratorMenuEntry(group) { IsEnabled = !IsRunning }).ToList();
         }
 
-        /// <summary>(h85) The generation parts of the element's module configurations as context menu entries (each starts its part); asked through ICanModifyContextMenu's ModifyContextMenu extension by 245's classic V-ECU node (its auto-configure-and-generate submenu).</summary>
+        /// <summary>The generation parts of the element's module configurations as context menu entries (each starts its part); asked through ICanModifyContextMenu's ModifyContextMenu extension by 245's classic V-ECU node (its auto-configure-and-generate submenu).</summary>
         public void ModifyContextMenu(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement selectedElement, System.Windows.Controls.ItemCollection contextMenuItems)
         {
             if (!(selectedElement is IModuleConfigurationCollection collection) || contextMenuItems == null)

@@ -1,4 +1,4 @@
-// (h85) Small parts of the BSW plug-in manager that no file of the folder holds: the factory of BAMF accesses that the
+// Small parts of the BSW plug-in manager that no file of the folder holds: the factory of BAMF accesses that the
 // manager hands its BAMF updater, the label of a timestamp check in the dependency graph, the message of a plug-in result
 // as a SystemDesk message, and ArgumentNullException.ThrowIfNull (.NET 6), which the code calls on net48.
 using System;

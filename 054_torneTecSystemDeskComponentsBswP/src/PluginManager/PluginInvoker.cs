@@ -285,7 +285,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
             // standard error is captured.
             var psi = new ProcessStartInfo
             {
-                FileName = Path.DirectorySeparatorChar == '\\' ? "cmd.exe" : "/bin/sh", // (h85f) the system shell where cmd.exe is none
+                FileName = Path.DirectorySeparatorChar == '\\' ? "cmd.exe" : "/bin/sh", // The system shell where cmd.exe is none
                 Arguments = Path.DirectorySeparatorChar == '\\' ? "/c " + exeAction.Command : "-c \"" + exeAction.Command.Replace("\"", "\\\"") + "\"",
                 UseShellExecute = false,
                 RedirectStandardError = true
