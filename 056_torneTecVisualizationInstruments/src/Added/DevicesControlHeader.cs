@@ -1,4 +1,4 @@
-// Added (issue 97): the header of the Steering Controller's control, which DevicesControl's constructor sets up
+// The header of the Steering Controller's control, which DevicesControl's constructor sets up
 // (InitializeHeader, not in the folder): one line with the instrument's name and the selected element's variable.
 using torneTec.Visualization.Instruments.Header;
 

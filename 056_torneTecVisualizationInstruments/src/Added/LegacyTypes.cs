@@ -1,4 +1,4 @@
-// Added (issue 97): types the folder's files name in this folder's namespace and no folder holds. SourceConvertedValuePair:
+// Types the folder's files name in this folder's namespace and no folder holds. SourceConvertedValuePair:
 // the value pair older layouts stored (version 1 of the axes, buttons and POV switches), read once and copied into
 // SourceConvertedValuePair2; ValuePairConfigProvider: what such a stored pair gives (its source and converted value).
 // SourceConvertedValuePair2 and SourceConvertedValuePairConverter: the folder names them in its own namespace (fully

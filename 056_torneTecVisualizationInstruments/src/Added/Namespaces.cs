@@ -1,4 +1,4 @@
-// Added (issue 97): namespaces the folder's files import but whose types they do not use (no folder declares them).
+// Namespaces the folder's files import but whose types they do not use (no folder declares them).
 namespace torneTec.XGrid.Visualization { }
 namespace torneTec.Runtime.InterfaceDefinitions.Visual { }
 namespace torneTec.Runtime.InteropServices { }

@@ -1,4 +1,4 @@
-// Added (issue 97): the Steering Controller instrument, which no folder holds (this folder holds its elements): a connectable
+// The Steering Controller instrument, which no folder holds (this folder holds its elements): a connectable
 // instrument showing its game controllers (device instances) in a WinForms control; each element of a device (axis, button,
 // POV switch, effect property) writes through a variable manager the instrument's connection object makes. Written from
 // the members its elements, controls, navigator and property grid call.
@@ -9,7 +9,7 @@ using torneTec.Visualization.Instruments.SteeringController.Visuals;
 
 namespace torneTec.Visualization.Instruments.SteeringController
 {
-    // What the layouter reads to create it (issue 97): its icon class (SteeringControllerIcon) and the names of the
+    // What the layouter reads to create it: its icon class (SteeringControllerIcon) and the names of the
     // folder's resources (Instrument_DisplayName/_Description), the designer size of its devices' tabs; its elements write
     // their variables and its effects and conditions read theirs, any number of them.
     [Serializable]

@@ -1,4 +1,4 @@
-// Added (issue 97): the names this folder gives the conversion modes of its variable managers and value pairs
+// The names this folder gives the conversion modes of its variable managers and value pairs
 // (ValueConversionMode.NoConversion, ConversionMode.UseConvertedValue, ...), mapped onto the instruments' mode enum
 // (torneTec.Visualization.Instruments.ValueConversionMode: Source, Converted). Source is NoConversion /
 // UseSourceValuesWithoutConversion / UseSourceValue (the element writes and shows the source value), Converted is

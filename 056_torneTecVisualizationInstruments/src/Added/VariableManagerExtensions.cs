@@ -1,4 +1,4 @@
-// Added (issue 97): what the Steering Controller's elements read of their variable manager, its main variable and a
+// What the Steering Controller's elements read of their variable manager, its main variable and a
 // variable info beyond what the instruments' variable manager (007) offers, written from the manager's public state:
 // the variable's name and path, the conversion of a value between source and converted form (through the calculator of
 // the connected variable's conversion info, 216's VariableValueCalculator; a variable without a calculator has no
