@@ -1,4 +1,4 @@
-// Namespaces the files import but whose types they do not use; declared empty so the using lines stay (added by issue 34).
+// Namespaces the files import but whose types they do not use; declared empty so the using lines stay.
 namespace torneTec.ModelDesk.ModelDeskProjectAccess.FrameSupport { }
 namespace torneTec.ModelDesk.MessageHandling.MessageHandling { }
 namespace torneTec.Common.MessageHandlerInterfaces { }

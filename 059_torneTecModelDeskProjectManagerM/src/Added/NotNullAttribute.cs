@@ -1,4 +1,4 @@
-// Added by issue 34: the annotation the folder's copy of the JetBrains annotations (Annotations/JetBrainsRider.cs) uses but does not hold.
+// The annotation the folder's copy of the JetBrains annotations (Annotations/JetBrainsRider.cs) uses but does not hold.
 using System;
 
 namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Annotations

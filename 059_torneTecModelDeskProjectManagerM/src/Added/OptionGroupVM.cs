@@ -1,4 +1,4 @@
-// Added by issue 34: the view models of a main component's option groups and options (the parameter-set page names them;
+// The view models of a main component's option groups and options (the parameter-set page names them;
 // the folder holds none).
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 34: the name dialog of the parameter-set page (New / Rename / Copy); the folder names it but holds none.
+// The name dialog of the parameter-set page (New / Rename / Copy); the folder names it but holds none.
 using System.Windows;
 using System.Windows.Controls;
 using torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.ViewModels;

@@ -1,4 +1,4 @@
-// Added by issue 34: the field of ParameterSetVM that its other part (Dialogs/Wizard/ViewModels/ParameterSetVM.cs) reads and
+// The field of ParameterSetVM that its other part (Dialogs/Wizard/ViewModels/ParameterSetVM.cs) reads and
 // writes but does not declare.
 using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
 

@@ -1,4 +1,4 @@
-// Added by issue 34: the DSCOMWizard codes the model wizard pages name (button flags a page enables, status a page reports
+// The DSCOMWizard codes the model wizard pages name (button flags a page enables, status a page reports
 // to its site); the folder names them but holds none. Values as the pages' own literals use them (15: all buttons,
 // 13: no Next, 1u: status changed).
 namespace torneTec.ModelDesk.ProjectManagerMD.Controls

@@ -1,4 +1,4 @@
-// Added by issue 34: the window the project manager proxy (146) shows a single wizard page in
+// The window the project manager proxy (146) shows a single wizard page in
 // (`new WizardPageWindow(new ConfigureParameterSetWizard()).ShowDialog()`); the folder names its namespace but holds none.
 using System.Windows;
 using System.Windows.Controls;
