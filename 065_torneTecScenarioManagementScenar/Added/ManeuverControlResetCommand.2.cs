@@ -1,4 +1,4 @@
-// Added by issue 35: the part of ManeuverControlResetCommand that the folder lacks (it declares the class partial, without LegalStates).
+// The part of ManeuverControlResetCommand that the folder lacks (it declares the class partial, without LegalStates).
 using System.Collections.Generic;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces;
 

@@ -1,4 +1,4 @@
-// Added by issue 35: the part of ScenarioVectorWriterImplDefault that the folder lacks (WriteAll calls WriteRoad, WriteManeuver and
+// The part of ScenarioVectorWriterImplDefault that the folder lacks (WriteAll calls WriteRoad, WriteManeuver and
 // WriteTraffic, which the class, declared partial, does not hold): the vectors of each part as the environment addresses name them.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 35: the part of WriteAccessCommand that the folder lacks (it declares the class partial, without ExecuteInternal).
+// The part of WriteAccessCommand that the folder lacks (it declares the class partial, without ExecuteInternal).
 namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
 {
     internal partial class WriteAccessCommand
