@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the duration and sample-count triggers of a raster trigger, in the form the plotter
+// The duration and sample-count triggers of a raster trigger, in the form the plotter
 // (175, VariableManagerPlotter) receives their changes and finds the raster triggers they are assigned to. This version of
 // the measurement triggers assigns platform triggers (AssignedPlatformTriggerId); a duration or sample-count trigger is
 // assigned where a raster trigger is given its id.
