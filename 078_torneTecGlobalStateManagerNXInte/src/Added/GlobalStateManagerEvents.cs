@@ -1,4 +1,4 @@
-// Added (issue 68): the parts of the GlobalStateManager type library that the interop files use but do not hold:
+// The parts of the GlobalStateManager type library that the interop files use but do not hold:
 // the coclass interface, the outgoing _GlobalStateManagerEvents interface, the .NET event interfaces that the
 // event providers serve, and the bridge site interface.
 namespace torneTec.GlobalStateManagerNXInternalLib
