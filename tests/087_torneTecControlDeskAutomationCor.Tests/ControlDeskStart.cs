@@ -42,7 +42,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             // the test's folder): the sequence controller, the product mode (the refusing licence leaves it unlicensed), the
             // measurement configuration, the layouter (layout documents, time cursor), the diagnostics management, the measurement
             // data management, the feature flags, the application messaging, the coordinator, the variable access manager (216),
-            // the options, the global search and the variables management (249) (issue 131).
+            // the options, the global search and the variables management (249).
             var starter = new torneTec.ControlDesk.Infrastructure.Startup.Starter();
             Register<IServiceProvider>(starter.RegisterServices());
             starter.InitializeBackend();

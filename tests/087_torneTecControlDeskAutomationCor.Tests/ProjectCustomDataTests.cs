@@ -10,7 +10,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
     /// stand-in offers) loads: 087 reaches the project's items and folder as an IDSProject5.</summary>
     public class ProjectCustomDataTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "i131-087-" + Guid.NewGuid().ToString("N"));
+        private readonly string root = Path.Combine(Path.GetTempPath(), "087-" + Guid.NewGuid().ToString("N"));
 
         public void Dispose() => Directory.Delete(root, true);
 

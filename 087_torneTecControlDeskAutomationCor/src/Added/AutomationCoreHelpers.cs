@@ -1,4 +1,4 @@
-// Added by issue 92: the automation core's own helpers that its files call and no file declares: the quiet-mode scope of the
+// The automation core's own helpers that its files call and no file declares: the quiet-mode scope of the
 // project manager, the COM registration and the running object table of the application object, the window checks of Quit,
 // the help id of the events dialog and the navigator members the facades call.
 

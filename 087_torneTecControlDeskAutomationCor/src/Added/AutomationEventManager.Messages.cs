@@ -1,4 +1,4 @@
-// Added by issue 92: the message helper the event manager's files call (the part of the partial class that held it is missing):
+// The message helper the event manager's files call (the part of the partial class that held it is missing):
 // a numbered message with its one parameter, and the message of the exception (if any) nested under it.
 using System.Collections.ObjectModel;
 using torneTec.Common.MessageHandler;

@@ -1,4 +1,4 @@
-// Added by issue 46: the automation core's own contracts, which no file declares, written from the classes that implement
+// The automation core's own contracts, which no file declares, written from the classes that implement
 // them.
 
 using System;

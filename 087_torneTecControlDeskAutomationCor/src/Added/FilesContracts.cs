@@ -1,4 +1,4 @@
-// Added by issue 46: the files service and the navigator item search of the automation core, which no file declares, written
+// The files service and the navigator item search of the automation core, which no file declares, written
 // from FilesProvider, DefaultFolderProvider and FacadeFactory.
 
 using System;

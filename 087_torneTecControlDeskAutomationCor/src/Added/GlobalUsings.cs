@@ -1,8 +1,8 @@
-// Added by issue 46: the automation core's files use System and System.Collections.Generic without importing them (the
+// The automation core's files use System and System.Collections.Generic without importing them (the
 // project's implicit usings); these two lines stand for them.
 global using System;
 global using System.Collections.Generic;
-// Added by issue 92: files use STAInvoker and AutomationFlag (torneTec.Common.Automation) and IBnBusNavigator
+// Files use STAInvoker and AutomationFlag (torneTec.Common.Automation) and IBnBusNavigator
 // (torneTec.ToolAutomation.ControlDesk) without importing them, as the project's implicit usings allowed.
 global using torneTec.Common.Automation;
 global using torneTec.ToolAutomation.ControlDesk;
@@ -11,7 +11,7 @@ global using torneTec.ToolAutomation.ControlDesk;
 global using torneTec.ControlDesk.VariablesManagement.Interfaces;
 // Files name the navigator item types (NavigatorItemType: dsntFolder, dsntFileGroup, dsntExperiment) DSNavigatorItemType.
 global using DSNavigatorItemType = torneTec.ProjectExperimentInternalLib5.NavigatorItemType;
-// Added by issue 92: files use File, FileInfo, Path and the LINQ operators without importing System.IO and System.Linq (the
+// Files use File, FileInfo, Path and the LINQ operators without importing System.IO and System.Linq (the
 // project's implicit usings).
 global using System.IO;
 global using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 46: namespaces the automation core's files import but take no type from (declared empty here), and the ids of
+// Namespaces the automation core's files import but take no type from (declared empty here), and the ids of
 // the application's child event sources, which no file declares (the order of ApplicationEventSourceChildren).
 
 
@@ -35,7 +35,7 @@ namespace torneTec.ControlDesk.Automation.Core.AutomationEvents
     }
 }
 
-// Added by issue 92: further namespaces the automation core's files import that no built assembly declares (their types,
+// Further namespaces the automation core's files import that no built assembly declares (their types,
 // where the files take any, are written where their callers need them).
 namespace torneTec.Automation.Commands { }
 namespace torneTec.Common.Automation.Files { }
@@ -55,6 +55,6 @@ namespace torneTec.ControlDeskSequenceController.Interfaces.StateId { }
 
 namespace torneTec.ControlDesk.Automation.Core
 {
-    /// <summary>Added by issue 92: the handler of CustomData.Changed (raised with no arguments after each change).</summary>
+    /// <summary>The handler of CustomData.Changed (raised with no arguments after each change).</summary>
     public delegate void AutomationCustomDataChangedDelegate();
 }

@@ -1,4 +1,4 @@
-// Added by issue 46: the project and experiment providers of the automation facades, which no file declares, written from
+// The project and experiment providers of the automation facades, which no file declares, written from
 // XaProject, XaActiveProject, XaExperiment, XaActiveExperiment and FacadeFactory (a plain provider holds its object; a lazy one
 // finds it again through the project manager on every read, so a facade follows a project that was closed and opened again).
 
@@ -40,7 +40,7 @@ namespace torneTec.ControlDesk.Automation.Core.Facades.ProjectExperimentProvider
             return IsEqual(first, second.ProjectRoot, second.Name);
         }
 
-        /// <summary>Added by issue 92: the project is the one the provider stands for.</summary>
+        /// <summary>The project is the one the provider stands for.</summary>
         public static bool IsEqual(IDSProject5? project, IProjectProvider provider) => IsEqual(project, provider.ProjectRoot, provider.ProjectName);
 
         public static bool IsEqual(IDSProject5? project, string projectRoot, string projectName)

@@ -1,4 +1,4 @@
-// Added by issue 92: the texts of the automation core, which no file of the folder held (their names are the callers'; the
+// The texts of the automation core, which no file of the folder held (their names are the callers'; the
 // project event context's Python initialization is Added/project_context_init.py, embedded).
 namespace torneTec.ControlDesk.Automation.Core
 {

@@ -1,4 +1,4 @@
-// Added by issue 92: the names the automation core gives the sequences of the sequence controller (045) whose events it takes.
+// The names the automation core gives the sequences of the sequence controller (045) whose events it takes.
 using torneTec.ControlDeskSequenceController.Enums;
 
 namespace torneTec.ControlDesk.Automation.Core

@@ -1,4 +1,4 @@
-// Added by issue 46: the Execute part of the TestAPI automation command (its other part holds the test interfaces and the
+// The Execute part of the TestAPI automation command (its other part holds the test interfaces and the
 // access check): hands out one component's test interface by name, only where internal object access is allowed.
 
 namespace torneTec.ControlDesk.Automation.Core.AutomationCommands

@@ -1,4 +1,4 @@
-# Initialization code of the project event context (issue 92): the event scripts of the active project as 'projectscripts'.
+# Initialization code of the project event context: the event scripts of the active project as 'projectscripts'.
 class _ContextFileProvider(object):
     """The event scripts of a project or experiment, by the name the scripts use and the automation object that owns them."""
     def __init__(self, name, owner):
