@@ -25,7 +25,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         AfterActivationAdd,
         BeforeActivationRemove,
         AfterActivationRemove,
-        // Added by issue 100 (140): the activation about to be committed (the one step a handler can veto).
+        // The activation about to be committed (the one step a handler can veto).
         Mod_CommitActivation = BeforeActivationAdd
     }
 }

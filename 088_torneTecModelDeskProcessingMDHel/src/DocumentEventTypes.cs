@@ -8,7 +8,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         Close,
         Save,
         CreateCopy,
-        // Added by issue 100 (140): the names ProcessingMD's documents use (save as: a copy under a new name).
+        // The names ProcessingMD's documents use (save as: a copy under a new name).
         CLOSE = Close, SAVE = Save, SaveAs = CreateCopy, SAVE_AS = CreateCopy
     }
 }

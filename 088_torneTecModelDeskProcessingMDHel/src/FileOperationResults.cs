@@ -9,7 +9,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         Failed,
         Canceled,
         Impossible,
-        // Added by issue 100 (140): the names ProcessingMD's documents give these outcomes, and the reasons a save stops.
+        // The names ProcessingMD's documents give these outcomes, and the reasons a save stops.
         Success = Succeeded, Sucess = Succeeded, SUCCEEDED = Succeeded,
         Fail = Failed, FAILED = Failed, WRITE_FAILED = Failed,
         Cancel = Canceled, CANCELED = Canceled,

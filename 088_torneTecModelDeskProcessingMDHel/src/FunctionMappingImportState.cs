@@ -20,7 +20,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         PARAMETERS_OK = IMPORT_SUCCEEDED,
         INVALID_PARAMETER_FOUND = IMPORT_ERRONEOUS,
         NO_PARAMETER_LIST_FOUND = IMPORT_FAILED,
-        // Added by issue 100 (140): the names ProcessingMD's function mapping import uses.
+        // The names ProcessingMD's function mapping import uses.
         Successfull = IMPORT_SUCCEEDED,
         Failed = IMPORT_FAILED,
         Erroneous = IMPORT_ERRONEOUS

@@ -1,4 +1,4 @@
-// Added by issue 33: namespaces that the files of this folder import but take no type from.
+// Namespaces that the files of this folder import but take no type from.
 namespace torneTec.Win32.ProjectExperimentNXInteropInternalLib { }
 namespace torneTec.ProjectExperimentNX.ProcessingMD.SchemaExtensions { }
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces { }

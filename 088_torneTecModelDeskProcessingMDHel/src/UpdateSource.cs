@@ -11,7 +11,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         Data,
         /// <summary> Update by both </summary>
         GuiAndData,
-        // Added by issue 100 (140): no source (the experiment configuration changed), the project explorer (a parameter set changed).
+        // No source (the experiment configuration changed), the project explorer (a parameter set changed).
         None, Explorer
     }
 }
