@@ -11,7 +11,7 @@ using Xunit;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Tests
 {
-    // An experiment's platform assignment (h81b, h81c): the experiment stream's device configuration names a board (mode, platform
+    // An experiment's platform assignment: the experiment stream's device configuration names a board (mode, platform
     // type, connection, network client). 196's manager activates all seekers the host offers, as the product does: the DS2655
     // core adapter seeker queues no start-up task, the DS1006 seeker (on the CLib driver stand-in, no board) queues its seek of
     // the available boards; when the seeker tasks finish, the core adapter seeker's initial search has finished too. It then

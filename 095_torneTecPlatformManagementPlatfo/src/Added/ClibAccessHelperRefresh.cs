@@ -1,4 +1,4 @@
-// Added (issue 81, h81b): the refresh of the CLib's interface connection of one connection type, as the platform object
+// The refresh of the CLib's interface connection of one connection type, as the platform object
 // manager (196, PlatformObjectManager.6) calls it: the CLib access management comes from the wrapper factory the object
 // factory names (none: nothing to refresh); a CLib error goes to the caller's message submission as a ClibError.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 81): the CLib access helper over the platform's own CLib management (the form its PHS platforms and
+// The CLib access helper over the platform's own CLib management (the form its PHS platforms and
 // verification of another version call): the helper reads the board through it but does not own it (a view that is no
 // IDisposable, so the helper's Dispose leaves the platform's management alone), and keeps the CLib error that kept it
 // from the board's access.

@@ -1,4 +1,4 @@
-// Added (issue 81): the display name texts of experiment platforms that DisplayNameBuilder formats (the designer file
+// The display name texts of experiment platforms that DisplayNameBuilder formats (the designer file
 // of this version lacks them): {0} the experiment, {1} the operating system (processing unit) name, {2} the assigned
 // platform. Read from the resources like the designer's texts.
 namespace torneTec.PlatformManagement.PlatformObjects.Properties

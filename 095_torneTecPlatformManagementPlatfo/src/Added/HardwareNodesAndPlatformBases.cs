@@ -1,4 +1,4 @@
-// Added (issue 81): classes of this assembly that its files use but that no file of the folder holds (196 names
+// Classes of this assembly that its files use but that no file of the folder holds (196 names
 // AccessibleHwNodeAutomationBase as a class of this assembly too). Members as the callers use them.
 using System;
 using torneTec.InterfaceDefinitions.PlatformManagement;
@@ -53,7 +53,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 {
     using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 
-    // Added (issue 81): the automation wrappers read the applications by position (IRealTimeApplications[i]).
+    // The automation wrappers read the applications by position (IRealTimeApplications[i]).
     public sealed partial class RealTimeApplications
     {
         [System.Runtime.CompilerServices.IndexerName("ItemAt")]
@@ -63,7 +63,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
 namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
 {
-    // Added (issue 81): the synchronizer updates properties named one by one.
+    // The synchronizer updates properties named one by one.
     public partial class SimpleHardwareNode
     {
         public void UpdateProperties(params string[] properties) => this.UpdateProperties((System.Collections.Generic.IEnumerable<string>)properties);
@@ -72,7 +72,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
 
 namespace torneTec.PlatformManagement.PlatformObjects
 {
-    // Added (issue 81): a platform hands itself to the subscribers of its PlatformTreeInitialized as the holder of its
+    // A platform hands itself to the subscribers of its PlatformTreeInitialized as the holder of its
     // platform nodes (IPlatformNodes), as both platform bases raise it with "this".
     public abstract partial class BasePlatformNG : torneTec.InterfaceDefinitions.PlatformManagement.Internal.IPlatformNodes
     {
@@ -87,14 +87,14 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 {
     using torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess;
 
-    // Added (issue 81): the PHS platforms and download manager lock the board through its CLib access directly (the
+    // The PHS platforms and download manager lock the board through its CLib access directly (the
     // form of another version); the helper locks and unlocks through whichever access it was given.
     partial class LockBoardHelper
     {
         private readonly IClibAccess clibAccess;
 
         // The form every caller uses (`using (new LockBoardHelper(clibAccess))`, "the board stays locked for the whole
-        // download"): the board is locked while the helper lives, and its Dispose unlocks it (h81a).
+        // download"): the board is locked while the helper lives, and its Dispose unlocks it.
         public LockBoardHelper(IClibAccess clibAccess)
         {
             this.clibAccess = clibAccess;
@@ -105,7 +105,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 
 namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
 {
-    // Added (issue 81): the synchronizer picks the nodes of hardware products (the node's object has the role
+    // The synchronizer picks the nodes of hardware products (the node's object has the role
     // "HardwareProduct", as the node found when it was made).
     public partial class SmartHardwareNode
     {

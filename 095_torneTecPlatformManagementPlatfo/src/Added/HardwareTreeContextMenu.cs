@@ -1,4 +1,4 @@
-// Added (issue 81): the commands of the hardware tree's context menu of a platform (SmartPlatformBase turns the
+// The commands of the hardware tree's context menu of a platform (SmartPlatformBase turns the
 // command id of a menu item back into this enum: InvokeMenuCommand, GetMenuItemEnabled/Text/Visible). No file of the
 // folder holds it; numbered in the order the platform handles them. The platform configuration (PlatformXmlParser,
 // BasePlatformNG) names the same commands as PlatformContextMenuCommandID (a project-level alias of this enum).

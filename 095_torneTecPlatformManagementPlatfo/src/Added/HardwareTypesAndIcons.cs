@@ -1,4 +1,4 @@
-// Added (issue 81): names of this assembly that its hardware node builders and platform node builder use and that no
+// Names of this assembly that its hardware node builders and platform node builder use and that no
 // file of the folder holds: the hardware types of the nodes (a node's HardwareType is the type's name, as the builders
 // compare it with literal names elsewhere) and the ids of the node icons asked of the icon provider.
 namespace torneTec.PlatformManagement.PlatformObjects

@@ -1,4 +1,4 @@
-// Added (h81): namespaces that files of this folder import (using directives) but that hold nothing the folder uses yet.
+// Namespaces that files of this folder import (using directives) but that hold nothing the folder uses yet.
 namespace TorneTec.Evdevik.Data.Helpers.MessageHandling { }
 namespace TorneTec.Evdevik.Data.MessageHandling { }
 namespace torneTec.Common.AutomationAdditions { }

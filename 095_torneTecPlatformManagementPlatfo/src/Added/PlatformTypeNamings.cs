@@ -1,4 +1,4 @@
-// Added (issue 81): the platform object members that the platforms and seekers of this folder give under the other
+// The platform object members that the platforms and seekers of this folder give under the other
 // naming of the platform object interfaces: the platform type as the platform object manager names it
 // (IPlatformObject.ProvidedPlatformType, PfmPlatformType, mapped by PlatformTypeMapping from the automation's
 // PlatformType the classes give) and, for the platform objects without an experiment of their own, the experiment name

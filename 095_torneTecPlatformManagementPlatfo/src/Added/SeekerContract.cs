@@ -1,4 +1,4 @@
-// Added (issue 81): the seekers of this folder under the one IPlatformSeeker contract (framework
+// The seekers of this folder under the one IPlatformSeeker contract (framework
 // InterfaceDefinitions.PlatformManagement, the form 196's platform object manager calls). The seekers were written
 // against other versions of it: PlatformSeeker and BasePlatformSeeker give the driver as a number (1: the CLib driver,
 // 2: the host core) and BasePlatformSeeker seeks by PfmInterfaceConnectionType; COMSeekerWrapper and
@@ -83,7 +83,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         }
     }
 
-    // h81a: the platform object manager takes each seeker as IPlatformSeekerInternal too (ActivateSeekers: the
+    // the platform object manager takes each seeker as IPlatformSeekerInternal too (ActivateSeekers: the
     // supported variants; recent hardware added or made active: ActivatePlatform; the automation's RegisterPlatform:
     // IsRegisterInfoValid). PlatformSeeker answers with its own registration and the rule of BasePlatformSeeker.
     public partial class PlatformSeeker : IPlatformSeekerInternal
@@ -209,7 +209,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
 {
     using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
 
-    // Added (issue 81): the assignment info gives its mode in the automation's naming; the seeker checks and compares
+    // The assignment info gives its mode in the automation's naming; the seeker checks and compares
     // in its own (AssignmentModeMapping).
     public abstract partial class BasePlatformSeeker
     {

@@ -1,4 +1,4 @@
-// Added (issue 81): DownloadSteerer answers the download questions in its own form (Query(name, params args)); the
+// DownloadSteerer answers the download questions in its own form (Query(name, params args)); the
 // Foundation ISteerer asks Query(key, subject) and Continue: the subject goes on as the arguments (an argument array
 // as it is).
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;

@@ -1,4 +1,4 @@
-// Added (issue 81): the forms of the smart synchronizer's reads that its files of another version call: the data
+// The forms of the smart synchronizer's reads that its files of another version call: the data
 // accessor read without the parent flag (the object's own value, its relation's only where it has none), the relation
 // read of a module without the formatting flag (the raw value), and the safe read transaction on the core access.
 namespace torneTec.PlatformManagement.PlatformObjects.Utils
@@ -24,7 +24,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 
 namespace torneTec.PlatformManagement.PlatformObjects.Utils
 {
-    // Added (issue 81): the synchronizer adds a platform in the form the smart platform of another version calls (one
+    // The synchronizer adds a platform in the form the smart platform of another version calls (one
     // flag: synchronize the platform's applications and inventory, or neither).
     public sealed partial class SmartSynchronizer
     {

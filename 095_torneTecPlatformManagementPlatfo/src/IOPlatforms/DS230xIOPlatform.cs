@@ -25,7 +25,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.IOPlatforms
     /// </summary>
     private STAInvoker m_STAInvoker = new STAInvoker();
 
-    // [ComVisible(false)] -- not valid on a constructor (CS0592); h81
+    // [ComVisible(false)] -- not valid on a constructor (CS0592)
     public DS230xIOPlatform(IHardwareNode source)
     : base(source)
     {
