@@ -1,4 +1,4 @@
-// Added by issue 46: namespaces that the files only import.
+// Namespaces that the files only import.
 namespace torneTec.Common.NXApplicationModel
 {
 }

@@ -1,4 +1,4 @@
-// Added by issue 46: the texts and the icon of the HTML viewer (Resources.resx, HtmlDocumentIcon.png).
+// The texts and the icon of the HTML viewer (Resources.resx, HtmlDocumentIcon.png).
 namespace torneTec.NXFrameHtmlViewer.Properties
 {
     internal static class Resources
