@@ -1,4 +1,4 @@
-// Added (issue 96): the alignment of a cell's content as the Hierarchy Array's cells name it. The cells keep it with
+// The alignment of a cell's content as the Hierarchy Array's cells name it. The cells keep it with
 // their own (binary) serialization, never as a name in a layout; the text, display and LED cells and the LED drawing
 // helper were written against differently named forms of the same nine positions, which stand here as aliases.
 // The layouts' alignment (torneTec.Common.Automation.Enums.AlignmentConstants, written by name) stays without them.

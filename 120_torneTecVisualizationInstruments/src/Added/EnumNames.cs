@@ -1,4 +1,4 @@
-// Added (issue 96): the names the Hierarchy Array's cells give the conversion modes of their variable manager, the
+// The names the Hierarchy Array's cells give the conversion modes of their variable manager, the
 // flat (no) bevel of a border and the old cell types of the navigator's "Change to" submenu. An alias inside an enum
 // changes the name ToString() gives for its value (Mono returns an alias), and these enums are written by name (007's
 // synchronizers, automation), so the names stand here as static extension members of the enums, each the value the

@@ -1,4 +1,4 @@
-// Added (issue 96): the instrument, dragged as the single selected one (GetContextRelatedDragDataProvider), offers the
+// The instrument, dragged as the single selected one (GetContextRelatedDragDataProvider), offers the
 // variables its cells are connected to, in the variable-information format, as its navigator entries do for one cell.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added (issue 96): the scroll bars a tab of the Hierarchy Array creates for its rows and columns (Tab's
+// The scroll bars a tab of the Hierarchy Array creates for its rows and columns (Tab's
 // HorizontalScrollBar/VerticalScrollBar properties), which no folder holds: the WinForms scroll bars.
 namespace torneTec.Visualization.Instruments.HierarchyArray
 {

@@ -1,4 +1,4 @@
-// Added (issue 96): the string format a Hierarchy Array text cell draws its (disabled) text with, from the cell's
+// The string format a Hierarchy Array text cell draws its (disabled) text with, from the cell's
 // alignment; no folder holds it.
 using System.Drawing;
 using torneTec.Visualization.Instruments.HierarchyArray;

@@ -1,4 +1,4 @@
-// Added (issue 96): the part of VariableCell that its constructor and OnDeserialization call and no file holds:
+// The part of VariableCell that its constructor and OnDeserialization call and no file holds:
 // InitializeVariableCell binds the cell to its variable manager (the manager knows its cell and instrument; the
 // cell's handlers VariableManager_* follow the manager's value, display string, connection, read-only state,
 // conversion mode and display formats), and the display format the cell shows in its conversion mode.

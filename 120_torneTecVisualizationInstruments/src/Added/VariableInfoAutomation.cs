@@ -1,4 +1,4 @@
-// Added (issue 96): the automation object of a cell's variable, as the Steering Controller's elements (056) read it:
+// The automation object of a cell's variable, as the Steering Controller's elements (056) read it:
 // the connection automation object that the variable info of the variable access manager (216) serializes.
 using torneTec.Common.VariableAccessLib;
 using torneTec.ControlDesk.VariableAccessManager;

@@ -1,4 +1,4 @@
-// Added (issue 96): the conversion of a cell's variable as the cells read it: a value, not an optional one (a
+// The conversion of a cell's variable as the cells read it: a value, not an optional one (a
 // manager with no connected conversion reports invalid).
 using torneTec.Common.VariableAccessLib;
 
