@@ -201,7 +201,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
 
 								UInt64Ptr = 21,
 
-								// Issue 88: the names 180's monitor service converts variable base types to, for the same
+								// The names 180's monitor service converts variable base types to, for the same
 								// types; bit-addressed variables and IEC 61131 booleans, which no DTA type above stands for,
 								// are values of their own.
 								Invalid = Unspecified,
