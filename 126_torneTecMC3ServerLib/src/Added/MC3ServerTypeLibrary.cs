@@ -1,4 +1,4 @@
-// Added (issue 68): the parts of the MC3 server type library that the interop files name but do not hold: the coclass
+// The parts of the MC3 server type library that the interop files name but do not hold: the coclass
 // interfaces (MCSystem for MCSystemClass, ...), IMCDbLocationsInternal, the .NET event interface IMCEventHandler_Event that
 // IMCEventHandler_EventProvider serves, and the coclasses' events bound to it.
 namespace torneTec.MC3ServerLib

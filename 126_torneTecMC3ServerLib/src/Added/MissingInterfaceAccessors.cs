@@ -1,4 +1,4 @@
-// Added (issue 68): the interface members that these coclasses list but declared only as get_/set_ methods, which C# does
+// The interface members that these coclasses list but declared only as get_/set_ methods, which C# does
 // not take as property accessors. Like the explicit implementations in the other coclasses, each is extern and bound by
 // the runtime to the COM object.
 namespace torneTec.MC3ServerLib
