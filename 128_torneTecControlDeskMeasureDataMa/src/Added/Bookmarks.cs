@@ -1,4 +1,4 @@
-// Added by issue 132 (175): a measurement's bookmarks are the measurement bookmarks that the instruments read and update
+// A measurement's bookmarks are the measurement bookmarks that the instruments read and update
 // (IDSMeasurementBookmark(s) of the measurement data management type library): the time is the bookmark's time stamp, a user
 // bookmark shows as a bookmark symbol, any other kind as a flag (symbol 0).
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices

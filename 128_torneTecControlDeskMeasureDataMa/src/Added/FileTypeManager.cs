@@ -1,4 +1,4 @@
-// Added by issue 98: the file-type manager through which the SignalConverter (009) and the Measurement Data API (048)
+// The file-type manager through which the SignalConverter (009) and the Measurement Data API (048)
 // pick the file-type plug-in of a measurement file by its extension, and the file model's interface that they read.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 40: results and options of the file-type plug-ins of MeasurementFileServices.
+// Results and options of the file-type plug-ins of MeasurementFileServices.
 using System.Collections.Generic;
 using torneTec.Common.MessageHandler;
 

@@ -1,4 +1,4 @@
-// Added by issue 98: the loaded values of a master axis or signal as doubles, which the CSV and MAT file types write.
+// The loaded values of a master axis or signal as doubles, which the CSV and MAT file types write.
 using System;
 using torneTec.Common.DataTypes;
 using torneTec.SignalStream;

@@ -1,4 +1,4 @@
-// Added by issue 40: the measurement file model of MeasurementFileServices (file, platforms, master axes, signals)
+// The measurement file model of MeasurementFileServices (file, platforms, master axes, signals)
 // that the file-type plug-ins fill and the request processor looks data up in.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 98 (009, 048): where a signal's variable stands in the file's variable description, and the removal
+// Where a signal's variable stands in the file's variable description, and the removal
 // of signals and empty master axes from a loaded measurement.
 using System.Collections.Generic;
 using System.Linq;
@@ -75,7 +75,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         /// <summary>
         /// Removes the signal from its master axis and, with removeVariable, its variable from the variable description.
         /// A signal that a lookup signal of the file still uses as an axis or as an axis's input, or that is part of another
-        /// variable, is not removed; the result says why (issue 98: the Measurement Data API, 048, tells the cases apart).
+        /// variable, is not removed; the result says why (the Measurement Data API, 048, tells the cases apart).
         /// </summary>
         public SignalRemovalResult TryRemoveSignal(Signal signal, bool removeVariable)
         {

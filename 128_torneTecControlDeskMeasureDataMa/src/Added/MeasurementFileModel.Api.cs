@@ -1,4 +1,4 @@
-// Added by issue 98: the members of the measurement file model that the Measurement Data API (048) calls in its form of them
+// The members of the measurement file model that the Measurement Data API (048) calls in its form of them
 // (path arrays, axis arrays, signal removal results, bookmark times as DateTime, parsing of C format strings with options).
 using System.Globalization;
 using System.Linq;

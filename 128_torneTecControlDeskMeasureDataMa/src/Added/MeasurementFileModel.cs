@@ -1,5 +1,5 @@
-// Added by issue 98: the parts of the measurement file model that the MF4 file type (008), the signal converter (009)
-// and the Measurement Data API (048) call beside those of issue 40 (MeasurementFile.cs).
+// The parts of the measurement file model that the MF4 file type (008), the signal converter (009)
+// and the Measurement Data API (048) call beside those of (MeasurementFile.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 40: the type converter that shows MeasurementProperties as an expandable object in the property grid.
+// The type converter that shows MeasurementProperties as an expandable object in the property grid.
 using System;
 using System.ComponentModel;
 using System.Globalization;

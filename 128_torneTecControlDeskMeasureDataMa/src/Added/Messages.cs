@@ -1,4 +1,4 @@
-// Added by issue 40: the messages of MeasurementFileServices and its module name.
+// The messages of MeasurementFileServices and its module name.
 using torneTec.Common.MessageHandler;
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices

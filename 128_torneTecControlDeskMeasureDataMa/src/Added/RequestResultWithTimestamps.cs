@@ -1,4 +1,4 @@
-// Added by issue 40: the result of one signal of a data request.
+// The result of one signal of a data request.
 using System.Collections.Generic;
 using torneTec.Common.MessageHandler;
 using torneTec.MeasurementDataDistribution.Enums;

@@ -1,4 +1,4 @@
-// Added by issue 40: helpers of MeasurementFileServices: cancellation of batched requests, message submission,
+// Helpers of MeasurementFileServices: cancellation of batched requests, message submission,
 // the reference time of a measurement.
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ public enum MdfVariableNameStorageEnum
     /// name.
     /// </summary>
     VariableOnly, BlockgroupAndVariable, FullPath,
-    Name = VariableOnly, GroupingAndName = BlockgroupAndVariable, CompletePath = FullPath, Path = FullPath // added by issue 98: the names 008 uses
-    , MDFVariableNameStorageShortName = VariableOnly, MDFVariableNameStorageComment = BlockgroupAndVariable, MDFVariableNameStorageShortNameAndComment = FullPath, // issue 98: the names 048 uses, in the order of its COM constants
+    Name = VariableOnly, GroupingAndName = BlockgroupAndVariable, CompletePath = FullPath, Path = FullPath // the names 008 uses
+    , MDFVariableNameStorageShortName = VariableOnly, MDFVariableNameStorageComment = BlockgroupAndVariable, MDFVariableNameStorageShortNameAndComment = FullPath, // the names 048 uses, in the order of its COM constants
     OnlyScalableName = VariableOnly, DefaultUniqueName = FullPath
 }

@@ -12,7 +12,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
         tzoUTCAndTimeOffsets = 1,
         tzoUTCOnly = 2,
         tzoLocalTimeOnly = 3,
-        TzoOffset = tzoUTCAndTimeOffsets, TzoUtc = tzoUTCOnly, TzoLocal = tzoLocalTimeOnly // added by issue 98: the names 008 uses
-        , UnknownTimeZone = 4 // added by issue 98: a measurement made through the Measurement Data API (048), of no known time zone
+        TzoOffset = tzoUTCAndTimeOffsets, TzoUtc = tzoUTCOnly, TzoLocal = tzoLocalTimeOnly // the names 008 uses
+        , UnknownTimeZone = 4 // a measurement made through the Measurement Data API (048), of no known time zone
     }
 }
