@@ -1,4 +1,4 @@
-// Added (h84): the keys under which the RTE interventions ribbon items (buttons, split button, check item) are registered
+// The keys under which the RTE interventions ribbon items (buttons, split button, check item) are registered
 // with the BarKeeper; the commands bind to the items of these keys (BaseCommand.Register). Each key is the item's name.
 namespace torneTec.SystemDesk.Components.RteInterventions.Commands
 {

@@ -1,4 +1,4 @@
-// (h84) Forms in which the part and the dialogs call the folder's own helpers: a point's instance reference and delegation flag
+// Forms in which the part and the dialogs call the folder's own helpers: a point's instance reference and delegation flag
 // as members of the point, the service name for a single point view model, and the refresh guard without a transaction text.
 namespace torneTec.SystemDesk.Components.RteInterventions.Internal
 {

@@ -1,4 +1,4 @@
-// Added (h84): the constructor of the enable signal grid that EditEnableSignalDialogViewModel calls (the collection of enable
+// The constructor of the enable signal grid that EditEnableSignalDialogViewModel calls (the collection of enable
 // signals, delete, multi-delete and add functions, the dialog); the class's own file declares the field it keeps but no constructor.
 namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs.ViewModel
 {

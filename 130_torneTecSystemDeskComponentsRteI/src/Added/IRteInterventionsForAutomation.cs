@@ -1,4 +1,4 @@
-// Added (h84): the automation interface of the RTE interventions part, which the component publishes beside IRteInterventions
+// The automation interface of the RTE interventions part, which the component publishes beside IRteInterventions
 // (torneTec.SystemDesk.Components.Access, which 013 calls); only this folder names it, so it stands here.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;

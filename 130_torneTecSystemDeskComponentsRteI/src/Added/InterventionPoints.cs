@@ -1,4 +1,4 @@
-// Added (h83): the intervention-point types of the BSW plug-in base that 130 implements and reads (the pair of an intervention
+// The intervention-point types of the BSW plug-in base that 130 implements and reads (the pair of an intervention
 // point and its resolved instance reference, the long name of a point) and the custom code locations of an intervention
 // service. They name the folder's own Rte module wrapper interfaces (src/Internal/ModuleWrapper), so they stand here.
 using torneTec.CmnEcuConfigBaseServices;

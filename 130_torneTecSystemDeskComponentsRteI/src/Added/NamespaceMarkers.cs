@@ -1,4 +1,4 @@
-// Added (h84): the automation facade's public strings namespace of this component, which RteInterventionAutomationWrapper
+// The automation facade's public strings namespace of this component, which RteInterventionAutomationWrapper
 // imports; none of its members is read by the files held.
 namespace torneTec.SystemDesk.Components.RteInterventions.AutomationFacade.PublicStrings
 {
