@@ -37,7 +37,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         [Browsable(false)]
         public ErrorSetsModel ParentErrorSetsModel { get; private set; }
 
-        /// <summary>The position of the set in its error configuration (-1: in none); added by issue 92 (253).</summary>
+        /// <summary>The position of the set in its error configuration (-1: in none); (253).</summary>
         [Browsable(false)]
         public int Index => ParentErrorSetsModel?.IndexOf(this) ?? -1;
 

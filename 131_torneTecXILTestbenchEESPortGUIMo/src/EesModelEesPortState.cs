@@ -19,7 +19,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         Disconnected = 3,
         [LocalizableEnumDescription("ENUM_DESCRIPTION_EESModelEESPortState_Downloaded", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         Downloaded = 4,
-        // States of the port's newer state machine that 253 names in switch patterns (issue 92): a stopped port is a disconnected
+        // States of the port's newer state machine that 253 names in switch patterns: a stopped port is a disconnected
         // one (its name may stand for Disconnected in ToString, so it shows Disconnected's text); the runtime reports neither
         // hopping nor online.
         EesPortHopping = 5,
