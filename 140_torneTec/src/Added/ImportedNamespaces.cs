@@ -1,4 +1,4 @@
-// Added by issue 100: namespaces that the files of this folder import but take no type from.
+// Namespaces that the files of this folder import but take no type from.
 namespace torneTec.ModelDesk.ProcessingMD.TraceFacility { }
 namespace torneTec.ModelDesk.Messaging.ComponentContributions { }
 namespace torneTec.ModelDesk.BaseLibraries.MessageHandling.HMI { }

@@ -1,4 +1,4 @@
-// Added by issue 100: the members of IDSProjectExperimentSupport that ProjectExperimentSupportImpl declares but no file of the
+// The members of IDSProjectExperimentSupport that ProjectExperimentSupportImpl declares but no file of the
 // folder holds. The frame reaches them on ProcessingMD (the registered component), which answers them itself and forwards only
 // the item commands and experiment information to this class; here they give ProcessingMD's own answers.
 using torneTec.Common.DataTypes;
