@@ -1,4 +1,4 @@
-// Added by issue 99: the parts of the partial classes ConditionDistanceAutomation and ConditionTimegapAutomation that no file
+// The parts of the partial classes ConditionDistanceAutomation and ConditionTimegapAutomation that no file
 // holds: the compared value of the condition (IConditionDistanceInternal.Distance, IConditionTimeGapInternal.Time), which their
 // IMA* members forward to. The value is DistanceBasedCondition.Distance / TimeBasedCondition.Time, as ConditionDrivenDistanceAutomation and
 // ConditionDurationAutomation read them.

@@ -1,4 +1,4 @@
-// Added by issue 99: INamedItemListInternal.Remove(object), which the scenario property lists (triggers, user-signal templates)
+// INamedItemListInternal.Remove(object), which the scenario property lists (triggers, user-signal templates)
 // call and no file holds: removes the item at the index (int or double, as Item takes it) from the data-model list that owns it;
 // the list's CollectionChanged then drops the wrapper.
 using torneTec.ModelDesk.TrafficEditor.Automation.Internal;

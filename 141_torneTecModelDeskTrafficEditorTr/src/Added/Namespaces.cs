@@ -1,4 +1,4 @@
-// Added by issue 99: namespaces that the automation files import but take no type from (declared empty here).
+// Namespaces that the automation files import but take no type from (declared empty here).
 
 namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation.Properties
 {

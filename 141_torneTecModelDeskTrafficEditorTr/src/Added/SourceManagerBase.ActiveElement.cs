@@ -1,4 +1,4 @@
-// Added by issue 99: the part of SourceManagerBase that SourceManagerBase.cs names "the derived part of this class" and that
+// The part of SourceManagerBase that SourceManagerBase.cs names "the derived part of this class" and that
 // no file holds: the wrapper of the active source of the encapsulated source manager, by the data-model class of the source.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;

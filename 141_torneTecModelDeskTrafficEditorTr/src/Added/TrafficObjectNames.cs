@@ -1,4 +1,4 @@
-// Added by issue 99: the traffic object types offered by ContourLineObjectTypesAutomation.AvailableElements, which reads the
+// The traffic object types offered by ContourLineObjectTypesAutomation.AvailableElements, which reads the
 // objects of the traffic object service into a string array ("these names are what Activate accepts"): their names.
 using System.Collections.Generic;
 using System.Linq;
