@@ -1,4 +1,4 @@
-// Added by issue 31: BasicHost.cs imports these namespaces of the plug-in interfaces and uses none of their types.
+// BasicHost.cs imports these namespaces of the plug-in interfaces and uses none of their types.
 namespace torneTec.ModelDesk.PluginInterfaces.Argument
 {
 }
