@@ -1229,7 +1229,7 @@ public enum CloseOptions {
   /// Prompt for save changes.
   /// </summary>
   PromptForSave = 2,
-  // The names the interpreter component 016 uses (issue 92).
+  // The names the interpreter component 016 uses.
   SaveAndClose = SaveWithoutAsking,
   Close = DoNotSave,
   IgnoreChangesAndClose = PromptForSave

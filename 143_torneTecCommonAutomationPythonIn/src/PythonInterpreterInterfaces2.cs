@@ -19,7 +19,7 @@ namespace torneTec.Common.Automation.PythonInterpreter
         ReplaceExistent = 1,
         PromptForReplaceExistent = 2,
 
-        // The names the interpreter component 016 uses (issue 92).
+        // The names the interpreter component 016 uses.
         FailIfDuplicate = DoNotReplaceExistent,
         SaveProjectScriptToNewFileName = ReplaceExistent,
         OverwriteExistingFile = PromptForReplaceExistent,
