@@ -1,7 +1,7 @@
 namespace torneTec.Common.VariableSelectionControl
 {
-    using BlockGroup = torneTec.Common.BasicVarDesc.IVDBlockGroup; // (added, issue 91: the alias the other files of the folder declare)
-    using VariableDescription = torneTec.Common.BasicVarDesc.IVDVariableDescription; // (added, issue 91)
+    using BlockGroup = torneTec.Common.BasicVarDesc.IVDBlockGroup; // (the alias the other files of the folder declare)
+    using VariableDescription = torneTec.Common.BasicVarDesc.IVDVariableDescription;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

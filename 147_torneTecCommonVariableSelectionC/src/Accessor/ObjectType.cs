@@ -57,7 +57,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor
 		/// </summary>
 		Favorite,
 
-		// Names of another version for the description nodes of the block-group tree (issue 91).
+		// Names of another version for the description nodes of the block-group tree.
 		Signal = VariableDescription,
 
 		StateVariable = VariableDescriptionGroup,

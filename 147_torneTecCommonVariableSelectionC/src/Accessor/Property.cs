@@ -11,7 +11,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor
 		/// None means no property is selected.
 		/// </summary>
 		None,
-		NONE = None, // the name of another version (issue 91)
+		NONE = None, // the name of another version
 		Address,
 		/// <summary>
 		/// The SortValue entries pair a displayed property with the value used when sorting by it.

@@ -1,4 +1,4 @@
-// Added (issue 91): the block-group name and icon getters were written against the other version of the property visitor
+// The block-group name and icon getters were written against the other version of the property visitor
 // (Visit(node, int id)); the built visitor (ILanranexBlockGroupPropertyVisitor.2.cs) visits with the node alone: each
 // one-argument visit is the two-argument one with id 0.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 91): the column of a column info, as this control reads it (sortedColumn.Column.UniqueId); in 137 the column
+// The column of a column info, as this control reads it (sortedColumn.Column.UniqueId); in 137 the column
 // info is itself the column.
 using torneTec.Common.GUI.VirtualTreeListControlInterfaces.ColumnModel;
 

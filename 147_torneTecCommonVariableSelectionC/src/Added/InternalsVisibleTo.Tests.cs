@@ -1,2 +1,2 @@
-// Added (issue 91): the tests reach the internal view model of the select-variable dialog.
+// The tests reach the internal view model of the select-variable dialog.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("147_torneTecCommonVariableSelectionC.Tests")]

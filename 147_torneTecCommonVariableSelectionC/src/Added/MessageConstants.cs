@@ -1,4 +1,4 @@
-// Added (issue 91): the window message the dialogs handle (WM_HELP: the user pressed F1).
+// The window message the dialogs handle (WM_HELP: the user pressed F1).
 namespace torneTec.Common.VariableSelectionControl.Dialogs
 {
     internal static class MessageConstants

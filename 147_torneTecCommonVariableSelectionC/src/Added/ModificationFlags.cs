@@ -1,4 +1,4 @@
-// Added (issue 91): the modification kinds the options mark rows for (the low two bits the viewers compare with the Modified
+// The modification kinds the options mark rows for (the low two bits the viewers compare with the Modified
 // value of a block group or variable). Which bit is which comes from no file; the two kinds of each take the two bits.
 namespace torneTec.Common.VariableSelectionControl.Model
 {

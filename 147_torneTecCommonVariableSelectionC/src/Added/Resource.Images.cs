@@ -1,4 +1,4 @@
-// Added (issue 91): the context-menu images the control takes from its Resource class; their pictures are not in the tree,
+// The context-menu images the control takes from its Resource class; their pictures are not in the tree,
 // so each is a blank 16 x 16 placeholder.
 namespace torneTec.Common.VariableSelectionControl
 {

@@ -1,4 +1,4 @@
-// Added (issue 91): the sort entry the variable list calls (Sorter.Sort<TRow, TComparer>(rows, comparer, parallel, threads));
+// The sort entry the variable list calls (Sorter.Sort<TRow, TComparer>(rows, comparer, parallel, threads));
 // 137's Sorter keeps its own entry and quicksorts internal. The rows are sorted in place with the comparer; the parallel
 // flag and thread count are hints this entry does not need (one thread sorts the whole array).
 using System;

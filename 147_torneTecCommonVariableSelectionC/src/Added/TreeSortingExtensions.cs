@@ -1,4 +1,4 @@
-// Added (issue 91): the sorted column and its order of a tree, in the form this control reads them (137's Tree<T> gives both
+// The sorted column and its order of a tree, in the form this control reads them (137's Tree<T> gives both
 // through GetSorting).
 using torneTec.Common.GUI.VirtualTreeListControlInterfaces.ColumnModel;
 using torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure;

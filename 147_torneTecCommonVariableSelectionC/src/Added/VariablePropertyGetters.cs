@@ -1,4 +1,4 @@
-// Added (issue 91): the type, symbol and unit column getters that the variable access manager registers and this folder's
+// The type, symbol and unit column getters that the variable access manager registers and this folder's
 // version does not hold: the kind of the variable as the resource texts name it, the symbol of its address, the unit of its
 // scaling.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 91): the viewer settings the control names (nameof) as the keys of its serialized sections: those of its
+// The viewer settings the control names (nameof) as the keys of its serialized sections: those of its
 // three viewers.
 namespace torneTec.Common.VariableSelectionControl
 {

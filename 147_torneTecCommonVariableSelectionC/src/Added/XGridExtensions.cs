@@ -1,4 +1,4 @@
-// Added (issue 91): the property grid's selection set without a context, as the variable viewer sets it (the grid of
+// The property grid's selection set without a context, as the variable viewer sets it (the grid of
 // torneTec.Visualization.PropertyGrid takes the object and its context).
 using torneTec.Visualization.PropertyGrid;
 

@@ -1,4 +1,4 @@
-// Added (issue 91): the favorites model of the control, which this folder's version names but does not hold (the ControlDesk
+// The favorites model of the control, which this folder's version names but does not hold (the ControlDesk
 // copy in 193 works on ControlDesk's variable model). Written on the legacy variables (BasicVarDesc) the other accessors use:
 // the favorites are an in-memory set of favorite infos (a variable with its description and platform) and labels.
 using System;

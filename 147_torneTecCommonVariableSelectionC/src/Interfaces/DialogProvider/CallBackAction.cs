@@ -9,6 +9,6 @@ namespace torneTec.Common.VariableSelectionControl.Interfaces.DialogProvider
     public enum CallBackAction
     {
         InvokeHelp,
-        ShowHelp = InvokeHelp, // the name of another version (issue 91)
+        ShowHelp = InvokeHelp, // the name of another version
     }
 }
