@@ -1,4 +1,4 @@
-// Added by issue 66: the texts of the feature checks (Resources.resx).
+// The texts of the feature checks (Resources.resx).
 namespace torneTec.AutomationDesk.Features
 {
     internal static class Resources
