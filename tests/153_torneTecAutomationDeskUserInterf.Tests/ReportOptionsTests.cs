@@ -7,7 +7,7 @@ using Xunit;
 // The report options page's model (ReportOptions): the report templates of the product and the choice kept in the settings.
 public sealed class ReportOptionsTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i105-153r-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "153r-" + Guid.NewGuid().ToString("N"));
     private readonly string productRoot;
     private readonly string savedRoot = Environment.GetEnvironmentVariable("TORNETEC_PRODUCT_ROOT");
 

@@ -41,7 +41,7 @@ public sealed class FrameUserFunctions : IUserFunctionsManager
 // The solution's user functions (SolutionInfosManager.AddUserFunctions/RemoveUserFunctions, called with the component's site).
 public sealed class SolutionUserFunctionsTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i105-153u-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "153u-" + Guid.NewGuid().ToString("N"));
 
     public void Dispose() => Directory.Delete(folder, true);
 

@@ -13,7 +13,7 @@ using Xunit;
 // them (the recent projects of the backstage and start page, the general options page, the solution libraries).
 public sealed class UserInterfaceSettingsTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i105-153-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "153-" + Guid.NewGuid().ToString("N"));
     private readonly EnvironmentAccessor environment;
 
     public UserInterfaceSettingsTests()

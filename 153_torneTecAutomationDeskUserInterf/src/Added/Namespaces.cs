@@ -1,4 +1,4 @@
-// Added by issue 105: namespaces that files of this folder import but whose types they do not use; no folder declares them.
+// Namespaces that files of this folder import but whose types they do not use; no folder declares them.
 namespace torneTec.Common.Remote
 {
 }

@@ -1,4 +1,4 @@
-// Added by issue 105: the backstage tab "Recently Used" that the user interface adds (no folder holds it): the recent
+// The backstage tab "Recently Used" that the user interface adds (no folder holds it): the recent
 // projects and custom libraries of the backstage model; a click loads the item, its context menu removes it or clears the list.
 using System.Windows.Controls;
 using System.Windows.Input;

@@ -1,4 +1,4 @@
-// Added by issue 105: the backstage tab "Save As" that the user interface adds (no folder holds it): buttons for the
+// The backstage tab "Save As" that the user interface adds (no folder holds it): buttons for the
 // interpreter's save commands, enabled as the interpreter reports.
 using System.Windows.Controls;
 using torneTec.AutomationDesk.TAMUpdate;
