@@ -1,4 +1,4 @@
-// Added by issue 31: the tolerances the segment classes read from MathHelpers and no file of the folder declares.
+// The tolerances the segment classes read from MathHelpers and no file of the folder declares.
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
 {
     public static partial class MathHelpers

@@ -1,4 +1,4 @@
-// Added by issue 31: TransformationHelper.cs imports this namespace and uses none of its types.
+// TransformationHelper.cs imports this namespace and uses none of its types.
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.Interfaces
 {
 }

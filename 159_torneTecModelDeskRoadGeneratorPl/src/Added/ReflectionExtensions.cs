@@ -1,4 +1,4 @@
-// Added by issue 31: the reflection read that Data/ReflectionHelpers.cs calls on the meta-model objects.
+// The reflection read that Data/ReflectionHelpers.cs calls on the meta-model objects.
 using System.Reflection;
 
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
