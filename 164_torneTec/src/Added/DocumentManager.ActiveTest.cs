@@ -1,4 +1,4 @@
-// Added by issue 34: the part of DocumentManager that the folder does not hold — the active test of the experiment (the
+// The part of DocumentManager that the folder does not hold — the active test of the experiment (the
 // file the project experiment adapter has activated), opening it and deactivating it.
 using System.IO;
 using torneTec.ModelDesk.TestingMD.Data;

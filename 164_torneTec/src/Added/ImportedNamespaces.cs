@@ -1,4 +1,4 @@
-// Added by issue 34: namespaces the files import but use nothing from (declared empty so the using lines stay).
+// Namespaces the files import but use nothing from (declared empty so the using lines stay).
 namespace torneTec.ScenarioManagement.ScenarioAccess.Interfaces { }
 namespace torneTec.ScenarioManagement.ScenarioAccess.Interfaces.Automation { }
 namespace torneTec.ScenarioManagement.ScenarioAccess.Interfaces.MetaData { }

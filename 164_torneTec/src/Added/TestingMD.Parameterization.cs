@@ -1,4 +1,4 @@
-// Added by issue 34: the parameterization adapter TestingMD hands its document manager (registered in FillFactoryManager).
+// The parameterization adapter TestingMD hands its document manager (registered in FillFactoryManager).
 using torneTec.ModelDesk.TestingMD.Data;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager;
 

@@ -93,7 +93,7 @@ namespace ProjectMigrationInterfacesLib
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050009)] get;
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050009)][param: In, MarshalAs(UnmanagedType.BStr)] set;}
 
-        // The version's parts that 205's migration events compare (issue 34).
+        // The version's parts that 205's migration events compare.
         int Major { get; }
         int Minor { get; }
     }
