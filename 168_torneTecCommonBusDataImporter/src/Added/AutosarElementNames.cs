@@ -1,4 +1,4 @@
-// The ARXML element names the AUTOSAR version importers (Importer/Autosar/**) compare the reader's LocalName with (issue 86, h86c):
+// The ARXML element names the AUTOSAR version importers (Importer/Autosar/**) compare the reader's LocalName with:
 // the names of the AUTOSAR schema, written as the importers name the constants (UPPER_SNAKE: the name with "-" for "_";
 // PascalCase: the words in upper case joined by "-", I-PDU and I-SIGNAL as the schema spells them).
 namespace torneTec.Common.BusData.Importer.Importer.Autosar

@@ -1,4 +1,4 @@
-// The ARXML names the R19-03 ... R24-11 importers compare with (issue 86, h86d), in the classes they name them through:
+// The ARXML names the R19-03 ... R24-11 importers compare with, in the classes they name them through:
 // `AREnum.ElementName` (the element names of ElementName), `AREnum.EnumerationValue` (the text of an enumeration value or DEST
 // type, the enumeration's name before the first '_'), `AREnum.Attribute`, `Constants.XML` and `XmlElementNames`.
 namespace torneTec.Common.BusData.Importer.Importer.Autosar

@@ -1,6 +1,6 @@
 namespace torneTec.Common.BusData.Importer.Importer.Autosar
 {
-    /// <summary>The ARXML names the R19-03 service-instance-to-signal mapping import reads through `using static` (h86d).</summary>
+    /// <summary>The ARXML names the R19-03 service-instance-to-signal mapping import reads through `using static`.</summary>
     internal static class AutosarImporterHelper
     {
         internal const string ATTRDEST = "DEST";

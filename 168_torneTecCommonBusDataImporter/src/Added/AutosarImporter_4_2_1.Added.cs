@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
 {
-    // The members of the 4.2.1 importer no file holds (README 168, issue 86).
+    // The members of the 4.2.1 importer no file holds (README 168).
     internal partial class AutosarImporter_4_2_1
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace torneTec.Common.BusData.Importer
         /// Only the stores that the compiled importers fill are handed on: the DDS importer (AbstractDdsImporter) fills
         /// these eight; the DBC and LDF importers connect directly; the other stores are filled only by the importers
         /// that stay out of the build (AUTOSAR, the IDL states): a store that joins the build with them gets
-        /// its loop here. The FIBEX and RTI importers' stores have theirs (issue 86).
+        /// its loop here. The FIBEX and RTI importers' stores have theirs.
         /// </summary>
         public virtual void ConnectEntities(IModelCreate dataModel)
         {
@@ -87,7 +87,7 @@ namespace torneTec.Common.BusData.Importer
             ConnectAll(UnitAndPhysicalDimension, dataModel.ConnectUnitAndPhysicalDimension);
             ConnectAll(UnitSpecAndPhysicalDimension, dataModel.ConnectUnitSpecAndPhysicalDimension);
             ConnectAll(UnitSpecAndUnit, dataModel.ConnectUnitSpecAndUnit);
-            // the stores the RTI DDS importer (Importer/RTI) fills (issue 86, h86b), alphabetical
+            // the stores the RTI DDS importer (Importer/RTI) fills, alphabetical
             ConnectAll(ApplicationCompositeElementAndApplicationDataType, dataModel.ConnectApplicationCompositeElementAndApplicationDataType);
             ConnectAll(ApplicationPrimitiveDataTypeAndCompuMethod, dataModel.ConnectApplicationPrimitiveDataTypeAndCompuMethod);
             ConnectAll(ApplicationPrimitiveDataTypeAndTextProps, dataModel.ConnectApplicationPrimitiveDataTypeAndTextProps);
@@ -102,7 +102,7 @@ namespace torneTec.Common.BusData.Importer
             ConnectAll(ImplementationDataTypeElementAndImplementationDataType, dataModel.ConnectImplementationDataTypeElementAndImplementationDataType);
             ConnectAll(ImplementationDataTypeElementAndImplementationDataTypeElement, dataModel.ConnectImplementationDataTypeElementAndImplementationDataTypeElement);
             ConnectAll(ServiceInterfaceAndEvent, dataModel.ConnectServiceInterfaceAndEvent);
-            // the service interfaces' methods and fields and the methods' arguments of the AUTOSAR adaptive import (R19-03, h86f)
+            // the service interfaces' methods and fields and the methods' arguments of the AUTOSAR adaptive import (R19-03)
             ConnectAll(ServiceInterfaceAndMethod, dataModel.ConnectServiceInterfaceAndMethod);
             ConnectAll(ServiceInterfaceAndField, dataModel.ConnectServiceInterfaceAndField);
             ConnectAll(MethodAndArgument, dataModel.ConnectMethodAndArgument);

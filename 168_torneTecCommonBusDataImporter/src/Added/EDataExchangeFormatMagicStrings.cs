@@ -1,4 +1,4 @@
-// The ARXML names the AUTOSAR 4.x importers (Importer/Autosar/v4_0_3 and later) compare the reader with (issue 86, h86a): element
+// The ARXML names the AUTOSAR 4.x importers (Importer/Autosar/v4_0_3 and later) compare the reader with: element
 // names as the schema spells them (the constant's name with "-" for "_"), the DEST attribute of a reference, and the separator of
 // an element path.
 namespace torneTec.Common.BusData.Importer.Importer.Autosar

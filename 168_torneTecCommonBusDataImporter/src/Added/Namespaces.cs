@@ -88,7 +88,7 @@ namespace torneTec.Common.BusData.Importer.EventHandling {}
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v2_4_0.AttributeHandling {}
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4.ElementHandling {}
 namespace torneTec.Common.BusData.Importer.Providers.Models {}
-// R19_03 ... R24_11 (h86d)
+// R19_03 ... R24_11
 namespace DbcImporter {}
 namespace LdfImporter {}
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.Base.CFileImporter {}
