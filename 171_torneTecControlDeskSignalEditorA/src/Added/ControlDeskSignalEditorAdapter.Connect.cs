@@ -1,4 +1,4 @@
-// Added by issue 94: the connect step that SetSite attaches (OnConnectToOtherComponents) and that no file of the folder held:
+// The connect step that SetSite attaches (OnConnectToOtherComponents) and that no file of the folder held:
 // the counterpart of OnRemoveComponentConnections. It takes the licence service (from the licensing factory, as the
 // Measurement Data API 048 does) and the product mode (from the services of the program's start, as the automation core 087
 // does) that the rights checks read, advises the platform and sequence controller events, and registers the controller's

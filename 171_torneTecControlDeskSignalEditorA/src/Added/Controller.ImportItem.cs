@@ -1,4 +1,4 @@
-// Added by issue 94: Controller.ImportItem, which ImportSignalSet, ImportSignalGenerator and the navigator's import and drop
+// Controller.ImportItem, which ImportSignalSet, ImportSignalGenerator and the navigator's import and drop
 // call and no file of the folder held. Like NewItem it needs all rights; the file (of the Signal Editor's extension) is copied
 // under a unique name into the folder's storage and added as a signal set item, or as a signal generator item inside the
 // experiment.

@@ -1,4 +1,4 @@
-// Added by issue 94: the members of the measurement file services (128) that MeasurementExporter calls in their later form and
+// The members of the measurement file services (128) that MeasurementExporter calls in their later form and
 // 128 does not hold (128 is being extended by another part; these stand beside it): the save result with its messages, the
 // time stamps of the master axes taken from their data, the name storage of the export, and the export dialog's filter.
 using System.Linq;

@@ -1,5 +1,5 @@
 // Namespaces that 171's using lines name but whose types it takes from elsewhere: declared empty so that the using
-// lines stand as written (added by issue 94).
+// lines stand as written.
 namespace ASAM.XIL.Interfaces.Testbench.Common.Capture.Enum { }
 namespace ASAM.XIL.Interfaces.Testbench.Common.Event { }
 namespace torneTec.Common.SignalEditorInterfaces.Automation.Internals { }

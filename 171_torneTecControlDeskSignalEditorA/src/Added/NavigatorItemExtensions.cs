@@ -1,4 +1,4 @@
-// Added by issue 94: Controller.Activate selects the item it holds as IDSNavigatorItem3; the navigator's Select is a
+// Controller.Activate selects the item it holds as IDSNavigatorItem3; the navigator's Select is a
 // member of IDSNavigatorItem7, which every navigator item of the host is.
 using torneTec.ProjectExperimentInternalLib5;
 

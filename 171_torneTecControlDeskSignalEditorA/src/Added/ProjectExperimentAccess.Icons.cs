@@ -1,4 +1,4 @@
-// Added by issue 94: the members of ProjectExperimentAccess that the adapter's start (RegisterSignalEditorIcons) and the
+// The members of ProjectExperimentAccess that the adapter's start (RegisterSignalEditorIcons) and the
 // controller (FindNavItemsByType) call and no file of the folder held.
 using System.Collections.Generic;
 using torneTec.ProjectExperimentInternalLib5;

@@ -1,4 +1,4 @@
-// Added by issue 94: ProjectExperimentAccess.IsOneItemInactive, which ProvideCommandsMultipleItems calls and no file of the
+// ProjectExperimentAccess.IsOneItemInactive, which ProvideCommandsMultipleItems calls and no file of the
 // folder held: a selection holds an inactive item where one of its navigator items does not belong to the active project
 // or experiment (IDSNavigatorItem7.Activated is zero).
 namespace torneTec.ControlDesk.SignalEditorAdapter

@@ -1,4 +1,4 @@
-// Added by issue 94: IDSProjectExperimentSupport.ProvideCommands, which the project support declares and no file of the
+// IDSProjectExperimentSupport.ProvideCommands, which the project support declares and no file of the
 // folder held: the single-item twin of ProvideCommandsMultipleItems, through the context menu's ProvideCommands.
 namespace torneTec.ControlDesk.SignalEditorAdapter
 {

@@ -1,4 +1,4 @@
-// Added by issue 94: the two variable description handlers that SequenceControllerAccess.Advise subscribes and no file of
+// The two variable description handlers that SequenceControllerAccess.Advise subscribes and no file of
 // the folder held. While a go-online or reconnect sequence replaces a variable description, the name of the withdrawn one
 // is kept in the parent sequence's results (OldVariableDescriptionKey) and the generators that named it are moved to the
 // newly published one.

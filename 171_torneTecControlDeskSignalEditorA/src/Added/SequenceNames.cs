@@ -1,4 +1,4 @@
-// Added by issue 94: the older names the adapter gives the project and experiment sequences of the sequence controller (045).
+// The older names the adapter gives the project and experiment sequences of the sequence controller (045).
 using torneTec.ControlDeskSequenceController.Enums;
 
 namespace torneTec.ControlDesk.SignalEditorAdapter

@@ -1,4 +1,4 @@
-// Added by issue 94: the rest of SignalDataRequester that no file of the folder held: it requests the recorded values of the
+// The rest of SignalDataRequester that no file of the folder held: it requests the recorded values of the
 // dragged variable and, when they are there, loads them as a value signal (the value store holds the time stamps in its
 // first row and the values in its second).
 using torneTec.Common.SignalEditorInterfaces;
