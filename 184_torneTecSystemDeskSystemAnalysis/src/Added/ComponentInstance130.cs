@@ -1,4 +1,4 @@
-// Added (h84): the internal behaviors of a component instance as 130 (RTE interventions) reads them: the one its type
+// The internal behaviors of a component instance as 130 (RTE interventions) reads them: the one its type
 // holds, and the one its mapped implementation is made for.
 namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 {

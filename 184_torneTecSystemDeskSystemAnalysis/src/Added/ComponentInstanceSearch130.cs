@@ -1,4 +1,4 @@
-// Added (h84): the forms in which 130 (RTE interventions) asks a component instance for its atomic components and for the
+// The forms in which 130 (RTE interventions) asks a component instance for its atomic components and for the
 // instance of a component prototype below it.
 namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 {
