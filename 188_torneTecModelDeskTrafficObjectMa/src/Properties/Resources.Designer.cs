@@ -1,4 +1,4 @@
-// Added by issue 31: the strongly typed resources of the import host adapter (no copy came with the folder).
+// The strongly typed resources of the import host adapter (no copy came with the folder).
 namespace torneTec.ModelDesk.TrafficObjectManager.Plugins.TrafficObjectManagerPluginHosts.Properties
 {
     /// <summary>The strings of Resources.resx.</summary>
