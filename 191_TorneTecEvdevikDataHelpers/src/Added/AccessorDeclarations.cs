@@ -1,4 +1,4 @@
-// Added (issue 124): a model reads the providers that an assembly declares for it (framework TorneTec.Evdevik.Data,
+// A model reads the providers that an assembly declares for it (framework TorneTec.Evdevik.Data,
 // Management: [RelationAccessor]/[Generator] classes with [RelationAccessorProvider]/[GeneratorProvider] members,
 // [NamedAccessors] classes with [DataAccessorProvider] methods) and registers them with its accessor coordinator.
 using System;
