@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the interfaces of the wildcard and variable-type filter dialog providers, which the control
+// The interfaces of the wildcard and variable-type filter dialog providers, which the control
 // creates (VariableSelectionControl.3.xaml.cs, .4.cs) and no file declares; written from the providers' public members,
 // beside IVbFilterEditDialogProvider.
 using System.Runtime.InteropServices;

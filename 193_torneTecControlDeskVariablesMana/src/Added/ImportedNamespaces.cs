@@ -1,4 +1,4 @@
-// Added by issue 90: namespaces the files import but name none of whose types, and that no project declares. An empty
+// Namespaces the files import but name none of whose types, and that no project declares. An empty
 // namespace of another assembly is not seen here (nothing of it is written to that assembly), so they are declared in
 // this compilation.
 namespace torneTec.Common.ErrorHandling
@@ -62,7 +62,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 {
 }
 
-// Issue 90 (h90b): namespaces of the logical expression editor that the control imports and names no type of.
+// Namespaces of the logical expression editor that the control imports and names no type of.
 namespace torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Commands
 {
 }
@@ -71,7 +71,7 @@ namespace torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Dialo
 {
 }
 
-// Issue 90 (h90b): further namespaces the control's files import (the control's own sub-namespaces, the tree-list's,
+// Further namespaces the control's files import (the control's own sub-namespaces, the tree-list's,
 // the variables-management interfaces' and ControlDesk's WPF utilities') that no project declares with a type yet.
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.ViewModels
 {

@@ -1,5 +1,5 @@
 // The part of VariableChildrenGenerator (a partial class) that no file of this folder holds: the children of the variable
-// list's root, the variable access with the block groups selected in the block-group tree (issue 90).
+// list's root, the variable access with the block groups selected in the block-group tree.
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Accessor.Variable
 {
     using System.Collections.Generic;

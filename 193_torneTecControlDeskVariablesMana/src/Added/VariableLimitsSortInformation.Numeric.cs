@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the limits column (VariableLimitsColumn) builds its sort information from the model's weak limit
+// The limits column (VariableLimitsColumn) builds its sort information from the model's weak limit
 // bounds, which are NumericVariant values; they sort as the doubles they convert to.
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Model.VariableViewer;
 

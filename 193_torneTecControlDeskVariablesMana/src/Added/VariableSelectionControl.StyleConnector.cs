@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the control declares IStyleConnector (VariableSelectionControl.4.cs); its xaml (written plain,
+// The control declares IStyleConnector (VariableSelectionControl.4.cs); its xaml (written plain,
 // src/VariableSelectionControl.xaml) connects no styles, so the markup compiler does not generate this member.
 using System.ComponentModel;
 using System.Windows.Markup;

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the helper that VariableSelectionControl.BringIntoFront creates in the control's own Helper
+// The helper that VariableSelectionControl.BringIntoFront creates in the control's own Helper
 // namespace (which no file of the folder declares) to make WPF run its pending work, so that the tree lists are filled
 // before anything in them is selected.
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Helper
