@@ -1,4 +1,4 @@
-// Added by issue 97: net48 has no public CollectionsMarshal (CuboidGroup, SurfaceViewItem fill a list of a fixed count
+// Net48 has no public CollectionsMarshal (CuboidGroup, SurfaceViewItem fill a list of a fixed count
 // through a span). The two calls they make, over List<T>'s own array.
 using System.Collections.Generic;
 using System.Reflection;

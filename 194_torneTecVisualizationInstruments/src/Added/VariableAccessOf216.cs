@@ -1,4 +1,4 @@
-// Added by issue 97: what the Viewer3D reads of the variable access manager (216) in the form of another API version:
+// What the Viewer3D reads of the variable access manager (216) in the form of another API version:
 // the dimensions and automation object of a variable info (216's VariableInfoBase holds both), the access types by their
 // older names, the command answers of the instrument base and the unresolved data type by their older names. C# 14 extension members, so the
 // interfaces that other folders implement and the enums another session holds stay as they are.

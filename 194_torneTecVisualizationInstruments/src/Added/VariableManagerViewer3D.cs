@@ -1,4 +1,4 @@
-// Added by issue 97: the values of the Viewer3D's variable manager as its code reads them: 007's manager keeps single
+// The values of the Viewer3D's variable manager as its code reads them: 007's manager keeps single
 // values as doubles, the Viewer3D also connects arrays, matrices and recorded value stores, which the main accessor of
 // 216 delivers as its current value (a double, a double[], a double[,] or a value store). The conversion parameters the
 // manager refreshes on each change of the connection, conversion mode or custom conversion.
