@@ -4,7 +4,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 
 namespace torneTec.PlatformManagement
 {
-    // using Service = PlatformManagement.Service; (issue 81: the alias clashed with the namespace of the same name, which "Service." names here)
+    // using Service = PlatformManagement.Service; (the alias clashed with the namespace of the same name, which "Service." names here)
 
     /// <summary>
     /// ID and Type are fixed at construction, while State starts as Active and can change.

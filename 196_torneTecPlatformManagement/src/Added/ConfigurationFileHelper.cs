@@ -1,4 +1,4 @@
-// Added (issue 81, h81b): the configuration files of a product as the configuration reader asks for them: the helper a
+// The configuration files of a product as the configuration reader asks for them: the helper a
 // product registered for its name (its global and local platform management configuration); none registered: null, and
 // the reader reports that neither configuration could be created.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 81, h81b): the platform object of an index (name or position) as PlatformCollectionBase reads it from a
+// The platform object of an index (name or position) as PlatformCollectionBase reads it from a
 // PlatformCollection of this version, whose Item already gives the platform object itself.
 namespace torneTec.PlatformManagement
 {
