@@ -1,4 +1,4 @@
-// Added (issue 34): a namespace the files only import and no built project declares.
+// A namespace the files only import and no built project declares.
 namespace torneTec.Common.ValueStore.Persistence { }
 namespace torneTec.ModelDesk.TrafficObjectManagerUI.Utils { }
 namespace torneTec.ModelDesk.BaseLibraries.AbstractionProvider.FrameworkModelRuntime { }

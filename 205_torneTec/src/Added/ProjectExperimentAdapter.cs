@@ -8,7 +8,7 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 
 namespace torneTec.ModelDesk.TrafficObjectManager
 {
-    // Added (issue 34): the component's adapter to its files in the open project (as 088 has its own), which did not come
+    // The component's adapter to its files in the open project (as 088 has its own), which did not come
     // with the folder; it goes through the frame's project data supply.
 
     /// <summary>

@@ -1,4 +1,4 @@
-// Added (issue 34): the scripting wrapper of the traffic object manager, which did not come with the folder; only what
+// The scripting wrapper of the traffic object manager, which did not come with the folder; only what
 // the component calls.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces;
 

@@ -1,4 +1,4 @@
-// Added (issue 34): the traffic object manager's migration manager, which did not come with the folder (164 holds a
+// The traffic object manager's migration manager, which did not come with the folder (164 holds a
 // class of the same name that wraps the TestingMD import host instead). It passes each call to 188's import adapter.
 using torneTec.ModelDesk.BaseLibraries.PluginHost;
 using torneTec.ModelDesk.TrafficObjectManager.Plugins.TrafficObjectManagerPluginHosts;

@@ -1,4 +1,4 @@
-// Added (issue 34): the strongly typed access to Resources.resx, which did not come with the folder.
+// The strongly typed access to Resources.resx, which did not come with the folder.
 namespace torneTec.ModelDesk.TrafficObjectManager.Properties
 {
     using System.Globalization;
