@@ -1,4 +1,4 @@
-// Added by issue 132 item 3: the port's connect step, which no file holds (the vendor's IECUPort names it, the XIL testbench
+// The port's connect step, which no file holds (the vendor's IECUPort names it, the XIL testbench
 // server calls it, its mock port has it; the resources hold its texts): it gives the port its description and platform.
 using ASAM.XIL.Interfaces.Testbench.Common.Error;
 using torneTec.PlatformMeasurementCalibration;

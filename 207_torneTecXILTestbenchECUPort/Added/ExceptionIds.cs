@@ -1,4 +1,4 @@
-// Added by issue 108: the error codes of the captures' exceptions, which no folder declares. 1073 (fetch failed) is the
+// The error codes of the captures' exceptions, which no folder declares. 1073 (fetch failed) is the
 // code the MDF streaming passes as a number; the others are placeholders numbered beside it.
 namespace torneTec.XIL.Testbench.ECUPort.Constants
 {

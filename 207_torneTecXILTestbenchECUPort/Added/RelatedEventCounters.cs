@@ -1,4 +1,4 @@
-// Added by issue 108: the vendor codes the ECU port's exceptions carry (the operation that failed), which no folder
+// The vendor codes the ECU port's exceptions carry (the operation that failed), which no folder
 // declares. The numbers are placeholders in the order of the port's operations.
 namespace torneTec.XIL.Testbench.ECUPort.Enums
 {
