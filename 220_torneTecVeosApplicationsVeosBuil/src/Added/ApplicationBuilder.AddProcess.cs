@@ -1,4 +1,4 @@
-// Added for issue 61: IApplicationBuilder.AddNewApplicationProcessBuilder, which the interface declares and ContainerConfiguration calls, but no copy of ApplicationBuilder holds.
+// IApplicationBuilder.AddNewApplicationProcessBuilder, which the interface declares and ContainerConfiguration calls, but no copy of ApplicationBuilder holds.
 namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
 {
     using torneTec.Veos.Applications.VeosBuildSspConsole.Interfaces.BuildConfiguration;

@@ -1,4 +1,4 @@
-// Added for issue 61: the ElementHasName(element, kind) that the four ElementHasName overloads of BusValidator call, and no file holds.
+// The ElementHasName(element, kind) that the four ElementHasName overloads of BusValidator call, and no file holds.
 using torneTec.SimulationSystems.DataModel.Abstractions.Base;
 using torneTec.Veos.Applications.VeosBuildSspConsole.Properties;
 

@@ -1,4 +1,4 @@
-// Added for issue 61: types the files name in torneTec.Veos.Components / BuilderCore.IO that stand in other namespaces.
+// Types the files name in torneTec.Veos.Components / BuilderCore.IO that stand in other namespaces.
 global using ISimulatorExtensionImport = torneTec.Veos.Components.SimulatorExtensionImport.ISimulatorExtensionImport;
 global using IApplicationCoreServices = torneTec.Veos.Components.ApplicationCoreServices.IApplicationCoreServices;
 global using CodeFileDescriptor = torneTec.Veos.Libraries.CodeGenerationBase.CodeFileDescriptor;

@@ -1,4 +1,4 @@
-// Added for issue 61: namespaces the files only import (nothing in them is used).
+// Namespaces the files only import (nothing in them is used).
 namespace torneTec.SimulationSystems.DataModel.Abstractions.FMI2Standard { }
 namespace torneTec.SimulationSystems.DataModel.Abstractions.Enums { }
 namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.FileFormat.Container { }
