@@ -1,4 +1,4 @@
-// Added by issue 42: ACAddressCalculator imports this namespace but uses none of its types.
+// ACAddressCalculator imports this namespace but uses none of its types.
 namespace torneTec.Common.VariableManagement
 {
 }
