@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
     {
         boolean = 0,
         uint8 = 1,
-        UBYTE = uint8, // (h83) the name DioValidConfiguration checks DAP signals against
+        UBYTE = uint8, // The name DioValidConfiguration checks DAP signals against
         uint16 = 2,
         uint32 = 3,
         uint64 = 4,

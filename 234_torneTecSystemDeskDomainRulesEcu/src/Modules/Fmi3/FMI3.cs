@@ -252,7 +252,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi3
     [System.ComponentModel.DescriptionAttribute("The FMI-defined type of the variable.")]
     public enum EnumFmiAdVarType
     {
-        NotSpecified = -1, // (h83) an unset FmiAdVarType (the FMI AD rule asks for it)
+        NotSpecified = -1, // An unset FmiAdVarType (the FMI AD rule asks for it)
 
         Float32,
 
