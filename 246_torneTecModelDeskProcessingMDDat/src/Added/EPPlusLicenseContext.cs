@@ -1,4 +1,4 @@
-// Added by issue 100: ExcelReader sets EPPlus's licence context, which the served EPPlus (4.5.3.3, LGPL) does not have:
+// ExcelReader sets EPPlus's licence context, which the served EPPlus (4.5.3.3, LGPL) does not have:
 // that version needs none, so the setting is kept and read by nothing.
 namespace OfficeOpenXml
 {

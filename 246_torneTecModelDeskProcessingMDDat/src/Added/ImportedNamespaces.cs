@@ -1,4 +1,4 @@
-// Added by issue 100: namespaces that the folder's files import but take no type from; no folder or framework project declares them.
+// Namespaces that the folder's files import but take no type from; no folder or framework project declares them.
 namespace torneTec.ModelDesk.ProcessingMD.Parameters { }
 namespace torneTec.ModelDesk.ProcessingMD.XilApiDataserviceParameterization { }
 namespace torneTec.ModelDesk.ProcessingMD.ExternalInterfaces { }

@@ -1,4 +1,4 @@
-// Added by issue 136: ProcessingMD's MATLAB adapter is ModelDesk's MATLAB connection adapter of CommonUtils (042's
+// ProcessingMD's MATLAB adapter is ModelDesk's MATLAB connection adapter of CommonUtils (042's
 // MlConAdapterBase): it connects to the MATLAB that the parameterization names, and it is the base class's Instance.
 using System;
 using torneTec.ModelDesk.BaseLibraries.CommonUtils;

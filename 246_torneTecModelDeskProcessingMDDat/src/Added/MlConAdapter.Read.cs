@@ -1,4 +1,4 @@
-// Added by issue 100: the reads of MlConAdapter that ProcExecAdapter and the parameters call and no file of the folder holds.
+// The reads of MlConAdapter that ProcExecAdapter and the parameters call and no file of the folder holds.
 using System;
 using System.Collections.Generic;
 using torneTec.CmnDSMLConClientDotNet;

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the function mapping imports in the form ProcessingMD's document manager calls them, with the
+// The function mapping imports in the form ProcessingMD's document manager calls them, with the
 // parameter list as an out argument (MlConAdapter's own methods take it by ref and fill the list they are given).
 using System.Collections.Generic;
 using torneTec.ModelDesk.ProcessingMD.Helper;

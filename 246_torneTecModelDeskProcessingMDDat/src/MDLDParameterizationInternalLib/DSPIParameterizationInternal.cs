@@ -13,7 +13,7 @@ namespace MDLDParameterizationInternalLib {
         /// <summary>
         /// Reserves five vtable slots so that MainComponents lands at its native position.
         /// </summary>
-        // Issue 100: Name, which 140's copy holds at the first slot (DispId 1); the gap keeps the other four slots.
+        // Name, which 140's copy holds at the first slot (DispId 1); the gap keeps the other four slots.
         [DispIdAttribute(1)]
         string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
 

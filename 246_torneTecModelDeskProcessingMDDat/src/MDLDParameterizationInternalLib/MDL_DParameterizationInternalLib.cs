@@ -305,7 +305,7 @@ namespace MDLDParameterizationInternalLib
 
         }
 
-        // Issue 100 (140): the parameter set connection point; a sink (_IDsParameterSetConnectionPointEvents) is advised with a cookie.
+        // The parameter set connection point; a sink (_IDsParameterSetConnectionPointEvents) is advised with a cookie.
         [DispId(2)]
         void AdviseToParameterSetConnectionPoint([MarshalAs(UnmanagedType.IUnknown)] object sink, out int cookie);
 
