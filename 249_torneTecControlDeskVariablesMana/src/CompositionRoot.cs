@@ -484,7 +484,7 @@ namespace torneTec.ControlDesk.VariablesManagement
             // takes them under separate parameters; each pair is the same instance. This object is
             // fetched by concrete type in RegisterInServiceProvider.
             var variablesManagementApi = container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
-            // The legacy raster service (183, issue 132): a platform's raster service, made by the publish sequence, is mapped
+            // The legacy raster service (183): a platform's raster service, made by the publish sequence, is mapped
             // onto the legacy rasters of the platform's active description.
             var legacyRasterService = container.Add(new LegacyRasterService.LegacyRasterService(variablesManagementApi));
             applicationEventSender.ApplicationEventSent += (_, e) =>

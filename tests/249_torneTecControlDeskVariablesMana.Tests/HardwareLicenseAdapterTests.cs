@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // licence, so every run-time licence that an application demands is refused (and listed as failed in the tool tip).
     public class HardwareLicenseAdapterTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h90a-licence-" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "licence-" + Guid.NewGuid().ToString("N"));
         private readonly RefusingCalculateHardwareLicense licence = new RefusingCalculateHardwareLicense();
         private readonly CalculateHardwareLicenseAdapter adapter;
         private readonly Fake<ICompareLicenseDemands> dialog = new Fake<ICompareLicenseDemands>();

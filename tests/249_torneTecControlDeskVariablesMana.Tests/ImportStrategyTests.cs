@@ -21,7 +21,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // VariablesManagementOptions, whose WPF Color Mono cannot load: built, run up to there.)
     public class ImportStrategyTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "h90a" + Guid.NewGuid().ToString("N"));
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
         private readonly Host host = new Host();
 
         public ImportStrategyTests() => Directory.CreateDirectory(this.dir);

@@ -33,7 +33,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // page to the COM wizard host, the page imports the file the user picks into the object, and Finish adds it to the platform.
     public class ImportVariableDescriptionPageTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h90g-" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "import-page-" + Guid.NewGuid().ToString("N"));
         private readonly Fake<IPlatformManagementAdapter> platforms = new Fake<IPlatformManagementAdapter>();
         private readonly Fake<ISequenceRunner> runner = new Fake<ISequenceRunner>();
         private readonly Fake<IMessageSubmitter> messages = new Fake<IMessageSubmitter>();

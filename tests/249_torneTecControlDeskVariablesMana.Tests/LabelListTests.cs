@@ -14,7 +14,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // the heading; a cancelled dialog reads nothing.
     public class LabelListTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h90lab" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "labels-" + Guid.NewGuid().ToString("N"));
         private readonly Host host = new Host();
         private readonly Fake<IProjectExperimentAdapter> project = new Fake<IProjectExperimentAdapter>();
 

@@ -74,7 +74,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        // Issue 131: with the program's platform management (the component of ControlDesk's list), an experiment opens (the
+        // With the program's platform management (the component of ControlDesk's list), an experiment opens (the
         // sequence controller's load sequence, as the project manager runs it), a platform added through platform management's
         // experiment platforms joins the module's experiment, and an A2L file imported for it through the published API gives
         // its variables (the platform takes the A2L files that the product configuration names).
@@ -88,7 +88,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             // The automation lists the platform's descriptions (none added: the platform is a device of the start's coordinator).
             Assert.Equal(0, ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined).Count);
 
-            // Issue 132: added through the AddVariableDescription sequence (the user's command stays behind the product mode's
+            // Added through the AddVariableDescription sequence (the user's command stays behind the product mode's
             // licence check; this begins behind it with the imported description), it is the platform's active description,
             // whose variables the start's variable access manager (216) resolves from their paths.
             Add(joined, container);
@@ -261,7 +261,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        // Issue 131: a script adds an A2L description to a platform of the experiment through the automation (the test begins
+        // A script adds an A2L description to a platform of the experiment through the automation (the test begins
         // behind the application's experiment object, which the unlicensed product mode refuses). The add sequence's first step
         // finds no licence for adding descriptions (the licence check stays in force) and gives its context the message, which
         // reaches the script as the error; the platform takes no description.
@@ -283,7 +283,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        // Issue 132: a GNSS platform added through platform management joins the experiment (its connection events hooked), and
+        // A GNSS platform added through platform management joins the experiment (its connection events hooked), and
         // its device core's generated description reaches the module's experiment through the AddVariableDescription sequence.
         [Fact]
         public void AGnssPlatformAddedThroughPlatformManagementGivesTheExperimentItsGeneratedDescription()

@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // filters' commands handed to the host's context menu (ProjectExperimentCommandAdapter) and run; unknown items refused.
     public class ProjectExperimentAdapterTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h90pe" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "project-experiment-" + Guid.NewGuid().ToString("N"));
         private readonly ModelDeskProjectManager manager = new ModelDeskProjectManager();
         private readonly NavigatorExperiment experiment;
         private readonly Fake<IPlatformManagementAdapter> platforms = new Fake<IPlatformManagementAdapter>();

@@ -30,7 +30,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // WPF control's ControlContext, which Mono cannot load (README 249).
     public class ProjectExperimentSupportTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h90d_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "project-experiment-support-" + Guid.NewGuid().ToString("N"));
         private readonly VariablesManagementModel model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));
         private readonly ProjectManager host = new ProjectManager();
         private readonly Fake<IProjectExperimentAdapter> navigator = new Fake<IProjectExperimentAdapter>();

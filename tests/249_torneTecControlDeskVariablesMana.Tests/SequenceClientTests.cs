@@ -154,7 +154,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         [Fact]
         public void AddingAMappingFileParsesItMergesItAndJoinsItToTheExperiment()
         {
-            string root = Path.Combine(Path.GetTempPath(), "h90d-csc-" + Guid.NewGuid().ToString("N"));
+            string root = Path.Combine(Path.GetTempPath(), "csc-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "Mappings"));
             try
             {
@@ -188,7 +188,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         [Fact]
         public void LoadingAVariableDescriptionFromItsFolderPublishesItWhenItWasActive()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "h90d-load-" + Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(Path.GetTempPath(), "csc-load-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             try
             {

@@ -15,7 +15,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         [Fact]
         public void FilesOfADescriptionAreFoundInItsOwnFolderBelowTheProject()
         {
-            string project = Path.Combine(Path.GetTempPath(), "h90-project");
+            string project = Path.Combine(Path.GetTempPath(), "file-finder-project");
             var stored = new Fake<IVariableDescriptionFileFinder>();
             stored.Answers["GetAllFiles"] = _ => new[] { "/old/place/Engine.a2l", "/old/place/Engine_mapping.xml" };
             stored.Answers["GetReloadTriggerFile"] = _ => null;

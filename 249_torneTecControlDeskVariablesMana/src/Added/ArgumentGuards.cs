@@ -1,4 +1,4 @@
-// Added (issue 90, h90a): the argument guards of .NET 6+ that CalculateHardwareLicenseAdapter calls
+// The argument guards of .NET 6+ that CalculateHardwareLicenseAdapter calls
 // (ArgumentNullException.ThrowIfNull, ArgumentException.ThrowIfNullOrEmpty), which net48 lacks: static extension members.
 namespace torneTec.ControlDesk.VariablesManagement;
 

@@ -1,4 +1,4 @@
-// Added by issue 90 (session 19, h90a): namespaces the automation facades import but whose types stand elsewhere or
+// Namespaces the automation facades import but whose types stand elsewhere or
 // that another version of them held; the facades name none of their types.
 namespace torneTec.ControlDesk.VariablesManagement.Automation.Facades.Helper { }
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Exceptions { }

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): imported by Interaction/CalculatedVariables/Signal.cs, which names none of its types
+// Imported by Interaction/CalculatedVariables/Signal.cs, which names none of its types
 // (the SDF converter, not built for this net48 assembly).
 namespace torneTec.Common.VariableFramework.SdfConverter
 {

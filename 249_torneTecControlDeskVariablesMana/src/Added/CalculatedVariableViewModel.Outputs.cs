@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the part of the partial class CalculatedVariableViewModel that its NewOutputSignalCommand
+// The part of the partial class CalculatedVariableViewModel that its NewOutputSignalCommand
 // calls and no file holds: a new output signal, mapped to no variable yet and written through the scaling, as a new input signal
 // is (the outputs' collection handler follows its changes).
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariables

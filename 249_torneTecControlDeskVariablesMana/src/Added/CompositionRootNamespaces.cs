@@ -1,4 +1,4 @@
-// Added by issue 90: VariablesManagementComponent imports this namespace, which declares nothing that the component uses.
+// VariablesManagementComponent imports this namespace, which declares nothing that the component uses.
 namespace torneTec.ControlDesk.VariablesManagement.Bootstrapping
 {
 }

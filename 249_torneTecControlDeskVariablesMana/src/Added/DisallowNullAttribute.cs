@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): [DisallowNull] of .NET Core 3+, a nullable-analysis annotation only, which the automation facades'
+// [DisallowNull] of .NET Core 3+, a nullable-analysis annotation only, which the automation facades'
 // settable properties carry (net48's reference assemblies hold it as an internal type).
 namespace System.Diagnostics.CodeAnalysis
 {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): a context menu opened over a WPF element, as the variable browser's tool window opens
+// A context menu opened over a WPF element, as the variable browser's tool window opens
 // its menus: shown with the window that holds the element as its owner (no window: none).
 namespace torneTec.Common.ExtensibleContextMenus
 {

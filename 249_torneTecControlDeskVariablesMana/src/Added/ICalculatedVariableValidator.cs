@@ -3,7 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {
-    // Added (issue 90, h90a; in the namespace all its callers import since session 19): the check of a calculated variable's input signals that the edit dialog's view model and the
+    // Added (in the namespace all its callers import since: the check of a calculated variable's input signals that the edit dialog's view model and the
     // automation facades call and CalculatedVariableValidator implements; no folder holds the interface.
     internal interface ICalculatedVariableValidator
     {

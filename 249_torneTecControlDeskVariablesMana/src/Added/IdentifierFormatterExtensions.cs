@@ -2,7 +2,7 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business
 {
-    // Added by issue 90: LabelListSerializer writes a label list with the one-argument ToPath, which the framework's
+    // LabelListSerializer writes a label list with the one-argument ToPath, which the framework's
     // IIdentifierFormatter declares with the automation flag; a label list holds the plain (non-automation) path.
     internal static class IdentifierFormatterExtensions
     {

@@ -1,4 +1,4 @@
-// Added by issue 44: the XIL mapping parser model that the files name under
+// The XIL mapping parser model that the files name under
 // torneTec.ControlDesk.VariablesManagement.XILMappingParser is 038's (torneTec.ControlDesk.XILMappingParser),
 // joined by the global using in the csproj; this declares the name the files import.
 namespace torneTec.ControlDesk.VariablesManagement.XILMappingParser.ParserModel
@@ -11,7 +11,7 @@ namespace torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model
 {
 }
 
-// Namespaces the files import but whose types stand elsewhere (issue 90): the property-info weighting and the state-manager
+// Namespaces the files import but whose types stand elsewhere: the property-info weighting and the state-manager
 // contracts (IVariableStateManager is declared in torneTec.ControlDesk.VariablesManagement.Interfaces, joined by a global using).
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Variables.Properties.Weighting
 {
@@ -21,18 +21,18 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.StateManager
 {
 }
 
-// Imported by ExternalAbstraction/IPlatformManagementAdapter.cs, which names none of its types (issue 90).
+// Imported by ExternalAbstraction/IPlatformManagementAdapter.cs, which names none of its types.
 namespace torneTec.PlatformManagement.Foundation.NavItemHelpers
 {
 }
 
 // Imported by the property-grid attribute classes (PropertyGridPopUp, PropertyGridDialogUiTypeEditor,
-// PropertyWrapperTypeConverter), which name none of its types (issue 90, third session).
+// PropertyWrapperTypeConverter), which name none of its types.
 namespace torneTec.Visualization.Diagnostics
 {
 }
 
-// Imported by Interaction/PropertyGrid/Variables/VariableExtensions.cs, which names none of their types (issue 90, third session).
+// Imported by Interaction/PropertyGrid/Variables/VariableExtensions.cs, which names none of their types.
 namespace torneTec.ControlDesk.VariablesManagement.Business.Validation
 {
 }
@@ -41,12 +41,12 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 {
 }
 
-// Imported by Business/Identifier/VariableIdentifierConverter.cs (issue 90, h90a), which names none of its types.
+// Imported by Business/Identifier/VariableIdentifierConverter.cs, which names none of its types.
 namespace torneTec.Common.MessageHandlerInterfaces
 {
 }
 
-// Imported by Interaction/Wizard/SelectVariableDescriptionModel.cs (issue 90, h90c), which names none of its types.
+// Imported by Interaction/Wizard/SelectVariableDescriptionModel.cs, which names none of its types.
 namespace torneTec.Common.DSCOMWizardLib
 {
 }

@@ -3,7 +3,7 @@
 extern alias InstrumentsCore;
 
 global using IXGrid = InstrumentsCore::torneTec.Visualization.PropertyGrid.IXGrid;
-// The property-grid attributes and editors that PropertyInfoBase hands out (issue 90, third session): the grid's sort order
+// The property-grid attributes and editors that PropertyInfoBase hands out: the grid's sort order
 // (named SortOrder there), its category with a sort position, help IDs, owner-drawn cells and the word-wrapping text editor.
 global using SortOrder = InstrumentsCore::torneTec.Visualization.PropertyGrid.SortOrderAttribute;
 global using LocalizableCategoryAttribute = InstrumentsCore::torneTec.Visualization.PropertyGrid.LocalizableCategoryAttribute;

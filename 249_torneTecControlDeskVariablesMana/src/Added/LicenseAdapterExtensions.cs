@@ -1,4 +1,4 @@
-// Added (issue 90, h90a): ShowCompareRunTimeVersionLicensesDialogCommand asks the licence adapter whether a run-time version
+// ShowCompareRunTimeVersionLicensesDialogCommand asks the licence adapter whether a run-time version
 // licence check is possible with two arguments; the adapter takes a third, whether the platform assigned to the given one is
 // compared. The command opens the comparison dialog, which the adapter shows only for the assigned platform
 // (ShowCompareRunTimeVersionLicensesDialog checks with true): the command asks the same.

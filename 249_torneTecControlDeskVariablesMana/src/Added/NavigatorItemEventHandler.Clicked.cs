@@ -1,4 +1,4 @@
-// Added by issue 90: the navigator item events interface (torneTec.ProjectExperimentInternalLib5, as 171 and 253 implement it)
+// The navigator item events interface (torneTec.ProjectExperimentInternalLib5, as 171 and 253 implement it)
 // also reports clicks; the mapping-file handler, which only follows the item's activation flag, ignores them as it ignores
 // selections.
 using torneTec.ProjectExperimentInternalLib5;

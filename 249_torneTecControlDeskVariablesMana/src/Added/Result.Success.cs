@@ -1,6 +1,6 @@
 namespace torneTec.ControlDesk.VariablesManagement
 {
-    // Added by issue 90 (h90a): the importer returns a successful result with its value as new Result<BaseMessage, T>(true, value).
+    // The importer returns a successful result with its value as new Result<BaseMessage, T>(true, value).
     readonly partial struct Result<TMessage, TReturn>
     {
         public Result(bool success, TReturn value) : this(success, value, default)

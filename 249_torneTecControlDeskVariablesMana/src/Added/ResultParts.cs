@@ -1,6 +1,6 @@
 namespace torneTec.ControlDesk.VariablesManagement
 {
-    // Added by issue 90: the reloader returns a failure without a message (the user cancelled) as new Result<BaseMessage>(false).
+    // The reloader returns a failure without a message (the user cancelled) as new Result<BaseMessage>(false).
     readonly partial struct Result<TMessage>
     {
         public Result(bool success) : this(success, default)

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the part of the partial class Signal that its SelectVariableCommand calls and no file
+// The part of the partial class Signal that its SelectVariableCommand calls and no file
 // holds: the variable browser's select-variable dialog picks one variable, preselecting the one mapped now; a chosen variable
 // becomes the signal's mapped identifier, a cancelled dialog leaves it.
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariables

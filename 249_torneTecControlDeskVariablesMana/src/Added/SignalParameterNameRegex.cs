@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the method the regex source generator of .NET 7+ emits for [GeneratedRegex], which net48
+// The method the regex source generator of .NET 7+ emits for [GeneratedRegex], which net48
 // lacks: a Regex of the pattern the attribute on the declaration names (read from the attribute, so it stands once).
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariables
 {

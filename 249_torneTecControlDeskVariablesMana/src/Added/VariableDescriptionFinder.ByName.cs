@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the description of a platform found by its name, which the identifier converter asks for
+// The description of a platform found by its name, which the identifier converter asks for
 // (FromIdentifierComponents: a platform, a description name and a variable path).
 namespace torneTec.ControlDesk.VariablesManagement.Business
 {

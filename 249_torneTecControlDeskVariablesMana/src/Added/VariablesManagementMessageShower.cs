@@ -1,4 +1,4 @@
-// Added (issue 90): the message shower's constants that the CSC clients pass to MessageSubmitter.ShowDialog and compare its
+// The message shower's constants that the CSC clients pass to MessageSubmitter.ShowDialog and compare its
 // answer with; the submitter of this version takes, in place of the buttons, the answer a Yes/No question gives in automation.
 namespace torneTec.ControlDesk.VariablesManagement
 {

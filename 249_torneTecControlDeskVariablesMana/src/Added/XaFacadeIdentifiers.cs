@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): the parts of three automation facades their files name but do not hold: the identifiers of a struct's
+// The parts of three automation facades their files name but do not hold: the identifiers of a struct's
 // field and of an array's element (the facade's variable with one more sub-variable step) and the variables of a description part.
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the part of the two identifier facades that their files name but do not hold ("UniqueName and
+// The part of the two identifier facades that their files name but do not hold ("UniqueName and
 // RasterName resolve through the internal interface to members not declared in this file"): the unique name is the variable's
 // connection path, as the SP path is; the raster is the signal's own (empty where it names none). An identifier answers while the
 // experiment is active and, for a platform's variable, while its platform holds an active description.

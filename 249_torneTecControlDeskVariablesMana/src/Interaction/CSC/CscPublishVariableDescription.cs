@@ -165,7 +165,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
         }
 
         /// <summary>
-        /// Makes the platform's raster service (issue 132) and announces it with the platform's id.
+        /// Makes the platform's raster service and announces it with the platform's id.
         /// </summary>
         private void OnCreateRasterService(ICSCContext context)
         {
