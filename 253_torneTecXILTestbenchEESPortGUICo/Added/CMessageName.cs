@@ -1,4 +1,4 @@
-// Added by issue 92: the numbers of the component's messages; their texts are in Messages_56.txt (main module 56), shipped beside
+// The numbers of the component's messages; their texts are in Messages_56.txt (main module 56), shipped beside
 // the assembly, where the message handler looks them up.
 namespace torneTec.XIL.Testbench.EESPort.GUI.Component
 {

@@ -1,3 +1,3 @@
-// Added by issue 92: PlatformManagementHelper takes IVariablesManagement, which the variables management contracts declare in
+// PlatformManagementHelper takes IVariablesManagement, which the variables management contracts declare in
 // torneTec.ControlDesk.VariablesManagement.Interfaces, while the file imports only that namespace's older name.
 global using torneTec.ControlDesk.VariablesManagement.Interfaces;

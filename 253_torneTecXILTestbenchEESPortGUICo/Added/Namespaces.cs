@@ -1,4 +1,4 @@
-// Added by issue 92: namespaces the component's files import that no built assembly declares (declared empty here; the types
+// Namespaces the component's files import that no built assembly declares (declared empty here; the types
 // the files take from them are written where their callers need them).
 namespace torneTec.Common.PlatformManagement { }
 namespace torneTec.Common.VariableFramework.Interfaces { }

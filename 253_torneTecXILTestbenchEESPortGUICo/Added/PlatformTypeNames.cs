@@ -1,4 +1,4 @@
-// Added by issue 92: the names the component gives the platform types of the GUI model (131).
+// The names the component gives the platform types of the GUI model (131).
 
 
 namespace torneTec.XIL.Testbench.EESPort.GUI.Component

@@ -1,4 +1,4 @@
-// Added by issue 92: the names the component's files give the port states and trigger types of the GUI model (131), joined to the
+// The names the component's files give the port states and trigger types of the GUI model (131), joined to the
 // four states the model's port takes from the runtime: a port that is LOADED (created, stopped) is not connected yet; the error
 // configuration's guards (Automation/ErrorConfiguration.cs) name EesPortLoaded a port "in error configuration mode", i.e. connected.
 using torneTec.XIL.Testbench.EESPort.GUI.Model;

@@ -1,4 +1,4 @@
-// Added by issue 92: the names the component gives the sequences of the sequence controller (045) it takes part in.
+// The names the component gives the sequences of the sequence controller (045) it takes part in.
 using torneTec.ControlDeskSequenceController.Enums;
 
 namespace torneTec.XIL.Testbench.EESPort.GUI.Component

@@ -1,4 +1,4 @@
-// Added by issue 92: the select-variable dialog that EesPortHelper opens through this helper (a member its callers name that the
+// The select-variable dialog that EesPortHelper opens through this helper (a member its callers name that the
 // class did not hold). The chosen variable is handed back by its path: its groups and its name, separated by '/'.
 using System.Collections.Generic;
 using torneTec.Common.Types.Utilities;

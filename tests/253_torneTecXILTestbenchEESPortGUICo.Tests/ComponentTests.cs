@@ -15,7 +15,7 @@ using ProjectManager = ModelDeskFrame.Stub.ModelDeskProjectManager;
 // document windows and EesPortHelper hold WPF types, which Mono cannot load: the frame start runs up to the user interface.
 public class ComponentTests : IDisposable
 {
-    private readonly string root = Path.Combine(Path.GetTempPath(), "i92-253-" + Guid.NewGuid().ToString("N"));
+    private readonly string root = Path.Combine(Path.GetTempPath(), "253-" + Guid.NewGuid().ToString("N"));
 
     public ComponentTests() => Directory.CreateDirectory(this.root);
 
