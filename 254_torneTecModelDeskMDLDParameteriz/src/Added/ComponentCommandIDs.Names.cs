@@ -1,4 +1,4 @@
-// Added by issue 100: CommandExecution reads the command ids under their frame names (Parameterization_Command_..., the id with
+// CommandExecution reads the command ids under their frame names (Parameterization_Command_..., the id with
 // '.' as '_'); ComponentCommandIDs declares them under short names. These are the same ids under the names CommandExecution reads.
 namespace torneTec.ModelDesk.MDLDParameterizationNXProxy
 {
