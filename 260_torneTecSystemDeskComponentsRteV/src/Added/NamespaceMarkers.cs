@@ -1,4 +1,4 @@
-// (h84) Namespaces the files import but take nothing from in this version (of the component itself and of the SystemDesk
+// Namespaces the files import but take nothing from in this version (of the component itself and of the SystemDesk
 // platform: until a type of them is needed, they are declared here, where the RTE view is the only folder importing them).
 namespace torneTec.SystemDesk.Components.RteView.Extensions
 {
@@ -581,7 +581,7 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationEditor.Core.ExportedTyp
     }
 }
 
-// (h84) Imported by Internal/RunnableCreator.4.cs and Internal/SwcCreator.cs (global namespaces of the other version's helpers).
+// Imported by Internal/RunnableCreator.4.cs and Internal/SwcCreator.cs (global namespaces of the other version's helpers).
 namespace LiteralModel
 {
     internal static class NamespaceMarker

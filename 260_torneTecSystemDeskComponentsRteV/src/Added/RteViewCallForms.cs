@@ -1,4 +1,4 @@
-// (h84) Members the builder calls in the form of its own SystemDesk version, answered from what this version's instance
+// Members the builder calls in the form of its own SystemDesk version, answered from what this version's instance
 // structure (184) and ECUC model give: the port prototype instance of an interface element, and (where the calling
 // file imports no ECUC or EntityFoundation.Core namespace) the model's own queries of module configurations and elements.
 namespace torneTec.SystemDesk.Components.RteView.Internal

@@ -1,4 +1,4 @@
-// (h84) The SystemDesk component that the host loads for the RTE view, and the interface it publishes its part under
+// The SystemDesk component that the host loads for the RTE view, and the interface it publishes its part under
 // (the folder holds only the part, SystemDeskToRteViewController, which names both).
 using System.Collections.Generic;
 using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;

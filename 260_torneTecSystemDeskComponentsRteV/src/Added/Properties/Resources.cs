@@ -1,6 +1,6 @@
 namespace torneTec.SystemDesk.Components.RteView.Properties
 {
-    /// <summary>The texts of Resources.resx (h84: the resources of the RTE view that came without their .resx).</summary>
+    /// <summary>The texts of Resources.resx (the resources of the RTE view that came without their .resx).</summary>
     internal static class Resources
     {
         private static global::System.Resources.ResourceManager resourceManager;
