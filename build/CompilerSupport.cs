@@ -4,7 +4,7 @@ namespace System.Runtime.CompilerServices
     internal static class IsExternalInit { }
 }
 
-// [SupportedOSPlatform] of .NET 5+, an annotation only (added for issue 9: folders 029, 037).
+// [SupportedOSPlatform] of .NET 5+, an annotation only (folders 029, 037).
 namespace System.Runtime.Versioning
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -16,7 +16,7 @@ namespace System.Runtime.Versioning
     }
 }
 
-// [NotNull] of .NET Core 3+, a nullable-analysis annotation only (added for issue 28: folder 233).
+// [NotNull] of .NET Core 3+, a nullable-analysis annotation only (folder 233).
 namespace System.Diagnostics.CodeAnalysis
 {
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.ReturnValue, Inherited = false)]
@@ -25,7 +25,7 @@ namespace System.Diagnostics.CodeAnalysis
     }
 }
 
-// KeyValuePair<TKey, TValue>.Deconstruct of .NET Core 2+, for "foreach (var (key, value) in dictionary)" (added for issue 102: folder 261).
+// KeyValuePair<TKey, TValue>.Deconstruct of .NET Core 2+, for "foreach (var (key, value) in dictionary)" (folder 261).
 namespace System.Collections.Generic
 {
     internal static class KeyValuePairDeconstruction
@@ -38,7 +38,7 @@ namespace System.Collections.Generic
     }
 }
 
-// Index and Range of .NET Core 3+, for the C# range syntax on strings ("text[start..end]") (added for issue 95: folder 225).
+// Index and Range of .NET Core 3+, for the C# range syntax on strings ("text[start..end]") (folder 225).
 namespace System
 {
     internal readonly struct Index
@@ -84,7 +84,7 @@ namespace System
     }
 }
 
-// [NotNullWhen]/[MaybeNullWhen] of .NET Core 3+, nullable-analysis annotations only (added for issue 86: 168's AUTOSAR importers).
+// [NotNullWhen]/[MaybeNullWhen] of .NET Core 3+, nullable-analysis annotations only (168's AUTOSAR importers).
 namespace System.Diagnostics.CodeAnalysis
 {
     [AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
@@ -104,7 +104,7 @@ namespace System.Diagnostics.CodeAnalysis
     }
 }
 
-// [GeneratedRegex] of .NET 7+ (added for issue 90: 249's signal parameter name validator). net48 has no regex source
+// [GeneratedRegex] of .NET 7+ (249's signal parameter name validator). net48 has no regex source
 // generator: the project writes the method the generator would emit (a Regex of the attribute's pattern).
 namespace System.Text.RegularExpressions
 {

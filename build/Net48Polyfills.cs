@@ -1,4 +1,4 @@
-// Members of .NET Core/.NET 5+ base types that net48 lacks, for net48 builds of net10.0 code (added for issue 90: 098, 155, 158, 239, 019, 210
+// Members of .NET Core/.NET 5+ base types that net48 lacks, for net48 builds of net10.0 code: 098, 155, 158, 239, 019, 210
 // built for net48 for 249's imports); compiled into net48 projects that set UseNet48Polyfills. C# 14 extension members: each does what
 // the .NET member does, on the net48 type.
 #nullable enable
@@ -134,7 +134,7 @@ namespace System.Diagnostics.CodeAnalysis
 
 namespace System.Numerics
 {
-    /// <summary>BitOperations of .NET Core 3+ (158's ConcurrentList, h90f).</summary>
+    /// <summary>BitOperations of .NET Core 3+ (158's ConcurrentList).</summary>
     internal static class BitOperations
     {
         /// <summary>The index of the highest set bit; 0 for 0, as in .NET.</summary>
