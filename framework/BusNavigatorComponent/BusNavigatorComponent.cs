@@ -1,4 +1,4 @@
-// Added by issue 92: the bus navigator component as the automation core (087, FacadeFactory) reads it.
+// The bus navigator component as the automation core (087, FacadeFactory) reads it.
 using torneTec.Test.ControlDesk.BusNavigator;
 using torneTec.ToolAutomation.ControlDesk;
 
