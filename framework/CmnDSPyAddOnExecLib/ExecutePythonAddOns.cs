@@ -1,4 +1,4 @@
-// Added by issue 92: the Python add-on runner as the automation core (087, AutomationCoreFrameApplication) drives it.
+// The Python add-on runner as the automation core (087, AutomationCoreFrameApplication) drives it.
 namespace CmnDSPyAddOnExecLib
 {
     /// <summary>Runs the installed Python add-ons with the variables and main window handed to it.</summary>

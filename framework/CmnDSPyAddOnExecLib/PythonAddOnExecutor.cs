@@ -1,4 +1,4 @@
-// Added by issue 131: the runner of the installed Python add-ons, made by ControlDesk's frame (stubs/ControlDeskFrame,
+// The runner of the installed Python add-ons, made by ControlDesk's frame (stubs/ControlDeskFrame,
 // ControlDeskFrameServices) and driven by the automation core (087, AutomationCoreFrameApplication): each add-on (a .py file
 // of the add-on folder, in name order) runs in one Python interpreter (the python3 engine of the interpreter 016) that holds
 // the variables set on the runner; an add-on that fails ends the run with a COM error (E_FAIL) carrying Python's report.
