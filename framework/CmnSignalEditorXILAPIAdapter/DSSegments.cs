@@ -1,4 +1,4 @@
-// Added by issue 94 (023): access to each kind of segment's own properties by name (Get/Set + property), which the view
+// Access to each kind of segment's own properties by name (Get/Set + property), which the view
 // library's segment commands find through reflection on the class of the segment's kind.
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;

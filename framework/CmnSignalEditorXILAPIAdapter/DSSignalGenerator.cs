@@ -1,4 +1,4 @@
-// Added by issue 94: the editor's properties of signal description sets and signal generators that the XIL objects do not
+// The editor's properties of signal description sets and signal generators that the XIL objects do not
 // carry (name, file, export resolution, target platform, variable description, device connection, BCG file), kept beside
 // the objects, and a generator's symbol-to-variable assignments and its runs on the target; reloading both from their
 // files, the names to be assigned, and the generation of a generator's samples.

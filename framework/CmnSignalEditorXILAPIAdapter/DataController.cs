@@ -11,7 +11,7 @@ namespace CmnSignalEditorXILAPIAdapter
     /// <summary>
     /// The Signal Editor's access to the XIL signal objects: the factories that new signals, segments and symbols
     /// (and the copies the editor makes) come from. By default the ASAM XIL implementation's factories.
-    /// It is the editor's stimulus access too (issue 94): it makes, loads and saves signal description sets and signal
+    /// It is the editor's stimulus access too: it makes, loads and saves signal description sets and signal
     /// generators (<see cref="SignalFile"/>) and tells of the sets it opens, closes and saves.
     /// </summary>
     public partial class DataController : IStimulusAccess, IStimulusEvents

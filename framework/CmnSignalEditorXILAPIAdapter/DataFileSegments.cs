@@ -1,4 +1,4 @@
-// Added by issue 94 (023): access to a data file segment's file (absolute, and as the project-relative name the editor
+// Access to a data file segment's file (absolute, and as the project-relative name the editor
 // keeps beside it), its MAT vectors and MF4 group/channel, and copies of symbols and watchers.
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the Signal Editor's own attributes of sets, signals and segments (display settings, value
+// The Signal Editor's own attributes of sets, signals and segments (display settings, value
 // ranges, durations, evaluation, verdicts, captions), which the XIL objects do not hold. Each is stored per object and
 // name: Has tells whether the object sets it itself (else the view takes its parent's), Get gives its value or the
 // default, Set stores it. Custom attributes (custom columns) are the objects' own custom properties. The view library

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the Signal Editor's evaluation model — how a signal or segment is judged against bounds, a
+// The Signal Editor's evaluation model — how a signal or segment is judged against bounds, a
 // reference or a region — and the verdicts and actions the view library shows, written from the view library's callers.
 using System;
 using ASAM.XIL.Interfaces.Testbench.Common.Symbol;

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): more of the structure access the view library calls — unique names in a set, removal by
+// More of the structure access the view library calls — unique names in a set, removal by
 // name, the signals a signal may refer to without a cycle, the operands of an operation signal, and the time tags a
 // segment may be bound to.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 94: the Signal Editor's files of signal description sets and signal generators, an XML form of the XIL
+// The Signal Editor's files of signal description sets and signal generators, an XML form of the XIL
 // signal objects: signals with their segments (each segment's properties as attributes: symbols as "c:" constant, "s:" name
 // to be assigned, "g:" another signal of the set; a constant's expression and the custom properties as child elements), the editor's properties, and a generator's platform and assignments.
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 94: the Signal Editor's stimulus access contract (create, load, save, open and close signal description sets
+// The Signal Editor's stimulus access contract (create, load, save, open and close signal description sets
 // and signal generators, make segments and symbols), its events, and the property change arguments that carry the new value.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the arguments of the stimulus events the view library listens to (a set opened, a signal or
+// The arguments of the stimulus events the view library listens to (a set opened, a signal or
 // segment added to or deleted from its container at a position) and their handler type.
 using System;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the time tags of a signal description set (named points in time, each after its predecessor by
+// The time tags of a signal description set (named points in time, each after its predecessor by
 // a duration), kept per set by ID; the view library's time axis, its commands and property pages read and write them.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): what the Signal Editor view library asks of the stimulus access besides sets and generators —
+// What the Signal Editor view library asks of the stimulus access besides sets and generators —
 // new signals, segments (with their parameters), symbols, watchers and set parameters, expressions and stop conditions
 // checked and evaluated over the set's parameters, reserved attribute names, reference comparison — and its events
 // (signals and segments added, deleted, refreshed, a set before it is saved, a generator loaded); the generator's

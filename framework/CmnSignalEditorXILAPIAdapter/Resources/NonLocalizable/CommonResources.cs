@@ -1,4 +1,4 @@
-// Added by issue 94: the Signal Editor's non-localizable names (property names of signals, segments and generators,
+// The Signal Editor's non-localizable names (property names of signals, segments and generators,
 // as the editor and its adapters compare them with PropertyChangedEventArgs.PropertyName and look them up).
 namespace CmnSignalEditorXILAPIAdapter.Resources.NonLocalizable
 {
