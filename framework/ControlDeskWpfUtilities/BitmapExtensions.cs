@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d, 249's global search adapter): a GDI bitmap as a WPF image.
+// A GDI bitmap as a WPF image.
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Media.Imaging;
@@ -8,7 +8,7 @@ namespace torneTec.ControlDesk.Windows.Extensions
     public static class BitmapExtensions
     {
         /// <summary>The bitmap's pixels as a WPF image (loaded at once, not frozen: Mono's WindowsBase, which the run under Mono
-        /// uses, implements no Freezable member; issue 126); null for no bitmap.</summary>
+        /// uses, implements no Freezable member); null for no bitmap.</summary>
         public static BitmapSource ToBitmapSource(this System.Drawing.Bitmap bitmap)
         {
             if (bitmap == null)

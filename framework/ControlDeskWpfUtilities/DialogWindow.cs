@@ -1,4 +1,4 @@
-// Own code of ControlDeskWpfUtilities (issue 90): the base window of ControlDesk's dialogs. F1 (or the window's WM_HELP)
+// Own code of ControlDeskWpfUtilities: the base window of ControlDesk's dialogs. F1 (or the window's WM_HELP)
 // asks the dialog for its help through OnShowHelp; a dialog that shows none lets the key through.
 using System;
 using System.Windows;
