@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace MDLDParameterizationInternalLib
 {
-    /// <summary>The native parameterization component (088's and 254's copies; ComImport as they declare it, issue 100).</summary>
+    /// <summary>The native parameterization component (088's and 254's copies, ComImport as they declare it).</summary>
     [Guid("E4633A6A-E520-4DBF-A8E1-91AEFB29D816")]
     [ComImport]
     public interface _MDLDParameterization
@@ -26,7 +26,7 @@ namespace MDLDParameterizationInternalLib
         int Hour { get; set; }
         int Minute { get; set; }
 
-        /// <summary>The function never ran (issue 100: 246).</summary>
+        /// <summary>The function never ran (246).</summary>
         bool Never { get; set; }
     }
 
@@ -65,11 +65,11 @@ namespace MDLDParameterizationInternalLib
     {
         int Count { get; }
 
-        // Added by issue 100 (246): the strings by their index.
+        // The strings by their index.
         string this[int index] { get; }
     }
 
-    // Added by issue 100 (246): the processing part of a parameter set (plot configuration, general settings file,
+    // The processing part of a parameter set (plot configuration, general settings file,
     // additional functions) and the subleases ProcessingMD keeps in the parameter set tree.
     public interface PIProcessing
     {
@@ -156,7 +156,7 @@ namespace MDLDParameterizationInternalLib
         void RemoveLink(string linkedFileName);
     }
 
-    /// <summary>Which MATLAB the parameterization connects to (issue 100: 246).</summary>
+    /// <summary>Which MATLAB the parameterization connects to (246).</summary>
     public interface PIMatlabAccess
     {
         void GetMatlabToConnectTo(out string matlabPath, out int oldMode);
@@ -174,7 +174,7 @@ namespace MDLDParameterizationInternalLib
     {
         int Count { get; }
 
-        // Added by issue 100 (246): a main component by its index or name.
+        // A main component by its index or name.
         PIMainComponent this[object index] { get; }
     }
 
@@ -186,7 +186,7 @@ namespace MDLDParameterizationInternalLib
     {
         int Count { get; }
 
-        // Added by issue 100 (246): a record by its index, or by its GUI page and instance.
+        // A record by its index, or by its GUI page and instance.
         PIParameterRecord this[object index] { get; }
 
         PIParameterRecord GetParameterRecordByGUIPage(string guiPage, int instanceId);
@@ -198,7 +198,7 @@ namespace MDLDParameterizationInternalLib
 
     public interface PIParameters : IDsPIParameters
     {
-        // Added by issue 100 (246): the parameters are enumerated as their base type.
+        // The parameters are enumerated as their base type.
         new System.Collections.Generic.IEnumerator<IDsPIBaseParameterType> GetEnumerator();
     }
 }
@@ -208,7 +208,7 @@ namespace MDLDParameterizationInternalLib
     /// <summary>The parameterization object that the native component hands out (_MDLDParameterization.Parameterization).</summary>
     public interface IDSParameterization
     {
-        // Added by issue 34 (059): what the model wizard pages of the project manager call.
+        // What the model wizard pages of the project manager call.
         PlatformConstants ActivePlatformKind { get; }
 
         ParameterSetNames InvalidParameterSetNamesInActiveExperiment { get; }
@@ -219,7 +219,7 @@ namespace MDLDParameterizationInternalLib
 
         VariantSelections NewVariantSelections(string modelStructureFile);
 
-        // Added by issue 78 (205): what the traffic object manager's download calls.
+        // What the traffic object manager's download calls.
         /// <summary>True when the model (scope 1: the active experiment's model) holds the parameter of this address.</summary>
         bool DoesParameterExistInModel(int scope, string parameterAddress);
 
@@ -229,7 +229,7 @@ namespace MDLDParameterizationInternalLib
         /// <summary>Writes the values of the allocation parameter into the memory the model allocates for them.</summary>
         void WriteAllocationParameter(AllocationParameter allocationParameter);
 
-        // Added by issue 100 (246): the public parameterization interface and the MATLAB it connects to.
+        // The public parameterization interface and the MATLAB it connects to.
         IDsPIParameterizationPublic PublicInterface { get; }
 
         PIMatlabAccess MatlabAccess { get; }

@@ -1,4 +1,4 @@
-// Added by issue 34 (205): the allocation parameter of the parameterization component (coclass FA258FE0-DD74-4E6B-97C3-C39463621398)
+// The allocation parameter of the parameterization component (coclass FA258FE0-DD74-4E6B-97C3-C39463621398)
 // and the modes of a switch download, as the traffic object manager's download uses them.
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// Added by issue 33: the parameter-set import support of the native parameterization component, as the
+// The parameter-set import support of the native parameterization component, as the
 // import wizard of the parameterization proxy (254) calls it; taken from 254's embedded copy (which stays out).
 using System.Runtime.InteropServices;
 

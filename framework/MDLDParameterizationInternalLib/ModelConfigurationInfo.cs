@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the model configuration of the active experiment (Simulink model or SDF files, the active platform),
+// The model configuration of the active experiment (Simulink model or SDF files, the active platform),
 // as the parameter-set configuration service of the native parameterization component hands it out.
 namespace MDLDParameterizationInternalLib
 {

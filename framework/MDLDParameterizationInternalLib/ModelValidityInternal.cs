@@ -1,4 +1,4 @@
-// Added by issue 34 (059): whether the model configuration describes a usable model.
+// Whether the model configuration describes a usable model.
 namespace MDLDParameterizationInternalLib
 {
     public enum ModelValidityInternal

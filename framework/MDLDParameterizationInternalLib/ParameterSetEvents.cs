@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the events of the parameterization component's parameter set connection point (a sink advised there
+// The events of the parameterization component's parameter set connection point (a sink advised there
 // hears of parameter sets activated, changed, added, deleted, about to be deactivated, and is asked to run the processing).
 using System.Runtime.InteropServices;
 

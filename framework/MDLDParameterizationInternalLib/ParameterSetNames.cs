@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the names a new parameter set may not take in the active experiment.
+// The names a new parameter set may not take in the active experiment.
 namespace MDLDParameterizationInternalLib
 {
     public interface ParameterSetNames

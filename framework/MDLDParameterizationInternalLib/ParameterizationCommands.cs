@@ -1,4 +1,4 @@
-// Added by issue 100 (254): the native parameterization component as its coclass interface, and the commands it runs for
+// The native parameterization component as its coclass interface, and the commands it runs for
 // the frame component (the import support the import wizard drives, removing a navigator item). Only the members the callers call.
 using System.Runtime.InteropServices;
 

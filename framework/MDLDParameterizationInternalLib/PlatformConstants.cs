@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the platform kinds of the parameterization component's model configuration.
+// The platform kinds of the parameterization component's model configuration.
 namespace MDLDParameterizationInternalLib
 {
     public enum PlatformConstants

@@ -1,4 +1,4 @@
-// Added by issue 34 (059): a main component of the model within a parameter set's variant selections.
+// A main component of the model within a parameter set's variant selections.
 using System.Collections;
 
 namespace MDLDParameterizationInternalLib

@@ -1,4 +1,4 @@
-// Added by issue 34 (059): an option of a variant option group.
+// An option of a variant option group.
 namespace MDLDParameterizationInternalLib
 {
     public interface VariantOption

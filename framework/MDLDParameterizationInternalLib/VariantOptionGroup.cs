@@ -1,4 +1,4 @@
-// Added by issue 34 (059): an option group of a main component: its options (enumerated, VariantOption) and the chosen one.
+// An option group of a main component: its options (enumerated, VariantOption) and the chosen one.
 using System.Collections;
 
 namespace MDLDParameterizationInternalLib

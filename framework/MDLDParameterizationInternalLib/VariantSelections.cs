@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the variant selections of a parameter set: per main component of the model, its option groups
+// The variant selections of a parameter set: per main component of the model, its option groups
 // and the option chosen in each.
 using System.Collections;
 
