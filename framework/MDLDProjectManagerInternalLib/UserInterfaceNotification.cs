@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the counterpart of IDSUserInterfaceSupport: a component registered there for a user interface is
+// The counterpart of IDSUserInterfaceSupport: a component registered there for a user interface is
 // told when the frame shows it.
 namespace MDLDProjectManagerInternalLib
 {
