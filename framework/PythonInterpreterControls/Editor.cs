@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the Python script editor of the script document windows: its text (read from and
+// The Python script editor of the script document windows: its text (read from and
 // saved to the script file, modified state, read-only state) and its automation facade; the WPF control shows it.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016 with the automation core 087): the objects the host adds to the interpreter
+// The objects the host adds to the interpreter
 // (AddExternalObject, e.g. ControlDesk's "Application") as the python3 process sees them. Python holds a proxy per object;
 // reading, writing or calling a member of it asks this side, which late-binds the member by name (case-insensitive, through
 // the object's automation interface first, as a COM client's IDispatch does) and answers with the value or the error.

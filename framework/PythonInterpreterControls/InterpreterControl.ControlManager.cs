@@ -1,4 +1,4 @@
-// Added by issue 105 (025 ControlManager, whose interpreter tool window hosts this control): the edit state and the
+// The edit state and the
 // commands the tool window hands to the control.
 using System.Windows.Input;
 

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the interactive console: the Python engine behind it, its output and input, the
+// The interactive console: the Python engine behind it, its output and input, the
 // interpreter's commands (clear window or namespace, run a script, import a module) and the events its host relays.
 using System;
 using System.Collections.Generic;
@@ -72,7 +72,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public IEventInvoker EventInvoker => this;
 
-        /// <summary>The console keeps no undo history of its own (not written, issue 92): the frame's undo stays as it is.</summary>
+        /// <summary>The console keeps no undo history of its own (not written): the frame's undo stays as it is.</summary>
         public IUndoUserCommands UndoCommands => null;
 
         public void SetOptions(IControlOptions controlOptions)

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): what the interactive console does, apart from its WPF view: the Python engine, the
+// What the interactive console does, apart from its WPF view: the Python engine, the
 // features that allow or refuse input, scripts and imports, the console text, the script events and the automation facade.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the editor and interpreter options of the interpreter controls, read from and saved to
+// The editor and interpreter options of the interpreter controls, read from and saved to
 // the product's settings, with their pages in the options dialog.
 using System;
 using System.ComponentModel;

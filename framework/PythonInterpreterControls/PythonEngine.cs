@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the Python engine behind the interactive interpreter control: one python3 process
+// The Python engine behind the interactive interpreter control: one python3 process
 // per interpreter that keeps the interactive namespace, runs input, scripts and imports in it and hands back what they write.
 using System;
 using System.Collections.Generic;

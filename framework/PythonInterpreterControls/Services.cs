@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the services the interpreter controls export through the component (code completion,
+// The services the interpreter controls export through the component (code completion,
 // script execution for other components), the editor services, the controls' commands and event data, and the tray icon.
 using System;
 using System.Windows;

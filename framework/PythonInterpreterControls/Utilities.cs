@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the helpers the interpreter component and its controls share: argument guards,
+// The helpers the interpreter component and its controls share: argument guards,
 // the component's trace log, its message handler and path normalization.
 using System;
 using System.IO;
