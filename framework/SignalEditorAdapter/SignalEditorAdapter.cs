@@ -1,4 +1,4 @@
-// Added by issue 105 (263 sequence builder): AutomationDesk's Signal Editor adapter, created by the sequence builder with
+// AutomationDesk's Signal Editor adapter, created by the sequence builder with
 // the main window handle that owns the Signal Editor's dialogs. No folder holds AutomationDesk's Signal Editor services
 // (its data, features, mappings, document settings, commands): the adapter hands out the window and keeps the stimulus
 // access it is given; the services are null and no command is enabled.
