@@ -1,4 +1,4 @@
-// Added (issue 81, 095's SmartSynchronizer): the message handling of the Evdevik data model at the synchronizer's start:
+// Added (SmartSynchronizer): the message handling of the Evdevik data model at the synchronizer's start:
 // the message handling factory is initialized once, and the message definition files beside the program are read by a
 // simple interpreter (an XML file's document element interpreted by its commands; no command of the message
 // definitions is registered here yet, so such a file is refused by the interpreter, README 095).
