@@ -1,4 +1,4 @@
-// Added by issue 105 (263 sequence builder): the interpreter's element tree as the sequence builder reads and edits it:
+// The interpreter's element tree as the sequence builder reads and edits it:
 // elements by id with their names, classes, children, states and texts (TamElement), the component that answers for them
 // (Component), and the interpreter calls of the builder: graphical attributes, drops, flags, notes, bookmarks, code texts.
 using System;

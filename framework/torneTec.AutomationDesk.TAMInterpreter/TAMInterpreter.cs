@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): the interpreter session of AutomationDesk as the user interface
+// The interpreter session of AutomationDesk as the user interface
 // starts it: one per process, initialized at the component's start, given the application object, shut down at the end.
 using System;
 using PythonWrapper;
