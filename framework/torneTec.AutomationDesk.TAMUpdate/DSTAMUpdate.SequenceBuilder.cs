@@ -1,4 +1,4 @@
-// Added by issue 105 (263 sequence builder): the notifications the sequence builder follows: a sequence the interpreter
+// The notifications the sequence builder follows: a sequence the interpreter
 // wants to unload (the builder may refuse while it shows it), an element to highlight, and values handed over.
 using System;
 

@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): the notifications the user interface follows: an element added to
+// The notifications the user interface follows: an element added to
 // the tree (recent projects and libraries, favourites), status bar texts and progress, and the element of an event.
 using System;
 using System.Drawing;

@@ -36,7 +36,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
         GOTO_DETAIL
     }
 
-    /// <summary>The views of AutomationDesk the interpreter can ask to show (added by issue 66, 025).</summary>
+    /// <summary>The views of AutomationDesk the interpreter can ask to show.</summary>
     public enum ViewType
     {
         SEQUENCE_VIEW,
@@ -45,12 +45,12 @@ namespace torneTec.AutomationDesk.TAMUpdate
         IIV,
         PropertyView,
 
-        // The purpose dialog of an element (added by issue 105, 153).
+        // The purpose dialog of an element.
         TamViewPurpose
     }
 
     /// <summary>
-    /// A view of an element is to be shown, hidden, saved or exported (added by issue 66, 025); Data holds the action's
+    /// A view of an element is to be shown, hidden, saved or exported; Data holds the action's
     /// arguments (a Python sequence), or null.
     /// </summary>
     public class ShowViewEventArgs : ElementEventArgs
@@ -69,7 +69,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
         public dynamic Data { get; }
     }
 
-    /// <summary>Text the interpreter writes to the output window, with its RGB colour or null for the default (added by issue 66, 025).</summary>
+    /// <summary>Text the interpreter writes to the output window, with its RGB colour or null for the default.</summary>
     public class OutputEventArgs : EventArgs
     {
         public OutputEventArgs(string output, int[] color)
@@ -83,7 +83,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
         public int[] Color { get; }
     }
 
-    /// <summary>A Python editor is to be opened on an element's state, or moved to a line (added by issue 66, 025).</summary>
+    /// <summary>A Python editor is to be opened on an element's state, or moved to a line.</summary>
     public class PythonEditorEventArgs : EventArgs
     {
         public PythonEditorEventArgs(object element, string title, string state, int line, bool editable)

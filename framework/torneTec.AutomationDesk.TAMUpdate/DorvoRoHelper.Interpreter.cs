@@ -1,4 +1,4 @@
-// Added by issue 105 (025 ControlManager): the interpreter members the control manager's views call: the connection,
+// The interpreter members the control manager's views call: the connection,
 // the interpreter lock, the COM API of the interpreter, its actions by command id, elements by hierarchy path.
 using System;
 using System.Collections.Generic;

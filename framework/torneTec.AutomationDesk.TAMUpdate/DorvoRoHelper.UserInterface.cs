@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): what the user interface asks of the interpreter: the current
+// What the user interface asks of the interpreter: the current
 // context set to an element (before the interpreter's copy), the element ids of its copy buffer, an element by project and
 // name, the folders of its element images, an element dialog, and whether it lets the application shut down.
 using System;

@@ -45,7 +45,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
             List,
             Dict,
             Object,
-            Tuple // added by issue 105 (153)
+            Tuple
         }
 
         public static dynamic BuiltIn { get; } = new BuiltInModule();
@@ -77,13 +77,13 @@ namespace torneTec.AutomationDesk.TAMUpdate
             }
         }
 
-        /// <summary>Reports an error text to the AutomationDesk interpreter, which shows it as the current error (added by issue 66).</summary>
+        /// <summary>Reports an error text to the AutomationDesk interpreter, which shows it as the current error.</summary>
         public static void SetTamError(string errorText)
         {
             PythonHost.ErrorText = errorText;
         }
 
-        /// <summary>Hands an "automationdesk:" command line (a link of a tooltip or the output) to the interpreter (added by issue 66).</summary>
+        /// <summary>Hands an "automationdesk:" command line (a link of a tooltip or the output) to the interpreter.</summary>
         public static void ProcessCommandLine(string commandLine)
         {
             lock (PythonHost.InterpreterLock)
@@ -144,7 +144,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
 
             public int len(object value) => value is ICollection c ? c.Count : ((IEnumerable)value).Cast<object>().Count();
 
-            /// <summary>Whether the object has an attribute (property, field or method) of that name, as Python's hasattr (issue 105, 025).</summary>
+            /// <summary>Whether the object has an attribute (property, field or method) of that name, as Python's hasattr.</summary>
             public bool hasattr(object value, string name)
             {
                 object target = value is PythonObject wrapped ? wrapped.Target : value;
