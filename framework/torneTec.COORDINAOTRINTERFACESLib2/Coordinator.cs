@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the device coordinator and the modify handler of the variable-object coordinator, as
+// The device coordinator and the modify handler of the variable-object coordinator, as
 // ControlDesk's variables management (249) reaches a device's interfaces and writes values through them.
 namespace torneTec.COORDINAOTRINTERFACESLib2
 {

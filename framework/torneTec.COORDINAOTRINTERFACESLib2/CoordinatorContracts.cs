@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the coordinator's notification contracts and the limit flags of a write, as the
+// The coordinator's notification contracts and the limit flags of a write, as the
 // variable access manager uses them. Members are those its callers call.
 namespace torneTec.COORDINAOTRINTERFACESLib2
 {

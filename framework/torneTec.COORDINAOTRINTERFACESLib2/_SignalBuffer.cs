@@ -1,6 +1,6 @@
 namespace torneTec.COORDINAOTRINTERFACESLib2
 {
-    /// <summary>The class interface of a signal buffer: the variable object it measures. Added by issue 45 (216).</summary>
+    /// <summary>The class interface of a signal buffer: the variable object it measures. Added (216).</summary>
     public partial interface _SignalBuffer
     {
         object VariableObject { get; }
