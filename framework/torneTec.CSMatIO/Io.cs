@@ -205,7 +205,7 @@ namespace torneTec.CSMatIO.Io
         /// <summary>The arrays of the file, in file order (arrays of other classes are skipped).</summary>
         public List<MLArray> Data { get; }
 
-        /// <summary>The arrays of the file by their names (added by issue 100 for 246).</summary>
+        /// <summary>The arrays of the file by their names (for 246).</summary>
         public Dictionary<string, MLArray> Content
         {
             get

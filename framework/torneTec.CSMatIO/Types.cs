@@ -80,7 +80,7 @@ namespace torneTec.CSMatIO.Types
         public string GetString(int row) => this.Value;
     }
 
-    /// <summary>A cell array: a named array in each cell (added by issue 100 for 246's function mapping files).</summary>
+    /// <summary>A cell array: a named array in each cell (for 246's function mapping files).</summary>
     public class MLCell : MLArray
     {
         private readonly MLArray[] cells;
