@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): the address calculator coclass, as the
+// The address calculator coclass, as the
 // variable list creates it (new AddressCalculatorClass()). The calculator behind it is the host's registered one (222's
 // ACAddressCalculator on the variable framework): Register hands it over, as COM activation would find the registered server.
 using System;
