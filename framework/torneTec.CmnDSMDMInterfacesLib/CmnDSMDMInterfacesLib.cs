@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the common measurement data contracts the variable access manager implements.
+// The common measurement data contracts the variable access manager implements.
 namespace torneTec.CmnDSMDMInterfacesLib
 {
     using System.Runtime.InteropServices;

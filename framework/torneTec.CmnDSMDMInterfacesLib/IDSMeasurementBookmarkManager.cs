@@ -1,4 +1,4 @@
-// Added by issue 92: the measurement bookmark service the EES port component (253) sets a bookmark through when an error set
+// The measurement bookmark service the EES port component (253) sets a bookmark through when an error set
 // is triggered by hand.
 namespace torneTec.CmnDSMDMInterfacesLib
 {
