@@ -1,4 +1,4 @@
-// (h85) What the V-ECU manager (245) asks of the ECU configuration base services when it adds a module configuration to a
+// What the V-ECU manager (245) asks of the ECU configuration base services when it adds a module configuration to a
 // V-ECU: a module wrapper made for a definition of a definition file (with the messages of the reading), and the AUTOSAR
 // path and qualified name the wrapper is exported under. Written from 245's calls.
 using System;

@@ -1,4 +1,4 @@
-// (h84) Adding sub-containers as 130 (RTE interventions) adds them: by long name (an intervention point is named after the
+// Adding sub-containers as 130 (RTE interventions) adds them: by long name (an intervention point is named after the
 // component instance, port and element it intervenes at; its short name is made from that text as an AUTOSAR identifier,
 // unique among its siblings) or with a name made from the definition; and every container's long name and description
 // (130 keeps the id of the element a point was made for in it), which the ARXML export writes and the import reads.

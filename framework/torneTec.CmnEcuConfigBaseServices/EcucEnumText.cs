@@ -1,4 +1,4 @@
-// (h84) The ECUC value text of an enumeration parameter and the enum member it stands for. A member whose name is not the text
+// The ECUC value text of an enumeration parameter and the enum member it stands for. A member whose name is not the text
 // that the configuration holds names that text with [XmlEnum] (the Rte containers as the RTE view, 260, reads them); any other
 // member stands for its own name.
 using System;

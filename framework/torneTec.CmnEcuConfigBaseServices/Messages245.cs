@@ -1,4 +1,4 @@
-// (h85b) Message kinds of the ECU configuration base services that 245 (V-ECU manager) turns into SystemDesk messages: the
+// Message kinds of the ECU configuration base services that 245 (V-ECU manager) turns into SystemDesk messages: the
 // severity and the dialog format of a message, and a message parameter with its link (e.g. "<url><path>X</path></url>").
 namespace torneTec.CmnEcuConfigBaseServices.Messages
 {

@@ -128,7 +128,7 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
             if (items.TryGetValue(parameter, out object value) && value != null)
                 return (T)value;
-            // (h83) An unset enumeration parameter reads as its NotSpecified value where the enumeration has one.
+            // An unset enumeration parameter reads as its NotSpecified value where the enumeration has one.
             if (typeof(T).IsEnum && Enum.IsDefined(typeof(T), "NotSpecified"))
                 return (T)Enum.Parse(typeof(T), "NotSpecified");
             return default(T);
@@ -137,14 +137,14 @@ namespace torneTec.CmnEcuConfigBaseServices
         protected void SetValue(string parameter, object value)
         {
             Store(parameter, value);
-            NotifyChanged(parameter); // (h84) the module's ModuleChanged
+            NotifyChanged(parameter); // The module's ModuleChanged
         }
 
         protected IParameters<T> GetParameters<T>(string parameter)
         {
             if (!items.TryGetValue(parameter, out object list))
             {
-                list = new ParameterList<T>(parameter) { Owner = this }; // (h84) changes of the list change the module
+                list = new ParameterList<T>(parameter) { Owner = this }; // Changes of the list change the module
                 Store(parameter, list);
             }
             return (IParameters<T>)list;
@@ -191,7 +191,7 @@ namespace torneTec.CmnEcuConfigBaseServices
 
         public T AddNew(string name)
         {
-            // (h84) A short name a sibling already has is made unique ("_1", "_2" ...; cut so that it stays within the 128 characters
+            // A short name a sibling already has is made unique ("_1", "_2" ...; cut so that it stays within the 128 characters
             // of an AUTOSAR identifier): callers (130) tell a taken name by the name they get back.
             var unique = name;
             for (var i = 1; unique != null && GetContainerByName(unique) != null; i++)
@@ -201,7 +201,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             }
             T container = (T)(object)ModuleClassFactory.CreateContainer(typeof(T), definitionName, unique, parent);
             containers.Add(container);
-            parent.NotifyChanged(definitionName); // (h84)
+            parent.NotifyChanged(definitionName);
             return container;
         }
 
@@ -238,7 +238,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             var removed = containers.Remove(item);
             if (removed)
             {
-                parent.NotifyChanged(definitionName); // (h84)
+                parent.NotifyChanged(definitionName);
             }
 
             return removed;
@@ -264,14 +264,14 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
         }
 
-        /// <summary>(h84) The container that holds the parameter; its module hears of every change.</summary>
+        /// <summary>The container that holds the parameter; its module hears of every change.</summary>
         internal ModuleContainer Owner { get; set; }
 
         public void Add(T value) { values.Add(value); Owner?.NotifyChanged(PropertyName); }
 
         public int Count { get { return values.Count; } }
 
-        public bool Remove(T value) { var removed = values.Remove(value); if (removed) Owner?.NotifyChanged(PropertyName); return removed; } // (h83) 234's ADC rule drops invalid group entries
+        public bool Remove(T value) { var removed = values.Remove(value); if (removed) Owner?.NotifyChanged(PropertyName); return removed; } // 234's ADC rule drops invalid group entries
 
         public IEnumerator<T> GetEnumerator() { return values.GetEnumerator(); }
 

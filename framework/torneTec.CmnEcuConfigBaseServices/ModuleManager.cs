@@ -1,4 +1,4 @@
-// (h83) What the ECU-configuration validation rules (234) call on the module manager: one made without a resolver, and the
+// What the ECU-configuration validation rules (234) call on the module manager: one made without a resolver, and the
 // target of a reference value of the wrapped modules.
 using System;
 using System.Collections.Generic;
@@ -53,7 +53,7 @@ namespace torneTec.CmnEcuConfigBaseServices
                 return null;
             }
 
-            return GetInstanceRefTargetObject(reference) ?? ReferenceTargetResolver?.Invoke(reference); // (h84) registered instance-reference targets first
+            return GetInstanceRefTargetObject(reference) ?? ReferenceTargetResolver?.Invoke(reference); // Registered instance-reference targets first
         }
     }
 }

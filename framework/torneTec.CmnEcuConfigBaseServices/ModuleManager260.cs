@@ -1,4 +1,4 @@
-// (h84) Registering a module with the manager, as the RTE view (260) does with the wrappers it built: the manager then resolves
+// Registering a module with the manager, as the RTE view (260) does with the wrappers it built: the manager then resolves
 // references into the module, and the module its references through the manager.
 namespace torneTec.CmnEcuConfigBaseServices
 {

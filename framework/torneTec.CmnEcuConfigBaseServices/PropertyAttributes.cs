@@ -1,4 +1,4 @@
-// (h83) The attributes that the wrapper generator puts on the properties of generated module/container classes, which the
+// The attributes that the wrapper generator puts on the properties of generated module/container classes, which the
 // multiplicity rule of 234 (EcucModuleConfigurationValuesRules) reads: what kind of item a property is, the kind of a
 // parameter's value, and the multiplicity of its definition as text.
 using System;

@@ -1,4 +1,4 @@
-// (h84) What 130 (RTE interventions) reads of module wrappers: the module a container belongs to (Root) and the module
+// What 130 (RTE interventions) reads of module wrappers: the module a container belongs to (Root) and the module
 // manager that resolves its references, the module's change event (any value, container or reference set), the full-import
 // flag an export clears, references resolved inside the module, and the target objects registered for instance references.
 using System;

@@ -1,4 +1,4 @@
-// (h85) What 054 (BSW plug-in manager) reads of module wrappers: the definition path of a module, and the model element a
+// What 054 (BSW plug-in manager) reads of module wrappers: the definition path of a module, and the model element a
 // container, parameter or module wrapper was read from (the GUID that message links name it by).
 using System;
 

@@ -1,4 +1,4 @@
-// (h83) Navigation over the module wrappers that the ECU-configuration validation rules (234) use: the container homes
+// Navigation over the module wrappers that the ECU-configuration validation rules (234) use: the container homes
 // of a wrapper (single containers and the lists of multi-valued container definitions), the parent of a container, the
 // target of a reference value inside a module, and the counted/removable parameter lists.
 using System;

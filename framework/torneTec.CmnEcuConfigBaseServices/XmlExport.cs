@@ -54,7 +54,7 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
             XmlElement element = Add(parent, "ECUC-CONTAINER-VALUE");
             Add(element, "SHORT-NAME", container.Name);
-            // (h84) the long name and the description of the container (AUTOSAR: after SHORT-NAME, before DEFINITION-REF)
+            // The long name and the description of the container (AUTOSAR: after SHORT-NAME, before DEFINITION-REF)
             if (!string.IsNullOrEmpty(container.LongName))
                 Add(Add(element, "LONG-NAME"), "L-4", container.LongName).SetAttribute("L", "FOR-ALL");
             if (!string.IsNullOrEmpty(container.Description))
@@ -103,7 +103,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             if (value is bool b) return b ? "true" : "false";
             if (value is double d) return d.ToString("R", CultureInfo.InvariantCulture);
             if (value is float f) return f.ToString("R", CultureInfo.InvariantCulture);
-            if (value is Enum e) return EcucEnumText.ToText(e); // (h84) the ECUC text of the member
+            if (value is Enum e) return EcucEnumText.ToText(e); // The ECUC text of the member
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 

@@ -87,7 +87,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             {
                 throw new FormatException($"{definition} of {parent.ReferencePath} is no container.");
             }
-            // (h84) the long name and the description of the container
+            // The long name and the description of the container
             string longName = Child(element, "LONG-NAME")?.InnerText.Trim();
             if (!string.IsNullOrEmpty(longName))
                 container.LongName = longName;
@@ -137,7 +137,7 @@ namespace torneTec.CmnEcuConfigBaseServices
                 if (target == typeof(string) || target == typeof(object))
                     return text;
                 if (target.IsEnum)
-                    return EcucEnumText.Parse(target, text); // (h84) the member that stands for the text
+                    return EcucEnumText.Parse(target, text); // The member that stands for the text
                 if (target == typeof(bool))
                     return text.Trim() == "1" || (text.Trim() != "0" && bool.Parse(text.Trim()));
                 return System.Convert.ChangeType(text.Trim(), target, CultureInfo.InvariantCulture);

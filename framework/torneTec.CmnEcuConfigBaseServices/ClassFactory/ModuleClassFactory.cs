@@ -93,7 +93,7 @@ namespace torneTec.CmnEcuConfigBaseServices.ClassFactory
         {
             Type type = property.PropertyType;
             string key = property.Name;
-            // (h84) "NullableX" is the nullable view of the parameter X where the interface has both (130's service input and
+            // "NullableX" is the nullable view of the parameter X where the interface has both (130's service input and
             // output choices): both read and write the one value, stored under the parameter's name.
             if (key.StartsWith("Nullable", StringComparison.Ordinal) && Nullable.GetUnderlyingType(type) != null
                 && iface.GetProperty(key.Substring("Nullable".Length)) != null)
