@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): the services a navigator item offers for its file (open, import,
+// The services a navigator item offers for its file (open, import,
 // insert) and the providers of automation objects for internal objects.
 using System;
 using System.Collections.Generic;

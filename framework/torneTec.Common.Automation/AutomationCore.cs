@@ -1,4 +1,4 @@
-// Added by issue 46: automation interfaces that the ControlDesk application object (087) hands out; their members are added
+// Automation interfaces that the ControlDesk application object (087) hands out; their members are added
 // where their facades are built.
 namespace torneTec.Common.Automation.UserInterface
 {

@@ -84,7 +84,7 @@ namespace torneTec.Common.Automation
         {
             get { return processAutomated || depth > 0; }
 
-            // Set by a process that runs only for automation (the XIL server, issue 52): all its threads count as automated.
+            // Set by a process that runs only for automation (the XIL server): all its threads count as automated.
             set { processAutomated = value; }
         }
 

@@ -1,4 +1,4 @@
-// Added for the build (issue 95): the enums of the Plotter2 automation (COM) interfaces of the plotter instruments (175),
+// For the build: the enums of the Plotter2 automation (COM) interfaces of the plotter instruments (175),
 // which no folder declares; members as 175's and 124's files name them (a name that is another spelling of a member is its alias).
 namespace torneTec.Common.Automation.Enums
 {
@@ -252,7 +252,7 @@ namespace torneTec.Common.Automation.Enums
         Image
     }
 
-    /// <summary>The automation's type of a plotter signal's variable (issue 95: a file names it; no caller reads a value yet).</summary>
+    /// <summary>The automation's type of a plotter signal's variable (a file names it, no caller reads a value yet).</summary>
     public enum VariableType
     {
     }

@@ -1,4 +1,4 @@
-// Added (issue 97): the automation enums of the Viewer3D instrument (194), named by the values its code raises.
+// The automation enums of the Viewer3D instrument (194), named by the values its code raises.
 namespace torneTec.Common.Automation.Enums
 {
     /// <summary>The two axes a rectangle's size spans.</summary>

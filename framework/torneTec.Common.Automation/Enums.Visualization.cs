@@ -1,4 +1,4 @@
-// Added by issue 14 (visualization instruments and layout generation): the automation enums they use.
+// The automation enums they use.
 namespace torneTec.Common.Automation.Enums
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Added by issue 46: the event commands and event source configuration a product's automation core offers the frame, and the
+// The event commands and event source configuration a product's automation core offers the frame, and the
 // filter an event source uses to hide events from a context (implemented by ControlDesk's automation core 087).
 namespace torneTec.Common.Automation.Events
 {

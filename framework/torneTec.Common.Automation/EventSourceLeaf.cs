@@ -1,4 +1,4 @@
-// Added by issue 131: an automation object that is a leaf of the application's event tree (no children), which the automation
+// An automation object that is a leaf of the application's event tree (no children), which the automation
 // core (087, FacadeFactory.ConnectChildEventSource) hands its parent and key; the components' management facades derive from it.
 namespace torneTec.Common.Automation.Events
 {

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016, automation core 087): the services through which the automation event manager has
+// The services through which the automation event manager has
 // event handler code run in the Python interpreter; the interpreter component exports both.
 namespace torneTec.Common.Automation.Events
 {

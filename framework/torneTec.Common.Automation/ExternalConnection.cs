@@ -1,4 +1,4 @@
-// Added by issue 92: the COM IExternalConnection interface (ole32), which automation objects answer to count strong external connections.
+// The COM IExternalConnection interface (ole32), which automation objects answer to count strong external connections.
 using System.Runtime.InteropServices;
 
 namespace torneTec.Common.Automation

@@ -1,4 +1,4 @@
-// Added by issue 46 (HTML viewer 117): the automation (COM) interfaces of the HTML viewer.
+// The automation (COM) interfaces of the HTML viewer.
 using System.Collections;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// Added by issue 14: the automation view of a font (instrument defaults, instrument fonts).
+// The automation view of a font (instrument defaults, instrument fonts).
 namespace torneTec.Common.Automation
 {
     using System.Runtime.InteropServices;

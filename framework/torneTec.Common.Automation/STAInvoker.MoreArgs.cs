@@ -1,4 +1,4 @@
-// Added by issue 98 (Measurement Data API 048): automation calls with four, six and nine arguments, and void calls with three.
+// Automation calls with four, six and nine arguments, and void calls with three.
 namespace torneTec.Common.Automation
 {
     public partial class STAInvoker

@@ -1,4 +1,4 @@
-// Added by issue 94 (signal editor adapter 171): the void call with six arguments that its measurement export marshals.
+// The void call with six arguments that its measurement export marshals.
 namespace torneTec.Common.Automation
 {
     public partial class STAInvoker

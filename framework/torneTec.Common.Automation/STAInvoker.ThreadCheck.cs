@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the thread check that 249's automation facades make before each member (the facades name it
+// The thread check that 249's automation facades make before each member (the facades name it
 // without its class, through a static import of STAInvoker).
 using System;
 using System.Threading;

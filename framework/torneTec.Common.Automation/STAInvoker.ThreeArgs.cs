@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): automation calls with three arguments.
+// Automation calls with three arguments.
 namespace torneTec.Common.Automation
 {
     public partial class STAInvoker

@@ -1,4 +1,4 @@
-// Added by issue 14: the argument-less void call that automation setters and commands marshal.
+// The argument-less void call that automation setters and commands marshal.
 namespace torneTec.Common.Automation
 {
     public partial class STAInvoker

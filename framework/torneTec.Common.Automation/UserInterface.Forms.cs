@@ -1,4 +1,4 @@
-// Added by issue 92: the automation extension of WinForms context menus, as the automation core (087, ContextMenuExtenderForms) implements it.
+// The automation extension of WinForms context menus, as the automation core (087, ContextMenuExtenderForms) implements it.
 using System.Collections.Generic;
 using System.Windows.Forms;
 

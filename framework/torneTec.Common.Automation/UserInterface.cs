@@ -1,4 +1,4 @@
-// Added by issue 46: the automation interfaces of commands and context menus, generated from the facades of 087.
+// The automation interfaces of commands and context menus, generated from the facades of 087.
 namespace torneTec.Common.Automation.UserInterface
 {
     public partial interface IUiContextMenu
