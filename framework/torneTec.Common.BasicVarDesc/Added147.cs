@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): the collections, filter, typedef, shared-axis and reference
+// The collections, filter, typedef, shared-axis and reference
 // contracts of the legacy variable description and the in-memory block-group collection the control hands out.
 namespace torneTec.Common.BasicVarDesc
 {
@@ -85,7 +85,7 @@ namespace torneTec.Common.BasicVarDesc
     {
         string Name { get; }
 
-        // Issue 81 (021): the components as their collection (147 casts them to it; 021 counts and indexes them).
+        // The components as their collection (147 casts them to it; 021 counts and indexes them).
         IVDTypedefComponents Components { get; }
 
         uint SizeInBytes { get; }

@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): what the control reads of legacy variables, block groups and
+// What the control reads of legacy variables, block groups and
 // descriptions. Interfaces that other folders' tests implement (IVDVariable, IVDInformation, IVDVariableDescription,
 // IVDVariableDescriptions) get the members as extension members over an optional interface (as IVDVariableType does): an
 // object that does not implement it answers null (no address, limits, display ...).

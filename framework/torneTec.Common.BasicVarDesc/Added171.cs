@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the legacy variable description's block groups and structs, which the signal editor adapter
+// The legacy variable description's block groups and structs, which the signal editor adapter
 // meets walking up from a variable to its block group (021 and 147 walk the same way).
 namespace torneTec.Common.BasicVarDesc
 {

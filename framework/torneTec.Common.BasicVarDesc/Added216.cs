@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the options of a legacy variable description, which the variable access manager reads
+// The options of a legacy variable description, which the variable access manager reads
 // (bit 3: the variable names are unique); null where the description gives none.
 namespace torneTec.Common.BasicVarDesc
 {

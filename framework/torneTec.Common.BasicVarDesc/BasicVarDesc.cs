@@ -137,11 +137,11 @@ namespace torneTec.Common.BasicVarDesc
         V_FUNCTION_VALUES,
         V_CURVE,
         V_MAP,
-        // The kinds the signal editor adapter (171) accepts as stimulus targets (issue 94).
+        // The kinds the signal editor adapter (171) accepts as stimulus targets.
         vdvtECU,
         vdvtFile,
         vdvtScalarRoot,
-        // The names the variable selection control (147) gives the kinds above (issue 91).
+        // The names the variable selection control (147) gives the kinds above.
         VDVariableTypeValueBlock = V_VALUE_BLOCK,
         VD_VALUE_BLOCK = V_VALUE_BLOCK,
         VDVART_VALUEBLOCK = V_VALUE_BLOCK,
@@ -159,8 +159,8 @@ namespace torneTec.Common.BasicVarDesc
         VD_CURVE = V_CURVE,
         VD_AXIS_POINTS = V_SHARED_AXIS,
         // Kinds 147 names that the list above does not hold.
-        // Issue 81 (021): a text scalar (see VD_VARIABLE_TYPE_NUMERIC below; placed here so that every name's ToString stays
-        // as it was under Mono, checked h81c).
+        // A text scalar (see VD_VARIABLE_TYPE_NUMERIC below; placed here so that every name's ToString stays
+        // as it was under Mono, checked.
         VD_VARIABLE_TYPE_TEXT = 301,
         VD_PARAMETER = 100,
         VD_STRING,
@@ -195,7 +195,7 @@ namespace torneTec.Common.BasicVarDesc
         ParameterSet,
         MeasurementConfiguration,
         ControlDesk,
-        // Issue 81 (021): the scalar kinds its MA port calibration reads and writes as single values: a number and a label (a
+        // The scalar kinds its MA port calibration reads and writes as single values: a number and a label (a
         // scalar of an enumeration's texts), with VD_VARIABLE_TYPE_TEXT above; values of their own.
         VD_VARIABLE_TYPE_NUMERIC = 300,
         VD_VARIABLE_TYPE_LABEL = 302,
@@ -209,7 +209,7 @@ namespace torneTec.Common.BasicVarDesc
         V_ADDRESSING_LINEAR_WORD,
         V_ADDRESSING_LINEAR_DWORD,
         V_ADDRESSING_LINEAR_QWORD,
-        // Issue 88 (180): a real physical address, and one of a bit within it.
+        // A real physical address, and one of a bit within it.
         vdRealPhysAddr,
         vdRealPhysBitAddr,
     }
@@ -223,7 +223,7 @@ namespace torneTec.Common.BasicVarDesc
         VDRASTER_DAQ_RATEGENERATOR,
         VDRASTER_DAQ_TRIGGERSET,
         VDRASTER_DAQ_EXTERN,
-        // Issue 81 (021): a raster of values taken when they are written (the variable observer's).
+        // A raster of values taken when they are written (the variable observer's).
         vdRasterEventOnWrite,
     }
 

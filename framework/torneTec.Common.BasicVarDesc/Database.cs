@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the interface of the legacy database (coclass Database), through which ControlDesk's variables
+// The interface of the legacy database (coclass Database), through which ControlDesk's variables
 // management (249) reaches the legacy descriptions a database holds.
 namespace torneTec.Common.BasicVarDesc
 {

@@ -1,6 +1,6 @@
 namespace torneTec.Common.BasicVarDesc
 {
-    /// <summary>The kind of a legacy variable (the GNSS device core 203 checks it, issue 93).</summary>
+    /// <summary>The kind of a legacy variable (the GNSS device core 203 checks it).</summary>
     public partial interface IVDVariable
     {
         torneTec.Common.DataTypes.BaseType BaseType { get; }

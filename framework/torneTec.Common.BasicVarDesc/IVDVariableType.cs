@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the type and the flags of a legacy variable, which the Signal Editor adapter reads before it lets a
+// The type and the flags of a legacy variable, which the Signal Editor adapter reads before it lets a
 // signal drive the variable. A legacy variable gives them through IVDVariableType; IVDVariable's other implementers need not.
 namespace torneTec.Common.BasicVarDesc
 {

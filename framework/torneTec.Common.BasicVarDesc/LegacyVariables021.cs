@@ -1,4 +1,4 @@
-// Issue 81 (021): the legacy variables the XIL API adapter reads and writes element by element (an element of a value block or
+// The legacy variables the XIL API adapter reads and writes element by element (an element of a value block or
 // of a measurement array, with its indices in the parent), strings and scalars, the accessibility of a variable, and the base
 // type kind of a type definition.
 using System.Collections.Generic;

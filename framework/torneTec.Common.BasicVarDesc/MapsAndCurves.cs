@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the legacy map and curve, whose axes and function values are variables of their own.
+// The legacy map and curve, whose axes and function values are variables of their own.
 namespace torneTec.Common.BasicVarDesc
 {
     using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// Added (issue 88, 180's MonitorService Extensions, which names it BaseType): the base type of a variable of a legacy variable description.
+// Added (MonitorService Extensions, which names it BaseType): the base type of a variable of a legacy variable description.
 namespace torneTec.Common.BasicVarDesc
 {
     public enum VDBaseTypeConstants

@@ -1,4 +1,4 @@
-// Issue 88 (180's variable info service): the verbal table of a legacy variable's scaling, the unit its display gives, and
+// The verbal table of a legacy variable's scaling, the unit its display gives, and
 // the name Measurement of the measurement kind. IVDVariableDisplay is implemented by other folders' tests: the unit is an
 // extension member over an optional interface (as IVDVariableDetails does), null for a display that gives none.
 namespace torneTec.Common.BasicVarDesc
