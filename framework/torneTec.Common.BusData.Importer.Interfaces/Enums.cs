@@ -37,7 +37,7 @@ public enum ECompareOptions
     WildcardPatternMatch = 1 << 3,
     WildcardPatternMatchIgnoreCase = 1 << 4,
     // the exact compare: a group of another GID is ignored, and one of another type id (entity); 168's rules read the pair
-    // as this one option (060's CBDI import asks with the pair, 168's HasSdgToBeImported knows Equals alone), issue 86
+    // as this one option (060's CBDI import asks with the pair, 168's HasSdgToBeImported knows Equals alone)
     Equals = IgnoreSddgWithDifferentGid | IgnoreSddgWithDifferentTypeId,
 }
 
@@ -66,7 +66,7 @@ public enum EFileSupportInfo
     NotSupportedWrongVersion = 1 << 5,
     NOT_SUPPORTED_VERSION = NotSupportedWrongVersion,
     ImportVersionNotSupported = NotSupportedWrongVersion,
-    // the AUTOSAR check picked the importer of the file's version itself: nothing unsupported (h86d)
+    // the AUTOSAR check picked the importer of the file's version itself: nothing unsupported
     AutomaticImportSelection = Supported,
     AutomaticImportSelectionFailed = 1 << 7,
 }
@@ -208,6 +208,6 @@ public enum ESpecialDataGroupEntity
     eSomeipTpChannel,
     eTransformationISignalProps,
     // the groups of the packages that carry the buses' configurations (060's CBDI import asks for Buses and reads only the
-    // BusConfiguration_ packages' groups; 168 reads a package's groups as ARPackage), issue 86
+    // BusConfiguration_ packages' groups; 168 reads a package's groups as ARPackage)
     Buses = ARPackage,
 }
