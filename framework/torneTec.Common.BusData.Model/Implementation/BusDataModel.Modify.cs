@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model: removal of elements (IModifiableDataModel, issue 86, h86c).
+// torneTec.Common.BusData.Model: removal of elements (IModifiableDataModel).
 namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;

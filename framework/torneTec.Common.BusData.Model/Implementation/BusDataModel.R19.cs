@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model: the lookups and changes the AUTOSAR R19-03 ... R24-11 importers (168) call (h86d).
+// torneTec.Common.BusData.Model: the lookups and changes the AUTOSAR R19-03 ... R24-11 importers (168) call.
 namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;

@@ -13,6 +13,6 @@ public partial class BusDataModel
 
 public partial class BusDataModel
 {
-    /// <summary>The checks of this model (issue 86: the bus converter switches them before an import).</summary>
+    /// <summary>The checks of this model (the bus converter switches them before an import).</summary>
     public IModelConfiguration Configuration { get; } = new ModelConfiguration();
 }

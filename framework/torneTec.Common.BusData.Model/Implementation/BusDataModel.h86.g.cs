@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model.BusDataModel: the lists of each element kind, in creation order (issue 86).
+// torneTec.Common.BusData.Model.BusDataModel: the lists of each element kind, in creation order.
 namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;

@@ -255,7 +255,7 @@ public abstract class BusDataModelBase
         {
             return false;
         }
-        // The members added for the bus converter (issue 86) take a link only where the element has no other member for that kind.
+        // The members added for the bus converter take a link only where the element has no other member for that kind.
         var ownCandidates = candidates.Where(p => !p.IsDefined(typeof(ConverterMemberAttribute), true)).ToList();
         if (ownCandidates.Count > 0)
         {

@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model: a J1939 cluster is a CAN cluster (issue 133). The DBC importer (168) creates a J1939 cluster in
+// torneTec.Common.BusData.Model: a J1939 cluster is a CAN cluster. The DBC importer (168) creates a J1939 cluster in
 // place of the CAN cluster, with the CAN cluster's parameters inside (J1939ClusterParams.CANClusterParams); as an ICANCluster the
 // element keeps them, links its channel and is one of the model's clusters (GetClusters), as the CAN cluster it stands for.
 namespace torneTec.Common.BusData.Model;

@@ -2,7 +2,7 @@ namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;
 
-// The element members of the RTI DDS import (see Interfaces/Params.Rti.h86b.cs).
+// The element members of the RTI DDS import (see Interfaces/Params.Rti.cs).
 
 internal sealed partial class DdsEventElement
 {

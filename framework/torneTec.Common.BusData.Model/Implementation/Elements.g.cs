@@ -165,7 +165,7 @@ internal sealed partial class CompuMethodElement : ModelElement, ICompuMethod
     public bool Category_isSet { get; set; }
     public string Category { get; set; }
     public string ShortName { get; set; }
-    // an importer that sets no category leaves it to the model: worked out from the compu scales (CompuMethodCategory.h86b.cs)
+    // an importer that sets no category leaves it to the model: worked out from the compu scales (CompuMethodCategory.cs)
     public ECompuMethodCategory InterpretedCategory { get => interpretedCategory ?? InterpretCategory(); set => interpretedCategory = value; }
     public IUnit Unit { get; set; }
     public IList<ICompuScale> CompuScales { get; set; } = new List<ICompuScale>();

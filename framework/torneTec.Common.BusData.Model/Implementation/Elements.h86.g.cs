@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model: the members the element classes take on for the bus converter (210) (issue 86); generated from the interfaces as Elements.g.cs.
+// torneTec.Common.BusData.Model: the members the element classes take on for the bus converter (210); generated from the interfaces as Elements.g.cs.
 namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;

@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: the types the AUTOSAR version importers (168, Importer/Autosar/v3_1_4 and on) declare their
-// members with (issue 86, h86c): the document revisions of ADMIN-DATA, the abstract entity kinds an import message names.
+// members with: the document revisions of ADMIN-DATA, the abstract entity kinds an import message names.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>One DOC-REVISION of an ADMIN-DATA: its label, state, date and the MODIFICATIONS it lists.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): on net48 the members that net10.0 gives these interfaces as default interface members (Interfaces.h86.g.cs,
+// On net48 the members that net10.0 gives these interfaces as default interface members (Interfaces..g.cs,
 // `#if NET`; the .NET Framework runtime has no default interface members) are C# 14 extension members. As a default member does, each
 // reads and writes the implementing class's own public property of that name and type, and where the class has none it reads the default
 // and ignores the write.

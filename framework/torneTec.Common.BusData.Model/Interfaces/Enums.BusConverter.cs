@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: enums of the coded type, signal type and ECU sending behaviour that the bus converter (210)
-// carries over into the variable description (issue 86); the values are those of the AUTOSAR/FIBEX descriptions these fields come from.
+// carries over into the variable description; the values are those of the AUTOSAR/FIBEX descriptions these fields come from.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>How a string of a coded type ends (AUTOSAR CodedType termination).</summary>

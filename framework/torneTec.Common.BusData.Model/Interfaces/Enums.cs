@@ -1009,7 +1009,7 @@ public enum EEntity
     SIGNALINSTANCE = EE_SIGNAL_INSTANCE,
     eEntity_IPDUInstance = EE_FRAME,
     // The creation storage (CreationContainerStorage.CreateEntities) names the DDS entity kinds with an e prefix, the DDS import
-    // tree (AbstractDdsImporter, the RTI importer) without: one kind, so the storage creates what the tree selects (h86b).
+    // tree (AbstractDdsImporter, the RTI importer) without: one kind, so the storage creates what the tree selects.
     eSpecialDataGroup = SpecialDataGroup,
     eSpecialDataElement = SpecialDataElement,
     eSpecialDataXReference = SpecialDataXReference,
@@ -1032,7 +1032,7 @@ public enum EEntity
 
 public enum EIntervalType
 {
-    // One value per interval type; the other names the importers use stand for the same values (issue 86).
+    // One value per interval type; the other names the importers use stand for the same values.
     Closed,
     Open,
     Infinite,
@@ -1054,7 +1054,7 @@ public enum EIntervalType
 }
 public enum EProtocol
 {
-    // One value per protocol; the other names the importers and their callers use stand for the same values (issue 86).
+    // One value per protocol; the other names the importers and their callers use stand for the same values.
     CAN,
     LIN,
     FlexRay,
@@ -1076,7 +1076,7 @@ public enum EProtocol
 }
 public enum EMessageSeverity
 {
-    // One value per severity; the other names the importers use stand for the same values (issue 86).
+    // One value per severity; the other names the importers use stand for the same values.
     Information,
     Warning,
     Error,

@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model.Interfaces: the model as the AUTOSAR R19-03 ... R24-11 importers (168) read and change it (h86d).
+// torneTec.Common.BusData.Model.Interfaces: the model as the AUTOSAR R19-03 ... R24-11 importers (168) read and change it.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 public partial interface IServiceInterface

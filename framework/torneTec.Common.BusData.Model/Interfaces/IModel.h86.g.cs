@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model.Interfaces: the lists of each element kind that the bus converter (210) walks (issue 86).
+// torneTec.Common.BusData.Model.Interfaces: the lists of each element kind that the bus converter (210) walks.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 public partial interface IModelAccess

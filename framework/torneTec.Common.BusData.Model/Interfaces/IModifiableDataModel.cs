@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: the model as the AUTOSAR version importers (168, Importer/Autosar/v3_1_4 and on) change it after
-// the import (issue 86, h86c): they merge SOME/IP service instances read once for UDP and once for TCP and drop what the filter leaves
+// the import: they merge SOME/IP service instances read once for UDP and once for TCP and drop what the filter leaves
 // unused. Members as the callers call them.
 namespace torneTec.Common.BusData.Model.Interfaces;
 

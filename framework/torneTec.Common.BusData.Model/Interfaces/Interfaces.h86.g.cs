@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: the members of the bus data model that the bus converter of ControlDesk (210) reads when it maps
-// the model onto the bus entities of the variable description (issue 86), written from that caller: each value with its X_isSet flag.
+// the model onto the bus entities of the variable description, written from that caller: each value with its X_isSet flag.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>An element of the bus data model, found by its id.</summary>

@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: the checks of a model that its importer runs, switched on and off by the caller (the bus converter
-// of ControlDesk, 210, issue 86), and the failures of enabled checks reported through CheckFailed.
+// of ControlDesk, 210), and the failures of enabled checks reported through CheckFailed.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>What the import does when an enabled check fails.</summary>

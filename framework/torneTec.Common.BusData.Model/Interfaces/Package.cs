@@ -1,5 +1,5 @@
 // torneTec.Common.BusData.Model.Interfaces: the AR-PACKAGEs of an imported file with their admin data (060's CBDI import reads the
-// special data of the packages named BusConfiguration_...), issue 86.
+// special data of the packages named BusConfiguration_...).
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>An element that carries admin data (the owner in the importer's IdentifiableAndAdminData links).</summary>

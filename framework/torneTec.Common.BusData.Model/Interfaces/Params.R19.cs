@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model.Interfaces: parameter members and enums the AUTOSAR R19-03 ... R24-11 importers (168) set (h86d).
+// torneTec.Common.BusData.Model.Interfaces: parameter members and enums the AUTOSAR R19-03 ... R24-11 importers (168) set.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>TRANSMISSION-MODE of a transmission COM spec (CYCLIC, CYCLIC-AND-ON-CHANGE, TRIGGERED), under the names the importers give it.</summary>

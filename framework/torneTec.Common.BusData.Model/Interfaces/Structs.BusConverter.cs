@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.Model.Interfaces: the struct values the bus converter (210) reads with their X_isSet flags (issue 86); setting a
+// torneTec.Common.BusData.Model.Interfaces: the struct values the bus converter (210) reads with their X_isSet flags; setting a
 // value marks it set, as in Structs.cs.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
