@@ -5,7 +5,7 @@ namespace torneTec.Common.Configuration
 {
     public partial interface IEnvironmentAccessor2
     {
-        /// <summary>The folder of the user's application settings (added by issue 32).</summary>
+        /// <summary>The folder of the user's application settings.</summary>
         string ApplicationSettingsPath { get; }
     }
 

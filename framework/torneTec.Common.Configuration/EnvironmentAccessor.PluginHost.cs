@@ -1,4 +1,4 @@
-// Added by issue 31 (ModelDesk plug-in hosts): the temp and executable paths of the environment, and IsSet of the settings.
+// The temp and executable paths of the environment, and IsSet of the settings.
 using System;
 using System.IO;
 using System.Reflection;

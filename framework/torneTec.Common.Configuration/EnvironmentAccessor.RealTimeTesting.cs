@@ -1,4 +1,4 @@
-// Added by issue 67 (Real-Time Test Manager Server): the validity check and the common settings folders.
+// The validity check and the common settings folders.
 using System;
 using System.IO;
 

@@ -1,4 +1,4 @@
-// Added by issue 58 (AutomationDesk variable mapping): the settings an application's environment accessor hands out.
+// The settings an application's environment accessor hands out.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -64,7 +64,7 @@ namespace torneTec.Common.Configuration
                     if (found < 0) lines.Insert(end, key + "=" + value);
                     else lines[found] = key + "=" + value;
                 }
-                Directory.CreateDirectory(Path.GetDirectoryName(this.path));   // the first write of a tool's settings (issue 126)
+                Directory.CreateDirectory(Path.GetDirectoryName(this.path));   // the first write of a tool's settings
                 File.WriteAllLines(this.path, lines);
             }
         }

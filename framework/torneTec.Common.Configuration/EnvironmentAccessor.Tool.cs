@@ -7,7 +7,7 @@ namespace torneTec.Common.Configuration
 {
     /// <summary>
     /// The environment of another tool, given by the path of its executable: its settings are the INI file
-    /// beside it with the executable's name (added by issue 12).
+    /// beside it with the executable's name.
     /// </summary>
     public partial class EnvironmentAccessor
     {
@@ -24,7 +24,7 @@ namespace torneTec.Common.Configuration
 
         /// <summary>
         /// The settings of the tool; for the accessor of this process, the INI file beside its executable, no values when
-        /// there is none, as for a tool whose INI file is not written yet (added by issue 67: the Real-Time Test Manager Server reads its switches from it).
+        /// there is none, as for a tool whose INI file is not written yet (the Real-Time Test Manager Server reads its switches from it).
         /// </summary>
         public IReadSettings ReadSettings
         {

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace torneTec.Common.Configuration
 {
-    // Added by issue 34 (059): the user's work folder, where new projects go when the project manager names no project root.
+    // The user's work folder, where new projects go when the project manager names no project root.
     public partial interface IEnvironmentAccessor2
     {
         /// <summary>The folder the user works in (new projects, browse dialogs start there).</summary>

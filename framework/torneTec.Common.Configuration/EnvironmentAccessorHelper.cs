@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort FiuErrorModule): the accessor of this process and the product's global settings.
+// The accessor of this process and the product's global settings.
 using System.IO;
 
 namespace torneTec.Common.Configuration

@@ -1,4 +1,4 @@
-// Added by issue 89: the settings service is registered and found by the GUID of its interface (216's ServiceProvider,
+// The settings service is registered and found by the GUID of its interface (216's ServiceProvider,
 // 160's PlatformManagementAccess). Mono gives every interface without a [Guid] the empty GUID, so without one the
 // settings would take the slot of every other such service.
 using System.Runtime.InteropServices;

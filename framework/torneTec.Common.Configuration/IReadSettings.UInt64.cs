@@ -1,4 +1,4 @@
-// Added by issue 98 (008): an unsigned 64-bit setting, read as its text.
+// An unsigned 64-bit setting, read as its text.
 namespace torneTec.Common.Configuration
 {
     using System.Globalization;

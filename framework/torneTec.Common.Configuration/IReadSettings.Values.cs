@@ -1,4 +1,4 @@
-// Added by issue 14 (instrument defaults): typed reads and the write side of the settings service.
+// Typed reads and the write side of the settings service.
 namespace torneTec.Common.Configuration
 {
     public partial interface IReadSettings

@@ -1,7 +1,7 @@
 namespace torneTec.Common.Configuration
 {
     /// <summary>
-    /// Read access to the settings of a product, by section and key (added by issue 12).
+    /// Read access to the settings of a product, by section and key.
     /// </summary>
     public partial interface IReadSettings
     {

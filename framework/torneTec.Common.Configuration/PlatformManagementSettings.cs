@@ -1,4 +1,4 @@
-// Added by issue 81 (h81b, platform object manager 196): the names of the values of a settings section, 64-bit whole
+// The names of the values of a settings section, 64-bit whole
 // numbers, and the temp folder of an environment accessor.
 using System;
 using System.Collections.Generic;

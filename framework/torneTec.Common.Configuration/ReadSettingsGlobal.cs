@@ -1,4 +1,4 @@
-// Added by issue 92 (user functions 057, interpreter 016): the global settings as the environment accessor service hands them out, with their subsections.
+// The global settings as the environment accessor service hands them out, with their subsections.
 using System;
 using System.Collections.Generic;
 using System.IO;

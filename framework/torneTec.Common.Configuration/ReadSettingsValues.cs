@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): what kind of value a stored setting holds.
+// What kind of value a stored setting holds.
 using System.Globalization;
 
 namespace torneTec.Common.Configuration

@@ -1,4 +1,4 @@
-// Added by issue 52 (XIL Testbench Server 160): the settings services the server registers for platform management, on the product settings of the environment.
+// The settings services the server registers for platform management, on the product settings of the environment.
 namespace torneTec.Common.Configuration
 {
     /// <summary>Reads the product settings of this installation.</summary>

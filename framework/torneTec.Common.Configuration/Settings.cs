@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, ControlDesk's settings serializer 193): 64-bit whole numbers written as their invariant text (as
+// 64-bit whole numbers written as their invariant text (as
 // SettingsFloat64 keeps doubles), and the subsections enumerable by foreach.
 using System.Collections.Generic;
 using System.Globalization;

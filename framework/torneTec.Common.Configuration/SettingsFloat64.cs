@@ -1,4 +1,4 @@
-// Added by issue 105 (025 ControlManager): double values in the settings, kept as their invariant round-trip text.
+// Double values in the settings, kept as their invariant round-trip text.
 using System.Globalization;
 
 namespace torneTec.Common.Configuration

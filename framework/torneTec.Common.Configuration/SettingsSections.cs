@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): sections of the settings as a tree ("A\B" is the subsection B of
+// Sections of the settings as a tree ("A\B" is the subsection B of
 // section A): the subsections of a section, and the removal of a section with its subsections; the executable's name.
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,11 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the kind of value a setting holds.
+// The kind of value a setting holds.
 namespace torneTec.Common.Configuration
 {
     public enum SettingsValueType
     {
         sctInteger,
         sctString,
-        // Named by the platform object manager (196, issue 81): a whole number and a text are the two kinds above; the
+        // Named by the platform object manager (196): a whole number and a text are the two kinds above; the
         // other number kinds are values of their own.
         svtInt32 = sctInteger,
         svtString = sctString,
@@ -14,7 +14,7 @@ namespace torneTec.Common.Configuration
         svtUInt64,
         svtFloat32,
         svtFloat64,
-        // Named by ControlDesk's settings serializer (193, issue 90).
+        // Named by ControlDesk's settings serializer (193).
         VtInt32 = svtInt32,
         VtUInt32 = svtUInt32,
         VtInt64 = svtInt64,
