@@ -231,9 +231,9 @@ namespace torneTec.Common.Container.Foundation.Commands.Implementation
         public ExtractCommand(IContainerObject contextElement = null) : base(contextElement) { }
 
         public string TargetDirectory { get; set; }
-        /// <summary>(h85) The folder the parts go to, as the V-ECU manager names it: the same as <see cref="TargetDirectory"/>.</summary>
+        /// <summary>The folder the parts go to, as the V-ECU manager names it: the same as <see cref="TargetDirectory"/>.</summary>
         public string ExtractPath { get => TargetDirectory; set => TargetDirectory = value; }
-        /// <summary>(h85) The parts to extract (null: all).</summary>
+        /// <summary>The parts to extract (null: all).</summary>
         public Func<IContainerPart, bool> PartFilter { get; set; }
         protected override Type ContextType => typeof(IContainerObject);
 

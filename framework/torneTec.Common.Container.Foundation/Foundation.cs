@@ -33,7 +33,7 @@ namespace torneTec.Common.Container.Foundation
     public interface IContainerPart : IContainerObject
     {
         string InternalPath { get; set; }
-        /// <summary>(h85) The file on disk whose bytes the part takes when the document is written (null: the accessor's content).</summary>
+        /// <summary>The file on disk whose bytes the part takes when the document is written (null: the accessor's content).</summary>
         string ExternalPath { get; set; }
         string ExternalAbsolutePath { get; }
         string ContentType { get; }

@@ -206,7 +206,7 @@ namespace torneTec.Common.Container.Foundation.Implementation
                 {
                     if ((part.ContentAccessor == null || !part.ContentAccessor.HasContent) && part.ExternalPath != null && File.Exists(part.ExternalPath))
                     {
-                        // (h85) A part that only names its file on disk takes that file's bytes.
+                        // A part that only names its file on disk takes that file's bytes.
                         archive.CreateEntryFromFile(part.ExternalPath, part.InternalPath);
                         continue;
                     }
