@@ -68,10 +68,10 @@ namespace torneTec.Common.Container.PackageManagementApi.Implementation
         public ModuleConfigurationFileContainerPart() { ContentType = DefaultContentType; }
         private string moduleType;
 
-        /// <summary>The definition path read from the content, or (h85) the one the exporter set.</summary>
+        /// <summary>The definition path read from the content, or the one the exporter set.</summary>
         public string ModuleType { get => moduleType ?? (ContentAccessor as ModuleConfigurationFileContentAccessor)?.ModuleType ?? string.Empty; set => moduleType = value; }
 
-        /// <summary>(h85) The name of the configured module.</summary>
+        /// <summary>The name of the configured module.</summary>
         public string ModuleName { get; set; }
     }
 

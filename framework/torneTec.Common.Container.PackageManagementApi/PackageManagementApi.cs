@@ -24,7 +24,7 @@ namespace torneTec.Common.Container.PackageManagementApi
         /// <summary>The definition path of the configured module (e.g. "/AUTOSAR/EcucDefs/Os"), empty if not read.</summary>
         string ModuleType { get; set; }
 
-        /// <summary>(h85) The name of the configured module.</summary>
+        /// <summary>The name of the configured module.</summary>
         string ModuleName { get; set; }
     }
 

@@ -1,4 +1,4 @@
-// (h85) What the V-ECU manager (245) builds package containers with: a document's metadata and its package description
+// What the V-ECU manager (245) builds package containers with: a document's metadata and its package description
 // parts, a package's platform descriptions, a platform's files and software descriptions (each part typed by the
 // document's registrations), the platform and software description contents, the target resource index, the factory.
 using System;
