@@ -1,4 +1,4 @@
-// (h85) Package containers (.pkc): a package management container document whose parts are typed by their paths
+// Package containers (.pkc): a package management container document whose parts are typed by their paths
 // (package, platform and software descriptions, module configurations, sources, headers, objects, libraries, the
 // measurement descriptions, host and target resources, anything else as a generic file), with the load, validation,
 // find, extract, save and copy commands; as the V-ECU manager loads and extracts the package containers of a V-ECU.
