@@ -7,7 +7,7 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
 {
     public enum SoftwareArchitectureEnum { ClassicAutosar, AdaptiveAutosar, Generic, Classic = ClassicAutosar, Adaptive = AdaptiveAutosar }
 
-    /// <summary>The kind of a package: (h85) Code is an implementation's code; Libs a library package others depend on.</summary>
+    /// <summary>The kind of a package: Code is an implementation's code; Libs a library package others depend on.</summary>
     public enum PackageCategoryEnum { Model, Implementation, Libs, Code = Implementation }
 
     /// <summary>The description of one package of a container (PackageDescription.xml).</summary>
@@ -20,19 +20,19 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
         bool HasSoftwareArchitecture { get; }
         SoftwareArchitectureEnum SoftwareArchitecture { get; set; }
 
-        /// <summary>(h85) The package's qualified name (dot-separated, e.g. "Ecu1.App").</summary>
+        /// <summary>The package's qualified name (dot-separated, e.g. "Ecu1.App").</summary>
         string QualifiedName { get; set; }
 
-        /// <summary>(h85) The tool that created the package, and its version.</summary>
+        /// <summary>The tool that created the package, and its version.</summary>
         string Creator { get; set; }
 
         string CreatorVersion { get; set; }
 
-        /// <summary>(h85) The packages this one depends on.</summary>
+        /// <summary>The packages this one depends on.</summary>
         IPackageDependencyCollection PackageDependencies { get; }
     }
 
-    /// <summary>(h85) A package that another depends on: its qualified name and (optional) version.</summary>
+    /// <summary>A package that another depends on: its qualified name and (optional) version.</summary>
     public interface IPackageDependency
     {
         string QualifiedName { get; set; }
@@ -40,7 +40,7 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
         string Version { get; set; }
     }
 
-    /// <summary>(h85) The dependencies of a package, in order.</summary>
+    /// <summary>The dependencies of a package, in order.</summary>
     public interface IPackageDependencyCollection : System.Collections.Generic.IEnumerable<IPackageDependency>
     {
         int Count { get; }
