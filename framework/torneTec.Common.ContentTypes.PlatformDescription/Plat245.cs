@@ -1,4 +1,4 @@
-// (h85) A platform description made new, read from and written to a stream (PlatformDescription XML), as the V-ECU
+// A platform description made new, read from and written to a stream (PlatformDescription XML), as the V-ECU
 // manager's container export and its package container parts create and save them.
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// (h85b) The object model of a platform description: the platform a package's binaries are built for (short name,
+// The object model of a platform description: the platform a package's binaries are built for (short name,
 // description, target platform, build type) and its special data (string properties by key); read from and written to XML.
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +13,7 @@ namespace torneTec.Common.ContentTypes.PlatformDescription.V1
         Windows64,
         Linux32,
         Linux64,
-        /// <summary>(h85) The 32-bit systems under the plain names the FMU export uses.</summary>
+        /// <summary>The 32-bit systems under the plain names the FMU export uses.</summary>
         Windows = Windows32,
         Linux = Linux32,
     }
