@@ -1,4 +1,4 @@
-// (h85b) The SoftwareDescription content type: its XML document (read from a file, reporting what is wrong through its validator) and the
+// The SoftwareDescription content type: its XML document (read from a file, reporting what is wrong through its validator) and the
 // factory that makes it. Written from the V-ECU manager's (245) use of it.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// (h85) A software description made new, read from and written to a stream (SoftwareDescription XML: Name, then the
+// A software description made new, read from and written to a stream (SoftwareDescription XML: Name, then the
 // build configuration's preprocessor macros), as the V-ECU manager writes a package's software description.
 using System.IO;
 using System.Linq;

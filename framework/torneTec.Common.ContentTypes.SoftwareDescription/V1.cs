@@ -1,4 +1,4 @@
-// (h85b) The object model of a software description: the build configuration of a package's sources, with its
+// The object model of a software description: the build configuration of a package's sources, with its
 // preprocessor macros ("NAME" or "NAME=VALUE" on the compiler's command line); read from XML.
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ namespace torneTec.Common.ContentTypes.SoftwareDescription.V1
 
         IBuildConfiguration CreateBuildConfiguration();
 
-        /// <summary>(h85) The name of the software description (the platform it builds for, e.g. "GENERIC").</summary>
+        /// <summary>The name of the software description (the platform it builds for, e.g. "GENERIC").</summary>
         string Name { get; set; }
     }
 
