@@ -1,4 +1,4 @@
-// Added by issue 100 (140): property change notification that COM clients can receive (ComSourceInterfaces).
+// Property change notification that COM clients can receive (ComSourceInterfaces).
 using System.Runtime.InteropServices;
 
 namespace torneTec.Common.Core
