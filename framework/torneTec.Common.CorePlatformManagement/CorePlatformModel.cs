@@ -1,4 +1,4 @@
-// Added (issue 81, h81a): the data model of the core platform management that AccessPlatformSynchronisation's access
+// The data model of the core platform management that AccessPlatformSynchronisation's access
 // serves (095's SmartSynchronizer reads it through the generated access layer of 076: DataAccessor.X, Relation.X,
 // Generator.X, each looked up by name in the data aspect). An in-memory object base: a value per property name and
 // element, parent-child links per relation name, elements made by the generator of their role.

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the CorePlatformManagement operations that 095's platforms and download managers call: the
+// The CorePlatformManagement operations that 095's platforms and download managers call: the
 // synchronisation of platforms into the core model, the real-time application operations on a platform, the download
 // steerer base and the initialization of the core platform management.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the synchronisation of platforms into the core platform model (095's SmartSynchronizer):
+// The synchronisation of platforms into the core platform model (095's SmartSynchronizer):
 // an access to the core model, a synchronizer that keeps an entity per platform handle (added, read, removed), the
 // processing unit entity changed last, and the hardware configuration a platform was initialized with; a platform added
 // with its inventory gets its device's inventory read into the model (223's InventoryReader).

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the real-time application operations of the core platform management on a platform handle:
+// The real-time application operations of the core platform management on a platform handle:
 // an in-memory model of the applications a platform holds (loaded and in its flash), their parts and states, the
 // download of an application file (steered), start, stop, unload, and the state-change notifications.
 using System;
