@@ -14,7 +14,7 @@ namespace torneTec.Common.DSERRORMODULEWRAPPERLib3
         void FreeStack(int messageStack);
 
         /// <summary>
-        /// Issue 81 (095's COM platforms): shows the messages of the stack; the answer to the first that asks one (a
+        /// Shows the messages of the stack; the answer to the first that asks one (a
         /// DialogResultCode as a number, 0 where none asks), the stack freed afterwards when clear is set (non-zero).
         /// </summary>
         int Display(int messageStack, bool clear);
