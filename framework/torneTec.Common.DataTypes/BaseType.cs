@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the element types of platform values.
+// The element types of platform values.
 namespace torneTec.Common.DataTypes
 {
     /// <summary>The element type of a value: signed/unsigned integers of 1, 2, 4 and 8 bytes, floats of 2, 4 and 8 bytes, text; each also as an array.</summary>
@@ -11,7 +11,7 @@ namespace torneTec.Common.DataTypes
         SBYTE_ARRAY, UBYTE_ARRAY, SSHORT_ARRAY, USHORT_ARRAY, SLONG_ARRAY, ULONG_ARRAY, SLONGLONG_ARRAY, ULONGLONG_ARRAY,
         FLOAT16_ARRAY, FLOAT_ARRAY, DOUBLE_ARRAY,
 
-        // The kinds of a legacy variable the GNSS device core (203) checks its measured variables against (issue 93).
+        // The kinds of a legacy variable the GNSS device core (203) checks its measured variables against.
         SIGNAL, PARAMETER,
 
         // The base types of a variable of a variable description (216: TypeInfoExtensions writes the BaseType* names,
@@ -32,11 +32,11 @@ namespace torneTec.Common.DataTypes
         BaseTypeFloatPointer, BaseTypeDoublePointer,
         Bit = 130, Bool, Char, WChar, Char16, Char32, SInt128, UInt128, Pointer, String, AsciiString, UnicodeString,
 
-        // Further base types the variable access manager (216, issue 89) names: a real of double precision (VT_R8),
+        // Further base types the variable access manager (216) names: a real of double precision (VT_R8),
         // no type, an axis (KS_AXIS). Complex is the flag it masks out of a type; no type here carries it (0).
         Doublereal = 145, TypeVoid, KS_AXIS, Axis = KS_AXIS, Complex = UNKNOWN,
 
-        // The element types of the data of a signal stream (issue 108: the ECU port's captures switch on the *Type
+        // The element types of the data of a signal stream: the ECU port's captures switch on the *Type
         // names, the MDF writing passes Float64/UInt64: one value, two names).
         BoolType = Bool, FloatType = Float32, DoubleType = Float64, StringType = String,
         Int8Type = Int8, Int16Type = Int16, Int32Type = Int32, Int64Type = Int64,
@@ -46,14 +46,14 @@ namespace torneTec.Common.DataTypes
         UInt8TypeArray = UBYTE_ARRAY, UInt16TypeArray = USHORT_ARRAY, UInt32TypeArray = ULONG_ARRAY, UInt64TypeArray = ULONGLONG_ARRAY,
         BoolTypeArray = 200, StringTypeArray,
 
-        // The kinds of a signal stream's values the platform derives from a variable (issue 57, 207's VariableHelper).
-        // SignedChar/UnsignedChar are the 1-byte integers (issue 98: the Measurement Data API, 048, reads sbyte/byte signals of
+        // The kinds of a signal stream's values the platform derives from a variable (VariableHelper).
+        // SignedChar/UnsignedChar are the 1-byte integers: the Measurement Data API, 048, reads sbyte/byte signals of
         // the measurement file model, Int8/UInt8, under these names): one value, two names.
         Unknown = 210, DerivedSigned, SignedChar = Int8, UnsignedChar = UInt8, SignedInt = 214, UnsignedInt, SignedMultiWordInteger,
         UnsignedMultiWordInteger, FloatingPoint, SignedIntRaster, UnsignedIntRaster, SignedMultiWordIntegerRaster,
         UnsignedMultiWordIntegerRaster, FloatingPointRaster, OpaqueCopyable,
 
-        // The element types the Measurement Data API (048, issue 98) switches on: one value, two names.
+        // The element types the Measurement Data API (048) switches on: one value, two names.
         SignedInt16 = Int16, UnsignedInt16 = UInt16, SignedInt32 = Int32, UnsignedInt32 = UInt32, SignedInt64 = Int64, UnsignedInt64 = UInt64,
 
         // The names the variable selection control (147, DataTypePropertyGetter) switches on: one value, two names
@@ -69,7 +69,7 @@ namespace torneTec.Common.DataTypes
         // 32-bit enumeration and a complex of two 32-bit floats are types of their own.
         Boolean = Bool, StringUtf8 = AsciiString, StringUtf16 = UnicodeString, Enum32 = 230, CFloat32,
 
-        // The base kinds of a legacy type definition that the smart experiment adapter (021, issue 81) maps to XIL data types:
+        // The base kinds of a legacy type definition that the smart experiment adapter (021) maps to XIL data types:
         // kinds of their own after the last value (BaseType is written by name, e.g. in 207's VariableHelper errors; under Mono
         // any added name changes some printed names of other values, README 021 lists them).
         Real = 232, Integer = 233, Unsigned = 234, Struct = 235,

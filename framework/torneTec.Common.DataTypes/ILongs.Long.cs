@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): a key code handed over as a long; the list holds 32-bit values.
+// A key code handed over as a long; the list holds 32-bit values.
 namespace torneTec.Common.DataTypes
 {
     public static class LongsLongValues

@@ -3,7 +3,7 @@ namespace torneTec.Common.DataTypes
     using System.Collections;
     using System.Runtime.InteropServices;
 
-    /// <summary>A COM list of integers (added by issue 32).</summary>
+    /// <summary>A COM list of integers.</summary>
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILongs
     {
@@ -15,7 +15,7 @@ namespace torneTec.Common.DataTypes
 
         int Item(int index);
 
-        /// <summary>The value at a position, as Item (issue 81: 021 indexes the dimensions of its value blocks).</summary>
+        /// <summary>The value at a position, as Item (021 indexes the dimensions of its value blocks).</summary>
         [System.Runtime.CompilerServices.IndexerName("ItemAt")]
         int this[int index] { get; }
 
