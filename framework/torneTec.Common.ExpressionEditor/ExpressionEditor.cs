@@ -1,4 +1,4 @@
-// Added by issue 92: the expression dialog (DsDlgExpression) and the syntax-object contract it edits with, written from the
+// The expression dialog (DsDlgExpression) and the syntax-object contract it edits with, written from the
 // callers: a caller hands in an expression, the names it may use (defines) and a syntax object, and gets back the edited
 // expression and the names it uses when the user accepts (result 1).
 using System;
