@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d, 249's variable browser context menu): icons registered once with the service and named by id on the
+// Icons registered once with the service and named by id on the
 // buttons, a button's own data, and the entries of a menu read and removed by their group.
 using System.Collections.Generic;
 using System.Drawing;

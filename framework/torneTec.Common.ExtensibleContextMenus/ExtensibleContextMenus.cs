@@ -1,4 +1,4 @@
-// Added by issue 66: the extensible context menus of the frame.
+// The extensible context menus of the frame.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,7 +9,7 @@ namespace torneTec.Common.ExtensibleContextMenus
     {
         IExtensibleMenu CreateMenu();
 
-        /// <summary>Raised for each menu the service made, before it is filled (added by issue 92, 087).</summary>
+        /// <summary>Raised for each menu the service made, before it is filled.</summary>
         event MenuInitializedEventHandler MenuInitialized;
     }
 
@@ -17,7 +17,7 @@ namespace torneTec.Common.ExtensibleContextMenus
 
     public delegate void MenuOpeningEventHandler(IExtensibleMenu menu, ref bool cancelOpen);
 
-    /// <summary>What a menu is for: its key and the data (the selection) it was opened on (added by issue 92, 087).</summary>
+    /// <summary>What a menu is for: its key and the data (the selection) it was opened on.</summary>
     public interface IExtensibleMenuContext
     {
         string MenuKey { get; }
@@ -30,13 +30,13 @@ namespace torneTec.Common.ExtensibleContextMenus
     {
         IExtensibleMenuItems Items { get; }
 
-        /// <summary>Shows the menu at the screen position (-1, -1: where the keyboard focus is), owned by the window (added by issue 92).</summary>
+        /// <summary>Shows the menu at the screen position (-1, -1: where the keyboard focus is), owned by the window.</summary>
         void Show(System.IntPtr ownerWindow, int x, int y);
 
-        /// <summary>Raised when the shown menu closes (added by issue 105, 263).</summary>
+        /// <summary>Raised when the shown menu closes.</summary>
         event MenuClosedEventHandler MenuClosed;
 
-        // Added by issue 92 (087): the menu's context and the event before it shows (a handler may cancel the opening).
+        // The menu's context and the event before it shows (a handler may cancel the opening).
         IExtensibleMenuContext Context { get; set; }
 
         event MenuOpeningEventHandler MenuOpening;
@@ -56,10 +56,10 @@ namespace torneTec.Common.ExtensibleContextMenus
         /// <summary>Sets or clears the separator drawn before the entry at <paramref name="index"/>.</summary>
         void SetSeparator(int index, bool separator);
 
-        /// <summary>The number of entries (added by issue 105, 263).</summary>
+        /// <summary>The number of entries.</summary>
         int Count { get; }
 
-        // Added by issue 92 (087): entries in named groups (a group's entries follow each other, groups in the order they
+        // Entries in named groups (a group's entries follow each other, groups in the order they
         // were first used), found by key.
         /// <summary>The groups that hold entries, in their order.</summary>
         string[] ItemGroups { get; }
@@ -74,7 +74,7 @@ namespace torneTec.Common.ExtensibleContextMenus
         /// <summary>The key of the submenu's entry.</summary>
         string Key { get; set; }
 
-        // Added by issue 90 (193): a separator before a whole group (before its first entry).
+        // A separator before a whole group (before its first entry).
         void SetGroupSeparator(string group, bool separator);
     }
 
@@ -85,7 +85,7 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         bool Enabled { get; set; }
 
-        // Added by issue 92 (interpreter 016): a button that runs and updates itself.
+        // A button that runs and updates itself.
         bool IsEnabled { get; set; }
 
         bool IsCheckable { get; set; }
@@ -98,7 +98,7 @@ namespace torneTec.Common.ExtensibleContextMenus
         /// <summary>Runs before the menu shows, to set enabled and checked.</summary>
         System.Action<IExtensibleMenuButton, IExtensibleMenuContext> UpdateState { get; set; }
 
-        // Added by issue 92 (087): what automation scripts set on their buttons.
+        // What automation scripts set on their buttons.
         string Caption { get; set; }
 
         string Description { get; set; }
@@ -109,7 +109,7 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         string Key { get; set; }
 
-        // Added by issue 90 (193): the help topic shown for the button.
+        // The help topic shown for the button.
         string HelpId { get; set; }
     }
 
