@@ -1,4 +1,4 @@
-// Added by issue 131: the frame's feature manager, which the frames offer their components (the program's frame
+// The frame's feature manager, which the frames offer their components (the program's frame
 // FrameComponentHost and the frame stand-ins). A product feature is enabled, and has its value, where the licence runtime
 // grants the licence of that feature; the licence runtime here is the stand-in of stubs/CodeMeter, which refuses every request.
 namespace torneTec.Common.FeatureManager

@@ -1,4 +1,4 @@
-// Added by issue 66: the feature manager of the frame (which product features the running installation enables).
+// The feature manager of the frame (which product features the running installation enables).
 namespace torneTec.Common.FeatureManager
 {
     /// <summary>The features of the running product, handed to components through the frame's services.</summary>
