@@ -1,4 +1,4 @@
-// Call forms of the Foundation helpers that the inventory reader (223) uses (h80): message arguments, a success flag
+// Call forms of the Foundation helpers that the inventory reader (223) uses: message arguments, a success flag
 // paired with its value (or two), and a steerer made of query functors.
 using System.Collections;
 using torneTec.Common.Foundation.FundamentalTypes;

@@ -14,7 +14,7 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
         private static readonly System.Collections.Generic.Dictionary<string, object> genericInformation =
             new System.Collections.Generic.Dictionary<string, object>();
 
-        /// <summary>Issue 81 (095): the same as Setter.SetGenericInformation (095's synchronizer sets its core access so).</summary>
+        /// <summary>The same as Setter.SetGenericInformation (095's synchronizer sets its core access so).</summary>
         public static void SetGenericInformation(string key, object value) => Setter.SetGenericInformation(key, value);
 
         public static class Setter

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
 {
-    /// <summary>Added (issue 81, 095): a steerer asked with several arguments (they go to it as one argument array).</summary>
+    /// <summary>A steerer asked with several arguments (they go to it as one argument array).</summary>
     public static class SteererQueries
     {
         public static object Query(this ISteerer steerer, string key, object first, object second, params object[] more)

@@ -1,4 +1,4 @@
-// Added by issue 51 (platform management 196): types the platform object manager and its automation object use.
+// Types the platform object manager and its automation object use.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -149,7 +149,7 @@ namespace torneTec.Common.Foundation.Misc
             InvokeEvent<TArgs, Exception>(handler, sender, args, ex => System.Diagnostics.Trace.WriteLine(ex.Exception.Message));
         }
 
-        /// <summary>Issue 81 (095): every exception of a subscriber goes to onError with the subscriber that threw it.</summary>
+        /// <summary>Every exception of a subscriber goes to onError with the subscriber that threw it.</summary>
         public static void InvokeEvent<TArgs>(EventHandler<TArgs> handler, object sender, TArgs args, Action<InvokeExceptionInfo<EventHandler<TArgs>>> onError)
         {
             InvokeEvent<TArgs, Exception>(handler, sender, args, onError);
@@ -177,7 +177,7 @@ namespace torneTec.Common.Foundation.Misc
 
         /// <summary>
         /// Calls each subscriber; an exception of type TException goes to onError with the subscriber that threw it
-        /// (issue 81: 095 and 196 call it as an extension of the event and read the failing subscriber), others propagate.
+        /// (095 and 196 call it as an extension of the event and read the failing subscriber), others propagate.
         /// </summary>
         public static void InvokeEvent<TArgs, TException>(this EventHandler<TArgs> handler, object sender, TArgs args, Action<InvokeExceptionInfo<EventHandler<TArgs>>> onError)
             where TException : Exception

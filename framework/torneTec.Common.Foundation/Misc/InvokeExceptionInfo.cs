@@ -1,4 +1,4 @@
-// Added (issue 81, 095 names it in an alias): an exception a subscriber raised while a delegate was invoked.
+// Added (names it in an alias): an exception a subscriber raised while a delegate was invoked.
 using System;
 
 namespace torneTec.Common.Foundation.Misc

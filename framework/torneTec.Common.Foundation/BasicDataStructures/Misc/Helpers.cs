@@ -66,7 +66,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Misc
             return TryItem(args[0], out a1) && TryItem(args[1], out a2) && TryItem(args[2], out a3);
         }
 
-        /// <summary>Issue 81 (095): the item at the index, typed; false where the list is shorter or the item is of another type.</summary>
+        /// <summary>The item at the index, typed; false where the list is shorter or the item is of another type.</summary>
         public static bool GetAt<T>(IList args, int index, out T value)
         {
             value = default(T);
