@@ -2,7 +2,7 @@ namespace torneTec.Common.FrameComponent
 {
     public partial interface IApplication
     {
-        /// <summary>The application's name (the caption of its message boxes; added by issue 92, on IApplication for the
+        /// <summary>The application's name (the caption of its message boxes; added by on IApplication for the
         /// automation core 087).</summary>
         string Name { get; }
 

@@ -5,7 +5,7 @@ namespace torneTec.Common.FrameComponent
     {
         void CloseBackstage();
 
-        /// <summary>The help topic of the tab (added by issue 34).</summary>
+        /// <summary>The help topic of the tab.</summary>
         string HelpID { get; set; }
     }
 

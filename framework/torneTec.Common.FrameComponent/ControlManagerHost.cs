@@ -1,4 +1,4 @@
-// Added by issue 105 (025 ControlManager): what the AutomationDesk control manager asks of the frame: the start of the
+// What the AutomationDesk control manager asks of the frame: the start of the
 // shutdown, its tool windows, the tool window's predefined edit commands and context menu, checkable commands and view sets.
 using System;
 using System.Collections.Generic;

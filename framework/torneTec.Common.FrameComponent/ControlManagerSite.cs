@@ -1,9 +1,9 @@
-// Added by issue 66 (025 ControlManager): the start of the frame's shutdown as the components see it.
+// The start of the frame's shutdown as the components see it.
 using System;
 
 namespace torneTec.Common.FrameComponent
 {
-    /// <summary>The frame begins to shut down; a component may still save its settings, or cancel the shutdown (Cancel, issue 105).</summary>
+    /// <summary>The frame begins to shut down; a component may still save its settings, or cancel the shutdown (Cancel).</summary>
     public class ShutdownEventArgs : System.ComponentModel.CancelEventArgs
     {
         public ShutdownEventArgs(bool isAutomationShutdown)

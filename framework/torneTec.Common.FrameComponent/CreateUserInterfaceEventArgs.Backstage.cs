@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the backstage tabs a component adds to the ribbon.
+// The backstage tabs a component adds to the ribbon.
 using System.Collections.Generic;
 
 namespace torneTec.Common.FrameComponent

@@ -1,4 +1,4 @@
-// Added by issue 92: the frame's custom user interface (ribbon extensions), as the automation core (087, ExtensionScriptReader) feeds it.
+// The frame's custom user interface (ribbon extensions), as the automation core (087, ExtensionScriptReader) feeds it.
 namespace torneTec.Common.FrameComponent
 {
     /// <summary>Takes the extension files (CustomUI entries of a settings file) whose commands the frame adds.</summary>

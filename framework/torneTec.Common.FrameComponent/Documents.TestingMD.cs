@@ -1,4 +1,4 @@
-// Added by issue 34 (164): the members of the document window site and document type that TestingMD calls.
+// The members of the document window site and document type that TestingMD calls.
 using System;
 
 namespace torneTec.Common.FrameComponent

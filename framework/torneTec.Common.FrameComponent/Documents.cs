@@ -1,4 +1,4 @@
-// Added by issue 46 (HTML viewer 117): the document windows of the NX frame — the document types that components register,
+// The document windows of the NX frame — the document types that components register,
 // the windows they create for a document and the site the frame gives each window.
 using System;
 using System.Drawing;
@@ -15,26 +15,26 @@ namespace torneTec.Common.FrameComponent
         DiscardChanges = 4,
         PreserveModifiedState = 8,
 
-        // The application quits without saving (issue 34, 146).
+        // The application quits without saving.
         sbNoSaving = DiscardChanges,
 
-        // The application quits at once, without saving (issue 103, 097).
+        // The application quits at once, without saving.
         CloseImmediately = DiscardChanges,
 
-        // The application quits saving everything without asking, or saving nothing (087, issue 92).
+        // The application quits saving everything without asking, or saving nothing (087).
         SaveAll = Silent,
         SaveNothing = DiscardChanges,
 
-        // The requests of TestingMD's document windows (issue 34, 164).
+        // The requests of TestingMD's document windows.
         Prompt = Interactive,
         Save = Silent,
         SaveAs = ForceSaveAs,
         DontSave = DiscardChanges,
 
-        // The AutomationDesk user interface (153, issue 105): quit without saving, or as the application decides.
+        // The AutomationDesk user interface (153): quit without saving, or as the application decides.
         DoNotSave = DiscardChanges,
         Indifferent = Interactive,
-        // ModelDesk ProcessingMD's documents (issue 100, 140): ask (Default), save (Always, SaveSilent), save as the user
+        // ModelDesk ProcessingMD's documents: ask (Default), save (Always, SaveSilent), save as the user
         // explicitly asked (Explicit), save and go on past failures (SaveSilentDiscardFailures), or drop the changes.
         Default = Interactive,
         Always = Silent,

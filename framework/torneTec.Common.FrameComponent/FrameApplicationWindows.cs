@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the frame's main window with its ribbon and the frame's
+// The frame's main window with its ribbon and the frame's
 // document commands (open a file, create a new document), as the application offers them to its components.
 namespace torneTec.Common.FrameComponent
 {

@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the category, help id and icon a component gives a frame command.
+// The category, help id and icon a component gives a frame command.
 using System.Drawing;
 using System.Runtime.CompilerServices;
 

@@ -4,7 +4,7 @@ using System.Windows.Input;
 
 namespace torneTec.Common.FrameComponent
 {
-    // Contracts between the NX frame and its components (added by issue 32).
+    // Contracts between the NX frame and its components.
 
     /// <summary>A component the frame loads: the frame hands it its site, then raises the site's start-up events.</summary>
     public partial interface IFrameComponent

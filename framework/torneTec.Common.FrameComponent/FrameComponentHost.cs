@@ -1,4 +1,4 @@
-// Added by issue 105 (AutomationDesk start 104): the frame's loading of its components, without WPF: the component list
+// The frame's loading of its components, without WPF: the component list
 // the program ships (FrameComponents.txt beside it), one site per component over the services they share, the start-up
 // events in the frame's order and the shutdown. The WPF FrameApplication (NXFrame) runs it from its start.
 using System;

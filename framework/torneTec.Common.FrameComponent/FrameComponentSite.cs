@@ -1,4 +1,4 @@
-// Added by issue 40: the members of the frame component site that the ControlDesk components call
+// The members of the frame component site that the ControlDesk components call
 // (shutdown events, component services, the application with its variables and icons).
 using System;
 using System.Drawing;
@@ -13,10 +13,10 @@ namespace torneTec.Common.FrameComponent
         /// <summary>Raised last at shutdown: the component detaches from the frame.</summary>
         event EventHandler<EventArgs> Disconnect;
 
-        /// <summary>Raised after all components are connected, before start-up completes (added by issue 34).</summary>
+        /// <summary>Raised after all components are connected, before start-up completes.</summary>
         event EventHandler<EventArgs> FinalizeInitialization;
 
-        /// <summary>Raised when the frame begins to shut down, before the connections are removed (added by issue 34).</summary>
+        /// <summary>Raised when the frame begins to shut down, before the connections are removed.</summary>
         event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
         IComponentServices Services { get; }
@@ -30,7 +30,7 @@ namespace torneTec.Common.FrameComponent
         /// <summary>The exported service of type T, or null when none is exported.</summary>
         T TryGetExport<T>() where T : class;
 
-        /// <summary>Offers a service of the component to the other components (added by issue 46).</summary>
+        /// <summary>Offers a service of the component to the other components.</summary>
         void Export<T>(T service) where T : class;
     }
 
@@ -59,7 +59,7 @@ namespace torneTec.Common.FrameComponent
         /// <summary>Raises PageRequested when the options dialog opens; components add their pages.</summary>
         torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest { get; }
 
-        /// <summary>The owner of the application's dialogs; null when there is none (added by issue 46).</summary>
+        /// <summary>The owner of the application's dialogs; null when there is none.</summary>
         IOwnerWindowProvider OwnerWindowProvider { get; }
     }
 

@@ -1,4 +1,4 @@
-// Added by issue 34 (146): a component asks the application to quit.
+// A component asks the application to quit.
 namespace torneTec.Common.FrameComponent
 {
     public partial interface IApplication

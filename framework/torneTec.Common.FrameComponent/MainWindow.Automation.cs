@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): the main window's state, caption and the events its automation facade takes.
+// The main window's state, caption and the events its automation facade takes.
 using System;
 
 namespace torneTec.Common.FrameComponent

@@ -1,4 +1,4 @@
-// Added by issue 92 (user functions 057): a menu expander, a menu entry whose items its component creates each time it opens.
+// A menu expander, a menu entry whose items its component creates each time it opens.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

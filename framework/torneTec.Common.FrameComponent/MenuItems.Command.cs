@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): a command added to a menu without a separator before it.
+// A command added to a menu without a separator before it.
 namespace torneTec.Common.FrameComponent
 {
     public static class MenuItemsCommand

@@ -1,4 +1,4 @@
-// Added by issue 103 (Property Manager frame adapter 097): what the adapter asks of the frame: the help topic of a
+// What the adapter asks of the frame: the help topic of a
 // window site, tool windows the user cannot close, document windows that can be neither printed nor saved under
 // another name, and document windows that a component makes itself and hands to the application.
 namespace torneTec.Common.FrameComponent

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): the frame's extensible context menus as an application service (the .NET Framework
+// The frame's extensible context menus as an application service (the .NET Framework
 // build only: the context menus are WinForms menus).
 namespace torneTec.Common.FrameComponent
 {

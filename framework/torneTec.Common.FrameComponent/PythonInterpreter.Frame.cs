@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): what the Python interpreter component asks of the frame: document windows opened
+// What the Python interpreter component asks of the frame: document windows opened
 // with window settings (key, placement), the document type's opening event, the document window site's file, read-only
 // state, save dialog and automation content, and the application's command line.
 using System;
@@ -13,7 +13,7 @@ namespace torneTec.Common.FrameComponent
 
         public string Placement { get; set; }
 
-        /// <summary>The state the window opens in (added by issue 105, 153).</summary>
+        /// <summary>The state the window opens in.</summary>
         public WindowState WindowState { get; set; }
     }
 

@@ -1,4 +1,4 @@
-// Added by issue 78 (259): the frame tells a component to take down the user interface it created on CreateUserInterface.
+// The frame tells a component to take down the user interface it created on CreateUserInterface.
 using System;
 
 namespace torneTec.Common.FrameComponent

@@ -1,4 +1,4 @@
-// Added by issue 105 (263 sequence builder): whether the frame shows a command, the icon of a document window, and the
+// Whether the frame shows a command, the icon of a document window, and the
 // AutomationDesk window states the builder asks of its main window, a document window's context menu and its submenus.
 using System;
 using System.Drawing;

@@ -19,7 +19,7 @@ namespace torneTec.Common.FrameComponent
             Command = command;
         }
 
-        /// <summary>Binds the frame command of this id (added by issue 105).</summary>
+        /// <summary>Binds the frame command of this id.</summary>
         public FrameCommandBinding(string commandID)
         {
             this.commandID = commandID;

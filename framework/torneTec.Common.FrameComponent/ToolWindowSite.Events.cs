@@ -4,7 +4,7 @@ namespace torneTec.Common.FrameComponent
 {
     public partial interface IToolWindowSite
     {
-        /// <summary>The tool window became the active window (added by issue 32).</summary>
+        /// <summary>The tool window became the active window.</summary>
         event EventHandler<EventArgs> Activated;
 
         /// <summary>The tool window is about to lose the activation.</summary>

@@ -1,6 +1,6 @@
 using System;
 
-// Added by issue 90 (h90a): the tool window's own answers to the frame's edit commands. The frame asks UpdateCommandState for
+// The tool window's own answers to the frame's edit commands. The frame asks UpdateCommandState for
 // the state of a command (the window sets it in the arguments and returns true when it answered) and HandleCommand to run a
 // command by its id (true when the window ran it); a window that leaves them null, or returns false, leaves the command to
 // the frame.

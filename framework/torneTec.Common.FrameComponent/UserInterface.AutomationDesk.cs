@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): what the AutomationDesk user interface asks of the frame: the
+// What the AutomationDesk user interface asks of the frame: the
 // application's command line and visibility, the main window's handle, bounds and status bar panes, the edit commands
 // and the removal of the non-persistent user interface on the site, help requests of tool windows, closable document
 // types, and icons handed over as Icon or object.

@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the frame's window site events a document window listens to (activation, help
+// The frame's window site events a document window listens to (activation, help
 // requests) and the predefined document commands it binds.
 using System;
 
@@ -9,7 +9,7 @@ namespace torneTec.Common.FrameComponent
     {
         public string HelpID { get; set; }
 
-        /// <summary>Set by the handler that opened the help (issue 103).</summary>
+        /// <summary>Set by the handler that opened the help.</summary>
         public bool Handled { get; set; }
     }
 

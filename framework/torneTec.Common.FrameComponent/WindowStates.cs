@@ -1,4 +1,4 @@
-// Added by issue 46: the states of the frame's windows and main window and the main window's events, as ControlDesk's
+// The states of the frame's windows and main window and the main window's events, as ControlDesk's
 // automation core (087) reads them.
 using System;
 
@@ -14,10 +14,10 @@ namespace torneTec.Common.FrameComponent
         WINDOW_STATE_TABBED,
         WINDOW_STATE_FULLSCREEN,
 
-        // Named by the AutomationDesk user interface (153, issue 105): its start page opens maximized.
+        // Named by the AutomationDesk user interface (153): its start page opens maximized.
         Maximized = WINDOW_STATE_MAXIMIZED,
 
-        // Named by the sequence builder (263, issue 105): a document window in the main window's document area, combined
+        // Named by the sequence builder (263): a document window in the main window's document area, combined
         // with Maximized or Normal.
         Normal = 0x100,
         Mdi = 0x200,

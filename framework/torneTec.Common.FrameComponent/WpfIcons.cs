@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016, user functions 057): components that draw their icons as WPF images hand them to the
+// Components that draw their icons as WPF images hand them to the
 // frame, which keeps icons as bitmaps (net48 only: the WPF imaging types). Its own namespace, which the WPF components
 // import in their project files, so that callers without WPF references do not see the ImageSource overloads.
 using System.Drawing;
