@@ -1,4 +1,4 @@
-// Added by issue 106 (199 ModelCompare presentation): the access to the torneTec help desk that ModelCompare's help service creates
+// The access to the torneTec help desk that ModelCompare's help service creates
 // for its product version, and the one-argument open and the close it calls.
 using System;
 using System.Collections.Generic;

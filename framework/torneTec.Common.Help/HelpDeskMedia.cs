@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): a media file of the help (a video of the start page), opened by
+// A media file of the help (a video of the start page), opened by
 // the help desk like a help file without a topic.
 namespace torneTec.Common.Help
 {
