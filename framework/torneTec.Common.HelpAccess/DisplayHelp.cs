@@ -1,6 +1,6 @@
 namespace torneTec.Common.HelpAccess
 {
-    /// <summary>How the help is opened (added by issue 32).</summary>
+    /// <summary>How the help is opened.</summary>
     public enum HelpCommands
     {
         HelpOnContext = 2,
@@ -8,9 +8,9 @@ namespace torneTec.Common.HelpAccess
         HelpContext = HelpOnContext,
         Topic = HelpOnContext,
         Context = HelpOnContext,
-        DisplayTopic = HelpOnContext, // named by the EES port component (253, issue 92)
-        TopicId = HelpOnContext, // the variable selection control's filter help (193, issue 90)
-        HelpFinder = 11, // the help's finder (contents and search) opened at a context: the variable selection control (147, issue 91)
+        DisplayTopic = HelpOnContext, // named by the EES port component (253)
+        TopicId = HelpOnContext, // the variable selection control's filter help (193)
+        HelpFinder = 11, // the help's finder (contents and search) opened at a context: the variable selection control (147)
     }
 
     public partial interface IHelpManager

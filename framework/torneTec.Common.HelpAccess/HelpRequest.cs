@@ -1,4 +1,4 @@
-// Added by issue 56 (EESPort GUI): the help id of a control and the request a property grid raises for it.
+// The help id of a control and the request a property grid raises for it.
 using System;
 
 namespace torneTec.Common.HelpAccess
