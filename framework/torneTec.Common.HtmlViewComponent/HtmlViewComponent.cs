@@ -1,4 +1,4 @@
-// Added by issue 46: the HTML viewer as other components of the frame see it.
+// The HTML viewer as other components of the frame see it.
 namespace torneTec.Common.HtmlViewComponent
 {
     /// <summary>One HTML view (document window).</summary>
