@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the device states, the error code of a state query and the calibration interface (fourth
+// The device states, the error code of a state query and the calibration interface (fourth
 // version) as ControlDesk's variables management (249: PlatformManagementAdapter, VariableValueReaderWriter) reads them.
 namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums
 {

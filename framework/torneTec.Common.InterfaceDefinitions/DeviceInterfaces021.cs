@@ -1,4 +1,4 @@
-// Added (issue 81, 021): the device states, capture capabilities and calibration concepts the experiment platforms set on
+// The device states, capture capabilities and calibration concepts the experiment platforms set on
 // and read of their devices (DeviceInterfacesEnums), and the state interface of a device (DeviceInterfacesLib).
 namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums
 {
@@ -42,7 +42,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums
 namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
 {
     /// <summary>The states of a device, set by kind.</summary>
-    // h81c: a COM interface (IUnknown), as a device created by its CLSID answers it (021's ForcePlugged/ForceUnplugged).
+    // a COM interface (IUnknown), as a device created by its CLSID answers it (021's ForcePlugged/ForceUnplugged).
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D5B7A-2C41-4E8B-9A6D-7E1C3B2A5D11"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDeviceState
     {

@@ -1,4 +1,4 @@
-// Added (issue 88, 180's MonitorService Extensions): the device property store and the time stamp converter of the device
+// Added (MonitorService Extensions): the device property store and the time stamp converter of the device
 // interfaces, as the BusNavigator's synchronization facade advises to a converter and rescales to its reference clock.
 namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
 {

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the device interfaces (DeviceInterfacesLib) that 095's COM platforms and device wrappers
+// The device interfaces (DeviceInterfacesLib) that 095's COM platforms and device wrappers
 // implement or hold: a device, its seeker, the data and property-change sinks, verification and the calibration and
 // measurement preparation, the memory-image file formats and the capabilities of a device.
 using System;
@@ -9,7 +9,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
     /// A device (platform) of the device layer. Its life: Create, the feature manager set, PreInit, Initialize; then
     /// detected, connected and disconnected; Destroy. The methods answer a message stack number (0: no messages).
     /// </summary>
-    // h81c: a COM interface (IUnknown), as the devices that are created by their CLSID answer it (021's XILSubstitute).
+    // a COM interface (IUnknown), as the devices that are created by their CLSID answer it (021's XILSubstitute).
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D5B7A-2C41-4E8B-9A6D-7E1C3B2A5D10"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface _Device
     {
@@ -254,7 +254,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
         None = 0,
         Measurement = 1,
         Calibration = 2,
-        // Issue 81 (095): a device that can be connected and disconnected by the platform.
+        // A device that can be connected and disconnected by the platform.
         CanConnect = 4,
         CanDisconnect = 8,
     }
@@ -262,7 +262,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
 
 namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
 {
-    // Added (issue 81, 095's COM platforms): further interfaces of the native device layer. Results are message stack
+    // Added (COM platforms): further interfaces of the native device layer. Results are message stack
     // numbers (0: no messages), as the device layer gives them.
 
     /// <summary>The navigator nodes of a device: attributes of its nodes by node type and index.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 92: the diagnostics management component as the automation core (087, FacadeFactory) reads it.
+// The diagnostics management component as the automation core (087, FacadeFactory) reads it.
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.Common.InterfaceDefinitions.DiagnosticInterfacesLib.Interfaces.DiagnosticsManagement

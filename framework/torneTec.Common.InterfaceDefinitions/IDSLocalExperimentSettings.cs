@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the settings a component keeps locally for the project or experiment.
+// The settings a component keeps locally for the project or experiment.
 using torneTec.Common.Serialization;
 
 namespace torneTec.Common.InterfaceDefinitions
