@@ -1,4 +1,4 @@
-// Added by issue 92 (user functions 057): the user32 calls of the customize window.
+// The user32 calls of the customize window.
 namespace torneTec.Common.Interop.Win32Native
 {
     using System;

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the user32 calls the Hierarchy Array instrument makes to route window messages. They work on
+// For 120: the user32 calls the Hierarchy Array instrument makes to route window messages. They work on
 // the WinForms windows of the process (Windows or Mono alike): IsChild walks the parent chain of the child's control,
 // DispatchMessage hands the message to the window procedure of the target control, TranslateMessage adds the WM_CHAR of
 // a WM_KEYDOWN of a printable key.

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the wizard page answers of 249's import page: its buttons (the wizard host's bits, as
+// The wizard page answers of 249's import page: its buttons (the wizard host's bits, as
 // DSCOMWizardPropPageButtonStates) and the status it reports to its property page site (PROPPAGESTATUS_DIRTY).
 namespace torneTec.Common.Interop
 {
