@@ -1,4 +1,4 @@
-// Added by issue 131: the log viewer as a frame component of ControlDesk's list (015 FrameComponents.txt): on its site it offers
+// The log viewer as a frame component of ControlDesk's list (015 FrameComponents.txt): on its site it offers
 // itself to the other components (IDsLogViewerComponent), whose automation object is the log that the automation core (087,
 // FacadeFactory.CreateLog) hands out.
 using torneTec.Common.Automation.Logging;
