@@ -284,7 +284,7 @@ namespace torneTec.Common.MF4AccessDotNet
 
         /// <summary>
         /// Adds sample reduction data (mean, minimum and maximum per interval of ten mean sample distances) to every
-        /// raster of the file in place (issue 98, the SignalConverter's -rd).
+        /// raster of the file in place (the SignalConverter's -rd).
         /// </summary>
         public static MF4ReturnCode AddReductionData(string filePath, out List<MF4Error> errors)
         {
