@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the group icon of 249's global search results (a blank 16 x 16 placeholder: its picture is not in
+// The group icon of 249's global search results (a blank 16 x 16 placeholder: its picture is not in
 // the tree).
 using System.Drawing;
 

@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): the shared edit command images (16 x 16); their pictures are
+// The shared edit command images (16 x 16); their pictures are
 // not in the tree, so each is a blank placeholder.
 using System.Drawing;
 

@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): the text of the error an automation object raises when a call is not possible now.
+// The text of the error an automation object raises when a call is not possible now.
 namespace torneTec.Common.ManagedResources
 {
     public static partial class Resource

@@ -1,4 +1,4 @@
-// Added by issue 98 (Measurement Data API 048): the text of the error an API collection raises for an index it does not hold.
+// The text of the error an API collection raises for an index it does not hold.
 namespace torneTec.Common.ManagedResources
 {
     public static partial class Resource

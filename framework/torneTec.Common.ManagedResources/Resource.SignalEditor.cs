@@ -1,4 +1,4 @@
-// Added by issue 94 (171 Signal Editor adapter): the shared document command images (16 x 16) its commands show; their
+// The shared document command images (16 x 16) its commands show; their
 // pictures are not in the tree, so each is a blank placeholder.
 using System.Drawing;
 

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, sessions 19 and 20): the icons of 249's variable browser tool window and of its descriptions in the
+// The icons of 249's variable browser tool window and of its descriptions in the
 // project navigator (blank 16 x 16 placeholders: their pictures are not in the tree).
 using System.Drawing;
 

@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): the filter and properties images of the variable browser's context
+// The filter and properties images of the variable browser's context
 // menu (blank 16 x 16 placeholders: their pictures are not in the tree), and the resource manager through which the control
 // looks images up by name: it answers with the image of that name that this class holds, null where it holds none.
 using System.Drawing;

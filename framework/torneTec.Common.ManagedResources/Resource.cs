@@ -1,4 +1,4 @@
-// Added by issue 46: texts shared by the automation objects of the frame components.
+// Texts shared by the automation objects of the frame components.
 namespace torneTec.Common.ManagedResources
 {
     public static partial class Resource
