@@ -1,4 +1,4 @@
-// Added (issue 97): the product's bindings of MATLAB's MAT-file API (libmat/libmx, the _800 exports) that the Viewer3D's road
+// The product's bindings of MATLAB's MAT-file API (libmat/libmx, the _800 exports) that the Viewer3D's road
 // import (194) calls; on this machine the API is the stand-in stubs/LibMat.
 using System;
 using System.IO;
