@@ -1,8 +1,8 @@
-// Added by issue 132 (175): the measurement data management's access to its measurements, which ControlDesk's start makes
-// (StartUp.h132.cs): the running measurement with its bookmarks (128's Bookmarks, the instruments read them on the access
+// The measurement data management's access to its measurements, which ControlDesk's start makes
+// (StartUp.cs): the running measurement with its bookmarks (128's Bookmarks, the instruments read them on the access
 // itself) and the open recorded measurements. No connection point of bookmark events is offered (MeasurementBookmarkEvents is
 // null): the instruments then read the bookmarks when they are shown.
-// Since issue 132 item 2 also the recorded measurement files opened for post-processing and the post-processing data
+// Since also the recorded measurement files opened for post-processing and the post-processing data
 // (128's ProvidePostprocessingData) over them and the file types that serve data requests (the MF4 file type, 008).
 namespace torneTec.Common.MeasureDataManagement
 {

@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the measurement generator service, which writes the values of variables between two
+// The measurement generator service, which writes the values of variables between two
 // times of the running measurement into a measurement of its own (the plotter's "Save as measurement", 175 BasePlot).
 using System.Collections.Generic;
 using torneTec.Common.VariableAccessLib;

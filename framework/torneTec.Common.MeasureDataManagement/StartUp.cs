@@ -1,6 +1,6 @@
-// Added by issue 132 (175): the measurement data management's part of ControlDesk's start: the one access to the measurements
+// The measurement data management's part of ControlDesk's start: the one access to the measurements
 // and their bookmarks (IDSMeasurementAccess), which the variable access manager finds in the process's registry and the
-// instruments' hosts among the application's services; and the post-processing data of the recorded files (issue 132 item 2).
+// instruments' hosts among the application's services; and the post-processing data of the recorded files.
 namespace torneTec.Common.MeasureDataManagement
 {
     using Microsoft.Extensions.DependencyInjection;
