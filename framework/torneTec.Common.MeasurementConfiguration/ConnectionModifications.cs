@@ -1,4 +1,4 @@
-// Added by issue 131: the configuration manager's notice of connection changes (torneTec.Common.IConnectionModificationNotifier),
+// The configuration manager's notice of connection changes (torneTec.Common.IConnectionModificationNotifier),
 // which the signal editor adapter (171) and the variable access manager (216) read from the application's registry around the
 // connections they add and remove: it keeps the modifications under way (nested ones of one kind count once) and announces a
 // kind of modification when its outermost one ends, so that the configuration is updated once per batch. ControlDesk's start

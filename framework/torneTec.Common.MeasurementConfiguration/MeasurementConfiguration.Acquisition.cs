@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): what the plotter's acquisition (DAQManager, Raster, PlotterConnectionObject) reads
+// What the plotter's acquisition (DAQManager, Raster, PlotterConnectionObject) reads
 // of the measurement configuration besides: the application's access to it (its acquisition and the platforms there), a
 // raster that groups other rasters, and the hardware downsampling of a raster (the platform sends every n-th sample).
 namespace torneTec.Common.MeasurementConfiguration

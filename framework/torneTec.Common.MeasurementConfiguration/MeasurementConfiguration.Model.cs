@@ -1,4 +1,4 @@
-// Added by issue 132 (175): the measurement configuration itself, which ControlDesk's start makes (StartUp.h132.cs): its
+// The measurement configuration itself, which ControlDesk's start makes (StartUp.cs): its
 // platforms, their triggered rasters with a start and a stop trigger, and the signals measured in them. Members are those the
 // plotter's acquisition, triggers and variable infos read, and those that build the configuration.
 namespace torneTec.Common.MeasurementConfiguration

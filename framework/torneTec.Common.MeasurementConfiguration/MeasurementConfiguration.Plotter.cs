@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the parts of the measurement configuration that the plotter instruments read: the platforms and
+// The parts of the measurement configuration that the plotter instruments read: the platforms and
 // the kinds of their rasters, the triggers of triggered rasters and their capture state. Members are those its callers call.
 namespace torneTec.Common.MeasurementConfiguration
 {
@@ -24,7 +24,7 @@ namespace torneTec.Common.MeasurementConfiguration
         rtEvent = EventRaster_Measurement,
         Simulied = Simulated,
 
-        // Issue 81 (021): the kind of a raster whose captures the XIL API adapter times in microseconds (its source raster);
+        // The kind of a raster whose captures the XIL API adapter times in microseconds (its source raster);
         // a kind of its own after the last value (under Mono value 6 then prints Simulated instead of Simulied; README 021).
         Source = 8,
     }
@@ -32,8 +32,8 @@ namespace torneTec.Common.MeasurementConfiguration
     /// <summary>The capture state of a triggered raster.</summary>
     public enum CaptureState
     {
-        // Issue 81 (021): a capture that is configured and not yet started is ready (idle); declared first so that ToString
-        // of 0 stays "Idle" under Mono (checked, h81c).
+        // A capture that is configured and not yet started is ready (idle); declared first so that ToString
+        // of 0 stays "Idle" under Mono (checked).
         Ready = 0,
         Idle = 0,
         Armed,
@@ -50,7 +50,7 @@ namespace torneTec.Common.MeasurementConfiguration
     public enum RasterCapabilities
     {
         None = 0,
-        /// <summary>Rasters may be added and removed beside the platform's own (issue 81, 021's XIL API adapter).</summary>
+        /// <summary>Rasters may be added and removed beside the platform's own (XIL API adapter).</summary>
         AdditionalRasters = 1,
     }
 

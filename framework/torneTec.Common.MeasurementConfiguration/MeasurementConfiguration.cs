@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the measurement configuration contracts (signals and their rasters) that the variable
+// The measurement configuration contracts (signals and their rasters) that the variable
 // access manager's accessors use. Members are those its callers call.
 namespace torneTec.Common.MeasurementConfiguration
 {

@@ -1,4 +1,4 @@
-// Added by issue 132 (175): the measurement configuration's part of ControlDesk's start: the one measurement configuration of
+// The measurement configuration's part of ControlDesk's start: the one measurement configuration of
 // the application (IMeasurementConfigurationAccess), which the plotter's acquisition finds in the process's registry and the
 // measurement triggers among the application's services.
 namespace torneTec.Common.MeasurementConfiguration
@@ -14,7 +14,7 @@ namespace torneTec.Common.MeasurementConfiguration
             {
                 var configuration = new MeasurementConfigurationService();
                 torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IMeasurementConfigurationAccess), configuration);
-                // Also the measurement configuration's test interface that the automation core's TestAPI command hands out (issue 131).
+                // Also the measurement configuration's test interface that the automation core's TestAPI command hands out.
                 torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.Test.ControlDesk.MeasurementConfiguration.IMeasurementConfigurationTestApi), configuration);
                 services.AddSingleton(configuration).AddSingleton<IMeasurementConfigurationAccess>(configuration);
             });

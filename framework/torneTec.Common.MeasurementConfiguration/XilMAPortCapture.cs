@@ -1,4 +1,4 @@
-// Issue 81 (021): what a measurement platform's capture tells its raster: the raster that masters the capture's active state,
+// What a measurement platform's capture tells its raster: the raster that masters the capture's active state,
 // and the manual start and stop a raster may ask for.
 namespace torneTec.Common.MeasurementConfiguration
 {
@@ -28,7 +28,7 @@ namespace torneTec.Common.MeasurementConfiguration
         NoInitialization = 1,
     }
 
-    // Issue 81 (021): what the MA port adapter reads of a triggered raster to configure its capture on the port; the raster
+    // What the MA port adapter reads of a triggered raster to configure its capture on the port; the raster
     // notifies the changes of its settings.
     public partial interface ITriggeredRaster : System.ComponentModel.INotifyPropertyChanged
     {
@@ -43,7 +43,7 @@ namespace torneTec.Common.MeasurementConfiguration
         bool IsDefaultRaster { get; }
     }
 
-    // Issue 81 (021): a trigger notifies the changes of its settings (the adapter reconfigures the capture on them).
+    // A trigger notifies the changes of its settings (the adapter reconfigures the capture on them).
     public partial interface ITrigger : System.ComponentModel.INotifyPropertyChanged
     {
     }
