@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016): a message that details another is nested under it before the parent is submitted.
+// A message that details another is nested under it before the parent is submitted.
 namespace torneTec.Common.MessageHandler
 {
     public partial class BaseMessage

@@ -1,4 +1,4 @@
-// Added by issue 86 (210's validator): the messages of several validation rules are nested under one parent message,
+// The messages of several validation rules are nested under one parent message,
 // which counts as an error only when it holds any.
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Added by issue 92 (interpreter 016, user functions 057): a message built from its number, severity, dialog format and parameters.
+// A message built from its number, severity, dialog format and parameters.
 namespace torneTec.Common.MessageHandler
 {
     public partial class BaseMessage

@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): a plain message that carries the text it is given, and the tag
+// A plain message that carries the text it is given, and the tag
 // a caller may attach to a submitted message.
 namespace torneTec.Common.MessageHandler
 {

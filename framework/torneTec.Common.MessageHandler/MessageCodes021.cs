@@ -1,4 +1,4 @@
-// Issue 81 (021): the module numbers and message codes of the XIL API (smart) experiment adapter's messages: main module
+// The module numbers and message codes of the XIL API (smart) experiment adapter's messages: main module
 // platform management (6), sub module 380, codes numbered in the order the adapter's message definitions (MsgeDef.cs) list them.
 namespace torneTec.Common.MessageHandler
 {

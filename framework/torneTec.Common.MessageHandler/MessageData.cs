@@ -1,4 +1,4 @@
-// Added (issue 81, 095's message classes): the message level and the MessageData attribute that names a message's
+// Added (message classes): the message level and the MessageData attribute that names a message's
 // text in a resource class, and the message built from that attribute.
 using System;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Added by issue 100 (246): the dialog a message is shown in, as a MessageWrapper.DialogAdjuster adjusts it.
+// The dialog a message is shown in, as a MessageWrapper.DialogAdjuster adjusts it.
 using System.Collections.Generic;
 
 namespace torneTec.Common.MessageHandler

@@ -30,7 +30,7 @@ namespace torneTec.Common.MessageHandler
             return new MessageHandler(mainModuleNumber, subModuleNumber, moduleName);
         }
 
-        /// <summary>Module numbers given unsigned (issue 45, the ControlDesk variable access manager).</summary>
+        /// <summary>Module numbers given unsigned (the ControlDesk variable access manager).</summary>
         public static IMessageHandler CreateMessageHandler(uint mainModuleNumber, uint subModuleNumber, string moduleName)
         {
             return CreateMessageHandler((int)mainModuleNumber, (int)subModuleNumber, moduleName);

@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort FiuErrorModule): the advanced message handler of a product: numbered messages with
+// The advanced message handler of a product: numbered messages with
 // parameters, their text from the message files of the resource paths, and the product's log file.
 using System;
 using System.Collections.Generic;
@@ -14,10 +14,10 @@ namespace torneTec.Common.MessageHandler
         Synchronous,
         Asynchronous,
 
-        // Named by the XIL Testbench Server (issue 52): message texts made when the message is submitted.
+        // Named by the XIL Testbench Server: message texts made when the message is submitted.
         Dynamic,
 
-        // Named by the SignalConverter (009, issue 98): message texts in English.
+        // Named by the SignalConverter (009): message texts in English.
         English,
     }
 
@@ -29,13 +29,13 @@ namespace torneTec.Common.MessageHandler
         // Added for the ECU port (207): only the message text, without module numbers or codes.
         MessageOnly,
 
-        // Named by the XIL Testbench Server (issue 52): nothing is displayed, the messages go to the log file only.
+        // Named by the XIL Testbench Server: nothing is displayed, the messages go to the log file only.
         DoNotDisplay = Dmlogfileonly,
 
-        // Named by ModelDesk's project manager proxy (issue 34, 146): messages for a window are written to standard error.
+        // Named by ModelDesk's project manager proxy: messages for a window are written to standard error.
         dmOnStderr = MessageOnly + 1,
 
-        // Named by the SignalConverter (009, issue 98): a console program, which prints the texts it gets back itself.
+        // Named by the SignalConverter (009): a console program, which prints the texts it gets back itself.
         Console,
     }
 
@@ -90,7 +90,7 @@ namespace torneTec.Common.MessageHandler
 
         void WriteProductLogTerminator(string productDescription);
 
-        /// <summary>A fact of the product (installation, version, user) written with the next log header (issue 52).</summary>
+        /// <summary>A fact of the product (installation, version, user) written with the next log header.</summary>
         void SetMetadata(string key, string value);
         int MaximalNumberOfLogSessionsKept { get; set; }
     }
@@ -105,7 +105,7 @@ namespace torneTec.Common.MessageHandler
 
         void DestroyMessageHandler();
 
-        /// <summary>Raised with each message submitted through this handler (issue 52).</summary>
+        /// <summary>Raised with each message submitted through this handler.</summary>
         event Action<IReadOnlyList<IMessage>> MessagesSubmitted;
     }
 
@@ -135,7 +135,7 @@ namespace torneTec.Common.MessageHandler
             this.mainModuleId = mainModuleId;
             this.subModuleId = subModuleId;
             this.moduleName = moduleName;
-            this.resourcePaths.Add(AppDomain.CurrentDomain.BaseDirectory); // the message files shipped beside the application (issue 92)
+            this.resourcePaths.Add(AppDomain.CurrentDomain.BaseDirectory); // the message files shipped beside the application
         }
 
         public ISetProductInformation ProductInfo => this.destroyed ? null : this.productInfo;

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): showing a submitted message as a dialog and giving the user's answer.
+// Showing a submitted message as a dialog and giving the user's answer.
 namespace torneTec.Common.MessageHandler
 {
     public static class MessageHandlerDialogs

@@ -1,4 +1,4 @@
-// Added by issue 46 (HTML viewer 117): the short forms of submitting a message and the explicit display of submitted ones.
+// The short forms of submitting a message and the explicit display of submitted ones.
 using System;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-// Added by issue 90 (249's CompositionRoot): a message handler created for a facility (the product module whose messages it
+// A message handler created for a facility (the product module whose messages it
 // submits) and a sub-module level, the numbers its messages carry: the variables management's messages are module 40/1.
 namespace torneTec.Common.MessageHandler
 {

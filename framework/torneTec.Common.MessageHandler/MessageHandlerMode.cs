@@ -1,4 +1,4 @@
-// Added by issue 78 (259): the Python script management creates its handler with MessageHandlerMode values where the other
+// The Python script management creates its handler with MessageHandlerMode values where the other
 // components pass their module numbers; its messages carry module 65/16, which are Gui | ExportImage (65) and MemoryDump (16).
 namespace torneTec.Common.MessageHandler
 {

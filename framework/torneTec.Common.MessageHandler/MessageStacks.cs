@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace torneTec.Common.MessageHandler
 {
     /// <summary>
-    /// Numbered message stacks (added by issue 53): a handle names the messages collected for one call, as ControlDesk
+    /// Numbered message stacks: a handle names the messages collected for one call, as ControlDesk
     /// hands them back to its caller; 0 is the global stack, each Create makes a new one.
     /// </summary>
     public static class MessageStacks

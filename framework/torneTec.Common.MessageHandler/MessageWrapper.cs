@@ -1,4 +1,4 @@
-// Added by issue 51 (platform management 196): message contexts, under which the messages of one operation nest.
+// Message contexts, under which the messages of one operation nest.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,15 +10,15 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
     {
         IMessage ContextMessage { get; }
 
-        /// <summary>Issue 81 (095): shows the context's message as a dialog; the answer (a DialogResultCode as a number).</summary>
+        /// <summary>Shows the context's message as a dialog; the answer (a DialogResultCode as a number).</summary>
         int Show();
 
-        /// <summary>Issue 81 (095): the worst severity of the messages submitted under the context (see IContextState).</summary>
+        /// <summary>The worst severity of the messages submitted under the context (see IContextState).</summary>
         Severity WorstUnreportedSeverity { get; }
     }
 
     /// <summary>
-    /// Issue 81 (095): what a context knows of the messages submitted under it while it was open: whether any were, and
+    /// What a context knows of the messages submitted under it while it was open: whether any were, and
     /// the worst severity among them (CRITICAL, then Error, then Warning, then the rest; Information when none).
     /// </summary>
     public interface IContextState : IContext
@@ -42,18 +42,18 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         void SubmitAndForget(IMessage message);
 
         /// <summary>
-        /// Submits the message under the innermost open context of this thread (issue 81: 095 submits through the
+        /// Submits the message under the innermost open context of this thread: 095 submits through the
         /// interface); a question (a dialog with buttons) is asked: the answer, a DialogResultCode as a number.
         /// </summary>
         int Submit(IMessage message);
 
         /// <summary>
-        /// Issue 81 (095): opens a context (lazy: its message is submitted only when the first message nests under it);
+        /// Opens a context (lazy: its message is submitted only when the first message nests under it);
         /// when it closes, closing is asked with (messages were submitted under it, its state) whether they are to be shown.
         /// </summary>
         IContext CreateContext(IMessage message, bool lazy, Func<bool, IContextState, bool> closing);
 
-        /// <summary>Issue 81 (095): submits a numbered message (BaseMessage.CreateNumbered) under the open context.</summary>
+        /// <summary>Submits a numbered message (BaseMessage.CreateNumbered) under the open context.</summary>
         void SubmitAndForget(int messageCode, int severity, int dialogFormat, ComAdapter.IComParameterList parameters, int mainModuleNumber, int subModuleNumber, string moduleName);
     }
 
@@ -62,7 +62,7 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
     /// per thread.
     /// </summary>
     /// <summary>
-    /// Issue 81 (095): the base of the message wrappers as the COM platforms name it: submit a message (forget: without
+    /// The base of the message wrappers as the COM platforms name it: submit a message (forget: without
     /// asking its question) and submit and forget.
     /// </summary>
     public abstract class MessageWrapperBase
@@ -75,7 +75,7 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
 
     public class MessageWrapper : MessageWrapperBase, IMessageWrapper, IDisposable
     {
-        /// <summary>Adjusts the dialog of a message before it is shown (issue 100: 246 relabels its buttons).</summary>
+        /// <summary>Adjusts the dialog of a message before it is shown (246 relabels its buttons).</summary>
         public delegate void DialogAdjuster(IMessageDialog dialog);
 
         [ThreadStatic]
@@ -89,7 +89,7 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         {
         }
 
-        /// <summary>A message wrapper of the module (issue 81: 095 creates its wrappers so), initialized at once.</summary>
+        /// <summary>A message wrapper of the module (095 creates its wrappers so), initialized at once.</summary>
         public MessageWrapper(int mainModuleNumber, int subModuleNumber, string moduleName)
         {
             Initialize(mainModuleNumber, subModuleNumber, moduleName);
@@ -102,12 +102,12 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         }
 
         /// <summary>
-        /// Issue 81 (095): while true, questions are not asked: Submit gives their default answer (a property setter
+        /// While true, questions are not asked: Submit gives their default answer (a property setter
         /// suppresses the dialogs of the checks it runs).
         /// </summary>
         public static bool SuppressDialogs { get; set; }
 
-        /// <summary>The window that owns the dialogs of this wrapper (issue 81: 095's platforms set it).</summary>
+        /// <summary>The window that owns the dialogs of this wrapper (095's platforms set it).</summary>
         public IntPtr ParentWindowHandle { get; private set; }
 
         public void SetParentWindowHandle1(IntPtr parentWindowHandle)
@@ -293,5 +293,5 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         }
     }
 
-    // TLSMessageWrapper (reading the errors under a context message): one place, torneTec.PlatformManagement.Foundation.Utils (issue 81).
+    // TLSMessageWrapper (reading the errors under a context message): one place, torneTec.PlatformManagement.Foundation.Utils.
 }

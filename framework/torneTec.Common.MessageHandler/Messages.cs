@@ -19,43 +19,43 @@ namespace torneTec.Common.MessageHandler
         INFORMATION = Information,
         INF = Information,
 
-        // Added by issue 54 (EESPort FiuErrorModule): trace lines of the advanced message handler.
+        // Trace lines of the advanced message handler.
         Trace = Verbose + 1,
         Siinfo = Information,
         SierrorNorecovery = Error,
         SiwarningRecoveredbyignore = Warning,
 
-        // Named by the GNSS messages (issue 53).
+        // Named by the GNSS messages.
         SEVERITY_INFORMATION = Information,
         SEVERITY_WARNING = Warning,
 
-        // Failing results of the variable-description converters (issues 42, 118): a user or development error is an
+        // Failing results of the variable-description converters: a user or development error is an
         // Error, a fatal one CRITICAL.
         UserError = Error,
         DevelopmentError = Error,
         Fatal = CRITICAL,
 
-        // Named by the XIL Testbench Server (issue 52): a plain message, a severity not known, and a critical one that
+        // Named by the XIL Testbench Server: a plain message, a severity not known, and a critical one that
         // the server tells apart from a fatal one (Fatal above is CRITICAL).
         Message = Information,
         Unknown = Trace + 1,
         Critical = Trace + 2,
 
-        // Named by the ModelDesk backstage start page (issue 34): a warning about a fault the component keeps running with.
+        // Named by the ModelDesk backstage start page: a warning about a fault the component keeps running with.
         SevereWarning = Warning,
 
-        // Named by the ControlDesk variable access manager (issue 45): a development error, as DevelopmentError.
+        // Named by the ControlDesk variable access manager: a development error, as DevelopmentError.
         DevError = DevelopmentError,
 
-        // Named by the GNSS device core (issue 93) beside Error and Fatal.
+        // Named by the GNSS device core beside Error and Fatal.
         CriticalError = CRITICAL,
 
-        // Named by the AutomationDesk user interface (153, issue 105): a message's starting severity and a note logged when
+        // Named by the AutomationDesk user interface (153): a message's starting severity and a note logged when
         // the main window is brought to the front, each an information.
         SUCCESS = Information,
         Focus = Information,
 
-        // Named by the XIL API EESPort component (253, issue 92); its StringMessage tells all of these apart in one switch,
+        // Named by the XIL API EESPort component (253); its StringMessage tells all of these apart in one switch,
         // so an internal error and a cancel get their own values.
         INFO = Information,
         WARNING = Warning,
@@ -67,17 +67,17 @@ namespace torneTec.Common.MessageHandler
         TASK_SEVERITY = Information,
         cscError = Error,
         cscWarning = Warning,
-        // Named by the ControlDesk automation core (087, issue 92).
+        // Named by the ControlDesk automation core (087).
         SV_ERROR = Error,
         SV_MESSAGE = Information,
-        // Named by the ControlDesk bus converter (210, issue 86): a failed import is an Error, a FatalError or an InternalError.
+        // Named by the ControlDesk bus converter (210): a failed import is an Error, a FatalError or an InternalError.
         FatalError = CRITICAL,
         InternalError = INTERNAL_ERROR,
         // ... and the importer's information messages are debug output (a verbose message).
         Debug = Verbose,
-        // Named by the platform management messages (095, issue 81): a download's information messages.
+        // Named by the platform management messages (095): a download's information messages.
         Informational = Information,
-        // Named by the ControlDesk variables management's sequence runner (249, issue 90) beside Error and FatalError: a
+        // Named by the ControlDesk variables management's sequence runner (249) beside Error and FatalError: a
         // message that reports a caught exception, an internal error.
         Exception = InternalError,
     }
@@ -93,14 +93,14 @@ namespace torneTec.Common.MessageHandler
         LogFile = 2,
         LogBook = 4,
         Both = Window | LogFile,
-        LogOnly = LogFile, // added by issue 105 (025): a message that goes to the log only
-        NotifyUser = Window | LogFile, MburrR = Window | LogFile, // added by issue 98 (008): the formats of the MF4 file type's messages
-        // Added by issue 105 (263): the message text is the first parameter (STRING), the text of a message number (TEXT), an internal error's number and text (TEXT_INTERNAL).
+        LogOnly = LogFile, // a message that goes to the log only
+        NotifyUser = Window | LogFile, MburrR = Window | LogFile, // the formats of the MF4 file type's messages
+        // The message text is the first parameter (STRING), the text of a message number (TEXT), an internal error's number and text (TEXT_INTERNAL).
         STRING = Window | LogFile,
         TEXT = Window | LogFile,
         TEXT_INTERNAL = Window | LogFile,
 
-        // Added by issue 32 (ModelDesk messages): the window/log channels each format uses, plus its look.
+        // The window/log channels each format uses, plus its look.
         Dialog = Window | LogFile,
         Information = Window | LogFile,
         NoDialogCorrespondingMessageBoxTextHasToBeWritten = LogFile,
@@ -110,26 +110,26 @@ namespace torneTec.Common.MessageHandler
         OK = 64 | Window | LogFile,
         ModalOK = OK,
         ModalCancel = 128 | Window | LogFile,
-        Cancel = ModalCancel, // added by issue 98 (009): OK | Cancel
-        Silent = LogFile, // added by issue 98 (048): logged, no dialog
+        Cancel = ModalCancel, // OK | Cancel
+        Silent = LogFile, // logged, no dialog
         ModalOKCancel = OK | ModalCancel,
         YesNo = 256 | Window | LogFile,
         ModalYesNo = YesNo,
         MessageBoxYesNo = YesNo,
         ModalYesNoCancel = YesNo | ModalCancel,
         MessageBoxYesNoCancel = ModalYesNoCancel,
-        Custom3 = YesNo, // added by issue 100 (140): a save question without Cancel
+        Custom3 = YesNo, // a save question without Cancel
 
-        // Added by issue 54 (EESPort FiuErrorModule): every channel.
+        // Every channel.
         Full = Window | LogFile | LogBook,
         Dfokonly = Dialog,
 
-        // Named by the GNSS messages (issue 53): parameters inserted by name, and dialogs closed by OK or their close button.
+        // Named by the GNSS messages: parameters inserted by name, and dialogs closed by OK or their close button.
         NamedParameters = Both,
         DIALOG_OK = OK,
         DIALOG_CLOSE = Dialog,
 
-        // Text formats set by the ModelDesk plug-in host (issue 31): Html and SimpleText marked by a bit of their own.
+        // Text formats set by the ModelDesk plug-in host: Html and SimpleText marked by a bit of their own.
         Text = Both,
         Html = 1024 | Both,
         SimpleText = 2048 | Both,
@@ -142,26 +142,26 @@ namespace torneTec.Common.MessageHandler
         Outputbox = 8192 | LogFile,
         Console = 16384 | LogFile,
 
-        // Named by the XIL Testbench Server (issue 52): no dialog can be shown, so the message goes to the log file.
+        // Named by the XIL Testbench Server: no dialog can be shown, so the message goes to the log file.
         DialogNotPossible = LogFile,
 
-        // Named by the ModelDesk backstage start page (issue 34): logged only, and a dialog with a link to the help (its own bit).
+        // Named by the ModelDesk backstage start page: logged only, and a dialog with a link to the help (its own bit).
         Log = LogFile,
         Shortcut = 32768 | Window | LogFile,
 
-        // Named by the ControlDesk variable access manager (issue 45): the client's text, in the window and the log file.
+        // Named by the ControlDesk variable access manager: the client's text, in the window and the log file.
         FormatClientText = Both,
 
-        // Named by the interpreter (016) and the user functions (057), issue 92: an OK box, OK/Cancel/Yes/No, and logged only.
+        // Named by the interpreter (016) and the user functions (057): an OK box, OK/Cancel/Yes/No, and logged only.
         Ok = OK,
         OkOnly = OK,
         AllButtons = ModalYesNoCancel,
         NoDialog = LogFile,
 
-        // Named by the AutomationDesk user interface (153, issue 105): an OK box with a link to the help.
+        // Named by the AutomationDesk user interface (153): an OK box with a link to the help.
         OK_help = OK | Shortcut,
 
-        // Named by the XIL API EESPort component (253, issue 92): a message kept for the message list without a dialog
+        // Named by the XIL API EESPort component (253): a message kept for the message list without a dialog
         // (ShowNextMessage) and one shown only in a parent's details (OnlyShowInDetails) are logged only.
         BOTH_FORMAT = Both,
         Terse = Both,
@@ -171,7 +171,7 @@ namespace torneTec.Common.MessageHandler
         OKCancel = ModalOKCancel,
         YesNoCancel = ModalYesNoCancel,
 
-        // Named by the ControlDesk variables management messages (249, issue 90): a dialog shown every time (Always) or with a
+        // Named by the ControlDesk variables management messages (249): a dialog shown every time (Always) or with a
         // Yes/OK button (Yes), an OK/Cancel question, the message's plain text (TextPlain, PlainText), and an information box; each also logged.
         Always = Dialog,
         Yes = Dialog,
@@ -186,18 +186,18 @@ namespace torneTec.Common.MessageHandler
         ShowNextMessage = LogFile,
         OnlyShowInDetails = LogFile,
 
-        // Named by the ControlDesk automation core (087, issue 92): the message's parameter is a name or a file name.
+        // Named by the ControlDesk automation core (087): the message's parameter is a name or a file name.
         F_NAME = Both,
         F_FILENAME = Both,
 
-        // The Signal Editor's ControlDesk adapter (issue 94): a task dialog, a dialog that does not block, the message viewer, a message box, a system-modal box.
+        // The Signal Editor's ControlDesk adapter: a task dialog, a dialog that does not block, the message viewer, a message box, a system-modal box.
         TaskDialog = Dialog,
         ModalNonBlocking = Dialog,
         MessageViewer = Both,
         MessageBox = OK,
         SystemModal = OK,
 
-        // Named by the platform management messages (095, issue 81): the standard window/log message, the application log,
+        // Named by the platform management messages (095): the standard window/log message, the application log,
         // a message box with its buttons, modal dialogs, the XML text form (its own bit), a dialog that asks for all
         // following questions (its own bit) and a message shown later (its own bit); each also logged.
         Standard = Both,
@@ -224,12 +224,12 @@ namespace torneTec.Common.MessageHandler
         YesNoAll = 131072 | YesNo,
         IgnoreAll = 131072 | ModalOKCancel,
         Deferred = 262144 | Both,
-        // Named by the ControlDesk bus converter (210, issue 86): its messages are plain one-line text or HTML text.
+        // Named by the ControlDesk bus converter (210): its messages are plain one-line text or HTML text.
         SingleLine = SimpleText,
         HTML = Html,
         // ... and the importer's messages it passes on keep the standard format (window and log file).
         Default = Both,
-        // Named by the platform management core (196, issue 81): message boxes with an OK button (the Windows MB_OK in its
+        // Named by the platform management core (196): message boxes with an OK button (the Windows MB_OK in its
         // spellings, one shown every time); a box with the buttons of a save error (its own bit) and a dialog of the
         // message's own id (its own bit), each also logged.
         MBBTN_OK = OK,
@@ -263,7 +263,7 @@ namespace torneTec.Common.MessageHandler
 
         IReadOnlyList<IMessage> ChildMessages { get; }
 
-        /// <summary>The process that submitted the message (issue 52).</summary>
+        /// <summary>The process that submitted the message.</summary>
         int ProcessId { get; }
     }
 

@@ -1,4 +1,4 @@
-// Added (issue 81, 095's CLib message handling): messages submitted in their numbered form (message number, severity and
+// Added (CLib message handling): messages submitted in their numbered form (message number, severity and
 // dialog format as numbers, a COM parameter list, the module), and the tag a message carries (the check-error messages
 // of a platform are tagged so that they can be told apart).
 using System;
@@ -43,7 +43,7 @@ namespace torneTec.Common.MessageHandler
 
     public partial class BaseMessage
     {
-        /// <summary>The tags the message carries (issue 81).</summary>
+        /// <summary>The tags the message carries.</summary>
         public IList<IMessageDataTag> Tags { get; } = new List<IMessageDataTag>();
 
         /// <summary>A numbered message of a module: number, severity and dialog format as numbers, the parameters given.</summary>

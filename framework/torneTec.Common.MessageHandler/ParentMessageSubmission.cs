@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): numbered and built messages submitted under a parent IMessage.
+// Numbered and built messages submitted under a parent IMessage.
 using System.Collections.Generic;
 
 namespace torneTec.Common.MessageHandler

@@ -1,4 +1,4 @@
-// Added by issue 92 (user functions 057): a child message submitted with the window it belongs to (none: null).
+// A child message submitted with the window it belongs to (none: null).
 using System.Collections.Generic;
 
 namespace torneTec.Common.MessageHandler
