@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the characters Windows file systems refuse in paths and file names, the same on every platform
+// The characters Windows file systems refuse in paths and file names, the same on every platform
 // the product's files are exchanged on (unlike System.IO.Path, whose sets follow the running platform).
 using System.Linq;
 
