@@ -1,4 +1,4 @@
-// Added (issue 88, 180's bus manager wrapper): the steps of a running performance session ("BusNavigator", "CreateBaseConfiguration", "Begin").
+// Added (bus manager wrapper): the steps of a running performance session ("BusNavigator", "CreateBaseConfiguration", "Begin").
 using System;
 using System.Globalization;
 using System.IO;

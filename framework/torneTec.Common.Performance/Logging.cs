@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): the performance log, started and stopped by automation commands.
+// The performance log, started and stopped by automation commands.
 using System;
 using System.Diagnostics;
 using System.Globalization;
