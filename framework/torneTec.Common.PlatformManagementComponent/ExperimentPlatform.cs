@@ -1,4 +1,4 @@
-// Issue 131 (item 5): the experiment's platform of a type the product configures for it (creation info "Platform" of
+// The experiment's platform of a type the product configures for it (creation info "Platform" of
 // PlatformManagement.Global.xml): made by 196's platform object manager when a platform is added to the experiment.
 using System;
 using System.Collections.Generic;
@@ -118,7 +118,7 @@ namespace torneTec.Common.PlatformManagementComponent
             && (this.platformType == PlatformType.GenericPlatform || string.Equals(sdfPlatformType, this.platformType.ToString(), StringComparison.OrdinalIgnoreCase));
 
         // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
-        // experiment's root (issue 132).
+        // experiment's root.
         public torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7 GetParentNavigatorItemForVariableDescription(IVariableDescriptionContainer variableDescription) => null;
 
         public void Dispose()

@@ -1,4 +1,4 @@
-// Issue 131 (item 5): the platforms of the active project and experiment, as platform management hands them to the product
+// The platforms of the active project and experiment, as platform management hands them to the product
 // (feature "AddPlatform", read by 196's platform collections) and the product's parts read them (249, 171, 180, 253).
 using System;
 using System.Collections.Generic;

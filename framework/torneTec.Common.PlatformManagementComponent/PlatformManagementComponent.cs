@@ -1,4 +1,4 @@
-// Added by issue 92: the platform management component as the automation core (087, FacadeFactory) reads it.
+// The platform management component as the automation core (087, FacadeFactory) reads it.
 using torneTec.PlatformManagement.Automation;
 using torneTec.ToolAutomation.ControlDeskNG;
 

@@ -1,4 +1,4 @@
-// Issue 131 (item 5): platform management as a frame component of ControlDesk (015's FrameComponents.txt): it makes 196's
+// Platform management as a frame component of ControlDesk (015's FrameComponents.txt): it makes 196's
 // platform object manager on the product's configuration and the experiment's platforms, and offers them.
 using System;
 using torneTec.Common.Configuration;

@@ -1,4 +1,4 @@
-// Issue 131 (item 5): the product's side of platform management, which 196's platform object manager and its collections are
+// The product's side of platform management, which 196's platform object manager and its collections are
 // given: the feature manager, coordinator, object factory, transaction state, product settings and product configuration.
 using System;
 using System.Collections.Generic;
