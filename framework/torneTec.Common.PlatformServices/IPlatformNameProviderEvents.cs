@@ -1,4 +1,4 @@
-// Added by issue 89: the rename notice of the platform names, which the variable access manager (216) and the variables
+// The rename notice of the platform names, which the variable access manager (216) and the variables
 // management (249) subscribe to.
 namespace torneTec.Common.PlatformServices
 {
