@@ -7,7 +7,7 @@ namespace torneTec.Common.ProductInformation
 
         int Minor { get; }
 
-        /// <summary>The third part of the version (issue 98: 008 writes Major.Minor.Maintenance into MF4 files).</summary>
+        /// <summary>The third part of the version (008 writes Major.Minor.Maintenance into MF4 files).</summary>
         int Maintenance { get; }
     }
 }
