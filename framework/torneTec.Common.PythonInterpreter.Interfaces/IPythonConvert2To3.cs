@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the Python 2 to 3 migration of script files.
+// The Python 2 to 3 migration of script files.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>Receives the texts of a 2-to-3 conversion.</summary>

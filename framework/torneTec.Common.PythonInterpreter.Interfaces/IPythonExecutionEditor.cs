@@ -1,4 +1,4 @@
-// Added by issue 14 (visualization script context): the editor contract that IScriptContext hands out.
+// The editor contract that IScriptContext hands out.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>The Python editor in which an instrument's method scripts are edited.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management, 016 interpreter): the service the interpreter component exports to the frame.
+// The service the interpreter component exports to the frame.
 using System.Collections.Generic;
 
 namespace torneTec.Common.PythonInterpreter

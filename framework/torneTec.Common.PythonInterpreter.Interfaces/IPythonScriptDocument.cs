@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management, 016 interpreter): the open editor document of a Python script.
+// The open editor document of a Python script.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>A Python script open in the interpreter's editor.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management, 016 interpreter): a script of the project as the editor sees it.
+// A script of the project as the editor sees it.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>A Python script that belongs to the project or experiment; its document reports to it.</summary>

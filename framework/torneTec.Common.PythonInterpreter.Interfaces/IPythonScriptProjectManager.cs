@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management, 016 interpreter): the project side that the editor asks about a script.
+// The project side that the editor asks about a script.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>Tells the interpreter which opened scripts belong to the project.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the 2-to-3 migration, done by Python's own lib2to3 tool
+// The 2-to-3 migration, done by Python's own lib2to3 tool
 // ("python3 -m lib2to3 -w -n FILE"): a file it cannot convert is reported as an error, one it converted with "###" notes
 // (parts to check by hand) as a warning, each naming the script file.
 using System.Diagnostics;

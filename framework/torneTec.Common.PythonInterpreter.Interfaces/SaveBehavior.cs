@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management, 016 interpreter): how a Python script document saves its changes.
+// How a Python script document saves its changes.
 namespace torneTec.Common.PythonInterpreter
 {
     /// <summary>How a script document's changes are saved.</summary>
@@ -11,7 +11,7 @@ namespace torneTec.Common.PythonInterpreter
         Force,
         Discard,
 
-        // Saves the file and leaves the document modified (issue 92: the interpreter saves the script it is asked to run).
+        // Saves the file and leaves the document modified (the interpreter saves the script it is asked to run).
         PreserveModifiedState,
     }
 }
