@@ -1,4 +1,4 @@
-// (h84) Data types, base types, data elements, constants, scalings and units of the RTE view model (see RteViewModel.h84.cs).
+// Data types, base types, data elements, constants, scalings and units of the RTE view model (see RteViewModel.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -111,7 +111,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         /// <summary>The port the element belongs to (set when the element is given to a port).</summary>
         public RtePort? Owner { get; set; }
 
-        /// <summary>The data type of the element (h84: on every port element; a data element's, a mode group's).</summary>
+        /// <summary>The data type of the element (on every port element, a data element's, a mode group's).</summary>
         public RteDataType? DataType { get; set; }
     }
 
@@ -190,13 +190,13 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         {
         }
 
-        /// <summary>(h84) The symbol of the ROM block location (an NvRAM ROM block's calibration parameter).</summary>
+        /// <summary>The symbol of the ROM block location (an NvRAM ROM block's calibration parameter).</summary>
         public string? RomSymbol { get; set; }
 
-        /// <summary>(h84) The per-instance memory whose default values this parameter gives (an NvRAM block), or null.</summary>
+        /// <summary>The per-instance memory whose default values this parameter gives (an NvRAM block), or null.</summary>
         public RtePerInstanceMemory? PerInstanceMemory { get; set; }
 
-        /// <summary>(h84) Whether the RTE may hand out the parameter's address.</summary>
+        /// <summary>Whether the RTE may hand out the parameter's address.</summary>
         public bool EnableTakeAddress { get; set; }
     }
 
@@ -211,7 +211,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public string? TypeInCode { get; set; }
 
-        /// <summary>(h84) The symbol of the RAM block location (an NvRAM block's RAM mirror).</summary>
+        /// <summary>The symbol of the RAM block location (an NvRAM block's RAM mirror).</summary>
         public string? RamSymbol { get; set; }
     }
 
@@ -231,7 +231,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public void AddArgument(RteArgument argument) => Arguments.Add(argument);
     }
 
-    /// <summary>An argument of an operation (h84: a data element of its own, whose record/array sub-elements the builder
+    /// <summary>An argument of an operation: a data element of its own, whose record/array sub-elements the builder
     /// adds as components, as it does for data elements; its data type, limits, flat-map instance, data definition
     /// properties and address method are the data element's).</summary>
     public class RteArgument : RteDataElementBase
@@ -287,20 +287,20 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public int? OnTransitionValue { get; set; }
 
-        /// <summary>(h84) The name of the mode switch interface.</summary>
+        /// <summary>The name of the mode switch interface.</summary>
         public string? InterfaceName { get; set; }
 
-        /// <summary>(h84) The implementation type the modes are coded in.</summary>
+        /// <summary>The implementation type the modes are coded in.</summary>
         public RteDataType? Type { get; set; }
 
         public List<string> Modes { get; } = new List<string>();
 
-        /// <summary>(h84) The values of the modes of an explicitly ordered group, by mode.</summary>
+        /// <summary>The values of the modes of an explicitly ordered group, by mode.</summary>
         public Dictionary<string, uint?> ModeValues { get; } = new Dictionary<string, uint?>();
 
         public void AddMode(string mode) => Modes.Add(mode);
 
-        /// <summary>(h84) Adds a mode with its value (explicit order; null: none given).</summary>
+        /// <summary>Adds a mode with its value (explicit order; null: none given).</summary>
         public void AddMode(string mode, uint? value)
         {
             Modes.Add(mode);
@@ -351,12 +351,12 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             Values.Add(value);
         }
 
-        /// <summary>(h84) A value at a one-dimensional index (e.g. the n-th byte of a record's bitfield of optional elements).</summary>
+        /// <summary>A value at a one-dimensional index (e.g. the n-th byte of a record's bitfield of optional elements).</summary>
         public void AddConstantValue(int index, double value) => AddConstantValue(new[] { index }, value);
 
         public void AddComponent(RteConstant component) => Components.Add(component);
 
-        /// <summary>(h84) The index tuple of the <paramref name="flatIndex"/>-th scalar of the constant in row-major order of its
+        /// <summary>The index tuple of the <paramref name="flatIndex"/>-th scalar of the constant in row-major order of its
         /// dimensions (a constant without dimensions: the flat index itself). The values given are those already added.</summary>
         public int[] GetNdimIndex(List<double> values, int flatIndex)
         {

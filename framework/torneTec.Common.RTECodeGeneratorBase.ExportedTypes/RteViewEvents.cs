@@ -1,4 +1,4 @@
-// (h84) Events, tasks, init batches, exclusive areas and OS resources of the RTE view model (see RteViewModel.h84.cs).
+// Events, tasks, init batches, exclusive areas and OS resources of the RTE view model (see RteViewModel.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -155,10 +155,10 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public RteModeSwitchEventType EventType { get; }
 
-        /// <summary>(h84) The mode entered (on entry, on transition), or empty.</summary>
+        /// <summary>The mode entered (on entry, on transition), or empty.</summary>
         public string EntryModeName { get; set; } = string.Empty;
 
-        /// <summary>(h84) The mode left (on exit, on transition), or empty.</summary>
+        /// <summary>The mode left (on exit, on transition), or empty.</summary>
         public string ExitModeName { get; set; } = string.Empty;
     }
 
@@ -228,7 +228,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public bool IsPreemptive { get; set; }
 
-        /// <summary>(h84) The OS task priority (OsTaskPriority).</summary>
+        /// <summary>The OS task priority (OsTaskPriority).</summary>
         public int Priority { get; set; }
 
         public RteTaskType TaskType { get; set; }

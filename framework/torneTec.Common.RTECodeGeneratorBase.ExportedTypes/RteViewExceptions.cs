@@ -1,4 +1,4 @@
-// (h84) The exported types of the RTE code generator base that 260 (SystemDesk RTE view) uses: the errors of building an RTE
+// The exported types of the RTE code generator base that 260 (SystemDesk RTE view) uses: the errors of building an RTE
 // view. Written from 260's calls (the RTE view model itself is not written yet: see the README section of 260).
 using System;
 
@@ -81,7 +81,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictio
 
 namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
 {
-    /// <summary>(h84) The validation the RTE view runs before it is built found errors: the messages were submitted to the user
+    /// <summary>The validation the RTE view runs before it is built found errors: the messages were submitted to the user
     /// (under the summary "validation failed"), the exception only stops the generation.</summary>
     public class RteViewValidationFailedException : RteViewException
     {

@@ -1,4 +1,4 @@
-// (h84) The RTE view model of the RTE code generator base: the in-memory input of RTE code generation (ECU, software
+// The RTE view model of the RTE code generator base: the in-memory input of RTE code generation (ECU, software
 // components, runnables, ports and port elements, events, tasks, data types, scalings, units, constants, connectors),
 // written once from the calls of 260 (SystemDesk RTE view, which builds it) and 190 (TLView, which reads it).
 using System;
@@ -242,10 +242,10 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public List<RteInitBatch> InitBatches { get; } = new List<RteInitBatch>();
 
-        /// <summary>(h84) The root composition of the ECU's system.</summary>
+        /// <summary>The root composition of the ECU's system.</summary>
         public RteRootComposition? RootComposition { get; set; }
 
-        /// <summary>(h84) The ports to the outside of the ECU (delegation ports) and the Com signal ports.</summary>
+        /// <summary>The ports to the outside of the ECU (delegation ports) and the Com signal ports.</summary>
         public List<RteExternalPort> ExternalPorts { get; } = new List<RteExternalPort>();
 
         public List<RteComPort> ComPorts { get; } = new List<RteComPort>();
@@ -311,7 +311,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public List<RteRunnable> Runnables { get; } = new List<RteRunnable>();
 
-        /// <summary>(h84) Drops a runnable from the component.</summary>
+        /// <summary>Drops a runnable from the component.</summary>
         public void RemoveRunnable(RteRunnable runnable) => Runnables.Remove(runnable);
 
         public List<RteExclusiveArea> ExclusiveAreas { get; } = new List<RteExclusiveArea>();
@@ -392,7 +392,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public long? BswInstanceId { get; set; }
 
-        /// <summary>(h84) The BSW implementation the component stands for (the SystemDesk entity).</summary>
+        /// <summary>The BSW implementation the component stands for (the SystemDesk entity).</summary>
         public object? BswImplementationEntity { get; set; }
 
         public string? BswInstanceLiteral { get; set; }
@@ -507,10 +507,10 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public List<RteClientServerPort> RequireClientServerPorts { get; } = new List<RteClientServerPort>();
 
-        /// <summary>(h84) The runnable's provided mode ports (260 reads them as provide mode ports).</summary>
+        /// <summary>The runnable's provided mode ports (260 reads them as provide mode ports).</summary>
         public List<RteProvideModePort> ProvideModePorts { get; } = new List<RteProvideModePort>();
 
-        /// <summary>(h84) The runnable's required mode ports (260 reads them as require mode ports).</summary>
+        /// <summary>The runnable's required mode ports (260 reads them as require mode ports).</summary>
         public List<RteRequireModePort> RequireModePorts { get; } = new List<RteRequireModePort>();
 
         public List<RteTriggerPort> ProvideTriggerPorts { get; } = new List<RteTriggerPort>();

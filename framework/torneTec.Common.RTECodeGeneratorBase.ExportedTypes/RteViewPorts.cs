@@ -1,4 +1,4 @@
-// (h84) Ports, port elements and connectors of the RTE view model (see RteViewModel.h84.cs).
+// Ports, port elements and connectors of the RTE view model (see RteViewModel.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,7 +35,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             }
         }
 
-        /// <summary>(h84) Drops the connector from this port and the port from the connector.</summary>
+        /// <summary>Drops the connector from this port and the port from the connector.</summary>
         public void RemoveConnector(RteConnector connector)
         {
             Connectors.Remove(connector);
@@ -157,7 +157,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public double Timeout { get; set; }
 
-        /// <summary>(h84) Whether the client calls the operation synchronously or asynchronously.</summary>
+        /// <summary>Whether the client calls the operation synchronously or asynchronously.</summary>
         public RteOperationAccessType AccessType { get; set; }
 
         public List<RteConstant> PortDefinedArgumentValues { get; } = new List<RteConstant>();
@@ -199,7 +199,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         /// <summary>The port exists only to raise mode switch events (no mode manager access).</summary>
         public bool PortForEventOnly { get; set; }
 
-        /// <summary>(h84) The mode machine instance is a BSW module's, common to all components (any component may access it).</summary>
+        /// <summary>The mode machine instance is a BSW module's, common to all components (any component may access it).</summary>
         public bool IsCommonModeMachineInstance { get; set; }
     }
 
@@ -213,7 +213,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public bool UseEnhancedApi { get; set; }
 
-        /// <summary>(h84) The mode switch events raised through this port.</summary>
+        /// <summary>The mode switch events raised through this port.</summary>
         public List<RteViewEvent> ModeSwitchEvents { get; } = new List<RteViewEvent>();
 
         public void AddModeSwitchEvent(RteViewEvent rteEvent) => RteSwc.AddOnce(ModeSwitchEvents, rteEvent);
@@ -226,7 +226,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         {
         }
 
-        /// <summary>(h84) Who releases the trigger (a provided port's kind; User for a required port).</summary>
+        /// <summary>Who releases the trigger (a provided port's kind; User for a required port).</summary>
         public RteTriggerTypeEnum TriggerType { get; protected set; }
     }
 
@@ -381,7 +381,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public RteBaseType BaseType { get; }
 
-        /// <summary>(h84) The scalings of the signal's network representation (from the system signal's compu method).</summary>
+        /// <summary>The scalings of the signal's network representation (from the system signal's compu method).</summary>
         public List<RteScaling> ComSignalScalings { get; } = new List<RteScaling>();
 
         public void AddComSignalScaling(RteScaling scaling) => RteSwc.AddOnce(ComSignalScalings, scaling);
@@ -454,7 +454,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public bool HasSubelementMappings() => ConnectedElements.Count > 0;
 
-        /// <summary>(h84) Whether the connector connects something: it has a provided and a required port.</summary>
+        /// <summary>Whether the connector connects something: it has a provided and a required port.</summary>
         public bool IsConnected => Inputs.Count > 0 && Outputs.Count > 0;
 
         /// <summary>Takes over the sub-element mappings of another connector (when two connectors are merged).</summary>
