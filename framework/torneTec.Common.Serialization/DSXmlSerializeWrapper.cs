@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the serializer of the platform management configuration (an XML stream of nested sections).
+// The serializer of the platform management configuration (an XML stream of nested sections).
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): finding and deleting the child sections of the open section.
+// Finding and deleting the child sections of the open section.
 namespace torneTec.Common.Serialization
 {
     public partial interface IDSSerialize

@@ -5,7 +5,7 @@ namespace torneTec.Common.Serialization
     {
         DS_STREAM_READ,
         DS_STREAM_WRITE,
-        // Issue 81 (095): the names 095's configuration code uses; ReadWrite opens an existing stream to change it.
+        // The names 095's configuration code uses; ReadWrite opens an existing stream to change it.
         Read = DS_STREAM_READ,
         Write = DS_STREAM_WRITE,
         ReadWrite,

@@ -1,6 +1,6 @@
 namespace torneTec.Common.Serialization
 {
-    // Issue 81 (021): the values of the open section, as the platform adapters' settings read and write them (0: done).
+    // The values of the open section, as the platform adapters' settings read and write them (0: done).
     public partial interface IDSSerializeExt
     {
         int WriteData(string name, object value);

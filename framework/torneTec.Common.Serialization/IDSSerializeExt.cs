@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the extended section stream of the local experiment settings, whose section calls answer with
+// The extended section stream of the local experiment settings, whose section calls answer with
 // a result code (0: done).
 namespace torneTec.Common.Serialization
 {

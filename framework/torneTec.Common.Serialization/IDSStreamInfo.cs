@@ -1,4 +1,4 @@
-// Added by issue 92 (253; 171 reads it too): the version of the section a serialization stream has open.
+// The version of the section a serialization stream has open.
 namespace torneTec.Common.Serialization
 {
     public interface IDSStreamInfo
