@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the services of the host application a component asks the service provider for: its main
+// The services of the host application a component asks the service provider for: its main
 // window, which owns the dialogs the component shows.
 using System;
 using System.Runtime.InteropServices;

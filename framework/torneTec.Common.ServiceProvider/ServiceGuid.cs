@@ -1,4 +1,4 @@
-// Added by T89B (issue 89, 216): the GUID a service interface is registered under by the GUID-keyed callers.
+// Added by T89B: the GUID a service interface is registered under by the GUID-keyed callers.
 namespace torneTec.Common.ServiceProviderInterfaces
 {
     using System;

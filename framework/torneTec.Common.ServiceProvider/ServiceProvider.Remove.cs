@@ -1,4 +1,4 @@
-// Added by issue 95: a service taken back out of the registry by its interface (ServiceAccess.UnregisterService hands on to it).
+// A service taken back out of the registry by its interface (ServiceAccess.UnregisterService hands on to it).
 using System;
 
 namespace torneTec.Common.ServiceProvider

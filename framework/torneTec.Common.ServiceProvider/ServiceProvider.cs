@@ -36,7 +36,7 @@ namespace torneTec.Common.ServiceProvider
                     }
                 }
             }
-            // One registry (issue 136): a service registered under the GUID (ISpServiceProvider.RegisterService) is found too.
+            // One registry: a service registered under the GUID (ISpServiceProvider.RegisterService) is found too.
             lock (this.servicesByGuid)
             {
                 return this.servicesByGuid.TryGetValue(serviceGuid, out object service) ? service : null;

@@ -1,4 +1,4 @@
-// Added by issue 89 (216): registering a service under the GUID of its interface type, as the variable access
+// Registering a service under the GUID of its interface type, as the variable access
 // manager registers its options and address calculator.
 namespace torneTec.Common.ServiceProviderInterfaces
 {
