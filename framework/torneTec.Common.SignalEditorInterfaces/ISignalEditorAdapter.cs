@@ -1,4 +1,4 @@
-// Added by issue 105 (263 sequence builder): the Signal Editor adapter service that an application exports to its frame.
+// The Signal Editor adapter service that an application exports to its frame.
 namespace torneTec.Common.SignalEditorInterfaces
 {
     /// <summary>The application's adapter of the Signal Editor, exported as a frame service.</summary>

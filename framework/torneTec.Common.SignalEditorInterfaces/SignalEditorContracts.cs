@@ -1,4 +1,4 @@
-// Added by issue 94 (023, 171): the Signal Editor's contracts between the view library (023) and the application adapter that
+// The Signal Editor's contracts between the view library (023) and the application adapter that
 // hosts it (171 for ControlDesk), written from the adapter that implements them and the view library that calls them.
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
