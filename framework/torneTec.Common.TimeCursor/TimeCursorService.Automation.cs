@@ -1,4 +1,4 @@
-// Added by issue 131: the time cursor service of the instruments, made by the layouter's part of ControlDesk's start
+// The time cursor service of the instruments, made by the layouter's part of ControlDesk's start
 // (framework torneTec.Visualization.Layouter StartUp); the automation core (087, FacadeFactory.CreateTimeCursorManagement)
 // takes its automation object, the time cursor management, through the automation object provider that the service is.
 using torneTec.Common.Automation.Events;

@@ -1,4 +1,4 @@
-// Added by issue 92: the time cursor service; the automation core (087, FacadeFactory) takes its automation object through
+// The time cursor service; the automation core (087, FacadeFactory) takes its automation object through
 // the automation object provider that the service also is.
 namespace torneTec.Common.TimeCursor
 {
