@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): a full collection, finalizers included.
+// A full collection, finalizers included.
 namespace torneTec.Common.Types.Utilities
 {
     public class GarbageCollector

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.Common.Types.InterfaceGenerator
 {
-    // Attributes of the dispatch interface generator (added by issue 32): they tie a generated public COM interface
+    // Attributes of the dispatch interface generator: they tie a generated public COM interface
     // to the internal interface it was generated from, and name the event source interface of a controller.
 
     /// <summary>Marks an internal interface as the origin of the public COM interface with the given namespace and name.</summary>

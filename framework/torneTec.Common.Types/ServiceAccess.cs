@@ -1,4 +1,4 @@
-// Added by issue 14: the application-wide service registry that components look their services up in.
+// The application-wide service registry that components look their services up in.
 namespace torneTec.Common.Types.Utilities
 {
     using System;
@@ -8,7 +8,7 @@ namespace torneTec.Common.Types.Utilities
     /// Holds one service object per service type. The host registers its services at start-up;
     /// components get them by type (null when none is registered).
     /// The services are kept in the application's one registry, torneTec.Common.ServiceProvider's ServiceProvider
-    /// (issue 95): what the start registers here, the parts that ask ServiceProvider.Instance find there.
+    /// : what the start registers here, the parts that ask ServiceProvider.Instance find there.
     /// </summary>
     public static class ServiceAccess
     {
@@ -20,7 +20,7 @@ namespace torneTec.Common.Types.Utilities
             Services.AddService(typeof(T), service);
         }
 
-        /// <summary>Registers an object handed over untyped as the service T (added by issue 105, 153); it must be a T.</summary>
+        /// <summary>Registers an object handed over untyped as the service T; it must be a T.</summary>
         public static void RegisterService<T>(object service)
             where T : class
         {

@@ -1,4 +1,4 @@
-// Added by issue 51 (platform management 196): types the platform object manager and its automation object use.
+// Types the platform object manager and its automation object use.
 using System;
 
 namespace torneTec.Common.Types.Automation.Events

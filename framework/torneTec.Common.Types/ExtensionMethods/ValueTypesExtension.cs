@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): value types handed to COM interfaces that take an object.
+// Value types handed to COM interfaces that take an object.
 using System;
 
 namespace torneTec.Common.Types.ExtensionMethods.ValueTypesExtension

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): draws an LED (a lamp of a given colour) in the looks the instruments offer: a plain circle,
+// For 120: draws an LED (a lamp of a given colour) in the looks the instruments offer: a plain circle,
 // a chrome ring, a focusable (flat, framed) lamp, each also large, inside a gray frame, a rectangle or no frame.
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): a tree of named sections holding named values, kept in memory,
+// A tree of named sections holding named values, kept in memory,
 // written to and read from a section stream (IDSSerialize). (The serializer of settings into sections is 147's Helpers.GenericSerializer.)
 using System;
 using System.Collections.Generic;
