@@ -1,4 +1,4 @@
-// Added by issue 105 (025 ControlManager): a component's own undo history (the interpreter's) as the frame's active one.
+// A component's own undo history (the interpreter's) as the frame's active one.
 namespace torneTec.Common.UndoService
 {
     public partial interface IUndoManager
@@ -6,7 +6,7 @@ namespace torneTec.Common.UndoService
         /// <summary>Makes the component's undo history the active one: the frame's Undo and Redo go to it until a stack is activated.</summary>
         void ActivateLegacyStack(IUndoUserCommands userCommands);
 
-        /// <summary>The component's undo history stops being the active one (issue 92: the interpreter window loses the focus).</summary>
+        /// <summary>The component's undo history stops being the active one (the interpreter window loses the focus).</summary>
         void DeactivateLegacyStack(IUndoUserCommands userCommands);
     }
 

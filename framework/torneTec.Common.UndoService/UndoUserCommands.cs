@@ -1,4 +1,4 @@
-// Added by issue 66 (025 ControlManager): the undo/redo commands of the frame's toolbar as a component offers them.
+// The undo/redo commands of the frame's toolbar as a component offers them.
 using System;
 
 namespace torneTec.Common.UndoService
