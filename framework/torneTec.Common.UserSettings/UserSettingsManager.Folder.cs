@@ -1,4 +1,4 @@
-// Added by issue 131: the frame's user settings manager (IUserSettingsManager), which the ControlDesk frame offers its components
+// The frame's user settings manager (IUserSettingsManager), which the ControlDesk frame offers its components
 // (stubs/ControlDeskFrame) and the automation core (087, XaUserSettings) drives: the user's settings folder exported to and
 // imported from one file (a zip archive), reset to the defaults (emptied), and the demo projects copied into the project root.
 using System.IO;

@@ -1,4 +1,4 @@
-// Added by issue 92: the user settings manager as the automation core (087, XaUserSettings) calls it.
+// The user settings manager as the automation core (087, XaUserSettings) calls it.
 namespace torneTec.Common.UserSettings
 {
     /// <summary>The user's settings: copied demos, export to and import from a file, reset to the defaults.</summary>
