@@ -1,4 +1,4 @@
-// Added by issue 100 (246): reads a number from the text of a spreadsheet cell.
+// Reads a number from the text of a spreadsheet cell.
 using System;
 using System.Globalization;
 
