@@ -1,7 +1,7 @@
-// Added by issue 95 (sixth session): the read side of the conversion table entries. The entry contracts of
+// The read side of the conversion table entries. The entry contracts of
 // VariableAccessContracts.cs are set-only (216's entries implement them explicitly and refuse every change), while the
 // plotter (175, Signal.cs) reads each entry's input and output to label its axes: these are the same entries' values as
-// readings; 216's pairs implement both (src/Added/ConversionTablePairValues.h95c.cs), and 175 names these under the
+// readings; 216's pairs implement both (src/Added/ConversionTablePairValues.cs), and 175 names these under the
 // entry contracts' names.
 using System.Runtime.InteropServices;
 

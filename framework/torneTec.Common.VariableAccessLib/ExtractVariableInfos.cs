@@ -1,4 +1,4 @@
-// Added by issue 96 (120, the Hierarchy Array instrument): the variables of a connection assignment or of a drop that an
+// The variables of a connection assignment or of a drop that an
 // instrument takes: without variable groups (when asked) and without variables that cannot be connected.
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the conversion table of a variable's conversion (its numeric/verbal entries and texts).
+// The conversion table of a variable's conversion (its numeric/verbal entries and texts).
 namespace torneTec.Common.VariableAccessLib
 {
     using System.Runtime.InteropServices;

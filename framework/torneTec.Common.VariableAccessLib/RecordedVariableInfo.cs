@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): the measurement file a recorded variable comes from, which the plotter's raster of
+// The measurement file a recorded variable comes from, which the plotter's raster of
 // a recorded variable (RecordedRaster) names.
 namespace torneTec.Common.VariableAccessLib
 {

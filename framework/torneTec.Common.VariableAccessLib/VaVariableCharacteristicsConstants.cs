@@ -1,7 +1,7 @@
 namespace torneTec.Common.VariableAccessLib
 {
     /// <summary>
-    /// What kind of variable a variable info stands for (added by issue 45: the kinds the variable access
+    /// What kind of variable a variable info stands for: the kinds the variable access
     /// manager 216 reports for the variables of a description).
     /// </summary>
     public enum VaVariableCharacteristicsConstants
@@ -22,7 +22,7 @@ namespace torneTec.Common.VariableAccessLib
         VaVarCharString,
         vaVariableCharacteristicsConstants_Text = VaVarCharString,
 
-        // Kinds that no variable of a description reports here (added by issue 89).
+        // Kinds that no variable of a description reports here.
         VaFileArrayType,
         VaInstrumentType,
         VaParameterSetType,
@@ -35,14 +35,14 @@ namespace torneTec.Common.VariableAccessLib
         VadIsAxisLabel,
 
         // The kinds of a member of a structure, array or cluster mapping and of the whole (007's variable settings offer
-        // the bitmask for none of them, issue 89).
+        // the bitmask for none of them).
         VaScalarMemberCharacteristics,
         VaArrayMemberCharacteristics,
         VaStructureMemberCharacteristics,
         VaClusterMappingMemberCharacteristics,
         VaClusterMappingCharacteristics,
 
-        // Further kinds that 120's cells name (issue 96).
+        // Further kinds that 120's cells name.
         VaVarConst,
         state,
         vaInput,
@@ -56,7 +56,7 @@ namespace torneTec.Common.VariableAccessLib
         vvcIsOutput,
 
         // Kinds and access capabilities that the plotter instruments (175) name in their VariableCharacteristic attributes
-        // (issue 95): enumeration and bit-field scalars, and variables that can be read, read periodically, written
+        // : enumeration and bit-field scalars, and variables that can be read, read periodically, written
         // periodically.
         vaEnum,
         vaBitField,
@@ -75,7 +75,7 @@ namespace torneTec.Common.VariableAccessLib
         Parameter = vaVarIsParameter,
         VaVariableCharacteristicsConstants_IsRealTimeValid = vaVarIsRealTimeValid,
 
-        // The names the other parts of the variable access manager (216) give the kinds above (issue 89).
+        // The names the other parts of the variable access manager (216) give the kinds above.
         vaSimple = VaVarCharScalar,
         UninitializedOrError = VaVarCharUnknown,
         vavcNone = VaVarCharUnknown,
@@ -111,7 +111,7 @@ namespace torneTec.Common.VariableAccessLib
         Array8 = VaVarCharArray,
         Array16 = vaVarIsRealTimeValid + 1,
 
-        // What the Viewer3D instrument (194) accepts (issue 97): read-only, write-only and virtual variables, variable
+        // What the Viewer3D instrument (194) accepts: read-only, write-only and virtual variables, variable
         // arrays and bits, also combined (vaBit | vaReadOnly): separate bits above every kind above, so combinations stay
         // distinct.
         vaReadOnly = 1 << 16,
@@ -133,7 +133,7 @@ namespace torneTec.Common.VariableAccessLib
         VA_VM_CHARACTERISTIC_CURVE_AXIS = VaVarCharAxis,
         VA_VM_CHARACTERISTIC_MAP_AXIS = VaVarCharAxis,
         // The older kind names of the Viewer3D (194), mapped to the kinds 216 reports where 194's code means the same
-        // (issue 97). Its variable manager pushes single values for {vaVarIsStructureElement, vaVarWriteOnly,
+        // . Its variable manager pushes single values for {vaVarIsStructureElement, vaVarWriteOnly,
         // vaVarIsStructureHead} (recorded ones as their samples) and arrays for {vaVarStruct,
         // vaVarIsArrayTypeStructureElement}; its array, map and point properties accept VA_VAR_MONITORED/VISUALIZED and
         // vaVarChaData/Measurement with dimensions, and recorded VA_VAR_CONSTANT/vaVarChaEvent as sample buffers; its

@@ -24,7 +24,7 @@ namespace torneTec.Common.VariableAccessLib
         vaTextTableConversion = VaVariableConversionTypeConstantTabVerbal,
         vaBitFieldConversion = VaVariableConversionTypeConstantTab + 1,
 
-        // The names the conversion infos (216) give the rules (issue 89); a multi scaling is reported as TabIntp.
+        // The names the conversion infos (216) give the rules; a multi scaling is reported as TabIntp.
         vaVariableConversionTypeUnkown,
         invalid,
         vaVariableConversionTypeTableWithInterpolation = VaVariableConversionTypeConstantTabInterpolated,

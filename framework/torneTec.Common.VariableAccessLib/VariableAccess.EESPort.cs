@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): selecting a variable in the variable views through the variable access manager.
+// Selecting a variable in the variable views through the variable access manager.
 using System;
 
 namespace torneTec.Common.VariableAccessLib

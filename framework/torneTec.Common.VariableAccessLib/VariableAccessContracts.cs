@@ -110,7 +110,7 @@ namespace torneTec.Common.VariableAccessLib
         VaAxisKindCal,
         VaAxisKindShared,
 
-        // The names the axis infos (216) use (issue 89): a common axis is an axis object of its own (shared).
+        // The names the axis infos (216) use: a common axis is an axis object of its own (shared).
         vaAxisKindSharedAxis,
         vaAxisKindRestingAxis,
         VaXAxis,

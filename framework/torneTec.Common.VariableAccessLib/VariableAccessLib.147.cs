@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): the variable groups of dropped data, the variables of a group and
+// The variable groups of dropped data, the variables of a group and
 // the variable info's own info window (216's VariableDataObject, VariableGroup and VariableInfoBase hold them).
 namespace torneTec.Common.VariableAccessLib
 {

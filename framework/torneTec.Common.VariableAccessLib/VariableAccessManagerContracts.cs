@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the COM contracts of the variable access manager that its accessors, infos and values
+// The COM contracts of the variable access manager that its accessors, infos and values
 // implement and its callers use. Partial: members are those the callers call.
 namespace torneTec.Common.VariableAccessLib
 {

@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the clipboard format in which variables are dragged onto instruments to connect them
+// The clipboard format in which variables are dragged onto instruments to connect them
 // (the navigator and 007's instruments give them as "torneTec Variable Information"; the plotter's drop regions, 175,
 // look for it under this name).
 namespace torneTec.Common.VariableAccessLib

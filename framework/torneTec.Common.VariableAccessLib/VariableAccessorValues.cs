@@ -1,4 +1,4 @@
-// Added by issue 89: the values of a variable accessor as the instruments' variable managers (007) read and write them;
+// The values of a variable accessor as the instruments' variable managers (007) read and write them;
 // 216's VariableAccessor and VariableValue implement them (the reference page status: 007's manager offers its page).
 namespace torneTec.Common.VariableAccessLib
 {

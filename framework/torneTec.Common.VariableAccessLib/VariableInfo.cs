@@ -4,7 +4,7 @@ namespace torneTec.Common.VariableAccessLib
 
     /// <summary>
     /// A variable (or variable mapping) that an instrument can be connected to. Implemented by the
-    /// variable access manager; partial so that callers in other assemblies' issues can add the members they use.
+    /// variable access manager; partial so that callers in other assemblies can add the members they use.
     /// </summary>
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public partial interface IVaVariableInfo

@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the indexed read of a list of variable infos, as the COM list's Item gives it.
+// The indexed read of a list of variable infos, as the COM list's Item gives it.
 using System.Linq;
 
 namespace torneTec.Common.VariableAccessLib
