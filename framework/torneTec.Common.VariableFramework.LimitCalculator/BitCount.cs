@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the bit count of a variable's limits, which 193's data-type column shows ("Unsigned 3 bit") in
+// The bit count of a variable's limits, which 193's data-type column shows ("Unsigned 3 bit") in
 // place of the type's size: the bits the bitmask's range spans; none without a bitmask.
 using System;
 

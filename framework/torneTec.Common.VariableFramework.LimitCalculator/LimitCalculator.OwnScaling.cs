@@ -1,4 +1,4 @@
-// Added by issue 90 (249's CompositionRoot creates the limit calculator without arguments): it then converts with its own
+// It then converts with its own
 // scaling calculator.
 
 namespace torneTec.Common.VariableFramework.LimitCalculator

@@ -59,7 +59,7 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
         public NumericStringVariant ClampedValueDataType { get; }
         public NumericStringVariant ClampedValueBitmask { get; }
 
-        /// <summary>The checked value is above the weak (recommended) maximum (issue 89: the limits dialog of 216 marks it).</summary>
+        /// <summary>The checked value is above the weak (recommended) maximum (the limits dialog of 216 marks it).</summary>
         public bool WeakMaximumViolated { get; set; }
 
         /// <summary>The checked value is above the hard maximum.</summary>

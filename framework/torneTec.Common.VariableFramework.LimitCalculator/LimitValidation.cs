@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the check of limits a variable is about to get (249's limit cells check an edit before writing it).
+// The check of limits a variable is about to get (249's limit cells check an edit before writing it).
 namespace torneTec.Common.VariableFramework.LimitCalculator
 {
     using torneTec.Common.VariableFramework.VariableDescriptionModel;

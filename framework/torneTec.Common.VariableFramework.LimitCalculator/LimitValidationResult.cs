@@ -1,4 +1,4 @@
-// Added by issue 89 (216): what the validation of a variable's limits found; all limits compared in the
+// What the validation of a variable's limits found; all limits compared in the
 // conversion (raw or physical) that the weak and hard limits are given in.
 namespace torneTec.Common.VariableFramework.LimitCalculator
 {
