@@ -1,4 +1,4 @@
-// The provider side of the raster service (issue 93): a platform hands one provider per variable description part.
+// The provider side of the raster service: a platform hands one provider per variable description part.
 namespace torneTec.Common.VariableFramework.RasterService.Interfaces.Provider
 {
     using System.Collections.Generic;

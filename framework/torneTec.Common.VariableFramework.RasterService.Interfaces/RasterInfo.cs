@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the rasters a variable can be measured in.
+// The rasters a variable can be measured in.
 namespace torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer
 {
     using System.Collections.Generic;
