@@ -1,4 +1,4 @@
-// Issue 132 item 3: the raster service of a platform (IRasterService, which nothing implemented): the rasters of its providers
+// The raster service of a platform (IRasterService, which nothing implemented): the rasters of its providers
 // grouped by name, in the order the providers give them.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Issue 81 (021): the raster providers of a variable description made from an ASAM XIL MA port: the port's tasks as rasters
+// The raster providers of a variable description made from an ASAM XIL MA port: the port's tasks as rasters
 // (an on-change provider where the port names none), rasters added beside them, and the hardware polling raster.
 using System.Collections.Generic;
 using System.Linq;
