@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
-    // Added by issue 42: the read-only view of an A2L memory segment that the variables management hands
+    // The read-only view of an A2L memory segment that the variables management hands
     // out for a legacy IVDMemorySegment (ILegacyVarDescWrapperConverter.GetModernForLegacy).
 
     public partial interface IA2LMemorySegment

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the A2L memory segments of a container part as 249's variable-browser filter manager
+// The A2L memory segments of a container part as 249's variable-browser filter manager
 // reads them through the interfaces (the memory-segment filter condition offers them): their name, address and size.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

@@ -1,4 +1,4 @@
-// Added by issue 98: the parts of the variable description model that the MF4 file type (008) calls.
+// The parts of the variable description model that the MF4 file type (008) calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +13,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             Table = ranges.Select(r => (IMultiScalingEntry)new MultiScalingEntry(new Range<double>(r.Item1, r.Item2), r.Item3)).ToList();
         }
 
-        // Editable: the Measurement Data API (048, issue 98) adds, replaces and removes entries.
+        // Editable: the Measurement Data API (048) adds, replaces and removes entries.
         public List<IMultiScalingEntry> Table { get; }
         IReadOnlyList<IMultiScalingEntry> IMultiScaling.Table => this.Table;
 
@@ -62,7 +62,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         None,
         DataNetworkNode,
 
-        // The bus converter (210, issue 86): what the groups it makes stand for.
+        // The bus converter (210): what the groups it makes stand for.
         Container = DataNetworkNode + 1,
         Cluster,
         ECUs,
@@ -87,7 +87,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         SomeipInput,
         SomeipMethod,
 
-        // 180's variable info service (issue 88): the SOME/IP TP sockets of a server and a client and their PDU groups.
+        // 180's variable info service: the SOME/IP TP sockets of a server and a client and their PDU groups.
         SomeIpServerTp,
         SomeIpClientTp,
         SomeIpServerTpPdu,

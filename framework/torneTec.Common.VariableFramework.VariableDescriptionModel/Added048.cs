@@ -1,4 +1,4 @@
-// Added by issue 98: the parts of the variable description model that the Measurement Data API (048) calls.
+// The parts of the variable description model that the Measurement Data API (048) calls.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     /// <summary>An element of a variable description: the model it belongs to.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 98 (the SignalConverter, 009): all variables of a container part, and the path of an identifier passed by reference.
+// All variables of a container part, and the path of an identifier passed by reference.
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;

@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the entries of a multi scaling, the model's entity-change notice and the type-information
+// The entries of a multi scaling, the model's entity-change notice and the type-information
 // extensions class that the variable access manager names.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

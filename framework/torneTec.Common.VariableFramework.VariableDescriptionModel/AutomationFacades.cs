@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): what 249's automation facades (Interaction/Automation) ask of the model: scalings, groups and containers
+// What 249's automation facades (Interaction/Automation) ask of the model: scalings, groups and containers
 // as entities (their model compared, their legacy objects found), the edit of a calculated variable or variable as its class, and a
 // calculated variable's inputs looked up by parameter name.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): what 249's automation validator (ToolAutomationValidator) asks of a container part and of the
+// What 249's automation validator (ToolAutomationValidator) asks of a container part and of the
 // identifier resolver: the part's type informations and scalings by name, the formulas of a calculated-variables part
 // (name, expression, description, parameters) and the group a group identifier names.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel

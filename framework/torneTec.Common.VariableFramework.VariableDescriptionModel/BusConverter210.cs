@@ -1,4 +1,4 @@
-// Added by issue 86 (h86b): the parts of the variable description model that the variable part of the bus converter (210) reads.
+// The parts of the variable description model that the variable part of the bus converter (210) reads.
 using System.Collections.Generic;
 using System.Linq;
 using VfCollections = torneTec.Common.VariableFramework.VariableDescriptionModel.Collections;

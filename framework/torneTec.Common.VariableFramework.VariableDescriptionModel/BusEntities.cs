@@ -1,5 +1,5 @@
-// torneTec.Common.VariableFramework.VariableDescriptionModel: members of the bus entities that the generated part (BusEntities.h86.g.cs)
-// does not give (issue 86).
+// torneTec.Common.VariableFramework.VariableDescriptionModel: members of the bus entities that the generated part (BusEntities..g.cs)
+// does not give.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     public partial class BusCompuScale

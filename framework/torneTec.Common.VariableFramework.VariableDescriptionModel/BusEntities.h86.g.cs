@@ -1,5 +1,5 @@
 // torneTec.Common.VariableFramework.VariableDescriptionModel: the bus entities of the variable description that the bus converter (210) fills from the
-// common bus data model (168): one class per entity kind, with the properties its mapping writes (generated from those callers; issue 86).
+// common bus data model (168): one class per entity kind, with the properties its mapping writes (generated from those callers).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     using Cbdi = torneTec.Common.BusData.Model.Interfaces;

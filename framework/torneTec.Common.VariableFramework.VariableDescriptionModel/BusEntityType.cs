@@ -254,7 +254,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         BusVlanConfig,
         BusVlanMembership,
 
-        // Issue 86: the other names the bus converter (210) gives these kinds (its mapping files name them in three styles).
+        // The other names the bus converter (210) gives these kinds (its mapping files name them in three styles).
         ABSOLUTELY_SCHEDULED_TIMING = BusAbsolutelyScheduledTiming,
         APPLICATION_ARRAY_DATA_TYPE = BusApplicationArrayDataType,
         APPLICATION_ARRAY_ELEMENT = BusApplicationArrayElement,

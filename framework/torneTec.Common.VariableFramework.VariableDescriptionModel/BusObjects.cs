@@ -55,7 +55,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Collections
 
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
-    // EIntervalType (whether a limit of a compu scale belongs to its interval) is the enum of the bus data model (project file, issue 86).
+    // EIntervalType (whether a limit of a compu scale belongs to its interval) is the enum of the bus data model (project file).
 
     /// <summary>
     /// An element of the bus part of the variable description, found by its unique identifier.

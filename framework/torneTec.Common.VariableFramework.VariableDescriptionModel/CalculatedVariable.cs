@@ -1,6 +1,6 @@
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
-    // Added by issue 42: the calculated (virtual) variables of an experiment, which the legacy raster service
+    // The calculated (virtual) variables of an experiment, which the legacy raster service
     // looks up on the platform they are calculated on.
 
     /// <summary>A variable whose value is calculated on a platform (its raster source) rather than read from memory.</summary>

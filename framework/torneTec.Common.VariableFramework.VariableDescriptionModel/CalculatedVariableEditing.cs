@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): what 249's calculated-variable editor (CalculatedVariableViewModel) writes: a calculated
+// What 249's calculated-variable editor (CalculatedVariableViewModel) writes: a calculated
 // variable made with its formula and marked as the user's, an input made by parameter name, an output's conversion, and the edit
 // of an entity as its interface (EditEntity with one type). A formula's name, text and parameters are read-only on the formula:
 // an edit of them gives a new formula, which takes the old one's place in its container part and in the variables computed by it.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Added by issue 90 (h90a): the input signals of a calculated variable, which 249's validator follows (by their URIs) to find
+// The input signals of a calculated variable, which 249's validator follows (by their URIs) to find
 // a ring of calculated variables feeding each other.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

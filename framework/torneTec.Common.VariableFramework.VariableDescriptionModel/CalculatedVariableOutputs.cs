@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Added by issue 90 (h90b): the output signals of a calculated variable (the variables its result is written to), which 249's
+// The output signals of a calculated variable (the variables its result is written to), which 249's
 // calculated-variables loader and platform handler rewrite by URI.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

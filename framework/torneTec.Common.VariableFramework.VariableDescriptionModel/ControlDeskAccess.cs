@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): what ControlDesk's variable selection control (193) reads of the model through its interfaces and
+// What ControlDesk's variable selection control (193) reads of the model through its interfaces and
 // the interfaces do not declare: a group's and a reference's container part and model, a container part's description and
 // format data, an entity's identity, a limit info read like a nullable value, the flat index of an array element. Written as
 // extension members (C# 14), so the interfaces, which other folders implement, stay as they are.

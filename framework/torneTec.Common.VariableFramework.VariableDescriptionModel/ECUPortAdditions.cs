@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): what the ECU port reads of the model: ordered read-only collections (dimensions),
+// What the ECU port reads of the model: ordered read-only collections (dimensions),
 // axes as variables (a fixed axis too), the unit and description of scalings, the tables of numeric and range scalings,
 // and the model a variable belongs to.
 using System;

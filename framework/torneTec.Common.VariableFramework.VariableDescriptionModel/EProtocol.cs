@@ -1,7 +1,7 @@
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     /// <summary>
-    /// Physical layer (bus protocol) of bus variables (added for issue 16).
+    /// Physical layer (bus protocol) of bus variables.
     /// </summary>
     public enum EProtocol
     {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): variables, container parts and A2L memory segments are entities of a variable description model
+// Variables, container parts and A2L memory segments are entities of a variable description model
 // (249's LegacyVarDescWrapperConverter finds the legacy facade of any of them through the entity's model root).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

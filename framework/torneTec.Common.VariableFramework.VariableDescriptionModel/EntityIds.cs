@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d, 249's global search): entities numbered as 158's model numbers them (a long, 0 for none), and an
+// Entities numbered as 158's model numbers them (a long, 0 for none), and an
 // entity found again by its number in its model (the global search keeps the numbers of the items it indexed).
 using System;
 using System.Collections.Generic;

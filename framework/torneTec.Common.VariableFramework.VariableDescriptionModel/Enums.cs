@@ -13,9 +13,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Pointer = Indirect,
         Absolute = Direct,
         None = 2,
-        Standard = Direct, // the bus converter (210, issue 86): a SOME/IP record in place
-        Circular = 3,      // the bus converter (210, issue 86): the elements of a SOME/IP array of primitives
-        Normal = Direct,   // 249's automation facades (issue 90): plain (direct) addressing
+        Standard = Direct, // the bus converter (210): a SOME/IP record in place
+        Circular = 3,      // the bus converter (210): the elements of a SOME/IP array of primitives
+        Normal = Direct,   // 249's automation facades: plain (direct) addressing
     }
 
     /// <summary>
@@ -28,7 +28,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         TrcSigned = Signed,
         Unsigned = 1,
         UnsignedInteger = Unsigned,
-        // The smart experiment adapter (021, issue 81) names the three formats of its MA port types *Format; the three
+        // The smart experiment adapter (021) names the three formats of its MA port types *Format; the three
         // aliases stand apart (here and at the end) because under Mono only these places keep the names the other values
         // print but one (Void prints TrcVoid; README 021).
         SignedIntegerFormat = Signed,
@@ -41,9 +41,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Void = 3,
         TrcVoid = Void,
         String = 4,
-        TwosComplement = Signed, // the bus converter (210, issue 86): its signed integer types
-        Boolean = 5,             // the bus converter (210, issue 86): the "cyclic" switch of a raw frame
-        UnsignedIntegerFormat = Unsigned, // the smart experiment adapter (021, issue 81), see above
+        TwosComplement = Signed, // the bus converter (210): its signed integer types
+        Boolean = 5,             // the bus converter (210): the "cyclic" switch of a raw frame
+        UnsignedIntegerFormat = Unsigned, // the smart experiment adapter (021), see above
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         AxisPointsRowFunctionValuesColumn = 4,
         AlternateWithY = AxisPointsRowFunctionValuesColumn,
 
-        // The names the variable access manager (216, issue 89) reads the layout of an array under.
+        // The names the variable access manager (216) reads the layout of an array under.
         MemoryLayoutRowDominant = ZYX,
         MemoryLayoutColumnDominant = XYZ,
         Undefined = 5,

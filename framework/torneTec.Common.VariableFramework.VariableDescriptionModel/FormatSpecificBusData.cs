@@ -1,5 +1,5 @@
 // torneTec.Common.VariableFramework.VariableDescriptionModel: what a bus description keeps of a variable description container, a group and
-// a variable: the import options and file, and the bus entities a group or variable stands for (issue 86, from the bus converter 210).
+// a variable: the import options and file, and the bus entities a group or variable stands for (from the bus converter 210).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     /// <summary>A reference from a group or variable to the bus entity it stands for.</summary>

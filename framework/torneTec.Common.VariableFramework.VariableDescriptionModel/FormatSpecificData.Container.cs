@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the container's format-specific data as 249's VariableDescriptionSaver names it (the import options it writes to the .metadata file).
+// The container's format-specific data as 249's VariableDescriptionSaver names it (the import options it writes to the .metadata file).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     public interface IFormatSpecificVariableDescriptionContainerData

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
-    // Data of a variable description generated for a GNSS receiver (issue 93): the rasters of the part, and the raster
+    // Data of a variable description generated for a GNSS receiver: the rasters of the part, and the raster
     // each variable is measured in.
 
     public partial class FormatSpecificVariableDescriptionContainerPartData

@@ -1,4 +1,4 @@
-// Added by issue 45 (variable access manager 216): the name under which the VAM reads the conversion of the limits.
+// The name under which the VAM reads the conversion of the limits.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     public partial class LimitInfo

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the model's edit transaction that 249's writers call, as 158's in-memory storage model (net10.0) has
+// The model's edit transaction that 249's writers call, as 158's in-memory storage model (net10.0) has
 // it: EditModel runs one edit at a time; EditEntity applies a write to an entity as its class. This model's entities are edited
 // in place (the entity handed back is the one handed in); when the edit ends, EntityChanged names each entity edited, once.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel

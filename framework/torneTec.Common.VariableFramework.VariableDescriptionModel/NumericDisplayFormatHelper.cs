@@ -1,8 +1,8 @@
-// Added by issue 90 (h90b, session 19): the C format string of a variable's display format read back into the format, as 249's
+// The C format string of a variable's display format read back into the format, as 249's
 // calculated-variable editor stores the format string typed ("%8.3f") and its rule checks it (158 holds another version's
 // reader, with other options). A format is "%", flags, width, precision, length and one specifier of a number
 // (d i u x X e E f F g G); other C specifiers are valid C but no number's format (Unsupported).
-// h90f: also the readings of the measurement file services (008's MF4 display formats: TryParseCFormatString(format)) and of the
+// also the readings of the measurement file services (008's MF4 display formats: TryParseCFormatString(format)) and of the
 // Measurement Data API (048's scalings: options with AllowPercentPrefix), which name this class through the namespace they import;
 // 128 held them as a copy before.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel

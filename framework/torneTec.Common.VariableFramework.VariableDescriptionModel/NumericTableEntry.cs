@@ -1,7 +1,7 @@
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     /// <summary>
-    /// A raw value and the numeric value it stands for (bus numeric table scalings; added for issue 16).
+    /// A raw value and the numeric value it stands for (bus numeric table scalings).
     /// </summary>
     public readonly struct NumericTableEntry
     {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): what 249's variable property grid reads of the model: a variable's own byte order, a calculated
+// What 249's variable property grid reads of the model: a variable's own byte order, a calculated
 // variable's formula and the constant value and conversion of its inputs, the numeric default of table and multi scalings, and
 // ranges copied or taken from a multi scaling entry's raw bounds.
 using System;

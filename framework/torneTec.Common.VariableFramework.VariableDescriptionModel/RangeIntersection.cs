@@ -1,4 +1,4 @@
-// Added by issue 43 (bus converter 210): the intersection of two ranges, which the bus converter
+// The intersection of two ranges, which the bus converter
 // uses to find overlapping compu scales.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

@@ -1,4 +1,4 @@
-// Added by issue 45 (variable access manager 216): the values a scalar type can hold, which the limit checks clamp to.
+// The values a scalar type can hold, which the limit checks clamp to.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     public partial interface IScalarTypeInformation

@@ -11,7 +11,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Table = entries.ToList();
         }
 
-        // Editable: the Measurement Data API (048, issue 98) adds, replaces and removes entries.
+        // Editable: the Measurement Data API (048) adds, replaces and removes entries.
         public List<NumericTableEntry> Table { get; }
         IReadOnlyList<NumericTableEntry> INumericTableScaling.Table => this.Table;
         public bool IsInterpolated { get; set; }

@@ -18,7 +18,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Name = name;
         }
 
-        public string Name { get; set; } // the bus converter (210, issue 86) names a scaling it takes out of the container after its range
+        public string Name { get; set; } // the bus converter (210) names a scaling it takes out of the container after its range
     }
 
     /// <summary>
@@ -27,7 +27,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     /// </summary>
     public partial interface IPolynomialScaling : IScaling
     {
-        // Ordered collections (issue 89: the variable access manager reads the coefficients as such).
+        // Ordered collections (the variable access manager reads the coefficients as such).
         IReadOnlyOrderedCollection<NumericVariant> Numerator { get; }
         IReadOnlyOrderedCollection<NumericVariant> Denominator { get; }
     }
@@ -49,7 +49,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Denominator = denominatorCollection;
         }
 
-        // Editable: the Measurement Data API (048, issue 98) sets the coefficients of linear and rational function scalings.
+        // Editable: the Measurement Data API (048) sets the coefficients of linear and rational function scalings.
         public OrderedCollection<NumericVariant> Numerator { get; }
         public OrderedCollection<NumericVariant> Denominator { get; }
         IReadOnlyOrderedCollection<NumericVariant> IPolynomialScaling.Numerator => this.Numerator;

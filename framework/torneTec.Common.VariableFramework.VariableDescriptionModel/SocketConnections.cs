@@ -1,4 +1,4 @@
-// Issue 88 (180's variable info service): the bus data of a group as the service reads it (its semantic and its bus model
+// The bus data of a group as the service reads it (its semantic and its bus model
 // references) and the TCP/UDP transport protocols of an application endpoint as the service tells them apart.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

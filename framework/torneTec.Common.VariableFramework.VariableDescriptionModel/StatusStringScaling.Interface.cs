@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the contract of the status-string scaling (texts for some raw values, a polynomial for the others).
+// The contract of the status-string scaling (texts for some raw values, a polynomial for the others).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     using System.Collections.Generic;

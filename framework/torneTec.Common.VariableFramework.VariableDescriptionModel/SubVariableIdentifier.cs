@@ -1,4 +1,4 @@
-// Added by issue 44: one step below a variable in a variable URN or identifier (249's VariableUrnParser).
+// One step below a variable in a variable URN or identifier (249's VariableUrnParser).
 using System.Collections.Generic;
 
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel

@@ -75,24 +75,24 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         LowerInclusive = 2,
         UpperInclusive = 3,
 
-        // Added by issue 43 (bus converter 210): the names of the interval types of compu scales.
+        // The names of the interval types of compu scales.
         LeftClosedRightClosed = Inclusive,
         LeftOpenRightOpen = Exclusive,
-        ValueDomainRestriction = Inclusive, // issue 98 (008): MF4 limits, a closed range
+        ValueDomainRestriction = Inclusive, // MF4 limits, a closed range
         LeftClosedRightOpen = LowerInclusive,
         LeftOpenRightClosed = UpperInclusive,
 
-        // Named by the GNSS device core (issue 93): a range with both bounds.
+        // Named by the GNSS device core: a range with both bounds.
         Normal = Inclusive,
 
-        // The Measurement Data API (048, issue 98): the range of an entry of a multi scaling, both bounds included.
+        // The Measurement Data API (048): the range of an entry of a multi scaling, both bounds included.
         Uni = Inclusive,
 
-        // The bus converter (210, issue 86): type ranges and exact limits with both bounds (None, InRange, In, Exact), and the
+        // The bus converter (210): type ranges and exact limits with both bounds (None, InRange, In, Exact), and the
         // four interval kinds of its compu scales and scale constraints.
         None = Inclusive,
         InRange = Inclusive,
-        Numeric = Inclusive, // the smart experiment adapter (021, issue 81): 0..1 limits of a boolean, both bounds (placed where Mono keeps all names)
+        Numeric = Inclusive, // the smart experiment adapter (021): 0..1 limits of a boolean, both bounds (placed where Mono keeps all names)
         In = Inclusive,
         Exact = Inclusive,
         ClosedToClosed = Inclusive,
@@ -132,12 +132,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Customized,
         Identical,
 
-        // The variable property grid (249, issue 90): raw limits are shown converted to physical values, physical ones back to raw
+        // The variable property grid (249): raw limits are shown converted to physical values, physical ones back to raw
         // (placed where the values' ToString stays RawValue and Physical under Mono, checked with mcs/mono).
         PhysicalToRaw = Identical,
         RawToPhysical = Customized,
 
-        // Added by issue 45 (variable access manager 216): limits in raw values, limits in physical values.
+        // Limits in raw values, limits in physical values.
         Raw = Customized,
         Physical = Identical,
 
@@ -146,15 +146,15 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Inverse = Identical,
         None = Customized, Analysis = Identical, // MF4 signals (008): limits of signals without / with a conversion
 
-        // The variable access manager's limits dialog (216, issue 89): limits shown in source (raw) values.
+        // The variable access manager's limits dialog (216): limits shown in source (raw) values.
         AsSource = Customized,
 
-        // The bus converter (210, issue 86): limits of signals and raw bytes in raw values, and the limits a type gives.
+        // The bus converter (210): limits of signals and raw bytes in raw values, and the limits a type gives.
         Source = Customized,
         RawValue = Customized,
         FixedValueConversion = Customized,
 
-        // The smart experiment adapter (021, issue 81): limits given through the scaling, in physical values.
+        // The smart experiment adapter (021): limits given through the scaling, in physical values.
         Scaling = Identical,
     }
 
@@ -189,14 +189,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Utf16,
         Utf32,
         Iso8859,
-        Ansi, // the bus converter (210, issue 86): its "AnsiString" type, a single-byte code page string
+        Ansi, // the bus converter (210): its "AnsiString" type, a single-byte code page string
     }
 
     public enum ByteOrder
     {
         LittleEndian,
         BigEndian,
-        Intel = LittleEndian, // the variable property grid (249, issue 90): the A2L names of the two orders
+        Intel = LittleEndian, // the variable property grid (249): the A2L names of the two orders
         Pritatro = BigEndian,
     }
 
@@ -209,7 +209,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Variable,
         Label,
         Measured,
-        // The smart experiment adapter (021, issue 81): an MA port variable that is written (state) or only read (output);
+        // The smart experiment adapter (021): an MA port variable that is written (state) or only read (output);
         // new kinds after the last value, declared here because under Mono only this place keeps every other name.
         Output = 13,
         State = 12,
@@ -220,10 +220,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Fixed = None,
         TuningParameter = Value + 2,
 
-        // Added by issue 45 (variable access manager 216): a value of the IF_DATA of a description.
+        // A value of the IF_DATA of a description.
         IfData,
 
-        // The Measurement Data API (048, issue 98): an array variable whose elements are the bits of one value.
+        // The Measurement Data API (048): an array variable whose elements are the bits of one value.
         Bitobject,
 
         // The variable access manager (216) names the calibratable values characteristics, the property grid, automation and
@@ -231,13 +231,13 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Characteristic = Fixed,
         Parameter = Fixed,
 
-        // The bus converter (210, issue 86): bus signals that are only read, raw bytes of a frame that are also written, other
+        // The bus converter (210): bus signals that are only read, raw bytes of a frame that are also written, other
         // (SOME/IP) values.
         ReadOnly = Bitobject + 1,
         ReadWrite = Bitobject + 2,
         Other = Bitobject + 3,
 
-        // The variable property grid (249, issue 90): a measured scalar (a DAQ channel) and an array of calibratable values.
+        // The variable property grid (249): a measured scalar (a DAQ channel) and an array of calibratable values.
         DAQChannelVariable = Measured,
         ValueBlock = Fixed,
     }

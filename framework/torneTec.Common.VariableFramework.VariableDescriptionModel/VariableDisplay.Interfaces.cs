@@ -1,6 +1,6 @@
 using torneTec.VariableFramework.Utils;
 
-// Added by issue 45 (variable access manager 216): the display formats and the scalar type of calculated
+// The display formats and the scalar type of calculated
 // variables as the interfaces give them (the classes hold them already).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

@@ -167,7 +167,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.TypeInfo = typeInfo;
         }
 
-        // Settable: the smart experiment adapter (021, issue 81) gives the elements of an array the array's element type.
+        // Settable: the smart experiment adapter (021) gives the elements of an array the array's element type.
         public new IScalarTypeInformation TypeInfo { get; set; }
         public ICalibratableAxis Axis { get; set; }
         public NumericVariant? InitialValue { get; set; }
@@ -239,7 +239,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public List<double> AxisPoints { get; }
         IReadOnlyList<double> IFixedAxis.AxisPoints => this.AxisPoints;
 
-        // The lookup tables that use the axis (issue 45: the VAM converts a fixed axis through its first table).
+        // The lookup tables that use the axis (the VAM converts a fixed axis through its first table).
         internal readonly List<ILookupVariable> lookupVariables = new List<ILookupVariable>();
         public IReadOnlyList<ILookupVariable> LookupVariables => this.lookupVariables;
     }

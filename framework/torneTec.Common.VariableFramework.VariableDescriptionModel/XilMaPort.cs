@@ -1,4 +1,4 @@
-// Issue 81 (021): the format-specific data of variable descriptions made from an ASAM XIL MA port: the MA port implementation
+// The format-specific data of variable descriptions made from an ASAM XIL MA port: the MA port implementation
 // and configuration file the description was made from, the port's tasks, and the tasks each variable can be measured in.
 using System.Collections.Generic;
 
@@ -139,7 +139,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             {
                 get
                 {
-                    IVariableDescriptionContainer root = (part as IVariableDescriptionEntity)?.Model?.Root; // a part is an entity of its model too (issue 90)
+                    IVariableDescriptionContainer root = (part as IVariableDescriptionEntity)?.Model?.Root; // a part is an entity of its model too
                     return root != null && System.Linq.Enumerable.Contains(root.VariableDescriptions, part) ? root : null;
                 }
             }

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): identifiers as 249's automation facades make and parse them: a variable named in a group, a variable
+// Identifiers as 249's automation facades make and parse them: a variable named in a group, a variable
 // path parsed in the ref form with the base-variable check, and a group path ("A/B/", as the group's ToPath writes it).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 {

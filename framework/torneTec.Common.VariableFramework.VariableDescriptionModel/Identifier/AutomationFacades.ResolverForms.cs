@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a, session 19): the forms in which 249's automation facades hand identifiers to the resolver — by
+// The forms in which 249's automation facades hand identifiers to the resolver — by
 // value and as in-arguments — beside the resolver's by-reference members; each resolves a copy.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 {

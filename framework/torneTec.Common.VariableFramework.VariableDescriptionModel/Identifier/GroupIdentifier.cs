@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the identifier of a group of a container (the names of the groups from below the root group down
+// The identifier of a group of a container (the names of the groups from below the root group down
 // to it) and its path ("Engine/Control/"), as 193's path columns and tool tips read them; a variable identifier carries the
 // identifier of its base variable's group.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier

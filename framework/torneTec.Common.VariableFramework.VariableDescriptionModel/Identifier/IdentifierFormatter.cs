@@ -1,4 +1,4 @@
-// Added by issue 45 (variable access manager 216): identifiers of variables and references, and their paths (unique names).
+// Identifiers of variables and references, and their paths (unique names).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 {
     using System.Collections.Generic;

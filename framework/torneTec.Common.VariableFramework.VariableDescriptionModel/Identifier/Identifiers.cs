@@ -118,7 +118,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
         public IVariable ResolveVariable(ref VariableDescriptionContainerVariableIdentifier identifier, VariableDescriptionModel model)
         {
             // An identifier that names its groups (a URN, a variable's own identifier) finds its base variable in that group
-            // only (issue 90: same-named variables of other groups are others); a bare path searches every group.
+            // only (same-named variables of other groups are others); a bare path searches every group.
             var variable = FindBaseVariable(model, identifier);
             foreach (var step in identifier.Steps ?? Enumerable.Empty<SubVariableStep>())
             {

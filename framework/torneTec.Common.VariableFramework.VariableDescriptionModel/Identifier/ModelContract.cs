@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the model as the contract 249's connection-string serializer names it (IVariableDescriptionModel),
+// The model as the contract 249's connection-string serializer names it (IVariableDescriptionModel),
 // and the path parse in the out form it calls: parsed against the model, it succeeds only where the path names a variable of it.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): references resolved from their identifiers, and the references that point to a variable, as 193's
+// References resolved from their identifiers, and the references that point to a variable, as 193's
 // variable list (VariableExtensions, VariableViewerControl) reads them.
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 {

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): what 249's variable identifier resolver and converter call — a variable or a reference resolved
+// What 249's variable identifier resolver and converter call — a variable or a reference resolved
 // from an identifier passed by value (the identifier a variables-management identifier carries), the reference resolution on
 // the resolver contract, the path parse in the ref form, and a reference as an entity of its model (the converter finds the
 // reference's container by its model).

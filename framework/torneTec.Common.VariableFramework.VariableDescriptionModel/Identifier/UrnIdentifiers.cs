@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the identifiers as 249's variable URN reader and writer build and read them: a group identifier
+// The identifiers as 249's variable URN reader and writer build and read them: a group identifier
 // that also names its container part (null when the container holds one description only), and a variable identifier made of
 // its group, its name and the sub-variable steps of the URN (struct fields, array indices).
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
