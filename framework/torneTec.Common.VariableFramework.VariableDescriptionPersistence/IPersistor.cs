@@ -1,4 +1,4 @@
-// Added by issue 90: the contract the variables management (249: loader, saver, activator, calculated variables) calls to
+// The contract the variables management (249: loader, saver, activator, calculated variables) calls to
 // write a variable description container to its serialized file and to open it again.
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 

@@ -1,5 +1,5 @@
-// Added by issue 90: the .vdp persistor that 249's CompositionRoot creates (loader, saver, activator and calculated variables
-// write and open containers through it). It stores what it is handed (issue 126): the container's whole object graph —
+// The .vdp persistor that 249's CompositionRoot creates (loader, saver, activator and calculated variables
+// write and open containers through it). It stores what it is handed: the container's whole object graph —
 // parts, type informations, groups, every kind of variable, scalings, limits, addresses, format-specific data, calculated
 // variables — each object once, by its fields, in the protobuf wire format (Google.Protobuf's coded streams), and builds the
 // same graph again when it opens the file. Event subscribers are not the container's content and are not stored.
