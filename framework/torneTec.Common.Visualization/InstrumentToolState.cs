@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the application's tool state that the instruments follow: whether a measurement runs, whether
+// The application's tool state that the instruments follow: whether a measurement runs, whether
 // the time cursor may be shown, and the cursor that instruments synchronize (its position and whether it is on), with the
 // events that tell the instruments of each change.
 namespace torneTec.Common.Visualization
