@@ -1,4 +1,4 @@
-// Added by issue 92: the frame's link between a window (or view set) and the automation facade made for it.
+// The frame's link between a window (or view set) and the automation facade made for it.
 namespace torneTec.Common.Windows.Frame.ToolAutomation
 {
     /// <summary>An automation facade that the frame detaches from its window when the window goes (the facade turns invalid).</summary>
