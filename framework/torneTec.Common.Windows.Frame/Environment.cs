@@ -1,4 +1,4 @@
-// Added by issue 46: the environment of a frame application.
+// The environment of a frame application.
 using System;
 using System.IO;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Added by issue 46: the WPF application of the NX frame.
+// The WPF application of the NX frame.
 using System.IO;
 using System.Windows;
 using System.Windows.Interop;
@@ -22,7 +22,7 @@ namespace torneTec.Common.Windows.Frame
 
         public FrameEnvironment FrameEnvironment { get; private set; }
 
-        /// <summary>The frame components the program's list names, loaded at start-up (issue 105).</summary>
+        /// <summary>The frame components the program's list names, loaded at start-up.</summary>
         public FrameComponentHost Components { get; private set; }
 
         protected override void OnStartup(StartupEventArgs e)
@@ -31,7 +31,7 @@ namespace torneTec.Common.Windows.Frame
             FrameEnvironment = environmentFactory.CreateEnvironment();
             MainWindow = new Window { Title = $"{FrameEnvironment.ProductName} {FrameEnvironment.Version}" };
             MainWindow.Show();
-            // The components of the program's list (FrameComponents.txt beside it) get their sites and start-up (issue 105).
+            // The components of the program's list (FrameComponents.txt beside it) get their sites and start-up.
             Components = new FrameComponentHost(FrameEnvironment.ProductName, FrameEnvironment.Version?.ToString(), FrameEnvironment.ApplicationDirectory, e.Args) { Handle = new WindowInteropHelper(MainWindow).Handle };
             Components.Quitting += (sender, args) => Shutdown();
             MainWindow.Closing += (sender, args) => args.Cancel = !Components.Shutdown();
