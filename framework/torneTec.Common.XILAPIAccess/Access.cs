@@ -1,4 +1,4 @@
-// The MA port implementations installed for the product (issue 81, 021) and their API infos.
+// The MA port implementations installed for the product and their API infos.
 using System;
 using System.Collections.Generic;
 using System.IO;

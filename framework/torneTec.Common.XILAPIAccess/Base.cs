@@ -1,4 +1,4 @@
-// Helpers of the XIL API access (issue 81, 021): a lock with its scope, the escaped variable names, string values.
+// Helpers of the XIL API access: a lock with its scope, the escaped variable names, string values.
 using System;
 using System.Linq;
 using System.Text;

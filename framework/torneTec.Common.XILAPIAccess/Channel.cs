@@ -1,4 +1,4 @@
-// The XIL API access as the product reaches it (issue 81, 021; h81b): the access process is a program of its own that holds
+// The XIL API access as the product reaches it: the access process is a program of its own that holds
 // the MA port; the product starts it on this machine, talks to it over a loopback channel (protocol buffers' coded streams,
 // length-prefixed messages: a call by name with its arguments, answered by a value or an error) and sees it as IXILAPIAccess.
 using System;

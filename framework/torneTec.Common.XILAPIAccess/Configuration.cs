@@ -1,4 +1,4 @@
-// The configuration side of the XIL API access (issue 81, 021): the API info of an MA port implementation and the
+// The configuration side of the XIL API access: the API info of an MA port implementation and the
 // MA port configuration (the configuration file the port is configured with and the files it refers to).
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// The access interfaces of an MA port (issue 81, 021): the API's state, its measurement and calibration, the platform that
+// The access interfaces of an MA port: the API's state, its measurement and calibration, the platform that
 // holds an access, and the variable description infos the port reports.
 using System.Collections.Generic;
 using torneTec.Common.XILAPIAccess.Common.Model.Interfaces.Configuration;

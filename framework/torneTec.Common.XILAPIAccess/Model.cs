@@ -1,4 +1,4 @@
-// The factories of variable and trigger infos (issue 81, 021).
+// The factories of variable and trigger infos.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 132 (021): platform management's registered XIL API platform, the simulator or test bench behind an MA port.
+// Platform management's registered XIL API platform, the simulator or test bench behind an MA port.
 // The platform object manager (196) makes it by the "Platform" creation info of its platform type (XIL), with the register
 // info as its handle; its register info names the MA port implementation (VendorName, ProductName, ProductVersion, XILVersion:
 // the keys the XIL API adapter's assignment reads too). Its access is the product's XIL API access process, started for that

@@ -1,4 +1,4 @@
-// The data exchanged with an ASAM XIL MA port server (issue 81, 021): variable, task and trigger infos, captures.
+// The data exchanged with an ASAM XIL MA port server: variable, task and trigger infos, captures.
 using System;
 using System.Collections.Generic;
 
