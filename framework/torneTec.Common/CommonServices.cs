@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the service contracts the variable access manager calls.
+// The service contracts the variable access manager calls.
 namespace torneTec.Common
 {
     /// <summary>What a connection modification changes.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the product's single-line edit dialog (the rename dialog of the signal editor adapter): one text
+// The product's single-line edit dialog (the rename dialog of the signal editor adapter): one text
 // box whose text is accepted only when it passes the validations enabled on the dialog.
 using System;
 using System.Collections.Generic;
