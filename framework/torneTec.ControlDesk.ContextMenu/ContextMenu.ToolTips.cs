@@ -1,4 +1,4 @@
-// Added by issue 90 (249, h90b): the legacy context menu entries with a tool tip each (the reason a command is disabled).
+// The legacy context menu entries with a tool tip each (the reason a command is disabled).
 using torneTec.Common.DataTypes;
 using torneTec.Common.FrameComponent;
 

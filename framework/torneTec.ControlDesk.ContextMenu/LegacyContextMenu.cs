@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the member of the legacy context menu service that turns a component's menu entries into readable commands.
+// The member of the legacy context menu service that turns a component's menu entries into readable commands.
 using torneTec.Common.DataTypes;
 
 namespace torneTec.ControlDesk.ContextMenu
