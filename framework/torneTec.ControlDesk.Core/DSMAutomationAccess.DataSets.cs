@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): the data sets of a variable description as 249's active-description facades hand them to scripts.
+// The data sets of a variable description as 249's active-description facades hand them to scripts.
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.Core

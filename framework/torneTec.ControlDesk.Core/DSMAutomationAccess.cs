@@ -1,4 +1,4 @@
-// Added by issue 92: the data set management's automation access as the automation core (087, FacadeFactory) reads it.
+// The data set management's automation access as the automation core (087, FacadeFactory) reads it.
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.Core

@@ -1,4 +1,4 @@
-// Added by issue 131: the frame's operator mode (IDSOperatorMode), made by ControlDesk's frame (stubs/ControlDeskFrame,
+// The frame's operator mode (IDSOperatorMode), made by ControlDesk's frame (stubs/ControlDeskFrame,
 // ControlDeskFrameServices) and switched by the automation core (087, XaOperatorMode; XaFile refuses to remove files while it is
 // active): activated with a password, which only the same password deactivates.
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 92: the operator mode service as the automation core (087, XaOperatorMode) calls it.
+// The operator mode service as the automation core (087, XaOperatorMode) calls it.
 namespace torneTec.ControlDesk.Core
 {
     /// <summary>Whether the frame runs in operator mode (changes to the project are locked); switched with a password.</summary>
