@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): what a ControlDesk platform declares about variable descriptions (which it takes, whether it
+// What a ControlDesk platform declares about variable descriptions (which it takes, whether it
 // checks an SDF's platform type, makes its own, takes ECU image files) and where its descriptions hang in the navigator,
 // as ControlDesk's variables management (249: PlatformManagementAdapter) asks a platform for them.
 using System.Collections.Generic;
