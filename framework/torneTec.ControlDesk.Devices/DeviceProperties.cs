@@ -1,4 +1,4 @@
-// Added by issue 132 (203): the property store of a device, kept by the platform that loads it (the GNSS platform).
+// The property store of a device, kept by the platform that loads it (the GNSS platform).
 using System.Collections.Generic;
 
 namespace torneTec.ControlDesk.Devices.Properties
