@@ -1,4 +1,4 @@
-// Added by issue 131: ControlDesk's diagnostics management and its part of ControlDesk's start: the start makes the component
+// ControlDesk's diagnostics management and its part of ControlDesk's start: the start makes the component
 // (IDiagnosticsManagementComponent) in the application's registry, where the automation core (087, FacadeFactory) reads it and
 // connects its automation object, the diagnostics management.
 using torneTec.Common.Automation.Events;
