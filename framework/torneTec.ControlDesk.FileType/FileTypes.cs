@@ -1,4 +1,4 @@
-// Added by issue 94 (171) and issue 98 (009), merged: ControlDesk's measurement file types under their later names.
+// And (009), merged: ControlDesk's measurement file types under their later names.
 // CSV (export): one table per master axis, its time stamps and the loaded values of its signals (an array signal one
 // column per element), comma-separated in the invariant culture, a blank line after each table.
 // MAT (export): a MATLAB level 5 MAT-file with, per master axis, a double column of its time stamps and one double
