@@ -1,4 +1,4 @@
-// Own code (issue 90, 249's global search adapter): the global search's contracts. A part registers its categories and a
+// Own code (global search adapter): the global search's contracts. A part registers its categories and a
 // callback, fills the index with items (a text, a low-weight term, its own key/value data) and removes them by a filter; a
 // hit is handed to the part's callback, which fills in the texts, the icon and the actions of the result.
 using System;

@@ -1,4 +1,4 @@
-// Own code (issue 90, 249's global search adapter): ControlDesk's global search index. It handles the global search commands
+// Own code (global search adapter): ControlDesk's global search index. It handles the global search commands
 // sent through the application command dispatcher and finds the items whose text (first) or low-weight term (after) holds
 // the search text, case-insensitively; each hit goes to the callback of the part that indexed it.
 using System;

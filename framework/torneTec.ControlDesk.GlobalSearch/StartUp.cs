@@ -1,4 +1,4 @@
-// Added by issue 126: the global search's part of ControlDesk's start: it makes the one search index of the application,
+// The global search's part of ControlDesk's start: it makes the one search index of the application,
 // which handles the global search commands that the parts send through the command dispatcher (249's global search adapter
 // registers its categories and result callback while the composition runs).
 using Microsoft.Extensions.DependencyInjection;
