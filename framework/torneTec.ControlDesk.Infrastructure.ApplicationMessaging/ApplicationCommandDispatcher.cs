@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d, 249's global search adapter): the application's command dispatcher: a part sends a command, the one
+// The application's command dispatcher: a part sends a command, the one
 // handler registered for the command's type carries it out (the global search index handles the search commands).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 95 (175; 249's CSC part names it too): the sender of the application's events: a part sends an event, every
+// The sender of the application's events: a part sends an event, every
 // listener registered with ApplicationEventSent hears it (the plotter's variable managers hear of changed raster triggers).
 namespace torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events
 {

@@ -1,6 +1,6 @@
-// Added by issue 95 (h95e): the application messaging's part of ControlDesk's start: it registers the one event sender of
+// The application messaging's part of ControlDesk's start: it registers the one event sender of
 // the application, through which the parts send their events and hear those of the others (the plotter 175 hears trigger changes),
-// and its one command dispatcher, through which the parts send their commands to their handlers (issue 126).
+// and its one command dispatcher, through which the parts send their commands to their handlers.
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Commands;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
