@@ -1,4 +1,4 @@
-// Added by issue 46: the feature flag service ControlDesk's parts ask for the state of a flag (automation core 087, variables
+// The feature flag service ControlDesk's parts ask for the state of a flag (automation core 087, variables
 // management 249, instruments 175): a flag starts in its default state; setting it changes it for every later reader.
 using System;
 using System.Collections.Generic;

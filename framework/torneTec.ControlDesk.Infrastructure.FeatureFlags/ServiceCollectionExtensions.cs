@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): a part registers its feature flag with the flags the feature flag service knows (249's SomeIpFeatureFlag).
+// A part registers its feature flag with the flags the feature flag service knows (249's SomeIpFeatureFlag).
 using Microsoft.Extensions.DependencyInjection;
 
 namespace torneTec.ControlDesk.Infrastructure.FeatureFlags

@@ -1,4 +1,4 @@
-// Added by issue 95 (h95e): the feature flags' part of ControlDesk's start: it registers the feature flag service, which
+// The feature flags' part of ControlDesk's start: it registers the feature flag service, which
 // knows the flags that the other parts register as IFeatureFlag (the plotter 175 asks it for PlatformTriggerFeatureFlag).
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.ControlDesk.Infrastructure.Startup;
