@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the product licence service of ControlDesk's infrastructure.
+// The product licence service of ControlDesk's infrastructure.
 namespace torneTec.ControlDesk.Infrastructure.Licensing
 {
     /// <summary>The licensed products of ControlDesk the components ask for.</summary>
@@ -6,11 +6,11 @@ namespace torneTec.ControlDesk.Infrastructure.Licensing
     {
         EditorAdapter,
 
-        // Added by issue 98: the SignalConverter (009) and the automation of the Measurement Data API (048).
+        // The SignalConverter (009) and the automation of the Measurement Data API (048).
         SignalConverter,
         AUT,
 
-        // Added by issue 126: the licences of the product modes (framework ProductMode's ProductModeService): the full
+        // The licences of the product modes (framework ProductMode's ProductModeService): the full
         // product, and the operator version.
         ControlDesk,
         ControlDeskOperator,

@@ -1,4 +1,4 @@
-// Added by issue 98 (009, 048): creates the product licensing service that the licence runtime serves.
+// Creates the product licensing service that the licence runtime serves.
 using System;
 
 namespace torneTec.ControlDesk.Infrastructure.Licensing
