@@ -1,4 +1,4 @@
-// Added by issue 46: the adapter between the NX frame and ControlDesk's start.
+// The adapter between the NX frame and ControlDesk's start.
 using torneTec.ControlDesk.Infrastructure.Startup;
 
 namespace torneTec.ControlDesk.Infrastructure.NXFrameAdapter

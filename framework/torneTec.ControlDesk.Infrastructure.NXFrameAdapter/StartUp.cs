@@ -1,4 +1,4 @@
-// Added by issue 131: the frame's user settings, the INI file beside the program that the frame's environment reads
+// The frame's user settings, the INI file beside the program that the frame's environment reads
 // (FrameComponentHost), in the application's registry while the parts start: their backend reads them there (the variable
 // access manager 216 at its initialization).
 using System.IO;
