@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         StartupPhase<IServiceCollection> RegisterServices { get; }
 
         /// <summary>
-        /// The backend is initialized, with the services registered before (added by issue 46, for the ControlDesk start).
+        /// The backend is initialized, with the services registered before (for the ControlDesk start).
         /// </summary>
         StartupPhase<IServiceProvider> InitializeBackend { get; }
 
@@ -135,7 +135,7 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
                 startup.OnStarting(phases);
             }
             var services = new ServiceCollection();
-            services.AddLogging();   // the application's loggers, which the parts create theirs from (issue 95: the plotter's PlotLog)
+            services.AddLogging();   // the application's loggers, which the parts create theirs from (the plotter's PlotLog)
             phases.RegisterServices.Run(services);
             serviceProvider = services.BuildServiceProvider();
             return serviceProvider;

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the registration of a part that ControlDesk's start may run beside the others' (249's
+// The registration of a part that ControlDesk's start may run beside the others' (249's
 // Startup registers its services so). Here the phase runs it in its turn with the other callbacks.
 using System;
 
