@@ -1,4 +1,4 @@
-// Added by issue 98: the BIN measurement file type (export): per master axis, its sample count, then per sample its time
+// The BIN measurement file type (export): per master axis, its sample count, then per sample its time
 // stamp and the loaded values of its signals, as little-endian doubles.
 using System;
 using System.IO;
