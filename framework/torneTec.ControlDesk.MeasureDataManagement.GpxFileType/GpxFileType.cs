@@ -1,4 +1,4 @@
-// Added by issue 98: the GPX measurement file type (export): a GPX 1.1 track per master axis whose signals hold a
+// The GPX measurement file type (export): a GPX 1.1 track per master axis whose signals hold a
 // latitude and a longitude (by name), one track point a sample, with the elevation where a signal holds it.
 using System;
 using System.Globalization;
