@@ -1,4 +1,4 @@
-// Added by issue 98 (048, 089): the enumerations of the Measurement Data API's COM interfaces. The server classes of different
+// The enumerations of the Measurement Data API's COM interfaces. The server classes of different
 // versions name one value differently (e.g. Linear and scaleScalar): such names are aliases of one value.
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions
 {

@@ -1,4 +1,4 @@
-// Added by issue 98 (048, 089): the COM interfaces of the Measurement Data API (MeasurementDataApi.InterfaceDefinitions), written
+// The COM interfaces of the Measurement Data API (MeasurementDataApi.InterfaceDefinitions), written
 // from the members that the API server classes implement, and the enumerations their members take.
 using System;
 using System.Collections;
