@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the facade of a measurement that gives its variables.
+// The facade of a measurement that gives its variables.
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFacade.Interfaces
 {
     /// <summary>A measurement as a variable description.</summary>
