@@ -1,4 +1,4 @@
-// Added by issue 92: the measurement data management's automation access as the automation core (087, FacadeFactory) reads it.
+// The measurement data management's automation access as the automation core (087, FacadeFactory) reads it.
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.MeasureDataManagementInterfaces
