@@ -1,4 +1,4 @@
-// Added by issue 132 (203): ControlDesk's measurement buffer of one raster, which a device fills with its records.
+// ControlDesk's measurement buffer of one raster, which a device fills with its records.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
