@@ -1,4 +1,4 @@
-// Added by issue 95 (h95e): the raster triggers as ControlDesk's parts query them (IRasterTriggerQueries of 068). The
+// The raster triggers as ControlDesk's parts query them (IRasterTriggerQueries of 068). The
 // measurement triggers send each change of a raster trigger as an application event carrying the trigger's new state
 // (added and removed in start/stop pairs, assignment, enabled, validity, ready-for-use); the queries keep the latest state
 // of each trigger from these events.

@@ -1,6 +1,6 @@
-// Added by issue 95 (h95e): the measurement triggers' part of ControlDesk's start: the raster triggers' queries and the
+// The measurement triggers' part of ControlDesk's start: the raster triggers' queries and the
 // feature flag of the platform triggers (068), which the feature flag service then knows; the handlers of 068's commands
-// with the platform triggers' queries (issue 126), made when the backend is initialized.
+// with the platform triggers' queries, made when the backend is initialized.
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.ControlDesk.Infrastructure.FeatureFlags;
 using torneTec.ControlDesk.Infrastructure.Startup;
