@@ -1,4 +1,4 @@
-// Added by issue 131: the options of the instrumentation (layouts), which 070's options page reads and sets: kept in the
+// The options of the instrumentation (layouts), which 070's options page reads and sets: kept in the
 // frame's user settings (IReadSettings/IWriteSettings of the application's registry, section InstrumentationProperties).
 // ControlDesk's start registers it (InstrumentationPropertiesStartUp below).
 namespace torneTec.ControlDesk.Options

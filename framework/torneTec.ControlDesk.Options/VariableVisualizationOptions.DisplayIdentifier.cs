@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the display-identifier option as 249's variable browser follows it (216's
+// The display-identifier option as 249's variable browser follows it (216's
 // VariableAccessOptions, registered as this contract, holds it): its value and the event of its change.
 namespace torneTec.ControlDesk.Options
 {

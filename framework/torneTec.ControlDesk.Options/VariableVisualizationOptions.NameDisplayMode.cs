@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): the variable name display mode as 249's automation root (XaVariablesManagement) reads and writes it;
+// The variable name display mode as 249's automation root (XaVariablesManagement) reads and writes it;
 // 216's VariableAccessOptions, registered as this contract, holds it.
 namespace torneTec.ControlDesk.Options
 {
