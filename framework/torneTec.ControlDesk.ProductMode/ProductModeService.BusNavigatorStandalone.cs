@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the mode question of the variables management's feature activator (249).
+// The mode question of the variables management's feature activator (249).
 namespace torneTec.ControlDesk.ProductMode
 {
     /// <summary>The product mode service's answer for the Bus Navigator standalone edition, where a service runs one.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 126: the product mode service of ControlDesk's start (249's composition, 087, 171 and 253 ask the application's
+// The product mode service of ControlDesk's start (249's composition, 087, 171 and 253 ask the application's
 // services for it): the mode follows the product licences that the licence runtime grants, asked at each question.
 using System;
 using Microsoft.Extensions.DependencyInjection;
@@ -43,7 +43,7 @@ namespace torneTec.ControlDesk.ProductMode
     {
         public void OnStarting(IStartupPhases startupPhases)
         {
-            // The service is also the licence information's test interface that the automation core's TestAPI command hands out (issue 131).
+            // The service is also the licence information's test interface that the automation core's TestAPI command hands out.
             startupPhases.RegisterServices.AddCallback(services => services.AddSingleton<ProductModeService>()
                 .AddSingleton<IProductModeService>(p => p.GetRequiredService<ProductModeService>())
                 .AddSingleton<torneTec.Test.ControlDesk.LicenseInformation.ILicenseInformationTestApi>(p => p.GetRequiredService<ProductModeService>()));
