@@ -1,4 +1,4 @@
-// Added by issue 46: the progress window contracts of ControlDesk, with the members their callers use.
+// The progress window contracts of ControlDesk, with the members their callers use.
 namespace torneTec.ControlDesk.ProgressBar
 {
     /// <summary>How a new progress window starts.</summary>
@@ -6,7 +6,7 @@ namespace torneTec.ControlDesk.ProgressBar
     {
         Visible,
         Invisible,
-        // Issue 81 (021): shown at once, centred on the screen or on the main window.
+        // Shown at once, centred on the screen or on the main window.
         ImmediatelyCentered,
         ImmediatelyCenteredOnForm,
     }

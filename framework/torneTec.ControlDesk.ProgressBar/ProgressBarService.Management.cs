@@ -1,4 +1,4 @@
-// Added by issue 131: the progress bar service of ControlDesk's frame, made with the frame's progress windows
+// The progress bar service of ControlDesk's frame, made with the frame's progress windows
 // (stubs/ControlDeskFrame, ControlDeskFrameServices): its automation object, the progress bar management, is connected by the
 // automation core (087, FacadeFactory.CreateProgressBarManagement).
 using torneTec.Common.Automation.Events;

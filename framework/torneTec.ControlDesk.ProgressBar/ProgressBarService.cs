@@ -1,4 +1,4 @@
-// Added by issue 92: the progress bar service as the automation core (087, FacadeFactory) reads it (since issue 131 also in the
+// The progress bar service as the automation core (087, FacadeFactory) reads it (since also in the
 // net10.0 build, which the program ships).
 using torneTec.ToolAutomation.ControlDeskNG;
 
