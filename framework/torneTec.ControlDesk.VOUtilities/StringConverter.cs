@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the text of a string variable's value store: its bytes (or code units) decoded in the
+// The text of a string variable's value store: its bytes (or code units) decoded in the
 // variable's encoding, up to the first terminating zero.
 namespace torneTec.ControlDesk.VOUtilities
 {
