@@ -1,4 +1,4 @@
-// Added by issue 91 (147, the variable selection control): what a variable filter expression holds — its kind, its logical
+// What a variable filter expression holds — its kind, its logical
 // expression (named conditions), whether it is a base filter and whether it is active.
 using torneTec.Common.LogicalExpressions;
 
@@ -9,7 +9,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
     {
         /// <summary>The base filter of a browser.</summary>
         Base = 0,
-        vsVariableFilterExprTypeVariable = Base, // 193 (issue 90): the browser's own (base) variable filter
+        vsVariableFilterExprTypeVariable = Base, // 193: the browser's own (base) variable filter
         vsVariableFilterExpressionTypeFilterExpressionOwn = Base, // 193: the base filter the combo box lists
         vsVariableFilterExpressionTypeFilterExpression = Base, // 193
 
@@ -19,9 +19,9 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         VsVariableFilterExpressionVariableType = vsVariableFilterExpressionTypeStandard,
         VsfetVariableType = vsVariableFilterExpressionTypeStandard,
         VDVEX_TYPE = vsVariableFilterExpressionTypeStandard,
-        VsVariableFilterExpressionTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193 (issue 90)
+        VsVariableFilterExpressionTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193
         vsVariableFilterExprTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193
-        VS_VARIABLE_FLEXIBLE_FILTER = vsVariableFilterExpressionTypeStandard, // 193 (issue 90, the standard-filter command)
+        VS_VARIABLE_FLEXIBLE_FILTER = vsVariableFilterExpressionTypeStandard, // 193 (the standard-filter command)
         StandardFilter = vsVariableFilterExpressionTypeStandard, // 193
 
         /// <summary>The wildcard filter: a name pattern.</summary>
@@ -29,21 +29,21 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         vsVariableWildCardFilter = vsVariableFilterExpressionTypeWildcard,
         VsVariableFilterExpressionWildcard = vsVariableFilterExpressionTypeWildcard,
         VDVEX_WILDCARD = vsVariableFilterExpressionTypeWildcard,
-        WildcardFilter = vsVariableFilterExpressionTypeWildcard, // 193 (issue 90)
+        WildcardFilter = vsVariableFilterExpressionTypeWildcard, // 193
         VsVariableFilterExpressionTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
         vsVariableFilterExprTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
-        VS_VARIABLE_WILDCARD_FILTER = vsVariableFilterExpressionTypeWildcard, // 193 (issue 90)
+        VS_VARIABLE_WILDCARD_FILTER = vsVariableFilterExpressionTypeWildcard, // 193
 
         /// <summary>A combined (user-edited) expression of several conditions.</summary>
         vsVariableFilterExpressionTypeCombined = 3,
         VsVariableFilterExpressionCustom = vsVariableFilterExpressionTypeCombined,
         Expression = vsVariableFilterExpressionTypeCombined,
         VsfetExpression = vsVariableFilterExpressionTypeCombined,
-        VsVariableFilterExpressionTypeExpression = vsVariableFilterExpressionTypeCombined, // 193 (issue 90)
+        VsVariableFilterExpressionTypeExpression = vsVariableFilterExpressionTypeCombined, // 193
         vsVariableFilterExprTypeCombined = vsVariableFilterExpressionTypeCombined, // 193
         vsVariableFilterExpressionTypeFilterExpressionCombined = vsVariableFilterExpressionTypeCombined, // 193
-        EditFilter = vsVariableFilterExpressionTypeCombined, // 193 (issue 90: the expression the filter edit dialog edits)
-        vsVariableFilterExpressionTypeRaster = vsVariableFilterExpressionTypeCombined, // 249 (issue 90): the filters of the experiment's filter files
+        EditFilter = vsVariableFilterExpressionTypeCombined, // 193 (the expression the filter edit dialog edits)
+        vsVariableFilterExpressionTypeRaster = vsVariableFilterExpressionTypeCombined, // 249: the filters of the experiment's filter files
 
         /// <summary>A list of classes (variable class names).</summary>
         VsfetClassList = 4,
@@ -77,7 +77,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
 
         public bool IsBaseFilter { get; set; }
 
-        /// <summary>Whether the filter is applied; a change is announced (PropertyChanged, VariableFilterExpression.Notify.h90b.cs).</summary>
+        /// <summary>Whether the filter is applied; a change is announced (PropertyChanged, VariableFilterExpression.Notify.cs).</summary>
         public bool IsActive
         {
             get => this.isActive;

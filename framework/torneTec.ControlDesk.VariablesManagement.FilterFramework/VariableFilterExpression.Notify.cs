@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): a variable filter expression announces that it was activated or deactivated, which
+// A variable filter expression announces that it was activated or deactivated, which
 // 249's filter manager follows (the navigator item marked active or inactive, the other filters deactivated).
 using System.ComponentModel;
 
