@@ -1,4 +1,4 @@
-// Issue 88 (180's variable description helpers): the legacy description active on a platform, as 249's ApiExperiment gives it.
+// The legacy description active on a platform, as 249's ApiExperiment gives it.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Model
 {
     using torneTec.Common.BasicVarDesc;

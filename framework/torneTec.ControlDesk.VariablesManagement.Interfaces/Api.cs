@@ -1,4 +1,4 @@
-// Added by issue 90: the contracts of the variables management's public .NET API that 249's Api classes implement: a
+// The contracts of the variables management's public .NET API that 249's Api classes implement: a
 // post-processing variable description of the open experiment, and the import of a variable description file.
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.MessageHandler;

@@ -1,4 +1,4 @@
-// Added by issue 90: the application events the variables management sends (249's client/server coordination clients)
+// The application events the variables management sends (249's client/server coordination clients)
 // when a variable description is published or withdrawn and when the variable mapping changed.
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
 

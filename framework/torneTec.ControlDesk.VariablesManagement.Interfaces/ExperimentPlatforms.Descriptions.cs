@@ -1,4 +1,4 @@
-// Added by issue 45 (variable access manager 216): a platform's active description and the container a description holds.
+// A platform's active description and the container a description holds.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Model
 {
     using torneTec.Common.VariableFramework.VariableDescriptionModel;

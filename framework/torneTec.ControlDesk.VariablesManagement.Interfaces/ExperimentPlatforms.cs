@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the platforms of the open experiment and their variable descriptions (a multi-core
+// The platforms of the open experiment and their variable descriptions (a multi-core
 // description has a sub description per member platform), and the identifier built from a platform, a
 // description and a variable path.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Model

@@ -1,4 +1,4 @@
-// Added by issue 90: the legacy (COM-facing) identifier contracts of the variables management, written from 249's
+// The legacy (COM-facing) identifier contracts of the variables management, written from 249's
 // implementations (Business/Identifier/Legacy*, SignalIdentifierSerializer, VariableIdentifierConverter,
 // DataObjectConverter, VariableUrnWriter) and their callers.
 using System;

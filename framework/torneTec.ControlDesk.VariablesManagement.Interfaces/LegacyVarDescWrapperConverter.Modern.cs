@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the way back, from a modern variable to the legacy object that wraps it.
+// The way back, from a modern variable to the legacy object that wraps it.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {
     using torneTec.Common.BasicVarDesc;

@@ -1,4 +1,4 @@
-// Added by issue 42: the variables management's map between the legacy (BasicVarDesc) objects and the
+// The variables management's map between the legacy (BasicVarDesc) objects and the
 // modern variable description model, used by the legacy COM adapters.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {

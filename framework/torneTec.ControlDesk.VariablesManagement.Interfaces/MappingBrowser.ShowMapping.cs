@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the mapping browser shows one variable mapping (249's global search opens a found mapping there;
+// The mapping browser shows one variable mapping (249's global search opens a found mapping there;
 // 249's ApiMappingBrowser holds it).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {

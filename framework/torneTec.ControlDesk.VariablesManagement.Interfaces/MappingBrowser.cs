@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Added by issue 90 (h90a): what 249's mapping browser asks of the variables management: how many variables of the active
+// What 249's mapping browser asks of the variables management: how many variables of the active
 // variable descriptions a variable mapping reaches, and a drag-and-drop/clipboard object for variable identifiers.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
 {
@@ -42,7 +42,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
     }
 }
 
-// Added by issue 90 (h90e): the selected mappings, which 249's mapping browser facade hands to scripts (ApiMappingBrowser holds them).
+// The selected mappings, which 249's mapping browser facade hands to scripts (ApiMappingBrowser holds them).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {
     using System.Collections.Generic;

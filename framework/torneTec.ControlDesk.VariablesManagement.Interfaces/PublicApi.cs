@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the members of the variables management's contracts that 249's public API calls: the measured
+// The members of the variables management's contracts that 249's public API calls: the measured
 // variables and the states by identifier (VariableStateManagerCom), a sub description's legacy description (ApiExperiment), and
 // the two serializers as signal identifier serializers, between which SignalIdentifierSerializer/Writer choose by format.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the configuration of the select-variable dialog as COM callers hand it to the variable browser
+// The configuration of the select-variable dialog as COM callers hand it to the variable browser
 // (249's ApiVariableBrowser takes it and reads it as the SelectVariableDialogConfiguration it is).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDialog
 {

@@ -1,4 +1,4 @@
-// Added by issue 44: the URN parser and signal identifier serializer contracts of the variables management (249).
+// The URN parser and signal identifier serializer contracts of the variables management (249).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
 {
     /// <summary>Reads and writes variable URNs ("urn:tornetec:variable?ModelVariable=g/v[1],f&amp;Raster=r").</summary>

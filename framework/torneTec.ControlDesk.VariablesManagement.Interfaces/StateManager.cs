@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the variable states (connected, measured) the state manager keeps and reports, as 193's
+// The variable states (connected, measured) the state manager keeps and reports, as 193's
 // variable list (connection-state column, the control's state-change handler) and 249's VariableStateManager use them.
 using System;
 using System.Collections.Generic;

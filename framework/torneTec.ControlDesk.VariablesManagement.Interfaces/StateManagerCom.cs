@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the COM view of the variable state manager, which 249's VariablesManagementApi hands out as
+// The COM view of the variable state manager, which 249's VariablesManagementApi hands out as
 // VariableStateManagerCom: the connected and measured states of legacy (BasicVarDesc) variables and their change listeners.
 using torneTec.Common.BasicVarDesc;
 

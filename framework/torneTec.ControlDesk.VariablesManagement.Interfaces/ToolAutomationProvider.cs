@@ -1,4 +1,4 @@
-// Added by issue 92: the members of the variables management's automation provider that the automation core (087,
+// The members of the variables management's automation provider that the automation core (087,
 // FacadeFactory) reads and the variables management (249, ToolAutomationProvider) implements.
 using torneTec.ToolAutomation.ControlDeskNG;
 

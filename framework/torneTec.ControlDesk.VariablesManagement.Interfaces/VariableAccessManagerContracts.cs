@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the variables-management contracts that the variable access manager calls (browsers, the
+// The variables-management contracts that the variable access manager calls (browsers, the
 // identifier change notice, the select-variable dialog, the shape of a mapping). Members are those its callers call.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {
@@ -42,7 +42,6 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 
         IReadOnlyList<SignalIdentifier> ToSignalIdentifier(System.Windows.Forms.IDataObject dataObject);
 
-        // Added by issue 90 (193's favourites list takes WPF drops; 249's converter reads both kinds).
         IReadOnlyCollection<SignalIdentifier> ToSignalIdentifier(System.Windows.IDataObject dataObject);
 
     }
@@ -82,7 +81,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings
             this.Unit = unit;
         }
 
-        // Issue 90 (h90a): 249's identifier resolver fills a mapping member by member from the parser's mapping.
+        // 249's identifier resolver fills a mapping member by member from the parser's mapping.
         public VariableMapping()
         {
         }
@@ -109,7 +108,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings
         Structure,
         Pointer,
 
-        // Added by issue 90 (h90a): the multiplicities 249's identifier resolver converts the parser's mappings to.
+        // The multiplicities 249's identifier resolver converts the parser's mappings to.
         Multiple,
         OptionalSingle,
         Zero,
@@ -138,7 +137,6 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDial
         ParameterSet,
         ParameterSetEntry,
 
-        // Added by issue 90 (193's select-variable dialog maps these to the filter framework's types).
         Map,
         ScalarParam,
         SharedAxis,
@@ -159,7 +157,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDial
 
         public VariableType[] AcceptableVariableTypes { get; set; }
 
-        // Added by issue 90 (193's select-variable dialog): its help topics and the group view's initial sorting.
+        // Its help topics and the group view's initial sorting.
         public string HelpID { get; set; }
 
         public string HelpIdCustomizeColumnsGroupView { get; set; }
@@ -182,7 +180,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces
     using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
     using torneTec.ToolAutomation.ControlDeskNG;
 
-    // The members of the variables management that the variable access manager (216) calls (issue 89).
+    // The members of the variables management that the variable access manager (216) calls.
     public partial interface IVariablesManagement
     {
         IVariablesManagementPropertyGridAdapter PropertyGrid { get; }

@@ -1,4 +1,4 @@
-// Added by issue 46: a variable description of an experiment platform, named by the sequence controller's contexts (045).
+// A variable description of an experiment platform, named by the sequence controller's contexts (045).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Model
 {
     /// <summary>One variable description of an experiment platform.</summary>

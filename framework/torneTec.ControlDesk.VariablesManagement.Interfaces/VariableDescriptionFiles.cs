@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): the files of a variable description, where the description has them.
+// The files of a variable description, where the description has them.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Model
 {
     /// <summary>The files of a variable description: its file in the experiment folder and the application image.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 45 (variable access manager 216): the identifier of a variable, its resolution to a reference,
+// The identifier of a variable, its resolution to a reference,
 // the container part and groups an identifier names, and TryResolve in the (ref, ref) form its callers use.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
 {
@@ -11,7 +11,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
         private IReadOnlyList<string> groupNames;
 
         /// <summary>The container part (e.g. "Part.a2l") the variable is in; null where the identifier names none. Unless set,
-        /// the one the container identifier's group names (issue 90: as 249's URN reader builds it).</summary>
+        /// the one the container identifier's group names (as 249's URN reader builds it).</summary>
         public string VariableDescriptionContainerPartName
         {
             get => this.variableDescriptionContainerPartName ?? this.VariableDescriptionContainerVariableIdentifier.GroupIdentifier.ContainerPartName;
@@ -19,7 +19,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
         }
 
         /// <summary>The groups the variable is in, outermost first; null where the identifier names none. Unless set, those of
-        /// the container identifier's group (issue 90).</summary>
+        /// the container identifier's group.</summary>
         public IReadOnlyList<string> GroupNames
         {
             get => this.groupNames ?? this.VariableDescriptionContainerVariableIdentifier.GroupIdentifier.GroupNames;

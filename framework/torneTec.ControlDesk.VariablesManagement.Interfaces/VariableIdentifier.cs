@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the identifier model of the variables management — which variable (of a platform's
+// The identifier model of the variables management — which variable (of a platform's
 // variable description, a measurement file, the calculated variables) or which variable mapping a connection names,
 // and the signal (identifier and raster); the converter that resolves it and the serializer that writes and reads it.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier

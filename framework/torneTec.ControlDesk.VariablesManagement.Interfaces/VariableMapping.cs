@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the rest of a variable mapping as the variables management hands it out — 249's identifier
+// The rest of a variable mapping as the variables management hands it out — 249's identifier
 // resolver converts each mapping of the XIL mapping parser (038) into one, member by member — with its element type and axes.
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings
 {

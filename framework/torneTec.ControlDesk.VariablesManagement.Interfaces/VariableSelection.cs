@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): what ControlDesk's variable selection control (193) calls on the variables management's contracts
+// What ControlDesk's variable selection control (193) calls on the variables management's contracts
 // and they do not declare: the identifier of a variable reference, the platform of a variable description part and the
 // experiment's calculated variables. Written as extension members (C# 14), so the interfaces, which other folders and tests
 // implement, stay as they are.

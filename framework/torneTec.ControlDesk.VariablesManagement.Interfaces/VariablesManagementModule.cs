@@ -1,4 +1,4 @@
-// Added by issue 90: the members and contracts that the variables management module (249) itself calls on the shared
+// The members and contracts that the variables management module (249) itself calls on the shared
 // identifier and state-manager model, written from its callers.
 using System;
 using System.Collections.Generic;

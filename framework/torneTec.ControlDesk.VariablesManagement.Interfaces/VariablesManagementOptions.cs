@@ -1,4 +1,4 @@
-// Added by issue 44: the options of the variables management (249's VariablesManagementOptions; read by 216).
+// The options of the variables management (249's VariablesManagementOptions; read by 216).
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 {
     /// <summary>How variables are written when they are serialized.</summary>
