@@ -1,4 +1,4 @@
-// Added by issue 90: what the variables management (249) asks of a platform's legacy description database: the legacy
+// What the variables management (249) asks of a platform's legacy description database: the legacy
 // object of a modern one and back (variables, description parts, memory segments), adding and removing a description
 // container, and the database itself.
 using torneTec.Common.BasicVarDesc;

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the event wrapper of a description added to the legacy database (249's calculated-variables loader):
+// The event wrapper of a description added to the legacy database (249's calculated-variables loader):
 // the database follows the edits of the container's model, the legacy objects of the edited entities are made afresh.
 using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;

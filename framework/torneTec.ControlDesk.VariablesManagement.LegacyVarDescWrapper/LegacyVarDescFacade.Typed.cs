@@ -1,4 +1,4 @@
-// Added by issue 132 (147, 021): what a legacy description of the database gives besides its name. Its block-group tree is the
+// What a legacy description of the database gives besides its name. Its block-group tree is the
 // groups of the part it stands for (a group hidden in its SDF data has the hidden option 0x4; a part that its SDF data disables
 // is a disabled description), and its variables are typed as the legacy readers take them: a measured scalar (kind Measured,
 // Output, ReadOnly) is a measurement, any other a scalar; an array a measurement array or a value block, whose elements know

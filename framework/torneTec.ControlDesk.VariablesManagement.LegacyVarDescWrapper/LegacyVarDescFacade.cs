@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b): the legacy description database that 249's LegacyVarDescWrapperFactory creates, one per
+// The legacy description database that 249's LegacyVarDescWrapperFactory creates, one per
 // platform (and one for the calculated variables, one for the post-processing descriptions). A container added gives one
 // legacy description per part (a multi-part container a group of them, each found by its part's name); the legacy
 // objects of variables and memory segments are made on first request and map back to the modern ones they stand for.
