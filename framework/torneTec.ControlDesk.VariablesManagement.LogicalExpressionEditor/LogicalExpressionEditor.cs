@@ -1,4 +1,4 @@
-// Own code of torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor (issue 90), written from the callers in 193 and 249:
+// Own code of torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor, written from the callers in 193 and 249:
 // the logical expressions of ControlDesk's variable filters, their manager (cloned as the working copy of the filter edit dialog)
 // and the control that shows them.
 using System;
