@@ -1,4 +1,4 @@
-// Own code (issue 90): the conditions of ControlDesk's variable filters (wildcard, variable type, access state, memory
+// Own code: the conditions of ControlDesk's variable filters (wildcard, variable type, access state, memory
 // segment), each created by its condition type, as 193's LanranexFilterManager and filter dialogs use them.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Own code (issue 90): ControlDesk's filter expression (named conditions joined by And/Or, with an optional getter of a
+// Own code: ControlDesk's filter expression (named conditions joined by And/Or, with an optional getter of a
 // variable's platform name), the filter it applies to the variables of a browser, and the filter manager that holds the
 // filter expressions of a variable selection control and their condition types.
 using System;
@@ -130,7 +130,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         /// <summary>The filter of the active expression (null: no filter active).</summary>
         IVDFilter RelevantFilter { get; }
 
-        /// <summary>Whether an active expression filters (added by issue 90, 193's clear-filter command).</summary>
+        /// <summary>Whether an active expression filters (clear-filter command).</summary>
         bool HasRelevantFilter { get; }
 
         FilterExpression CreateFilterExpression();

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the filter of a filter expression as 249's filter manager asks for it before it opens
+// The filter of a filter expression as 249's filter manager asks for it before it opens
 // the expression for editing: the expression's filter while it has conditions, else none (an extension member, C# 14, so the
 // interface, which other folders implement, stays as it is).
 namespace torneTec.ControlDesk.VariablesManagement.FilterFramework

@@ -1,4 +1,4 @@
-// Own code (issue 90): the icon of an item of ControlDesk's variable browser (its name and tool tip), by the kind of item;
+// Own code: the icon of an item of ControlDesk's variable browser (its name and tool tip), by the kind of item;
 // 193's icon columns read it through the service registered by the variable selection control.
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 

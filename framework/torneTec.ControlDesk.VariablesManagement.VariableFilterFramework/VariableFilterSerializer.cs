@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): the variable filter file (.vfex) that 249's filter manager writes and reads: a filter
+// The variable filter file (.vfex) that 249's filter manager writes and reads: a filter
 // expression as XML — its name, description and conditions in order, each with its operator, the name of its condition type
 // and its own settings. A condition is read back through the filter manager's condition type of that name (an unknown type
 // is refused).

@@ -1,4 +1,4 @@
-// Own code (issue 90): ControlDesk's variable types for filtering (193's LanranexFilterManager, type filter dialog) and
+// Own code: ControlDesk's variable types for filtering (193's LanranexFilterManager, type filter dialog) and
 // how a variable of the variable description model is classified as one of them.
 using System;
 using System.Collections.Generic;
