@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the calculated-variables file converter as 249's automation facade (XaCalculatedVariablesConfiguration)
+// The calculated-variables file converter as 249's automation facade (XaCalculatedVariablesConfiguration)
 // and its import/export commands call it.
 using System.Collections.Generic;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;

@@ -1,4 +1,4 @@
-// Added by issue 90: the .vxf converter that 249's CompositionRoot creates for the calculated variables' import and export
+// The .vxf converter that 249's CompositionRoot creates for the calculated variables' import and export
 // (commands and automation). The file is XML: one CalculatedVariable element per variable (name, scalar type, unit,
 // description, raster source) with its formula (name, description, expression, parameters) and its inputs (name, signal
 // URN or constant, conversion type). An import adds the file's variables to the calculated-variables part in one edit,
