@@ -27,7 +27,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
 
         private ITreeMetaModel<T>? treeMetaModel;
 
-        /// <summary>The meta model the subclass hands out, made at its first use (issue 126: 193's selection control reads
+        /// <summary>The meta model the subclass hands out, made at its first use: 193's selection control reads
         /// its viewers' models once it has initialized them, before any data is loaded).</summary>
         public ITreeMetaModel<T>? TreeMetaModel => treeMetaModel ??= CreateTreeMetaModel();
 
