@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the calculator of one calculated variable, as 249's FormulaCalculator creates it: the formula, its
+// The calculator of one calculated variable, as 249's FormulaCalculator creates it: the formula, its
 // input parameters (name and CLR type) and the result type. Creating it checks the formula through the analyzer, the result
 // type and that every name the formula reads is a parameter; a failure gives no calculator and the reason.
 namespace torneTec.ControlDesk.VirtualVariableCalculator

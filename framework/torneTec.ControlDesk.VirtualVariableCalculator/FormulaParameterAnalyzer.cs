@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the formula analysis of ControlDesk's calculated variables, written from 249's callers
+// The formula analysis of ControlDesk's calculated variables, written from 249's callers
 // (ToolAutomationValidator.IsCalculatedVariableFormulaValid, FormulaCalculator through CalculatedVariableCalculator): a formula
 // text is parsed (numbers, parameters, function calls, arithmetic, bitwise, comparison and logical operators, conditional
 // expressions) and its parameters are the names it reads that are no function.
