@@ -1,4 +1,4 @@
-// Added by issue 90 (h90b, session 19): ControlDesk's one-line input dialog (a new name, e.g. of a variable filter): a title,
+// ControlDesk's one-line input dialog (a new name, e.g. of a variable filter): a title,
 // a description, the value typed and the caller's check of it; OK closes the dialog only while the check accepts the value.
 namespace torneTec.ControlDesk.Windows.Dialogs.InputDialog
 {
