@@ -5,7 +5,7 @@ namespace torneTec.ControlDesk.Windows.Mvvm
 {
     /// <summary>
     /// A command that runs the action it was given with the command parameter (the dialog window, a search text), offered
-    /// while the given predicate holds (always, without one). Added by issue 90 for the ControlDesk variables-management views.
+    /// while the given predicate holds (always, without one). Added for the ControlDesk variables-management views.
     /// </summary>
     public class RelayCommand : ICommand
     {
