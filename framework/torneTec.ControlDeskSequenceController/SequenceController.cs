@@ -1,4 +1,4 @@
-// Added by issue 126: ControlDesk's sequence controller, with the members its clients call (087, 216): the sequence of a
+// ControlDesk's sequence controller, with the members its clients call (087, 216): the sequence of a
 // type (its steps raised in the order its events interface declares them), the running context and the states.
 using System;
 using System.Collections.Generic;
@@ -230,7 +230,7 @@ namespace torneTec.ControlDeskSequenceController
             }
         }
 
-        /// <summary>A context's further information by key, as its steps add it (issue 131: 249's update of the mappings).</summary>
+        /// <summary>A context's further information by key, as its steps add it (249's update of the mappings).</summary>
         private sealed class MiscInformation : ICSCMiscContextInformation
         {
             private readonly System.Collections.Hashtable table = new System.Collections.Hashtable();
@@ -263,7 +263,7 @@ namespace torneTec.ControlDeskSequenceController
         }
 
         /// <summary>
-        /// A context's messages (issue 131): the handler messages that its steps add (249's message submitter), read in the
+        /// A context's messages: the handler messages that its steps add (249's message submitter), read in the
         /// order they were added by the sequence's caller (249's sequence runner, 203) when the run failed.
         /// </summary>
         private sealed class SequenceMessages : ICSCSequenceMessages

@@ -1,4 +1,4 @@
-// Added by issue 126: the sequence controller's part of ControlDesk's start: it makes the controller, which the components
+// The sequence controller's part of ControlDesk's start: it makes the controller, which the components
 // ask the application's services for (ISequenceController).
 using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ControlDeskSequenceController.Interfaces;
