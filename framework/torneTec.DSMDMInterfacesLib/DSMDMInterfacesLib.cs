@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the measurement data management contracts (measurements of recorded files) that the
+// The measurement data management contracts (measurements of recorded files) that the
 // variable access manager uses. Members are those its callers call.
 namespace torneTec.DSMDMInterfacesLib
 {

@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the measurement bookmarks of the measurement data management type library, as the plotter's
+// The measurement bookmarks of the measurement data management type library, as the plotter's
 // bookmark manager reads, activates and updates them. Members are those its callers call.
 namespace torneTec.DSMDMInterfacesLib
 {

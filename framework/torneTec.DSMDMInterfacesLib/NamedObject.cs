@@ -1,4 +1,4 @@
-// Added by issue 95 (175): the plotter's bookmarks find the measurement of a recorded file among the open measurements
+// The plotter's bookmarks find the measurement of a recorded file among the open measurements
 // as named objects (IDSNamedObject, which it names from torneTec.CmnDSMDMInterfacesLib).
 namespace torneTec.DSMDMInterfacesLib
 {
