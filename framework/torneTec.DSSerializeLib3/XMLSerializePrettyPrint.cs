@@ -69,7 +69,7 @@ namespace torneTec.DSSerializeLib3
 
             if (section == null && this.mode == StreamMode.DS_STREAM_WRITE && name != null)
             {
-                // Issue 136 (259): a section opened in a stream being written is made there.
+                // A section opened in a stream being written is made there.
                 this.NewSection(name);
                 return dSTransDataID_t_Values.Result_OK;
             }

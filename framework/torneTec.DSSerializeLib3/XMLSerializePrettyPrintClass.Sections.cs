@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the child sections of the open XML section (elements without "type").
+// The child sections of the open XML section (elements without "type").
 using System.Linq;
 using torneTec.Common.Serialization;
 
