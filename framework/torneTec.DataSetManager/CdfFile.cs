@@ -1,4 +1,4 @@
-// Added by issue 126: the data set manager's CDF files (ASAM CDF 2.0/2.1, CDFX): asked for with the file dialogs as the
+// The data set manager's CDF files (ASAM CDF 2.0/2.1, CDFX): asked for with the file dialogs as the
 // program's other parts ask (249's file dialog adapters), read into data sets and written from them.
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,4 @@
-// Added by issue 126: the data set management's automation access (IDSMAutomationAccess), which the core offers as a service while
+// The data set management's automation access (IDSMAutomationAccess), which the core offers as a service while
 // connected, as the automation core (087) and 249's active-description facades ask for it.
 using System;
 using System.Collections.Generic;
