@@ -1,4 +1,4 @@
-// Added by issue 46: the handler of fatal exceptions: it logs them and starts the installation manager, which ends the
+// The handler of fatal exceptions: it logs them and starts the installation manager, which ends the
 // left-over instances and repairs the installation.
 using System;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Added by issue 46: the log of unexpected exceptions that ControlDesk's parts write to.
+// The log of unexpected exceptions that ControlDesk's parts write to.
 using System;
 using System.IO;
 
