@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace torneTec.Hestia.Commons.Basic.ExtensionMethods;
 
-/// <summary>Folder helpers used by the ConfigurationDesk connector's start (issue 4).</summary>
+/// <summary>Folder helpers used by the ConfigurationDesk connector's start.</summary>
 public static class DirectoryInfoExtensions
 {
     /// <summary>The folder the assembly was loaded from.</summary>
