@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the add-platform wizard's property object as 249's import page reads it (the platform the description is for).
+// The add-platform wizard's property object as 249's import page reads it (the platform the description is for).
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 {
     public interface IAddPlatformPropertyObject2

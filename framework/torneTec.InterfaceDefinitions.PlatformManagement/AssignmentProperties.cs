@@ -1,4 +1,4 @@
-// Issue 81 (021): the assignment of an experiment platform of the newer platform adapters: a mode, the board it names and the
+// The assignment of an experiment platform of the newer platform adapters: a mode, the board it names and the
 // named properties a platform must have to be assigned (the XIL API adapter's MA port vendor, product and versions).
 using System.Collections;
 using System.Collections.Generic;

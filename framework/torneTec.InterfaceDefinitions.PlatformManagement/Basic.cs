@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the notification delegates of namespace Basic that 095's platforms and node builders hold
+// The notification delegates of namespace Basic that 095's platforms and node builders hold
 // (HardwareTreeInitialized(this), PlatformNodeModified(node)): they return nothing.
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Basic
 {

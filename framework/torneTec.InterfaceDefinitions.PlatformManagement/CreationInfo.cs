@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the creation info a detection hands to the platform it creates (the device handle or board
+// The creation info a detection hands to the platform it creates (the device handle or board
 // index it found, by name). The platform type names stand once, in PlatformManagement.Foundation (PlatformManagementPlatformTypes).
 using System.Collections.Generic;
 

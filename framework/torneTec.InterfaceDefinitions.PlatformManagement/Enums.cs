@@ -6,7 +6,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>Kinds of objects held by the platform object manager.</summary>
     public enum PlatformObjectType
     {
-        // Issue 81 (h81d): 196's object factory switches on the xx* names while the platform object manager raises Instance
+        // 196's object factory switches on the xx* names while the platform object manager raises Instance
         // (a platform, CreateNamedPlatform), OT_PLATFORMSEEKER (a seeker, CreateSeekers) and RegisterInfo: they are aliases of
         // those values, and OT_PLATFORMSEEKER (GetSeeker's search) of PlatformSeeker, whose table FindPlatforms searches.
         // Values are explicit (the earlier numbers of the others kept); the aliases stand where Enum.GetName's binary search
@@ -16,18 +16,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         Platform = 1,
         Instance = 2,
         Container = 3,
-        // Issue 81 (095): the seekers under their older name (an alias of PlatformSeeker).
+        // The seekers under their older name (an alias of PlatformSeeker).
         POT_SEEKER = PlatformSeeker,
         RegisterInfo = 4,
         PlatformSeeker = 5,
         Seeker = 6,
         xxSeekerUserObjectxx = PlatformSeeker,
-        // Issue 81 (h81a): the one caller (196's automation RegisterPlatform) searches the seekers of the manager by this
+        // The one caller (196's automation RegisterPlatform) searches the seekers of the manager by this
         // name: an alias of PlatformSeeker, placed where every value's ToString stays as before (checked with mcs/mono).
         PlatformObjectManager = PlatformSeeker,
-        // Issue 81 (095): the platforms found but not registered (available, assignable) and device objects, a value each;
+        // The platforms found but not registered (available, assignable) and device objects, a value each;
         // the seekers under the name MPAssignment searches them by (Detection, an alias of PlatformSeeker, placed where every
-        // value's ToString stays as before, checked with mcs/mono: h81c).
+        // value's ToString stays as before, checked with mcs/mono:.
         Available = 12,
         xxRegisterInfoxx = RegisterInfo,
         OT_PLATFORMSEEKER = PlatformSeeker,
@@ -78,7 +78,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         plannedAction = 1L << 21,
         force1 = 1L << 22,
         force2 = 1L << 23,
-        // Issue 81 (095): the transactions of its platforms, a bit each (the smart synchronizer tells LoadApplication,
+        // The transactions of its platforms, a bit each (the smart synchronizer tells LoadApplication,
         // RtaDownload and Download apart); the platforms' download of a real-time application is LoadApplication under
         // the names of other versions, unloading and stopping an application and resetting the
         // watchdog have two names each.
@@ -135,7 +135,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         Committed,
         Aborted,
         Finished,
-        // Issue 81 (095): the phases a transaction is started in (initialization, execution), and the states under the
+        // The phases a transaction is started in (initialization, execution), and the states under the
         // names of other versions (a failed commit, a failed or canceled transaction is aborted).
         StartInitialize,
         StartExecute,
@@ -157,10 +157,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     /// <summary>Driver types of the CLib access (namespace ClibAccess: 095 names it WCLibAcc.ConnectionType).</summary>
     public enum ConnectionType
     {
-        // Issue 81 (095): the aliases (ct*, the CLib's bus and network drivers under their CLIB_ names) stand beside
+        // The aliases (ct*, the CLib's bus and network drivers under their CLIB_ names) stand beside
         // their value, where Enum.GetName's binary search over the values sorted by value meets the first name, so
         // ToString gives Bus and Net (095's PlatformTypeMapping parses that text); adding a member moves those places:
-        // check ToString again (mcs/mono). Issue 81 (h81b): one bus value 0 and one network value, as 196's platform
+        // check ToString again (mcs/mono).: one bus value 0 and one network value, as 196's platform
         // object manager reads them (its CLib cache: bus for 0, network else; its master access: network only for
         // ConnectionTypeNet; CLIB/Bus and SLIB/TcpIp listed and refreshed as the two links).
         ctBus = Bus,
@@ -175,7 +175,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         NETWORK = Net,
         TcpIp = Net,
         ConnectionTypeNet = Net,
-        // Issue 81 (095): the local library, USB, the DS1005 and DS1006/DS1007 drivers, and the on-/offline state of a
+        // The local library, USB, the DS1005 and DS1006/DS1007 drivers, and the on-/offline state of a
         // PHS connection, a value each.
         LOCAL = 7,
         Usb,
@@ -189,7 +189,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
 {
     /// <summary>
-    /// Added (issue 81, 095's PHS platforms): the state of a board's application as the CLib numbers it; a state above
+    /// Added (PHS platforms): the state of a board's application as the CLib numbers it; a state above
     /// APP_BLOCKED means an application is loaded and runs (stopped or running).
     /// </summary>
     public enum JalrenorState
@@ -201,7 +201,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         APP_RUNNING = 4,
     }
 
-    /// <summary>Added (issue 81, 095): the CLib's download error codes the PHS platforms tell apart (JalrenorErrorCode).</summary>
+    /// <summary>The CLib's download error codes the PHS platforms tell apart (JalrenorErrorCode).</summary>
     public enum JalrenorAppDownloadErrors
     {
         JALRENOR_NO_ERROR = 0,
@@ -213,7 +213,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
 {
     /// <summary>
-    /// Added (issue 81, 095's MessageModuleHelper): the CLib's message severities it tells apart (IClibAccessMessage.Severity):
+    /// Added (MessageModuleHelper): the CLib's message severities it tells apart (IClibAccessMessage.Severity):
     /// the information severity has the number of the message handler's Information (the helper hands the CLib number on
     /// as a message Severity); a parameter-invalid message is a number of its own, treated as information.
     /// </summary>

@@ -36,7 +36,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         }
 
         /// <summary>
-        /// Issue 81 (196): raised with a platform object's type in the object manager's naming: the event carries the
+        /// Raised with a platform object's type in the object manager's naming: the event carries the
         /// object's own automation type (without an object: the type mapped by PlatformTypeMapping).
         /// </summary>
         public PlatformObjectEventArgs(PfmPlatformType platformType, IPlatformObject platformObject)
@@ -125,7 +125,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         {
         }
 
-        /// <summary>Issue 81 (095): the node the event is about (the processor board node of the tree).</summary>
+        /// <summary>The node the event is about (the processor board node of the tree).</summary>
         public PlatformTreeEventArgs(Internal.IPlatformNode node)
         {
             Node = node;
@@ -141,7 +141,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         {
         }
 
-        /// <summary>The node of the platform tree to show anew, with its children where includeChildren is set (issue 81, 095).</summary>
+        /// <summary>The node of the platform tree to show anew, with its children where includeChildren is set.</summary>
         public UpdatePlatformEventArgs(Internal.IPlatformNode node, bool includeChildren)
         {
             Node = node;
@@ -157,7 +157,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public bool IncludeChildren { get; }
     }
 
-    /// <summary>A platform was plugged (connected to its hardware); whether the hardware was rebooted meanwhile (issue 81, 095).</summary>
+    /// <summary>A platform was plugged (connected to its hardware); whether the hardware was rebooted meanwhile.</summary>
     public class ConnectionEventArgs : EventArgs
     {
         public bool RebootDetected { get; set; }
@@ -176,7 +176,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         }
 
         /// <summary>
-        /// The application an event is about (issue 81, 095's download managers): its name, file, build time, whether it
+        /// The application an event is about (download managers): its name, file, build time, whether it
         /// runs from flash, and the GUIDs of its application parts.
         /// </summary>
         public CYVANIXEventArgs(string name, string fullPath, DateTime buildDateTime, bool isFlashApplication, IEnumerable<string> applicationPartGuids = null)
@@ -202,7 +202,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
 namespace torneTec.InterfaceDefinitions.PlatformManagement
 {
-    /// <summary>The platform an experiment-platform event is about (added by issue 89, 216).</summary>
+    /// <summary>The platform an experiment-platform event is about.</summary>
     public class ExperimentPlatformAccessEventArgs : System.EventArgs
     {
         public ExperimentPlatformAccessEventArgs(string platformName)

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the features a platform asks its feature manager for (FeatureManager.GetFeature(name) as the
+// The features a platform asks its feature manager for (FeatureManager.GetFeature(name) as the
 // interface): the dialogs and tools of the host application that platforms open from their context menus, and the
 // capabilities of the CLib application loader and the flight recorder access. Members as 095's platforms call them;
 // where no feature is registered, the platform goes on without it.

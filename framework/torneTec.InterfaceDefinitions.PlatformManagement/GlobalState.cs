@@ -31,7 +31,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         event GlobalStateEventHandler StateChanged;
 
-        /// <summary>Tells the listeners of the global state about a platform's notification with its parameters (issue 81, 095's COM platforms).</summary>
+        /// <summary>Tells the listeners of the global state about a platform's notification with its parameters (COM platforms).</summary>
         bool SendGlobalNotification(GlobalNotification notification, object[] parameters);
     }
 

@@ -14,7 +14,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         // IPlatformObjectBase members (RegisterInfoBase), 249 reads PoDisplayName through IPlatformObjectBase.
         bool PoActive { get; set; }
 
-        // Settable (issue 81): 095's register infos and platforms rename through it (RegisterInfoBase).
+        // Settable: 095's register infos and platforms rename through it (RegisterInfoBase).
         string PoDisplayName { get; set; }
 
         ErrorStates VerifyConfiguration();
@@ -34,7 +34,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         /// <summary>The platform type as the platform object manager gives it (253); see PlatformTypeMapping.</summary>
         new PfmPlatformType ProvidedPlatformType { get; }
 
-        /// <summary>Issue 81 (095): the object that holds the platform's internal interfaces (a device's, or the platform itself).</summary>
+        /// <summary>The object that holds the platform's internal interfaces (a device's, or the platform itself).</summary>
         object PoInternalInterfaces { get; }
     }
 
@@ -69,7 +69,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         /// <summary>The configuration the seeker was created with (its detection kind, e.g. "Device", "CoreAdapter", "Platform").</summary>
         string Configuration { get; }
 
-        /// <summary>Issue 81 (095): the name of the platform type the seeker finds, and the register info it was configured with.</summary>
+        /// <summary>The name of the platform type the seeker finds, and the register info it was configured with.</summary>
         string Caption { get; }
 
         IPlatformRegisterInfo RegisterInfo { get; }
@@ -105,7 +105,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         string SerialNumber { get; set; }
 
-        // Issue 81: 095 builds and reads the register info trees through the interface.
+        // 095 builds and reads the register info trees through the interface.
         /// <summary>The board's torneTec number (e.g. "DS1006"), empty when not known.</summary>
         string DSNumber { get; set; }
 
@@ -131,7 +131,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         IDictionary GetPlatformObjects();
 
-        // Issue 81: what 095 calls (196's platform object manager implements them).
+        // What 095 calls (196's platform object manager implements them).
         void AddPlatformObject(IPlatformObject platformObject);
 
         void RemovePlatformObject(IPlatformObject platformObject);
@@ -168,7 +168,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         IEnumerator GetEnumerator();
 
-        /// <summary>Issue 81 (095): the platforms the predicate accepts.</summary>
+        /// <summary>The platforms the predicate accepts.</summary>
         IEnumerable<IPlatformObjectBase> FindAll(Predicate<IPlatformObjectBase> match);
     }
 
@@ -183,14 +183,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         ProcessorType,
         MemorySize,
         VendorData,
-        /// <summary>The name of the system platform the platform runs on (issue 92, 253).</summary>
+        /// <summary>The name of the system platform the platform runs on.</summary>
         PlatformName,
-        // Issue 94 (171): a platform's label, its default measurement location and its variable description file (name and path).
+        // A platform's label, its default measurement location and its variable description file (name and path).
         Label,
         DefaultMeasurementLocation,
         VariableDescriptionFile,
         VariableDescriptionFilePath,
-        // Issue 81 (095): what its platforms, processing units and automation objects ask of a platform, one key
+        // What its platforms, processing units and automation objects ask of a platform, one key
         // each; the same key under another version's name (prefixed e/Po/PI_/PlatformInformation, Get-, the
         // misspelt PortAdress) is an alias.
         AboutText,
@@ -292,10 +292,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         PI_OSVersion = OSVersion,
         GetProcessorState = ProcessorState,
         GetNetClient = NetClient,
-        // Issue 81 (021): the status text a platform shows in the UI (the smart experiment adapter's display status
+        // The status text a platform shows in the UI (the smart experiment adapter's display status
         // information), a key of its own after the last value (eScalexioProcessingUnitFamily = 96).
         UIStatusString = 97,
-        // Issue 88 (180's PlatformManagementHelper): how the platform is connected and its board, under the names the helper reads.
+        // How the platform is connected and its board, under the names the helper reads.
         InterfaceConnectionType = ConnectionType,
         AssignedBoard = BoardName,
     }
@@ -316,7 +316,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         string GetProductContext();
 
-        /// <summary>The host's feature manager, which hands out features by name (issue 90: 249's licence adapter asks it for
+        /// <summary>The host's feature manager, which hands out features by name: 249's licence adapter asks it for
         /// "CalculateHardwareLicense" and "CompareLicenseDemandsProvider").</summary>
         IFeatureManager FeatureManager { get; }
     }
@@ -358,7 +358,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public const string s_FeatureProviderGlobaleStateManager = "GlobalStateManager";
         public const string s_FeatureProviderProjectExperimentSupport = "ProjectExperimentSupport";
 
-        // Issue 81 (095): the features 095's platforms look up, the main module number of platform management's messages
+        // The features 095's platforms look up, the main module number of platform management's messages
         // (its messages give 6, module name "Platform Management") and the tag of device handles that platforms hold.
         public const string PlatformViewTypeProvider = "PlatformViewTypeProvider";
         public const string UpdateFirmwareProvider = "UpdateFirmwareProvider";
@@ -380,7 +380,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         public const string ServiceProvider = "torneTec.Common.ServiceProvider.ServiceProvider, torneTec.Common.ServiceProvider";
 
-        // Issue 81 (095): the flight recorder access of a board and the facade factory of the XGrid property view (no
+        // The flight recorder access of a board and the facade factory of the XGrid property view (no
         // folder holds their assemblies: the factory makes none, and the platform goes on without them).
         public const string FlightRecorderAccessWrapper = "torneTec.PlatformManagement.FlightRecorderAccess.FlightRecorderAccessWrapper, torneTec.PlatformManagement.FlightRecorderAccess";
 
@@ -388,7 +388,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         public const string ClibAccessWrapperFactory = "torneTec.PlatformManagement.ClibAccess.ClibAccessWrapperFactory, torneTec.PlatformManagement.ClibAccess";
 
-        // Issue 81 (095): the device list provider of the HostCoreServer (stubs/HostCoreServer stands in for it).
+        // The device list provider of the HostCoreServer (stubs/HostCoreServer stands in for it).
         public const string DeviceListProviderSingleton = "torneTec.HostCoreServer.DeviceListProvider.DeviceListProvider, torneTec.HostCoreServer.HardwareDeviceAccess";
 
         public const string DeviceListProviderDeviceFilter = "torneTec.HostCoreServer.DeviceListProvider.DeviceFilter, torneTec.HostCoreServer.HardwareDeviceAccess";
@@ -502,12 +502,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     {
         bool IsPlatformNameInUse(string name);
 
-        // Issue 81: what 095 calls (196's PlatformNameServer implements them).
+        // What 095 calls (196's PlatformNameServer implements them).
         IEnumerable<string> UsedPlatformNames { get; }
 
         string GetDefaultName(PlatformType type);
 
-        /// <summary>Issue 81 (095): keeps a name with its information (false: already kept), and changes the information of a kept name.</summary>
+        /// <summary>Keeps a name with its information (false: already kept), and changes the information of a kept name.</summary>
         bool AddPlatformName(string name, object info);
 
         bool SetPlatformNameInfo(string name, object info);
@@ -529,7 +529,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 
         IEnumerable<IPlatformObject> GetRegisteredPlatforms(Predicate<IPlatformObject> filter);
 
-        // Issue 81: what 095's seekers, detections and platforms call on the platform object manager (196 implements them).
+        // What 095's seekers, detections and platforms call on the platform object manager (196 implements them).
         /// <summary>The first platform object of the kind that the filter accepts (null: none).</summary>
         IPlatformObject FindPlatform(PlatformObjectType poType, Predicate<IPlatformObject> filter);
 
@@ -578,7 +578,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 
         void UpdateRecentHardware(IEnumerable<IPlatformRegisterInfo> added, IEnumerable<IPlatformRegisterInfo> changed, IEnumerable<IPlatformRegisterInfo> removed);
 
-        // Issue 81: what 095 calls (196's platform object manager implements them).
+        // What 095 calls (196's platform object manager implements them).
         IPlatformObject CreateNamedPlatform(PlatformType platformType, object handle, string platformName);
 
         IPlatformObject CreateNamedPlatformQuietly(PlatformType platformType, object handle, string platformName);
@@ -713,11 +713,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     {
         Connection,
         ConnectionState,
-        // Issue 94 (171): the calibration and measurement state of the platform (CalibrationState: 180's name of it).
+        // The calibration and measurement state of the platform (CalibrationState: 180's name of it).
         CalibrationState = 2,
         PlatformCalibrationState = 2,
         MeasurementState,
-        // Issue 81 (095): the states of a COM device platform under their prefixed names, and those it adds: its plug
+        // The states of a COM device platform under their prefixed names, and those it adds: its plug
         // state, the calibration state it proposes, the state of its RCP application and the base platform's own state.
         PsConnectionState = ConnectionState,
         PsCalibrationState = PlatformCalibrationState,
@@ -726,10 +726,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         ProposedCalibrationState,
         RcpApplicationState,
         BasePlatformState,
-        // Issue 81 (021): whether the platform is attached (the experiment platforms answer their plug state); a key of its
-        // own, last, so that the names above keep their ToString under Mono (checked, h81c).
+        // Whether the platform is attached (the experiment platforms answer their plug state); a key of its
+        // own, last, so that the names above keep their ToString under Mono (checked).
         PlatformState_IsAttached,
-        // Issue 90 (h90c, 249): the hardware connection (PfmConnectionState), a key of its own, last.
+        // The hardware connection (PfmConnectionState), a key of its own, last.
         PlatformState_HwConnection,
     }
 
@@ -805,7 +805,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
 
         string SerialNumber { get; }
 
-        // Read through the interface by 095's assignment comparer and detections (issue 81).
+        // Read through the interface by 095's assignment comparer and detections.
         IEnumerable<IAssignmentInfo> Children { get; }
 
         string BoardName { get; }
@@ -837,7 +837,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         Unknown = 0,
         ChassisOnly,
         LC_MKIOCLIENT,
-        // Issue 81 (095): the boards its PHS platforms and detections name, and the same boards under the prefixed
+        // The boards its PHS platforms and detections name, and the same boards under the prefixed
         // names of other versions.
         DS1005,
         DS1006,
@@ -868,7 +868,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     {
         ClibPlatformType BoardType { get; }
 
-        // Issue 81 (095): how the board is found again: its name, port address (bus boards; 0: none), serial number
+        // How the board is found again: its name, port address (bus boards; 0: none), serial number
         // (0: not known) and index in the CLib's board list.
         string BoardName { get; }
 
@@ -895,7 +895,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     {
         void Initialize(string productContext, ConnectionType connectionType);
 
-        /// <summary>Issue 81 (095): initializes the CLib for the host application of the index (its registered number).</summary>
+        /// <summary>Initializes the CLib for the host application of the index (its registered number).</summary>
         void Initialize(uint hostApplicationIndex, ConnectionType connectionType);
 
         IClibPlatformInfoList GetAvailablePlatforms();
@@ -909,7 +909,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         /// <summary>The first platform of the CLib's list that the filter accepts (null: none).</summary>
         IClibPlatformInfo Find(Predicate<IClibPlatformInfo> filter);
 
-        // Issue 81 (095): what its PHS platforms, detections and connection manager call.
+        // What its PHS platforms, detections and connection manager call.
         /// <summary>The board of an index in the CLib's board list (null: none).</summary>
         IClibPlatformInfo GetPlatformInfo(int boardIndex);
 

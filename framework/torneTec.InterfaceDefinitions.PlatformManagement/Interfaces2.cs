@@ -66,7 +66,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope);
 
-        /// <summary>Raised before a platform leaves the experiment (added by issue 89: the variable access manager detaches its accessors).</summary>
+        /// <summary>Raised before a platform leaves the experiment (the variable access manager detaches its accessors).</summary>
         event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving;
     }
 
@@ -102,7 +102,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         IPlatformObject OwnerPlatform { get; }
     }
 
-    /// <summary>Issue 81 (095): the property facade of a hardware node: reads its properties again (all, or those named).</summary>
+    /// <summary>The property facade of a hardware node: reads its properties again (all, or those named).</summary>
     public interface IPlatformFacade : IPlatformFacadeBase
     {
         void Refresh();
@@ -123,7 +123,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface IPlatformSerialization
     {
-        /// <summary>Issue 81 (095): writes the platform into the serializer (the section opened for it); true when written.</summary>
+        /// <summary>Writes the platform into the serializer (the section opened for it); true when written.</summary>
         bool Serialize(object serializer);
     }
 
@@ -138,7 +138,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         IPlatformRegisterInfo RegisterInfo { get; set; }
 
-        // Issue 81: what 095 reads of a processing unit (its ProcessingUnit implements them).
+        // What 095 reads of a processing unit (its ProcessingUnit implements them).
         string IPAddress { get; }
 
         bool IsConnected { get; }
@@ -219,7 +219,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         isWarning,
         isError,
 
-        // Issue 81 (095): the names of the other versions — success of a check (no error) and its failure (error).
+        // The names of the other versions — success of a check (no error) and its failure (error).
         EsNoError = noError,
         NoError = noError,
         Succeeded = noError,
@@ -249,11 +249,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         Project,
         Experiment,
-        /// <summary>The platforms of the project and of the experiment (issue 92, 253).</summary>
+        /// <summary>The platforms of the project and of the experiment.</summary>
         All,
-        /// <summary>The same, as the Signal Editor adapter (171) names it (issue 94).</summary>
+        /// <summary>The same, as the Signal Editor adapter (171) names it.</summary>
         AllPlatforms = All,
-        /// <summary>The same, as the variables management (249) names it (issue 90, h90c).</summary>
+        /// <summary>The same, as the variables management (249) names it.</summary>
         ExperimentPlatformAccessScope_AllLevels = All,
     }
 }
@@ -290,12 +290,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
     {
         IAssignmentInfo AssignmentInfo { get; set; }
 
-        /// <summary>Issue 81 (095): assigns the platform to the register info in the mode.</summary>
+        /// <summary>Assigns the platform to the register info in the mode.</summary>
         void AssignFromRegisterInfo(torneTec.PlatformManagement.Automation.AssignmentMode mode, IPlatformRegisterInfo registerInfo);
     }
 
     /// <summary>
-    /// A configured platform that keeps the platform assigned to it (issue 81, 095's detections): the assigned platform,
+    /// A configured platform that keeps the platform assigned to it (detections): the assigned platform,
     /// and whether it takes the newer (NG) assignment.
     /// </summary>
     public interface IPlatformAssignment2 : IPlatformAssignment
@@ -314,18 +314,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces
     {
         IMPMemberCollection Platforms { get; }
 
-        /// <summary>Issue 81 (095): whether the connections between the members are checked, and the check (true: the topology holds).</summary>
+        /// <summary>Whether the connections between the members are checked, and the check (true: the topology holds).</summary>
         bool TopologyCheckEnabled { get; set; }
 
         bool CheckMpTopology();
     }
 
-    /// <summary>The member platforms of a multiprocessor system (issue 81: 095 adds and removes them).</summary>
+    /// <summary>The member platforms of a multiprocessor system (095 adds and removes them).</summary>
     public interface IMPMemberCollection : System.Collections.Generic.IEnumerable<IPlatformObject>
     {
         void Insert(IPlatformObject member);
 
-        /// <summary>Issue 81 (095): adds a member without raising the child-added event of the system.</summary>
+        /// <summary>Adds a member without raising the child-added event of the system.</summary>
         void InsertNoAddChildEvent(IPlatformObject member);
 
         int Count { get; }
@@ -350,7 +350,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         IClibAccessManagement Create();
     }
 
-    // ClibAccessException stands in the CLib access namespace, where its callers name it (WCLibAcc.ClibAccessException; issue 81).
+    // ClibAccessException stands in the CLib access namespace, where its callers name it (WCLibAcc.ClibAccessException).
     /// <summary>The CLib reported an error.</summary>
     public class ClibAccessException : System.Exception
     {

@@ -1,4 +1,4 @@
-// Added (issue 81): the platform object manager's calls with a platform type in the platform object manager's naming
+// The platform object manager's calls with a platform type in the platform object manager's naming
 // (PfmPlatformType, as the newer seekers (095's BasePlatformSeeker) and IPlatformObject give it). Each goes over to the
 // automation's PlatformType through PlatformTypeMapping and calls the member of that naming.
 using System.Collections.Generic;
@@ -29,7 +29,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
 namespace torneTec.InterfaceDefinitions.PlatformManagement
 {
-    /// <summary>Added (issue 81, 095): the platform information of a platform object, where it gives any (IPlatformInformation).</summary>
+    /// <summary>The platform information of a platform object, where it gives any (IPlatformInformation).</summary>
     public static class PlatformObjectInformation
     {
         public static bool HasPlatformInformation(this IPlatformObjectBase platform, PlatformInformation information) =>
@@ -45,7 +45,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 {
     using System.Collections.Generic;
 
-    /// <summary>Added (issue 81, 095): the register info server's calls in the form of 095's newer seekers.</summary>
+    /// <summary>The register info server's calls in the form of 095's newer seekers.</summary>
     public static class RegisterInfoServerForms
     {
         /// <summary>Adds each register info; with updateRecent the recent hardware gets them too.</summary>

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the capabilities 095's platforms declare (real-time applications, steered download,
+// The capabilities 095's platforms declare (real-time applications, steered download,
 // configuration, progress reporting, connection events, platform tree consistency, validation) and the event data
 // they raise; members as 095 calls and implements them.
 using System;
@@ -12,7 +12,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
         /// <summary>The real-time applications on the platform.</summary>
         IRealTimeApplications RTApplications { get; }
 
-        /// <summary>Issue 90 (h90c, 249's download of an application image): loads the application (095's BasePlatformNG).</summary>
+        /// <summary>Loads the application (095's BasePlatformNG).</summary>
         IRealTimeApplication LoadRTApplication(string applicationFullPath, LoadOption options);
     }
 }
@@ -28,14 +28,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     /// <summary>A platform that loads real-time applications it cannot control afterwards.</summary>
     public interface INonControllableRTApplicationSupportingPlatform
     {
-        /// <summary>Issue 81 (095): the applications on the platform (read only).</summary>
+        /// <summary>The applications on the platform (read only).</summary>
         PlatformInterfaces.IRealTimeApplications RTApplications { get; }
     }
 
     /// <summary>A platform whose download is steered by a download steerer.</summary>
     public interface ISteeredDownloadSupportingPlatform
     {
-        /// <summary>Issue 81 (095): loads the application, steered; the application loaded.</summary>
+        /// <summary>Loads the application, steered; the application loaded.</summary>
         Internal.DownloadResult LoadRealTimeApplication(string applicationFullPath, Internal.IDownloadSteerer downloadSteerer, out PlatformInterfaces.IRealTimeApplication application);
     }
 
@@ -61,7 +61,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     }
 
     /// <summary>Something that reports simple progress.</summary>
-    /// <summary>Issue 81 (095): a progress bar the platform reports a download in: started with a title and text, advanced in percent, retitled, closed.</summary>
+    /// <summary>A progress bar the platform reports a download in: started with a title and text, advanced in percent, retitled, closed.</summary>
     public interface ISimpleProgressProvider
     {
         bool StartNewGlobalProgress(string title, string text);
@@ -135,11 +135,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
     /// <summary>Where validation results of a platform's hardware nodes go.</summary>
     public interface IValidationHandling
     {
-        /// <summary>Issue 81 (095): whether the value may be set to the property of the node.</summary>
+        /// <summary>Whether the value may be set to the property of the node.</summary>
         bool ValidateValue(IHardwareNode hardwareNode, string propertyName, object propertyValue);
     }
 
-    /// <summary>The provider of the platform view (a feature): the view shown now and its change (issue 81, 095).</summary>
+    /// <summary>The provider of the platform view (a feature): the view shown now and its change.</summary>
     public interface IPlatformViewChange
     {
         PlatformView CurrentView { get; }

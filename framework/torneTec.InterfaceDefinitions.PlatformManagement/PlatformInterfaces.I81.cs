@@ -9,7 +9,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public enum FlashOption { All, ClearApplication, ClearCompleteFlashOption, ClearFlightRecorder, ClearNonVolatileFlash, ControlDeskApplicationProcess, PMR_CLEAR_APPLICATION_MEMORY, PMR_CLEAR_FLASH_MEMORY, PMR_CLEAR_FLIGHT_RECORDER_MEMORY, PMR_CLEAR_NVDS_MEMORY }
     public interface IHardwareNode
     {
-        /// <summary>Issue 81 (095): the elements of the node a firmware update concerns.</summary>
+        /// <summary>The elements of the node a firmware update concerns.</summary>
         IEnumerable<IHardwareProperties> UpdateElements { get; }
         IEnumerable<IHardwareNode> Children { get; }
         string DSNumber { get; set; }
@@ -40,7 +40,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     {
         IEnumerable<IHardwareNode> FindNodes(Predicate<IHardwareNode> match);
         IHardwareNode Root { get; }
-        /// <summary>Issue 81 (095): the platform the tree belongs to.</summary>
+        /// <summary>The platform the tree belongs to.</summary>
         IPlatformObject OwnerPlatform { get; }
     }
     public interface IHardwareProperties
@@ -54,18 +54,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     {
         object Value { get; set; }
         System.Type Type { get;  }
-        /// <summary>Issue 81 (095): how the value is shown (String.Format with it), and whether the user may change it.</summary>
+        /// <summary>How the value is shown (String.Format with it), and whether the user may change it.</summary>
         IFormatProvider FormatProvider { get; set; }
         bool IsEditable { get; }
     }
-    /// <summary>Issue 81 (095): a hardware property updated in place; true when the value changed.</summary>
+    /// <summary>A hardware property updated in place; true when the value changed.</summary>
     public interface IHardwarePropertyInternal : IHardwareProperty
     {
         bool Update(object value);
     }
     /// <summary>What a hardware node's property facade is asked for.</summary>
-    // Issue 81 (021): Hardware names the facade of a node's hardware properties, the Default one (declared first so that
-    // ToString of 0 stays "Default" under Mono; checked, h81c).
+    // Hardware names the facade of a node's hardware properties, the Default one (declared first so that
+    // ToString of 0 stays "Default" under Mono; checked).
     public enum PropertyFacadeType { Hardware = 0, Default = 0, Module, XGridView }
     /// <summary>Raised by a hardware node when it or its children change.</summary>
     public class HardwareNodeModifiedEventArgs : EventArgs
@@ -74,7 +74,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         public HardareNodeModifyReason Reason { get; }
         public IHardwareNode Node { get; }
     }
-    /// <summary>An I/O board of a platform: its name, its type and what it reports (issue 81: 095's IOBasePlatform implements it).</summary>
+    /// <summary>An I/O board of a platform: its name, its type and what it reports (095's IOBasePlatform implements it).</summary>
     public interface IIOBoard
     {
         string BoardName { get; }
@@ -84,11 +84,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     /// <summary>A platform that holds I/O boards (namespace PlatformInterfaces: SmartPlatformBase names it so).</summary>
     public interface IIOBoardSupportingPlatform
     {
-        /// <summary>Issue 81 (095): the I/O boards of the platform.</summary>
+        /// <summary>The I/O boards of the platform.</summary>
         IEnumerable<IIOBoard> IOBoards { get; }
     }
     /// <summary>A hardware node built on a source object of type T.</summary>
-    /// <summary>Issue 81 (095): an advanced node is also the properties it holds (SmartHardwareNode reads its update elements so).</summary>
+    /// <summary>An advanced node is also the properties it holds (SmartHardwareNode reads its update elements so).</summary>
     public interface IAdvancedHardwareNode<T> : IHardwareNode, IHardwareProperties
     {
         T Source { get; }
@@ -104,7 +104,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         int Count { get; }
         bool Contains(object index);
         IRealTimeApplication Item(object index);
-        /// <summary>Issue 81 (095): the application at the position.</summary>
+        /// <summary>The application at the position.</summary>
         [System.Runtime.CompilerServices.IndexerName("ItemAt")]
         IRealTimeApplication this[int index] { get; }
     }
@@ -147,13 +147,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     }
     public interface IFlashSupportingPlatform
     {
-        /// <summary>Issue 81 (095): clears the platform's flash memory as the options say; true when it was cleared.</summary>
+        /// <summary>Clears the platform's flash memory as the options say; true when it was cleared.</summary>
         bool ClearFlash(FlashOption options);
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess {
     /// <summary>
-    /// The CLib access of one board (issue 81: as 095's PHS platforms and download managers call it): its driver access,
+    /// The CLib access of one board (as 095's PHS platforms and download managers call it): its driver access,
     /// the application loaded on it, its properties and states.
     /// </summary>
     public interface IClibPlatformAccess : IDisposable

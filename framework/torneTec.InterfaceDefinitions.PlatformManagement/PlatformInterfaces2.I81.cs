@@ -4,11 +4,11 @@ using torneTec.PlatformManagement.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public enum PfmInterfaceConnectionType { Lan = 0, NetworkBased = 0, PortBased }
-    // Issue 81 (021): FirstAvailable (the first platform of its type that is there) and Manual (the user picks it) are modes of
+    // FirstAvailable (the first platform of its type that is there) and Manual (the user picks it) are modes of
     // their own; Equal is the name 021 gives EqualPlatform.
     public enum PfmAssignmentMode { EqualPlatform, IdenticalPlatform, NoReaction, FirstAvailable, Manual, Equal = EqualPlatform }
     public enum DownloadResult { Abort, AlreadyLoaded, AlreadyLoadedApplicationStartAborted, AlreadyLoadedApplicationStarted, ApplicatioAlreadyLoaded, ApplicationAlreadyLoaded, ApplicationAlreadyLoadedStarted, Cancel, Cancelled, CancelledInUserDialogue, Continue, DownloadSucceeded, DownloadSuccessful, Error, ErrorUnknown, Failed, IncompatibilityError, LoadSuccessful, LoadingAborted, LoadingCanceled, LoadingFailed, None, Proceed, Stop, Success, Unknown }
-    /// <summary>A parsed system description file (SDF): the real-time applications (CYVANIX) it describes (issue 81, 095).</summary>
+    /// <summary>A parsed system description file (SDF): the real-time applications (CYVANIX) it describes.</summary>
     /// <summary>The system an SDF describes.</summary>
     public enum SystemType { Unknown, DS1005, DS1006, DS1007, DS1202, DS1401, SCALEXIO, MP, VEOS }
     /// <summary>Whether the SDF describes its system completely.</summary>
@@ -16,7 +16,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public interface ISdfParseResult2
     {
         IEnumerable<ICyvanixInfo> CyvanixInfos { get; }
-        /// <summary>Issue 81 (095): the file parsed, the application file it names, the system type and whether it is complete.</summary>
+        /// <summary>The file parsed, the application file it names, the system type and whether it is complete.</summary>
         string SdfPath { get; }
         string TargetPath { get; }
         SystemType SystemType { get; }
@@ -34,13 +34,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public interface ISdfParser2
     {
         ISdfParseResult2 ParseCompleteFile(string sdfFile);
-        /// <summary>Issue 81 (095): the names of the real-time processors (CYVANIX) an SDF describes, one's description, and the application file it names.</summary>
+        /// <summary>The names of the real-time processors (CYVANIX) an SDF describes, one's description, and the application file it names.</summary>
         IEnumerable<string> GetRTPs(string sdfFile);
         ICyvanixInfo GetCyvanixInfo(string sdfFile, string rtpName);
         string GetTargetPath(string sdfFile);
     }
     /// <summary>
-    /// Issue 81 (095): the loader of real-time applications onto a PHS-bus board (the board's CLib access it is given):
+    /// The loader of real-time applications onto a PHS-bus board (the board's CLib access it is given):
     /// lock and prepare, load (to flash or RAM), clear the flash, and the hardware check loop after a flash change.
     /// </summary>
     public interface IPNGLoader : IDisposable
@@ -78,7 +78,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
 		  string applicationFullPath,
 		  LoadOption options);
     }
-    /// <summary>Issue 81 (095): answers for the context menu items of a node's source (the platform): visible, text, enabled, image (-1: none), and runs them.</summary>
+    /// <summary>Answers for the context menu items of a node's source (the platform): visible, text, enabled, image (-1: none), and runs them.</summary>
     public interface IContextMenuCallback
     {
         bool GetMenuItemVisible(object source, int commandId);
@@ -87,7 +87,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
         int GetMenuItemImage(object source, int commandId);
         object InvokeMenuCommand(object source, int commandId);
     }
-    /// <summary>Issue 81 (095): a context menu callback that takes the data of the command (a dropped file).</summary>
+    /// <summary>A context menu callback that takes the data of the command (a dropped file).</summary>
     public interface IContextMenuCallback2
     {
         object InvokeMenuCommand(object source, int commandId, object data);
@@ -97,7 +97,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     }
     public interface IPlatformTree
     {
-        /// <summary>Issue 81 (095): the top nodes of the tree.</summary>
+        /// <summary>The top nodes of the tree.</summary>
         IEnumerable<IPlatformNode> RootNodes { get; }
     }
     public interface IPlatformNodes
@@ -110,9 +110,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
         int TotalCoreNumber { get; }
         int GetCurrentCoreNumber();
         bool InstanceIsMCDevice();
-        /// <summary>Issue 81 (095): the cores of the multicore board free for applications.</summary>
+        /// <summary>The cores of the multicore board free for applications.</summary>
         long GetNumberOfAvailableCores();
-        /// <summary>Issue 81 (095): all cores of the multicore board.</summary>
+        /// <summary>All cores of the multicore board.</summary>
         long GetTotalNumberOfCores();
     }
     public interface IPlatformScanInformation
@@ -127,7 +127,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public enum PlatformProperty { AMPMSimulatedCLI, AssignHardwareType, AssignedHardwareType, AssignmentMode, AutoConnect, BoardName, Comment, Connected, ConnectionType, DeviceMemoryPage, DeviceMemoryPageCMD, DeviceMemoryPageDescripton, DeviceMemoryPageNames, DeviceName, DeviceVendorName, IsDeviceInExperiment, IsMultiprocessorSystemDevice, IsPseudoMode, Mode, NetworkClient, Online, PlatformConnectionState, PortAddress, ProcessorName, QuickStart, SerialNumber, UrlAddress, VariableDescriptionName, Name }
-    /// <summary>The named properties of a platform (issue 81: 095's BasePlatform implements them, its detections read them).</summary>
+    /// <summary>The named properties of a platform (095's BasePlatform implements them, its detections read them).</summary>
     public interface IPlatformProperties
     {
         bool AddProperty(PlatformProperty propertyType, object property);

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): platform interfaces that 095's platforms, node builders and CLib helpers name; members as
+// Platform interfaces that 095's platforms, node builders and CLib helpers name; members as
 // their callers use them.
 using System;
 using System.Collections;

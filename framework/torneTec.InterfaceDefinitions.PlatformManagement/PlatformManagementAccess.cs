@@ -41,7 +41,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 namespace torneTec.InterfaceDefinitions.PlatformManagement
 {
     /// <summary>
-    /// Added (issue 81): the answer of the platform message dispatcher (torneTec.PlatformManagement.MessageHandling).
+    /// The answer of the platform message dispatcher (torneTec.PlatformManagement.MessageHandling).
     /// The names of two versions stand beside each other: Success/eOK, PlatformAlreadyContained/ePlatformIdExists.
     /// </summary>
     public enum MessageDispatcherReturnCode

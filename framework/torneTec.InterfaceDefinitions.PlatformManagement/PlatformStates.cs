@@ -1,4 +1,4 @@
-// Added (issue 88, 180's PlatformManagementHelper): the connection state a platform gives for PlatformStates.ConnectionState and
+// Added (PlatformManagementHelper): the connection state a platform gives for PlatformStates.ConnectionState and
 // the experiment's simulation time groups.
 namespace torneTec.InterfaceDefinitions.PlatformManagement
 {
@@ -6,7 +6,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         Disconnected,
         Connected,
-        // Issue 90 (h90c): 249's name of the connected state (PlatformStates.PlatformState_HwConnection).
+        // 249's name of the connected state (PlatformStates.PlatformState_HwConnection).
         PS_Connectionstate_Connected = Connected,
     }
 

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the platform systems (platforms that are loaded together), the ECU image checks of the
+// The platform systems (platforms that are loaded together), the ECU image checks of the
 // experiment's platform access and a platform's enable switch, as ControlDesk's variables management (249:
 // PlatformManagementAdapter) asks for them.
 namespace torneTec.InterfaceDefinitions.PlatformManagement

@@ -1,4 +1,4 @@
-// Added (issue 81): the two namings of a platform type: the automation's PlatformType (095's platforms, register infos)
+// The two namings of a platform type: the automation's PlatformType (095's platforms, register infos)
 // and the platform object manager's PfmPlatformType (IPlatformObject, 253, 180, 021). Both enums stay; a type goes
 // over through the pairing table below (each PlatformType with its PfmPlatformType); a type without a partner is
 // Unknown in the other naming.
@@ -38,21 +38,21 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
             return PfmPlatformType.Unknown;
         }
 
-        /// <summary>Issue 81 (095): the CLib board type of a platform type of the same name (null where the CLib has none).</summary>
+        /// <summary>The CLib board type of a platform type of the same name (null where the CLib has none).</summary>
         public static ClibAccess.ClibPlatformType? GetClibPlatformType(this PlatformType platformType)
         {
             ClibAccess.ClibPlatformType result;
             return System.Enum.TryParse(platformType.ToString(), false, out result) ? result : (ClibAccess.ClibPlatformType?)null;
         }
 
-        /// <summary>Issue 81 (095): the interface connection of a CLib connection of the same name (None where there is none).</summary>
+        /// <summary>The interface connection of a CLib connection of the same name (None where there is none).</summary>
         public static InterfaceConnectionType ToInterfaceConnectionType(ClibAccess.ConnectionType connectionType)
         {
             InterfaceConnectionType result;
             return System.Enum.TryParse(connectionType.ToString(), true, out result) ? result : InterfaceConnectionType.None;
         }
 
-        /// <summary>Issue 81 (095): the interface connection of the newer seekers' kind of link (network based: Network; port based: Bus).</summary>
+        /// <summary>The interface connection of the newer seekers' kind of link (network based: Network; port based: Bus).</summary>
         public static InterfaceConnectionType ToInterfaceConnectionType(Internal.PfmInterfaceConnectionType connectionType) =>
             connectionType == Internal.PfmInterfaceConnectionType.NetworkBased ? InterfaceConnectionType.Network : InterfaceConnectionType.Bus;
 

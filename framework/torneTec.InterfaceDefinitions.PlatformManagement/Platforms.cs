@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d): the experiment's platform events that ControlDesk's variables management (249's PlatformSubscriber)
+// The experiment's platform events that ControlDesk's variables management (249's PlatformSubscriber)
 // follows: platforms created/destroyed with the project or experiment (by scope), a platform added or removed, and a
 // platform's connection.
 using System;

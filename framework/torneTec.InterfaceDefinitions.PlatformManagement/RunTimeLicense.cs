@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): one run-time licence that a real-time application demands of its platform (249's run-time version
+// One run-time licence that a real-time application demands of its platform (249's run-time version
 // licence check lists the demands by code and name), and the features of the host's feature manager that compute and compare
 // them ("CalculateHardwareLicense", "CompareLicenseDemandsProvider"; 249's CalculateHardwareLicenseAdapter asks for them).
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90g): the add-platform wizard's ECU image (hex file) page object as 249's ImportVariableDescriptionObject
+// The add-platform wizard's ECU image (hex file) page object as 249's ImportVariableDescriptionObject
 // uses it: the chosen image, and the description file it is checked against.
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 {

@@ -1,13 +1,13 @@
-// Added by issue 94 (171): the platform states ControlDesk's platform management reports (IBasePlatform.GetPlatformState).
+// The platform states ControlDesk's platform management reports (IBasePlatform.GetPlatformState).
 namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
 {
     /// <summary>The calibration state of a platform (PlatformStates.PlatformCalibrationState).</summary>
     public enum PlatformCalibrationState
     {
-        // Issue 81 (095): the names of the COM platforms stand beside (initial: offline; running: online), in the order
+        // The names of the COM platforms stand beside (initial: offline; running: online), in the order
         // that keeps ToString "Offline"/"AutoOnline" under Mono (Enum.GetName's binary search; checked against the dll).
-        // Issue 81 (021): with Online (the experiment platforms' name of the online state) there are five names; Offline now
-        // comes first so that ToString stays "Offline"/"AutoOnline" under Mono (checked against the built dll, h81c).
+        // With Online (the experiment platforms' name of the online state) there are five names; Offline now
+        // comes first so that ToString stays "Offline"/"AutoOnline" under Mono (checked against the built dll).
         Offline = 0,
         CalibrationInitial = 0,
         AutoOnline = 1,
@@ -18,10 +18,10 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
     /// <summary>The measurement state of a platform (PlatformStates.MeasurementState).</summary>
     public enum MeasurementState
     {
-        // Issue 81 (095): the names of the COM platforms stand beside, in the order that keeps ToString
+        // The names of the COM platforms stand beside, in the order that keeps ToString
         // "MeasurementStopped"/"MeasurementRunning" under Mono (checked against the dll).
-        // Issue 81 (021): with Running (the experiment platforms' name of the running state) there are five names;
-        // MeasurementStopped now comes first so that ToString stays as it was under Mono (checked, h81c).
+        // With Running (the experiment platforms' name of the running state) there are five names;
+        // MeasurementStopped now comes first so that ToString stays as it was under Mono (checked).
         MeasurementStopped = 0,
         MeasurementStop = 0,
         MeasurementRunning = 1,
@@ -30,7 +30,7 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
     }
 }
 
-// Added by issue 94 (171): the extension information a platform object reports beside its platform information, and the
+// The extension information a platform object reports beside its platform information, and the
 // real-time application part it lists (095's RealTimeApplicationPart implements it).
 namespace torneTec.InterfaceDefinitions.PlatformManagement
 {
@@ -43,7 +43,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         /// <summary>The link name of a single-core platform's phase (a string).</summary>
         SlxPhase,
 
-        /// <summary>Issue 81 (021): the short name of a platform adapter's substitute device (a string).</summary>
+        /// <summary>The short name of a platform adapter's substitute device (a string).</summary>
         ShortNameForSubstituteDevice,
     }
 
@@ -68,7 +68,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         string IPAddress { get; }
 
-        /// <summary>Issue 81 (095): the state of the part on its processing unit, and whether it is still on the platform.</summary>
+        /// <summary>The state of the part on its processing unit, and whether it is still on the platform.</summary>
         torneTec.PlatformManagement.Automation.ApplicationState ApplicationState { get; }
 
         bool IsAlive { get; }
@@ -77,19 +77,19 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
 namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
 {
-    /// <summary>Added (issue 81, 095): the calibration page a platform proposes after its initialization.</summary>
+    /// <summary>The calibration page a platform proposes after its initialization.</summary>
     public enum PlatformProposedCalibrationState
     {
         ReferenceCalibrationPage,
         MemoryCalibrationPage,
     }
 
-    /// <summary>Added (issue 81, 095): a platform that supports calibration (a capability: the platform is asked whether it is one).</summary>
+    /// <summary>A platform that supports calibration (a capability: the platform is asked whether it is one).</summary>
     public interface IPlatformCalibration
     {
     }
 
-    /// <summary>Added (issue 81, 095): a platform that supports measurement (a capability).</summary>
+    /// <summary>A platform that supports measurement (a capability).</summary>
     public interface IPlatformMeasurement
     {
     }
@@ -97,7 +97,7 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
 
 namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
 {
-    /// <summary>Added (issue 81, 095): a DS2302 board: whether a CLib port address belongs to a PHS-bus base address.</summary>
+    /// <summary>A DS2302 board: whether a CLib port address belongs to a PHS-bus base address.</summary>
     public interface IDS2302Board
     {
         bool PortAddressBelongsToPhsBusAddress(int portAddress, int phsBusAddress);
