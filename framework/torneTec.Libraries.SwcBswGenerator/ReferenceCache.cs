@@ -1,4 +1,4 @@
-// (h84) The reference resolution of the SWC/BSW generator library, as the RTE view (260) calls it: an AUTOSAR path (an OS
+// The reference resolution of the SWC/BSW generator library, as the RTE view (260) calls it: an AUTOSAR path (an OS
 // resource an exclusive area or inter-runnable variable names) resolved in a project, each path looked up once per project.
 namespace torneTec.Libraries.SwcBswGenerator.Helper
 {
