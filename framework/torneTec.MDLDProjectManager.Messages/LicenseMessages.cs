@@ -1,4 +1,4 @@
-// Added by issue 34 (146): the project manager's notice that no licence is available and ModelDesk shuts down.
+// The project manager's notice that no licence is available and ModelDesk shuts down.
 using torneTec.Common.MessageHandler;
 
 namespace torneTec.MDLDProjectManager.Messages

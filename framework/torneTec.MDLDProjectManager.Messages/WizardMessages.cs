@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the messages of the project manager's parameter-set wizard page.
+// The messages of the project manager's parameter-set wizard page.
 using torneTec.Common.MessageHandler;
 
 namespace torneTec.MDLDProjectManager.Messages
