@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the measurement data transmission factory the variable access manager creates.
+// The measurement data transmission factory the variable access manager creates.
 namespace torneTec.MEASUREDATAMANAGEMENTSVRLib
 {
     using System.Runtime.InteropServices;
