@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the internal measurement data management contracts the variable access manager uses.
+// The internal measurement data management contracts the variable access manager uses.
 namespace torneTec.MeasureDataManagementInternalLib
 {
     using System.Runtime.InteropServices;
