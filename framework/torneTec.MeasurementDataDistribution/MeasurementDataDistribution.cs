@@ -39,7 +39,7 @@ namespace torneTec.MeasurementDataDistribution.Interfaces
 
         double OutputTolerance { get; }
 
-        /// <summary>The tolerance within which a time stamp of the result is taken as the requested one (issue 98: 008 reads it under this name).</summary>
+        /// <summary>The tolerance within which a time stamp of the result is taken as the requested one (008 reads it under this name).</summary>
         double TimestampFaultTolerance { get; }
     }
 
