@@ -3,7 +3,7 @@ using torneTec.Common.MessageHandler;
 namespace torneTec.MessageHandlerWrapper.Interfaces
 {
     /// <summary>
-    /// Reports messages of one module (its module numbers and name) to the message handler (added by issue 53).
+    /// Reports messages of one module (its module numbers and name) to the message handler.
     /// </summary>
     public interface IMessageHandlerWrapper
     {
