@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the automation objects a processing component makes for other components' objects.
+// The automation objects a processing component makes for other components' objects.
 using System;
 
 namespace torneTec.ModelDesk.BaseAutomationInterfaces.Enums
