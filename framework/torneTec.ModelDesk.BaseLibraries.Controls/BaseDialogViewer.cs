@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the base of ModelDesk's dialog viewers.
+// The base of ModelDesk's dialog viewers.
 using System;
 using System.Windows;
 using System.Windows.Input;

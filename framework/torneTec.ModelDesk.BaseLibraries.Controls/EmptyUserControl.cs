@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the placeholder content of a document window until its view is set.
+// The placeholder content of a document window until its view is set.
 using System.Windows.Controls;
 
 namespace torneTec.ModelDesk.BaseLibraries.Controls

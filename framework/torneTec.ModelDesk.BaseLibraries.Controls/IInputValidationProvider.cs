@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): checks the text typed into an input dialog.
+// Checks the text typed into an input dialog.
 namespace torneTec.ModelDesk.BaseLibraries.Controls
 {
     /// <summary>Validates an input; null: valid, else the error text.</summary>

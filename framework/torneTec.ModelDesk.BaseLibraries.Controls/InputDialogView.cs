@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the one-line input dialog window (label, text box, OK, Cancel).
+// The one-line input dialog window (label, text box, OK, Cancel).
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;

@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the view model of the one-line input dialog (rename, new name).
+// The view model of the one-line input dialog (rename, new name).
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;

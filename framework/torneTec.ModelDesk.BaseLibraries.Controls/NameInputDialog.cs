@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace torneTec.ModelDesk.BaseLibraries.Controls
 {
-    // Added by issue 33: the name input dialog of the ModelDesk components (new folder, new file, rename folder).
+    // The name input dialog of the ModelDesk components (new folder, new file, rename folder).
 
     /// <summary>The name the user entered; a handler sets Valid to false (and a message) to keep the dialog open.</summary>
     public class NameInputValidationEventArgs : EventArgs

@@ -1,4 +1,4 @@
-// Added by issue 33: the command of ModelDesk's WPF view models (the parameter-set import wizard, 254).
+// The command of ModelDesk's WPF view models (the parameter-set import wizard, 254).
 using System;
 using System.Windows.Input;
 

@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): file dialogs that stay inside one folder (the experiment's pool folder of a content type).
+// File dialogs that stay inside one folder (the experiment's pool folder of a content type).
 using System;
 using System.IO;
 using System.Windows.Forms;

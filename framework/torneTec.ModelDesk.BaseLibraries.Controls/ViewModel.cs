@@ -1,4 +1,4 @@
-// Added by issue 34 (259 Python script management): the base of ModelDesk's view models.
+// The base of ModelDesk's view models.
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
