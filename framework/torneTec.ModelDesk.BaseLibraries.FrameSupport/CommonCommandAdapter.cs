@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the base of a component's command handling (ProcessingMD's DocumentManager derives from it; the
+// The base of a component's command handling (ProcessingMD's DocumentManager derives from it; the
 // commands themselves are bound by the component: FrameCommandBinding on its site).
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
 {

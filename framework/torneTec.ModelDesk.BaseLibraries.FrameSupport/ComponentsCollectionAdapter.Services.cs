@@ -2,7 +2,7 @@ using torneTec.ProjectExperimentNXInternalLib5;
 
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
 {
-    // Added by issue 33: the frame services that ModelDesk components look up by their interface.
+    // The frame services that ModelDesk components look up by their interface.
     public partial class ComponentsCollectionAdapter
     {
         /// <summary>The frame's service of the given interface; null while the frame has not registered one.</summary>

@@ -4,7 +4,7 @@ using torneTec.ProjectExperimentInternalLib5;
 
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
 {
-    // Added by issue 32: ModelDesk's access to the frame's project manager and the frame's command objects.
+    // ModelDesk's access to the frame's project manager and the frame's command objects.
 
     /// <summary>The frame's components that ModelDesk components talk to.</summary>
     public partial class ComponentsCollectionAdapter
@@ -57,7 +57,7 @@ namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
             set => this.command.Description = value;
         }
 
-        /// <summary>The state the component computed for the command (issue 34, 164); the frame reads it when it asks for the command state.</summary>
+        /// <summary>The state the component computed for the command; the frame reads it when it asks for the command state.</summary>
         public bool Enabled { get; set; }
 
         public bool Checked { get; set; }

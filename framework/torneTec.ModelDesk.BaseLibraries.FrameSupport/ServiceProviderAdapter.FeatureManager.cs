@@ -1,4 +1,4 @@
-// Added by issue 34 (146): the frame's feature manager (which product features the installation enables).
+// The frame's feature manager (which product features the installation enables).
 using torneTec.Common.FeatureManager;
 
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport

@@ -1,4 +1,4 @@
-// Added by issue 100 (140, 254): a component finds another frame component (e.g. ProcessingMD) among those the frame loaded.
+// A component finds another frame component (e.g. ProcessingMD) among those the frame loaded.
 using System.Linq;
 using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
 

@@ -2,7 +2,7 @@ using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
 
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
 {
-    // Added by issue 34 (059): the parameter-set configuration service of the frame.
+    // The parameter-set configuration service of the frame.
     public static partial class ServiceProviderAdapter
     {
         /// <summary>The frame's parameter-set configuration service; null while not registered.</summary>

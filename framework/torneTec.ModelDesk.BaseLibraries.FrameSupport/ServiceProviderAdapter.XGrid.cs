@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the frame's property grid, where a document shows the properties of what it selects.
+// The frame's property grid, where a document shows the properties of what it selects.
 namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
 {
     /// <summary>The frame's property grid window (a service of the frame).</summary>
