@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the automation flag of a module's message manager.
+// The automation flag of a module's message manager.
 namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
 {
     public partial class MessageManager

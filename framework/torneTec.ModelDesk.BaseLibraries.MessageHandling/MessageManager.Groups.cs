@@ -5,7 +5,7 @@ using torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces;
 namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
 {
     /// <summary>
-    /// Message groups (added by issue 32): a message opened as a group is the parent of every message submitted
+    /// Message groups: a message opened as a group is the parent of every message submitted
     /// until the group is closed; groups nest. With SuppressDialogs set, messages go to the log only.
     /// </summary>
     public partial class MessageManager : IDialogSuppressor

@@ -1,4 +1,4 @@
-// Added by issue 34 (146): the product facts of a module's message handler, and a submit that prepares the message's dialog.
+// The product facts of a module's message handler, and a submit that prepares the message's dialog.
 using System;
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces;
