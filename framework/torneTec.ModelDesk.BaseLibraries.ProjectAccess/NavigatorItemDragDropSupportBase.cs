@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the base of a component's drag-and-drop support in the project navigator.
+// The base of a component's drag-and-drop support in the project navigator.
 using System.IO;
 using torneTec.ProjectExperimentInternalLib5;
 

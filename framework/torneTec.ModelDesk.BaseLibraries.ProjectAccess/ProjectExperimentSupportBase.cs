@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164; 259 uses it too): the base of a component's project experiment support; a component
+// The base of a component's project experiment support; a component
 // overrides what it takes part in, the rest does nothing (no items, no commands, no stored data, no reports or wizard pages).
 using torneTec.Common.DataTypes;
 using torneTec.Common.FrameComponent;

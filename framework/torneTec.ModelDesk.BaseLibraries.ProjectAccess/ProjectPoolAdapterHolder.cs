@@ -4,7 +4,7 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 
 namespace torneTec.ModelDesk.BaseLibraries.ProjectAccess
 {
-    // Added by issue 34 (205): the project pool for the ScenarioAccess components, handed out through the FactoryManager.
+    // The project pool for the ScenarioAccess components, handed out through the FactoryManager.
 
     /// <summary>Hands out the project pool of the open project.</summary>
     public class ProjectPoolAdapterHolder : IProjectPoolAdapterHolder
