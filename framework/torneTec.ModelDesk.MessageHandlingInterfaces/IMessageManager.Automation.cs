@@ -1,6 +1,6 @@
 namespace torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces
 {
-    // Added by issue 34 (TestingMD 164): whether the module runs for an automation client (then its documents close
+    // Whether the module runs for an automation client (then its documents close
     // without asking), set for the duration of an automation call.
     public partial interface IMessageManager
     {

@@ -1,4 +1,4 @@
-// Added by issue 34 (146): a submit whose caller prepares the message's dialog (e.g. on top of all windows).
+// A submit whose caller prepares the message's dialog (e.g. on top of all windows).
 using System;
 using torneTec.Common.MessageHandler;
 

@@ -1,4 +1,4 @@
-// Added by issue 34 (146): how the dialog of a submitted message is shown.
+// How the dialog of a submitted message is shown.
 namespace torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces
 {
     /// <summary>The dialog a message is shown in, as its submitter prepares it.</summary>

@@ -2,7 +2,7 @@ using torneTec.Common.MessageHandler;
 
 namespace torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces
 {
-    /// <summary>Message groups of a module's message manager (added by issue 32).</summary>
+    /// <summary>Message groups of a module's message manager.</summary>
     public partial interface IMessageManager
     {
         /// <summary>Submits the message and nests every following message under it until CloseLastMessageGroup.</summary>
