@@ -2,7 +2,7 @@ using torneTec.ModelDesk.MessageHandlingInterfaces.Enums;
 
 namespace torneTec.ModelDesk.ModelDeskBaseLibraries.Messages
 {
-    // The messages of the ModelDesk plug-in host (added by issue 31): what a plug-in writes, and the steps of a file conversion.
+    // The messages of the ModelDesk plug-in host: what a plug-in writes, and the steps of a file conversion.
 
     /// <summary>A plug-in's message: the plug-in's name, then its text.</summary>
     public abstract class PluginMessage : ModelDeskMessage
