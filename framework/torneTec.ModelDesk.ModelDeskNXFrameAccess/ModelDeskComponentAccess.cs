@@ -6,14 +6,14 @@ namespace torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces
 {
     public partial interface IMNXModelDeskComponentAccess
     {
-        /// <summary>Makes the component known to the frame under the name (added by issue 32).</summary>
+        /// <summary>Makes the component known to the frame under the name.</summary>
         void Register(object component, string name);
     }
 }
 
 namespace torneTec.ModelDesk.ModelDeskNXFrameAccess
 {
-    /// <summary>A component's access to the frame's component registry (the frame's IMNXModelDeskComponentAccess service). Added by issue 32.</summary>
+    /// <summary>A component's access to the frame's component registry (the frame's IMNXModelDeskComponentAccess service). Added.</summary>
     public class ModelDeskComponentAccess : IMNXModelDeskComponentAccess
     {
         private static IMNXModelDeskComponentAccess Frame => ServiceProvider.Instance.GetService<IMNXModelDeskComponentAccess>();
