@@ -1,4 +1,4 @@
-// Added by issue 34 (059): the parameter sets of the active experiment as the parameter-set configuration service lists them.
+// The parameter sets of the active experiment as the parameter-set configuration service lists them.
 using System.Collections;
 
 namespace torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces

@@ -1,4 +1,4 @@
-// Added by issue 34 (059): ModelDesk's parameter-set configuration service (the model and parameter-set wizard pages use it).
+// ModelDesk's parameter-set configuration service (the model and parameter-set wizard pages use it).
 namespace torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces
 {
     public interface IParametersetConfiguration

@@ -1,4 +1,4 @@
-// Added by issue 100 (140, 254): a component's own step in the "Import Parameter Set" wizard, and the import/export support a
+// A component's own step in the "Import Parameter Set" wizard, and the import/export support a
 // frame component offers for the files it keeps with a parameter set.
 using torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums;
 

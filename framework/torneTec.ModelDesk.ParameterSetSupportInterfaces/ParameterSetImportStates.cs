@@ -1,4 +1,4 @@
-// Added by issue 33: the state of a parameter-set import step (import wizard of 254, import steps of 140).
+// The state of a parameter-set import step (import wizard of 254, import steps of 140).
 namespace torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums
 {
     public enum ParameterSetImportStates
