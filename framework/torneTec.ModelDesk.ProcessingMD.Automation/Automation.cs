@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the automation objects of ModelDesk ProcessingMD over its data layer (246): what a script reaches for
+// The automation objects of ModelDesk ProcessingMD over its data layer (246): what a script reaches for
 // a parameter, a parameter record, the parameter set's measurements and the measurement type configuration, and the requests
 // these objects send to the component's document manager (the documents it has open).
 using System;
