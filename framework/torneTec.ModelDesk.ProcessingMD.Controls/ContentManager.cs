@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the view models ProcessingMD's documents and the property grid share: the parameter records of the
+// The view models ProcessingMD's documents and the property grid share: the parameter records of the
 // active parameter set with their parameters' processing (function, setting, priority, status), the selected parameter or record,
 // the active measurement data of each measurement type, and what processing shows in the frame's property grid.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the dialogs of ModelDesk ProcessingMD: the question whether an imported file overwrites the one in
+// The dialogs of ModelDesk ProcessingMD: the question whether an imported file overwrites the one in
 // the project (for this file or all further ones of its type), and the choice of the measurement types to configure.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the base of ProcessingMD's view models: tells bound views which property changed.
+// The base of ProcessingMD's view models: tells bound views which property changed.
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the measurement data document's view: the variables of a measurement data set (MData of 246) with
+// The measurement data document's view: the variables of a measurement data set (MData of 246) with
 // their data source (raw data, conversion, calculated) in a grid.
 using System;
 using System.Windows.Controls;

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the measurement type document's view: the variables of a measurement type (MType of 246) in a grid,
+// The measurement type document's view: the variables of a measurement type (MType of 246) in a grid,
 // and its view model, which appends new variables.
 using System.Linq;
 using System.Windows.Controls;

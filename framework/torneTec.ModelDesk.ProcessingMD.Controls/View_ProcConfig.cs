@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the processing configuration document's view: the parameters of the active parameter set (246's
+// The processing configuration document's view: the parameters of the active parameter set (246's
 // ModelManager) with their processing function, setting, status and priority, the selected row (shown in the property grid).
 using System;
 using System.Collections.ObjectModel;
