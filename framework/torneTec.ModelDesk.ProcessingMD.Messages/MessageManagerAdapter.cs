@@ -1,4 +1,4 @@
-// Added by issue 100 (246, 140): the message manager of ModelDesk ProcessingMD and the numbering of its messages.
+// The message manager of ModelDesk ProcessingMD and the numbering of its messages.
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.BaseLibraries.MessageHandling;
 using torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces;

@@ -1,4 +1,4 @@
-// Added by issue 100 (246, 140, 254): the message catalogue of ModelDesk ProcessingMD (module "ProcessingMD", 65/4).
+// The message catalogue of ModelDesk ProcessingMD (module "ProcessingMD", 65/4).
 // Its texts exist nowhere in the sources: each message carries the arguments its callers pass, in their order.
 using torneTec.Common.MessageHandler;
 

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the messages of ProcessingMD's frame component (its documents and navigator items) that 246 does not
+// The messages of ProcessingMD's frame component (its documents and navigator items) that 246 does not
 // submit. As in Messages.cs, the texts exist nowhere in the sources: each message carries its callers' arguments.
 using torneTec.Common.MessageHandler;
 
