@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the migration of ModelDesk ProcessingMD's files (measurement types, measurement data, conversion
+// The migration of ModelDesk ProcessingMD's files (measurement types, measurement data, conversion
 // files: DataContract XML whose root holds a "Version" element) from an older ModelDesk to the current processing file version
 // (Migration.CurrentProcessingFileVersion of 088). The sources hold no description of an older file format than their version
 // number, so a file that needs a migration is reported as not migratable (MIGRATION_FILE_NOT_MIGRATABLE) and left unchanged.
