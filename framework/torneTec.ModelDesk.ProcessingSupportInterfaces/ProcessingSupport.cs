@@ -1,4 +1,4 @@
-// Added by issue 100 (140): what ModelDesk's processing component (ProcessingMD) offers other components: activating and
+// What ModelDesk's processing component (ProcessingMD) offers other components: activating and
 // changing its files, showing a parameter's processing, and the events it raises when a parameter is selected.
 using System.Runtime.InteropServices;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
