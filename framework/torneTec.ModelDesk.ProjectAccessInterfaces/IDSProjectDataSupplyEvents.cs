@@ -2,7 +2,6 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces
 {
-    // Added by issue 34 (164).
 
     /// <summary>Events of the frame's project data supply: files and links added to or removed from a scope of the project.</summary>
     public interface IDSProjectDataSupplyEvents

@@ -2,7 +2,7 @@ using torneTec.ModelDesk.ProjectAccessInterfaces.Enums;
 
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces
 {
-    // Added by issue 34 (205): a component's support for data files the project manager hands to it.
+    // A component's support for data files the project manager hands to it.
 
     /// <summary>Adds and removes a component's data files; StartSupport/EndSupport bracket one batch.</summary>
     public interface IDSProjectDataSupport

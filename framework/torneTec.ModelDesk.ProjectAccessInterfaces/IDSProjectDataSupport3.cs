@@ -2,7 +2,6 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces
 {
-    // Added by issue 34 (164).
 
     /// <summary>Data support that can also create a new file of a content type in the experiment.</summary>
     public interface IDSProjectDataSupport3 : IDSProjectDataSupport2

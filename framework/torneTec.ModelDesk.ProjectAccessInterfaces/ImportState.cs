@@ -1,6 +1,6 @@
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
 {
-    // Added by issue 34 (205): a remembered answer of an import batch.
+    // A remembered answer of an import batch.
 
     /// <summary>Ask: prompt per file; Yes/No: the answer given for the rest of the batch.</summary>
     public enum ImportState
@@ -9,7 +9,7 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         Yes,
         No,
 
-        // Added by issue 100 (140): ProcessingMD's names for the remembered answers: NeverAsk takes every further file (Yes),
+        // ProcessingMD's names for the remembered answers: NeverAsk takes every further file (Yes),
         // AlwaysAsk skips every further file (No).
         NeverAsk = Yes,
         AlwaysAsk = No,

@@ -1,6 +1,6 @@
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
 {
-    // Added by issue 34 (164, for 146, 205, 140 too): the kinds of items in ModelDesk's project navigator (an item's Type).
+    // The kinds of items in ModelDesk's project navigator (an item's Type).
 
     /// <summary>The type of a project navigator item, as the project manager sets it in the item's Type.</summary>
     public enum MdldProjectItemType

@@ -1,4 +1,4 @@
-// Added by issue 100 (140, 254): the data a navigator node of the project carries for the user interface that shows it.
+// The data a navigator node of the project carries for the user interface that shows it.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces

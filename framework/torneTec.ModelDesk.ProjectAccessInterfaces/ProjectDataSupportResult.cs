@@ -1,6 +1,6 @@
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
 {
-    // Added by issue 34 (205): what a component's data support reports for a file it was handed.
+    // What a component's data support reports for a file it was handed.
 
     /// <summary>Result of adding or removing a data file.</summary>
     public enum ProjectDataSupportResult
@@ -9,7 +9,7 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         ProjectDataSupportResult_Failed = 1,
         ProjectDataSupportResult_NoUpdateNeeded = 2,
         Failed = ProjectDataSupportResult_Failed,
-        // ProcessingMD's names (issue 100, 140).
+        // ProcessingMD's names.
         ProcessingDone = ProjectDataSupportResult_Successful,
         ProcessingFailed = ProjectDataSupportResult_Failed,
         ProcessingNotPerformed = ProjectDataSupportResult_NoUpdateNeeded,

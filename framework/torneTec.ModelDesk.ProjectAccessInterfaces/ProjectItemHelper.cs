@@ -3,7 +3,6 @@ using torneTec.ProjectExperimentInternalLib5;
 
 namespace torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces
 {
-    // Added by issue 34 (164, for 146, 205, 140 too).
 
     /// <summary>Reads a project navigator item: its type (the project manager's item type) and where it lies.</summary>
     public class ProjectItemHelper
