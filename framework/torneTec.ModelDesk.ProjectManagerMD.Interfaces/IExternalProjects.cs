@@ -1,4 +1,4 @@
-// Added by issue 34 (146): the project manager's service for the external projects (toolchain) of the active experiment.
+// The project manager's service for the external projects (toolchain) of the active experiment.
 namespace torneTec.ModelDesk.ProjectManagerMD.Interfaces
 {
     /// <summary>The external projects service, registered with the frame's service provider under its GUID.</summary>

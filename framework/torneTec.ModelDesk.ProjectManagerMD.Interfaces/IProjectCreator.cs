@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the project manager component's creation of new projects.
+// The project manager component's creation of new projects.
 using System.Runtime.InteropServices;
 
 namespace torneTec.ModelDesk.ProjectManagerMD.Interfaces
