@@ -1,4 +1,4 @@
-// Added by issue 34 (059): help context ids of the project manager's dialogs.
+// Help context ids of the project manager's dialogs.
 namespace torneTec.ModelDesk.ProjectManagerMD.Messages
 {
     public enum Help
