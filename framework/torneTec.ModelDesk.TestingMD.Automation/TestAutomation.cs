@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the automation (COM) view of TestingMD: the component's automation support and the
+// The automation (COM) view of TestingMD: the component's automation support and the
 // wrapper of the active test.
 using System;
 using System.Runtime.InteropServices;
