@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the WPF view of a test document (the test with its logical and concrete test cases),
+// The WPF view of a test document (the test with its logical and concrete test cases),
 // its view manager and view model, and the dialogs TestingMD opens.
 using System;
 using System.Collections.Generic;
