@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the adapters TestingMD reaches through the FactoryManager — the active project and
+// The adapters TestingMD reaches through the FactoryManager — the active project and
 // experiment with the test pool, the frame's components, the parameterization, the message manager — and their holders.
 using System;
 using System.Collections.Generic;

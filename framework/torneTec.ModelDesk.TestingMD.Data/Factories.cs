@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the data factories TestingMD registers in the FactoryManager at its start
+// The data factories TestingMD registers in the FactoryManager at its start
 // (TestingMD.FillFactoryManager); the component's own code asks none of them for anything.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 

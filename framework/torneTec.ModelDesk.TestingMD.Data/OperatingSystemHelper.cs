@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): path helpers of TestingMD.
+// Path helpers of TestingMD.
 using System;
 using System.Diagnostics;
 using System.IO;

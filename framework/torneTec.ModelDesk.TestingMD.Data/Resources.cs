@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the texts and icons of the TestingMD data layer (the icons are blank placeholders).
+// The texts and icons of the TestingMD data layer (the icons are blank placeholders).
 using System.Drawing;
 
 namespace torneTec.ModelDesk.TestingMD.Data.Properties

@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): writing tests to their files, the test validator, the content lists and the
+// Writing tests to their files, the test validator, the content lists and the
 // small types of the TestingMD data layer.
 using System;
 using System.Collections.Generic;

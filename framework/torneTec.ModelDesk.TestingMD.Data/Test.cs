@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the test model of TestingMD (a test with its logical and concrete test cases) and its test file.
+// The test model of TestingMD (a test with its logical and concrete test cases) and its test file.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
