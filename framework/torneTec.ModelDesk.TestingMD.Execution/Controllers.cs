@@ -1,4 +1,4 @@
-// Added by issue 136 (053): TestingMD's validation and reporting controllers, the implementations of the Validation Library's
+// TestingMD's validation and reporting controllers, the implementations of the Validation Library's
 // TVValidationController and TVReportingController, made by the factories TestingMD registers (ValidationControllerFactory,
 // ReportingControllerFactory). A validation script subscribed to EvaluateFunction sets the verdict of each evaluation function
 // of the concrete test case being validated; a reporting script subscribed to the report events writes the reports of a run.

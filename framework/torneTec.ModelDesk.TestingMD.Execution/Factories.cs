@@ -1,5 +1,5 @@
-// Added by issue 34 (TestingMD 164): the execution factories TestingMD registers in the FactoryManager at its start
-// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything. Issue 136: the controller
+// The execution factories TestingMD registers in the FactoryManager at its start
+// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything.: the controller
 // factories make the Validation Library's controllers; the engine asks the reporting one at the end of a run.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 
@@ -42,7 +42,7 @@ namespace torneTec.ModelDesk.TestingMD.Execution
         ValidationController Create(string resultImagePath);
     }
 
-    /// <summary>Makes the validation controller of a validation (issue 136).</summary>
+    /// <summary>Makes the validation controller of a validation.</summary>
     public class ValidationControllerFactory : IValidationControllerFactory
     {
         public ValidationController Create(string resultImagePath) => new ValidationController(resultImagePath);
@@ -101,7 +101,7 @@ namespace torneTec.ModelDesk.TestingMD.Execution
         ReportingController Create(string reportStoragePath);
     }
 
-    /// <summary>Makes the reporting controller of a run's reports (issue 136).</summary>
+    /// <summary>Makes the reporting controller of a run's reports.</summary>
     public class ReportingControllerFactory : IReportingControllerFactory
     {
         public ReportingController Create(string reportStoragePath) => new ReportingController(reportStoragePath);

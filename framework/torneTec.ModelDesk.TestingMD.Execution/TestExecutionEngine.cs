@@ -1,4 +1,4 @@
-// Added by issue 34 (TestingMD 164): the test execution engine TestingMD starts and stops through the FactoryManager.
+// The test execution engine TestingMD starts and stops through the FactoryManager.
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.ModelDesk.TestingMD.Data;
@@ -69,7 +69,7 @@ namespace torneTec.ModelDesk.TestingMD.Execution
             ExecutionRunning = SimulatedTestCases.Count > 0 || ValidatedTestCases.Count > 0;
             if (ExecutionRunning)
             {
-                // Issue 136: the run's controllers, made by the factories TestingMD registered; the scripts subscribe to them.
+                // The run's controllers, made by the factories TestingMD registered; the scripts subscribe to them.
                 string folder = System.IO.Path.GetDirectoryName(test.AbsFilePath ?? string.Empty) ?? string.Empty;
                 Validation = FactoryManager.Instance.GetFactory<IValidationControllerFactory>()?.Create(folder);
                 Reporting = FactoryManager.Instance.GetFactory<IReportingControllerFactory>()?.Create(folder);
