@@ -1,5 +1,5 @@
 // Members of the internal automation interfaces (torneTec.ModelDesk.TrafficEditor.Automation.Internal) as the Traffic Editor
-// automation wrappers (141) implement and call them (issue 99); InternalInterfaces.cs declares the interfaces.
+// automation wrappers (141) implement and call them; InternalInterfaces.cs declares the interfaces.
 using System;
 using System.Collections;
 using System.Collections.Generic;
