@@ -1,4 +1,4 @@
-// Added by issue 34 (205): the traffic object messages submitted by identifier, for the ScenarioAccess components.
+// The traffic object messages submitted by identifier, for the ScenarioAccess components.
 using torneTec.Common.MessageHandler;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 

@@ -1,4 +1,4 @@
-// Added by issue 34 (205): the messages the traffic object manager submits (module "TrafficObjectManager", 65/2).
+// The messages the traffic object manager submits (module "TrafficObjectManager", 65/2).
 using torneTec.Common.MessageHandler;
 
 namespace torneTec.ModelDesk.TrafficObjectManager.Messages
