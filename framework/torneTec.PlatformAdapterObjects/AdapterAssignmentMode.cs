@@ -1,4 +1,4 @@
-// Issue 81 (021): the assignment mode of an adapter's assignment facade. The adapters read and write it as the platform objects'
+// The assignment mode of an adapter's assignment facade. The adapters read and write it as the platform objects'
 // PfmAssignmentMode; their automation facades hand it to automation clients as the automation's AssignmentMode (the two namings
 // of one mode that 095's decision keeps apart). The mode converts to both.
 using System;

@@ -1,4 +1,4 @@
-// Issue 81 (021): the base of the newer platform adapters (ExtensionNG), written from the XIL API experiment adapter that
+// The base of the newer platform adapters (ExtensionNG), written from the XIL API experiment adapter that
 // derives from it: the adapter is an experiment platform (IPlatformObject) that is assigned to a registered platform, holds
 // its variable description, its general settings, its experiment and assignment facades and its device substitute, and
 // keeps the calibration/measurement state of the experiment.

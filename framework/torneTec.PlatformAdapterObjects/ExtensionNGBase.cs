@@ -1,4 +1,4 @@
-// Issue 81 (021): the platform adapter base (ExtensionNG) and its experiment facade, assignment facade, device substitute and
+// The platform adapter base (ExtensionNG) and its experiment facade, assignment facade, device substitute and
 // reconnect concepts, written from the XIL API experiment adapter that derives from them.
 using System;
 using System.Collections.Generic;
