@@ -1,4 +1,4 @@
-// The texts of the platform objects (issue 81, 021): CommonResources.resx, read through its resource manager.
+// The texts of the platform objects: CommonResources.resx, read through its resource manager.
 using System.Globalization;
 using System.Resources;
 

@@ -1,4 +1,4 @@
-// Added (issue 88, 180's PlatformManagementHelper): the calibration and measurement states of a platform object.
+// Added (PlatformManagementHelper): the calibration and measurement states of a platform object.
 namespace torneTec.PlatformObjects.Common
 {
     /// <summary>Whether the platform is calibrated (online) (PlatformStates.CalibrationState).</summary>

@@ -1,4 +1,4 @@
-// The texts of the platform objects (issue 81, 021): RDVResources.resx, read through its resource manager.
+// The texts of the platform objects: RDVResources.resx, read through its resource manager.
 using System.Globalization;
 using System.Resources;
 
