@@ -6,7 +6,7 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>Platform types as the automation interface names them.</summary>
     public enum PlatformType
     {
-        // Issue 81 (095): "None" of another version is the unknown type (PlatformSeeker's range check starts at it).
+        // "None" of another version is the unknown type (PlatformSeeker's range check starts at it).
         // It stands second so that Enum.GetName's binary search (Mono) meets "Unknown" for 0: ToString of 0 stays
         // "Unknown" (checked under Mono with the members below; adding members moves that place: check again).
         Unknown = 0,
@@ -30,7 +30,7 @@ namespace torneTec.PlatformManagement.Automation
         ScalexioStandalone,
         VEOS,
         XIL,
-        // Issue 81 (095): the platform types its seekers, detections and platforms name, one value each. The names of
+        // The platform types its seekers, detections and platforms name, one value each. The names of
         // other versions for types already here (None, PlatformSCALEXIO, PlatformDS1005/1006/2655, SCALEXIO_LabBox,
         // Autobox) are not added as aliases: the types go over to PfmPlatformType and into register infos by name.
         PlatformTMC,
@@ -96,7 +96,7 @@ namespace torneTec.PlatformManagement.Automation
         DotNetFramework,
         RcHwCD,
         XilEnv,
-        // Issue 81 (095): the names of the platform types in the detections and platforms of another version, a value
+        // The names of the platform types in the detections and platforms of another version, a value
         // each (seekers are made per configured type, so each name is a type of its own; PlatformTypeMapping pairs them
         // with the platform object manager's naming where that has a partner).
         PlatformSCALEXIO,
@@ -106,7 +106,7 @@ namespace torneTec.PlatformManagement.Automation
         SCALEXIO_LabBox,
         Autobox,
         DorvoDor,
-        // Issue 132 (203): ControlDesk's GNSS platform, a GNSS receiver on a serial port (framework PlatformObjects.GNSSPlatform).
+        // ControlDesk's GNSS platform, a GNSS receiver on a serial port (framework PlatformObjects.GNSSPlatform).
         GNSS,
         // ControlDesk's bus interface platforms, which the BusNavigator works on (framework PlatformManagementComponent's
         // BusInterfacePlatform): a CAN interface with its DBC description, a LIN interface, an Ethernet interface (91-93:
@@ -119,7 +119,7 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>How a platform is connected to the host.</summary>
     public enum InterfaceConnectionType
     {
-        // Issue 81 (095): the names of other versions stand beside their value (aliases), and the links only 095 names
+        // The names of other versions stand beside their value (aliases), and the links only 095 names
         // (FireWire (IEEE 1394), serial, auxiliary, the DS1005 bus link, the OS configuration of a multiprocessor)
         // follow Sps, a value each. Host configurations write this enum by name (ToString): Enum.GetName looks the value
         // up by binary search over the names sorted by value (Mono keeps this declaration order, as it is sorted), so
@@ -156,7 +156,7 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>Connection state of a platform.</summary>
     public enum ConnectionState
     {
-        // Issue 81 (095): the names of other versions stand beside their value: the prefixed names, the names of the
+        // The names of other versions stand beside their value: the prefixed names, the names of the
         // automation wrappers (accessible: connected) and of the device wrapper (CONNECTED; NOTAVAILABLE: the device is
         // not there to connect to, a state of its own). The order is chosen so that Enum.GetName's binary search (Mono)
         // meets "Disconnected" for 0 and "Connected" for 1 (checked against the built dll; adding a member moves these

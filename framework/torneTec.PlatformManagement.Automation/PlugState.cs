@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the plug state of a platform (the device connected or not, or a simulated/interface
+// The plug state of a platform (the device connected or not, or a simulated/interface
 // platform) and how a real-time application is loaded with respect to reduced compatibility.
 using System;
 

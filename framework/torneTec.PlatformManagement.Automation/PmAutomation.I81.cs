@@ -5,7 +5,7 @@ namespace torneTec.PlatformManagement.Automation {
     public enum ApplicationState { Active, ActiveAndLoaded, ActiveAndLoadedByOtherClient, ApplicationStateUnknown, Idle, Inaccessible, Incomplete, Initiating, Invalid, Loaded, LoadedByOtherClient, LoadedInFlash, NotAvailable, ParameterLoading, Paused, Power, Ready, Running, RunningInFlash, Saved, Starting, Stopped, Unavailable, Undefined, Unloaded, Unmounted }
     public enum IOPlatformType { GENERAL, SmartIOModule, Unknown, ptIOModule }
     // The first five are the CLib's running states (PhsDownloadManager casts GetProcessorState's number to this enum; the PHS
-    // platform's EvaluateProcessorState maps 0..4 to these names); issue 81, h81a.
+    // platform's EvaluateProcessorState maps 0..4 to these names).
     public enum ProcessorState { Reset = 0, Booted = 1, Loaded = 2, Start = 3, Running = 4, Blank, Overload, Paused, Starting, Unknown }
     public interface IPmProperties
     {

@@ -1,11 +1,11 @@
-// Added (issue 81, 095): the internal automation interface of a platform (095's device wrappers implement it; the
+// The internal automation interface of a platform (095's device wrappers implement it; the
 // COM seeker wrapper asks platforms for it).
 namespace torneTec.PlatformManagement.Automation.Internal
 {
     /// <summary>A platform as the automation sees it internally.</summary>
     public interface IPmBasePlatform
     {
-        /// <summary>Issue 81 (095): connects the platform (its device); the connection state it is in.</summary>
+        /// <summary>Connects the platform (its device); the connection state it is in.</summary>
         void Connect();
 
         torneTec.PlatformManagement.Automation.ConnectionState ConnectionState { get; }

@@ -1,4 +1,4 @@
-// Issue 81 (021): the automation interfaces of the XIL API MA port experiment platform: its general settings, its assignment
+// The automation interfaces of the XIL API MA port experiment platform: its general settings, its assignment
 // and the MA port implementations to choose from, the platform itself and the registered platform it is assigned to.
 using System.Collections;
 

@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): a VEOS experiment platform and the sub platforms (substitutes) of an experiment platform.
+// A VEOS experiment platform and the sub platforms (substitutes) of an experiment platform.
 using System.Collections;
 
 namespace torneTec.PlatformManagement.Automation
