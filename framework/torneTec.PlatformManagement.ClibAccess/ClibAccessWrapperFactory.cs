@@ -1,4 +1,4 @@
-// Issue 81 (196, 095): the CLib access wrapper factory that the platform object manager and the platforms create by type name
+// The CLib access wrapper factory that the platform object manager and the platforms create by type name
 // (ObjectFactoryTypeNames.ClibAccessWrapperFactory). It hands out the CLib driver: the one it was given, or the driver
 // installed on this machine (stubs/ClibDriver's StandInClibDriver.Installed).
 using torneTec.ClibDriver.StandIn;
