@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the typed automation collection that 095's automation collections derive from: a list of
+// The typed automation collection that 095's automation collections derive from: a list of
 // items of type TItem, shown to automation clients as objects of type TAutomation (made by CurrentObjectGetter on
 // each access), found by position or by a criterion (MatchSpecificCriteria); and the collection of platforms.
 using System;
@@ -99,7 +99,7 @@ namespace torneTec.PlatformManagement.Foundation
 
         public IEnumerator GetEnumerator() => this.platforms.GetEnumerator();
 
-        // Issue 81 (095): the collection as a platform's IPlatformCollection (SmartPlatformBase.Platforms): a platform by
+        // The collection as a platform's IPlatformCollection (SmartPlatformBase.Platforms): a platform by
         // position (int) or by name (string); null where there is none.
         public torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ICommonPlatform Item(object index) =>
             this.Find(index) as torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ICommonPlatform;
@@ -178,7 +178,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
         {
         }
 
-        /// <summary>Issue 81 (095): submits a numbered message carrying the tag.</summary>
+        /// <summary>Submits a numbered message carrying the tag.</summary>
         public void SubmitTaggedMessage(int messageCode, int severity, int dialogFormat, torneTec.Common.MessageHandler.ComAdapter.IComParameterList parameters, int mainModuleNumber, int subModuleNumber, string moduleName, torneTec.Common.MessageHandler.IMessageDataTag tag)
         {
             var message = torneTec.Common.MessageHandler.BaseMessage.CreateNumbered(messageCode, severity, dialogFormat, parameters, mainModuleNumber, subModuleNumber, moduleName);

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the classes of the hardware node property mapping (the XML that
+// The classes of the hardware node property mapping (the XML that
 // Properties.Resources.HWNodeProperties holds, read with XmlSerializer by 095's PlatformXmlParser): per hardware type
 // its common and DS-number specific properties with their automation and grid names, and the resource sources of the
 // grid display names.

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): hardware properties of the hardware nodes (a value with its format and whether it may be
+// Hardware properties of the hardware nodes (a value with its format and whether it may be
 // edited), their formatting for the support info and the property grid, and the check of a custom platform name.
 using System;
 using System.Globalization;

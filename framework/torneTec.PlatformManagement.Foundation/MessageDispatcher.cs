@@ -1,4 +1,4 @@
-// Added (issue 81): the platform message dispatcher of platform management (torneTec.PlatformManagement.MessageHandling,
+// The platform message dispatcher of platform management (torneTec.PlatformManagement.MessageHandling,
 // written from 095's platforms, which subscribe themselves to get their messages routed): message adaptors per platform
 // family (the CLib and Smart adaptors), subscribed platforms by dispatcher id, collecting a platform's messages through the adaptor of its family.
 using System;

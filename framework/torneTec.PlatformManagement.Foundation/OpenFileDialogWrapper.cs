@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the file dialog a platform shows to choose a real-time application (BasePlatformNG): its
+// The file dialog a platform shows to choose a real-time application (BasePlatformNG): its
 // filter and title, the files chosen.
 using System;
 using System.Collections.Generic;

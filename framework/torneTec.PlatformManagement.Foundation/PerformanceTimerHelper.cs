@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the timer 095's feature client helpers start and stop around an inventory scan or a tree build:
+// The timer 095's feature client helpers start and stop around an inventory scan or a tree build:
 // each named timing is traced when it stops (System.Diagnostics.Trace), a stop without start traces nothing.
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): helpers of the platforms: the network client names they accept (IP address, host name, MAC
+// Helpers of the platforms: the network client names they accept (IP address, host name, MAC
 // address), the processor names of multiprocessor members, and the build date of a real-time application.
 using System;
 using System.Globalization;

@@ -1,4 +1,4 @@
-// Added (issue 81, 095): the platform tree of platform management (the nodes a platform shows for its hardware
+// The platform tree of platform management (the nodes a platform shows for its hardware
 // nodes), its context menu items, icons and tool tips; members as 095's platforms and node builders use them. What a
 // node shows is asked of the functors the builder sets, each time it is read.
 using System;
@@ -166,7 +166,7 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
 
         public void SetIsExpanded(Func<T, IPlatformNode, bool> functor) => this.isExpanded = functor == null ? null : new Func<T, IPlatformNode, bool?>((s, n) => functor(s, n));
 
-        /// <summary>Issue 81 (095): a functor that may leave the state open (null: collapsed).</summary>
+        /// <summary>A functor that may leave the state open (null: collapsed).</summary>
         public void SetIsExpanded(Func<T, IPlatformNode, bool?> functor) => this.isExpanded = functor;
 
         public void SetPlatformName(Func<T, IPlatformNode, string> functor) => this.platformName = functor;
@@ -214,7 +214,7 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
 
         public void Clear() => this.rootNodes.Clear();
 
-        /// <summary>Issue 81 (095): disposes the nodes of the tree and empties it.</summary>
+        /// <summary>Disposes the nodes of the tree and empties it.</summary>
         public void Dispose()
         {
             foreach (PlatformNode<T> node in this.rootNodes)

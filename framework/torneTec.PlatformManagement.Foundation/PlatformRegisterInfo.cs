@@ -20,7 +20,7 @@ namespace torneTec.PlatformManagement.Foundation
 
         public IEnumerable<IPlatformRegisterInfo> Children => children;
 
-        // Issue 81 (095): a register info of a property map sets its own (PlatformRegisterInfoPropertyMap).
+        // A register info of a property map sets its own (PlatformRegisterInfoPropertyMap).
         public IDictionary<string, object> Configuration { get; protected set; } = new Dictionary<string, object>();
 
         public virtual InterfaceConnectionType ConnectionType { get; set; }
@@ -42,7 +42,7 @@ namespace torneTec.PlatformManagement.Foundation
 
         public virtual string SerialNumber { get; set; } = string.Empty;
 
-        // Issue 81 (095): the platform object members of a register info, as 095's RegisterInfoBase reads them.
+        // The platform object members of a register info, as 095's RegisterInfoBase reads them.
         bool IPlatformObjectBase.PoActive
         {
             get => Active;
@@ -98,7 +98,7 @@ namespace torneTec.PlatformManagement.Foundation
         }
 
         /// <summary>
-        /// The register info of an assignment (issue 81: 095 compares and stores assignments as register infos): the
+        /// The register info of an assignment (095 compares and stores assignments as register infos): the
         /// assignment's board, connection, addresses (its net client is the IP address), names and platform type, with
         /// its children.
         /// </summary>
@@ -120,7 +120,7 @@ namespace torneTec.PlatformManagement.Foundation
                 PortAddress = source.PortAddress,
                 SerialNumber = source.SerialNumber,
             };
-            // Issue 81 (095's MPAssignment): a member's processor name is read from the register info's configuration.
+            // A member's processor name is read from the register info's configuration.
             if (!string.IsNullOrEmpty(source.ProcessorName))
             {
                 result.Configuration["ProcessorName"] = source.ProcessorName;
@@ -157,7 +157,7 @@ namespace torneTec.PlatformManagement.Foundation
             return true;
         }
 
-        // Issue 81 (h81b, h81c): a copy of the same class (095's PlatformRegisterInfoPropertyMap casts its base clone to its own
+        // A copy of the same class (095's PlatformRegisterInfoPropertyMap casts its base clone to its own
         // type); its Configuration is the original's (as that caller's comment says of the base clone), its children are copies.
         public virtual object Clone()
         {
@@ -277,7 +277,7 @@ namespace torneTec.PlatformManagement.Foundation
     public static class PlatformManagementSettings
     {
         public const string SectionGeneralSettings = "GeneralSettings";
-        // Issue 81 (095): the hidden options of the automation (whether a download considers the initial simulation state).
+        // The hidden options of the automation (whether a download considers the initial simulation state).
         public const string SectionHiddenOptions = "HiddenOptions";
         public const string SettingConsiderInitialSimState = "ConsiderInitialSimState";
         public const string SettingDisplayMessageDialogs = "DisplayMessageDialogs";

@@ -1,4 +1,4 @@
-// Issue 81 (196): the product's feature "RefreshInterfaceConnectionProvider", which platform management's automation
+// The product's feature "RefreshInterfaceConnectionProvider", which platform management's automation
 // (RefreshInterfaceConnections, ClearSystem, RefreshPlatformConfiguration) and the recent platform configurations ask for.
 // Each call runs as the product's transaction of its kind; the platform object manager does the work when the transaction
 // starts and ends (its TransactionStateChanged handler). False when the product's transaction host refuses the transaction.

@@ -139,7 +139,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
         }
 
         /// <summary>
-        /// Issue 81 (095's PlatformSeeker, an older form): a transaction opened in a phase (initialization, execution)
+        /// A transaction opened in a phase (initialization, execution)
         /// rather than of a type; the phase goes to the host as the parameter "Phase" when it starts.
         /// </summary>
         public TransactionHelper(ITransactionState host, TransactionState phase)
@@ -155,7 +155,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
         public bool IsOpen { get; private set; }
 
         /// <summary>
-        /// Issue 81: asks for the transaction on the affected platforms and starts it; the platforms and the tag go to
+        /// Asks for the transaction on the affected platforms and starts it; the platforms and the tag go to
         /// the host as "AffectedPlatforms" and "Tag". False when the host refuses either step.
         /// </summary>
         public bool StartTransaction(IEnumerable<string> affectedPlatforms, object tag)
@@ -245,7 +245,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
     {
         private static STAInvoker invoker;
 
-        /// <summary>Issue 81 (095): whether the STA invoker of the application was made (or set) already.</summary>
+        /// <summary>Whether the STA invoker of the application was made (or set) already.</summary>
         public static bool IsAvailable => invoker != null;
 
         public static STAInvoker STAInvoker
@@ -295,7 +295,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
             return "0x" + value.ToString("X", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Issue 81 (095): the number of a hex text ("0x1F", "1F"); the default where the text is none.</summary>
+        /// <summary>The number of a hex text ("0x1F", "1F"); the default where the text is none.</summary>
         public static int GetHexValue(string text, int defaultValue)
         {
             if (string.IsNullOrWhiteSpace(text))
@@ -382,7 +382,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
             ReportRefusal = reportRefusal;
         }
 
-        /// <summary>Issue 81: the form 095 calls, without the refusal flag: a refused transaction is reported.</summary>
+        /// <summary>The form 095 calls, without the refusal flag: a refused transaction is reported.</summary>
         public TransactionHelperAdvanced(ITransactionState host, TransactionType type, IMessageWrapper messageWrapper)
             : this(host, type, messageWrapper, true)
         {

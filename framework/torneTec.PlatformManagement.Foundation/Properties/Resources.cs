@@ -8,7 +8,7 @@ namespace torneTec.PlatformManagement.Foundation.Properties
 
         /// <summary>
         /// The hardware node property mapping (XML of GeneratedClasses.PropertyMapping) that 095's PlatformXmlParser reads. Its
-        /// entries are not known: the plainest working form, no hardware types and no resource sources (issue 81).
+        /// entries are not known: the plainest working form, no hardware types and no resource sources.
         /// </summary>
         public static string HWNodeProperties => "<PropertyMapping><HardwareTypes /><ResourceSources /></PropertyMapping>";
     }
