@@ -1,6 +1,6 @@
 // The product's multiprocessor system platform (PlatformTMC; the product's platform assemblies, which no folder holds), written
 // from its callers in 095: MPDeviceDetection creates it through the platform object manager and MPAssignment fills, renames,
-// registers and connects it (issue 81).
+// registers and connects it.
 using System;
 using System.Collections.Generic;
 using System.Linq;

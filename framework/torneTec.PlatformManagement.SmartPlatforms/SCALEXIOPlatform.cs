@@ -1,5 +1,5 @@
 // The product's SCALEXIO platform (torneTec.PlatformManagement.SmartPlatforms, which no folder holds), written from its
-// callers in 095: the concrete platform on HybridPlatformBase with what the base leaves to it (issue 81).
+// callers in 095: the concrete platform on HybridPlatformBase with what the base leaves to it.
 using System;
 using System.Collections.Generic;
 using TorneTec.Evdevik.Data;
