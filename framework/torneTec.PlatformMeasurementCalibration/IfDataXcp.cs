@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the XCP protocol layer settings of an A2L IF_DATA XCP block.
+// The XCP protocol layer settings of an A2L IF_DATA XCP block.
 namespace torneTec.PlatformMeasurementCalibration.CrossCutting.ProtocolConfiguration.IfDataXcp
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Added by issue 108 (ECU port 207): the platform's contracts the ECU port and its captures call: the platform object,
+// The platform's contracts the ECU port and its captures call: the platform object,
 // its connection, calibration concept (online calibration, variable read/write), measurement (configuration and
 // controller), measurement data distributor (signal clusters and streams of a raster) and scaling calculator.
 using System;

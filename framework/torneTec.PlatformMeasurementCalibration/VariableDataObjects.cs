@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): a variable together with its value(s), as the platform reads and writes it.
+// A variable together with its value(s), as the platform reads and writes it.
 using System;
 using System.Collections.Generic;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;

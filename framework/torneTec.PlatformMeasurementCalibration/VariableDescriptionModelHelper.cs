@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): what the platform reads from a variable description: element types, scalings, fixed axes.
+// What the platform reads from a variable description: element types, scalings, fixed axes.
 using System;
 using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;

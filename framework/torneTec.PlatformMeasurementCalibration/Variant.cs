@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the value of a variable as the platform reads and writes it.
+// The value of a variable as the platform reads and writes it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

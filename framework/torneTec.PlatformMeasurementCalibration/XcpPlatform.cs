@@ -1,4 +1,4 @@
-// Added by issue 132 item 3: the measurement and calibration platform of one ECU (XCP), which the ECU port (207) reads its
+// The measurement and calibration platform of one ECU (XCP), which the ECU port (207) reads its
 // rasters (the raster service over the MA port tasks of the description's parts), signal clusters and streams from and
 // measures with (an A2L's part: the DAQ events of its IF_DATA XCP): a measurement samples the ECU's values of its variables
 // once per raster period into the raster's cluster, where each client fetches the samples it has not fetched yet. Its
