@@ -1,4 +1,4 @@
-// Added by issue 132 (203): ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
+// ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
 // makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
 // Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
 // identifier and the application's sequence controller (the property store is the one platform management keeps with the project
