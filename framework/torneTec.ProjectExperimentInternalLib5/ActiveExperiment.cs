@@ -1,6 +1,6 @@
 namespace torneTec.ProjectExperimentInternalLib5
 {
-    // Added by issue 33: the components ask every project for its active experiment.
+    // The components ask every project for its active experiment.
     public partial interface IDSProject
     {
         /// <summary>The experiment that is active in this project; null when none is.</summary>

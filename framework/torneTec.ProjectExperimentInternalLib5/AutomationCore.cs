@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): what the automation facades read from projects, experiments and the
+// What the automation facades read from projects, experiments and the
 // project manager's settings.
 namespace torneTec.ProjectExperimentInternalLib5
 {

@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): whether a project command can run now.
+// Whether a project command can run now.
 namespace torneTec.ProjectExperimentInternalLib5
 {
     public enum EProjectCommandExecution

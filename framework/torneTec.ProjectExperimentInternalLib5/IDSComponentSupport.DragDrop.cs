@@ -1,4 +1,4 @@
-// Added by issue 34 (146): a component registers the drag-and-drop support of its navigator items.
+// A component registers the drag-and-drop support of its navigator items.
 namespace torneTec.ProjectExperimentInternalLib5
 {
     public partial interface IDSComponentSupport

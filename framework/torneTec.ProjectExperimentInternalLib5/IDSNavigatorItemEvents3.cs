@@ -1,4 +1,4 @@
-// Added by issue 92: the navigator item events a component advises on its items (the EES port component 253 implements
+// The navigator item events a component advises on its items (the EES port component 253 implements
 // version 3 and advises by the GUID of the first version), and the project support version 6 it implements.
 namespace torneTec.ProjectExperimentInternalLib5
 {

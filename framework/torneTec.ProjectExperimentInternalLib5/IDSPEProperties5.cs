@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): version 5 of the project manager's settings (the start page
+// Version 5 of the project manager's settings (the start page
 // reads the project root directories through it).
 namespace torneTec.ProjectExperimentInternalLib5
 {

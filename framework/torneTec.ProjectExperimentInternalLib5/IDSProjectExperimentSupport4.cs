@@ -1,6 +1,6 @@
 namespace torneTec.ProjectExperimentInternalLib5
 {
-    /// <summary>The project support version the ModelDesk components implement (added by issue 34).</summary>
+    /// <summary>The project support version the ModelDesk components implement.</summary>
     public partial interface IDSProjectExperimentSupport4 : IDSProjectExperimentSupport3
     {
     }

@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): components find the project manager in the service provider by
+// Components find the project manager in the service provider by
 // the GUID of this interface.
 using System.Runtime.InteropServices;
 

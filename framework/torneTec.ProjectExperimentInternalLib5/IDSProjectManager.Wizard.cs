@@ -1,4 +1,4 @@
-// Added by issue 34 (146): the project manager starts one of its wizards.
+// The project manager starts one of its wizards.
 namespace torneTec.ProjectExperimentInternalLib5
 {
     public partial interface IDSProjectManager

@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the project manager's recent experiment list and its
+// The project manager's recent experiment list and its
 // interactive commands (each with the question whether it can run now).
 using torneTec.Common.DataTypes;
 
@@ -55,7 +55,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         void SaveProjectAsInteractive();
     }
 
-    /// <summary>The project manager of ModelDesk builds on version 5 (added by issue 34).</summary>
+    /// <summary>The project manager of ModelDesk builds on version 5.</summary>
     public partial interface IDSProjectManager6 : IDSProjectManager5
     {
     }

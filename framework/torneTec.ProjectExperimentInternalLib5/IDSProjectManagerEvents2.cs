@@ -1,6 +1,6 @@
 namespace torneTec.ProjectExperimentInternalLib5
 {
-    // Added by issue 34 (205): the project manager's action events, delivered through the same sink as IDSProjectManagerEvents.
+    // The project manager's action events, delivered through the same sink as IDSProjectManagerEvents.
 
     /// <summary>
     /// Told when a project or experiment action (open, new, save, close, reset) has finished, in turns: a component that

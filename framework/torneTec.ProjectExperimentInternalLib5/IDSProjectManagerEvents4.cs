@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): project manager events of version 4 (the project roots changed),
+// Project manager events of version 4 (the project roots changed),
 // after the action events of version 2.
 using System.Runtime.InteropServices;
 

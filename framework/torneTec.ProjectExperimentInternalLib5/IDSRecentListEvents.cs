@@ -1,4 +1,4 @@
-// Added by issue 34 (ModelDesk backstage start page 018): the project manager reports changes of its recent list.
+// The project manager reports changes of its recent list.
 using System.Runtime.InteropServices;
 
 namespace torneTec.ProjectExperimentInternalLib5

@@ -1,4 +1,4 @@
-// Added by issue 100 (140): the answers of IDSNavigatorItemDragDropSupport.CanDropItem/CanDragItem, and the navigator item flag
+// The answers of IDSNavigatorItemDragDropSupport.CanDropItem/CanDragItem, and the navigator item flag
 // of a filter folder (a folder that only filters the items below it; nothing is dropped on it).
 namespace torneTec.ProjectExperimentInternalLib5
 {

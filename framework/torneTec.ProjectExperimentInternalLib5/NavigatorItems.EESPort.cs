@@ -1,4 +1,4 @@
-// Added by issue 92 (EES port component 253): the navigator members, item types and flags the component calls. Members an item
+// The navigator members, item types and flags the component calls. Members an item
 // of the navigator has (IDSNavigatorItem3/7) are also read through IDSNavigatorItem, the way the component holds its items.
 namespace torneTec.ProjectExperimentInternalLib5
 {
@@ -80,7 +80,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         dsitExperimentFile = 200,
         dsitExperimentAuxiliaryItems = 201,
         dsitSA_DATA = 202,
-        // Issue 94 (171): the signal editor's item types and the folders, files and scopes it handles.
+        // The signal editor's item types and the folders, files and scopes it handles.
         itFolder = 300,
         itSignalCatalog = 301,
         itSignalGenerator = 302,
@@ -92,7 +92,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         ItemTypeSignalGenerator = cDSSignalGeneratorNavItemType,
         ProjectItem = 305,
         ExperimentItem = 306,
-        // Issue 92 (087): the automation core names the kinds of items as the type library's tagItemType does.
+        // The automation core names the kinds of items as the type library's tagItemType does.
         ITEM_FILE = tagItemType.FILETYPE_ITEM,
         ITEM_PROJECT = tagItemType.ITEM_PROJECT,
         ITEM_FOLDER = tagItemType.ITEM_FOLDER,
@@ -116,7 +116,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         ITEM_DOC_GROUP = 401,
         ITEM_FILTER = 402,
         ITEM_SUB_FILTER = 403,
-        // Issue 90 (249, h90b): the navigator's display kinds (nxDSNIT_*) and the variables management's items under them,
+        // The navigator's display kinds (nxDSNIT_*) and the variables management's items under them,
         // as its adapter creates and its context commands tell them apart (a description is a folder, a platform a
         // specialized item, the Mappings/VariableFilters folders static folders, a filter a tree table item, a file a list item).
         nxDSNIT_Folder = 500,

@@ -1,4 +1,4 @@
-// Added by issue 78 (259): the navigator members the Python script management calls: items found below an item, restore
+// The navigator members the Python script management calls: items found below an item, restore
 // information, the icons of the project manager, projects and experiments as navigator items.
 using System.Collections;
 

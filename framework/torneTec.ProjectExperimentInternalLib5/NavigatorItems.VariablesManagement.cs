@@ -1,4 +1,4 @@
-// Added by issue 90 (249, h90b): what the variables management's project/experiment adapter and its context commands call:
+// What the variables management's project/experiment adapter and its context commands call:
 // an item's children, linked item, view flags, context image and info text; the project manager's context icons; the
 // project that saves; the navigator's item and search flags.
 using System.Collections;

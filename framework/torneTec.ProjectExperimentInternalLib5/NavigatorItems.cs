@@ -12,7 +12,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         /// <summary>The folder the item's file lies in.</summary>
         string StoragePath { get; set; }
 
-        // Added by issue 78 (205, 259): what the components' navigator support reads and sets.
+        // What the components' navigator support reads and sets.
         /// <summary>A tagItemType (or NavigatorItemType) value.</summary>
         int Type { get; set; }
 
@@ -207,7 +207,7 @@ namespace torneTec.ProjectExperimentInternalLib5
     public enum NavigatorItemFlag
     {
         NIF_FORCE_SAVE = 0x1,
-        // Added by issue 34 (164): the item stands for a selection of several items.
+        // The item stands for a selection of several items.
         MultiSelection = 0x2,
     }
 

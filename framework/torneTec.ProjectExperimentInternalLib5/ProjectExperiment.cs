@@ -10,24 +10,24 @@ namespace torneTec.ProjectExperimentInternalLib5
         DS_UPDATE_GENERAL,
         DS_UPDATE_OPENED,
         DS_UPDATE_CLOSED,
-        // The reasons as the project manager's action events name them (issue 34, 205).
+        // The reasons as the project manager's action events name them.
         URE_New,
         URE_Open,
         URE_Save,
         URE_Close,
         URE_Reset,
-        // ProcessingMD's names (issue 100, 140).
+        // ProcessingMD's names.
         UpdateReasonOpened = DS_UPDATE_OPENED,
         UpdateReasonClosed = DS_UPDATE_CLOSED,
         UpdateReasonNew = URE_New,
         urNewProject = URE_New,
-        // Named by the ModelDesk backstage start page (issue 34, 018): a project created or loaded.
+        // Named by the ModelDesk backstage start page: a project created or loaded.
         urCreate = URE_New,
         urLoad = URE_Open,
-        // Named by the Python script management (issue 78, 259).
+        // Named by the Python script management.
         ncURNew = URE_New,
         ncURLoad = URE_Open,
-        // The reasons TestingMD's project manager events tell apart (issue 34, 164): the action events' reasons under its names.
+        // The reasons TestingMD's project manager events tell apart: the action events' reasons under its names.
         New = URE_New,
         Loaded = URE_Open,
         Saved = URE_Save,
@@ -36,7 +36,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         SavedAs,
         Copied,
         Deleted,
-        // The reasons as the ControlDesk automation core names them (087, issue 92); the experiment's export, import and
+        // The reasons as the ControlDesk automation core names them (087); the experiment's export, import and
         // activation have their own values.
         UPD_ENTITY_ADD = URE_New,
         UPD_ENTITY_REMOVE = Deleted,
@@ -52,10 +52,10 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
         DS_WIZARD_NEW_PROJECT,
         DS_WIZARD_NEW_EXPERIMENT,
-        // The wizards the ModelDesk project manager proxy starts (issue 34, added by 205 for 146 while 205 held this file).
+        // The wizards the ModelDesk project manager proxy starts (added by 205 for 146 while 205 held this file).
         DSWIZ_START_LIBRARYMANAGER,
         DSWIZ_START_CHECKMODEL,
-        // The wizards a component adds its pages to (issue 34, 146).
+        // The wizards a component adds its pages to.
         wptNewExperimentRoot,
         wptNewFrameComponentRoot,
         wptNewTemplate,
@@ -63,9 +63,9 @@ namespace torneTec.ProjectExperimentInternalLib5
         wptOpenMeasurement,
         wptNewExperiment,
         wptNewOutputFile,
-        // Issue 90 (249): the wizard that adds a variable description to a platform.
+        // The wizard that adds a variable description to a platform.
         VariableDescription,
-        // Issue 90 (h90d, 249's project-experiment support): the wizards that add files to a new or to the active experiment
+        // The wizards that add files to a new or to the active experiment
         // (first page, following pages).
         wtNewExperimentFilesFirst,
         wtNewExperimentFilesSequent,

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the new-project wizard's creation properties as 249's import page reads them (the experiment folder to be).
+// The new-project wizard's creation properties as 249's import page reads them (the experiment folder to be).
 namespace torneTec.ProjectExperimentInternalLib5
 {
     public interface IDSProjectExperimentCreationProperties

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90d, 249's project-experiment support): the project manager events of version 3 (the focus of the
+// The project manager events of version 3 (the focus of the
 // navigator's selection and the services of a component's item), the item services a component offers the project manager
 // and the kinds of elements (file, directory) an item stands for.
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 94 (171): the second navigator item events interface and project support version 5 that the Signal
+// The second navigator item events interface and project support version 5 that the Signal
 // Editor's ControlDesk adapter implements.
 namespace torneTec.ProjectExperimentInternalLib5
 {
