@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): conversion between DT ADN variable data and .NET values.
+// Conversion between DT ADN variable data and .NET values.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
