@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): contracts of real-time paths, parameter addresses, model and system descriptions, vector containers.
+// Contracts of real-time paths, parameter addresses, model and system descriptions, vector containers.
 using System.Collections.Generic;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Interfaces.Enums;
 

@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): the result of an operation that either holds a value or the exception it failed with.
+// The result of an operation that either holds a value or the exception it failed with.
 using System;
 using FluentValidation.Results;
 
