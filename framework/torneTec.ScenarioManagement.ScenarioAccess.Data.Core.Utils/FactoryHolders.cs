@@ -1,4 +1,4 @@
-// Added by issue 34 (205): factories that the traffic object manager registers with the FactoryManager for the
+// Factories that the traffic object manager registers with the FactoryManager for the
 // ScenarioAccess services. No built caller reads one yet, so they carry no members beyond their registration.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;

@@ -1,4 +1,4 @@
-// Added by issue 31 (TrafficObjectManager plug-in host): file access through the FactoryManager, and XML schema validation over it.
+// File access through the FactoryManager, and XML schema validation over it.
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;

@@ -3,7 +3,7 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interf
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
 {
     /// <summary>
-    /// The answer to a submitted message (added by issue 32); the values are those of
+    /// The answer to a submitted message; the values are those of
     /// torneTec.Common.MessageHandler.DialogResultCode, which implementations cast into it.
     /// </summary>
     public enum MessageResult

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils
 {
-    /// <summary>Base of the view models and data models: raises PropertyChanged (added by issue 32).</summary>
+    /// <summary>Base of the view models and data models: raises PropertyChanged.</summary>
     [Serializable]
     public class NotifyPropertyChangedBase : INotifyPropertyChanged
     {
@@ -17,7 +17,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils
         }
     }
 
-    /// <summary>Display names of enum values (added by issue 32).</summary>
+    /// <summary>Display names of enum values.</summary>
     public static class EnumExtensions
     {
         /// <summary>The value's [Description] text, else its name.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 34 (205): System.IO.Path as the ScenarioAccess components reach it through the FactoryManager.
+// System.IO.Path as the ScenarioAccess components reach it through the FactoryManager.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 

@@ -1,6 +1,6 @@
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
 {
-    // Added by issue 33: the scopes and content types of the files that the components keep in a project.
+    // The scopes and content types of the files that the components keep in a project.
 
     /// <summary>Which part of the project a path or file belongs to.</summary>
     public enum ScopeType
@@ -8,10 +8,10 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         Project,
         Experiment,
         Global,
-        /// <summary>Project and experiment together (issue 34, 205: the traffic object manager's files).</summary>
+        /// <summary>Project and experiment together (the traffic object manager's files).</summary>
         ST_All,
         Both = ST_All,
-        // ProcessingMD (issue 100, 140): the global content's filter, and every scope.
+        // ProcessingMD: the global content's filter, and every scope.
         GlobalContent = Global,
         Complete = ST_All,
     }
@@ -28,17 +28,17 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         Measure_Data,
         Measure_Def,
         Measure_Conversion,
-        /// <summary>Traffic objects (issue 34, 205).</summary>
+        /// <summary>Traffic objects.</summary>
         ECT_TrafficObject,
         TrafficObjects = ECT_TrafficObject,
-        /// <summary>TestingMD's contents (issue 34, 164).</summary>
+        /// <summary>TestingMD's contents.</summary>
         Test,
         Tests,
         Reports,
         Uses,
         EvaluatedMeasurements,
         ExtendedEnvironmentDefinition,
-        /// <summary>ProcessingMD's contents (issue 100, 246): its configuration and automation scripts, and its names of the kinds above.</summary>
+        /// <summary>ProcessingMD's contents: its configuration and automation scripts, and its names of the kinds above.</summary>
         ProcessingConfigurationXml,
         AutomationScript,
         Setting = Settings,
@@ -50,7 +50,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         MetaDataSet = Measure_Data,
         MeasurementTypeFile = Measure_Type,
         /// <summary>
-        /// ProcessingMD's frame component (issue 100, 140): its names of the kinds above, and the kinds of the other components
+        /// ProcessingMD's frame component: its names of the kinds above, and the kinds of the other components
         /// and of the project that it lists, migrates or moves files of.
         /// </summary>
         None,

@@ -2,7 +2,7 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interf
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
 {
-    // Added by issue 34 (205): the project pool as the ScenarioAccess components reach it through the FactoryManager.
+    // The project pool as the ScenarioAccess components reach it through the FactoryManager.
 
     /// <summary>Paths of a module's files in the project pool.</summary>
     public interface IProjectPoolAdapter

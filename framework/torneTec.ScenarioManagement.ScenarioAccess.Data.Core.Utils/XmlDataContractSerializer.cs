@@ -1,4 +1,4 @@
-// Added by issue 100 (246): the DataContract XML serializer the ProcessingMD data files (MData, conversion files) are written with.
+// The DataContract XML serializer the ProcessingMD data files (MData, conversion files) are written with.
 using System.IO;
 using System.Runtime.Serialization;
 using System.Xml;
