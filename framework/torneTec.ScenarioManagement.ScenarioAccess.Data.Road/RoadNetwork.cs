@@ -30,7 +30,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Road
 
         public IList<Junction> Junctions { get; }
 
-        // Issue 136 (item 5): the road network as the scenario vector writer (065) downloads it into the real-time model.
+        // The road network as the scenario vector writer (065) downloads it into the real-time model.
         public string Name => this.Network.Name;
 
         /// <summary>The roads: their count, then for each road the count of its reference line segments and, for each segment,

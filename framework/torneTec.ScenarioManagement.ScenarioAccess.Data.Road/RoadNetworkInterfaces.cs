@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): the road network as parameter vectors of the real-time model.
+// The road network as parameter vectors of the real-time model.
 using System.Collections.Generic;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Road.Interfaces
