@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): the traffic scenario as parameter vectors of the real-time model.
+// The traffic scenario as parameter vectors of the real-time model.
 using System.Collections.Generic;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces

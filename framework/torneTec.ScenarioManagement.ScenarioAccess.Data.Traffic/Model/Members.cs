@@ -1,4 +1,4 @@
-// Members of the types of this project as their callers (Traffic Editor automation, 141) use them (issue 99);
+// Members of the types of this project as their callers (Traffic Editor automation, 141) use them;
 // the behaviour beyond holding values is written in Behaviour.cs, Managers.cs, Element.cs and TrafficScenario.cs.
 using System;
 using System.Collections;

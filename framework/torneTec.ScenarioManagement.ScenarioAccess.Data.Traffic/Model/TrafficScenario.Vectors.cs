@@ -1,4 +1,4 @@
-// Added by issue 136 (item 5): the traffic scenario as the scenario vector writer (065) downloads it into the real-time model.
+// The traffic scenario as the scenario vector writer (065) downloads it into the real-time model.
 using System;
 using System.Collections.Generic;
 using System.IO;
