@@ -1,4 +1,4 @@
-// Added by issue 34 (205): how the traffic object manager downloads a list of objects.
+// How the traffic object manager downloads a list of objects.
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.TrafficObjectManager
 {
     /// <summary>As road objects or as traffic objects (separate model parameters).</summary>

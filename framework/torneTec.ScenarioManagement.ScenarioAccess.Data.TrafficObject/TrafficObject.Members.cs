@@ -1,4 +1,4 @@
-// Members of TrafficObject as the Traffic Editor automation (141) uses them (issue 99): the description and path of a traffic object.
+// Members of TrafficObject as the Traffic Editor automation (141) uses them: the description and path of a traffic object.
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject
 {
     public partial class TrafficObject

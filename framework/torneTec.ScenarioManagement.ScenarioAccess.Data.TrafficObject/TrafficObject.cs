@@ -1,4 +1,4 @@
-// Added by issue 34 (205, traffic object manager): whether a file is a traffic object of the current format.
+// Whether a file is a traffic object of the current format.
 using System.Xml;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject

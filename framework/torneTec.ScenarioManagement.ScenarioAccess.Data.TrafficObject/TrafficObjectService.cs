@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): the traffic object service as the vector writer calls it.
+// The traffic object service as the vector writer calls it.
 using System.Collections.Generic;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces

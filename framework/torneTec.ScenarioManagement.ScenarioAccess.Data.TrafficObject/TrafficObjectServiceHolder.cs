@@ -1,4 +1,4 @@
-// Added by issue 34 (205, traffic object manager): the service as the traffic object manager's project support calls it.
+// The service as the traffic object manager's project support calls it.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces

@@ -1,4 +1,4 @@
-// Added by issue 34 (205, traffic object manager): the library of the traffic objects of the open project.
+// The library of the traffic objects of the open project.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
