@@ -1,4 +1,4 @@
-// Added by issue 35 (ScenarioAccess vector writer): the writer of scenario vectors into a real-time application, and its parts.
+// The writer of scenario vectors into a real-time application, and its parts.
 using System;
 using System.Collections.Generic;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Interfaces;
