@@ -1,4 +1,4 @@
-// Added by issue 105 (153 AutomationDesk user interface): the version numbers of an installation set, and the application
+// The version numbers of an installation set, and the application
 // extensions installed on the machine, looked up by the application and version they are made for.
 using System;
 using System.Collections.Generic;

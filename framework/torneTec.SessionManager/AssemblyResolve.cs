@@ -5,7 +5,7 @@ using System.Reflection;
 namespace torneTec.SessionManager.Initialization
 {
     /// <summary>
-    /// Lets the process load assemblies from the session manager's directory (added by issue 12).
+    /// Lets the process load assemblies from the session manager's directory.
     /// </summary>
     public static class AssemblyResolve
     {

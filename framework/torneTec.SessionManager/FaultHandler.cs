@@ -1,4 +1,4 @@
-// Added by issue 66: the start filter of the frame applications that hands a broken installation to the installation manager.
+// The start filter of the frame applications that hands a broken installation to the installation manager.
 using System;
 using System.Diagnostics;
 using System.IO;

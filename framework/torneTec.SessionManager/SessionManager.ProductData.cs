@@ -5,7 +5,7 @@ using torneTec.SessionManager.Interfaces.Enums;
 
 namespace torneTec.SessionManager.Interfaces.Enums
 {
-    /// <summary>State of an encrypted archive of a product (added by issue 12).</summary>
+    /// <summary>State of an encrypted archive of a product.</summary>
     [Flags]
     public enum EncryptedArchiveState
     {
