@@ -1,4 +1,4 @@
-// Added by issue 108 (ECU port 207): the signal streams and clusters of a measurement that consumers subscribe to
+// The signal streams and clusters of a measurement that consumers subscribe to
 // (advise with a client name, take or skip the samples gathered since their last call, unadvise).
 using System;
 using System.Collections.Generic;

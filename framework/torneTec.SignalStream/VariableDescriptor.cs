@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the descriptor of a variable of a signal stream, as the plotter's signal stream
+// The descriptor of a variable of a signal stream, as the plotter's signal stream
 // clients (175: TimeSignalStreamClient, ValueSignalStreamClient) name it when they advise the stream (they pass none).
 namespace SignalStreamCoordinator
 {
