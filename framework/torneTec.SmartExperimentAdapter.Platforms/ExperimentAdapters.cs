@@ -30,12 +30,12 @@ namespace torneTec.SmartExperimentAdapter
 
         public abstract PfmPlatformType ProvidedPlatformType { get; }
 
-        // Issue 81: the automation's naming of the same type (IPlatformObjectBase).
+        // The automation's naming of the same type (IPlatformObjectBase).
         PlatformType IPlatformObjectBase.ProvidedPlatformType => PlatformTypeMapping.ToPlatformType(this.ProvidedPlatformType);
 
         public bool Create(object featureManager, object configuration) => true;
 
-        // Issue 81: the platform's internal interfaces (IPlatformObject); an experiment platform is its own.
+        // The platform's internal interfaces (IPlatformObject); an experiment platform is its own.
         public object PoInternalInterfaces => this;
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
