@@ -1,4 +1,4 @@
-// Added by issue 45 (216): the address calculation of variables (the Symbolic2Byte service of the platform side).
+// The address calculation of variables (the Symbolic2Byte service of the platform side).
 namespace torneTec.Symbolic2ByteItfs
 {
     using System.Runtime.InteropServices;
