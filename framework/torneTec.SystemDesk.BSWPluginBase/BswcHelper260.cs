@@ -1,4 +1,4 @@
-// (h84) What the RTE view (260) asks of the BSW plug-in base beyond the module interfaces: the service component type that
+// What the RTE view (260) asks of the BSW plug-in base beyond the module interfaces: the service component type that
 // a BSW module's description brings (the NvM's service component, whose NvRAM blocks the RTE connects), and the custom
 // string attributes of a module wrapper's container. Written from 260's calls.
 namespace torneTec.SystemDesk.BSWPluginBase

@@ -1,4 +1,4 @@
-// (h84) The AUTOSAR data type resolver of the BSW plug-ins, as the RTE view (260) calls it: for a data prototype (an
+// The AUTOSAR data type resolver of the BSW plug-ins, as the RTE view (260) calls it: for a data prototype (an
 // interface element instance of 184's instance structure, a prototype of a component, a BSW service argument) or a data
 // type it gives the application data type, the implementation data type (through the data type mappings of the
 // component type), its category and sub-elements (one helper per record/array element), and the merged data definition
@@ -80,7 +80,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
         }
 
         /// <summary>The helper of a data prototype of a component prototype (reached through a port, or the component's own).
-        /// (h84) <paramref name="context"/>: the internal behavior the prototype is used in, or the NvRAM block descriptor
+        /// <paramref name="context"/>: the internal behavior the prototype is used in, or the NvRAM block descriptor
         /// whose RAM or ROM block it is (an NvBlock component's), or null.</summary>
         public DataTypeHelper(IAutosarDataPrototype dataPrototype, ISwComponentPrototype componentPrototype, IPortPrototype portPrototype = null, IIdentifiable context = null)
         {

@@ -1,4 +1,4 @@
-// (h84) The constructors of the data type resolver that the RTE view (260) calls beyond the first ones: a data prototype
+// The constructors of the data type resolver that the RTE view (260) calls beyond the first ones: a data prototype
 // of an internal behavior (a BSW module's parameter or variable, whose types are mapped by no component type); the RAM
 // or ROM block of an NvRAM block descriptor goes through the component prototype's constructor (its context).
 namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper

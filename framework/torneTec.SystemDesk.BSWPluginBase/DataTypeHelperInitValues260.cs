@@ -1,4 +1,4 @@
-// (h84) The init values of the data a helper stands for, as the RTE view (260) reads them: the com spec's init value where the
+// The init values of the data a helper stands for, as the RTE view (260) reads them: the com spec's init value where the
 // port's com spec gives one, else the data prototype's; and the internal value of a value (a physical value needs a constant
 // specification mapping, which the model does not hold: such a value has no internal value here).
 namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper

@@ -1,4 +1,4 @@
-// (h84) The literal prefixes of a data type as the RTE view (260) reads them for a component's or BSW module's behaviour:
+// The literal prefixes of a data type as the RTE view (260) reads them for a component's or BSW module's behaviour:
 // the prefixes of the behaviour's included data type sets that include the helper's data type.
 namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
 {

@@ -1,4 +1,4 @@
-// (h84) The data type mappings the RTE view (260) looks up while it builds (opened around the build): the implementation data type
+// The data type mappings the RTE view (260) looks up while it builds (opened around the build): the implementation data type
 // a component type maps an application data type to, kept while the scope is open.
 namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
 {

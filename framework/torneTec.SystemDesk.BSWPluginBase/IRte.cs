@@ -1,4 +1,4 @@
-// (h85a) The wrapper of the RTE module configuration (/torneTec/Rte) as BSW plug-ins and components read and write it: its
+// The wrapper of the RTE module configuration (/torneTec/Rte) as BSW plug-ins and components read and write it: its
 // generation options, which 013's V-ECU wizard sets on a new V-ECU. The configuration services build the wrapper.
 using torneTec.CmnEcuConfigBaseServices;
 
@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
     {
     }
 
-    /// <summary>The view of the RTE module configuration on its generation options (h84: as 260 casts to it).</summary>
+    /// <summary>The view of the RTE module configuration on its generation options (as 260 casts to it).</summary>
     [DefinitionRef("/torneTec/Rte")]
     public partial interface IRte_RteGeneration : IModule
     {

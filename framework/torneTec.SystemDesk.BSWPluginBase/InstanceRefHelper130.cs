@@ -1,4 +1,4 @@
-// (h83) Instance references of BSW plug-ins as strings, as 130 (RTE interventions) writes them into the reference parameters
+// Instance references of BSW plug-ins as strings, as 130 (RTE interventions) writes them into the reference parameters
 // of intervention points and reads them back: the context elements (outermost first) and the target, each as its AUTOSAR
 // type name (DEST) and AUTOSAR path, e.g. "ROOT-SW-COMPOSITION-PROTOTYPE:/Sys/Root|...|VARIABLE-ACCESS:/Swc/Beh/Run/Read".
 using System;
@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.BSWPluginBase
                 return iref;
             }
 
-            /// <summary>(h84) The target of the reference in the model of <paramref name="anyElement"/>, or null where no element has its path.</summary>
+            /// <summary>The target of the reference in the model of <paramref name="anyElement"/>, or null where no element has its path.</summary>
             public IReferrable ResolveTarget(IBaseElement anyElement)
             {
                 return string.IsNullOrEmpty(Target) || anyElement == null
@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.BSWPluginBase
         {
             public Dictionary<string, List<IBaseElement>> Context { get; } = new Dictionary<string, List<IBaseElement>>();
 
-            /// <summary>(h84) The target: a referrable element of the model (130 returns it as one).</summary>
+            /// <summary>The target: a referrable element of the model (130 returns it as one).</summary>
             public IReferrable Target { get; set; }
         }
 

@@ -1,4 +1,4 @@
-// (h85b) The RTE options of an ECU configuration as BSW plug-ins read them (BSWPluginBase.ModuleInterfaces), which 013 (system
+// The RTE options of an ECU configuration as BSW plug-ins read them (BSWPluginBase.ModuleInterfaces), which 013 (system
 // configurator) sets when it creates a V-ECU: the kind of calibration support and of simulation logging the RTE is generated with.
 namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
 {
@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
         SINGLE_POINTERED,
         OFFLINE,
 
-        // (h84) The names the RTE view (260) reads, each its own value (no aliases: 013 hands its names on as text). Reading a
+        // The names the RTE view (260) reads, each its own value (no aliases: 013 hands its names on as text). Reading a
         // configuration gives 260's member for the ECUC text it names with [XmlEnum] (no calibration; values in RAM changed at run
         // time; values in the flashed HEX file); writing one gives that text. The two COM memory-area kinds no ECUC text of 066
         // means (never read from a configuration).

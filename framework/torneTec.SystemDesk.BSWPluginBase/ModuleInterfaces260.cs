@@ -1,4 +1,4 @@
-// (h84) The RTE module configuration as the RTE view (260) reads it: the wrapper IRte joins its generation view with the
+// The RTE module configuration as the RTE view (260) reads it: the wrapper IRte joins its generation view with the
 // per-container views of 066's generated Revision_3_4_0 interfaces (one type, one place: the containers, their parameters
 // and references are 066's; BSWPluginBase references 066, which references only CmnEcuConfigBaseServices, so no cycle).
 using torneTec.CmnEcuConfigBaseServices;

@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.PluginInterface
         MainHost = EcuConfiguration,
         /// <summary>The V-ECU context (the name the BSW module script's manifest writes): the code-based V-ECU.</summary>
         VEcu = CodeBasedVEcu,
-        /// <summary>(h85) The V-ECU context under the name the V-ECU manager gives it.</summary>
+        /// <summary>The V-ECU context under the name the V-ECU manager gives it.</summary>
         Vecu = CodeBasedVEcu,
     }
 

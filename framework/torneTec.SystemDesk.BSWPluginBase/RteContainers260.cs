@@ -1,4 +1,4 @@
-// (h84) The containers of the RTE module configuration whose enumeration parameters the RTE view (260) reads, as 260 names them.
+// The containers of the RTE module configuration whose enumeration parameters the RTE view (260) reads, as 260 names them.
 // 260 was written against a generation of the Rte wrapper of its own: its enumeration members have names that no revision of 066
 // holds, and a 066 (generated) enum takes no members from outside its file. These interfaces read the same ECUC parameters and
 // sub-containers (the definition names 066's Revision_3_4_0 wrappers use); each member whose name is not the ECUC value text names

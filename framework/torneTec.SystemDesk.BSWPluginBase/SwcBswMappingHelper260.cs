@@ -1,4 +1,4 @@
-// (h84) The helper over a SWC-BSW mapping (AUTOSAR SwcBswMapping) as the RTE view (260) derives from it
+// The helper over a SWC-BSW mapping (AUTOSAR SwcBswMapping) as the RTE view (260) derives from it
 // (AdvancedSwcBswMappingHelper): from any of the mapping, the SWC/BSW internal behaviors or the SWC/BSW implementations it
 // finds the others, and it pairs runnables with BSW module entities, BSW triggers and mode groups with the component's.
 namespace torneTec.SystemDesk.BSWPluginBase
