@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
 
         private string name;
 
-        /// <summary>The short name of the container; (i134) a new name is written as the short name of the container the token
+        /// <summary>The short name of the container; a new name is written as the short name of the container the token
         /// stands for, where it stands for one.</summary>
         public string Name
         {
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             }
         }
 
-        /// <summary>(i134) The container of the ECU configuration the token stands for (an OS task's OsTask container); null where none.</summary>
+        /// <summary>The container of the ECU configuration the token stands for (an OS task's OsTask container); null where none.</summary>
         internal IEcucContainerValue Container { get; set; }
 
         /// <summary>The custom string attributes of the container, by name.</summary>
