@@ -1,4 +1,4 @@
-// (h84) What 130 (RTE interventions) needs of the component access layer: the window members its editor uses (content,
+// What 130 (RTE interventions) needs of the component access layer: the window members its editor uses (content,
 // deactivation, closing of the MDI window). (The automation interface IRteInterventionsForAutomation stands in 130, its home.)
 using System;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

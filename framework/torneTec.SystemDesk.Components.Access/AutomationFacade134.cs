@@ -1,4 +1,4 @@
-// (i134) SystemDesk's automation facade (150's IAutomationFacade) as 054 calls it: a component of the host itself, loaded by
+// SystemDesk's automation facade (150's IAutomationFacade) as 054 calls it: a component of the host itself, loaded by
 // AutomationFacadeComponentAccess where no loaded component publishes a facade. A model element's automation entity is the
 // automation interface of 150 named like its model interface (torneTec.SystemDesk.DomainModel.X.IY ->
 // torneTec.SystemDesk.Components.AutomationFacade.X.IY, EntityFoundation left out), one per element; its properties read the

@@ -1,4 +1,4 @@
-// (h85a) Writing a module wrapper back with the way unresolved module-internal references are handled (013's V-ECU wizard
+// Writing a module wrapper back with the way unresolved module-internal references are handled (013's V-ECU wizard
 // writes the RTE options back so).
 namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport
 {

@@ -1,4 +1,4 @@
-// (h85, in the component access assembly because it imports with the AUTOSAR serializer) Writes a module wrapper (a plug-in's result) back into a module configuration of the model: the module is written
+// (in the component access assembly because it imports with the AUTOSAR serializer) Writes a module wrapper (a plug-in's result) back into a module configuration of the model: the module is written
 // as ECUC values (ARXML) and imported with the AUTOSAR serializer into the root of the module configuration, where it
 // merges with the module configuration of the same path. Written from the calls of 054.
 using System;
@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport
     /// <summary>Writes module wrappers into module configurations of the model.</summary>
     public static partial class EntityExport
     {
-        /// <summary>(h84fix) The folder the module's ARXML is written to for the import and deleted from again (null: the user's
+        /// <summary>The folder the module's ARXML is written to for the import and deleted from again (null: the user's
         /// temporary folder). The host leaves it unset; a caller that must keep its files in a folder of its own sets it.</summary>
         public static string ExportFolder { get; set; }
 

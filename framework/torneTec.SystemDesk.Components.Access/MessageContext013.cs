@@ -1,4 +1,4 @@
-// (h85b) Ending the message context through the message forwarder (next to the service locator that hands the forwarder out), as 013 (system configurator) does after the steps of a
+// Ending the message context through the message forwarder (next to the service locator that hands the forwarder out), as 013 (system configurator) does after the steps of a
 // wizard: the innermost context set (SubmittedMessageAdapter.SetAsContext) is removed, so later messages are no longer
 // grouped under it.
 using torneTec.SystemDesk.ComponentFoundation;

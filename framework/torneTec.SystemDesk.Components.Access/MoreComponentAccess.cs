@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components
     {
         private static readonly object HostLoad = new object();
 
-        /// <summary>(i134) The automation facade a loaded component publishes; where none does, the host's own automation facade component is loaded (once).</summary>
+        /// <summary>The automation facade a loaded component publishes; where none does, the host's own automation facade component is loaded (once).</summary>
         public static IAutomationFacade AutomationFacade
         {
             get
@@ -52,11 +52,11 @@ namespace torneTec.SystemDesk.Components.RteGenerationController
         IPluginResults StartRTEGeneration(IBswPluginInput bswPluginInput);
 
         /// <summary>
-        /// (h84, 130) Whether the RTE generator of the module configuration supports the given intervention points (test
+        /// (130) Whether the RTE generator of the module configuration supports the given intervention points (test
         /// points); the list keeps those it supports.
         /// </summary>
         /// <summary>
-        /// (h84, 130) Brings the intervention points (test points) of the module configuration up to date with the RTE the
+        /// (130) Brings the intervention points (test points) of the module configuration up to date with the RTE the
         /// generator makes of the ECU configuration; the list may be replaced by the updated one.
         /// </summary>
         void UpdateTestPointConfiguration<TPoint>(torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues rteModuleConfiguration, ref torneTec.CmnEcuConfigBaseServices.IContainers<TPoint> interventionPoints);

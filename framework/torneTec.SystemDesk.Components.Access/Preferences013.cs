@@ -1,4 +1,4 @@
-// (h85b) The automation side of SystemDesk's preferences as 013 (system configurator) and 245 write their tabs: a tab names its
+// The automation side of SystemDesk's preferences as 013 (system configurator) and 245 write their tabs: a tab names its
 // preferences and collections, a collection its elements and their preferences; an unknown name is refused with the preference
 // manager's exceptions. Also the deployment generator of the machine configuration manager that 013 runs on a new machine.
 // Written from the calls of 013 and 245.

@@ -1,4 +1,4 @@
-// (h85c) A preference that an element of a preference collection does not have, as 245's collections raise it.
+// A preference that an element of a preference collection does not have, as 245's collections raise it.
 namespace torneTec.SystemDesk.Components.PreferenceManager.Exceptions
 {
     public partial class PropertyNotFoundException

@@ -1,4 +1,4 @@
-// (h85) What 054 (BSW plug-in manager) and 245 further ask of SystemDesk's components: the preference manager (the macro
+// What 054 (BSW plug-in manager) and 245 further ask of SystemDesk's components: the preference manager (the macro
 // configuration dialog of file choices), the message context current when a plug-in starts, and the automation facade
 // kept from opening user transactions of its own while a plug-in runs inside one. Written from their calls.
 using System;
@@ -13,10 +13,10 @@ namespace torneTec.SystemDesk.Components.PreferenceManager
     /// <summary>The preference manager of SystemDesk: the dialogs that choose files with folder macros.</summary>
     public interface IPreferenceManager : torneTec.SystemDesk.Components.IPreference
     {
-        /// <summary>(h85b, 013) Registers a page of the preferences dialog, made when the dialog opens.</summary>
+        /// <summary>(013) Registers a page of the preferences dialog, made when the dialog opens.</summary>
         void RegisterPreferenceControl(string name, string tooltip, Func<torneTec.SystemDesk.Components.PreferenceControlBase> createControl);
 
-        /// <summary>(h85b, 013) Registers the automation side of a preferences page.</summary>
+        /// <summary>(013) Registers the automation side of a preferences page.</summary>
         void RegisterPreferenceTab(torneTec.SystemDesk.Components.IPreferenceTab tab);
 
         /// <summary>The view model of the dialog that picks a file (as the configuration sets it up) and writes its folder with one of <paramref name="macros"/>.</summary>
@@ -102,7 +102,7 @@ namespace torneTec.SystemDesk.Components
                         }
                         catch (TypeLoadException)
                         {
-                            // (h84) A host without WPF (Mono) cannot make the preference pages: it has no preference manager.
+                            // A host without WPF (Mono) cannot make the preference pages: it has no preference manager.
                             return null;
                         }
 
@@ -158,7 +158,7 @@ namespace torneTec.SystemDesk.Components
 {
     using torneTec.SystemDesk.Components.PreferenceManager;
 
-    /// <summary>(h84) What the preference manager resolves for its callers (the RTE view) through the host's services.</summary>
+    /// <summary>What the preference manager resolves for its callers (the RTE view) through the host's services.</summary>
     public static class PreferenceManagerWorkingDirectory
     {
         /// <summary><paramref name="path"/> with its folder macros replaced through the host's working directory manager, for

@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.Components.ProjectManager
         IProject ActiveProject { get; }
         IPropertiesView PropertiesView { get; }
 
-        /// <summary>(h85a, 013) The objects selected in SystemDesk's views; the system configurator empties it while a wizard runs and puts it back after.</summary>
+        /// <summary>(013) The objects selected in SystemDesk's views; the system configurator empties it while a wizard runs and puts it back after.</summary>
         object[] GloballySelectedObjects { get; set; }
     }
 }
@@ -69,20 +69,20 @@ namespace torneTec.SystemDesk.Components.DialogManager
         bool? ShowDialog(object dialogViewModel);
         bool ShowDialog(object dialogConfiguration, Window owner, bool persistent);
 
-        /// <summary>(h85b, 013) Opens the property dialog of the element as the configuration says (read-only or not).</summary>
+        /// <summary>(013) Opens the property dialog of the element as the configuration says (read-only or not).</summary>
         bool ShowDialog(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement element, Window owner, torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.DialogConfiguration configuration);
 
-        /// <summary>(h85b, 013) Shows a file-open dialog that remembers its folder under <paramref name="category"/>.</summary>
+        /// <summary>(013) Shows a file-open dialog that remembers its folder under <paramref name="category"/>.</summary>
         torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogResult ShowOpenFileDialog(
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogConfiguration configuration);
 
-        /// <summary>(h84, 130) Shows a file-save dialog that remembers its folder under <paramref name="category"/>.</summary>
+        /// <summary>(130) Shows a file-save dialog that remembers its folder under <paramref name="category"/>.</summary>
         torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.SaveFileDialogResult ShowSaveFileDialog(
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.SaveFileDialogConfiguration configuration);
 
-        /// <summary>(h84, 130) Shows the dialog of the view model over the window of <paramref name="ownerViewModel"/>.</summary>
+        /// <summary>(130) Shows the dialog of the view model over the window of <paramref name="ownerViewModel"/>.</summary>
         bool? ShowDialog(object dialogViewModel, object ownerViewModel);
 
         /// <summary>Shows a folder-browse dialog that remembers its folder under <paramref name="category"/>.</summary>
@@ -186,14 +186,14 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager.ExportedTypes
             string definitionFileName, bool importToProject, bool useBuildActionManifestFilesFromModuleDefinition,
             IEnumerable<string> buildActionManifestFiles, string moduleName);
 
-        /// <summary>(h85b, 013) Adds the module of the definition from the definition file, as the preferences of new modules say.</summary>
+        /// <summary>(013) Adds the module of the definition from the definition file, as the preferences of new modules say.</summary>
         IEcucModuleConfigurationValues AddModuleConfiguration(IModuleConfigurationCollection moduleConfigurationCollection, string definitionReference,
             string definitionFileName);
 
-        /// <summary>(h85b, 013) The definition file new modules of the ECU configuration are taken from.</summary>
+        /// <summary>(013) The definition file new modules of the ECU configuration are taken from.</summary>
         string GetPreferredDefinitionFileName(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration);
 
-        /// <summary>(h85b, 013) Opens the ECU configuration in its editor.</summary>
+        /// <summary>(013) Opens the ECU configuration in its editor.</summary>
         void OpenWithConfiguration(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration);
     }
 }
@@ -282,7 +282,7 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     {
         AppliedDataDefinitionFilter,
         AllRules,
-        /// <summary>(h84) The rules of the categories the task enables (the RTE view validates so).</summary>
+        /// <summary>The rules of the categories the task enables (the RTE view validates so).</summary>
         Category,
     }
 
@@ -291,7 +291,7 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     {
         IdAndCondition,
         Id,
-        /// <summary>(h84) A rule runs where any of the selections matches it.</summary>
+        /// <summary>A rule runs where any of the selections matches it.</summary>
         AnyRule,
     }
 
@@ -310,21 +310,21 @@ namespace torneTec.SystemDesk.Components.ValidationManager
         bool ValidateBranch { get; set; }
         bool Validate();
 
-        /// <summary>(h84) Whether the run shows nothing to the user (no result windows, no progress).</summary>
+        /// <summary>Whether the run shows nothing to the user (no result windows, no progress).</summary>
         bool SilentMode { get; set; }
 
-        /// <summary>(h84) The results of the last run, one per rule that ran on an element.</summary>
+        /// <summary>The results of the last run, one per rule that ran on an element.</summary>
         IValidateResultStructure ResultStructure { get; }
     }
 
-    /// <summary>(h84) The results of a validation run.</summary>
+    /// <summary>The results of a validation run.</summary>
     public interface IValidateResultStructure
     {
         /// <summary>The result of each rule on each element, in the order they ran.</summary>
         IEnumerable<IValidateRuleResult> RuleResults { get; }
     }
 
-    /// <summary>(h84) The result of one rule on one element: the message it gave (null where it found nothing).</summary>
+    /// <summary>The result of one rule on one element: the message it gave (null where it found nothing).</summary>
     public interface IValidateRuleResult
     {
         torneTec.SystemDesk.Core.RawMessage Message { get; }
@@ -333,11 +333,11 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     /// <summary>The validation manager.</summary>
     public partial interface IValidationManager
     {
-        /// <summary>(h85) The built-in tasks (one type: torneTec.SystemDesk.Core.Services.IBuiltInTasks, which 245 names).</summary>
+        /// <summary>The built-in tasks (one type: torneTec.SystemDesk.Core.Services.IBuiltInTasks, which 245 names).</summary>
         torneTec.SystemDesk.Core.Services.IBuiltInTasks BuiltInTasks { get; }
         IValidateProcedure Validate(IBaseElement entity, RuleSelectionBy ruleSelection, RuleMustMatch ruleMustMatch, bool validateBranch);
 
-        /// <summary>(h85) A validation run over <paramref name="elements"/>, its task and options set by the caller before it starts.</summary>
+        /// <summary>A validation run over <paramref name="elements"/>, its task and options set by the caller before it starts.</summary>
         IValidateProcedure Validate(IEnumerable<IBaseElement> elements);
     }
 }

@@ -1,4 +1,4 @@
-// (h85b) The component-access classes and service contracts that 013 (system configurator) calls and no folder holds: the
+// The component-access classes and service contracts that 013 (system configurator) calls and no folder holds: the
 // diagram manager (diagram elements, delegation ports on a diagram, pausing the rendering of open diagrams), the machine
 // configuration manager, the system view, the RTE interventions and the ECU configuration manager's default configurations;
 // and the public contracts of the system configurator itself (port connector input/results, V-ECU options). Written from the
@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.Components
     }
 
     /// <summary>A predefined ECU configuration of the preferences: its name, description and the modules it brings.</summary>
-    /// <remarks>(h85) Its members are those of 195's <see cref="IVEcuDefaultConfiguration"/>, which it extends.</remarks>
+    /// <remarks>Its members are those of 195's <see cref="IVEcuDefaultConfiguration"/>, which it extends.</remarks>
     public interface IEcuDefaultConfiguration : IVEcuDefaultConfiguration
     {
     }

@@ -1,4 +1,4 @@
-// (h85b) The public contracts of the system configurator (013) that its part hands out and takes: what the port connector
+// The public contracts of the system configurator (013) that its part hands out and takes: what the port connector
 // is asked to connect, how it searches (configuration), an interface it may connect through, what it connected, and the
 // options of the V-ECU creation (classic and adaptive). Written from 013's implementations and calls.
 using System;

@@ -1,4 +1,4 @@
-// (h85b) Component access that 245 (V-ECU manager) calls and no folder holds: the AUTOSAR view (locating an element in it),
+// Component access that 245 (V-ECU manager) calls and no folder holds: the AUTOSAR view (locating an element in it),
 // the extra manager and the component core; and locating in the system view and machine configuration manager in the forms
 // 245 calls. A service whose component is not loaded is null.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;

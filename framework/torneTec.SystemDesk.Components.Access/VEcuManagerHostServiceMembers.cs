@@ -1,4 +1,4 @@
-// (h85c) Members of SystemDesk's host services that the V-ECU manager (245) calls: whether the bar keeper allows a
+// Members of SystemDesk's host services that the V-ECU manager (245) calls: whether the bar keeper allows a
 // drop, the navigation history and undo/redo tracking, and the re-import and schema settings of the AUTOSAR serializer.
 using System;
 

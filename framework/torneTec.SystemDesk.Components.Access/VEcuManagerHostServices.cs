@@ -1,4 +1,4 @@
-// (h85) Host services the V-ECU manager (245) calls and no folder holds: the bar keeper's V-ECU panel and ribbon page, the
+// Host services the V-ECU manager (245) calls and no folder holds: the bar keeper's V-ECU panel and ribbon page, the
 // application window's enabled state, the dialog manager's count of open dialogs, the ECU configuration manager's module
 // wizard, definition assignment and migration, the AUTOSAR serializer's user-driven import and export, the project's
 // additional settings, the module configuration editor on one module, the module converter and extra manager as context
