@@ -1,4 +1,4 @@
-// (h85b) The ECU default configurations of SystemDesk's preferences: the predefined V-ECU implementations (name, description,
+// The ECU default configurations of SystemDesk's preferences: the predefined V-ECU implementations (name, description,
 // the BSW modules they bring, the dependency description file) and which one is selected; stored XML-serialized in the
 // V-ECU manager's settings (its default is the XML of VEcuImplementationSettings.torneTecDefault). Written from 245.
 using System.Collections.Generic;
@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPrefe
             this.name = name;
         }
 
-        /// <summary>(h85) A copy of <paramref name="other"/>: its name, description and modules (a configuration of the preferences as the dialog edits it).</summary>
+        /// <summary>A copy of <paramref name="other"/>: its name, description and modules (a configuration of the preferences as the dialog edits it).</summary>
         public EcuDefaultConfiguration(IVEcuDefaultConfiguration other)
         {
             name = other?.Name;
