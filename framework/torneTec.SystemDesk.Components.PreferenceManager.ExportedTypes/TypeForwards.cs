@@ -1,4 +1,4 @@
-// (h85) The preference page base classes are built once, in torneTec.SystemDesk.ComponentFoundation; markup that names this
+// The preference page base classes are built once, in torneTec.SystemDesk.ComponentFoundation; markup that names this
 // assembly for them finds them through these forwards.
 using System.Runtime.CompilerServices;
 
