@@ -1,4 +1,4 @@
-// (h85c) Comparing two files byte by byte, as 245's CMake project generation does before it copies or merges a file.
+// Comparing two files byte by byte, as 245's CMake project generation does before it copies or merges a file.
 using System.IO;
 
 namespace torneTec.SystemDesk.Core
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.Core
 
 namespace torneTec.SystemDesk.Core.Services
 {
-    /// <summary>(h85c) The program's handling of exceptions nothing else caught (reported to the user and logged).</summary>
+    /// <summary>The program's handling of exceptions nothing else caught (reported to the user and logged).</summary>
     public interface IUnhandledExceptionService
     {
         /// <summary>Reports <paramref name="exception"/> as an unhandled error of the program.</summary>

@@ -1,4 +1,4 @@
-// (h83) Constants shared by SystemDesk components, as 234's messages use them.
+// Constants shared by SystemDesk components, as 234's messages use them.
 namespace torneTec.SystemDesk.Core
 {
     public static class CommonConstants

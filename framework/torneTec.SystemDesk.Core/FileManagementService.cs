@@ -1,4 +1,4 @@
-// (h85b) Core services that 245 (V-ECU manager) asks the service provider for and no folder holds: file management (asking
+// Core services that 245 (V-ECU manager) asks the service provider for and no folder holds: file management (asking
 // before an existing file is overwritten) and the names of the built-in validation tasks; and namespaces 245 imports.
 namespace torneTec.SystemDesk.Core.Services
 {
@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Core.Services
         bool CheckOverwriteAndDeleteExistingFile(string filePath);
 
         /// <summary>
-        /// (h85c) Where <paramref name="filePath"/> exists, asks whether to overwrite it (<paramref name="defaultAnswer"/> is the
+        /// Where <paramref name="filePath"/> exists, asks whether to overwrite it (<paramref name="defaultAnswer"/> is the
         /// answer offered first, and the answer in batch mode); true where the path may be written (no file, or the user agreed).
         /// </summary>
         bool CheckOverwriteFile(string filePath, torneTec.SystemDesk.Core.DialogResultCode defaultAnswer = torneTec.SystemDesk.Core.DialogResultCode.Yes);
@@ -27,10 +27,10 @@ namespace torneTec.SystemDesk.Core.Services
         /// <summary>The task that checks a V-ECU before it is exported as an FMU.</summary>
         string ExportFmuContainer { get; }
 
-        /// <summary>(h85) The task that configures the communication stack.</summary>
+        /// <summary>The task that configures the communication stack.</summary>
         string ConfigureCom { get; }
 
-        /// <summary>(h84) The task that checks an ECU configuration before its RTE is generated (the RTE view is built).</summary>
+        /// <summary>The task that checks an ECU configuration before its RTE is generated (the RTE view is built).</summary>
         string GenerateRte { get; }
     }
 }

@@ -1,4 +1,4 @@
-// (h85b) The context help of SystemDesk's dialogs (013's preference page asks for it): a help context is named by the module
+// The context help of SystemDesk's dialogs (013's preference page asks for it): a help context is named by the module
 // numbers and the context id; it is shown by the help viewer the host registered, and none is made when no viewer is registered.
 using System;
 
@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.Core
             return Viewer == null ? null : new HelpManager(mainModuleNumber, subModuleNumber, contextId);
         }
 
-        /// <summary>(h84) The help context of a module without a topic of its own (context 0: the module's start page).</summary>
+        /// <summary>The help context of a module without a topic of its own (context 0: the module's start page).</summary>
         public static HelpManager CreateHelpContext(int mainModuleNumber, int subModuleNumber)
         {
             return CreateHelpContext(mainModuleNumber, subModuleNumber, 0);

@@ -1,4 +1,4 @@
-// (h84) SystemDesk's logging monitors, as 130 (RTE interventions) opens one around the opening of its editor: a monitor
+// SystemDesk's logging monitors, as 130 (RTE interventions) opens one around the opening of its editor: a monitor
 // named after the action measures how long the action ran; the log keeps each finished measurement.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// (h83) The failure to resolve a macro of a path (e.g. a working directory), as 234's working-directory rule catches it.
+// The failure to resolve a macro of a path (e.g. a working directory), as 234's working-directory rule catches it.
 using System;
 
 namespace torneTec.SystemDesk.Core.Exceptions

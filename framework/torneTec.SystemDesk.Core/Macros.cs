@@ -1,4 +1,4 @@
-// (h85) The folder macros of SystemDesk's paths (the installation folder, the project folder): a macro's name as it is
+// The folder macros of SystemDesk's paths (the installation folder, the project folder): a macro's name as it is
 // written in a path. Written from the calls of 054 and 245.
 namespace torneTec.SystemDesk.Core.Macros
 {

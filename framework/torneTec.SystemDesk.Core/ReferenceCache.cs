@@ -1,4 +1,4 @@
-// (h85) The reference cache of SystemDesk's model: a scope in which references resolved by path may be kept (054 opens one
+// The reference cache of SystemDesk's model: a scope in which references resolved by path may be kept (054 opens one
 // for the run of a BSW plug-in). The in-memory model resolves each reference directly, so the scope holds nothing.
 using System;
 

@@ -1,4 +1,4 @@
-// (h85b) Saving the user settings of a component (013 saves its wizard and port connector choices): a settings file that
+// Saving the user settings of a component (013 saves its wizard and port connector choices): a settings file that
 // cannot be written (read-only profile, locked file) must not stop the job, so the failure is reported by the result.
 using System;
 using System.Configuration;

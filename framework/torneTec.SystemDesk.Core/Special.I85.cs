@@ -81,15 +81,15 @@ namespace torneTec.SystemDesk.Core.WorkingDirectory
         string ReplaceMacroValueByMacro(string path, torneTec.SystemDesk.Core.Macros.Macro macro, string projectDirectory, string projectName);
         string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName);
 
-        /// <summary>(h85) The build script template of V-ECUs (StringTemplate), as the host's settings give it (a path that may hold the folder macros).</summary>
+        /// <summary>The build script template of V-ECUs (StringTemplate), as the host's settings give it (a path that may hold the folder macros).</summary>
         string VEcuBuildScriptTemplate { get; }
-        /// <summary>(h85) The build script template of V-ECUs that are built as FMUs.</summary>
+        /// <summary>The build script template of V-ECUs that are built as FMUs.</summary>
         string VEcuFmuBuildScriptTemplate { get; }
-        /// <summary>(h85) The V-ECU container file the build script writes.</summary>
+        /// <summary>The V-ECU container file the build script writes.</summary>
         string VEcuContainerFile { get; }
-        /// <summary>(h85) The FMU file the build script of an FMU V-ECU writes.</summary>
+        /// <summary>The FMU file the build script of an FMU V-ECU writes.</summary>
         string VEcuFmuContainerFile { get; }
-        /// <summary>(h85) The folder the V-ECU build runs in.</summary>
+        /// <summary>The folder the V-ECU build runs in.</summary>
         string VEcuBuildDirectory { get; }
     }
 }

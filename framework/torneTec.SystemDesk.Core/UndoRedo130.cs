@@ -1,4 +1,4 @@
-// (h84) SystemDesk's undo/redo stack as 130 (RTE interventions) adds steps to it: a step is a pair of an undo and a redo
+// SystemDesk's undo/redo stack as 130 (RTE interventions) adds steps to it: a step is a pair of an undo and a redo
 // action; the manager keeps the steps done and undone and runs them.
 using System.Collections.Generic;
 

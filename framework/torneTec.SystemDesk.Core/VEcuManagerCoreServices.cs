@@ -1,4 +1,4 @@
-// (h85) Host services the V-ECU manager (245) reads and no folder holds: the application's name and short version, writing
+// Host services the V-ECU manager (245) reads and no folder holds: the application's name and short version, writing
 // a path's folder as its macro for the active project (the V-ECU build defaults are members of IWorkingDirectoryManager),
 // the installation sets (where a product such as VEOS is installed) and the default parameter definition file.
 using System;

@@ -1,4 +1,4 @@
-// (h85fix) The host's service locator in torneTec.SystemDesk.Core, where its callers name it (Core.ServiceProvider, ServiceProvider under `using torneTec.SystemDesk.Core;`).
+// The host's service locator in torneTec.SystemDesk.Core, where its callers name it (Core.ServiceProvider, ServiceProvider under `using torneTec.SystemDesk.Core;`).
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Core
     /// <summary>The services of the running program, registered by their interface and looked up by their users.</summary>
     public static class ServiceProvider
     {
-        /// <summary>(i124) The program starts with the host's own services: its command line state (interactive unless set).</summary>
+        /// <summary>The program starts with the host's own services: its command line state (interactive unless set).</summary>
         private static readonly Dictionary<Type, object> services = new Dictionary<Type, object> { [typeof(ICommandLineManager)] = new CommandLineManager() };
 
         /// <summary>Registers (or with null removes) the service of type <typeparamref name="T"/>.</summary>
