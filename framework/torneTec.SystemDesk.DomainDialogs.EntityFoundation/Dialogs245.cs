@@ -1,4 +1,4 @@
-// (h85b) The selection dialog of SystemDesk's entity dialogs that 245 (V-ECU manager) derives from: a dialog that shows a
+// The selection dialog of SystemDesk's entity dialogs that 245 (V-ECU manager) derives from: a dialog that shows a
 // filtered tree of model elements to pick from (the tree built by the derived dialog); and namespaces 245 imports.
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl;

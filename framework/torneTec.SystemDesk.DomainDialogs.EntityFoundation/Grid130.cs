@@ -1,4 +1,4 @@
-// (h84) The grid editing parts of SystemDesk's entity dialogs that 130 (RTE interventions, enable signal dialog) builds on:
+// The grid editing parts of SystemDesk's entity dialogs that 130 (RTE interventions, enable signal dialog) builds on:
 // the property dialog base over any element, the grid collection of row wrappers with add/delete, the row wrapper with its
 // cell errors, the attribute that marks a wrapper property as a grid column, and a text with a tool tip.
 using System;
