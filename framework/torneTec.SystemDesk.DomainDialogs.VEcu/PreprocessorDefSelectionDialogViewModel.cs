@@ -1,4 +1,4 @@
-// (h85b) The preprocessor defines dialog of SystemDesk's V-ECU dialogs: the defines ("NAME" or "NAME=VALUE") of a code file,
+// The preprocessor defines dialog of SystemDesk's V-ECU dialogs: the defines ("NAME" or "NAME=VALUE") of a code file,
 // or of a classic V-ECU (kept in the software description XML of its package), listed for editing; OK writes them back
 // through the V-ECU manager. Written from 245's "Edit Preprocessor Defines" commands.
 using System.Collections.Generic;
