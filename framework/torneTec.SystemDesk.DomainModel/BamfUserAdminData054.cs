@@ -1,4 +1,4 @@
-// (i124) The users of build action manifests have admin data: 054's plug-in options are kept in its special data groups
+// The users of build action manifests have admin data: 054's plug-in options are kept in its special data groups
 // (ParameterManager), on a module configuration as on a classic V-ECU.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

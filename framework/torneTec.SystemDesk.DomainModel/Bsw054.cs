@@ -1,4 +1,4 @@
-// (h85) What 054 (BSW plug-in manager) further reads and writes of the model: the target and exported path of a reference,
+// What 054 (BSW plug-in manager) further reads and writes of the model: the target and exported path of a reference,
 // elements found by path, the elements read from BAMF files (manifests, ACG groups), the ECU configuration of a classic
 // V-ECU, the BSW and SWC implementations of a module configuration, elements of a subtree by type, the elements referring
 // to one, and the files of a folder. Written from 054's calls.

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         /// <summary>Creates the child (replacing one that exists) and gives it.</summary>
         T SetNew(bool withDefaultName = false);
 
-        /// <summary>(h83) Removes the child (234's void-parameter rule empties a return type this way).</summary>
+        /// <summary>Removes the child (234's void-parameter rule empties a return type this way).</summary>
         ElementCheckResult Clear();
     }
 

@@ -1,4 +1,4 @@
-// (h85b) Scopes in which the model may keep what it looked up (013's port connector and event mapping open them around their
+// Scopes in which the model may keep what it looked up (013's port connector and event mapping open them around their
 // searches): while a scope is open, values are kept by key; the outermost scope drops them when it is disposed.
 using System;
 using System.Collections.Generic;

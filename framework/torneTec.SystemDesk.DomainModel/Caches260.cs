@@ -1,4 +1,4 @@
-// (h84) The cache the RTE view (260) opens around its build: formula expressions calculated while open.
+// The cache the RTE view (260) opens around its build: formula expressions calculated while open.
 
 namespace torneTec.SystemDesk.DomainModel.Caches
 {

@@ -1,4 +1,4 @@
-// (h124) A compu method as the user builds it (AUTOSAR COMPU-INTERNAL-TO-PHYS / COMPU-PHYS-TO-INTERNAL: the compu scales
+// A compu method as the user builds it (AUTOSAR COMPU-INTERNAL-TO-PHYS / COMPU-PHYS-TO-INTERNAL: the compu scales
 // with their rational coefficients or constants, and a default value) and the conversions the model reads from it
 // (ICompuMethod.CompuInternalToPhysProxy/CompuPhysToInternalProxy, the RTE view's scalings): the method's category says
 // which kind the scales describe. The model's store answers the two proxies with these.

@@ -1,4 +1,4 @@
-// (h84) Types of the SystemDesk AUTOSAR model that the RTE view (260) names, in the namespaces its callers name them in:
+// Types of the SystemDesk AUTOSAR model that the RTE view (260) names, in the namespaces its callers name them in:
 // the content of an implementation data type (a type or one of its elements), the direction of an argument, the type
 // mappings of a signal group mapping and the application record data types. Written from 260's and 130's uses.
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType

@@ -1,4 +1,4 @@
-// (h85b) Model types that 013 (system configurator) reads and no folder holds: the graphical composition diagram (an element
+// Model types that 013 (system configurator) reads and no folder holds: the graphical composition diagram (an element
 // owned by the composition it shows, with its own name property) and the project as the root element of the model tree.
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,5 +1,5 @@
 // SystemDesk AUTOSAR model: the measurement/calibration, record layout and call point elements and the list kinds that
-// the ECU-configuration validation rules (234) read. Written from those callers (issue 83).
+// the ECU-configuration validation rules (234) read. Written from those callers.
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -521,7 +521,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         /// <summary>The reference values of the container whose definition has the short name given.</summary>
         public static IEnumerable<IEcucAbstractReferenceValue> GetReferencesByDefinitionRef(this IEcucContainerValue container, string definition)
         {
-            // (h84) the reference values among the values of that definition (an ECUC reference value is an abstract reference value)
+            // The reference values among the values of that definition (an ECUC reference value is an abstract reference value)
             return container.GetParametersByDefinitionRef(definition).OfType<IEcucAbstractReferenceValue>();
         }
     }
@@ -663,7 +663,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes
         Float32,
         Float64,
 
-        // (h84) the names the RTE view (260) compares with: aliases of the same platform types
+        // The names the RTE view (260) compares with: aliases of the same platform types
         UINT8 = UInt8,
         UINT16 = UInt16,
         UINT32 = UInt32,

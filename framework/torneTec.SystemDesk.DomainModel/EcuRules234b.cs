@@ -1,5 +1,5 @@
-// SystemDesk AUTOSAR model (h83): the call points, constraints, artifacts, reverse lookups and compatibility checks that
-// the ECU-configuration validation rules (234) read, written from those callers (issue 83).
+// SystemDesk AUTOSAR model: the call points, constraints, artifacts, reverse lookups and compatibility checks that
+// the ECU-configuration validation rules (234) read, written from those callers.
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     // Every call point of a BSW module entity is a BSW module call point (CallPoints lists them).
@@ -163,7 +163,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     public partial interface ISwcInternalBehavior
     {
         /// <summary>The service dependencies of the behavior (what its component needs from the basic software).</summary>
-        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<ISwcServiceDependency> ServiceDependencys { get; } // (h84) a component's dependencies are SWC service dependencies
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<ISwcServiceDependency> ServiceDependencys { get; } // A component's dependencies are SWC service dependencies
     }
 
     public static class RteEventExtensions
@@ -330,7 +330,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
         /// </summary>
         public static bool CheckIsCompatible(this IBswModuleClientServerEntry provided, IBswModuleClientServerEntry required, IList<RawMessage> errors)
         {
-            // (h84) Without a list (the RTE view asks only whether they are compatible) the messages are collected here.
+            // Without a list (the RTE view asks only whether they are compatible) the messages are collected here.
             errors = errors ?? new List<RawMessage>();
             var count = errors.Count;
             var providedEntry = provided.EncapsulatedEntryRef.Value;
@@ -431,7 +431,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
-    /// <summary>A port assigned to a service dependency under a role (h84: in SwcInternalBehavior, where 260 names it).</summary>
+    /// <summary>A port assigned to a service dependency under a role (in SwcInternalBehavior, where 260 names it).</summary>
     public partial interface IRoleBasedPortAssignment : IARObject
     {
         IReferenceProperty<IPortPrototype> PortPrototypeRef { get; }

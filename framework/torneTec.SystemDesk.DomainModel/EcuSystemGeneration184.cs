@@ -1,4 +1,4 @@
-// (h124b) What the generation of the flat ECU system (184's EcuSystemGenerator) asks of a system beyond its properties: the
+// What the generation of the flat ECU system (184's EcuSystemGenerator) asks of a system beyond its properties: the
 // FIBEX elements it lists, by kind, the listing of one more and its system mapping; the component prototypes, mapped components and
 // combined variation points of the flat view. The model's store answers the operations with these.
 using System.Collections.Generic;
@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 
-    /// <summary>(h124b) The component prototypes the generation of the flat ECU system adds to a composition.</summary>
+    /// <summary>The component prototypes the generation of the flat ECU system adds to a composition.</summary>
     public static class CompositionLogic
     {
         /// <summary>A new component prototype of the composition, typed by <paramref name="type"/>.</summary>
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
-    /// <summary>(h124b) The components a mapping of a system names: components of the system's root composition.</summary>
+    /// <summary>The components a mapping of a system names: components of the system's root composition.</summary>
     public static class ComponentInSystemLogic
     {
         /// <summary>Makes the reference name <paramref name="component"/> of the root composition of the system that holds the reference.</summary>
@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>
-    /// (h124b) The combined variation points the flat ECU system gives its copies: a new variation point where a condition
+    /// The combined variation points the flat ECU system gives its copies: a new variation point where a condition
     /// is given, none where the combination always holds (no variation point is given, or an OR alternative has none).
     /// </summary>
     public static class VariationPointCombination

@@ -1,4 +1,4 @@
-// (h85f) The lower multiplicity of an ECUC container definition (LOWER-MULTIPLICITY), beside the upper one 054 reads: the
+// The lower multiplicity of an ECUC container definition (LOWER-MULTIPLICITY), beside the upper one 054 reads: the
 // wrapper build of the ECU-configuration services records both on the container homes for 234's multiplicity rule.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

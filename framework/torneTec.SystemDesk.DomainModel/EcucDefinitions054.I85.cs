@@ -82,10 +82,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
         public T Value { get; private set; }
 
-        /// <summary>(h85) The name of the property on its element (null where it stands alone).</summary>
+        /// <summary>The name of the property on its element (null where it stands alone).</summary>
         public string PropertyName { get; set; }
 
-        /// <summary>(h84) Raised with "Value" when Set changes the value.</summary>
+        /// <summary>Raised with "Value" when Set changes the value.</summary>
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public ElementCheckResult Set(T value)
@@ -186,7 +186,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             public IEcucModuleDef Value => module.Definition;
 
-            /// <summary>(h85) The definition is given when the module configuration is created: it never changes.</summary>
+            /// <summary>The definition is given when the module configuration is created: it never changes.</summary>
             public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { } remove { } }
 
             public string PropertyName => "DefinitionRef";

@@ -1,4 +1,4 @@
-// (i124) Changing the values of a module configuration: the runnable mapping (BswModuleAbstraction, as 013 and 184 use it)
+// Changing the values of a module configuration: the runnable mapping (BswModuleAbstraction, as 013 and 184 use it)
 // writes the OS tasks into the Os module and the event-to-task mappings into the Rte module.
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {

@@ -112,10 +112,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
         IEnumerable<IEcucParameterValue> ParameterValues { get; }
 
-        /// <summary>(h84) The long name of the container value (its readable name); null where none is given.</summary>
+        /// <summary>The long name of the container value (its readable name); null where none is given.</summary>
         string LongName { get; }
 
-        /// <summary>(h84) The description of the container value; null where none is given.</summary>
+        /// <summary>The description of the container value; null where none is given.</summary>
         string Description { get; }
     }
 

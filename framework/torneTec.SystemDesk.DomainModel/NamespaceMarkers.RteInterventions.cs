@@ -1,4 +1,4 @@
-// (h83) Namespaces of the SystemDesk domain model that 130 (RTE interventions) imports and that hold no type it needs yet.
+// Namespaces of the SystemDesk domain model that 130 (RTE interventions) imports and that hold no type it needs yet.
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallPointSubtypes
 {

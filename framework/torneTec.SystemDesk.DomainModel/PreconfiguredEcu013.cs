@@ -1,4 +1,4 @@
-// (h124c) What creating a preconfigured ECU instance (013's ModelingEcuInstance) asks of a project and a system beyond their
+// What creating a preconfigured ECU instance (013's ModelingEcuInstance) asks of a project and a system beyond their
 // properties: the elements at an absolute AUTOSAR path, and the mapping of components to an ECU instance. The model's store
 // answers the operations with these.
 using System.Collections.Generic;

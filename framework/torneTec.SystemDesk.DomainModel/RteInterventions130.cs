@@ -1,4 +1,4 @@
-// (h84) Members of the SystemDesk model that 130 (RTE interventions) reads: the change events of the ECU configuration, its
+// Members of the SystemDesk model that 130 (RTE interventions) reads: the change events of the ECU configuration, its
 // system, its module configurations and of every value property; the instance-reference members of AUTOSAR's variable and
 // operation instance references; the direction of an operation argument; and the definition edition of a module configuration.
 using System;
@@ -83,7 +83,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
-    /// <summary>(h84) Where an element stands relative to an ECU configuration.</summary>
+    /// <summary>Where an element stands relative to an ECU configuration.</summary>
     public static class EcuConfigurationElementExtensions
     {
         /// <summary>

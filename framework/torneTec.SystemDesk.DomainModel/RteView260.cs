@@ -1,4 +1,4 @@
-// (h84) SystemDesk model types that the RTE view (260) names and no other folder holds yet: the value specifications
+// SystemDesk model types that the RTE view (260) names and no other folder holds yet: the value specifications
 // (constants, init and invalid values) of CommonStructure.Constants, written from 260's calls.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -1,4 +1,4 @@
-// (h84) Members of the AUTOSAR model that the RTE view (260) reads in its method bodies: the data definition properties
+// Members of the AUTOSAR model that the RTE view (260) reads in its method bodies: the data definition properties
 // (address method, implementation policy, record layout, pointer target, native type qualifier, display format), the ECUC
 // container's identity, mode declarations, compu methods' unit and display format, NvBlock descriptors, service arguments.
 // Properties of the model keep what they are given (the host's store); the operations are written from their names.

@@ -1,4 +1,4 @@
-// (h84) Model members and types that the RTE view (260) reads in its method bodies (second part): instance references,
+// Model members and types that the RTE view (260) reads in its method bodies (second part): instance references,
 // NvBlock descriptors and needs, port API options, BSW behaviour policies, the enumerations of the model it switches on.
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         /// <summary>The root composition the instance reference starts at.</summary>
         IReferenceProperty<IIdentifiable> ContextCompositionRef { get; }
 
-        /// <summary>(h84) The component prototypes from the root composition down to the target's component, in order.</summary>
+        /// <summary>The component prototypes from the root composition down to the target's component, in order.</summary>
         new IReferenceList<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype> ContextComponentRef { get; }
     }
 }
@@ -116,7 +116,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCom
     /// <summary>The mapping of a RAM block element of an NvRAM block to the data the component's ports read and write.</summary>
     public partial interface INvBlockDataMapping : IARObject
     {
-        // (h84) Each names a variable (of a port or the component's own) as AUTOSAR's NvBlockDataMapping does.
+        // Each names a variable (of a port or the component's own) as AUTOSAR's NvBlockDataMapping does.
         IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> NvRamBlockElement { get; }
 
         IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> ReadNvData { get; }

@@ -1,4 +1,4 @@
-// (h84) Operations of the AUTOSAR model that the RTE view (260) calls in its method bodies: the resulting value of a value
+// Operations of the AUTOSAR model that the RTE view (260) calls in its method bodies: the resulting value of a value
 // specification (constant references followed), whether a value is physical, the strongest physical limits of a data
 // constraint, the calculated value of a numerical variation point.
 using System;

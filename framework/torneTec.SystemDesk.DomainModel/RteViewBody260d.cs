@@ -1,4 +1,4 @@
-// (h84) The internal behaviours as the RTE view (260) reads them: a component's exclusive areas and their policies, port API
+// The internal behaviours as the RTE view (260) reads them: a component's exclusive areas and their policies, port API
 // options, per-instance memories, included data type sets, variation point proxies; a BSW module's policies (client, send,
 // reception, mode sender, triggers, parameters, exclusive areas) and scheduler name prefixes.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         IValueProperty<uint?> QueueLength { get; }
     }
 
-    /// <summary>(h84) A request that the module is told when the mode switch was done (within the timeout, seconds).</summary>
+    /// <summary>A request that the module is told when the mode switch was done (within the timeout, seconds).</summary>
     public partial interface IBswModeSwitchAckRequest : IARObject
     {
         IValueProperty<double?> Timeout { get; }

@@ -1,4 +1,4 @@
-// (h84) Model members the RTE view (260) reads in its method bodies (third part): data types (category, invalid value,
+// Model members the RTE view (260) reads in its method bodies (third part): data types (category, invalid value,
 // emitter, symbol props, optional elements), ISignals' network representation, transformer error events, parameter
 // references, system signal groups, runnable arguments and parameter accesses, the ECU configuration's platform.
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 
-    /// <summary>(h84) A reference to a variable inside an implementation data type reached through a port
+    /// <summary>A reference to a variable inside an implementation data type reached through a port
     /// (ArVariableInImplementationDataInstanceRef): the port, the root variable, the element targeted.</summary>
     public partial interface IArVariableInImplementationDataInstanceRef : IARObject
     {
@@ -138,14 +138,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IAutosarVariableRef
     {
-        /// <summary>(h84) The variable inside an implementation data type, or none.</summary>
+        /// <summary>The variable inside an implementation data type, or none.</summary>
         IChildProperty<IArVariableInImplementationDataInstanceRef> AutosarVariableInImplDatatype { get; }
     }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
-    /// <summary>(h84) An application error an operation may return (its error code).</summary>
+    /// <summary>An application error an operation may return (its error code).</summary>
     public partial interface IApplicationError : IIdentifiable
     {
         IValueProperty<long?> ErrorCode { get; }
@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterf
 
     public partial interface IClientServerOperation
     {
-        /// <summary>(h84) The application errors the operation may return.</summary>
+        /// <summary>The application errors the operation may return.</summary>
         IReferenceList<IApplicationError> PossibleErrorRefs { get; }
     }
 }
@@ -164,7 +164,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCom
 
     public partial interface INvBlockDescriptor
     {
-        /// <summary>(h84) The client-server ports of the NvRAM block with their roles (NvMNotifyInitBlock, NvMNotifyJobFinished).</summary>
+        /// <summary>The client-server ports of the NvRAM block with their roles (NvMNotifyInitBlock, NvMNotifyJobFinished).</summary>
         IListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedPortAssignment> ClientServerPorts { get; }
     }
 }
@@ -175,10 +175,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
     public partial interface IApplicationDataType
     {
-        /// <summary>(h84) The data definition properties of the application type.</summary>
+        /// <summary>The data definition properties of the application type.</summary>
         IChildProperty<ISwDataDefProps> SwDataDefProps { get; }
 
-        /// <summary>(h84) The data definition properties given (their first variant; see <see cref="SwDataDefPropsLogic.FirstVariant"/>).</summary>
+        /// <summary>The data definition properties given (their first variant; see <see cref="SwDataDefPropsLogic.FirstVariant"/>).</summary>
         ISwDataDefPropsConditional GetSwDataDefProps();
     }
 }
@@ -189,7 +189,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
 
     public partial interface IImplementationDataTypeElement
     {
-        /// <summary>(h84) The data definition properties given (their first variant; see <see cref="SwDataDefPropsLogic.FirstVariant"/>).</summary>
+        /// <summary>The data definition properties given (their first variant; see <see cref="SwDataDefPropsLogic.FirstVariant"/>).</summary>
         ISwDataDefPropsConditional GetSwDataDefProps();
     }
 }
@@ -200,7 +200,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
     using System.Collections.Generic;
     using System.Linq;
 
-    /// <summary>(h84) The properties an element gives itself (the model's store answers GetSwDataDefProps with this).</summary>
+    /// <summary>The properties an element gives itself (the model's store answers GetSwDataDefProps with this).</summary>
     public static class SwDataDefPropsLogic
     {
         /// <summary>The first variant of the properties (the one without variant handling), or null.</summary>
@@ -209,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
             return props?.SwDataDefPropsVariants?.FirstOrDefault();
         }
 
-        /// <summary>(h124) The members of <see cref="ISwDataDefProps"/> that give what the user set on its first variant (none
+        /// <summary>The members of <see cref="ISwDataDefProps"/> that give what the user set on its first variant (none
         /// set: null, or the default calibration access), by member name.</summary>
         public static readonly IReadOnlyDictionary<string, Func<ISwDataDefProps, object>> VariantMembers = new Dictionary<string, Func<ISwDataDefProps, object>>
         {
@@ -226,10 +226,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 
     public partial interface ISwDataDefPropsConditional
     {
-        /// <summary>(h124) The calibration access the user set.</summary>
+        /// <summary>The calibration access the user set.</summary>
         EntityFoundation.Core.IValueProperty<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
 
-        /// <summary>(h124) The display format (printf style) the user set.</summary>
+        /// <summary>The display format (printf style) the user set.</summary>
         EntityFoundation.Core.IValueProperty<string> DisplayFormat { get; }
     }
 }
@@ -240,20 +240,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
 
     public partial interface IExecutableEntity
     {
-        /// <summary>(h84) The exclusive areas the entity runs inside (runsInsideExclusiveArea).</summary>
+        /// <summary>The exclusive areas the entity runs inside (runsInsideExclusiveArea).</summary>
         IReferenceList<IExclusiveArea> RunsInsideExclusiveAreaRefs { get; }
 
-        /// <summary>(h84) The exclusive areas the entity may enter (canEnterExclusiveArea).</summary>
+        /// <summary>The exclusive areas the entity may enter (canEnterExclusiveArea).</summary>
         IReferenceList<IExclusiveArea> CanEnterExclusiveAreaRefs { get; }
 
-        /// <summary>(h84) The exclusive areas the entity runs inside, each once (see <see cref="ExecutableEntityExclusiveAreaLogic"/>).</summary>
+        /// <summary>The exclusive areas the entity runs inside, each once (see <see cref="ExecutableEntityExclusiveAreaLogic"/>).</summary>
         IEnumerable<IExclusiveArea> GetRunsInsideExclusiveAreas();
 
-        /// <summary>(h84) The exclusive areas the entity may enter, each once.</summary>
+        /// <summary>The exclusive areas the entity may enter, each once.</summary>
         IEnumerable<IExclusiveArea> GetCanEnterExclusiveAreas();
     }
 
-    /// <summary>(h84) The exclusive areas of an executable entity (the model's store answers the operations with these).</summary>
+    /// <summary>The exclusive areas of an executable entity (the model's store answers the operations with these).</summary>
     public static class ExecutableEntityExclusiveAreaLogic
     {
         public static IEnumerable<IExclusiveArea> RunsInside(IExecutableEntity entity) => Distinct(entity?.RunsInsideExclusiveAreaRefs);
@@ -282,7 +282,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IAutosarParameterRef
     {
-        /// <summary>(h84) The local parameter of the component referred to, or none.</summary>
+        /// <summary>The local parameter of the component referred to, or none.</summary>
         IReferenceProperty<IParameterDataPrototype> LocalParameterRef { get; }
     }
 }

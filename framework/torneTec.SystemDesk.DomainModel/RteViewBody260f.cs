@@ -1,4 +1,4 @@
-// (h84) The base type of an implementation data type as the RTE view (260) asks for it: the base type its data definition
+// The base type of an implementation data type as the RTE view (260) asks for it: the base type its data definition
 // properties name, type references followed.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// (h84) The communication specifications of ports as the RTE view (260) reads them: sender (transmission acknowledgement),
+// The communication specifications of ports as the RTE view (260) reads them: sender (transmission acknowledgement),
 // mode switch sender (queue, acknowledgement, enhanced API), queued and non-queued receivers, server (queue).
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -77,11 +77,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
 
     public partial interface IDataMapping
     {
-        /// <summary>(h84) The system signal or signal group the mapping maps to (see <see cref="DataMappingSignalLogic.GetSystemSignalOrGroup"/>).</summary>
+        /// <summary>The system signal or signal group the mapping maps to (see <see cref="DataMappingSignalLogic.GetSystemSignalOrGroup"/>).</summary>
         IARElement GetSystemSignalOrGroup();
     }
 
-    /// <summary>(h84) What a data mapping maps to (the model's store answers the operation with this).</summary>
+    /// <summary>What a data mapping maps to (the model's store answers the operation with this).</summary>
     public static class DataMappingSignalLogic
     {
         /// <summary>The system signal of a signal mapping, the signal group of a signal group mapping, else null.</summary>
@@ -98,7 +98,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
             }
         }
 
-        /// <summary>(h124) The system signals and signal groups the mapping maps to: the one of a signal or signal group
+        /// <summary>The system signals and signal groups the mapping maps to: the one of a signal or signal group
         /// mapping (<see cref="GetSystemSignalOrGroup"/>), none for a mapping of another kind.</summary>
         public static System.Collections.Generic.IEnumerable<IARElement> GetSystemSignalsOrGroups(IDataMapping mapping)
         {

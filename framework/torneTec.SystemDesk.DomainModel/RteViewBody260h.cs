@@ -1,4 +1,4 @@
-// (h84) Init values as the RTE view (260) reads them: the init value of a data prototype and of a sender's or receiver's com
+// Init values as the RTE view (260) reads them: the init value of a data prototype and of a sender's or receiver's com
 // spec, and the value helper that hands a value specification on (its label, its sub-values, whether it fits a data type).
 using System.Collections.Generic;
 using System.Linq;

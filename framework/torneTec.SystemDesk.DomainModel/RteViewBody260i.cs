@@ -1,4 +1,4 @@
-// (h84) The navigation inside an implementation data type that the RTE view (260) calls as operations of the model: the
+// The navigation inside an implementation data type that the RTE view (260) calls as operations of the model: the
 // element of an array, the type a type reference names, the base type; and the literal prefix of an included data type set.
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes;

@@ -1,4 +1,4 @@
-// (h84) The internal value of a value specification and the internal invalid value of a data type, as the RTE view (260)
+// The internal value of a value specification and the internal invalid value of a data type, as the RTE view (260)
 // asks for them: the number a numerical or application value gives, converted from physical to internal through the
 // compu method where the value is physical.
 using System;

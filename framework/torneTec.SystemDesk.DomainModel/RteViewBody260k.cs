@@ -1,4 +1,4 @@
-// (h84) The last members of the SystemDesk AUTOSAR model that the RTE view (260) calls: instance references of atomic
+// The last members of the SystemDesk AUTOSAR model that the RTE view (260) calls: instance references of atomic
 // components, port and interface navigation, the compatibility checks the RTE view asks (compu methods, mode groups,
 // operations, data prototypes, data types), the triggering events of executable entities and their compatibility, the
 // variation points of variation point proxies, the role based data assignments of service dependencies, the elements
@@ -429,7 +429,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
     public partial class CustomStringAttribute
     {
-        /// <summary>(h84) The value of the attribute (its string value).</summary>
+        /// <summary>The value of the attribute (its string value).</summary>
         public string Value => StringAttributeValue;
     }
 

@@ -1,4 +1,4 @@
-// (h84) Further members of the SystemDesk AUTOSAR model that the RTE view (260) calls: the compatibility checks it asks
+// Further members of the SystemDesk AUTOSAR model that the RTE view (260) calls: the compatibility checks it asks
 // (compu methods, mode group prototypes, operations, data prototypes, implementation data types), the composite elements
 // of implementation data types, the elements of port interfaces and data types, the activation reason of events, the
 // mode request type maps of data type mapping sets, the combined text table conversions, and model navigation helpers.

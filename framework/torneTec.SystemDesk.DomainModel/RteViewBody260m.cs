@@ -1,4 +1,4 @@
-// (h84) Model operations the RTE view (260) calls, computed here: the kind of a compu method's conversion (one direction of
+// Model operations the RTE view (260) calls, computed here: the kind of a compu method's conversion (one direction of
 // it) and whether it converts at all (ICompuConversionBase.Kind()/IsEmpty(), read when it makes scalings), and the interface
 // of a port prototype (IPortPrototype.GetInterface()).
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods
@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.I
     }
 }
 
-// (h84c) The component prototype and port an instance reference of a port in a composition names (a delegation connector's
+// The component prototype and port an instance reference of a port in a composition names (a delegation connector's
 // inner port: IAnyInstanceRef.GetComponentPrototype()/GetPortPrototype(), read by 184's ConnectorInstance).
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
@@ -209,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     }
 }
 
-// (h84c) The ports a delegation connector's outer port reference may name (the reference's subtype IOuterPortRef): the provided and
+// The ports a delegation connector's outer port reference may name (the reference's subtype IOuterPortRef): the provided and
 // required port prototypes (a PR port is both).
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 }
 
-// (h84c) Where a sender-receiver data mapping sits (IDataMapping.GetDataElementIref()/GetContextComponents()/GetContextPort()/
+// Where a sender-receiver data mapping sits (IDataMapping.GetDataElementIref/GetContextComponents/GetContextPort/
 // GetInterfaceElement(), read by 184 to place the mapping on its port): the parts of its data element instance reference.
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
 {
@@ -251,7 +251,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     }
 }
 
-// (h84c) The ports a data element instance reference's context port may name (its subtype IContextPortRef).
+// The ports a data element instance reference's context port may name (its subtype IContextPortRef).
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.VariableDataPrototypeInSystemInstanceRefSubtypes;

@@ -1,4 +1,4 @@
-// (h124) What the system analysis (184) asks of the model beyond its properties: whether a port interface is one of the
+// What the system analysis (184) asks of the model beyond its properties: whether a port interface is one of the
 // Classic Platform, and the interface element a port's com spec is for (with the com spec's own check). The model's store
 // answers the operations with these.
 using System.Collections.Generic;
@@ -88,7 +88,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 
-    /// <summary>(i134) The check of an instance reference (IAnyInstanceRef.Check(), read by 184's SystemInstance.IsRequired).</summary>
+    /// <summary>The check of an instance reference (IAnyInstanceRef.Check, read by 184's SystemInstance.IsRequired).</summary>
     public static class AnyInstanceRefCheckLogic
     {
         /// <summary>Whether every context element and the target are given and each lies in the one before it: a component

@@ -1,4 +1,4 @@
-// (h85b) What 013 (system configurator) reads and asks of the SystemDesk model and no other caller needed yet: the composition
+// What 013 (system configurator) reads and asks of the SystemDesk model and no other caller needed yet: the composition
 // of a diagram and the diagrams of a composition, the members a composition owns, the connections the port connector adds,
 // the event-mapping options of an ECU configuration's value collection, unique-name checks and adding new elements by name.
 // Declared as the calls use them; rules the callers rely on (circular compositions, unique names, paths) are written out.

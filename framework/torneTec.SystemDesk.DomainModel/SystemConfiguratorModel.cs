@@ -1,4 +1,4 @@
-// (h85a) Model types and members that 013 (system configurator) reads and no folder holds: custom string attributes of an
+// Model types and members that 013 (system configurator) reads and no folder holds: custom string attributes of an
 // ECUC value collection, the executables of the adaptive platform with their creation for components that have none,
 // the machine's processes with their startup configurations, function group sets, the V-ECU layers package with its
 // archive files and mapped executables, and the system's FIBEX element check.

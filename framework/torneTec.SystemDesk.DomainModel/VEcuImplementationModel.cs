@@ -1,4 +1,4 @@
-// (h85b) V-ECU implementation model types that 245 (V-ECU manager) uses and no folder holds: the file type of a code file,
+// V-ECU implementation model types that 245 (V-ECU manager) uses and no folder holds: the file type of a code file,
 // the packages of a classic V-ECU (module packages, required and synchronized packages), artifact code files; and the
 // namespaces 245 imports. Written from 245's calls.
 namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     using torneTec.SystemDesk.DomainModel.VEcu;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
 
-    /// <summary>(h85b) A file of a V-ECU implementation: where it lies and how it is exported (members 245 reads).</summary>
+    /// <summary>A file of a V-ECU implementation: where it lies and how it is exported (members 245 reads).</summary>
     public partial interface IFile
     {
         /// <summary>The file name.</summary>
@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         string VEcuExportPath { get; }
     }
 
-    /// <summary>(h85b) A folder of a V-ECU implementation: its files and subfolders and moving files between folders.</summary>
+    /// <summary>A folder of a V-ECU implementation: its files and subfolders and moving files between folders.</summary>
     public partial interface IFolder
     {
         /// <summary>The folder name.</summary>
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         ElementCheckResult TryMoveFileDown(ICodeFile file);
     }
 
-    /// <summary>(h85b) A package of a V-ECU implementation: a folder at the top of the implementation.</summary>
+    /// <summary>A package of a V-ECU implementation: a folder at the top of the implementation.</summary>
     public partial interface IPackage : IFolder
     {
         IVEcuImplementation VEcuImplementation { get; }
@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
-    /// <summary>(h85b) A code file: a file of a V-ECU implementation with its file type.</summary>
+    /// <summary>A code file: a file of a V-ECU implementation with its file type.</summary>
     public partial interface ICodeFile : IFile
     {
         IValueProperty<FileType> FileType { get; }
@@ -181,7 +181,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         bool IsPackageContainer { get; }
     }
 
-    /// <summary>(h85b) A module configuration file: a file of its V-ECU (no code file).</summary>
+    /// <summary>A module configuration file: a file of its V-ECU (no code file).</summary>
     public partial interface IModuleConfigFile : IFile
     {
         /// <summary>Whether the file holds the configuration of the TMC module.</summary>
@@ -197,7 +197,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
-    /// <summary>(h85b) A V-ECU: its build script, containers, module configurations and the AUTOSAR root of its model (members 245 reads).</summary>
+    /// <summary>A V-ECU: its build script, containers, module configurations and the AUTOSAR root of its model (members 245 reads).</summary>
     public partial interface IVEcu
     {
         /// <summary>The build script as entered (may hold macros); null where none is set.</summary>
@@ -237,7 +237,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
         void Synchronize();
     }
 
-    /// <summary>(h85b) A classic V-ECU's own members that 245 reads.</summary>
+    /// <summary>A classic V-ECU's own members that 245 reads.</summary>
     public partial interface IClassicVEcu
     {
         /// <summary>The FMU container file an FMU export writes by default.</summary>
@@ -265,7 +265,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
         IReferenceProperty<ISystem> System { get; }
     }
 
-    /// <summary>(h85b) An adaptive V-ECU's machine design and TMC package, as 245 reads them.</summary>
+    /// <summary>An adaptive V-ECU's machine design and TMC package, as 245 reads them.</summary>
     public partial interface IAdaptiveVEcu
     {
         IReferenceProperty<IMachineDesign> MachineDesign { get; }
@@ -286,7 +286,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
-    /// <summary>(h85b) The implementation of a V-ECU: its packages and the synchronisation with their sources (members 245 reads).</summary>
+    /// <summary>The implementation of a V-ECU: its packages and the synchronisation with their sources (members 245 reads).</summary>
     public partial interface IVEcuImplementation
     {
         /// <summary>The V-ECU this is the implementation of.</summary>
@@ -339,7 +339,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
-    /// <summary>(h85b) An executable mapped to an adaptive V-ECU: the executable and its processes.</summary>
+    /// <summary>An executable mapped to an adaptive V-ECU: the executable and its processes.</summary>
     public partial interface IMappedExecutable
     {
         IReferenceProperty<IExecutable> Executable { get; }
@@ -349,7 +349,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         torneTec.SystemDesk.DomainModel.VEcu.IVEcu VEcu { get; }
     }
 
-    /// <summary>(h85b) A required package: the revision it was taken at and whether it conflicts with another.</summary>
+    /// <summary>A required package: the revision it was taken at and whether it conflicts with another.</summary>
     public partial interface IRequiredPackage
     {
         /// <summary>The revision label of the package's source; null where it has none.</summary>
@@ -392,20 +392,20 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.VEcu;
 
-    /// <summary>(h85b) A child in the custom order of its owner's children.</summary>
+    /// <summary>A child in the custom order of its owner's children.</summary>
     public interface ICustomSortingElement
     {
         /// <summary>The id (SdId) of the child element.</summary>
         Guid ChildElement { get; }
     }
 
-    /// <summary>(h85b) The element selected in a view's selection combo box.</summary>
+    /// <summary>The element selected in a view's selection combo box.</summary>
     public interface IComboBoxSelectionElement
     {
         IBaseElement Element { get; }
     }
 
-    /// <summary>(h85b) The project's V-ECUs and the view state it keeps: custom child orders and combo box selections.</summary>
+    /// <summary>The project's V-ECUs and the view state it keeps: custom child orders and combo box selections.</summary>
     public partial interface IProject
     {
         IEnumerable<IVEcu> VEcus { get; }
@@ -429,7 +429,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 {
-    /// <summary>(h85b) Whether a model element is still part of the model.</summary>
+    /// <summary>Whether a model element is still part of the model.</summary>
     public static class BaseElementAliveExtensions
     {
         /// <summary>True where <paramref name="element"/> exists and was not deleted from the model.</summary>

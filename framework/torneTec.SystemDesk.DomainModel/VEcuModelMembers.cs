@@ -1,4 +1,4 @@
-// (h85) Model members the V-ECU manager (245) reads and no folder holds: change notification of elements, properties and
+// Model members the V-ECU manager (245) reads and no folder holds: change notification of elements, properties and
 // lists (the tree nodes and views follow the model through it), the class-level descriptors of the V-ECU and folder
 // properties, the custom string attributes of module configurations, the FMU export settings a classic V-ECU keeps,
 // moving folders, archive executables, a machine's design, code files added to a package.

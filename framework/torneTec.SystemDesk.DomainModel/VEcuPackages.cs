@@ -1,4 +1,4 @@
-// (h85c) Members of the V-ECU packages that 245's tree nodes and container export read: what a module package
+// Members of the V-ECU packages that 245's tree nodes and container export read: what a module package
 // stands for (its module configuration, BSW and SWC implementation) and the activity and conflicts of required packages.
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 {
@@ -131,7 +131,7 @@ namespace torneTec.SystemDesk.DomainModel.EcuConfigurationHelper
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 
-    /// <summary>(h85c) Finding a module configuration of a collection by the AUTOSAR path of its definition.</summary>
+    /// <summary>Finding a module configuration of a collection by the AUTOSAR path of its definition.</summary>
     public static class ModuleConfigurationByDefinitionPath
     {
         /// <summary>The first module configuration whose definition is <paramref name="definitionPath"/> (inactive ones too where <paramref name="includeInactive"/>); null if none.</summary>

@@ -81,7 +81,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaratio
         OnEntry,
         OnExit,
         OnTransition,
-        // (h84) the names of the RTE view (260) for the same activation kinds (AUTOSAR 3.x ENTRY/EXIT/TRANSITION, 4.x ON-*)
+        // The names of the RTE view (260) for the same activation kinds (AUTOSAR 3.x ENTRY/EXIT/TRANSITION, 4.x ON-*)
         ENTRY = OnEntry,
         EXIT = OnExit,
         TRANSITION = OnTransition,

@@ -72,13 +72,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
     public partial interface ISwcBswSynchronizedModeGroupPrototype : IARObject
     {
         IReferenceProperty<IModeDeclarationGroupPrototype> BswModeGroupRef { get; }
-        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPModeGroupInAtomicSwcInstanceRef> SwcModeGroupIref { get; } // (h83) typed as 234 reads it
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPModeGroupInAtomicSwcInstanceRef> SwcModeGroupIref { get; } // Typed as 234 reads it
     }
 
     public partial interface ISwcBswSynchronizedTrigger : IARObject
     {
         IReferenceProperty<ITrigger> BswTriggerRef { get; }
-        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPTriggerInAtomicSwcTypeInstanceRef> SwcTriggerIref { get; } // (h83) typed as 234 reads it
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPTriggerInAtomicSwcTypeInstanceRef> SwcTriggerIref { get; } // Typed as 234 reads it
     }
 
 }

@@ -59,7 +59,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         NotAccessible,
         ReadOnly,
         ReadWrite,
-        WriteOnly, // (h84) write-only access (the RTE view's measurement access)
+        WriteOnly, // Write-only access (the RTE view's measurement access)
     }
 
     public enum SwImplPolicyEnum
@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         Queued,
         Standard,
         Fifo=Queued,
-        // (h84) the policies under the names the RTE view (260) compares with: last-is-best data (which it pairs with Fixed
+        // The policies under the names the RTE view (260) compares with: last-is-best data (which it pairs with Fixed
         // and the non-queued receiver com spec) and queued data (the queued com spec)
         QueuedShortName=Standard,
         QueuedExplicit=Queued,

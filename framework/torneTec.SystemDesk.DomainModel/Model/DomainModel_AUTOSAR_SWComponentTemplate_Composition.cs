@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
     {
         IValueProperty<string> SdDescription { get; }
         IVariationPointDescriptor VariationPoint { get; }
-        ISwComponentTypeTref TypeTref { get; } // (h84) a component prototype is typed by a component type (RteViewBody260l.h84.cs)
+        ISwComponentTypeTref TypeTref { get; } // A component prototype is typed by a component type (RteViewBody260l.cs)
     }
 
     public partial interface ISwConnector : IIdentifiable

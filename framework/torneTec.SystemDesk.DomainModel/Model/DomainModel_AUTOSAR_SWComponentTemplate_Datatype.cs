@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
     public partial interface IApplicationCompositeElementDataPrototype : IDataPrototype
     {
-        IReferenceProperty<IApplicationDataType> TypeTref { get; } // (h84) an application element is typed by an application data type
+        IReferenceProperty<IApplicationDataType> TypeTref { get; } // An application element is typed by an application data type
     }
 
     public partial interface IAutosarDataTypeCommonBase : IARElement

@@ -54,7 +54,7 @@ using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.Imple
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
-    /// <summary>(h83) An argument of a client-server operation (AUTOSAR places it in the port interface package).</summary>
+    /// <summary>An argument of a client-server operation (AUTOSAR places it in the port interface package).</summary>
     public partial interface IArgumentDataPrototype : IAutosarDataPrototype
     {
         IVariationPointDescriptor VariationPoint { get; }

@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
         IValueProperty<double?> Timeout { get; }
     }
 
-    // (h84) IRModeInAtomicSwcInstanceRef: SWComponentTemplate.Components (RteViewBody260k.h84.cs), where 260 names it.
+    // IRModeInAtomicSwcInstanceRef: SWComponentTemplate.Components (RteViewBody260k.cs), where 260 names it.
 
     public partial interface IAsynchronousServerCallResultPoint : IIdentifiable
     {
@@ -205,7 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IExternalTriggeringPoint : IIdentifiable
     {
-        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPTriggerInAtomicSwcTypeInstanceRef> TriggerIref { get; } // (h83) typed as 234 reads it
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPTriggerInAtomicSwcTypeInstanceRef> TriggerIref { get; } // Typed as 234 reads it
     }
 
     public partial interface IModeAccessPoint : IIdentifiable
@@ -215,19 +215,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IModeSwitchPoint : IIdentifiable
     {
-        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPModeGroupInAtomicSwcInstanceRef> ModeGroupIref { get; } // (h84) typed as 260 reads it
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPModeGroupInAtomicSwcInstanceRef> ModeGroupIref { get; } // Typed as 260 reads it
     }
 
     public partial interface IServerCallPoint : IIdentifiable
     {
-        /// <summary>(h84) The operation the call point calls, in the context of the R-port it calls through (the synchronous and asynchronous call points both have it).</summary>
+        /// <summary>The operation the call point calls, in the context of the R-port it calls through (the synchronous and asynchronous call points both have it).</summary>
         ICreateablePropertyDescriptor<IAnyInstanceRef> OperationIref { get; }
     }
 
     public partial interface IAutosarVariableRef : IARObject
     {
         IReferenceProperty<IVariableDataPrototype> LocalVariableRef { get; }
-        ICreateablePropertyDescriptor<IVariableInAtomicSWCTypeInstanceRef> AutosarVariableIref { get; } // (h84) typed as 260 reads it
+        ICreateablePropertyDescriptor<IVariableInAtomicSWCTypeInstanceRef> AutosarVariableIref { get; } // Typed as 260 reads it
     }
 
 }

@@ -257,7 +257,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         NetworkRepresentationFromComSpec,
         Override,
         TransformingISignal,
-        // (h84) the policies the RTE view (260) names: the signal takes the standardized data type properties, or those contained
+        // The policies the RTE view (260) names: the signal takes the standardized data type properties, or those contained
         // in the transformation
         StandardizedDataTypeProps,
         ContainedInTransformationDataTypeProps,

@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     {
         None,
         DataGenerationFailed,
-        // (h85b) 013: the ECU configuration is brought in line with its system only when the user asks for it
+        // 013: the ECU configuration is brought in line with its system only when the user asks for it
         SynchronizedOnDemand,
     }
 
