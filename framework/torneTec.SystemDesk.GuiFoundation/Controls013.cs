@@ -1,4 +1,4 @@
-// (h85) The plainest WPF forms of SystemDesk's GUI foundation controls that 013's (system configurator) markup places: a
+// The plainest WPF forms of SystemDesk's GUI foundation controls that 013's (system configurator) markup places: a
 // labelled combo box and text box of dialogs, the info border that shows a hint, the grid of an editor with its dialog table
 // view (on the DevExpress grid stand-in) and the filtered tree. Written from the markup and code-behind of 013.
 using System.Windows;

@@ -1,4 +1,4 @@
-// (h85b) How the dialog manager opens an element's property dialog, as 013 asks for it (read-only views of packages,
+// How the dialog manager opens an element's property dialog, as 013 asks for it (read-only views of packages,
 // systems and machine designs from its wizards).
 namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs
 {

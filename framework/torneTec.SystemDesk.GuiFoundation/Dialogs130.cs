@@ -1,4 +1,4 @@
-// (h84) What 130 (RTE interventions) shows through the dialog manager: the file-save dialog (its configuration and result),
+// What 130 (RTE interventions) shows through the dialog manager: the file-save dialog (its configuration and result),
 // the description editor's view model, and the OK command under the name 130's selection dialogs bind to.
 using System.Windows.Input;
 

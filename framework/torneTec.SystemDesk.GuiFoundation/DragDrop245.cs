@@ -1,4 +1,4 @@
-// (h85c) Carrying model elements in the data of a drag and drop inside SystemDesk, as 245's V-ECU tree drags and takes them.
+// Carrying model elements in the data of a drag and drop inside SystemDesk, as 245's V-ECU tree drags and takes them.
 using System.Linq;
 using System.Windows;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

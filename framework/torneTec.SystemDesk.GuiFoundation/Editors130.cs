@@ -1,4 +1,4 @@
-// (h83) The base control of SystemDesk's document editors, as 130 (RTE interventions editor) derives its editor view from it.
+// The base control of SystemDesk's document editors, as 130 (RTE interventions editor) derives its editor view from it.
 using System.Windows.Controls;
 
 namespace torneTec.SystemDesk.GuiFoundation.Controls.Editors

@@ -1,4 +1,4 @@
-// (h85a) The icon of a model element as the WPF views show it (013's component trees read ActualWpfImage.Source). The
+// The icon of a model element as the WPF views show it (013's component trees read ActualWpfImage.Source). The
 // element icons of SystemDesk were not shipped: every element shows the blank placeholder image.
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -1,4 +1,4 @@
-// (h85) The configurations and results of SystemDesk's file, folder and element selection dialogs, the macro configuration
+// The configurations and results of SystemDesk's file, folder and element selection dialogs, the macro configuration
 // dialog's view model and the window helper that 054 (BSW plug-in manager) and 245 use. Written from their calls; the dialog
 // manager (torneTec.SystemDesk.Components.Access) shows them.
 using System;
@@ -17,19 +17,19 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs
         /// <summary>Files the user picks for own purposes (scripts and the like).</summary>
         CustomFiles,
 
-        /// <summary>(h85c) Simulation code files of a classic V-ECU (sources, headers, A2L files, ASAM catalogs).</summary>
+        /// <summary>Simulation code files of a classic V-ECU (sources, headers, A2L files, ASAM catalogs).</summary>
         SimulationCodeFiles,
 
-        /// <summary>(h85c) Archive files of an adaptive V-ECU.</summary>
+        /// <summary>Archive files of an adaptive V-ECU.</summary>
         VEcuArchiveFiles,
 
-        /// <summary>(h85c) Exported V-ECU containers.</summary>
+        /// <summary>Exported V-ECU containers.</summary>
         VEcuContainerExport,
 
-        /// <summary>(h85c) V-ECU package containers (.pkc) to make packages from.</summary>
+        /// <summary>V-ECU package containers (.pkc) to make packages from.</summary>
         VEcuPackageContainer,
 
-        /// <summary>(h85c) Files imported into or exported from the project (FMUs, module contracts).</summary>
+        /// <summary>Files imported into or exported from the project (FMUs, module contracts).</summary>
         ImportExport,
     }
 
@@ -104,20 +104,20 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
 
         public string Title { get; set; }
 
-        /// <summary>(h85c) Whether the user may pick several files.</summary>
+        /// <summary>Whether the user may pick several files.</summary>
         public bool Multiselect { get; set; }
 
-        /// <summary>(h85c) Whether the dialog accepts only files that exist (the open-file dialog's default).</summary>
+        /// <summary>Whether the dialog accepts only files that exist (the open-file dialog's default).</summary>
         public bool CheckFileExists { get; set; } = true;
 
-        /// <summary>(h85c) Whether the dialog accepts only paths whose folders exist.</summary>
+        /// <summary>Whether the dialog accepts only paths whose folders exist.</summary>
         public bool CheckPathExists { get; set; } = true;
 
-        /// <summary>(h85c) Whether the dialog accepts only valid file names.</summary>
+        /// <summary>Whether the dialog accepts only valid file names.</summary>
         public bool ValidateNames { get; set; } = true;
     }
 
-    /// <summary>(h85b) The result of a file-open dialog: confirmed or not, and the file chosen.</summary>
+    /// <summary>The result of a file-open dialog: confirmed or not, and the file chosen.</summary>
     public class OpenFileDialogResult : torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.DialogResultBase
     {
         public OpenFileDialogResult(bool confirmed, string fileName)
@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
         {
         }
 
-        /// <summary>(h85c) The result of a dialog that let the user pick several files.</summary>
+        /// <summary>The result of a dialog that let the user pick several files.</summary>
         public OpenFileDialogResult(bool confirmed, string[] fileNames)
             : base(confirmed)
         {
@@ -136,7 +136,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
         /// <summary>The file chosen (the first where several were); null when the dialog was cancelled.</summary>
         public string FileName { get; }
 
-        /// <summary>(h85c) All files chosen; none when the dialog was cancelled.</summary>
+        /// <summary>All files chosen; none when the dialog was cancelled.</summary>
         public string[] FileNames { get; }
     }
 
@@ -149,7 +149,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
         /// <summary>The folder the dialog starts in.</summary>
         public string InitialDirectory { get; set; }
 
-        /// <summary>(h85c) Whether the dialog offers a button to make a new folder.</summary>
+        /// <summary>Whether the dialog offers a button to make a new folder.</summary>
         public bool ShowNewFolderButton { get; set; } = true;
     }
 

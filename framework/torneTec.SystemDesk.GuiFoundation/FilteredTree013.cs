@@ -1,4 +1,4 @@
-// (h85b) The filtered tree of model elements (GuiFoundation.Controls.FilteredTreeControl) as 013 (system configurator) uses
+// The filtered tree of model elements (GuiFoundation.Controls.FilteredTreeControl) as 013 (system configurator) uses
 // it, with the selection modes that 013, 054 and 245 name: a tree view model whose nodes are built from the model elements
 // and their owners (project, packages, ...), each node ticked (IsSelected, three-state where its children differ), ticks
 // cascading to children and back to owners, and the elements of the ticked nodes read back by type. Written from the calls.
@@ -352,7 +352,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
         {
         }
 
-        /// <summary>(h84) The referrable element of the node (130 reads its short name).</summary>
+        /// <summary>The referrable element of the node (130 reads its short name).</summary>
         public new IReferrable Element => (IReferrable)base.Element;
     }
 

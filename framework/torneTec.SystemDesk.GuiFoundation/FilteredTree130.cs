@@ -1,4 +1,4 @@
-// (h84) The filter categories, the ticked nodes and the lazily loaded branches of a filtered tree, as 130's selection
+// The filter categories, the ticked nodes and the lazily loaded branches of a filtered tree, as 130's selection
 // dialog of RTE intervention points uses them.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// (h85c) The domain-model icons and overlay marks that 245's trees show, and putting an overlay mark into a corner of an
+// The domain-model icons and overlay marks that 245's trees show, and putting an overlay mark into a corner of an
 // icon. SystemDesk's icon images were not shipped: each icon is the blank placeholder (1x1, transparent); the overlay is
 // composed for real (the mark drawn at half size into the chosen corner of the icon).
 using System.Windows;
@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.Properties
     {
         public static Image FolderGreen => Blank();
 
-        /// <summary>(h84) The icon of an ECU configuration (130's selection trees).</summary>
+        /// <summary>The icon of an ECU configuration (130's selection trees).</summary>
         public static Image EcuConfiguration => Blank();
 
         public static Image FolderGreenOpen => Blank();

@@ -1,4 +1,4 @@
-// (h85c) The context-menu entry forms 245's tree nodes add: with an icon and the shortcut text shown beside the entry
+// The context-menu entry forms 245's tree nodes add: with an icon and the shortcut text shown beside the entry
 // (gesture), or with bold text (the default entry).
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,4 @@
-// (h85b) A message shown in a dialog's result list (013's executables dialog lists the messages of its run) and the
+// A message shown in a dialog's result list (013's executables dialog lists the messages of its run) and the
 // property-change base under the name 013's view models use. Written from the calls of 013.
 using torneTec.SystemDesk.Core;
 

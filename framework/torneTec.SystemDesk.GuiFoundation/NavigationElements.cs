@@ -1,4 +1,4 @@
-// (h85b) Navigation elements of SystemDesk's views (back/forward navigation, GuiFoundation.Navigation): an element a view
+// Navigation elements of SystemDesk's views (back/forward navigation, GuiFoundation.Navigation): an element a view
 // can navigate back to, and the element of a tree node (the node and the tags of its owners, root first); and namespaces
 // 245 imports. Written from 245's preferences/navigation classes.
 using System;

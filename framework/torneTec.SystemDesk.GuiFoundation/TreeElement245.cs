@@ -1,4 +1,4 @@
-// (h85c) The tooltip of a filtered-tree node, as 245's new-V-ECU wizard sets it (EcuTreeElement, MachineDesignTreeElement)
+// The tooltip of a filtered-tree node, as 245's new-V-ECU wizard sets it (EcuTreeElement, MachineDesignTreeElement)
 // and overrides it (MachineConfigTreeElement: the AUTOSAR path).
 namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewModels
 {

@@ -1,4 +1,4 @@
-// (h85c) The nodes of a tree list's model and what 245's V-ECU view does with them: its root nodes, the selection-changed
+// The nodes of a tree list's model and what 245's V-ECU view does with them: its root nodes, the selection-changed
 // event, sorting the nodes by name, finding the node of a model element and starting to rename a node.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// (h85b) The nodes of SystemDesk's tree views (GuiFoundation.Controls.TreeListControl): ITreeNode, the base TreeNode (its
+// The nodes of SystemDesk's tree views (GuiFoundation.Controls.TreeListControl): ITreeNode, the base TreeNode (its
 // children built on first use from GetChildren, kept in the order the sorting of its owner element gives, the context menu,
 // keys, drag and drop, delete/rename/move hooks a node overrides) and BaseElementTreeNode (a node of a model element, whose
 // child order is kept per owner element). Written from 245's tree nodes (BaseElementContextTreeNode, FolderTreeNode, ...).

@@ -1,4 +1,4 @@
-// (h85) What the V-ECU manager's (245) trees, dialogs and commands further use of the GUI foundation: a tree's update
+// What the V-ECU manager's (245) trees, dialogs and commands further use of the GUI foundation: a tree's update
 // suspension, moving the selection among siblings, locating a node by its navigation element, the node being edited, new
 // elements made from a menu entry, the stored sorting, the wizard dialog's buttons, the save dialog's checks, the open state of
 // a dialog, the node of a named element, the data update scope of a tree list and the texts of the foundation.

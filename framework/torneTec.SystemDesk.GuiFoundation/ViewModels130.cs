@@ -1,4 +1,4 @@
-// (h84) View-model bases of SystemDesk's GUI foundation that 130 (RTE interventions) derives from: the document editor's view
+// View-model bases of SystemDesk's GUI foundation that 130 (RTE interventions) derives from: the document editor's view
 // model, the tree node with a fixed name and icon, the filter categories of a filtered tree and the combo box cell of a grid.
 using System;
 using System.Collections.Generic;

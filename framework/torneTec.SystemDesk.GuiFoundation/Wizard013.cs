@@ -1,4 +1,4 @@
-// (h85b) SystemDesk's wizard framework (GuiFoundation.Controls.Dialogs.WizardControl) as 013 (system configurator) uses it:
+// SystemDesk's wizard framework (GuiFoundation.Controls.Dialogs.WizardControl) as 013 (system configurator) uses it:
 // a wizard holds its pages, the current page, data the pages share by key, and moves on (Next), back (Previous) and to the
 // end (Finish) as each page allows; a page that provides the next pages puts them in place (SetNextPages). The dialog wizard
 // shows the pages in a window. Written from the calls of 013.
