@@ -1,4 +1,4 @@
-// (h83) Helpers on the module wrappers that the ECU-configuration validation rules (234) import statically.
+// Helpers on the module wrappers that the ECU-configuration validation rules (234) import statically.
 using System;
 using System.Linq;
 using torneTec.CmnEcuConfigBaseServices;

@@ -1,4 +1,4 @@
-// (h83) The model element an AUTOSAR reference path names, for the module manager of wrappers that 234's rules build.
+// The model element an AUTOSAR reference path names, for the module manager of wrappers that 234's rules build.
 using System;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
         /// <summary>The module manager the wrappers of one plug-in run share (resolves their external references).</summary>
         public ModuleManager ModuleManager { get; set; }
 
-        /// <summary>(h84) Whether an export of the wrapper replaces the whole module configuration (true) or merges into it.</summary>
+        /// <summary>Whether an export of the wrapper replaces the whole module configuration (true) or merges into it.</summary>
         public bool FullImport { get; set; }
 
         /// <summary>Why the last build with this configuration gave no wrapper.</summary>

@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
             config = config ?? new CreateWrapperConfig();
             var module = ModuleClassFactory.CreateModule(typeof(T), moduleConfiguration.Name, moduleConfiguration.DefinitionReference());
             module.SourceGuid = moduleConfiguration.SdId;
-            module.FullImport = config.FullImport; // (h84)
+            module.FullImport = config.FullImport;
             var definition = moduleConfiguration.Definition;
             module.LowerMultiplicity = definition?.LowerMultiplicity ?? 0;
             module.UpperMultiplicity = definition?.UpperMultiplicity ?? double.PositiveInfinity;
@@ -62,9 +62,9 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
 
             if (config.ModuleManager != null)
             {
-                // (h83) the manager resolves the references of the modules it wrapped, and the paths of the model they come from
+                // The manager resolves the references of the modules it wrapped, and the paths of the model they come from
                 config.ModuleManager.Modules.Add(module);
-                module.SetModuleManager(config.ModuleManager); // (h84) the module's references resolve through this manager
+                module.SetModuleManager(config.ModuleManager); // The module's references resolve through this manager
                 config.ModuleManager.ReferenceTargetResolver ??= path => ModelPaths.Find(moduleConfiguration, path);
             }
 
@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
 
                 if (child is ModuleContainer described)
                 {
-                    // (h84) the long name and the description that the model keeps for the container
+                    // The long name and the description that the model keeps for the container
                     described.LongName = container.LongName;
                     described.Description = container.Description;
                 }
@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
             var text = System.Convert.ToString(value, CultureInfo.InvariantCulture);
             if (type.IsEnum)
             {
-                return EcucEnumText.Parse(type, text); // (h84) the member that stands for the ECUC text
+                return EcucEnumText.Parse(type, text); // The member that stands for the ECUC text
             }
 
             if (type == typeof(bool))
