@@ -1,4 +1,4 @@
-// Added by issue 66: the COM automation interfaces of AutomationDesk ("AutomationDesk.TAM"), with the members its clients call.
+// The COM automation interfaces of AutomationDesk ("AutomationDesk.TAM"), with the members its clients call.
 // Some constants carry two or three names: the clients were written against different versions of the type library.
 using System;
 using System.Collections;

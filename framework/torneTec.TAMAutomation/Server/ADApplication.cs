@@ -1,4 +1,4 @@
-// Added by issue 105: AutomationDesk's COM automation server ("AutomationDesk.TAM"): the application object with its options,
+// AutomationDesk's COM automation server ("AutomationDesk.TAM"): the application object with its options,
 // libraries and projects. The elements (projects, folders, sequences, libraries, data objects) are nodes of the interpreter's
 // element tree (framework/torneTec.AutomationDesk.TAMInterpreter, TamElement).
 using System;

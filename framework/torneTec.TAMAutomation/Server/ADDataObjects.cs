@@ -1,4 +1,4 @@
-// Added by issue 105: the data objects of AutomationDesk's COM automation server (the Main Library's kinds) and the data object
+// The data objects of AutomationDesk's COM automation server (the Main Library's kinds) and the data object
 // collection of a container.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 105: the elements of AutomationDesk's COM automation server: blocks (project, folder, sequence), libraries and
+// The elements of AutomationDesk's COM automation server: blocks (project, folder, sequence), libraries and
 // library folders, and the block and data object collections of a container. Each element wraps its interpreter tree node.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 105: a project of AutomationDesk's COM automation server: its blocks and data objects, its file, execution
+// A project of AutomationDesk's COM automation server: its blocks and data objects, its file, execution
 // (with the execution events of its connection point) and the inconsistency search.
 using System;
 using System.Collections;

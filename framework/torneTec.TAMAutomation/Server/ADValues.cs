@@ -1,4 +1,4 @@
-// Added by issue 105: the values of AutomationDesk's collection data objects (list, dictionary, tuple) as the COM automation
+// The values of AutomationDesk's collection data objects (list, dictionary, tuple) as the COM automation
 // server hands them out, with Python's notation of values and a syntax check of Python condition expressions.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 105: activation of AutomationDesk's COM automation server ("AutomationDesk.TAM") as the class it is (there is
+// Activation of AutomationDesk's COM automation server ("AutomationDesk.TAM") as the class it is (there is
 // no COM on Linux, and the server is this product's own code), and the release of the references its clients hold.
 using System;
 

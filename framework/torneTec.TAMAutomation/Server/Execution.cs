@@ -1,4 +1,4 @@
-// Added by issue 105: execution of AutomationDesk elements through the COM automation server: results, their state and
+// Execution of AutomationDesk elements through the COM automation server: results, their state and
 // verdict, and the HTML report.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 105: the files of AutomationDesk's COM automation server: a project (*.adpx) or custom library (*.adlx) as
+// The files of AutomationDesk's COM automation server: a project (*.adpx) or custom library (*.adlx) as
 // XML of its element tree with the data objects' values, and project archives (zip) holding a project file.
 using System;
 using System.Globalization;
