@@ -171,7 +171,7 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.RemoveModelEle
         public double Handle { get; set; }
     }
 
-    /// <summary>MATLAB removed a model element (issue 79: the command 063 sends).</summary>
+    /// <summary>MATLAB removed a model element (the command 063 sends).</summary>
     public class RemoveModelElementAggEvent : PubSubEvent<RemoveModelElementData>
     {
     }
