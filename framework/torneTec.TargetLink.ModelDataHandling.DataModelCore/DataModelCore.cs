@@ -11,7 +11,7 @@ using torneTec.TargetLink.ModelDataHandling.Services;
 namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
 {
     /// <summary>
-    /// The Property Manager's data model (added by issue 103): it makes the model elements from the data MATLAB sends
+    /// The Property Manager's data model: it makes the model elements from the data MATLAB sends
     /// (one property per "struct.field" of the element's TargetLink data).
     /// </summary>
     public class DataModelCore : IDataModelCore, IDataModelCoreViewModel
