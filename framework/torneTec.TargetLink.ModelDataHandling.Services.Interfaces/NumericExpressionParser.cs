@@ -2,7 +2,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.Interfaces
 {
     /// <summary>
     /// The parser of numeric expressions in property values, a service the Property Manager registers at its start
-    /// (added by issue 103). No code of this tree asks it for anything, so it declares no members yet.
+    /// . No code of this tree asks it for anything, so it declares no members yet.
     /// </summary>
     public interface INumericExpressionParser
     {

@@ -5,7 +5,7 @@ using torneTec.TargetLink.ModelDataHandling.Services.Interfaces;
 namespace torneTec.TargetLink.ModelDataHandling.Services
 {
     /// <summary>
-    /// The undo and redo lists of the Property Manager (added by issue 103): each step holds the data sets of the model
+    /// The undo and redo lists of the Property Manager: each step holds the data sets of the model
     /// elements it changed. A new step clears the redo list; undoing a step moves it, with every newer step, to the
     /// redo list, and redoing moves it back.
     /// </summary>
