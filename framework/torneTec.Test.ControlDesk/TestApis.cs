@@ -1,4 +1,4 @@
-// Added by issue 92: the components' internal test interfaces, which the automation core (087, TestAPICommand) looks up and
+// The components' internal test interfaces, which the automation core (087, TestAPICommand) looks up and
 // hands out by name; it calls no member of them.
 namespace torneTec.Test.ControlDesk.BusNavigator
 {

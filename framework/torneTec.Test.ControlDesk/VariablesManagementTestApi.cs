@@ -1,4 +1,4 @@
-// Added by issue 90 (h90a): the variables management's internal test interfaces, which its XaTestApi and
+// The variables management's internal test interfaces, which its XaTestApi and
 // XaVariableFiltersManagementTestApi (249) implement; the variables management's automation provider hands the first out as an object.
 namespace torneTec.Test.ControlDesk.VariablesManagement
 {

@@ -1,4 +1,4 @@
-// Added by issue 92: the XIL API EESPort component's (253) test automation interface and the port and error-configuration
+// The XIL API EESPort component's (253) test automation interface and the port and error-configuration
 // handles it hands out, written from the classes of 253 that implement them.
 namespace torneTec.Test.ControlDesk.XILApiEESPort
 {
