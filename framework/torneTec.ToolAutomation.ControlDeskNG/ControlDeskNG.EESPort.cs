@@ -1,4 +1,4 @@
-// Added by issue 92: the automation interfaces of the XIL API EESPort component (253), written from its facades that implement
+// The automation interfaces of the XIL API EESPort component (253), written from its facades that implement
 // them (their explicit members, or their public members where they implement the interface implicitly).
 using System.Collections;
 
@@ -130,7 +130,7 @@ namespace torneTec.ToolAutomation.ControlDeskNG.Internal
 
 namespace torneTec.ToolAutomation.ControlDeskNG
 {
-    /// <summary>The active variable description of a platform, as automation clients see it (read by 253, issue 92).</summary>
+    /// <summary>The active variable description of a platform, as automation clients see it (read by 253).</summary>
     public partial interface IXaActiveVariableDescription : IXaVariableDescription
     {
         string Name { get; }

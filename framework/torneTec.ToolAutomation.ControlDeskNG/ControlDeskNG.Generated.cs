@@ -1,4 +1,4 @@
-// Added by issue 46: generated from the facades of 087 that implement these interfaces (their explicit members, or their
+// Generated from the facades of 087 that implement these interfaces (their explicit members, or their
 // public members where they implement the interface implicitly); the .Internal twins carry the facades' public members.
 using System;
 using System.Collections;

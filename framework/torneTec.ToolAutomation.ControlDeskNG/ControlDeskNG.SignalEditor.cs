@@ -1,4 +1,4 @@
-// Added by issue 94: the automation interfaces of the Signal Editor (171), written from its facades that implement them
+// The automation interfaces of the Signal Editor (171), written from its facades that implement them
 // (their explicit members, or their public members where they implement the interface implicitly).
 using System.Collections;
 

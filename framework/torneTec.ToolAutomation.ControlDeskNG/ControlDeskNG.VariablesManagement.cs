@@ -1,4 +1,4 @@
-// Added by issue 90 (249): the automation contracts of variables management, written from 249's facades that implement
+// The automation contracts of variables management, written from 249's facades that implement
 // them (their explicit members; where a facade implements one implicitly, its public members); the .Internal twins carry
 // the facades' public members that the explicit members call. Members other files of this project declare are not repeated.
 // The enums hold the names the facades use; a name of another version for the same value is an alias of it.

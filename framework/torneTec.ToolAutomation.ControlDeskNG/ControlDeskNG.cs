@@ -1,4 +1,4 @@
-// Added by issue 46: the enums of the ControlDesk automation model and the interfaces of the other components' automation
+// The enums of the ControlDesk automation model and the interfaces of the other components' automation
 // objects that the application object hands out (their members are added where their facades are built).
 namespace torneTec.ToolAutomation.ControlDeskNG
 {

@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the automation identifier of a variable, which the variable access manager implements.
+// The automation identifier of a variable, which the variable access manager implements.
 namespace torneTec.ToolAutomation.ControlDeskNG
 {
     using System.Runtime.InteropServices;
