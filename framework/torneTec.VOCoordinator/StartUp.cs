@@ -1,4 +1,4 @@
-// Added by issue 126: the variable-object coordinator's part of ControlDesk's start: it makes the one coordinator of the
+// The variable-object coordinator's part of ControlDesk's start: it makes the one coordinator of the
 // platforms' simple signal values, its modify handler (which is also the current-value access) and the device coordinator,
 // which the components ask the application's services for (249's composition: ISimpleSignalValueProvider, _ModifyHandler,
 // _DeviceCoordinator); the coordinator is also registered in the application's registry, where the variable access manager

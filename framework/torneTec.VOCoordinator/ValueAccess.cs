@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the current-value access and the modify handler of the variable-object coordinator, its read/write
+// The current-value access and the modify handler of the variable-object coordinator, its read/write
 // items (VOCOORDINAOTRLib), the device coordinator and the value store kernel manager's creation and conversion of value stores
 // (ValueStoreKernelManagerLib), as ControlDesk's variables management (249: VariableValueReaderWriter) reads and writes the
 // current value of a legacy variable on a platform. Values go to the platform through the coordinator's simple signal values.

@@ -74,7 +74,7 @@ namespace torneTec.VOCoordinator
 
         /// <summary>
         /// Measures a variable added before in a raster of its platform: where the application's measurement configuration
-        /// (ControlDesk's start makes it) has that raster on the platform, the variable becomes a signal of it (issue 132).
+        /// (ControlDesk's start makes it) has that raster on the platform, the variable becomes a signal of it.
         /// </summary>
         public void AddRaster(string deviceName, string variableName, string rasterName)
         {
