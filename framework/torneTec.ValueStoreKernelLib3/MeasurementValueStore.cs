@@ -1,4 +1,4 @@
-// Added by issue 95 (h95e): the value store of a measured signal (IValueStore4), as the platform's value objects fill it and
+// The value store of a measured signal (IValueStore4), as the platform's value objects fill it and
 // the plotter (175: ValueStoreAccess, TimeValueStoreAdapter, Signal) reads it: a ring buffer of samples whose oldest are
 // overwritten when it is full, in data blocks (a block ends where the measurement paused), with a magic number that
 // changes with each write (its high word with each new measurement) and the store of the samples' time stamps.

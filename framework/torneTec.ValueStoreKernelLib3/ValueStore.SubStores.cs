@@ -1,4 +1,4 @@
-// Added by issue 90 (h90e): the sub stores of a value store (the axes and function values of a curve or map, each under its key
+// The sub stores of a value store (the axes and function values of a curve or map, each under its key
 // name, e.g. "AXIS_PTS_X"), as 249's automation facades find and replace them (Interaction/Automation/ExtensionMethods).
 namespace torneTec.ValueStoreKernelLib3
 {
@@ -16,7 +16,7 @@ namespace torneTec.ValueStoreKernelLib3
     {
         int Count { get; }
 
-        /// <summary>The sub store at the position (h90c: 249's VariableValueReaderWriter widens each member of a struct).</summary>
+        /// <summary>The sub store at the position (249's VariableValueReaderWriter widens each member of a struct).</summary>
         object this[int index] { get; }
 
         void Add(string keyName, IValueStore valueStore);

@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the value store the variable access manager creates to write a value (a 1x1 store typed
+// The value store the variable access manager creates to write a value (a 1x1 store typed
 // by the value's VARTYPE) and the second store interface it reads strings through.
 namespace torneTec.ValueStoreKernelLib3
 {
@@ -16,7 +16,7 @@ namespace torneTec.ValueStoreKernelLib3
     }
 
     /// <summary>An in-memory value store: XDimension x YDimension values of one VARTYPE; its values are also copied straight
-    /// into an array (issue 97: the Viewer3D, 194, reads the current values of array variables so).</summary>
+    /// into an array (the Viewer3D, 194, reads the current values of array variables so).</summary>
     public partial class ValueStoreClass : IValueStore2, torneTec.Common.Interop.COM.IValueStoreFastRedefinition
     {
         private object value;

@@ -1,4 +1,4 @@
-// Added for 175 (issue 95): the value store of a measured signal as the plotter reads it: a ring buffer of samples in data
+// For 175: the value store of a measured signal as the plotter reads it: a ring buffer of samples in data
 // blocks (a block ends where the measurement paused), its counts and indices, a magic number that changes with each write
 // (the high word with each new measurement), the store of the time axis, and the fast copy of samples into an array.
 namespace torneTec.ValueStoreKernelLib3

@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the base type (VARTYPE) of any value store, as 249's VariableValueReaderWriter reads it to widen
+// The base type (VARTYPE) of any value store, as 249's VariableValueReaderWriter reads it to widen
 // a store to 64-bit types; an extension, so that the stores implementing IValueStore stay as they are.
 namespace torneTec.ValueStoreKernelLib3
 {

@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the data blocks of a value store, as the plotter (175: Signal, ValueStoreAccess) asks
+// The data blocks of a value store, as the plotter (175: Signal, ValueStoreAccess) asks
 // a store that holds its samples in several blocks (a measurement that was paused and resumed) for their bounds.
 namespace torneTec.ValueStoreKernelLib3
 {

@@ -1,4 +1,4 @@
-// Issue 81 (021): the part of a value store that a reader or writer of a vector or matrix section addresses: the start index
+// The part of a value store that a reader or writer of a vector or matrix section addresses: the start index
 // of the section in each dimension, and the store's configuration (base type and dimensions) set through the interface.
 // Extension members, so that the stores that implement IValueStore stay as they are; the start indices are kept per store.
 using System.Runtime.CompilerServices;
