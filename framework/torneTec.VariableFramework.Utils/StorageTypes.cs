@@ -80,21 +80,21 @@ namespace torneTec.VariableFramework.Utils
         Hexadecimal,
         FloatingPoint,
 
-        // Added by issue 45: the names the variable access manager (216) uses.
+        // The names the variable access manager (216) uses.
         Float = FloatingPoint,
         Hex = Hexadecimal,
         Int = Integer,
         UnsignedInt = UnsignedInteger,
-        HexInt = Hexadecimal, // issue 98: the name the Measurement Data API (048) uses
+        HexInt = Hexadecimal, // the name the Measurement Data API (048) uses
 
-        // Named by the GNSS device core (issue 93): a number with its decimal places, and a binary display.
+        // Named by the GNSS device core: a number with its decimal places, and a binary display.
         Number = FloatingPoint,
         Bin,
 
-        // The MF4 file type (008, issue 98): the display a format without a type letter gets.
+        // The MF4 file type (008): the display a format without a type letter gets.
         Primary = FloatingPoint,
 
-        // The bus converter (210, issue 86): signed and unsigned integer displays, and the display of a scaling without a format.
+        // The bus converter (210): signed and unsigned integer displays, and the display of a scaling without a format.
         Signed = Integer,
         Unsigned = UnsignedInteger,
         Default = FloatingPoint,
@@ -106,7 +106,7 @@ namespace torneTec.VariableFramework.Utils
         /// <summary>The kind under the name the variable access manager (216) reads it.</summary>
         public NumericDisplayType Type => this.DisplayType;
 
-        /// <summary>The format a number gets when nothing else is given (issue 98: 008): "%g" of width 0, no precision.</summary>
+        /// <summary>The format a number gets when nothing else is given (008): "%g" of width 0, no precision.</summary>
         public static NumericDisplayFormat CreateDefault() => new NumericDisplayFormat(0, null, NumericDisplayType.Primary);
     }
 
