@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): application services (log, privileges), temporary and configuration folders, and the component that offers the core services.
+// Application services (log, privileges), temporary and configuration folders, and the component that offers the core services.
 using System;
 using System.IO;
 using torneTec.Veos.Components.ApplicationCoreServices.Environment;
