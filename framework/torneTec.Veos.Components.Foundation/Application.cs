@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): the application model of the VEOS component framework.
+// The application model of the VEOS component framework.
 using System;
 using System.Collections.Generic;
 using System.IO;
