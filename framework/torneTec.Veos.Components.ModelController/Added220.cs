@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): signal connections, bus removal and disconnection, application meta data, and the component that offers the model controller.
+// Signal connections, bus removal and disconnection, application meta data, and the component that offers the model controller.
 using System;
 using torneTec.Veos.Components.Foundation;
 using torneTec.Veos.Components.Foundation.Contracts;
