@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): initialising the builder core, plain file descriptors, and the executor that lets a termination request cancel a running build.
+// Initialising the builder core, plain file descriptors, and the executor that lets a termination request cancel a running build.
 using System;
 using System.Threading;
 using torneTec.Veos.Components.ApplicationCoreServices.ET;
