@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): a code file whose format follows from its extension, as additional code files are given on the command line.
+// A code file whose format follows from its extension, as additional code files are given on the command line.
 using System;
 using torneTec.Veos.Libraries.BuilderTypes.IO;
 
