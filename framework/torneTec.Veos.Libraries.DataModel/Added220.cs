@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): typed parents, protocols, channel references, bus connector containers and the signals of a port container.
+// Typed parents, protocols, channel references, bus connector containers and the signals of a port container.
 using System;
 using System.Collections.Generic;
 using System.Linq;
