@@ -1,4 +1,4 @@
-// Added for issue 61 (VeosBuildSspConsole, 220): file-name checks, directory removal and the log entry format.
+// File-name checks, directory removal and the log entry format.
 using System;
 using System.Globalization;
 using System.Collections.Generic;
