@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the additional (gradient) colours of an instrument part as automation passes them: an array
+// For 120: the additional (gradient) colours of an instrument part as automation passes them: an array
 // of stops, each an array of the OLE colour and its position (0..1); null for a plain colour.
 namespace torneTec.Visualization.Automation
 {

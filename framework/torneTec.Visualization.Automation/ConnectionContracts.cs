@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the automation contracts of the connections of instruments to variables, mappings and
+// The automation contracts of the connections of instruments to variables, mappings and
 // post-processing variables, which the variable access manager implements. Members are those the callers call.
 namespace torneTec.Visualization.Automation
 {

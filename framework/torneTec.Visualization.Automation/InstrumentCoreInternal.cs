@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what an instrument's automation object (IViHierarchyArrayInstrument, 194's viewer) reads of
+// For 120: what an instrument's automation object (IViHierarchyArrayInstrument, 194's viewer) reads of
 // the instrument core through its internal interface: state, texts, identity, place and selection.
 namespace torneTec.Visualization.Automation.Internal
 {

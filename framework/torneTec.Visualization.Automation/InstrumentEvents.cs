@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the automation events every instrument raises (instrument core, user input) and those of
+// For 120: the automation events every instrument raises (instrument core, user input) and those of
 // connectable instruments, as CLR event interfaces with their delegates and as COM source interfaces (COMEvents). The
 // instrument base implements the CLR interfaces; an instrument class names the COM ones in [ComSourceInterfaces].
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what an instrument's automation object forwards to the instrument's internal side: its
+// For 120: what an instrument's automation object forwards to the instrument's internal side: its
 // custom-colour and custom-font switches and its border.
 namespace torneTec.Visualization.Automation.Internal
 {

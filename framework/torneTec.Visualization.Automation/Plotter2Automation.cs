@@ -1,4 +1,4 @@
-// Added for the build (issue 95): the Plotter2 automation (COM) interfaces of the plotter instruments (175) and their
+// For the build: the Plotter2 automation (COM) interfaces of the plotter instruments (175) and their
 // internal counterparts, which no folder declares, written from the members 175's classes implement for them.
 using System;
 using System.Collections;

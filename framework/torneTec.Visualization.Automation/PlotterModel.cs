@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): what the plotter model calls besides: the overlay element's docking and its
+// What the plotter model calls besides: the overlay element's docking and its
 // place before or after the signals through its internal automation interface, and the application's automation info
 // (the Python reference by which automation clients reach an instrument, which the plotter copies for its parts).
 namespace torneTec.Visualization.Automation.Internal
@@ -23,7 +23,7 @@ namespace torneTec.Visualization.Automation.Internal
         string GetPythonReference(object automationObject);
     }
 
-    /// <summary>An instrument with a background that automation reaches (issue 95, sixth session: the plotter's
+    /// <summary>An instrument with a background that automation reaches: the plotter's
     /// <c>IViPlotter2Instrument.Background</c> forwards to it).</summary>
     public interface ISupportsBackgroundInternal
     {
