@@ -1,4 +1,4 @@
-// The BusNavigator instrument of a layout (issue 133): each view the layout generator (122) asks of it is built from the bus
+// The BusNavigator instrument of a layout: each view the layout generator (122) asks of it is built from the bus
 // object (its signals, or the messages of a matrix) and kept as one view of the instrument; a tabbed array instrument holds
 // one BusNavigator instrument per tab, the first made with the array. The layouts that show an object are found through
 // the objects of these views.
