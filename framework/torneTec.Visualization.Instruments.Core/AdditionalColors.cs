@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the additional colours of a background (a colour gradient: colours at positions from 0 to
+// For 120: the additional colours of a background (a colour gradient: colours at positions from 0 to
 // 1) as a cell of the Hierarchy Array takes them.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): the plotter sets the dialog's caption after creating it.
+// The plotter sets the dialog's caption after creating it.
 namespace torneTec.Visualization.PropertyGrid.Dialogs
 {
     public partial class ConfigurationDialog

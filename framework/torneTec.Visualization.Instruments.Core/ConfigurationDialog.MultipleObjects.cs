@@ -1,4 +1,3 @@
-// Added by issue 96 (for 007's InstrumentRoot.ConfigureObjects, which 120 calls with the selected cells, rows or tabs):
 // several objects at once, shown in the grid as one selection (the settings they share).
 namespace torneTec.Visualization.PropertyGrid.Dialogs
 {

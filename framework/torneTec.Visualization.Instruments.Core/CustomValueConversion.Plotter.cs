@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): the plotter's signal variables follow a custom value conversion: they are told
+// The plotter's signal variables follow a custom value conversion: they are told
 // when it is switched on or off and when its functions change.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Added (issue 97): what an instrument's own conversion (the Viewer3D's, 194) derives from: the variable manager it belongs
+// What an instrument's own conversion (the Viewer3D's, 194) derives from: the variable manager it belongs
 // to, the conversion of a value through the forward and backward functions, and its serialization.
 using System;
 using System.Data;

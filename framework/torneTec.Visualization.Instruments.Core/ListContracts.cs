@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what the property grid's list editors rely on (a list that tells of changes, a list told
+// For 120: what the property grid's list editors rely on (a list that tells of changes, a list told
 // which of its items are selected) and the attributes of text properties with macros and of colour properties with
 // additional colours.
 using System;

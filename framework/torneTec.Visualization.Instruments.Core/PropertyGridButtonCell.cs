@@ -1,4 +1,4 @@
-// Added by issue 95 (175's acquisition view): a property shown in the property grid as a button: the property's value,
+// A property shown in the property grid as a button: the property's value,
 // a ButtonCellConfigProvider, gives the button's text and alignment and hears its presses; ButtonCell is the cell type
 // (OwnerDrawCell) that draws it and passes a press on.
 namespace torneTec.Visualization.PropertyGrid

@@ -1,4 +1,4 @@
-// Added by issue 40: property-grid attributes, type converters and editors of the measurement property classes.
+// Property-grid attributes, type converters and editors of the measurement property classes.
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
@@ -78,14 +78,14 @@ namespace torneTec.Visualization.PropertyGrid
 
         void BringToFront();
 
-        /// <summary>Shows several objects at once (their common properties); added by issue 105 (025).</summary>
+        /// <summary>Shows several objects at once (their common properties); (025).</summary>
         void SetSelectedObjects(object[] selectedObjects, object context);
 
-        /// <summary>While set, the grid edits nothing (added by issue 105).</summary>
+        /// <summary>While set, the grid edits nothing.</summary>
         bool IsReadOnly { get; set; }
     }
 
-    /// <summary>A property grid that hands out the objects it shows (added by issue 105, 025).</summary>
+    /// <summary>A property grid that hands out the objects it shows.</summary>
     public interface IXGrid2 : IXGrid
     {
         object[] SelectedObjects { get; set; }

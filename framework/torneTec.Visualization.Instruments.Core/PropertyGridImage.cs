@@ -1,4 +1,4 @@
-// Added for 175 (issue 95): an attribute that gives the property grid's hierarchy an icon for a value (the plotter's axes
+// For 175: an attribute that gives the property grid's hierarchy an icon for a value (the plotter's axes
 // name theirs through it).
 using System;
 using System.Drawing;

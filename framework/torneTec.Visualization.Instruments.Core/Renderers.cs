@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): drawing helpers of the instruments: text drawn disabled (embossed), the linear scale (tics
+// For 120: drawing helpers of the instruments: text drawn disabled (embossed), the linear scale (tics
 // and labels between a minimum and maximum, with the pixel position of a value and back) and the colour manager that
 // hands the LED states of an instrument default colours not yet in use.
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 95 (175; 021 names the same): enumeration properties whose offered values the edited object restricts,
+// Enumeration properties whose offered values the edited object restricts,
 // the editor that offers only those values, the marker of enumeration properties that merge over a multiple selection,
 // and the editor service that a drop-down control may keep open while it shows a dialog of its own.
 namespace torneTec.Visualization.PropertyGrid

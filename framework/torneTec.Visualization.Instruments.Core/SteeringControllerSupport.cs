@@ -1,4 +1,4 @@
-// Added for 056 (issue 97): the property-grid attribute that names the property holding the conversion mode (source or
+// For 056: the property-grid attribute that names the property holding the conversion mode (source or
 // converted value) in which a value property is edited and shown.
 namespace torneTec.Visualization.PropertyGrid
 {

@@ -1,4 +1,4 @@
-// Added (issue 97): the property-grid parts the Viewer3D instrument (194) names: action buttons, throttled value-change
+// The property-grid parts the Viewer3D instrument (194) names: action buttons, throttled value-change
 // events and the instrument's own refresh interval.
 using System;
 

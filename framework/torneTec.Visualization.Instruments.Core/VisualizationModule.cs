@@ -1,5 +1,5 @@
-// Added by issue 95 (sixth session): the window messages with which UI Automation asks an instrument window for its
-// provider (175's render window). (The instruments' shared images, StaticBitmaps, are 007's: src/Added/StaticBitmaps.h97b.cs.)
+// The window messages with which UI Automation asks an instrument window for its
+// provider (175's render window). (The instruments' shared images, StaticBitmaps, are 007's: src/Added/StaticBitmaps.cs.)
 
 namespace torneTec.Visualization
 {

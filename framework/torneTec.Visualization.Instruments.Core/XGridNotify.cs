@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): a property grid window that can be told that a batch of property changes starts and ends
+// For 120: a property grid window that can be told that a batch of property changes starts and ends
 // (it refreshes once, after the batch); the Hierarchy Array's connection object brackets a drop of a variable with it.
 namespace torneTec.Visualization.PropertyGrid
 {
