@@ -1,4 +1,4 @@
-// Added (issue 97): the drawing parts of an instrument's element that the layouter calls (the Viewer3D's chart background, 194).
+// The drawing parts of an instrument's element that the layouter calls (the Viewer3D's chart background, 194).
 using System.Drawing;
 using System.Windows.Forms;
 

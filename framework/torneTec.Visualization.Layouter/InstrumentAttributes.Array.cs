@@ -1,4 +1,4 @@
-// Added for 175 (issue 95): an instrument class names the array instrument it must be placed in (null: none), as the
+// For 175: an instrument class names the array instrument it must be placed in (null: none), as the
 // plotter instruments declare it.
 using System;
 

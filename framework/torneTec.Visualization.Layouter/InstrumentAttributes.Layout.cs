@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what else an instrument class declares for the layouter: where and how large it is placed,
+// For 120: what else an instrument class declares for the layouter: where and how large it is placed,
 // its icon and names in the instrument selection, how many variables it takes and what it reads and writes.
 using System;
 

@@ -1,4 +1,4 @@
-// Added by issue 76: the attributes an instrument class declares for the layouter (007's UI Automation provider reads
+// The attributes an instrument class declares for the layouter (007's UI Automation provider reads
 // CanWrite).
 using System;
 
@@ -19,7 +19,7 @@ namespace torneTec.Visualization.Layouter
         /// <summary>True where the instrument writes values to its variable.</summary>
         public bool CanWrite { get; set; }
 
-        // What the instrument's variable settings in the property grid offer (007's VariableManagerPropertyAccess, issue 89).
+        // What the instrument's variable settings in the property grid offer (007's VariableManagerPropertyAccess).
         public bool SupportsSmoothAnimation { get; set; }
 
         public bool SupportsBitmask { get; set; }

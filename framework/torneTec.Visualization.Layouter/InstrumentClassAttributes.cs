@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): what an instrument class declares about the variables it takes (data types, variable kinds,
+// For 120: what an instrument class declares about the variables it takes (data types, variable kinds,
 // a main variable), the display formats and converted values it offers, the conversion tables it shows and the search
 // criteria of the navigator it answers. The layouter reads them from the class.
 using System;
@@ -43,7 +43,7 @@ namespace torneTec.Visualization.Layouter
 
         /// <summary>A declared kind; where the class declares none of the kinds the variable access manager reports (scalar to
         /// string) but only qualities (bit-mapped, read-only, readable, ... as 120, 175's index plotter and 194 do), every kind is
-        /// taken and the instrument's own rules decide (issue 96).</summary>
+        /// taken and the instrument's own rules decide.</summary>
         public bool Supports(VaVariableCharacteristicsConstants characteristic) => Array.IndexOf(Characteristics, characteristic) >= 0
             || !Array.Exists(Characteristics, c => c >= VaVariableCharacteristicsConstants.VaVarCharScalar && c <= VaVariableCharacteristicsConstants.VaVarCharString);
     }

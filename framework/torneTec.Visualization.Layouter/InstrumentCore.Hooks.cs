@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the hooks of the instrument core that instruments override beyond the first ones (drag and
+// For 120: the hooks of the instrument core that instruments override beyond the first ones (drag and
 // drop, hit test, cursor, context menu, mouse wheel, creation and deletion, active state, navigator entry), and the
 // automation events every instrument raises.
 using System;

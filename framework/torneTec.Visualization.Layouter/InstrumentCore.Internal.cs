@@ -1,4 +1,4 @@
-// Added for 120 (issue 96): the instrument core as its automation objects reach it through IInstrumentCoreInternal
+// For 120: the instrument core as its automation objects reach it through IInstrumentCoreInternal
 // (IViHierarchyArrayInstrument and the other instruments' automation forward to it): active state, texts (description,
 // tool tip, custom data), identity (type name, unique id, layout name), place, selection and the main-item state of the
 // selection; and the description with its change event, which instruments offer to their parts.

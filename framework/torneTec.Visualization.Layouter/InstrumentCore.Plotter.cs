@@ -1,4 +1,4 @@
-// Added for 175 (issue 95): hooks of an instrument that the plotter instruments override: the pointer entering and
+// For 175: hooks of an instrument that the plotter instruments override: the pointer entering and
 // leaving it (the automation MouseEnter/MouseLeave events), its visibility, its extent and scroll offset in the layout,
 // the context menu of a drop, and the set-up of its layout synchronizer.
 using System;

@@ -1,4 +1,4 @@
-// Added by issue 95 (175, fifth session): what the plotter instruments call of the instrument base and its layout: the
+// What the plotter instruments call of the instrument base and its layout: the
 // whole instrument invalidated, its unique number under the name its callers give it, the notice that its child windows
 // changed, the layout's XML root element that an instrument's synchronizer element joins, and the layout's images of the
 // "bring to front"/"send to back" commands.

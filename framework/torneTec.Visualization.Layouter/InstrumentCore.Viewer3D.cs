@@ -1,4 +1,4 @@
-// Added by issue 97 (194): what the Viewer3D instrument reads of its instrument base: whether the instrument is shown,
+// What the Viewer3D instrument reads of its instrument base: whether the instrument is shown,
 // the event after its creation ended (pictures register their files then), and the highlighted drop region as an interface.
 using System;
 using System.Drawing;

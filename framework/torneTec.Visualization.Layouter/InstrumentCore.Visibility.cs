@@ -1,4 +1,4 @@
-// Added by issue 95: the layout window tells the instruments placed in it when it is shown or hidden (InstrumentCore's
+// The layout window tells the instruments placed in it when it is shown or hidden (InstrumentCore's
 // OnVisibilityChanged; the plotter hands measured values on to its curves only while it is visible).
 using System;
 using System.Collections.Generic;

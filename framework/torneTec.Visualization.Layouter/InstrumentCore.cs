@@ -107,7 +107,7 @@ namespace torneTec.Visualization.Layouter
 
         /// <summary>
         /// The host's components (variable access manager, property grid, ...) that the instruments ask for: by default the
-        /// application's services that its start made (issue 131: ControlDesk's variable access manager).
+        /// application's services that its start made (ControlDesk's variable access manager).
         /// </summary>
         public IServiceProvider ClientComponents { get; set; } = torneTec.Common.Types.Utilities.ServiceAccess.GetService<IServiceProvider>();
     }

@@ -1,4 +1,4 @@
-// A layout of the running application (issue 133): its name, the container its instruments are placed in and the instruments
+// A layout of the running application: its name, the container its instruments are placed in and the instruments
 // placed there; removing it takes it from its layouts (and its file, when asked), activating it makes it the active one.
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,8 @@
-// Added by issue 131: the layouter's manager of layout documents and its part of ControlDesk's start. The start makes the manager
+// The layouter's manager of layout documents and its part of ControlDesk's start. The start makes the manager
 // (ILayoutDocumentManager, whose automation object is the layout management that the automation core 087 connects; also the
 // layout generation's test interface that 087's TestAPI command hands out) and the instruments' time cursor service
 // (torneTec.Common.TimeCursor), both in the application's registry, where the automation core reads them, the instrument
-// libraries and drop data extractors in the application's service provider (issue 133), and sets the
+// libraries and drop data extractors in the application's service provider, and sets the
 // instruments' message handler (LayouterMessageHandler).
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Automation.Events;

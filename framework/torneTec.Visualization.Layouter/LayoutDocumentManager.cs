@@ -1,4 +1,4 @@
-// Added by issue 92 (ControlDesk automation core 087): the layouter's manager of layout documents, a service whose automation
+// The layouter's manager of layout documents, a service whose automation
 // object (the layout management) the automation core takes through torneTec.Common.Automation.Configuration.
 namespace torneTec.Visualization.Layouter
 {

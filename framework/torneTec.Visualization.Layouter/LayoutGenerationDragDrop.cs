@@ -1,4 +1,4 @@
-// Added by issue 96 (120): layout generation data dropped on an instrument (ClipboardDataFormats.LayoutGenerationData):
+// Layout generation data dropped on an instrument (ClipboardDataFormats.LayoutGenerationData):
 // the service that the application registers offers, for the dropped items, the menu of what can be generated into the
 // instrument.
 using System.Collections.Generic;

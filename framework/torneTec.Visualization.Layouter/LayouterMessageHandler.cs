@@ -1,4 +1,4 @@
-// Added by issue 131: the message handler the instruments submit their messages to (MessageHandlerAccess.Instance), set by
+// The message handler the instruments submit their messages to (MessageHandlerAccess.Instance), set by
 // the layouter's part of ControlDesk's start (LayouterStartUp): it hands the instruments' messages (BaseMessage) to the application's message
 // handler (torneTec.Common.MessageHandler), which shows them in the message window and logs them.
 namespace torneTec.Visualization.Layouter

@@ -1,4 +1,4 @@
-// Added for 056 and 194 (issue 97): the plain list of navigator entries (NavigatorInfoCollection) and the instrument header
+// For 056 and 194: the plain list of navigator entries (NavigatorInfoCollection) and the instrument header
 // (InstrumentHeader, a strip above an instrument with text cells such as the instrument's and the variable's name).
 // Written from their callers: an entry list that its owner fills, clears and tells the tree about (CallBack), disposed with
 // its entries; a header that takes the top strip of the instrument's rectangle, paints its cells and shows whether the

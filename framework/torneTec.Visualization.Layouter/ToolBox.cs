@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the layouter's tool box — a tree of named tool nodes with icons, expandable, hot-tracked under
+// The layouter's tool box — a tree of named tool nodes with icons, expandable, hot-tracked under
 // the mouse, selectable and dragged out by the left mouse button — from the Signal Editor's segment selector.
 using System.Collections.Generic;
 using System.Drawing;

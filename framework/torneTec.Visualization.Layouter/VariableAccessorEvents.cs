@@ -1,4 +1,4 @@
-// Added by issue 89 (216): the managed events of a variable accessor that instruments subscribe to.
+// The managed events of a variable accessor that instruments subscribe to.
 namespace torneTec.Visualization.Layouter
 {
     using System;
