@@ -1,4 +1,4 @@
-// Added by issue 89: how the property grid draws a row (007's VariableManagerPropertyAccess marks its read-only rows
+// How the property grid draws a row (007's VariableManagerPropertyAccess marks its read-only rows
 // with an appearance that trims long paths).
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Added by issue 97 (194): a property of one element of a collection changed (the Viewer3D's point lists tell the grid
+// A property of one element of a collection changed (the Viewer3D's point lists tell the grid
 // which point and which property, so the grid refreshes that row).
 using System;
 

@@ -1,4 +1,4 @@
-// Added by issue 90 (249's split cells with conversion support): the base of an owner-drawn cell content, which keeps the
+// The base of an owner-drawn cell content, which keeps the
 // cell, the grid control and the row it draws and leaves every input to the derived cell (nothing happens by default).
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Added by issue 66 (025 ControlManager): the contracts of the XGrid's custom cells (owner-drawn cell content and edit
+// The contracts of the XGrid's custom cells (owner-drawn cell content and edit
 // controls named by OwnerDrawCell/EditControlCell) and the attribute that hides a row's name column.
 using System;
 using System.ComponentModel;
@@ -20,7 +20,7 @@ namespace torneTec.Visualization.PropertyGrid
 
         bool IsReadOnly { get; }
 
-        /// <summary>Read-only because a property it depends on makes it so (issue 90: 249's split cells).</summary>
+        /// <summary>Read-only because a property it depends on makes it so (249's split cells).</summary>
         bool IsReadOnlyByDependencies { get; }
 
         /// <summary>Read-only because its parent row is.</summary>

@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the grid parts the Signal Editor's property pages name — a text box editor for multi-line
+// The grid parts the Signal Editor's property pages name — a text box editor for multi-line
 // strings, the display format of a value, and the macro editor (a text with an IntelliSense list of macros).
 using System;
 using System.ComponentModel;

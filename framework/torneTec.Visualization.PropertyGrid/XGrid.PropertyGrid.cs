@@ -1,4 +1,4 @@
-// Added by issue 90 (h90c): the grid as the application's property grid contract (249's import page shows the picked
+// The grid as the application's property grid contract (249's import page shows the picked
 // description in it).
 namespace torneTec.Visualization.PropertyGrid
 {
