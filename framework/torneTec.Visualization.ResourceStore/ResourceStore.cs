@@ -1,4 +1,4 @@
-// Added (issue 97): the store of the images that instruments embed in a layout, keyed by the hash of their content and
+// The store of the images that instruments embed in a layout, keyed by the hash of their content and
 // counted by reference: the same image added twice is held once, and it goes when the last reference is removed.
 using System;
 using System.Collections.Generic;
