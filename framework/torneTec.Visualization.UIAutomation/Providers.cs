@@ -1,4 +1,4 @@
-// Added by issue 76: the UI Automation base providers of the layouter's instruments (the product's own; 007's instrument
+// The UI Automation base providers of the layouter's instruments (the product's own; 007's instrument
 // providers derive from them).
 using System.Drawing;
 using System.Runtime.CompilerServices;
