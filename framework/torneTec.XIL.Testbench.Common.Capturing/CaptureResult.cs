@@ -1,4 +1,4 @@
-// Added by issue 108 (ECU port 207): the result of a capture: per raster the time axis and the values of each signal,
+// The result of a capture: per raster the time axis and the values of each signal,
 // appended batch by batch, and its reading from the MDF file a capture wrote.
 using System;
 using System.Collections.Generic;
@@ -88,12 +88,12 @@ namespace torneTec.XIL.Testbench.Common.Capturing
     {
         private readonly MdfFileReader reader;
 
-        /// <summary>Issue 82: a reader whose file is not named yet (the XIL server creates one so); Load refuses until then.</summary>
+        /// <summary>A reader whose file is not named yet (the XIL server creates one so); Load refuses until then.</summary>
         public CaptureResultMDFReader()
         {
         }
 
-        /// <summary>Issue 82: what the reader notices while loading and still reads on (the XIL server writes it to its log).</summary>
+        /// <summary>What the reader notices while loading and still reads on (the XIL server writes it to its log).</summary>
         public event Action<string> OnWarning;
 
         public CaptureResultMDFReader(string fileName)

@@ -1,4 +1,4 @@
-// Issue 82 (XIL Testbench Server 160): the capture result writers and readers and the capture events of the vendor's testbench
+// The capture result writers and readers and the capture events of the vendor's testbench
 // that the server creates for its clients outside mock mode.
 using System;
 using ASAM.XIL.Interfaces.Testbench.Common.CaptureResult;
