@@ -1,4 +1,4 @@
-// Added by issue 108 (ECU port 207): MDF 4.1 measurement files of XIL captures: the description of rasters, signals,
+// MDF 4.1 measurement files of XIL captures: the description of rasters, signals,
 // conversions and meta data, the writer (header blocks once, then records appended as they come, lengths and counts
 // patched on close) and the reader of what it writes.
 using System;

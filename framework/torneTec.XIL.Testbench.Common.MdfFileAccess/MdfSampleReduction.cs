@@ -1,4 +1,4 @@
-// Added by issue 98 (the SignalConverter's reduction data, 009): MDF 4.1 sample reduction blocks (SR with their RD
+// MDF 4.1 sample reduction blocks (SR with their RD
 // data) added to the channel groups of a file that MdfFileWriter wrote, and read back.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the scaling (conversion) descriptions of MDF channels.
+// The scaling (conversion) descriptions of MDF channels.
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.XIL.Testbench.Common.MdfFileAccess.Enums;
@@ -145,7 +145,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
 
 namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Enums
 {
-    /// <summary>The kind of a conversion (issue 108).</summary>
+    /// <summary>The kind of a conversion.</summary>
     public enum ScalingType
     {
         Linear,
@@ -163,7 +163,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
     using System.Collections.Generic;
     using torneTec.XIL.Testbench.Common.MdfFileAccess.Enums;
 
-    /// <summary>physical = factor * raw + offset (issue 108).</summary>
+    /// <summary>physical = factor * raw + offset.</summary>
     public class LinearScaling : ScalingInformation
     {
         public LinearScaling(ulong index, string name, string description, double factor, double offset) : base(index, name, description)
@@ -179,7 +179,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
         public double Offset { get; }
     }
 
-    /// <summary>physical = (P1 x² + P2 x + P3) / (P4 x² + P5 x + P6) with x the raw value; the six coefficients P1..P6 in order (issue 108).</summary>
+    /// <summary>physical = (P1 x² + P2 x + P3) / (P4 x² + P5 x + P6) with x the raw value; the six coefficients P1..P6 in order.</summary>
     public class RationalFunctionScaling : ScalingInformation
     {
         public RationalFunctionScaling(ulong index, string name, string description, double[] coefficients) : base(index, name, description)
@@ -192,7 +192,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
         public double[] Coefficients { get; }
     }
 
-    /// <summary>A text for each raw value (issue 108).</summary>
+    /// <summary>A text for each raw value.</summary>
     public class VerbalTableScaling : ScalingInformation
     {
         public VerbalTableScaling(ulong index, string name, string description, IDictionary<double, string> entries) : base(index, name, description)
