@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the computation methods (raw to physical) of XIL variable infos.
+// The computation methods (raw to physical) of XIL variable infos.
 using System.Collections.Generic;
 using System.Linq;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod;
@@ -54,7 +54,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
 
         public IReadOnlyList<double> Denominator { get; }
 
-        // Issue 108: the MDF writing reads the coefficients under these names.
+        // The MDF writing reads the coefficients under these names.
         public IReadOnlyList<double> NumeratorCoefficients => this.Numerator;
 
         public IReadOnlyList<double> DenominatorCoefficients => this.Denominator;
@@ -63,7 +63,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
     }
 
     /// <summary>A text formula in x.</summary>
-    /// <summary>A text formula: a custom computation method (issue 108: the MDF writing finds formulas among the custom ones).</summary>
+    /// <summary>A text formula: a custom computation method (the MDF writing finds formulas among the custom ones).</summary>
     public class FormulaCompuMethod : CustomCompuMethod
     {
         public FormulaCompuMethod(string formula) : base(formula)
@@ -86,7 +86,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
 
         public string Text { get; }
 
-        // Issue 108: the MDF writing reads the entry under these names.
+        // The MDF writing reads the entry under these names.
         public long NumericalValue => this.Value;
 
         public string TextValue => this.Text;

@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): what a port tells about a variable.
+// What a port tells about a variable.
 using System;
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo;
@@ -65,7 +65,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
 
         public string ChannelSource { get; set; }
 
-        /// <summary>The data type in the given representation (issue 108): raw gives the source element types, the
+        /// <summary>The data type in the given representation: raw gives the source element types, the
         /// others the converted ones; the platform data type is the one the ECU holds (a file keeps it with the scaling).</summary>
         public IDataTypeInfo GetDataTypeInfo(ValueRepresentation valueRepresentation)
         {
@@ -85,7 +85,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
             return new DataTypeInfo(this.ContainerDataType, elementType, this.PlatformDataType, axes);
         }
 
-        /// <summary>The element counts: none for a scalar, one per dimension otherwise (issue 108).</summary>
+        /// <summary>The element counts: none for a scalar, one per dimension otherwise.</summary>
         public int[] GetDimensions()
         {
             switch (this.ContainerDataType)
@@ -100,7 +100,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
         }
     }
 
-    /// <summary>A variable's data type in one representation (issue 108).</summary>
+    /// <summary>A variable's data type in one representation.</summary>
     public class DataTypeInfo : IDataTypeInfo
     {
         private readonly IDictionary<Dimension, PrimitiveDataType> axisElementTypes;
@@ -144,7 +144,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
 
         public string Unit { get; }
 
-        /// <summary>The unit of the elements (issue 108: the MDF writing reads it under this name).</summary>
+        /// <summary>The unit of the elements (the MDF writing reads it under this name).</summary>
         public string ElementUnit => this.Unit;
 
         public IReadOnlyDictionary<Dimension, string> AxisUnits { get; }

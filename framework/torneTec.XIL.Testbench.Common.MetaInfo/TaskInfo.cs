@@ -1,4 +1,4 @@
-// Issue 82 (XIL Testbench Server 160): a task of the real-time application as a port describes it (name, period in seconds, kind).
+// A task of the real-time application as a port describes it (name, period in seconds, kind).
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum;
 
