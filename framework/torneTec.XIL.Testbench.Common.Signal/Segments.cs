@@ -1,5 +1,5 @@
 // torneTec.XIL.Testbench.Common.Signal: the vendor's signal segments, built on the ASAM implementation's segments (which generate
-// their samples); each takes its parts in the order the XIL Testbench Server passes them, and a part given as null is refused (issue 82).
+// their samples); each takes its parts in the order the XIL Testbench Server passes them, and a part given as null is refused.
 using System;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;

@@ -1,4 +1,4 @@
-// torneTec.XIL.Testbench.Common.Signal: the vendor's signal description set and its STI/STZ readers and writers (issue 82). The
+// torneTec.XIL.Testbench.Common.Signal: the vendor's signal description set and its STI/STZ readers and writers. The
 // set is the ASAM implementation's set. The readers and writers name their file; the STI/STZ file format itself is not written
 // yet (README 160), so a set cannot be made from a reader.
 using System;

@@ -1,5 +1,5 @@
 // torneTec.XIL.Testbench.Common.Signal / .Script: the vendor's signal generator and its file readers and writers, which name their
-// file (issue 82). The generator runs on the real-time platform of an MA port: its set and assignments are checked, and loading
+// file. The generator runs on the real-time platform of an MA port: its set and assignments are checked, and loading
 // it refuses with the platform management's state (none started: it refuses to start without a licence); so it never runs.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // torneTec.XIL.Testbench.Common.Symbol: the vendor's symbols (a constant or expression, a signal, a text), built on the ASAM
-// implementation's symbols; constructed as the XIL Testbench Server resolves them (issue 82).
+// implementation's symbols; constructed as the XIL Testbench Server resolves them.
 using System;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 
