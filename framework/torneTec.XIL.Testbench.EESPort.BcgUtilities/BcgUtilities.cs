@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the software-trigger sequence file that the EES port loads onto the real-time
+// The software-trigger sequence file that the EES port loads onto the real-time
 // board, and the platform name lookup; written from their callers (258 FiuData).
 using System;
 using System.IO;
@@ -48,7 +48,7 @@ namespace torneTec.XIL.Testbench.EESPort.BcgUtilities.Factory
             return new LegacyBcgFileGenerator(folder);
         }
 
-        // Added by issue 55 (SCALEXIO FSX): the generator of the FSX software-trigger sequence (227 ScalexioFSXAccessFactory).
+        // The generator of the FSX software-trigger sequence (227 ScalexioFSXAccessFactory).
         public IBcgFileGenerator CreateScalexioFsxBcgFileGenerator(torneTec.XIL.Testbench.EESPort.Common.Interfaces.ILogger logger)
         {
             return new ScalexioFsxBcgFileGenerator(logger);
