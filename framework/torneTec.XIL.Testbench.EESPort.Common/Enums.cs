@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the enumerations of the FIU error model, written from their callers. The folders
+// The enumerations of the FIU error model, written from their callers. The folders
 // name one value in several spellings (the protobuf form of 069 and the older upper-case form of 214 and the
 // hardware layers); those spellings are one value here.
 namespace torneTec.XIL.Testbench.EESPort.Common.Enums
@@ -41,7 +41,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         TRANSMIT_DYN_GROUP, TRANSMIT_LIN_MASTER_REQUEST, TRANSMIT_LIN_TRANSLATION, TaskCut, TaskCutMessageMissing,
         TaskOncePlugging, TaskOncePluggingMessageMissing,
 
-        // Error types of the SCALEXIO FSX signals (issue 55, folder 227).
+        // Error types of the SCALEXIO FSX signals (folder 227).
         StandardConnection, OpenLoadConnection, ShortCircuitTo0V, ShortCircuitToUbatt, RangedShortCircuitToPotential, CrossCoupling,
     }
 
@@ -78,7 +78,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         MissingLoad, OC, OL, OV_OVUV, Out, OutN, PC, Plausibility, ResistanceGround, ResistanceOpenGround,
         ResistanceOpenLoad, ResistanceShortToGround, ResistanceStatus, RetargetedLoad, SC, ScValue, Shortage, TC, WithLoad,
 
-        // Categories of the SCALEXIO FSX failure simulation (issue 55, folder 227); its "battery" names are the Ubatt ones.
+        // Categories of the SCALEXIO FSX failure simulation (folder 227); its "battery" names are the Ubatt ones.
         ShortCircuitBattery = ShortCircuitUbatt,
         ShortCircuitUBatt = ShortCircuitUbatt,
         MultiShortCircuitBattery = MultiShortCircuitUbatt,
@@ -100,7 +100,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         eWITHOUT_LOAD = WithoutLoad,
         High = 3, Low, Local, Capacitive, Ressistive,
 
-        // Load types of the SCALEXIO FSX signals (issue 55, folder 227): no load is "without load".
+        // Load types of the SCALEXIO FSX signals (folder 227): no load is "without load".
         NoLoad = WithoutLoad,
         Ecu = Ressistive + 1, Fmu,
     }
@@ -138,7 +138,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
 
     /// <summary>
     /// Signal (board) types of the FIU signals. The hardware layers read under their own names the types that 258's signal
-    /// lists give (issue 77): a DS291 pin is an O4 output of FullSize variant 1 (its table gives O16 the same classes), an
+    /// lists give: a DS291 pin is an O4 output of FullSize variant 1 (its table gives O16 the same classes), an
     /// actor (Ds2210) a digital output and a sensor (Ds2211) a digital input of MidSize 2210, and the high/low lines of a
     /// DS1450 bus channel are its K/ISO line pair and the CAN/FlexRay controller signals of its failure classes.
     /// </summary>
@@ -154,7 +154,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
 
     /// <summary>
     /// State of a software trigger thread. 258 names the trigger variable's values (0 Start, 1 Stop, 2 Active, 3 Inactive),
-    /// the executer 213 names the same states by what they mean to it (issue 77): nothing set yet, the set is active and
+    /// the executer 213 names the same states by what they mean to it: nothing set yet, the set is active and
     /// waiting for its condition (the value the executer writes), the condition was met, the board timed out.
     /// </summary>
     public enum FiuSoftwareTriggerState

@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the shared FIU contracts of the EES port core assemblies, written from their callers.
+// The shared FIU contracts of the EES port core assemblies, written from their callers.
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the logging contracts of the EES port server.
+// The logging contracts of the EES port server.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -40,7 +40,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
     {
         IReadOnlyDictionary<string, string> CustomProperties { get; }
 
-        // Added by issue 55 (SCALEXIO FSX, 227): the members its driver reads; 214 implements them.
+        // The members its driver reads; 214 implements them.
         string Name { get; }
 
         IReadOnlyList<IFiuErrorSet> ErrorSets { get; }
@@ -51,7 +51,6 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
 
         IFiuWatcher Watcher { get; }
 
-        // Added by issue 55 (SCALEXIO FSX, 227).
         string Name { get; }
 
         Enums.EESTriggerType TriggerType { get; }
@@ -66,7 +65,6 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
 
         IReadOnlyDictionary<string, string> CustomProperties { get; }
 
-        // Added by issue 55 (SCALEXIO FSX, 227).
         Enums.FiuErrorCategory ErrorCategory { get; }
 
         Enums.FiuErrorType ErrorType { get; }
@@ -85,7 +83,6 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
     }
     public partial interface IFiuSignal
     {
-        // Added by issue 55 (SCALEXIO FSX, 227).
         string Name { get; }
 
         Enums.FiuLoadType LoadType { get; }
@@ -93,7 +90,6 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
     public partial interface IFiuWatcher { }
     public partial interface IFiuConditionWatcher : IFiuWatcher
     {
-        // Added by issue 55 (SCALEXIO FSX, 227).
         string Condition { get; }
 
         double Timeout { get; }
@@ -102,7 +98,6 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
     }
     public partial interface IFiuDurationWatcher : IFiuWatcher
     {
-        // Added by issue 55 (SCALEXIO FSX, 227).
         double Duration { get; }
     }
     public partial interface IPotential { }

@@ -6,7 +6,7 @@ namespace torneTec.XIL.Testbench.EESPort.Common
         /// <summary>Assembly version of torneTec.XIL.Testbench.EESPort.Implementation that the factories load.</summary>
         public const string IMPLEMENTATION_VERSION = "25.2.0.0";
 
-        // Added by issue 54 (EESPort core): the names the FIU server writes into its messages and log header.
+        // The names the FIU server writes into its messages and log header.
         public const string EESPORT_MODULE_NAME = "EESPort";
 
         public const string EESPORT_PRODUCT_NAME = "XIL Testbench EESPort";
