@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the failure class definitions (FCD file) of the FIU simulators, written from the
+// The failure class definitions (FCD file) of the FIU simulators, written from the
 // folders that call them (258 FiuData, the hardware layers 050, 107, 211).
 using System;
 using System.Collections.Generic;
