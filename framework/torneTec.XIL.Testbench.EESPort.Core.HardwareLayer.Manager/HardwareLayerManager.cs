@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the manager the FIU system (069 FiuSystemLegacyFacade) drives the hardware layers
+// The manager the FIU system (069 FiuSystemLegacyFacade) drives the hardware layers
 // through, written from its calls.
 using System.Collections.Generic;
 using System.Linq;
