@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): what a FIU hardware layer (FullSizeVariant1 050, MidSize2210 107, DS1450 211) offers.
+// What a FIU hardware layer (FullSizeVariant1 050, MidSize2210 107, DS1450 211) offers.
 using System.Collections.Generic;
 using torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration;
 
