@@ -1,4 +1,4 @@
-// Added by issue 92: the view of one error configuration (error sets, errors, error signals as a tree), written from the
+// The view of one error configuration (error sets, errors, error signals as a tree), written from the
 // document window of 253 that hosts it: it shows the model, reports the selection, and asks for the selected signals' pins.
 using System.Linq;
 using System.Windows.Controls;
