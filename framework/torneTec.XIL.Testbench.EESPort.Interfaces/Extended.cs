@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the EES port configuration contracts, written from the folders that implement and
+// The EES port configuration contracts, written from the folders that implement and
 // call them (214 implements them, 258 and 069 read them).
 using System;
 using System.Collections.Generic;

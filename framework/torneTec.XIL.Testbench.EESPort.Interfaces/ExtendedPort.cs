@@ -1,4 +1,4 @@
-// Added by issue 56 (EESPort GUI): the torneTec extension of the ASAM EES port that the GUI model (131) uses: the port
+// The torneTec extension of the ASAM EES port that the GUI model (131) uses: the port
 // configuration it creates and the errors it reports while running.
 using System;
 using ASAM.XIL.Interfaces.Testbench.EESPort;
