@@ -1,4 +1,4 @@
-// Added by issue 54 (EESPort core): the settings of the EES port server, read once from EESPortSettings.xml.
+// The settings of the EES port server, read once from EESPortSettings.xml.
 using System;
 using System.Globalization;
 using System.IO;
