@@ -1,4 +1,4 @@
-// Added by issue 57 (ECU port 207): the ECU port's exception base and the vendor's custom-property configuration contract.
+// The ECU port's exception base and the vendor's custom-property configuration contract.
 using System;
 
 namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Error
@@ -48,7 +48,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Enums
         Connected,
         Measuring,
 
-        // Issue 108: the captures check for Running where the port sets Measuring (one value, two names).
+        // The captures check for Running where the port sets Measuring (one value, two names).
         Running = Measuring,
 
         // The states the XIL Testbench Server's mock ECU port (160) reports.

@@ -1,4 +1,4 @@
-// Added by issue 52 (XIL Testbench Server 160): the vendor's MA port, capture and data file segment extensions and the ECU port exception the server catches.
+// The vendor's MA port, capture and data file segment extensions and the ECU port exception the server catches.
 using System;
 
 namespace torneTec.XIL.Testbench.DSMAPort.Interfaces

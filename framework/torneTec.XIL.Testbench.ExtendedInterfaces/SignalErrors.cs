@@ -1,4 +1,4 @@
-// Added by issue 94 (023): the texts of the testbench's signal errors that the Signal Editor raises itself.
+// The texts of the testbench's signal errors that the Signal Editor raises itself.
 namespace torneTec.XIL.Testbench.Common.Signal
 {
     public static class Errors_XIL

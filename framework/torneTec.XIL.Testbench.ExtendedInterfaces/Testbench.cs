@@ -20,7 +20,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces
     /// <summary>The vendor's ECU port (measurement and calibration of an ECU).</summary>
     public interface IECUPort : ASAM.XIL.Interfaces.Testbench.IPort
     {
-        // Issue 108: what the ECU port's captures and CDFX download call on it.
+        // What the ECU port's captures and CDFX download call on it.
         torneTec.XIL.Testbench.ECUPort.Interfaces.Enums.ECUPortMeasurementState MeasurementState { get; }
 
         IECUPortVariableInfo GetVariableInfo(string variableName);
@@ -29,7 +29,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces
 
         void Write(string variableName, ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IBaseValue value);
 
-        // Issue 132: the connect step, which the XIL testbench server (160) calls by name on the interface (its mock port has it).
+        // The connect step, which the XIL testbench server (160) calls by name on the interface (its mock port has it).
         void Configure(IECUPortConfig config);
     }
 
@@ -37,7 +37,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces
 
     public interface IECUPortVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo
     {
-        // Issue 57 (ECU port 207): the tasks (rasters) the variable can be measured in.
+        // The tasks (rasters) the variable can be measured in.
         IList<string> AvailableTasks { get; }
     }
 
