@@ -1,4 +1,4 @@
-// Added by issue 108 (ECU port 207): reads CDFX parameter-set files (ASAM CDF 2.0: MSRSW / SW-SYSTEMS / SW-SYSTEM /
+// Reads CDFX parameter-set files (ASAM CDF 2.0: MSRSW / SW-SYSTEMS / SW-SYSTEM /
 // SW-INSTANCE-SPEC / SW-INSTANCE-TREE / SW-INSTANCE) into variables: values, texts, axes, curves, maps, value blocks,
 // structures and structure arrays, with their physical values as the file writes them.
 using System;
