@@ -1,4 +1,4 @@
-// torneTec.XIL.Testbench.MAPort: the vendor's model access port (issue 82). It runs on a real-time platform that the platform
+// torneTec.XIL.Testbench.MAPort: the vendor's model access port. It runs on a real-time platform that the platform
 // management coordinator of the server provides; without a started coordinator (none here: its stand-in refuses for want of a
 // licence) a port is created but cannot be configured, so it stays disconnected. Only what the server calls through IMAPort
 // (LoadConfiguration, Configure, State) and what it reads of its ports (name, creation date, disposed state) is written.
