@@ -1,5 +1,5 @@
 // The Python encoder of the XIL API objects, registered by the testbench (226, Testbench.RegisterCodecs) when the host runs
-// pythonnet 3 (issue 136).
+// pythonnet 3.
 using System;
 using Python.Runtime;
 using Python.Runtime.Codecs;
