@@ -1,4 +1,4 @@
-// Issue 81 (021, h81c): ControlDesk's XIL device, the device of an XIL API MA port experiment that the smart experiment
+// ControlDesk's XIL device, the device of an XIL API MA port experiment that the smart experiment
 // adapter's substitute (XILSubstitute.CreateComDevice) creates by its CLSID and then connects and disconnects
 // (XILAPIExperimentAdapter.ManageCOMDeviceConnection) and plugs or unplugs (ForcePlugged/ForceUnplugged). The MA port
 // itself is reached through the adapter's XIL API access; the device keeps the device layer's life and states.
