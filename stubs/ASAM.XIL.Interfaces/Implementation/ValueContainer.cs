@@ -22,7 +22,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public DataType Type { get; }
         public IAttributes Attributes { get; set; } = new Attributes();
 
-        // Issue 57 (ECU port 207): container kind and element type, from the data type (lookup values: of their function values).
+        // Container kind and element type, from the data type (lookup values: of their function values).
         public virtual ContainerDataType ContainerType => ContainerOf(Type);
         public virtual PrimitiveDataType ElementType => ElementOf(Type);
 

@@ -1,6 +1,6 @@
 // Stand-in for the ASAM XIL API implementation of the vendor's testbench: the watchers a segment's stop trigger holds
 // (a condition over named variables with a time-out, or a duration) and the parameters of a signal description set,
-// kept as the editor sets them (issue 94).
+// kept as the editor sets them.
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.VariableRef;
 using ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling;

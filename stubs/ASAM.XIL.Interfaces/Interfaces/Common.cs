@@ -12,7 +12,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
 {
-    // Issue 108 (ECU port 207): the time of the first sample.
+    // The time of the first sample.
     public interface ICaptureResult { double CaptureStartTime { get; } }
     public interface ICaptureEvent { }
     public interface ICaptureClientEvent : ICaptureEvent { }
@@ -22,7 +22,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo
 {
-    // Issue 108 (ECU port 207): the container, element and axis element types.
+    // The container, element and axis element types.
     public interface IDataTypeInfo
     {
         ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum.ContainerDataType ContainerType { get; }
@@ -30,14 +30,14 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo
         ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum.PrimitiveDataType GetAxisElementType(ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum.Dimension dimension);
     }
     public interface ITaskInfo { string Name { get; } }
-    // Issue 108 (ECU port 207): the unit of the elements.
+    // The unit of the elements.
     public interface IUnitInfo { string ElementUnit { get; } }
-    // Issue 57 (ECU port 207): a variable's scalings, the element's and its axes'.
+    // A variable's scalings, the element's and its axes'.
     public interface IVariableInfo
     {
         ICompuMethodInfo CompuMethodInfo { get; }
 
-        // Issue 108 (ECU port 207): name, sizes, representations and data type info its captures and CDFX download read.
+        // Name, sizes, representations and data type info its captures and CDFX download read.
         string Name { get; }
         ulong XSize { get; }
         ulong YSize { get; }
@@ -55,19 +55,19 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod
     public interface ILinearCompuMethod : ICompuMethod { }
     public interface IRationalFunctionCompuMethod : ICompuMethod { }
     public interface ITexttableCompuMethod : ICompuMethod { }
-    // Issue 108 (ECU port 207): the raw value and its text.
+    // The raw value and its text.
     public interface ITexttableEntry { long NumericalValue { get; } string TextValue { get; } }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef
 {
-    // Issue 57 (ECU port 207): the variable's name and the representation its value is read and written in.
+    // The variable's name and the representation its value is read and written in.
     public interface IVariableRef
     {
         string VariableRefLabel { get; }
         ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum.ValueRepresentation ValueRepresentation { get; }
 
-        // Issue 82 (XIL Testbench Server 160): the name of the variable referred to.
+        // The name of the variable referred to.
         string VariableName { get; }
     }
     public interface IGenericVariableRef : IVariableRef { }
@@ -94,7 +94,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Error
         UNEXPECTED_COMMON_ERROR = 2,
         PATH_NOT_FOUND_ERROR = 3,
         CONTROLLER_NOT_AVAILABLE = 4,
-        // Issue 57 (ECU port 207): the common codes of a port's state, settings, files, tasks and variables.
+        // The common codes of a port's state, settings, files, tasks and variables.
         eUNKNOWN_ERROR = 0,
         eCOMMON_INVALID_STATE = 5,
         eCOMMON_INVALID_PORT_SETTING = 6,
@@ -125,7 +125,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Script
     public interface IScript { void DestroyOnTarget(); }
     public interface IScriptParameterInfo { string Name { get; } }
 
-    // Issue 82: the writer of a signal generator is named in this namespace (the server registers and maps it here; the callers
+    // The writer of a signal generator is named in this namespace (the server registers and maps it here; the callers
     // that import the SignalGenerator namespace import this one too), so it stands here once.
     public partial interface ISignalGeneratorWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
 }

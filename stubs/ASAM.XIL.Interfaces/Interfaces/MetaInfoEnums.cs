@@ -43,7 +43,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         U_64 = Unsigned,
         F_64 = Float,
 
-        // Issue 108 (ECU port 207): the names its CDFX download and MDF writing use.
+        // The names its CDFX download and MDF writing use.
         UInt = Unsigned,
         PDT_UInt64 = Unsigned,
     }
@@ -61,7 +61,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
         Texttable,
         Custom,
 
-        // Issue 108 (ECU port 207): the MDF writing of its captures reads the text table under this name.
+        // The MDF writing of its captures reads the text table under this name.
         TextTable = Texttable,
     }
 
@@ -93,7 +93,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum
         Real = Physical,
         Default = Physical,
 
-        // Issue 108 (ECU port 207): the values as the ECU holds them.
+        // The values as the ECU holds them.
         Source = Raw,
     }
 }

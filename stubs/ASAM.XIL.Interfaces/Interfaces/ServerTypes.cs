@@ -1,4 +1,4 @@
-// Stand-in for the ASAM XIL API interface assembly: enums, exceptions and interfaces the XIL Testbench Server (160) and its mock testbench use (issue 52).
+// Stand-in for the ASAM XIL API interface assembly: enums, exceptions and interfaces the XIL Testbench Server (160) and its mock testbench use.
 namespace ASAM.XIL.Interfaces.Testbench.MAPort.Enum
 {
     public enum MAPortState { eDISCONNECTED, eSIMULATION_STOPPED, eSIMULATION_RUNNING, eSIMULATION_PAUSED }
@@ -38,7 +38,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum
         Running,
         Stopped,
 
-        // Issue 108 (ECU port 207): its captures are in Stop until started (the created state), Start while running
+        // Its captures are in Stop until started (the created state), Start while running
         // (read as eRUNNING by the port); the buffer and retrigger states are new.
         Stop = Created,
         Start = Running,
@@ -69,7 +69,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
     public interface ICaptureResultReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
     public interface ICaptureResultWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
     public interface ICaptureResultMDFReader : ICaptureResultReader { }
-    // Issue 108 (ECU port 207): the file a capture writes and whether an existing one is replaced.
+    // The file a capture writes and whether an existing one is replaced.
     public interface ICaptureResultMDFWriter : ICaptureResultWriter { string FileName { get; } bool Overwrite { get; } }
     public interface ICaptureResultMemoryWriter : ICaptureResultWriter { }
 }

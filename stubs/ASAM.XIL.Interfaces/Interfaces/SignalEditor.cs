@@ -1,5 +1,5 @@
 // Stand-in for the ASAM XIL API interface assembly (ASAM.XIL.Interfaces 2.x): the signal generator members the Signal Editor
-// and its ControlDesk adapter (023, 171) call (issue 94).
+// and its ControlDesk adapter (023, 171) call.
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 using ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator.Enum;

@@ -1,5 +1,5 @@
 // Stand-in for the ASAM XIL API interface assembly (ASAM.XIL.Interfaces 2.x): the signal enums the Signal Editor view
-// library (023) names (issue 94).
+// library (023) names.
 namespace ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum
 {
     /// <summary>The number formats of signal values (named by the view library's edit objects).</summary>

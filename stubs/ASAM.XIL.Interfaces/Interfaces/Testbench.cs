@@ -53,7 +53,7 @@ namespace ASAM.XIL.Interfaces.Testbench.MAPort
 {
     public interface IMAPort : ASAM.XIL.Interfaces.Testbench.IPort
     {
-        // Issue 82: the calls the XIL Testbench Server (160) runs on a port for its clients (by reflection on this interface).
+        // The calls the XIL Testbench Server (160) runs on a port for its clients (by reflection on this interface).
         ASAM.XIL.Interfaces.Testbench.MAPort.Enum.MAPortState State { get; }
         IMAPortConfig LoadConfiguration(string filepath);
         void Configure(IMAPortConfig config, bool forceConfig);

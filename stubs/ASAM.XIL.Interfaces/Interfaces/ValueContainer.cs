@@ -11,7 +11,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         eINT_MATRIX, eFLOAT_MATRIX, eSTRING_MATRIX, eBOOLEAN_MATRIX, eUINT_MATRIX,
         eMAP, eCURVE, eXY, eSIGNAL_VALUE, eSIGNAL_GROUP_VALUE,
 
-        // Issue 57 (ECU port 207): the names the ECU port uses for the same kinds, and "no type".
+        // The names the ECU port uses for the same kinds, and "no type".
         Boolean = eBOOLEAN, Int = eINT, Uint = eUINT, Float = eFLOAT, String = eSTRING, Text = eSTRING,
         IntVector = eINT_VECTOR, FloatVector = eFLOAT_VECTOR, StringVector = eSTRING_VECTOR, BooleanVector = eBOOLEAN_VECTOR,
         UintVector = eUINT_VECTOR, UIntVector = eUINT_VECTOR,
@@ -20,7 +20,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         Map = eMAP, Curve = eCURVE, XY = eXY, SignalValue = eSIGNAL_VALUE, SignalGroupValue = eSIGNAL_GROUP_VALUE,
         None = -1, Unknown = None,
 
-        // Issue 82 (XIL Testbench Server 160): the names its mock testbench uses for the same kinds; a structure has no kind here.
+        // The names its mock testbench uses for the same kinds; a structure has no kind here.
         DataTypeBool = eBOOLEAN, DataTypeLong = eINT, DataTypeULong = eUINT, DataTypeDouble = eFLOAT, DataTypeString = eSTRING,
         DataTypeBoolVector = eBOOLEAN_VECTOR, DataTypeLongVector = eINT_VECTOR, DataTypeUlongVector = eUINT_VECTOR,
         DataTypeDoubleVector = eFLOAT_VECTOR, DataTypeStringVector = eSTRING_VECTOR,
@@ -49,7 +49,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
         DataType Type { get; }
         IAttributes Attributes { get; set; }
 
-        // Issue 57 (ECU port 207): the kind of container and the type of its elements.
+        // The kind of container and the type of its elements.
         ContainerDataType ContainerType { get; }
         PrimitiveDataType ElementType { get; }
     }
@@ -84,7 +84,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
         IList<IVectorValue> Value { get; }
         IList<string> VariableNames { get; set; }
 
-        // Issue 82 (XIL Testbench Server 160): the time axis and the value vectors under the names its captures read, and one
+        // The time axis and the value vectors under the names its captures read, and one
         // variable's values as a signal.
         IVectorValue XVector { get; }
         IList<IVectorValue> YVectors { get; }
