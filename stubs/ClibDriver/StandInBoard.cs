@@ -1,4 +1,4 @@
-// Stand-in for a PHS-bus processor board as the CLib driver reaches it (issue 81, 095): its identity, plug state, running
+// Stand-in for a PHS-bus processor board as the CLib driver reaches it: its identity, plug state, running
 // state, the application program (JALRENOR) loaded to it, the board lock, and the CLib's loader that puts an application
 // file onto it. It answers from what it was given and from what was done to it.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the CLib driver of the real-time hardware (issue 81, 095): the network boxes on the host's network are the
+// Stand-in for the CLib driver of the real-time hardware: the network boxes on the host's network are the
 // ones it was given (address and host name); it connects them, numbers them and disconnects them; the boards it lists are
 // the StandInBoards it was given (StandInBoard.cs), reached through a platform access each.
 using System;
