@@ -1,4 +1,4 @@
-// Stand-in for the ControlDesk frame's hosting of the product's automation server (issue 92): the frame hands the COM server
+// Stand-in for the ControlDesk frame's hosting of the product's automation server: the frame hands the COM server
 // (IComServer, e.g. ControlDesk.Application) its site once the components are connected, raises its Started after the
 // start-up and its Quitting before the shutdown, and shows a main window without a native window.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the ControlDesk frame (host application): the services it offers its components on their sites (issue 126, the host services 249's composition asks for), also on the sites of the program's frame (ControlDeskFrameServices, issue 131).
+// Stand-in for the ControlDesk frame (host application): the services it offers its components on their sites (the host services 249's composition asks for), also on the sites of the program's frame (ControlDeskFrameServices).
 using System;
 using System.IO;
 using ModelDeskFrame.Stub;
@@ -52,7 +52,7 @@ namespace ControlDeskFrame.Stub
             Offer<IEnvironmentAccessor2>(services, settings);
             Offer<torneTec.Common.FeatureManager.IDSFeatureManager>(services, new torneTec.Common.FeatureManager.DSFeatureManager());
             Offer<IDSProjectManager>(services, new ModelDeskProjectManager(ProjectRoot));
-            // The project manager also in the application's registry, where 087, 171 and 253 read it (issue 131).
+            // The project manager also in the application's registry, where 087, 171 and 253 read it.
             if (services.TryGetExport<IDSProjectManager>() is IDSProjectManager projectManager)
                 OfferService(projectManager);
             Offer<IExperimentPlatformAccess>(services, PlatformManagement);
@@ -60,11 +60,11 @@ namespace ControlDeskFrame.Stub
             Offer<IPlatformSystemProvider>(services, PlatformManagement);
             Offer<IPlatformManagementCoordinator>(services, PlatformManagement);
             // The user settings manager over the user's settings folder (the environment's, else the frame's settings folder), the
-            // demos beside the program (issue 131).
+            // demos beside the program.
             string settingsFolder = environment?.ApplicationSettingsPath ?? SettingsFolder;
             Offer<IUserSettingsManager>(services, new UserSettingsManager(settingsFolder,
                 Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Demos"), ProjectRoot));
-            // The frame's services that the automation core (087) asks the application's registry for (issue 131): the operator
+            // The frame's services that the automation core (087) asks the application's registry for: the operator
             // mode, the progress bar service and the runner of the user's Python add-ons (the AddOns folder of the user's settings).
             OfferService<IDSOperatorMode>(new OperatorMode());
             OfferService<IProgressBarService>(new ProgressBarService());

@@ -17,7 +17,7 @@ namespace ControlDeskFrame.Stub
 
         public event EventHandler<PageRequestedEventArgs> PageRequested;
 
-        /// <summary>Raised when the application is handed a new command line (issue 92).</summary>
+        /// <summary>Raised when the application is handed a new command line.</summary>
         public event EventHandler<CommandLineReceivedEventArgs> CommandLineReceived;
 
         public event EventHandler IsVisibleChanged;
@@ -50,7 +50,7 @@ namespace ControlDeskFrame.Stub
 
         public string Name => "ControlDesk";
 
-        /// <summary>Whether the main window fills the screen (issue 92).</summary>
+        /// <summary>Whether the main window fills the screen.</summary>
         public bool IsFullScreen { get; set; }
 
         public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
@@ -81,7 +81,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>The document window that was activated last.</summary>
         public DocumentWindowSite ActiveDocument { get; internal set; }
 
-        /// <summary>A document window a component made itself (issue 103): the frame gives it a site.</summary>
+        /// <summary>A document window a component made itself: the frame gives it a site.</summary>
         public void AddDocumentWindow(IDocumentWindow window, object settings)
         {
             var site = new DocumentWindowSite(this, sites.FirstOrDefault(), window);
@@ -225,12 +225,12 @@ namespace ControlDeskFrame.Stub
 
             public event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
-            // The removal of the non-persistent user interface and the frame's edit commands (added by issue 105, 153).
+            // The removal of the non-persistent user interface and the frame's edit commands.
             public event EventHandler<EventArgs> RemoveNonPersistentUserInterface;
 
             public IPredefinedFrameCommands PredefinedCommands => new PredefinedFrameCommands(GetCommand);
 
-            // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
+            // The start of the shutdown, raised with ShutdownRequest.
             event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
             public FrameCommandBindings Commands { get; set; } = new FrameCommandBindings();
@@ -322,7 +322,7 @@ namespace ControlDeskFrame.Stub
 
         public string ID { get; }
 
-        /// <summary>Raised before a file is opened, with the settings its window will get (issue 92).</summary>
+        /// <summary>Raised before a file is opened, with the settings its window will get.</summary>
         public event EventHandler<OpeningDocumentFileEventArgs> OpeningDocumentFile;
 
         public IFrameCommand NewCommand => commands.GetCommand(ID + ".Command.New");
@@ -359,7 +359,7 @@ namespace ControlDeskFrame.Stub
 
         public IDocumentWindow NewDocument(object settings) => NewDocument();
 
-        /// <summary>Opens a window on a file (issue 34, 164): the window reads it; null where it cannot.</summary>
+        /// <summary>Opens a window on a file: the window reads it; null where it cannot.</summary>
         public IDocumentWindow OpenDocument(string fileName, bool readOnly)
         {
             DocumentWindowSite site = Open();

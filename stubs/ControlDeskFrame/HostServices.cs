@@ -1,4 +1,4 @@
-// Stand-in for the ControlDesk frame's own services that it offers its components (issue 126): the legacy context menus, the progress windows and the owner of dialogs.
+// Stand-in for the ControlDesk frame's own services that it offers its components: the legacy context menus, the progress windows and the owner of dialogs.
 using System;
 using System.Collections.Generic;
 using torneTec.Common.ComBase;

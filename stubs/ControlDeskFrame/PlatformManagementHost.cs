@@ -1,4 +1,4 @@
-// Stand-in for ControlDesk's platform management host (issue 126), with no platform connected: the experiment's platforms, their names and systems, and the coordinator with its feature manager.
+// Stand-in for ControlDesk's platform management host, with no platform connected: the experiment's platforms, their names and systems, and the coordinator with its feature manager.
 using System;
 using System.Collections.Generic;
 using System.Linq;
