@@ -1,4 +1,4 @@
-// Stands in for DevExpress's LabelControl (DevExpress.XtraEditors) with its HTML text and hyperlinks, on the WinForms Label (added by issue 66).
+// Stands in for DevExpress's LabelControl (DevExpress.XtraEditors) with its HTML text and hyperlinks, on the WinForms Label.
 using System;
 using System.Drawing;
 using System.Text.RegularExpressions;
