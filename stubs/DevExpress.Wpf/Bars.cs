@@ -1,4 +1,4 @@
-// Stands in for DevExpress WPF bars (DevExpress.Xpf.Bars, not served here): tool bars and bar items as plain WPF elements (added by issue 32).
+// Stands in for DevExpress WPF bars (DevExpress.Xpf.Bars, not served here): tool bars and bar items as plain WPF elements.
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;

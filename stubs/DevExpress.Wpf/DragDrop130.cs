@@ -1,6 +1,6 @@
 // Stands in for DevExpress WPF (not served here): the MVVM behaviors attached to elements (DevExpress.Mvvm.UI.Interaction)
 // and the grid drag-and-drop manager with its events (DevExpress.Xpf.Grid.DragDrop), as 130's RTE interventions editor
-// declares them (h83). The manager raises its events when the host's drag-and-drop calls it; it starts no drag itself.
+// declares them. The manager raises its events when the host's drag-and-drop calls it; it starts no drag itself.
 using System;
 using System.Collections;
 using System.Collections.Generic;

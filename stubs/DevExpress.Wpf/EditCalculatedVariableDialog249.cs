@@ -1,7 +1,7 @@
 // Stands in for DevExpress WPF's flyout (DevExpress.Xpf.Editors.Flyout, not served here) on the standard WPF Popup, and for the
 // grid and combo-box members that 249's calculated-variable editor (EditCalculatedVariableDialog.xaml) sets: the help pop-up
 // opened at a target element (PlacementTarget, IsOpen), the table view's column fitting and cell validation event, the combo
-// box's display member (issue 90, h90b).
+// box's display member.
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 

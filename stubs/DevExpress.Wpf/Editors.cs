@@ -1,6 +1,6 @@
 // Stands in for DevExpress WPF editors and their grid-cell settings (DevExpress.Xpf.Editors, .Settings, .Helpers, not
 // served here): a combo box editor on the plain WPF ComboBox, the settings a grid column creates it from, and the
-// registry of user editors (added by issue 58).
+// registry of user editors.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -99,7 +99,7 @@ namespace DevExpress.Xpf.Grid
             UnitType = GridColumnUnitType.Pixel;
         }
 
-        /// <summary>A width in pixels or a share of the free space (Star); added by issue 66 (025).</summary>
+        /// <summary>A width in pixels or a share of the free space (Star); (025).</summary>
         public GridColumnWidth(double value, GridColumnUnitType unitType)
         {
             Value = value;

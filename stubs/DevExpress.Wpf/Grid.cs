@@ -1,5 +1,5 @@
 // Stands in for the DevExpress WPF data grid (DevExpress.Xpf.Grid, DevExpress.Data, not served here): a grid over its ItemsSource
-// with columns, a table view, master-detail rows and validation events, as plain WPF elements (added by issue 32).
+// with columns, a table view, master-detail rows and validation events, as plain WPF elements.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stands in for DevExpress.Xpf.Grid.GridRow (DevExpress WPF grid): the element that shows one row; its content's data context is the row's RowData. (h84, for 130)
+// Stands in for DevExpress.Xpf.Grid.GridRow (DevExpress WPF grid): the element that shows one row; its content's data context is the row's RowData. (for 130)
 using System.Windows;
 using System.Windows.Controls;
 

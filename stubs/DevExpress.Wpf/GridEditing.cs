@@ -1,5 +1,5 @@
 // Stands in for the editing, selection, clipboard and hit-test parts of the DevExpress WPF grid (DevExpress.Xpf.Grid,
-// DevExpress.Xpf.Bars, DevExpress.Xpf.Core, not served here): state kept on the plain controls of Grid.cs (added by issue 58).
+// DevExpress.Xpf.Bars, DevExpress.Xpf.Core, not served here): state kept on the plain controls of Grid.cs.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -16,7 +16,7 @@ namespace DevExpress.Xpf.Core
     {
         public static bool IsEnabled { get; set; }
 
-        /// <summary>Whether the UI automation of the grids is on for UI tests (added by issue 66, 025).</summary>
+        /// <summary>Whether the UI automation of the grids is on for UI tests.</summary>
         public static bool UITestingEnabled { get; set; }
     }
 }
@@ -97,7 +97,7 @@ namespace DevExpress.Xpf.Grid
             RowHandle = rowHandle;
         }
 
-        /// <summary>A hit on the cell of a column (added by issue 66, 025).</summary>
+        /// <summary>A hit on the cell of a column.</summary>
         public TableViewHitInfo(int rowHandle, GridColumn column) : this(rowHandle)
         {
             Column = column;
@@ -289,7 +289,7 @@ namespace DevExpress.Xpf.Editors
 
         public FrameworkElement EditCore { get; set; } = new TextBox();
 
-        /// <summary>Standalone, or a grid cell's in-place editor (added by issue 66, 025).</summary>
+        /// <summary>Standalone, or a grid cell's in-place editor.</summary>
         public EditMode EditMode { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 // Stands in for DevExpress WPF grid and data parts (DevExpress.Xpf.Grid, DevExpress.Data, DevExpress.Data.Filtering, not served
 // here): filter criteria, unbound columns, selection/clipboard events, grouping and layout streams that the EES port ECU view
-// (040) uses, on the plain controls of Grid.cs (added by issue 56).
+// (040) uses, on the plain controls of Grid.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;

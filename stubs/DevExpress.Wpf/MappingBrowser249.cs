@@ -1,5 +1,5 @@
 // Stands in for DevExpress WPF grid drag and drop (DevExpress.Xpf.Grid, not served here): what 249's mapping browser view
-// (MappingBrowser.xaml) sets and handles on the tree view and the table view (issue 90, h90a).
+// (MappingBrowser.xaml) sets and handles on the tree view and the table view.
 using System.Windows;
 
 namespace DevExpress.Xpf.Grid

@@ -1,4 +1,4 @@
-// Stands in for DevExpress WPF editors (DevExpress.Xpf.Editors, not served here): PopupColorEdit as a plain WPF control holding a colour (added by issue 14).
+// Stands in for DevExpress WPF editors (DevExpress.Xpf.Editors, not served here): PopupColorEdit as a plain WPF control holding a colour.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WPF's DevExpress.Xpf.Core.Native.RenderTextBlock (its process-wide glyph-run switch only; added by issue 103).
+// Stand-in for DevExpress WPF's DevExpress.Xpf.Core.Native.RenderTextBlock (its process-wide glyph-run switch only).
 namespace DevExpress.Xpf.Core.Native
 {
     public class RenderTextBlock

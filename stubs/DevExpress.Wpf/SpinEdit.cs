@@ -1,4 +1,4 @@
-// Stands in for the DevExpress WPF spin editor (DevExpress.Xpf.Editors.SpinEdit, not served here): a TextBox that asks before its value changes (added by issue 32).
+// Stands in for the DevExpress WPF spin editor (DevExpress.Xpf.Editors.SpinEdit, not served here): a TextBox that asks before its value changes.
 using System;
 using System.Windows.Controls;
 

@@ -1,5 +1,5 @@
 // Stands in for the DevExpress WPF tree list, tree view and context menus (DevExpress.Xpf.Grid, DevExpress.Xpf.Bars, not
-// served here): plain WPF controls that keep the items, nodes and selection the views work with (added by issue 58).
+// served here): plain WPF controls that keep the items, nodes and selection the views work with.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Data.TreeList.TreeListNodeBase (DevExpress WPF data library): the base of a tree list node, which
-// gives the node's data item (h85a, 013's validation message icon selector reads it).
+// gives the node's data item (013's validation message icon selector reads it).
 namespace DevExpress.Data.TreeList
 {
     /// <summary>The base of a tree list node: the data item it shows.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WPF (h85): the tree list's selection calls and filtering mode and finding the node of a row
+// Stand-in for DevExpress WPF: the tree list's selection calls and filtering mode and finding the node of a row
 // object, as the V-ECU manager's view uses them.
 using System.Linq;
 
