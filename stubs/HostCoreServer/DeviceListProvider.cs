@@ -1,4 +1,4 @@
-// Stand-in for the HostCoreServer device list provider (issue 81, 095): the devices (real-time platforms) it was given,
+// Stand-in for the HostCoreServer device list provider: the devices (real-time platforms) it was given,
 // the filters that select them and the event of a newly detected device; and the download management names 095's
 // download steerer answers. Answers only from what it was given.
 using System;

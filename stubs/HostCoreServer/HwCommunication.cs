@@ -1,4 +1,4 @@
-// Stand-in for the HostCoreServer host communication (issue 81, 095's smart synchronizer) and its firmware service
+// Stand-in for the HostCoreServer host communication (smart synchronizer) and its firmware service
 // names: the wake-on-LAN packets sent (kept, not sent on a network) and the host applications connected to a device,
 // as they were given to the stand-in (RegisterHostApplication). Answers only from what it was given.
 using System;

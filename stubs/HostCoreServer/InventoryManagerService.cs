@@ -1,4 +1,4 @@
-// Stand-in for the HostCoreServer inventory manager and error list services (native, issue 81, 095's FeatureClientHelper):
+// Stand-in for the HostCoreServer inventory manager and error list services (native, FeatureClientHelper):
 // the devices' inventories are those given to it (RegisterDevice: a device connection handle with its inventory document
 // and parameter values); handles are numbers it hands out; answers only from what it was given.
 using System;
