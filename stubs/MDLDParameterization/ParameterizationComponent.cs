@@ -88,7 +88,7 @@ namespace MDLDParameterization.Stub
         /// <summary>The public interface of the parameterization: the active parameter set with the records it was given.</summary>
         public IDsPIParameterizationPublic PublicInterface => this;
 
-        /// <summary>The MATLAB the parameterization connects to, as chosen in ModelDesk's options (issue 136).</summary>
+        /// <summary>The MATLAB the parameterization connects to, as chosen in ModelDesk's options.</summary>
         public MatlabSelection Matlab { get; } = new MatlabSelection();
 
         public PIMatlabAccess MatlabAccess => this.Matlab;
