@@ -26,7 +26,7 @@ namespace MDLDProjectManagerInternalLib
 
         public string Name => this.server.Name;
 
-        /// <summary>Connected, the manager offers its creation of new projects to the frame (issue 136).</summary>
+        /// <summary>Connected, the manager offers its creation of new projects to the frame.</summary>
         public void Connect()
         {
             this.server.Calls.Add(nameof(this.Connect));

@@ -35,7 +35,7 @@ namespace MDLDProjectManagerHost.Stub
         /// <summary>The navigator items the server lets the user drag (and drop elsewhere).</summary>
         public ISet<object> MovableItems { get; } = new HashSet<object>();
 
-        /// <summary>The ASM demos installed with the project manager, which new projects are made from (issue 136).</summary>
+        /// <summary>The ASM demos installed with the project manager, which new projects are made from.</summary>
         public List<torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces.IAsmDemoInfo> AsmDemos { get; } = new List<torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces.IAsmDemoInfo>();
 
         /// <summary>The platforms the installation knows, by platform type ("VEOS", "Hardware", ...).</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the services ModelDesk's native project manager offers the managed parts (issue 136): the creation of new
+// Stand-in for the services ModelDesk's native project manager offers the managed parts: the creation of new
 // projects (IProjectCreator), its installed ASM demos (IAsmDemoInfo) and the platform data of the specify-platform dialog
 // (IProjectManagerServices, IPlatformInfoDialogData).
 using System.Collections;
