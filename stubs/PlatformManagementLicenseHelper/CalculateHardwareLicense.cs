@@ -1,5 +1,5 @@
 // Stand-in for the host's hardware-licence feature "CalculateHardwareLicense" (the licence runtime that reads the run-time
-// licences a platform holds; issue 90, 249's CalculateHardwareLicenseAdapter): it holds no licence and no key, so every demand
+// licences a platform holds; CalculateHardwareLicenseAdapter): it holds no licence and no key, so every demand
 // is refused. The demands of an application are those it was given for that file.
 using System.Collections.Generic;
 using System.Linq;
