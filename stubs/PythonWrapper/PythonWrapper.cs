@@ -15,7 +15,7 @@ namespace PythonWrapper
 
         public string PythonType { get; }
 
-        /// <summary>The error text as the interpreter prints it: "Type: message" (added by issue 66).</summary>
+        /// <summary>The error text as the interpreter prints it: "Type: message".</summary>
         public string GetErrorText()
         {
             return string.IsNullOrEmpty(PythonType) ? Message : PythonType + ": " + Message;
@@ -55,13 +55,13 @@ namespace PythonWrapper
 
         public static int CurrentContextId { get; set; } = -1;
 
-        /// <summary>The error text the views last reported to the interpreter (added by issue 66).</summary>
+        /// <summary>The error text the views last reported to the interpreter.</summary>
         public static string ErrorText { get; set; }
 
-        /// <summary>The AutomationDesk command lines ("automationdesk:" links) handed to the interpreter, in order (added by issue 66).</summary>
+        /// <summary>The AutomationDesk command lines ("automationdesk:" links) handed to the interpreter, in order.</summary>
         public static List<string> CommandLines { get; } = new List<string>();
 
-        // Added by issue 105 (025): whether the views are connected, the interpreter's COM API object and breakpoint
+        // Whether the views are connected, the interpreter's COM API object and breakpoint
         // manager, the actions it runs for AutomationDesk command ids (with their enabled state) and the Synect
         // implementation states, as the host hands them in.
         public static bool IsConnected { get; set; }
@@ -76,7 +76,7 @@ namespace PythonWrapper
 
         public static Array SynectImplementationStates { get; set; }
 
-        // Added by issue 105 (153): the element ids in the interpreter's copy buffer, the folders of its element images
+        // The element ids in the interpreter's copy buffer, the folders of its element images
         // (built-in and custom), and its answer to a shutdown request (none given: it accepts).
         public static List<int> BufferedIds { get; } = new List<int>();
 
