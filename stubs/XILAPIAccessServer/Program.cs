@@ -1,6 +1,6 @@
 // Stand-in for the XIL API access process: listens on a port of this machine's loopback (--port N; 0: one the system
 // chooses), names it in its first output line ("PORT n"), serves one product connection (calls by name over the channel
-// of framework/torneTec.Common.XILAPIAccess, Channel.h81b.cs) on its MA port stand-in and ends with it.
+// of framework/torneTec.Common.XILAPIAccess, Channel.cs) on its MA port stand-in and ends with it.
 using System;
 using System.Net;
 using System.Net.Sockets;
