@@ -14,7 +14,7 @@ using CUF = torneTec.Common.UserFunctions;
 // the user functions as the component reads, saves and runs them.
 public class UserFunctionTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i92-uf-" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "uf-" + Guid.NewGuid().ToString("N"));
 
     public UserFunctionTests() => Directory.CreateDirectory(this.folder);
 
