@@ -75,7 +75,7 @@ public class UserDataObjectTests
     public void EditVisualizationOptions_SaveChangesWritesToInstrumentationAndVariableOptions()
     {
         // The frame's user settings (the program's INI file) and the instrumentation options that ControlDesk's start registers.
-        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "i131-070-" + Guid.NewGuid().ToString("N"));
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "070-" + Guid.NewGuid().ToString("N"));
         System.IO.Directory.CreateDirectory(folder);
         System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "ControlDesk.ini"), string.Empty);
         var frameSettings = new EnvironmentAccessor(System.IO.Path.Combine(folder, "ControlDesk.exe"));
