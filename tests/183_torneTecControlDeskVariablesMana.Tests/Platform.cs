@@ -18,7 +18,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 /// </summary>
 public sealed class Platform : IVariablesManagement, ILegacyVarDescWrapperConverter, IActiveExperiment, IPlatformNameProvider
 {
-    // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+    // Members of the variables management that the variable access manager (216) calls; this double offers none.
     torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
     bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
     torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;
@@ -29,7 +29,7 @@ public sealed class Platform : IVariablesManagement, ILegacyVarDescWrapperConver
     event System.EventHandler<torneTec.ControlDesk.VariablesManagement.Interfaces.VariableIdentifierChangedEventArgs> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableIdentifierChanged { add { } remove { } }
     System.Collections.Generic.List<string> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.GetMappingUrisForIdentifier(torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.VariableIdentifier identifier) => new System.Collections.Generic.List<string>();
 
-    // The rename notice of the platform names (issue 89); this double renames nothing.
+    // The rename notice of the platform names; this double renames nothing.
     event torneTec.Common.PlatformServices.PlatformRenamedHandler torneTec.Common.PlatformServices.IPlatformNameProviderEvents.PlatformRenamed { add { } remove { } }
 
     public readonly RasterService Rasters = new RasterService(null);
@@ -103,7 +103,7 @@ public sealed class Platform : IVariablesManagement, ILegacyVarDescWrapperConver
 
     public sealed class Information : IVDInformation
     {
-        // The options of the description (issue 89: read by the variable access manager); none given here.
+        // The options of the description (read by the variable access manager); none given here.
         public object OptionsBitfieldSafe => null;
 
         public string Name { get; set; }
