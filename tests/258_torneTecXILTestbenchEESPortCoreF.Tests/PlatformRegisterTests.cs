@@ -8,7 +8,7 @@ using torneTec.PlatformManagement.Foundation;
 using torneTec.XIL.Testbench.EESPort.Core.FiuData;
 using Xunit;
 
-// Issue 131: the register of the platforms that the EES port reads (RecentHardware) is the one the platform management service
+// The register of the platforms that the EES port reads (RecentHardware) is the one the platform management service
 // keeps (stubs/torneTec.PlatformManagement.Service, in its data folder: here the test's) for what ControlDesk's platform
 // management (the component of its list, in the program's frame) registers.
 public class PlatformRegisterTests : IDisposable
