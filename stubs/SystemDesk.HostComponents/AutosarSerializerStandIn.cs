@@ -1,8 +1,9 @@
-// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root.
+// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root; it exports module configurations as ECUC values into an ARXML file.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using System.Xml.Linq;
 using Castle.DynamicProxy;
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.ComponentFoundation;
@@ -18,8 +19,9 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
 {
     /// <summary>
     /// The serializer component as the host loads it (<see cref="ComponentBase.Load"/> publishes it for
-    /// AutosarSerializerComponentAccess). Of the serializer's services it answers <c>GetNewImportSettings</c> and
-    /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>); any other throws <see cref="NotSupportedException"/>.
+    /// AutosarSerializerComponentAccess). Of the serializer's services it answers <c>GetNewImportSettings</c>,
+    /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>), <c>GetNewExportSettings</c> and
+    /// <c>ExportElements</c>; any other throws <see cref="NotSupportedException"/>.
     /// </summary>
     public sealed class AutosarSerializerStandInComponent : ComponentBase
     {
@@ -38,6 +40,12 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                     case nameof(IAutosarSerializer.ImportElements):
                         var settings = (IImportSettings)invocation.Arguments[0];
                         invocation.ReturnValue = settings.BuildActionManifestImport ? ImportManifests(settings) : ImportElements(settings);
+                        return;
+                    case nameof(IAutosarSerializer.GetNewExportSettings):
+                        invocation.ReturnValue = new ProxyGenerator().CreateInterfaceProxyWithoutTarget<IExportSettings>(new Settings());
+                        return;
+                    case nameof(IAutosarSerializer.ExportElements):
+                        invocation.ReturnValue = ExportElements((IExportSettings)invocation.Arguments[0]);
                         return;
                     default:
                         throw new NotSupportedException(invocation.Method.Name);
@@ -177,6 +185,49 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 }
             }
 
+            private static readonly XNamespace Ar = XmlExport.AutosarNamespace;
+
+            /// <summary>
+            /// Writes the elements, module configurations of the model store, into the settings' file as the ECUC values of one
+            /// package: their containers, parameter values (numerical or textual) and reference values (the target's path).
+            /// False where an element is no module configuration.
+            /// </summary>
+            private static bool ExportElements(IExportSettings settings)
+            {
+                var modules = settings.Elements.OfType<EcucModuleConfigurationValues>().ToList();
+                if (modules.Count != settings.Elements.Count)
+                {
+                    return false;
+                }
+
+                var elements = modules.Select(m => new XElement(Ar + "ECUC-MODULE-CONFIGURATION-VALUES", new XElement(Ar + "SHORT-NAME", m.Name),
+                    Definition(m.DefinitionRefPath, "ECUC-MODULE-DEF"), Group("CONTAINERS", m.Containers.OfType<EcucContainerValue>().Select(Export))));
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(settings.FilePath));
+                new XDocument(new XElement(Ar + "AUTOSAR", new XElement(Ar + "AR-PACKAGES", new XElement(Ar + "AR-PACKAGE",
+                    new XElement(Ar + "SHORT-NAME", "EcucValues"), new XElement(Ar + "ELEMENTS", elements))))).Save(settings.FilePath);
+                return true;
+            }
+
+            private static XElement Export(EcucContainerValue container)
+            {
+                var values = container.ParameterValues.OfType<EcucParameterValue>().ToList();
+                return new XElement(Ar + "ECUC-CONTAINER-VALUE", new XElement(Ar + "SHORT-NAME", container.Name), Definition(container.DefinitionRefPath, "ECUC-PARAM-CONF-CONTAINER-DEF"),
+                    Group("PARAMETER-VALUES", values.Where(v => !(v is EcucReferenceValue)).Select(v => new XElement(Ar + (v is EcucTextualParamValue ? "ECUC-TEXTUAL-PARAM-VALUE" : "ECUC-NUMERICAL-PARAM-VALUE"),
+                        Definition(v.DefinitionRefPath, null), new XElement(Ar + "VALUE", Convert.ToString(v.Value, System.Globalization.CultureInfo.InvariantCulture))))),
+                    Group("REFERENCE-VALUES", values.OfType<EcucReferenceValue>().Select(v => new XElement(Ar + "ECUC-REFERENCE-VALUE", Definition(v.DefinitionRefPath, "ECUC-REFERENCE-DEF"),
+                        new XElement(Ar + "VALUE-REF", new XAttribute("DEST", "ECUC-CONTAINER-VALUE"), v.Value)))),
+                    Group("SUB-CONTAINERS", container.SubContainers.OfType<EcucContainerValue>().Select(Export)));
+            }
+
+            private static XElement Definition(string path, string dest) => new XElement(Ar + "DEFINITION-REF", dest == null ? null : new XAttribute("DEST", dest), path);
+
+            /// <summary>The element holding the items; none where there are none (the schema leaves empty groups out).</summary>
+            private static XElement Group(string name, IEnumerable<XElement> items)
+            {
+                var list = items.ToList();
+                return list.Count == 0 ? null : new XElement(Ar + name, list);
+            }
+
             private static XmlElement Child(XmlElement parent, string name) => parent?.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name);
 
             private static IEnumerable<XmlElement> Children(XmlElement parent, string name) =>
@@ -206,7 +257,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
             public IEnumerable<IBaseElement> UpdatedElements { get; }
         }
 
-        /// <summary>Import settings: each property keeps what it is set to.</summary>
+        /// <summary>Import and export settings: each property keeps what it is set to.</summary>
         private sealed class Settings : IInterceptor
         {
             private readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -221,6 +272,12 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 else if (name.StartsWith("get_", StringComparison.Ordinal))
                 {
                     values.TryGetValue(name.Substring(4), out var value);
+                    if (value == null && invocation.Method.ReturnType == typeof(IList<IARObject>))
+                    {
+                        // The elements to export: a list the caller fills.
+                        values[name.Substring(4)] = value = new List<IARObject>();
+                    }
+
                     invocation.ReturnValue = value ?? (invocation.Method.ReturnType.IsValueType ? Activator.CreateInstance(invocation.Method.ReturnType) : null);
                 }
                 else if (name == nameof(IImportSettings.GetChangedElements))

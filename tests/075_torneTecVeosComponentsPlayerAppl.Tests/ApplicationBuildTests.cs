@@ -19,7 +19,6 @@ using torneTec.Veos.Libraries.BuilderCore;
 using torneTec.Veos.Libraries.BuilderCore.IO;
 using Xunit;
 using OsModule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Current;
-using Bsw = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
 /// <summary>
 /// The build the player's import runs after the licence check (which refuses here): the system builder the host hands
@@ -329,37 +328,6 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains("\"Background\"", ifData);
     }
 
-    /// <summary>
-    /// The ECUC values of a V-ECU implementation's Sfc and Sab modules as its module configurations hold them (XmlExport): a
-    /// sent I-PDU of a 16-bit signal and a vector of 4 bytes; the start and stop functions of the backplane's state management.
-    /// </summary>
-    private static string FrameModulesArxml()
-    {
-        var catalog = torneTec.Common.ViVaModuleClasses.AssemblyModuleCatalog.Create();
-        var sfc = catalog.Instantiate<Bsw.ISfc>();
-        var pressure = sfc.SfcConfig.SfcSignal.AddNew("Pressure");
-        pressure.SfcSignalType = Bsw.EnumSfcSignalType.UINT16;
-        pressure.SfcInitValue = "7";
-        var flags = sfc.SfcConfig.SfcSignal.AddNew("Flags");
-        flags.SfcSignalType = Bsw.EnumSfcSignalType.UINT8_N;
-        flags.SfcSignalLength = 4;
-        var pdu = sfc.SfcConfig.SfcIPdu.AddNew("BrakePdu");
-        pdu.SfcIPduDirection = Bsw.EnumSfcIPduDirection.SEND;
-        pdu.SfcIPduBusSource = Bsw.EnumSfcIPduBusSource.CAN;
-        pdu.SfcIPduSignalRef.Add(pressure.ToString());
-        pdu.SfcIPduSignalRef.Add(flags.ToString());
-        var sab = catalog.Instantiate<Bsw.ISab>();
-        sab.SabStateManagement.SabStartupFunction = "EcuM_Init";
-        sab.SabStateManagement.SabShutdownFunction = "EcuM_Shutdown";
-        System.Xml.XmlDocument document = null;
-        torneTec.CmnEcuConfigBaseServices.XmlExport.Export(new[] { (torneTec.CmnEcuConfigBaseServices.Module)(object)sfc, (torneTec.CmnEcuConfigBaseServices.Module)(object)sab }, ref document, Guid.NewGuid());
-        return document.OuterXml;
-    }
-
-    private const string CanDriverArxml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
-        + "<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>Can</SHORT-NAME>"
-        + "<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Can</DEFINITION-REF></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
-
     /// <summary>The VEOS x64 platform the frame code is generated for.</summary>
     private sealed class FramePlatform : torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.IMicroControllerPlatform
     {
@@ -373,23 +341,13 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         public torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.InstructionSetLength InstructionSetLength => torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.InstructionSetLength.InstructionSet64Bit;
     }
 
-    // A V-ECU implementation container (sources and module configurations, no FMU; laid out as the V-ECU manager's container
-    // export writes a package): its Sfc, Sab and CAN driver modules give the frame generator the ports, functions and bus, the
-    // event channel of its Xcp module a service event for measurement and stimulation.
+    // A V-ECU implementation container (sources and module configurations, no FMU) as the V-ECU manager (245) exports it: the
+    // export test of tests/245 writes it (Brake.vecu of that folder). Its Sfc, Sab and CAN driver modules give the frame
+    // generator the ports, functions and bus, the event channel of its Xcp module a service event for measurement and stimulation.
     [Fact]
     public void ImplementationContainerGivesTheFrameGeneratorThePortsFunctionsAndBusOfItsModules()
     {
-        var path = Path.Combine(root, "Brake.vecu");
-        using (var archive = ZipFile.Open(path, ZipArchiveMode.Create))
-        {
-            foreach (var (name, text) in new[] { ("Brake.App/app.c", "void EcuM_Init(void) {}\n"), ("Brake.Bsw/Frame.arxml", FrameModulesArxml()), ("Brake.Bsw/Can.arxml", CanDriverArxml),
-                ("Brake.Bsw/Xcp.arxml", XcpValues.Replace(XcpContainer("Background", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1", null),
-                    XcpContainer("Stimulus", "XcpConfig/XcpEventChannel", "XcpEventChannelNumber=1;XcpEventChannelType=DAQ_STIM", null))) })
-            {
-                using var writer = new StreamWriter(archive.CreateEntry(name).Open());
-                writer.Write(text);
-            }
-        }
+        var path = Path.Combine(AppContext.BaseDirectory, "Brake.vecu");
         var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path));
         Assert.Equal(torneTec.Veos.Libraries.BuilderTypes.Import.ContainerContentType.SourceContainer, vecu.ContainerInfo.ContainerContent);
         var configuration = new torneTec.Veos.Libraries.CodeGenerationBase.CodeGeneratorConfiguration();

@@ -100,7 +100,7 @@ public class VEcuManagerTests : IDisposable
         ((IStoredElement)package).StoredState.Values["Name"] = new ValueProperty<string>("App");
         ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
         // A package's files as a package (IPackageFiles) and as a folder (IListDescriptor<IFile>) are one list.
-        var files = new List<ICodeFile>();
+        var files = new List<IFile>();
         ((IStoredElement)package).StoredState.Values["Files"] = new ProxyGenerator().CreateInterfaceProxyWithoutTarget(typeof(IPackageFiles), new[] { typeof(torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<IFile>) }, new ListOf(files));
         foreach (var (file, type) in new[] { ("app.c", FileType.Source), ("app.h", FileType.Header) })
         {
@@ -276,16 +276,72 @@ public class VEcuManagerTests : IDisposable
         Assert.Contains("VariableDescriptions/Brake.a2l", cmake);
         Assert.True(File.Exists(Path.Combine(projectDir, "cmake", "VariableDescriptions", "Brake.a2l")));
     }
-    // The container export of VEcuManagerPart.ExportVEcuContainer (the part itself holds a WPF control): its document creator
-    // and validation, whose command the export gives the rule R0006 before it saves the container.
-    [Fact]
-    public void ExportVEcuContainer_OfAClassicVEcu_WritesTheContainerWithItsCodeFilesAndVariableDescription()
+
+    /// <summary>
+    /// The module configurations of the package "App" (files of the package, exported by default): an Sfc module that sends
+    /// an I-PDU of a 16-bit signal and a vector of 4 bytes over CAN, the Sab module's start and stop functions, a CAN driver
+    /// and an Xcp event channel for measurement and stimulation.
+    /// </summary>
+    private static void AddFrameModules(ModelStore store, IVEcu vEcu)
     {
-        var vEcu = CodeVEcu(new ModelStore());
+        var ecu = new EcuConfiguration("Brake");
+        var sfc = ecu.AddModule("Sfc", "/torneTec_Sim/Sfc");
+        var config = sfc.AddContainer("SfcConfig", "SfcConfig");
+        var pressure = config.AddContainer("Pressure", "SfcSignal");
+        pressure.AddParameter("SfcSignalType", "UINT16");
+        pressure.AddParameter("SfcInitValue", "7");
+        var flags = config.AddContainer("Flags", "SfcSignal");
+        flags.AddParameter("SfcSignalType", "UINT8_N");
+        flags.AddParameter("SfcSignalLength", 4);
+        var pdu = config.AddContainer("BrakePdu", "SfcIPdu");
+        pdu.AddParameter("SfcIPduDirection", "SEND");
+        pdu.AddParameter("SfcIPduBusSource", "CAN");
+        pdu.AddParameter("SfcIPduSignalRef", pressure);
+        pdu.AddParameter("SfcIPduSignalRef", flags);
+        var sab = ecu.AddModule("Sab", "/torneTec_Sim/Sab");
+        var state = sab.AddContainer("SabStateManagement", "SabStateManagement");
+        state.AddParameter("SabStartupFunction", "EcuM_Init");
+        state.AddParameter("SabShutdownFunction", "EcuM_Shutdown");
+        var xcp = ecu.AddModule("Xcp", "/torneTec_FMI3/Xcp");
+        var channel = xcp.AddContainer("XcpConfig", "XcpConfig").AddContainer("Stimulus", "XcpEventChannel");
+        channel.AddParameter("XcpEventChannelNumber", 1);
+        channel.AddParameter("XcpEventChannelType", "DAQ_STIM");
+        foreach (var module in new[] { sfc, sab, ecu.AddModule("Can", "/torneTec_Sim/Can"), xcp })
+        {
+            var file = store.Create<IModuleConfigFile>(module.Name);
+            var fileState = ((IStoredElement)file).StoredState;
+            fileState.Values["Name"] = new ValueProperty<string>(module.Name);
+            fileState.Values["ModuleConfig"] = new ProxyGenerator().CreateInterfaceProxyWithoutTarget<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IElementRef<IEcucModuleConfigurationValues>>(new ValueOf(module));
+            fileState.Values["ExportName"] = module.Name + ".arxml";
+            fileState.Values["VEcuExportPath"] = "/Bsw/" + module.Name + ".arxml";
+            ((IFolder)vEcu.VEcuImplementation.Value.GetAllPackages().Single()).Files.Add(file);
+        }
+    }
+
+    private sealed class ValueOf : IInterceptor
+    {
+        private readonly object value;
+
+        public ValueOf(object value) => this.value = value;
+
+        public void Intercept(IInvocation invocation) => invocation.ReturnValue = value;
+    }
+
+    // The container export of VEcuManagerPart.ExportVEcuContainer (the part itself holds a WPF control): its document creator
+    // and validation, whose command the export gives the rule R0006 before it saves the container; the module configurations
+    // go in as ECUC values through the host's AUTOSAR serializer. The container is the one that VEOS's system builder reads
+    // the frame from (tests/075, which runs on .NET 10, where this folder does not: the two share Brake.vecu of this folder).
+    [Fact]
+    public void ExportVEcuContainer_OfAClassicVEcu_WritesTheContainerWithItsCodeFilesModuleConfigurationsAndVariableDescription()
+    {
+        var store = new ModelStore();
+        var vEcu = CodeVEcu(store);
+        AddFrameModules(store, vEcu);
         var container = Path.Combine(projectDir, "out", "Brake.vecu");
-        // As VEcuManagerPart.ExportVEcuContainer makes it: the host's environment and variable description services.
+        new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+        // As VEcuManagerPart.ExportVEcuContainer makes it: the host's environment, variable description services and serializer.
         var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), ServiceProvider.TryGetService<IEnvironmentManager>(),
-            VariableDescriptionServicesComponentAccess.VariableDescriptionServices, null);
+            VariableDescriptionServicesComponentAccess.VariableDescriptionServices, AutosarSerializerComponentAccess.AutosarSerializer);
         restore.Add(TemporaryExportPath.DeleteTemporaryExportPath);
 
         using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, creator))
@@ -294,10 +350,20 @@ public class VEcuManagerTests : IDisposable
             Assert.Equal(container, export.ExportTargetFilename);
         }
 
+        var entries = EntriesOf(container);
+        Assert.Contains("Brake.App/app.c", entries.Keys);
+        Assert.Contains("Brake.App/app.h", entries.Keys);
+        Assert.Contains("Brake.A2L/Brake.a2l", entries.Keys);
+        Assert.Contains("<VALUE-REF DEST=\"ECUC-CONTAINER-VALUE\">/Sfc/SfcConfig/Pressure</VALUE-REF>", entries["Brake.Bsw/Sfc.arxml"]);
+        Assert.Contains("<VALUE>EcuM_Shutdown</VALUE>", entries["Brake.Bsw/Sab.arxml"]);
+        Assert.Contains("<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Can</DEFINITION-REF>", entries["Brake.Bsw/Can.arxml"]);
+        // The container VEOS's system builder reads in tests/075 is this export.
+        Assert.Equal(EntriesOf(Path.Combine(AppContext.BaseDirectory, "Brake.vecu")), entries);
+    }
+
+    private static Dictionary<string, string> EntriesOf(string container)
+    {
         using var zip = System.IO.Compression.ZipFile.OpenRead(container);
-        var entries = zip.Entries.Select(e => e.FullName).ToList();
-        Assert.Contains("Brake.App/app.c", entries);
-        Assert.Contains("Brake.App/app.h", entries);
-        Assert.Contains("Brake.A2L/Brake.a2l", entries);
+        return zip.Entries.ToDictionary(e => e.FullName, e => new StreamReader(e.Open()).ReadToEnd());
     }
 }
