@@ -1,4 +1,4 @@
-// Added (h85b): the keys under which the V-ECU manager's ribbon items (buttons, check items) are registered with the
+// The keys under which the V-ECU manager's ribbon items (buttons, check items) are registered with the
 // BarKeeper; its commands are bound to the items of these keys (VEcuManagerPart.AddCommand). Each key is the item's name.
 namespace torneTec.SystemDesk.Components.VEcuManager
 {

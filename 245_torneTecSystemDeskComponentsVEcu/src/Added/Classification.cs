@@ -1,4 +1,4 @@
-// Added (h85b): the V-ECU manager's own contracts that its classes implement and no file of the folder declares: the
+// The V-ECU manager's own contracts that its classes implement and no file of the folder declares: the
 // classification of a V-ECU's code files into file types, the file type classifier of a container export, and the
 // validator of an FMU export.
 using System.Collections.Generic;

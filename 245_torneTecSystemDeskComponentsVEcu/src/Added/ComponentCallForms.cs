@@ -1,4 +1,4 @@
-// Added (h85): the shorter forms in which the folder's files call the services of 195 and 083: locating an element of a
+// The shorter forms in which the folder's files call the services of 195 and 083: locating an element of a
 // V-ECU (exactly), building a V-ECU (not forced into batch mode), generating all parts of a module configuration collection.
 using System.Collections.Generic;
 using System.Diagnostics;

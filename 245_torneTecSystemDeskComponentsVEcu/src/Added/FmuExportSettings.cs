@@ -1,4 +1,4 @@
-// Added (h85b): the settings of the FMU export (the designer class of the settings file that the folder's classes read as
+// The settings of the FMU export (the designer class of the settings file that the folder's classes read as
 // Properties.FmuExportSettings and that the folder does not hold): the FMU export configurations, the file classification
 // patterns of an FMU, the target files used last and the variable naming of the SFC parts. Defaults in their plainest form.
 using System.Collections.Specialized;
@@ -87,7 +87,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties
             set => this[nameof(FileClassification_Resources)] = value;
         }
 
-        /// <summary>(h85) The files an FMU takes as its FMI layered standard XCP manifest.</summary>
+        /// <summary>The files an FMU takes as its FMI layered standard XCP manifest.</summary>
         [UserScopedSetting]
         [DefaultSettingValue(@"<?xml version=""1.0"" encoding=""utf-16""?>
 <ArrayOfString xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
@@ -97,7 +97,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties
             set => this[nameof(FileClassification_FmiLsXcpManifest)] = value;
         }
 
-        /// <summary>(h85) The files an FMU takes as its FMI layered standard BUS manifest.</summary>
+        /// <summary>The files an FMU takes as its FMI layered standard BUS manifest.</summary>
         [UserScopedSetting]
         [DefaultSettingValue(@"<?xml version=""1.0"" encoding=""utf-16""?>
 <ArrayOfString xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]

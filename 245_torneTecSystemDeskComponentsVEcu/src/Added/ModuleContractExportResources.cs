@@ -1,4 +1,4 @@
-// Added (h85b): the texts of the module contract export (the designer class of Properties/ModuleContractExportResources.resx,
+// The texts of the module contract export (the designer class of Properties/ModuleContractExportResources.resx,
 // which the folder's classes read and the folder does not hold).
 using System.Globalization;
 using System.Resources;

@@ -1,4 +1,4 @@
-// Added (h85b): the module dependency of a module header file in a module contract description (the xsd-generated classes of
+// The module dependency of a module header file in a module contract description (the xsd-generated classes of
 // ModuleContractExport/Analysis hold the others): the definition reference path of the module depended on, and whether the
 // dependency may stay unresolved.
 namespace torneTec.SystemDesk.Components.VEcuManager.ModuleContractExport.Analysis

@@ -1,4 +1,4 @@
-// Added (h85): the .NET members the folder's files call that .NET Framework 4.8 lacks (Process.WaitForExitAsync,
+// The .NET members the folder's files call that .NET Framework 4.8 lacks (Process.WaitForExitAsync,
 // Enumerable.DistinctBy), as extension methods visible to this assembly only.
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Added (h85): the form in which the source analyzer asks for a package container's extraction: ignoring the target and
+// The form in which the source analyzer asks for a package container's extraction: ignoring the target and
 // architecture folders of its platform descriptions means taking the specialized parts too.
 using System.Collections.Generic;
 using System.IO;

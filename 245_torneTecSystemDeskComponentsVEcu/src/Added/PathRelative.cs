@@ -1,4 +1,4 @@
-// (h85c) Path.GetRelativePath, which the folder's files call and .NET Framework 4.8 lacks (it came with .NET Core 2.0).
+// Path.GetRelativePath, which the folder's files call and .NET Framework 4.8 lacks (it came with .NET Core 2.0).
 using System;
 
 namespace torneTec.SystemDesk.Components.VEcuManager

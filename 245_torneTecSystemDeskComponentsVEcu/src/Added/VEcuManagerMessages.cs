@@ -1,4 +1,4 @@
-// Added (h85): the message of the V-ECU manager that NewVEcuCommand submits and the folder's message class lacks: no project
+// The message of the V-ECU manager that NewVEcuCommand submits and the folder's message class lacks: no project
 // is open (number 204, free among the class's numbers; no parameters).
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
