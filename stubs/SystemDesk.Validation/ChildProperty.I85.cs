@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.Model.Domain
             return Value;
         }
 
-        /// <summary>(h83) Removes the child.</summary>
+        /// <summary>Removes the child.</summary>
         public ElementCheckResult Clear()
         {
             Value = default;

@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.Model.Domain
         }
 
         /// <summary>Adds a module configuration that refers to the given definition path (and definition, if resolved).</summary>
-        /// <summary>(h84) The platform the ECU configuration is built for, as a test or import gave it.</summary>
+        /// <summary>The platform the ECU configuration is built for, as a test or import gave it.</summary>
         public IValueProperty<string> Platform { get; } = new ValueProperty<string>();
 
         public EcucModuleConfigurationValues AddModule(string name, string definitionRefPath, IEcucModuleDef definition = null)
@@ -136,7 +136,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public IValueProperty<bool> IsAsync { get; } = new ValueProperty<bool>();
 
-        /// <summary>(h124b) The ECU extract: the system the value collection references (the configuration's own while it has none).</summary>
+        /// <summary>The ECU extract: the system the value collection references (the configuration's own while it has none).</summary>
         public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> EcuExtractSystemRef => extract ??= new ExtractReference(this);
 
         private ExtractReference extract;
@@ -170,7 +170,7 @@ namespace torneTec.SystemDesk.Model.Domain
         public IEcucModuleConfigurationValues GetModuleConfigurationByDefinitionName(string definitionName, bool includeInactive) =>
             GetModuleConfigurationValues(includeInactive).FirstOrDefault(m => m.DefinitionName() == definitionName);
 
-        /// <summary>(h124b) The package of the path ("/A/B") among the configuration's packages, created where missing.</summary>
+        /// <summary>The package of the path ("/A/B") among the configuration's packages, created where missing.</summary>
         public IARPackage GetOrCreateArPackage(string path)
         {
             IARPackage package = null;
@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         protected IEnumerable<EcucContainerValue> ContainerList => containers;
 
-        /// <summary>(h84) Removes every container (an import that replaces the values of the element starts so).</summary>
+        /// <summary>Removes every container (an import that replaces the values of the element starts so).</summary>
         public void ClearContainers()
         {
             containers.Clear();
@@ -224,14 +224,14 @@ namespace torneTec.SystemDesk.Model.Domain
             return container;
         }
 
-        /// <summary>(i124) Removes the container.</summary>
+        /// <summary>Removes the container.</summary>
         public void RemoveContainer(IEcucContainerValue container)
         {
             containers.Remove(container as EcucContainerValue);
             TellModified();
         }
 
-        /// <summary>(h84fix) A value or container below a module configuration changed: the module configuration tells its listeners.</summary>
+        /// <summary>A value or container below a module configuration changed: the module configuration tells its listeners.</summary>
         protected void TellModified()
         {
             for (IBaseElement element = this; element != null; element = element.Owner)
@@ -256,22 +256,22 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public IEcucModuleDef Definition { get; }
 
-        /// <summary>(h84) The AUTOSAR type of the element (a module configuration is an IARObject since h85's IPackageableElement base).</summary>
+        /// <summary>The AUTOSAR type of the element (a module configuration is an IARObject since IPackageableElement base).</summary>
         public string ElementType => "EcucModuleConfigurationValues";
 
-        /// <summary>(h84) The definition edition the values were made for (empty: unknown).</summary>
+        /// <summary>The definition edition the values were made for (empty: unknown).</summary>
         public IValueProperty<string> EcucDefEdition { get; } = new ValueProperty<string>(string.Empty);
 
-        /// <summary>(h84) Raised by <see cref="OnModified"/>: a value or container of the module configuration changed.</summary>
+        /// <summary>Raised by <see cref="OnModified"/>: a value or container of the module configuration changed.</summary>
         public event EventHandler NotifyModified;
 
-        /// <summary>(h84) Raised when the module configuration is deleted.</summary>
+        /// <summary>Raised when the module configuration is deleted.</summary>
         public event EventHandler NotifyDeleted;
 
-        /// <summary>(h84) Tells the listeners that the module configuration changed (the host's store does it on every change).</summary>
+        /// <summary>Tells the listeners that the module configuration changed (the host's store does it on every change).</summary>
         public void OnModified() => NotifyModified?.Invoke(this, EventArgs.Empty);
 
-        /// <summary>(h84) Deletes the module configuration and tells the listeners (also through IBaseElement).</summary>
+        /// <summary>Deletes the module configuration and tells the listeners (also through IBaseElement).</summary>
         public override ElementCheckResult Delete()
         {
             var result = base.Delete();
@@ -320,7 +320,7 @@ namespace torneTec.SystemDesk.Model.Domain
         private string longName;
         private string description;
 
-        /// <summary>(h84) The long name of the container value, as an import or a test gave it.</summary>
+        /// <summary>The long name of the container value, as an import or a test gave it.</summary>
         public string LongName
         {
             get => longName;
@@ -331,7 +331,7 @@ namespace torneTec.SystemDesk.Model.Domain
             }
         }
 
-        /// <summary>(h84) The description of the container value, as an import or a test gave it.</summary>
+        /// <summary>The description of the container value, as an import or a test gave it.</summary>
         public string Description
         {
             get => description;
@@ -342,25 +342,25 @@ namespace torneTec.SystemDesk.Model.Domain
             }
         }
 
-        /// <summary>(h84) The short name: the container's name; (i134) the name is the short name set last.</summary>
+        /// <summary>The short name: the container's name; the name is the short name set last.</summary>
         public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(base.Name);
 
         public override string Name => shortName?.Value ?? base.Name;
 
         private ValueProperty<string> shortName;
 
-        /// <summary>(h84) The description as a model property: the container's description.</summary>
+        /// <summary>The description as a model property: the container's description.</summary>
         public IValueProperty<string> SdDescription => new ValueProperty<string>(Description);
 
-        /// <summary>(h84) The reference values among the container's parameter values.</summary>
+        /// <summary>The reference values among the container's parameter values.</summary>
         public IEnumerable<IEcucAbstractReferenceValue> ReferenceValues => parameters.OfType<IEcucAbstractReferenceValue>();
 
-        /// <summary>(h84) The path below the module configuration: "/Module/Container/Sub".</summary>
+        /// <summary>The path below the module configuration: "/Module/Container/Sub".</summary>
         public string AUTOSARPathName => (Owner is EcucContainerValue parent ? parent.AUTOSARPathName : "/" + Owner?.Name) + "/" + Name;
 
         IEcucContainerValue IEcucContainerValue.AddContainer(string name, string definitionName) => AddContainer(name, definitionName);
 
-        /// <summary>(i124) Replaces the values of the parameter definition with the given short name by the value (none for null).</summary>
+        /// <summary>Replaces the values of the parameter definition with the given short name by the value (none for null).</summary>
         public void SetParameter(string definitionName, object value)
         {
             parameters.RemoveAll(p => p.DefinitionRefPath == DefinitionRefPath + "/" + definitionName);

@@ -1,4 +1,4 @@
-// Stand-in ECU configuration of the validation host's model store (h83): the FMU flag and working directory 234's rules read.
+// Stand-in ECU configuration of the validation host's model store: the FMU flag and working directory 234's rules read.
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.Model.Domain

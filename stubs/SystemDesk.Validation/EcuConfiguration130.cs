@@ -1,5 +1,5 @@
-// Stand-in ECU configuration of the model store (h84): the deletion event 130 (RTE interventions) listens to (its
-// PropertyChanged is the element's, Model245.h85.cs).
+// Stand-in ECU configuration of the model store: the deletion event 130 (RTE interventions) listens to (its
+// PropertyChanged is the element's, Model245.cs).
 using System;
 
 namespace torneTec.SystemDesk.Model.Domain

@@ -1,4 +1,4 @@
-// Stand-in for the model store of the SystemDesk host program (h124b): the ECU extract of an ECU configuration is the
+// Stand-in for the model store of the SystemDesk host program: the ECU extract of an ECU configuration is the
 // system that its ECUC value collection references.
 using System.ComponentModel;
 using torneTec.SystemDesk.Core.Enumerations;

@@ -1,4 +1,4 @@
-// Stand-in for the model store of the SystemDesk host program (h85): an ECU configuration is an AUTOSAR root, so it has top-level packages; it holds the packages it is given and (h124b) those it creates in the store of its project.
+// Stand-in for the model store of the SystemDesk host program: an ECU configuration is an AUTOSAR root, so it has top-level packages; it holds the packages it is given and those it creates in the store of its project.
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -23,12 +23,12 @@ namespace torneTec.SystemDesk.Model.Domain
                 this.configuration = configuration;
             }
 
-            /// <summary>(h85) The packages raise no changes.</summary>
+            /// <summary>The packages raise no changes.</summary>
             public event System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged { add { } remove { } }
 
             public IARPackage AddNew() => AddNew(false);
 
-            /// <summary>(h124b) A new package owned by the configuration, in the store of its project (else a store of its own).</summary>
+            /// <summary>A new package owned by the configuration, in the store of its project (else a store of its own).</summary>
             public IARPackage AddNew(bool withDefaultName)
             {
                 var store = (configuration.Project as IStoredElement)?.StoredState.Store ?? (ownStore ??= new ModelStore());
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 return package;
             }
 
-            /// <summary>(h124b) A package can be added.</summary>
+            /// <summary>A package can be added.</summary>
             public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNew() =>
                 torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult.Empty;
         }

@@ -1,4 +1,4 @@
-// Stand-in module configuration of the model store (i124): its admin data, created on demand in the model store (054 keeps
+// Stand-in module configuration of the model store: its admin data, created on demand in the model store (054 keeps
 // the plug-in options of a module configuration in its special data groups).
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

@@ -9,8 +9,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.Model.Domain
 {
-    /// <summary>(h84b) The parameter value a container gets for a value: a string is a textual value, a number a numerical
-    /// value (its variation point's content the number's invariant text), a model element a reference value (h84), anything
+    /// <summary>The parameter value a container gets for a value: a string is a textual value, a number a numerical
+    /// value (its variation point's content the number's invariant text), a model element a reference value, anything
     /// else a plain value.</summary>
     public static class EcucParameterValues
     {
@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.Model.Domain
         }
     }
 
-    /// <summary>(h84b) A textual parameter value: its value property holds the text it was given.</summary>
+    /// <summary>A textual parameter value: its value property holds the text it was given.</summary>
     public class EcucTextualParamValue : EcucParameterValue, IEcucTextualParamValue
     {
         public EcucTextualParamValue(IBaseElement owner, string definitionRefPath, string text)
@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Model.Domain
         IValueProperty<string> IEcucTextualParamValue.Value => TextValue;
     }
 
-    /// <summary>(h84b) A numerical parameter value: its value property holds a numerical variation point whose content is
+    /// <summary>A numerical parameter value: its value property holds a numerical variation point whose content is
     /// the number given (invariant culture); the point's readable content is that text and its calculated value the
     /// model's computation of it.</summary>
     public class EcucNumericalParamValue : EcucParameterValue, IEcucNumericalParamValue
@@ -94,7 +94,7 @@ namespace torneTec.SystemDesk.Model.Domain
         }
     }
 
-    /// <summary>(h84) A reference value: it refers to the element it was given, and its value (what the module wrappers read)
+    /// <summary>A reference value: it refers to the element it was given, and its value (what the module wrappers read)
     /// is that element's AUTOSAR path.</summary>
     public class EcucReferenceValue : EcucParameterValue, IEcucReferenceValue
     {

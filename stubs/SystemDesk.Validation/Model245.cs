@@ -1,4 +1,4 @@
-// Stand-in for the model store of the SystemDesk host program (h85): elements tell their property changes, module
+// Stand-in for the model store of the SystemDesk host program: elements tell their property changes, module
 // configurations hold their custom string attributes and AUTOSAR path, an ECU configuration names its AUTOSAR root.
 using System.Collections.Generic;
 using System.ComponentModel;

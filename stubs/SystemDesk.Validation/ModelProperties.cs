@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public T Value { get; private set; }
 
-        /// <summary>(h85) The name of the property on its element.</summary>
+        /// <summary>The name of the property on its element.</summary>
         public string PropertyName { get; set; }
 
         public ObjectReferenceState AUTOSARReference =>
@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Model.Domain
             return ElementCheckResult.Empty;
         }
 
-        /// <summary>(h84) Raised with "Value" when the value changed.</summary>
+        /// <summary>Raised with "Value" when the value changed.</summary>
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public ElementCheckResult Clear() => TrySet(default);

@@ -71,9 +71,9 @@ namespace torneTec.SystemDesk.Model.Domain
             // The data mappings of a system: those created in the store under one of its system mappings.
             Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
             Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
-            // (h84fix) A server call point's operation reference is an R-operation instance reference of an atomic component.
+            // A server call point's operation reference is an R-operation instance reference of an atomic component.
             CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
-            // (h84) The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's
+            // The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's
             // own computations (DomainModel's *Logic classes).
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("GetResultingValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationLogic.GetResultingValue(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("IsPhysical", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationLogic.IsPhysical(s));
@@ -85,19 +85,19 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExecutableEntity>("GetRunsInsideExclusiveAreas", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.ExecutableEntityExclusiveAreaLogic.RunsInside(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExecutableEntity>("GetCanEnterExclusiveAreas", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.ExecutableEntityExclusiveAreaLogic.CanEnter(s));
             Operation<IDataMapping>("GetSystemSignalOrGroup", (s, a) => DataMappingSignalLogic.GetSystemSignalOrGroup(s));
-            // (h124) The data definition properties give the implementation policy, compu method, data constraint and the related
+            // The data definition properties give the implementation policy, compu method, data constraint and the related
             // members from what the user set on their variant.
             foreach (var member in torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsLogic.VariantMembers)
             {
                 Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwDataDefProps>("get_" + member.Key, (s, a) => member.Value(s));
             }
 
-            // (h124) A compu method's conversions, read from the scales the user gave its two directions.
+            // A compu method's conversions, read from the scales the user gave its two directions.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuInternalToPhysProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.InternalToPhys(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuPhysToInternalProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.PhysToInternal(s));
 
-            // (h124) The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check;
-            // (i134) the check of an instance reference.
+            // The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check;
+            // The check of an instance reference.
             Operation<IDataMapping>("GetSystemSignalsOrGroups", (s, a) => DataMappingSignalLogic.GetSystemSignalsOrGroups(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface>("IsClassic", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.PortInterfaceLogic.IsClassic(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("RelatedInterfaceElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.RelatedInterfaceElement(s));
@@ -105,22 +105,22 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<IAnyInstanceRef>("Check", (s, a) => AnyInstanceRefCheckLogic.Check(s));
             Operation<IAnyInstanceRef>("GetContextPort", (s, a) => AnyInstanceRefContextLogic.GetContextPort(s));
             Operation<IAnyInstanceRef>("GetTargetModeGroup", (s, a) => AnyInstanceRefContextLogic.GetTargetModeGroup(s));
-            // (h84c) The component prototype and port a port instance reference names (a delegation connector's inner port).
+            // The component prototype and port a port instance reference names (a delegation connector's inner port).
             Operation<IAnyInstanceRef>("GetComponentPrototype", (s, a) => AnyInstanceRefPortLogic.GetComponentPrototype(s));
             Operation<IAnyInstanceRef>("GetPortPrototype", (s, a) => AnyInstanceRefPortLogic.GetPortPrototype(s));
-            // (h84c) Where a data mapping sits: its data element instance reference's context components, port and element.
+            // Where a data mapping sits: its data element instance reference's context components, port and element.
             Operation<IDataMapping>("GetDataElementIref", (s, a) => DataMappingPlaceLogic.GetDataElementIref(s));
             Operation<IDataMapping>("GetContextComponents", (s, a) => DataMappingPlaceLogic.GetContextComponents(s));
             Operation<IDataMapping>("GetContextPort", (s, a) => DataMappingPlaceLogic.GetContextPort(s));
             Operation<IDataMapping>("GetInterfaceElement", (s, a) => DataMappingPlaceLogic.GetInterfaceElement(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwPointerTargetProps>("GetSwDataDefProps", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwPointerTargetPropsLogic.GetSwDataDefProps(s));
-            // (h84) The navigation inside an implementation data type (array element, type reference, base type).
+            // The navigation inside an implementation data type (array element, type reference, base type).
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetArrayElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.ImplementationDataTypeContentExtensions.GetArrayElement(s));
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetTypeReference", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ImplementationDataTypeContentLogic.GetTypeReference(s));
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetBaseType", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ImplementationDataTypeBaseTypes.GetBaseType(s));
-            // (h84) The internal values of value specifications and the internal invalid values of data types.
+            // The internal values of value specifications and the internal invalid values of data types.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("GetResultingInternalScalar", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationInternalLogic.GetResultingInternalScalar(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod)a[0], (bool)a[1]));
-            // (h84) The resulting data definition properties of a data prototype: (i134) its own merged with its data type's, the first
+            // The resulting data definition properties of a data prototype: its own merged with its data type's, the first
             // that sets a value giving it (a data type's: its own); and the same as the helper that the component type's operation gives.
             Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) =>
             {
@@ -145,7 +145,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 });
                 return merged.IsEmpty ? null : merged;
             });
-            // (h84b) A content's resolved type: type references followed (each type once) to the type that is no reference; a
+            // A content's resolved type: type references followed (each type once) to the type that is no reference; a
             // content that is no reference stands for itself where it is a type, else for none.
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("ResolveReference", (s, a) =>
             {
@@ -158,23 +158,23 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 return current as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType;
             });
-            // (h84) A project delays the resolution of reference targets while the monitor is open: the store resolves none
+            // A project delays the resolution of reference targets while the monitor is open: the store resolves none
             // later (its references hold their targets), so the monitor only marks the scope.
             Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("DelayTargetResolve", (s, a) => new TargetResolveScope());
-            // (h84) The elements that reference an element: those of this store whose properties or lists hold it.
+            // The elements that reference an element: those of this store whose properties or lists hold it.
             torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferencingElements.Source =
                 e => (e as IStoredElement)?.StoredState.Store.ReferencesTo(e);
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForApplicationDataType(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForImplementationDataType(s));
-            // (h84) The kind of a compu method's conversion and whether it converts at all.
+            // The kind of a compu method's conversion and whether it converts at all.
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.ICompuConversionBase>("Kind", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuConversionLogic.Kind(s));
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.ICompuConversionBase>("IsEmpty", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuConversionLogic.IsEmpty(s));
-            // (h84) The composite elements of a data type.
+            // The composite elements of a data type.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("GetCompositeElementRefs", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.GetCompositeElementRefs(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("IsComposite", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.IsComposite(s));
-            // (h84) The interface a port prototype is typed by.
+            // The interface a port prototype is typed by.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("GetInterface", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s));
-            // (h124b) What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
+            // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
             Operation<ISystem>(nameof(ISystem.GetFibexElementOfType), (s, a) => typeof(SystemLogic).GetMethod(nameof(SystemLogic.GetFibexElementOfType)).MakeGenericMethod((Type)a[0]).Invoke(null, new object[] { s }));
@@ -182,7 +182,7 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<ISystem>(nameof(ISystem.GetOrCreateSystemMapping), (s, a) => SystemLogic.GetOrCreateSystemMapping(s));
             Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddSwComponentType), (s, a) => CompositionLogic.AddSwComponentType(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType)a[0]));
             Operation<IComponentInSystemInstanceRef>(nameof(IComponentInSystemInstanceRef.Set), (s, a) => ComponentInSystemLogic.Set(s, (ISwComponentPrototype)a[0]));
-            // (h124c) What creating a preconfigured ECU instance asks: the elements of a project at a path.
+            // What creating a preconfigured ECU instance asks: the elements of a project at a path.
             Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("FindTargetByAbsolutePath", (s, a) => torneTec.SystemDesk.DomainModel.EntityFoundation.ProjectPathLogic.FindTargetByAbsolutePath(s, (string)a[0]));
             Operation<ISystem>(nameof(ISystem.UnmapSwcFromEcu), (s, a) => SwcToEcuMappingLogic.UnmapSwcFromEcu(s, (IEnumerable<ISwComponentPrototype>)a[0]));
             Operation<ISystem>(nameof(ISystem.TryMapSwcToEcu), (s, a) =>
@@ -195,7 +195,7 @@ namespace torneTec.SystemDesk.Model.Domain
         }
 
         /// <summary>
-        /// (h84fix) The element type a creatable property of an owner type makes where the model makes a more special one than
+        /// The element type a creatable property of an owner type makes where the model makes a more special one than
         /// the property names (by owner interface and property type).
         /// </summary>
         public Dictionary<(Type Owner, Type Value), Type> CreatedTypes { get; } = new Dictionary<(Type Owner, Type Value), Type>();
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.Model.Domain
             return generator.CreateInterfaceProxyWithoutTarget(type, interceptor);
         }
 
-        /// <summary>(h84) The elements whose value, reference or list properties hold <paramref name="target"/>, with the property.</summary>
+        /// <summary>The elements whose value, reference or list properties hold <paramref name="target"/>, with the property.</summary>
         public IEnumerable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementReference> ReferencesTo(IBaseElement target)
         {
             var found = new List<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementReference>();
@@ -285,7 +285,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         internal object DefaultValue(StoredElementState owner, string property, Type type)
         {
-            // (i124) a reference by path keeps the path it is set to
+            // A reference by path keeps the path it is set to
             var pathTarget = GenericArgumentOf(type, typeof(IPathReferenceProperty<>));
             if (pathTarget != null)
             {
@@ -311,7 +311,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, createdType));
             }
 
-            // (h83) A child that is created on demand (0..1): SetNew creates it, Clear removes it.
+            // A child that is created on demand (0..1): SetNew creates it, Clear removes it.
             var childType = GenericArgumentOf(type, typeof(IChildProperty<>));
             if (childType != null)
             {
@@ -349,7 +349,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
-                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                // The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
                 if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
                 {
                     return;
@@ -359,7 +359,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 var name = method.Name;
                 if (method.IsSpecialName && name.StartsWith("get_", StringComparison.Ordinal) && method.GetParameters().Length == 0)
                 {
-                    // (h124) a member the model derives from what the user set (an operation "get_Name") is computed, not kept
+                    // A member the model derives from what the user set (an operation "get_Name") is computed, not kept
                     var derived = FindOperation(method, name);
                     invocation.ReturnValue = derived != null ? derived(state.Self, invocation.Arguments) : Get(name.Substring(4), method.ReturnType);
                     return;
@@ -378,14 +378,14 @@ namespace torneTec.SystemDesk.Model.Domain
                         invocation.ReturnValue = ElementCheckResult.Empty;
                         return;
                     case "GetProject":
-                        // (h85) the project a test gave the element (StoredState.Values["Project"]), else none
+                        // The project a test gave the element (StoredState.Values["Project"]), else none
                         invocation.ReturnValue = state.Values.TryGetValue("Project", out var project) ? project : null;
                         return;
                     case "ToString":
                         invocation.ReturnValue = Path();
                         return;
                     case "SetSourceFile":
-                        // (i124) an element read from a file keeps the file and the checksum of its content
+                        // An element read from a file keeps the file and the checksum of its content
                         state.Values["SourceFile"] = invocation.Arguments[0];
                         state.Values["SourceFileChecksum"] = invocation.Arguments[1];
                         return;
@@ -394,7 +394,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 var operation = FindOperation(method, name);
                 if (operation != null)
                 {
-                    // (h85c) a generic method's operation also gets its type arguments, after the call's arguments
+                    // A generic method's operation also gets its type arguments, after the call's arguments
                     invocation.ReturnValue = operation(state.Self, method.IsGenericMethod ? invocation.Arguments.Concat(method.GetGenericArguments()).ToArray() : invocation.Arguments);
                     return;
                 }
@@ -406,7 +406,7 @@ namespace torneTec.SystemDesk.Model.Domain
             {
                 foreach (var type in new[] { method.DeclaringType }.Concat(state.Type.GetInterfaces()).Concat(new[] { state.Type }))
                 {
-                    // (h84) an overload of another return type is registered as "Name:ReturnType"
+                    // An overload of another return type is registered as "Name:ReturnType"
                     if (state.Store.Operations.TryGetValue((type, name + ":" + method.ReturnType.Name), out var operation)
                         || state.Store.Operations.TryGetValue((type, name), out operation))
                     {
@@ -495,7 +495,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
-                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                // The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
                 if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
                 {
                     return;
@@ -506,7 +506,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 {
                     var type = method.ReturnType.IsInterface && method.ReturnType != typeof(object) ? method.ReturnType : itemType;
                     var element = store.Create(type, null, owner);
-                    // (h124b) AddNew(true) and a package's AddNew<Kind>() name the element: its kind, made unique among the owner's elements
+                    // AddNew(true) and a package's AddNew<Kind> name the element: its kind, made unique among the owner's elements
                     var named = element as IReferrable;
                     if (named != null && (invocation.Arguments.Length == 1 ? Equals(invocation.Arguments[0], true) : invocation.Arguments.Length == 0 && method.Name != "AddNew"))
                     {
@@ -524,7 +524,7 @@ namespace torneTec.SystemDesk.Model.Domain
                     return;
                 }
 
-                // (h124c) the store's lists have no upper multiplicity: each takes a new element
+                // The store's lists have no upper multiplicity: each takes a new element
                 if (method.Name == "CheckAddNew")
                 {
                     invocation.ReturnValue = ElementCheckResult.Empty;
@@ -544,7 +544,7 @@ namespace torneTec.SystemDesk.Model.Domain
             }
         }
 
-        /// <summary>(i134) Levels of an element merged: a property reads as that of the first level that sets it (not null, not
+        /// <summary>Levels of an element merged: a property reads as that of the first level that sets it (not null, not
         /// its type's default), else as the first level's; anything else is asked of the first level.</summary>
         private sealed class MergedLevelsInterceptor : IInterceptor
         {
@@ -603,7 +603,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
-                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                // The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
                 if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
                 {
                     return;
@@ -632,7 +632,7 @@ namespace torneTec.SystemDesk.Model.Domain
                         invocation.ReturnValue = invocation.Method.GetGenericArguments()[0].IsInstanceOfType(value) ? value : null;
                         return;
                     case "TrySetNewCombinedWithAnd":
-                        // (h124b) a variation point combined of those given
+                        // A variation point combined of those given
                         invocation.ReturnValue = VariationPointCombination.TrySetNewCombinedWithAnd((IVariationPointDescriptor)invocation.Proxy, (IEnumerable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint>)invocation.Arguments[0]);
                         return;
                     case "TrySetNewOrCombinedListOfAndCombinedArrays":
@@ -647,7 +647,7 @@ namespace torneTec.SystemDesk.Model.Domain
             }
         }
 
-        /// <summary>(h84) The scope of a delayed target resolution (nothing to resolve at its end).</summary>
+        /// <summary>The scope of a delayed target resolution (nothing to resolve at its end).</summary>
         private sealed class TargetResolveScope : torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ITargetResolveMonitor
         {
             public void Dispose()

@@ -1,4 +1,4 @@
-// Stand-in for the references by path of SystemDesk's model store (i124): a reference read from a file or set by its path (a build action's environment) keeps the path; its target is not resolved.
+// Stand-in for the references by path of SystemDesk's model store: a reference read from a file or set by its path (a build action's environment) keeps the path; its target is not resolved.
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -184,7 +184,7 @@ namespace torneTec.SystemDesk.Validation
                         }
                         catch (Exception error)
                         {
-                            // (h83) A rule that fails (its internal error, or a scanned rule, which applies to any element,
+                            // A rule that fails (its internal error, or a scanned rule, which applies to any element,
                             // given an element it does not check and casts) is recorded, and validation goes on with the
                             // other rules.
                             InternalErrors.Add(new KeyValuePair<ValidationRuleBase, IBaseElement>(rule, element));
