@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Core
         SeverityInfo = Information,
         SeverityQuestion = Information,
         SeverityNone = Ignored,
-        // (h85b) the names 245's messages give: a question and a plain message inform, a note or a task hints, an alarm is
+        // The names 245's messages give: a question and a plain message inform, a note or a task hints, an alarm is
         // critical, an undefined severity is ignored
         Question = Information,
         Message = Information,
@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.Core
         Task = Hint,
         Alarm = Critical,
         Undefined = Ignored,
-        // (h84) the names 260's RTE view messages give; a question whether to go on despite warnings and errors is a warning
+        // The names 260's RTE view messages give; a question whether to go on despite warnings and errors is a warning
         error = Error,
         warning = Warning,
         info = Information,
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Core
         // (I85) the names 054 raises: a yes/no question is a modal dialog, ShowLog a log-only entry
         YesNo = ModalDialog,
         ShowLog = LogOnly,
-        // (h83) the names 234's ECU-configuration messages give: the same display kinds under other names
+        // The names 234's ECU-configuration messages give: the same display kinds under other names
         Auto = Default,
         System = Default,
         OK = MessageBox,
@@ -74,12 +74,12 @@ namespace torneTec.SystemDesk.Core
         TextOnly = PlainText,
         Table = Component,
         MIDA = Component,
-        // (h85b) the names 013's messages give: a run's report goes to the output window or the result dialog; the port
+        // The names 013's messages give: a run's report goes to the output window or the result dialog; the port
         // connector's "too many connections" hint asks in a modal dialog whether to open the diagram
         OutputWindow = LogOnly,
         Result = Dialog,
         ClickButtonOpenDiagramError = ModalDialog,
-        // (h85b) the names 245's messages give: a plain message, questions and button choices in a modal dialog, no dialog
+        // The names 245's messages give: a plain message, questions and button choices in a modal dialog, no dialog
         // a log entry, OK only a message box, the largest form the detailed message
         Plain = PlainMessage,
         Question = ModalDialog,
@@ -90,7 +90,7 @@ namespace torneTec.SystemDesk.Core
         NoDialog = LogOnly,
         OkOnly = MessageBox,
         Max = Message,
-        // (h84) the names 260's RTE view messages give: a message from the component's catalogue shows as usual, one with a
+        // The names 260's RTE view messages give: a message from the component's catalogue shows as usual, one with a
         // link to the element it names as HTML, the question whether to go on despite warnings and errors in a modal dialog
         internalized = Default,
         generalLink = HtmlString,

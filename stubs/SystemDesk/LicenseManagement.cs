@@ -1,5 +1,5 @@
 // Stand-in for two parts of the SystemDesk host that 013 calls: its licence management service (asked through LMCouple, so the refusing licence runtime answers) and the plain, rewritable text parameters of its messages.
-// (h85a, h85af) 013's V-ECU wizard asks the licence management for the full licence; 013's event mapping renames the tasks its messages name.
+// 013's V-ECU wizard asks the licence management for the full licence; 013's event mapping renames the tasks its messages name.
 namespace torneTec.SystemDesk.Components
 {
     /// <summary>The licence management service of the host.</summary>

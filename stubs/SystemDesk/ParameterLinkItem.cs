@@ -1,4 +1,4 @@
-// Stand-in for SystemDesk's message parameters (h85): a plain text parameter (no link), as the V-ECU manager passes the
+// Stand-in for SystemDesk's message parameters: a plain text parameter (no link), as the V-ECU manager passes the
 // parameters of the ECU configuration base services' messages.
 namespace torneTec.SystemDesk.Core
 {

@@ -1,4 +1,4 @@
-// Stand-in for the message core of the SystemDesk host program (h83): the named form in which 234's messages create theirs.
+// Stand-in for the message core of the SystemDesk host program: the named form in which 234's messages create theirs.
 namespace torneTec.SystemDesk.Core
 {
     public static class RawMessageNamedCreation

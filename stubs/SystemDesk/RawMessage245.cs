@@ -1,4 +1,4 @@
-// Stand-in for the message core of the SystemDesk host program (h85b): the named form in which 245's (V-ECU manager) messages
+// Stand-in for the message core of the SystemDesk host program: the named form in which 245's (V-ECU manager) messages
 // create theirs — bundle, group, domain and message number, severity, display format and link parameters (none for null).
 using System.Collections.Generic;
 

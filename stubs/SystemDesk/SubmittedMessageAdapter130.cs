@@ -1,4 +1,4 @@
-// Stand-in for the host's submitted-message adapter (h84): the text of the submitted message as the message window shows it,
+// Stand-in for the host's submitted-message adapter: the text of the submitted message as the message window shows it,
 // which 130 (RTE interventions) hands back as the reason a check refused.
 using System.Linq;
 

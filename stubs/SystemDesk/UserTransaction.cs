@@ -19,18 +19,18 @@ namespace torneTec.SystemDesk.Core
         ViewChange,
         Full,
         Explicit,
-        // (h85b) the names 013 gives: a transaction that only reads the model, one that runs a user action
+        // The names 013 gives: a transaction that only reads the model, one that runs a user action
         Query = ReadOnly,
         Action = Modification,
-        // (h85c) the names 245 gives: a general (normal) transaction, one that modifies the model, one that may change it
+        // The names 245 gives: a general (normal) transaction, one that modifies the model, one that may change it
         GeneralTransaction = Normal,
         Modifying = Modification,
         PotentiallyUndoable = Normal,
-        // (h84) the names 130 gives: one that only reads (opening a context menu), one the user drives, one the tool runs by itself
+        // The names 130 gives: one that only reads (opening a context menu), one the user drives, one the tool runs by itself
         None = ReadOnly,
         User = NormalUserDriven,
         Tool = Auto,
-        // (h85) the names 245 gives: one that modifies the model, one that only reads it, one that cannot be undone,
+        // The names 245 gives: one that modifies the model, one that only reads it, one that cannot be undone,
         // a standard (normal) one, one the tool schedules by itself, one that can be undone
         Modify = Modification,
         NonModifying = ReadOnly,
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.Core
         Undo = Default
     }
 
-    /// <summary>(h85) A transaction of the model as its users hold it.</summary>
+    /// <summary>A transaction of the model as its users hold it.</summary>
     public interface ITransaction : IDisposable
     {
         string Name { get; }
@@ -101,8 +101,8 @@ namespace torneTec.SystemDesk.Core
             return CreateTransaction(name, description, undoRedoable ? UserTransactionType.Default : UserTransactionType.ReadOnly, true, false);
         }
 
-        // (h85b) the flags under the names 013 passes them by (isCritical, isEventLogged); the stand-in keeps no more than the type
-        // (h85) and the flags 245 passes (automaticMessagesOnCommit, allowEmptyActions); the stand-in keeps no more than the type either
+        // The flags under the names 013 passes them by (isCritical, isEventLogged); the stand-in keeps no more than the type
+        // And the flags 245 passes (automaticMessagesOnCommit, allowEmptyActions); the stand-in keeps no more than the type either
         public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool isCritical = true, bool isEventLogged = false, bool automaticMessagesOnCommit = false, bool allowEmptyActions = false, bool hasSystemSideEffects = false)
         {
             var transaction = new UserTransaction(name, description, type);
@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.Core
             return transaction;
         }
 
-        /// <summary>(h85) Whether a transaction is open (the stand-in runs the model on one thread).</summary>
+        /// <summary>Whether a transaction is open (the stand-in runs the model on one thread).</summary>
         public static bool IsCurrentThreadInTransaction => Current != null;
 
         internal static void End(UserTransaction transaction)

@@ -1,4 +1,4 @@
-// Stand-in for the user transactions of the SystemDesk host program (h84, for 130): the visual feedback (progress display)
+// Stand-in for the user transactions of the SystemDesk host program (for 130): the visual feedback (progress display)
 // that a long transaction pauses and resumes, and the progress it reports; the stand-in keeps both for whoever reads them.
 namespace torneTec.SystemDesk.Core
 {
@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Core
 
         public static double LastProgressValue { get; private set; }
 
-        /// <summary>(h84fix) The form 130 calls (named useRecording/withPartnerCheck): opens and logs the transaction as the other
+        /// <summary>The form 130 calls (named useRecording/withPartnerCheck): opens and logs the transaction as the other
         /// overloads do; the stand-in records no macro and has no partner tool to check, so it keeps no more than the type.</summary>
         public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type, bool useRecording, bool withPartnerCheck)
         {
