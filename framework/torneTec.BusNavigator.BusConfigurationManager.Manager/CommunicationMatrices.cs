@@ -46,6 +46,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             DatabaseID = databaseId;
             BmIdentifier = cluster;
             Protocol = cluster is Bus.ICANCluster ? BusType.Can   // CAN FD: the format of each frame
+                : cluster is Bus.ILINCluster ? BusType.LinJ2602      // the LDF import gives its channel no protocol
                 : cluster.Channels.Select(c => c.BusProtocol).FirstOrDefault() switch
                 {
                     Bus.EProtocol.LIN => BusType.LinJ2602,
@@ -179,7 +180,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             };
             PDUs = (triggering.Frame.IPDUInstances ?? new List<Bus.IIPDUInstance>())
                 .Where(instance => instance.IPDU is Bus.IStandardIPDU)
-                .Select(instance => (IMessage)new Message(instance, this, protocol)).ToList();
+                .Select(instance => protocol == ProtocolType.Can || protocol == ProtocolType.CanFd ? new CanMessage(instance, this, protocol)
+                    : protocol == ProtocolType.Lin ? new LinMessage(instance, this, protocol)
+                    : protocol == ProtocolType.FlexRay ? new FlexRayMessage(instance, this, protocol) : (IMessage)new Message(instance, this, protocol)).ToList();
         }
 
         public object Parent { get; }
@@ -194,7 +197,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     }
 
     /// <summary>A signal PDU of a frame as the bus manager keeps it; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
-    public sealed class Message : IBmMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
+    public class Message : IBmMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
     {
         internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol)
         {
@@ -259,6 +262,32 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public ISecuredIPduInfo SecuredIPduInfo { get; }
 
         public object ConnectionInfo { get; }
+    }
+
+    /// <summary>A PDU of a CAN or CAN FD frame: a CAN message in the frame's format (a PDU of a J1939 parameter group too).</summary>
+    public sealed class CanMessage : Message, Data.Model.Bus.Interfaces.Can.ICanMessage, Data.Model.Bus.Interfaces.Can.ICanMessageDetails
+    {
+        internal CanMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
+        {
+        }
+
+        public MessageFormat MessageFormat => ((Frame)Parent).CanMessageFormat;
+    }
+
+    /// <summary>A PDU of a LIN frame.</summary>
+    public sealed class LinMessage : Message, Data.Model.Bus.Interfaces.Lin.ILinMessage
+    {
+        internal LinMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
+        {
+        }
+    }
+
+    /// <summary>A PDU of a FlexRay frame.</summary>
+    public sealed class FlexRayMessage : Message, Data.Model.Bus.Interfaces.FlexRay.IFlexRayMessage
+    {
+        internal FlexRayMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
+        {
+        }
     }
 
     /// <summary>A signal of a PDU: its place (start bit, length, byte order), coded type and linear scaling with unit.</summary>

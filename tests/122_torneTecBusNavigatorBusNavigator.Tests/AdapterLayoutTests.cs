@@ -75,33 +75,56 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         }
 
         [Fact]
-        public void GenerateRXView_OfAMessageOfTheDbcOfACanPlatform_AddsTheLayoutWithATabOfItsBusConfigurationShowingItsSignals()
+        public void GenerateRXView_OfAMessageOfTheDbcOfACanPlatform_AddsTheLayoutWithTheCanViewOfTheMessageShowingItsSignals()
         {
-            string dbc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bnv_" + System.Guid.NewGuid().ToString("N") + ".dbc");
-            System.IO.File.WriteAllText(dbc, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: ECU\n\nBO_ 291 EngineData: 4 ECU\n" +
-                " SG_ Speed : 0|16@1+ (1,0) [0|65535] \"\" ECU\n SG_ Rpm : 16|16@1+ (1,0) [0|65535] \"\" ECU\n");
+            var view = RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, ".dbc",
+                "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: ECU\n\nBO_ 291 EngineData: 4 ECU\n" +
+                " SG_ Speed : 0|16@1+ (1,0) [0|65535] \"\" ECU\n SG_ Rpm : 16|16@1+ (1,0) [0|65535] \"\" ECU\n", "EngineData");
+
+            // a CAN message of the bus configuration: the CAN view, one tab named after the message
+            Assert.Equal(("CAN RX", "EngineData"), (view.Kind, view.TabName));
+            Assert.Equal(new[] { "Speed", "Rpm" }, view.Rows);
+        }
+
+        [Fact]
+        public void GenerateRXView_OfAFrameOfTheLdfOfALinPlatform_AddsTheLayoutWithTheLinViewOfTheFrameShowingItsSignals()
+        {
+            var view = RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType.LIN, ".ldf",
+                "LIN_description_file;\nLIN_protocol_version = \"2.1\";\nLIN_language_version = \"2.1\";\nLIN_speed = 19.2 kbps;\n" +
+                "Nodes {\n  Master: Body, 5 ms, 0.1 ms;\n  Slaves: Door;\n}\nSignals {\n  DoorSpeed: 12, 0, Door, Body;\n  DoorOpen: 1, 0, Door, Body;\n}\n" +
+                "Frames {\n  DoorStatus: 0x10, Door, 2 {\n    DoorSpeed, 0;\n    DoorOpen, 12;\n  }\n}\n", "DoorStatus");
+
+            Assert.Equal(("LIN RX", "DoorStatus"), (view.Kind, view.TabName));
+            Assert.Equal(new[] { "DoorSpeed", "DoorOpen" }, view.Rows);
+        }
+
+        // ControlDesk's start with a bus platform of the type added through the program's platform management, its description
+        // written from the text: the RX view generated for the first message of its bus configuration, in the layout named after it
+        private static BusNavigatorView RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string extension,
+            string description, string messageName)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bnv_" + System.Guid.NewGuid().ToString("N") + extension);
+            System.IO.File.WriteAllText(file, description);
             torneTec.Common.Types.Utilities.ServiceAccess.RegisterService<System.IServiceProvider>(
                 new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new LayouterStartUp() }).RegisterServices());
             try
             {
                 using var start = new AdapterStart(platformManagement: true);
                 Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
-                start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, "Ch122-" + System.Guid.NewGuid().ToString("N"), dbc);
+                start.AddBusPlatform(type, "Ch122-" + System.Guid.NewGuid().ToString("N"), file);
                 var configuration = (torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
                 var controller = Assert.Single(configuration.BaseConfiguration.Controllers);
-                var message = Assert.Single(((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages);
+                var message = ((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages.First();
 
                 var layout = (LayoutDocument)new BusNavigatorLayoutGenerator().GenerateRXView(message);
 
-                Assert.Equal(controller.Name + " EngineData RX", Assert.Single(((BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement).Layouts).Name);
-                var view = Assert.Single(Assert.Single(Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(layout.Instruments)).Instruments).Views);
-                Assert.Equal(("CAN RX", configuration.Name + ": EngineData"), (view.Kind, view.TabName));
-                Assert.Equal(new[] { "Speed", "Rpm" }, view.Rows);
+                Assert.Equal(controller.Name + " " + messageName + " RX", Assert.Single(((BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement).Layouts).Name);
+                return Assert.Single(Assert.Single(Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(layout.Instruments)).Instruments).Views);
             }
             finally
             {
                 torneTec.Common.Types.Utilities.ServiceAccess.UnregisterService<System.IServiceProvider>();
-                System.IO.File.Delete(dbc);
+                System.IO.File.Delete(file);
             }
         }
     }
