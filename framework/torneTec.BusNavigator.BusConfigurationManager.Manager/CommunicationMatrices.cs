@@ -1,5 +1,5 @@
 // The communication matrices of a loaded base configuration: the BusNavigator data model (framework Data.Model's matrix,
-// network nodes, channels, frames, bus manager PDUs, physical signals and J1939 node infos) made from the bus data that 168's
+// network nodes, channels, frames, bus manager PDUs, physical signals, J1939 node infos and Ethernet sockets) made from the bus data that 168's
 // importer read from the description file, one matrix per cluster (bus). A controller of the configuration hands them on
 // (IControllerDetails.CommunicationMatrices), where 101's decoder model builder and 257's J1939 frame information read them.
 // PDUs are taken as signal PDUs (multiplexed, container and secured PDUs of the description are left out); the PDU details
@@ -46,7 +46,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             DatabaseID = databaseId;
             BmIdentifier = cluster;
             Protocol = cluster is Bus.ICANCluster ? BusType.Can   // CAN FD: the format of each frame
-                : cluster is Bus.ILINCluster ? BusType.LinJ2602      // the LDF import gives its channel no protocol
+                : cluster is Bus.ILINCluster ? BusType.LinJ2602      // the LDF and AUTOSAR imports give LIN and Ethernet channels no protocol
+                : cluster is Bus.IEthernetCluster ? BusType.Ethernet
                 : cluster.Channels.Select(c => c.BusProtocol).FirstOrDefault() switch
                 {
                     Bus.EProtocol.LIN => BusType.LinJ2602,
@@ -68,7 +69,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 }
             }
 
-            var nodes = new List<INetworkNode>();
+            var nodes = new List<NetworkNode>();
             var assigned = new HashSet<Frame>();
             foreach (Bus.IECU ecu in model.GetECUs())
             {
@@ -76,9 +77,13 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 List<Frame> ecuFrames = frames.Where(f => Ports(f.Key).Any(connectors.Contains)).Select(f => f.Value).ToList();
                 var nodeInfos = model.GetJ1939TpNodes().Where(n => n.TpAddress_isSet && n.Connector != null && connectors.Contains(n.Connector))
                     .Select(n => (IJ1939NodeInfo)new J1939NodeInfo(ecu.ShortName, Name, n.TpAddress)).ToList();
-                if (ecuFrames.Count > 0 || nodeInfos.Count > 0)
+                // the sockets of an ECU on an Ethernet bus: the application endpoints of its connectors to the bus
+                List<Socket> sockets = Protocol != BusType.Ethernet ? new List<Socket>() : connectors.OfType<Bus.IEthernetECUConnector>()
+                    .Where(c => c.Channel == null || cluster.Channels.Contains(c.Channel))
+                    .SelectMany(c => c.ApplicationEndpoints ?? new List<Bus.IApplicationEndpoint>()).Distinct().Select(e => new Socket(e)).ToList();
+                if (ecuFrames.Count > 0 || nodeInfos.Count > 0 || sockets.Count > 0)
                 {
-                    nodes.Add(new NetworkNode(ecu.ShortName, ecuFrames, nodeInfos));
+                    nodes.Add(new NetworkNode(ecu.ShortName, ecuFrames, nodeInfos, sockets));
                     assigned.UnionWith(ecuFrames);
                 }
             }
@@ -87,9 +92,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             List<Frame> unassigned = frames.Values.Where(f => !assigned.Contains(f)).ToList();
             if (unassigned.Count > 0)
             {
-                nodes.Add(new NetworkNode("---", unassigned, new List<IJ1939NodeInfo>()));
+                nodes.Add(new NetworkNode("---", unassigned, new List<IJ1939NodeInfo>(), new List<Socket>()));
             }
 
+            nodes.ForEach(node => node.Parent = this);
             NetworkNodes = nodes;
             Messages = frames.Values.SelectMany(f => f.PDUs).OfType<IBmMessage>().ToList();
         }
@@ -120,15 +126,26 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public BusType? Protocol { get; }
     }
 
-    /// <summary>An ECU of the bus with the frames it sends or receives and its J1939 addresses.</summary>
-    public sealed class NetworkNode : IBmNetworkNode, IChannel
+    /// <summary>An ECU of the bus with the frames it sends or receives, its J1939 addresses and its sockets.</summary>
+    public sealed class NetworkNode : IBmNetworkNode, IChannel, Data.Model.Base.Interfaces.IBnChildObject
     {
-        internal NetworkNode(string name, IEnumerable<IFrame> frames, IEnumerable<IJ1939NodeInfo> j1939NodeInfos)
+        internal NetworkNode(string name, IEnumerable<IFrame> frames, IEnumerable<IJ1939NodeInfo> j1939NodeInfos, IEnumerable<Socket> sockets)
         {
             Name = name;
             Frames = frames.ToList();
             J1939NodeInfos = j1939NodeInfos.ToList();
+            Sockets = sockets.ToList();
+            foreach (Socket socket in Sockets)
+            {
+                socket.Parent = this;
+            }
         }
+
+        /// <summary>The matrix of the node's bus.</summary>
+        public object Parent { get; internal set; }
+
+        /// <summary>The sockets of the node on an Ethernet bus.</summary>
+        public IReadOnlyList<Socket> Sockets { get; }
 
         public string Name { get; }
 
@@ -138,6 +155,90 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IEnumerable<IFrame> Frames { get; }
 
         public IEnumerable<IJ1939NodeInfo> J1939NodeInfos { get; }
+    }
+
+    /// <summary>
+    /// A socket of an ECU on an Ethernet bus (an application endpoint of the description): the address of its network endpoint,
+    /// the port of its UDP or TCP transport, unicast or multicast, listening where a static socket connection gives it the TCP
+    /// role LISTEN.
+    /// </summary>
+    public sealed class Socket : Data.Model.Bus.Interfaces.Ethernet.ISocket, Data.Model.Bus.Interfaces.Ethernet.ISocketSettings, Data.Model.Base.Interfaces.IBnChildObject
+    {
+        internal Socket(Bus.IApplicationEndpoint endpoint)
+        {
+            Name = endpoint.ShortName;
+            IList<Bus.INetworkEndpointAddress> addresses = endpoint.NetworkEndpoint?.NetworkEndpointAddresses ?? new List<Bus.INetworkEndpointAddress>();
+            if (addresses.OfType<Bus.IIpv4Configuration>().FirstOrDefault() is Bus.IIpv4Configuration ipv4)
+            {
+                AddressFamily = AddressFamily.Ip4;
+                IpAddress = ipv4.Ipv4Address;
+                NetworkMask = ipv4.NetworkMask;
+                DefaultGateway = ipv4.DefaultGateway;
+                Ipv4AddressSource = !ipv4.Ipv4AddressSource_isSet ? Ipv4AddressSource.Static : ipv4.Ipv4AddressSource switch
+                {
+                    Bus.EIpv4AddressSource.AutoIp => Ipv4AddressSource.AutoIp,
+                    Bus.EIpv4AddressSource.AutoIp_doip => Ipv4AddressSource.DoIp,
+                    Bus.EIpv4AddressSource.Dhcpv4 => Ipv4AddressSource.Dhcp,
+                    _ => Ipv4AddressSource.Static
+                };
+            }
+            else if (addresses.OfType<Bus.IIpv6Configuration>().FirstOrDefault() is Bus.IIpv6Configuration ipv6)
+            {
+                AddressFamily = AddressFamily.Ip6;
+                IpAddress = ipv6.Ipv6Address;
+                IpAddressPrefixLength = ipv6.IpAddressPrefixLength_isSet ? (int)ipv6.IpAddressPrefixLength : (int?)null;
+                DefaultGateway = ipv6.DefaultRouter;
+                Ipv6AddressSource = !ipv6.Ipv6AddressSource_isSet ? Ipv6AddressSource.Static : ipv6.Ipv6AddressSource switch
+                {
+                    Bus.EIpv6AddressSource.Dhcpv6 => Ipv6AddressSource.Dhcp,
+                    Bus.EIpv6AddressSource.LinkLocal => Ipv6AddressSource.AutoIp,
+                    Bus.EIpv6AddressSource.LinkLocal_doip => Ipv6AddressSource.DoIp,
+                    Bus.EIpv6AddressSource.RouterAdvertisement => Ipv6AddressSource.RouterAdvertisement,
+                    _ => Ipv6AddressSource.Static
+                };
+            }
+
+            TransportProtocolType = endpoint.TransportProtocolConfiguration is Bus.IUdpTp ? Data.Model.Bus.Enums.TransportProtocolType.UDP
+                : endpoint.TransportProtocolConfiguration is Bus.ITcpTp ? Data.Model.Bus.Enums.TransportProtocolType.TCP : (TransportProtocolType?)null;
+            Bus.ITpPort port = (endpoint.TransportProtocolConfiguration as Bus.ITcpUdpConfiguration)?.TpPort;
+            PortNumber = port != null && port.PortNumber_isSet ? (int)port.PortNumber : 0;
+            IsPortNumberDynamicallyAssigned = port != null && port.DynamicallyAssigned_isSet ? port.DynamicallyAssigned : (bool?)null;
+            AddressingType = endpoint.HasMulticastConnectorRefs ? Data.Model.Bus.Enums.AddressingType.Multicast : Data.Model.Bus.Enums.AddressingType.Unicast;
+            SocketType = (endpoint.StaticSocketConnections ?? new List<Bus.IStaticSocketConnection>())
+                .Any(c => c.LocalAddress == endpoint && string.Equals(c.TcpRole, "LISTEN", System.StringComparison.OrdinalIgnoreCase))
+                ? SocketType.Listening : SocketType.Connecting;
+        }
+
+        public string Name { get; }
+
+        /// <summary>The network node (ECU) of the socket.</summary>
+        public object Parent { get; internal set; }
+
+        public Data.Model.Bus.Interfaces.Ethernet.ISocketSettings SocketSettings => this;
+
+        public SocketType SocketType { get; }
+
+        public AddressFamily AddressFamily { get; }
+
+        public AddressingType? AddressingType { get; }
+
+        public string DefaultGateway { get; }
+
+        public string IpAddress { get; }
+
+        public int? IpAddressPrefixLength { get; }
+
+        public Ipv4AddressSource Ipv4AddressSource { get; }
+
+        public Ipv6AddressSource Ipv6AddressSource { get; }
+
+        public bool? IsPortNumberDynamicallyAssigned { get; }
+
+        public string NetworkMask { get; }
+
+        public int PortNumber { get; }
+
+        public TransportProtocolType? TransportProtocolType { get; }
     }
 
     /// <summary>The J1939 address of a node on one bus.</summary>

@@ -8,9 +8,9 @@ namespace torneTec.Common.BusData.Importer
         /// Hands the collected links to the data model: for each store, one Connect call per pair (source id, target id),
         /// in the order of the fields. DdsConnectionContainerStorage overrides it.
         /// Only the stores that the compiled importers fill are handed on: the DDS importer (AbstractDdsImporter) fills
-        /// these eight; the DBC and LDF importers connect directly; the other stores are filled only by the importers
-        /// that stay out of the build (AUTOSAR, the IDL states): a store that joins the build with them gets
-        /// its loop here. The FIBEX and RTI importers' stores have theirs (issue 86).
+        /// these eight; the DBC and LDF importers connect directly; a store that the other importers fill gets its loop
+        /// here where something reads its links. The FIBEX and RTI importers' stores have theirs (issue 86), and the
+        /// AUTOSAR importers' socket stores.
         /// </summary>
         public virtual void ConnectEntities(IModelCreate dataModel)
         {
@@ -106,6 +106,13 @@ namespace torneTec.Common.BusData.Importer
             ConnectAll(ServiceInterfaceAndMethod, dataModel.ConnectServiceInterfaceAndMethod);
             ConnectAll(ServiceInterfaceAndField, dataModel.ConnectServiceInterfaceAndField);
             ConnectAll(MethodAndArgument, dataModel.ConnectMethodAndArgument);
+            // the sockets of the AUTOSAR Ethernet import: an application endpoint's network endpoint with its addresses, its
+            // UDP or TCP transport with the port, and the ECU connectors it is reached through
+            ConnectAll(ApplicationEndpointAndNetworkEndpoint, dataModel.ConnectApplicationEndpointAndNetworkEndpoint);
+            ConnectAll(ApplicationEndpointAndTransportProtocolConfiguration, dataModel.ConnectApplicationEndpointAndTransportProtocolConfiguration);
+            ConnectAll(EthernetECUConnectorAndApplicationEndpoint, dataModel.ConnectEthernetECUConnectorAndApplicationEndpoint);
+            ConnectAll(NetworkEndpointAndNetworkEndpointAddress, dataModel.ConnectNetworkEndpointAndNetworkEndpointAddress);
+            ConnectAll(TcpUdpConfigurationAndTpPort, dataModel.ConnectTcpUdpConfigurationAndTpPort);
         }
 
         /// <summary>One Connect call of the model per pair of the store (source id, each of its target ids), in the store's order.</summary>

@@ -975,3 +975,13 @@ public partial interface IEthernetChannel : IChannel
 public partial interface ITransformationISignalProps
 {
 }
+
+/// <summary>The UDP transport of an application endpoint (socket): its TCP/UDP configuration with the port.</summary>
+public partial interface IUdpTp : ITcpUdpConfiguration, ITransportProtocolConfiguration
+{
+}
+
+/// <summary>The TCP transport of an application endpoint (socket): its TCP/UDP configuration with the port.</summary>
+public partial interface ITcpTp : ITcpUdpConfiguration, ITransportProtocolConfiguration
+{
+}
