@@ -1,4 +1,4 @@
-// The parts of this assembly that CbdiConverter (the CBDI import of a bus configuration) names and no folder holds (issue 86):
+// The parts of this assembly that CbdiConverter (the CBDI import of a bus configuration) names and no folder holds:
 // the bus configuration XML and the access mapping file as it deserializes them, their migration, and the conversion into the
 // processor. Nothing shows their versions' rules or the mapping file's schema beyond the names the converter uses: see README 060.
 using System;
