@@ -1,6 +1,6 @@
 // The assembly's VariableDescriptionHelper (Helper namespace), the part PlatformManagementHelper calls: the legacy variable
 // description active on a platform of the open experiment, the platform that holds a description, and a description's processor
-// index within its multi-processor description; and (issue 88, the variable info service) a variable identifier split into its
+// index within its multi-processor description; and (the variable info service) a variable identifier split into its
 // parts and the legacy variable it names.
 using System.Linq;
 using System.Text.RegularExpressions;
