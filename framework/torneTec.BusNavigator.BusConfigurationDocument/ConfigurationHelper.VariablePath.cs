@@ -1,4 +1,4 @@
-// Issue 88 (180's VariableInfoService): the variable description path of a message.
+// The variable description path of a message.
 namespace torneTec.BusNavigator.BusConfigurationDocument
 {
     using System.Linq;
