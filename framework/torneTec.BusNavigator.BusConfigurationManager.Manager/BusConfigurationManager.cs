@@ -47,7 +47,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         /// <summary>The short names of the imported clusters (the buses of the description).</summary>
         public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);
 
-        /// <summary>The controllers of the configuration: one per bus of the description (issue 133).</summary>
+        /// <summary>The controllers of the configuration: one per bus of the description.</summary>
         public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
     }
 

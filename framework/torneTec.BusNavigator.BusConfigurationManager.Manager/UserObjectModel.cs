@@ -1,4 +1,4 @@
-// The bus objects of a bus configuration that its user objects hang below (added by issue 133): the controllers of the loaded base
+// The bus objects of a bus configuration that its user objects hang below: the controllers of the loaded base
 // configuration (one per bus of the description; the bus manager identifies them), and the user objects a controller holds —
 // monitors, loggers and replays with their settings — whose addition and removal the user-object model reports to the
 // BusNavigator's monitor, logger and replay service (180's MonitorLoggerReplayService registers itself for that in the locator).
