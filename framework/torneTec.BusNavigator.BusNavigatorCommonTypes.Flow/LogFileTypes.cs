@@ -1,7 +1,7 @@
 // The log-file library of the BusNavigator as the monitoring control (121) reads and writes its log files through it:
 // the cookie of an open log (its path, bus type, sections, state and last error), the generic line container that
 // carries a datagram, an event or a bus-statistics model, and the helper that opens read and write cookies and writes
-// lines. ASC text is read with the ASC feeder (AscParser.h88b.cs) and written in the CAN FD frame layout of version 8.5,
+// lines. ASC text is read with the ASC feeder (AscParser.cs) and written in the CAN FD frame layout of version 8.5,
 // which the feeder reads back; CSV, pcapng and the LIN and Ethernet logs are not read or written by this library yet
 // (their cookies report LogUnsupportedBusType / LogInvalidFormat).
 using System;
