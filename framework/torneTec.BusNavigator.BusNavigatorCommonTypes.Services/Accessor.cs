@@ -1,4 +1,4 @@
-// Added (issue 88, 180's adapter and monitoring clients): the host's manager of the BusNavigator adapter's windows
+// Added (adapter and monitoring clients): the host's manager of the BusNavigator adapter's windows
 // (Adapter.Parent), which keeps the monitoring windows that the object model opens, renames and closes, and the
 // BusNavigator's progress window factory that the adapter offers in its service locator.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 88, 180's PlatformManagementHelper): the bus object whose monitoring configuration a provider gives.
+// Added (PlatformManagementHelper): the bus object whose monitoring configuration a provider gives.
 namespace torneTec.BusNavigator.Internal
 {
     public static class MonitoringConfigurationProviderExtensions

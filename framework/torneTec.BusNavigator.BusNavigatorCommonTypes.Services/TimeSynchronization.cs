@@ -1,4 +1,4 @@
-// Added (issue 88, 180's monitor and logger access services): the time synchronization of monitors on real-time platforms.
+// Added (monitor and logger access services): the time synchronization of monitors on real-time platforms.
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService
 {
     using torneTec.BusNavigator.Internal;

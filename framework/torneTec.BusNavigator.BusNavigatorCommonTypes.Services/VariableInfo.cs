@@ -1,4 +1,4 @@
-// Issue 88 (180's VariableInfoService): what the variable info service gives out: the variable framework access of a bus
+// What the variable info service gives out: the variable framework access of a bus
 // object (MonitoringClient and 181's data acquisition hand it to the decoders) and the socket connection of an Ethernet message.
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService
 {
