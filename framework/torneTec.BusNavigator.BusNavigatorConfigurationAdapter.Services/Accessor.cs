@@ -13,7 +13,7 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Accessor
     {
         private readonly ConditionalWeakTable<IBnObject, BnAutomationObject> facades = new ConditionalWeakTable<IBnObject, BnAutomationObject>();
 
-        /// <summary>Made by the adapter's start: the access manager of the bus objects under its root from now on (issue 133).</summary>
+        /// <summary>Made by the adapter's start: the access manager of the bus objects under its root from now on.</summary>
         public BusAccessManager(IBusNavigator root, BnBusNavigator automationRoot)
         {
             Root = root;

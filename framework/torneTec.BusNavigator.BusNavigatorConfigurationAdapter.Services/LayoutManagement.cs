@@ -1,4 +1,4 @@
-// The layouts of the running application as the BusNavigator's layout generator (122) uses them (issue 133): the adapter's
+// The layouts of the running application as the BusNavigator's layout generator (122) uses them: the adapter's
 // ApplicationAccessService hands them out (the host may set its own). A layout is added under its name and kept with its file
 // name (name + ".lay"); a BusNavigator instrument placed on it is a tabbed array of BusNavigator instruments; the layouts that
 // show an object are those with a view of an object of the same accessor.

@@ -40,7 +40,7 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Applic
     /// <summary>The running application as the BusNavigator reaches it; its layout management is the host's (cleared on DeInit).</summary>
     public sealed class ApplicationAccessService : SelfRegisteringService, IApplicationAccessProvider
     {
-        /// <summary>The application's layouts (issue 133: its own until the host sets others).</summary>
+        /// <summary>The application's layouts (its own until the host sets others).</summary>
         public IBnvLayoutManagement LayoutManagement { get; set; } = new BnvLayoutManagement();
 
         public bool LayoutFileExistsInActiveExperiment(string layoutFileName) => (LayoutManagement as BnvLayoutManagement)?.LayoutFileExists(layoutFileName) ?? false;
