@@ -1,4 +1,4 @@
-// Added by issue 133: the BusNavigator as ControlDesk's frame loads it (015's FrameComponents.txt). It starts 180's adapter as
+// The BusNavigator as ControlDesk's frame loads it (015's FrameComponents.txt). It starts 180's adapter as
 // its host (Init with the options pages' updaters, InitializationCompleted, Parent, DeInit), which makes the BusNavigator's
 // services and registers them in the BusNavigator's service locator, and offers itself as IBusNavigatorComponent where the
 // automation core (087) looks. For each platform of the experiment that the BusNavigator supports it makes the platform's bus

@@ -1,4 +1,4 @@
-// Added by issue 133: 180's IInternalPlatform (the platform of a bus configuration) for a platform of the experiment that the
+// 180's IInternalPlatform (the platform of a bus configuration) for a platform of the experiment that the
 // BusNavigator supports, as the BusNavigator component hands it to the bus manager wrapper it makes for the platform.
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Helper;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Interfaces;
