@@ -24,13 +24,13 @@ namespace torneTec.BusNavigator.Data.Model.Configuration.Interfaces
     {
         string SystemName { get; }
 
-        /// <summary>The name of the platform (in the experiment's platform management) the configuration runs on (h88).</summary>
+        /// <summary>The name of the platform (in the experiment's platform management) the configuration runs on.</summary>
         string PlatformName { get; }
 
-        /// <summary>The version of the RTI CAN MultiMessage blockset the configuration was built with; false where it has none (h88).</summary>
+        /// <summary>The version of the RTI CAN MultiMessage blockset the configuration was built with; false where it has none.</summary>
         bool GetRTICANMMVersion(out int major, out int minor, out int patch, out int build);
 
-        /// <summary>The version of the RTI LIN MultiMessage blockset the configuration was built with; false where it has none (h88).</summary>
+        /// <summary>The version of the RTI LIN MultiMessage blockset the configuration was built with; false where it has none.</summary>
         bool GetRTILINMMVersion(ref int major, ref int minor, out int patch, out int build);
     }
 

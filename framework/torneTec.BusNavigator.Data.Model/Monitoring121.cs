@@ -1,7 +1,7 @@
 // What the monitoring control's decoders (121) read of the bus data model beyond the shared interfaces: a message's
 // place in the tree (parent, frame id, sub-PDUs), a channel's messages, a controller's communication matrices and the
 // bus it runs, the signals of a bus manager PDU, LIN signals with their compu scales, value-name pairs and mode data of
-// a signal's coding. As in ModelDetails116.h88.cs, other projects and their tests implement the shared interfaces
+// a signal's coding. As in ModelDetails116.cs, other projects and their tests implement the shared interfaces
 // without these, so each set stands in a details interface, read through an extension member that falls back to what
 // the shared interfaces hold (or the empty value).
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces

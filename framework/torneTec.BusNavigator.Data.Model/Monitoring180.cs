@@ -1,5 +1,5 @@
 // What the monitor service (180's MonitoringClient, MonitorAccessService) reads and sets on a monitor and its parents; extension members
-// over the host's objects, as LoggingState.h88b.cs does for the logger (the monitor objects of the tests implement IMonitor alone).
+// over the host's objects, as LoggingState.cs does for the logger (the monitor objects of the tests implement IMonitor alone).
 namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
 {
     using System.Collections.Generic;

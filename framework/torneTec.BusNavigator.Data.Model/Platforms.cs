@@ -1,4 +1,4 @@
-// Added (issue 88, 180's MonitorService Extensions and PlatformManagementHelper): the platform a processor or bus configuration
+// Added (MonitorService Extensions and PlatformManagementHelper): the platform a processor or bus configuration
 // stands for, the RTI blockset versions of a bus configuration, and the nearest parent of a kind.
 namespace torneTec.BusNavigator.Data.Model.Configuration.Interfaces
 {

@@ -1,4 +1,4 @@
-// Issue 88 (180's VariableInfoService): the path of an Ethernet message in the bus configuration, and a variable of the bus
+// The path of an Ethernet message in the bus configuration, and a variable of the bus
 // configuration with the path of its variable in the platform's variable description (TRC).
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.Ethernet
 {
