@@ -171,7 +171,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         public bool CreateBmTxStatusView(IBmCommunicationMatrix matrix, IBmBusConfiguration busConfiguration, string tabName) => View("BMSTATUS", matrix, tabName);
         public bool CreateBMProcessorView(IProcessor processor, string tabName) => View("PROC", processor, tabName);
 
-        // The rest of the instrument core's automation side (issue 96): kept as given.
+        // The rest of the instrument core's automation side: kept as given.
         bool IInstrumentCoreInternal.Active { get; set; } = true;
         string IInstrumentCoreInternal.CustomData { get; set; } = string.Empty;
         object IInstrumentCoreInternal.CustomProperties => null;
