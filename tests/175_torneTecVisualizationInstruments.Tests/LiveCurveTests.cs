@@ -127,6 +127,9 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 // the leading raster's stop trigger lasts one period, its start trigger's level lies within the curve
                 Assert.InRange(daq.LeadingRaster.StopTrigger.Duration, 0.18, 0.22);
                 Assert.InRange(daq.LeadingRaster.StartTrigger.Level, -2, 2);
+                // and the plot's y axis spans the curve's swing
+                Assert.Equal(-2, signal.ChartSignal.YAxis.MinValue, 1);
+                Assert.Equal(2, signal.ChartSignal.YAxis.MaxValue, 1);
             }
             finally
             {
