@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment, its feature manager, its undo service, its help, its Python execution contexts and the local settings of the project as services; runs the starts of the program's parts and loads the Plot Manager.
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its options dialog, its context menus, its environment, its feature manager, its undo service, its help, its Python execution contexts and the local settings of the project as services; runs the starts of the program's parts and loads the Plot Manager.
 using System.Collections.Generic;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -8,7 +8,7 @@ using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
 
 namespace ModelDeskFrame.Stub
 {
-    public class ModelDeskFrame : System.IServiceProvider, IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables, torneTec.Common.ProductInformation.IProductVersion, IFrameApplicationWindows
+    public class ModelDeskFrame : System.IServiceProvider, IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables, torneTec.Common.ProductInformation.IProductVersion, IFrameApplicationWindows, torneTec.Common.OptionsPages.IOptionsPageRequest
     {
         public ModelDeskFrame(string version)
         {
@@ -46,14 +46,16 @@ namespace ModelDeskFrame.Stub
 
         public IApplicationServices Services => this;
 
-        /// <summary>The stand-in has no options dialog and no main window.</summary>
-        public torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest => null;
+        /// <summary>The frame's options dialog, where the components add their pages (the stand-in has no main window to open it from).</summary>
+        public torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest => this;
 
         public IOwnerWindowProvider OwnerWindowProvider => null;
 
-        // Issue 92: the stand-in is started without arguments, shows no window and has no context menus.
+        // The stand-in is started without arguments, shows no window and opens no options dialog.
 #pragma warning disable CS0067 // the stand-in's window and command line never change
         public event System.EventHandler<CommandLineReceivedEventArgs> CommandLineReceived;
+
+        public event System.EventHandler<torneTec.Common.OptionsPages.PageRequestedEventArgs> PageRequested;
 
 #pragma warning restore CS0067
 
@@ -76,7 +78,8 @@ namespace ModelDeskFrame.Stub
 
         private bool isVisible;
 
-        public torneTec.Common.ExtensibleContextMenus.IExtensibleContextMenuService ContextMenuService => null;
+        /// <summary>The frame's context menus, which the components extend.</summary>
+        public torneTec.Common.ExtensibleContextMenus.IExtensibleContextMenuService ContextMenuService { get; } = new torneTec.Common.ExtensibleContextMenus.ExtensibleContextMenuService();
 
         /// <summary>The main window as the components see it: the stand-in shows no ribbon, and has no document commands.</summary>
         public IMainWindow MainWindow { get; } = new FrameWindow();

@@ -18,10 +18,10 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
     [Collection("PlotManager")]
     public sealed class PlotManagerAutomationTests : IDisposable
     {
-        private const string Speed = "Rig()://Model/h100/speed";
-        private const string Torque = "Rig()://Model/h100/torque";
+        private const string Speed = "speed";
+        private const string Torque = "torque";
         private readonly string dir = Path.Combine(Path.GetTempPath(), "h100-plots-" + Guid.NewGuid().ToString("N"));
-        private readonly TimePlotterAutomationTests.Host host = new TimePlotterAutomationTests.Host();
+        private ModelDeskStart start;
 
         public PlotManagerAutomationTests()
         {
@@ -32,18 +32,23 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
 
         public void Dispose()
         {
+            start?.Dispose();
             ServiceAccess.UnregisterService<IServiceProvider>();
             MessageHandlerAccess.Instance = null;
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The Plot Manager on the configuration file Plots.xml, the host providing the model's speed and torque.</summary>
-        private IMAActivePlotting Open(DataAcquisition acquisition = null)
+        /// <summary>
+        /// The Plot Manager on the configuration file Plots.xml as the ModelDesk frame loads it, given the model's speed and torque as
+        /// the frame's variable access manager resolves them from their paths.
+        /// </summary>
+        private IMAActivePlotting Open() => (IMAActivePlotting)OpenManager().AutomationWrapper;
+
+        private LayoutConfigurationManager OpenManager()
         {
-            IVaVariableInfo[] variables = { host.Offer(Speed), host.Offer(Torque) };
-            var manager = new LayoutConfigurationManager(Path.Combine(dir, "Plots.xml"), host, acquisition ?? new DataAcquisition(),
-                measurements => Array.ForEach(variables, v => measurements.ProvideSignal(v)));
-            return (IMAActivePlotting)manager.AutomationWrapper;
+            start ??= new ModelDeskStart(dir, Speed, Torque);
+            return start.Frame.LoadPlotManager(Path.Combine(dir, "Plots.xml"), measurements =>
+                Array.ForEach(new[] { Speed, Torque }, name => measurements.ProvideSignal(start.Manager.GetVariableInfo("Platform()://" + name))));
         }
 
         private static IMAAxis FirstAxis(IMALayoutDocument layout) => ((IMATimePlotter)layout.Instruments.Item(0)).ActivePlot.YAxes.Item(0);
@@ -135,7 +140,8 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         [Fact]
         public void SignalsOfTheSimulationModel_AreCollectedAndPlottedThroughTheSignalCollector()
         {
-            IMAActivePlotting plotting = Open();
+            LayoutConfigurationManager manager = OpenManager();
+            var plotting = (IMAActivePlotting)manager.AutomationWrapper;
             Assert.Equal(1, plotting.SignalCollectors.Count);
             IMASimulationSignals signals = plotting.SignalCollectors.Item(0).SimulationSignals;
             Assert.Equal(2, signals.Count);
@@ -147,6 +153,9 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
 
             Assert.Equal(Torque, plotted.Path);
             Assert.Equal(1, axis.Signals.Count);
+            // the plotter's signal reads the variable through the frame's variable access manager
+            var plotter = (PlotterTime)manager.ActiveLayoutConfiguration.LayoutManager.LayoutDocuments.Single().Instruments.First();
+            Assert.Same(start.Manager, plotter.Instrument.ConnectionObjectInternal.VarAccessManager);
         }
 
         [Fact]
@@ -239,8 +248,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         [Fact]
         public void ConfigurationSavedUnderAnotherName_IsTheActiveOneAndTheOldAutomationObjectTurnsInvalid()
         {
-            var acquisition = new DataAcquisition();
-            IMAActivePlotting plotting = Open(acquisition);
+            IMAActivePlotting plotting = Open();
             plotting.Author = "h100";
             plotting.Downsampling = 4;
 

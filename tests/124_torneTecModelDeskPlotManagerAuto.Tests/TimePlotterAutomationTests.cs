@@ -1,13 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableAccessLib;
 using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ModelDesk.PlotManager.Automation;
-using torneTec.ModelDesk.PlotManager.DSVarAccess;
 using torneTec.ModelDesk.PlotManagerInterfaces;
 using torneTec.Visualization.Automation;
 using torneTec.Visualization.Instruments.Plotter;
@@ -24,12 +24,21 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
     [Collection("PlotManager")]
     public sealed class TimePlotterAutomationTests : IDisposable
     {
-        public TimePlotterAutomationTests() => MessageHandlerAccess.Instance = new Messages();
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "plotter-automation-" + Guid.NewGuid().ToString("N"));
+        private ModelDeskStart start;
+
+        public TimePlotterAutomationTests()
+        {
+            Directory.CreateDirectory(dir);
+            MessageHandlerAccess.Instance = new Messages();
+        }
 
         public void Dispose()
         {
+            start?.Dispose();
             ServiceAccess.UnregisterService<IServiceProvider>();
             MessageHandlerAccess.Instance = null;
+            Directory.Delete(dir, true);
         }
 
         internal sealed class Messages : IMessageHandlerAccess
@@ -37,33 +46,6 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             public object SubmitMessage(object baseMessage) => null;
             public object SubmitMessage(object baseMessage, object parentMessage) => null;
             public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
-        }
-
-        /// <summary>The host's variable access (a stand-in) offering the variables the test names.</summary>
-        internal sealed class Host : IServiceProvider
-        {
-            private readonly IVaVariableAccessManager manager;
-            private readonly Dictionary<string, IVaVariableInfo> infos = new Dictionary<string, IVaVariableInfo>();
-
-            public Host()
-            {
-                manager = Fake.Of<IVaVariableAccessManager>(
-                    ("GetVariableInfo", new Func<object[], object>(args => infos[(string)args[0]])),
-                    ("GetVariableAccessor", new Func<object[], object>(args => Fake.Of<IVaVariableAccessor>(("VariableInfo", args[0])))));
-            }
-
-            public IVaVariableInfo Offer(string path)
-            {
-                IVaVariableInfo info = Fake.Of<IVaVariableInfo>(("UniqueName", path), ("VariablePath", path),
-                    ("VariableName", path.Substring(path.LastIndexOf('/') + 1)),
-                    ("VariableCharacteristics", VaVariableCharacteristicsConstants.VaVarCharScalar));
-                infos[path] = info;
-                // The Plot Manager knows which of its signals the variable stands for.
-                RenbeLixVariableAccessManager.Instance.Register(new PlotSignal(path, null), info);
-                return info;
-            }
-
-            public object GetService(Type serviceType) => serviceType == typeof(IVaVariableAccessManager) ? manager : null;
         }
 
         /// <summary>The parts of the program's start whose services a placed plotter takes.</summary>
@@ -82,12 +64,28 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             starter.InitializeBackend();
         }
 
-        private static TimePlotterInstrument PlaceTimePlotter(Host host)
+        /// <summary>
+        /// The program started on the ModelDesk frame, its model's variables as the frame's variable access manager resolves them,
+        /// provided to the Plot Manager the frame loads (which knows them as its signals).
+        /// </summary>
+        private IVaVariableInfo[] StartModelDesk(params string[] names)
         {
-            StartServices();
+            start = new ModelDeskStart(dir, names);
+            IVaVariableInfo[] variables = names.Select(name => start.Manager.GetVariableInfo("Platform()://" + name)).ToArray();
+            start.Frame.LoadPlotManager(Path.Combine(dir, "Plots.xml"), measurements => Array.ForEach(variables, v => measurements.ProvideSignal(v)));
+            return variables;
+        }
+
+        /// <summary>A time plotter placed in a layout of the frame (the frame started, else one that only offers the registry's services).</summary>
+        private TimePlotterInstrument PlaceTimePlotter()
+        {
+            if (start == null)
+            {
+                StartServices();   // the frame's start runs the plotter's parts too
+            }
             var plotter = new TimePlotterInstrument
             {
-                InstrumentContainer = new InstrumentContainer { ClientComponents = host },
+                InstrumentContainer = new InstrumentContainer { ClientComponents = start?.Frame ?? new ModelDeskFrame.Stub.ModelDeskFrame("5.5") },
                 Position = new Rectangle(0, 0, 600, 400),
             };
             plotter.FinishCreating();
@@ -97,10 +95,9 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         [Fact]
         public void SignalsPlottedOnTheTimePlotter_AreReadAndDisconnectedThroughThePlotAutomation()
         {
-            var host = new Host();
-            IVaVariableInfo speed = host.Offer("Rig()://Model/h100/speed");
-            IVaVariableInfo torque = host.Offer("Rig()://Model/h100/torque");
-            TimePlotterInstrument plotter = PlaceTimePlotter(host);
+            IVaVariableInfo[] variables = StartModelDesk("speed", "torque");
+            IVaVariableInfo speed = variables[0], torque = variables[1];
+            TimePlotterInstrument plotter = PlaceTimePlotter();
             IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(plotter));
             var plotSignals = ((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0).Signals;
 
@@ -111,7 +108,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             Assert.Equal(1, automation.ActivePlot.YAxes.Count);
             IMAPlottingSignals signals = automation.ActivePlot.YAxes.Item(0).Signals;
             Assert.Equal(2, signals.Count);
-            Assert.Equal("Rig()://Model/h100/speed", signals.Item(0).Path);
+            Assert.Equal("speed", signals.Item(0).Path);
             Assert.Equal("torque", signals.Item(1).Name);
 
             // A script disconnects the first signal: it leaves the plot, and its wrapper with it.
@@ -120,15 +117,14 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
 
             Assert.Equal(1, plotSignals.Count);
             Assert.Equal(1, signals.Count);
-            Assert.Equal("Rig()://Model/h100/torque", signals.Item(0).Path);
+            Assert.Equal("torque", signals.Item(0).Path);
         }
 
         [Fact]
         public void SignalDeletedOnThePlotter_LeavesThePlotAutomationAndItsWrapperTurnsInvalid()
         {
-            var host = new Host();
-            IVaVariableInfo speed = host.Offer("Rig()://Model/h100/deleted");
-            TimePlotterInstrument plotter = PlaceTimePlotter(host);
+            IVaVariableInfo speed = StartModelDesk("deleted").Single();
+            TimePlotterInstrument plotter = PlaceTimePlotter();
             IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(plotter));
             var plotSignal = (Signal)((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0).Signals.Add();
             plotSignal.Connect(speed);
@@ -145,9 +141,8 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         [Fact]
         public void SignalOnThePlotBeforeThePlotManagerTookThePlotter_IsPlottedOnceItIsConnected()
         {
-            var host = new Host();
-            IVaVariableInfo later = host.Offer("Rig()://Model/h100/later");
-            TimePlotterInstrument plotter = PlaceTimePlotter(host);
+            IVaVariableInfo later = StartModelDesk("later").Single();
+            TimePlotterInstrument plotter = PlaceTimePlotter();
             var plotSignal = (Signal)((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0).Signals.Add();
             IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(plotter));
             IMAPlottingSignals signals = automation.ActivePlot.YAxes.Item(0).Signals;
@@ -156,13 +151,13 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             plotSignal.Connect(later);
 
             Assert.Equal(1, signals.Count);
-            Assert.Equal("Rig()://Model/h100/later", signals.Item(0).Path);
+            Assert.Equal("later", signals.Item(0).Path);
         }
 
         [Fact]
         public void ConnectSignalWithAnArgumentThatIsNoSignal_IsRefusedNamingTheArgument()
         {
-            TimePlotterInstrument plotter = PlaceTimePlotter(new Host());
+            TimePlotterInstrument plotter = PlaceTimePlotter();
             IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(plotter));
             IMAAxis axis = automation.ActivePlot.YAxes.Item(0);
 
@@ -175,7 +170,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         [Fact]
         public void ChangingATimePlotterToTheTimePlotterType_IsRefused()
         {
-            IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(PlaceTimePlotter(new Host())));
+            IMATimePlotter automation = new TimePlotterAutomation(new PlotterTime(PlaceTimePlotter()));
 
             Assert.Throws<ArgumentException>(() => automation.ChangeInstrumentType(InstrumentTypes.TimePlotter));
         }
@@ -199,42 +194,6 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
                 Assert.NotNull(new ArgumentException(string.Format(text, "x")));
             }
             Assert.Contains("(7)", string.Format(texts.GetString("PLT_Argument_Out_Of_Range_Exception"), 7));
-        }
-    }
-
-    /// <summary>An interface answered from the values it was given (a stand-in of the host's COM objects).</summary>
-    public class Fake : DispatchProxy
-    {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-
-        public static T Of<T>(params (string Name, object Value)[] values)
-        {
-            T proxy = Create<T, Fake>();
-            foreach (var value in values)
-            {
-                ((Fake)(object)proxy).values[value.Name] = value.Value;
-            }
-            return proxy;
-        }
-
-        protected override object Invoke(MethodInfo method, object[] args)
-        {
-            string name = method.Name;
-            if (name.StartsWith("add_") || name.StartsWith("remove_"))
-            {
-                return null;
-            }
-            if (name.StartsWith("set_"))
-            {
-                values[name.Substring(4)] = args[0];
-                return null;
-            }
-            string key = name.StartsWith("get_") ? name.Substring(4) : name;
-            if (values.TryGetValue(key, out object value))
-            {
-                return value is Func<object[], object> function ? function(args) : value;
-            }
-            return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
         }
     }
 }
