@@ -20,7 +20,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
     {
         private const string Speed = "speed";
         private const string Torque = "torque";
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "h100-plots-" + Guid.NewGuid().ToString("N"));
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "plot-manager-" + Guid.NewGuid().ToString("N"));
         private ModelDeskStart start;
 
         public PlotManagerAutomationTests()
@@ -249,13 +249,13 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         public void ConfigurationSavedUnderAnotherName_IsTheActiveOneAndTheOldAutomationObjectTurnsInvalid()
         {
             IMAActivePlotting plotting = Open();
-            plotting.Author = "h100";
+            plotting.Author = "Test bench";
             plotting.Downsampling = 4;
 
             IMAActivePlotting second = plotting.SaveAs("Second.xml", false);
 
             Assert.Equal("Second", second.Name);
-            Assert.Equal("h100", second.Author);
+            Assert.Equal("Test bench", second.Author);
             Assert.Throws<COMException>(() => plotting.Name);
             Assert.True(File.Exists(Path.Combine(dir, "Second.xml")));
             Assert.Throws<Exception>(() => second.SaveAs("Second", false));
