@@ -1,4 +1,4 @@
-// Added by issue 100: namespaces of this assembly that ActiveLayoutsAutomation.cs imports but whose types (the STA wrappers
+// Namespaces of this assembly that ActiveLayoutsAutomation.cs imports but whose types (the STA wrappers
 // and utilities) the files take from torneTec.Common.Automation and torneTec.ModelDesk.PlotManager.Utils; this declares the names.
 namespace torneTec.ModelDesk.PlotManager.Automation.STAWrapper
 {
