@@ -1,4 +1,4 @@
-// Added by issue 95 (fifth session): the merger of dragged texts (DataFormats.Text) that the plotter's drag-and-drop manager
+// The merger of dragged texts (DataFormats.Text) that the plotter's drag-and-drop manager
 // creates: the appended items' texts, one per line, become the drag object's text.
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Added by issue 95: the synchronizer contract of the index plotter (the time plotter's is ITimePlotterInstrumentSynchronizer);
+// The synchronizer contract of the index plotter (the time plotter's is ITimePlotterInstrumentSynchronizer);
 // the index plotter's XML differs from the plotter's only in its root name, so it adds no member.
 namespace torneTec.Visualization.XMLSerialization
 {

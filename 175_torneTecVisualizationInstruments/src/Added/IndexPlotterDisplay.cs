@@ -1,4 +1,4 @@
-// Added by issue 95: the icon type name of the index plotter's display, under which IndexPlotterIcon registers (the
+// The icon type name of the index plotter's display, under which IndexPlotterIcon registers (the
 // instrument's name in its InstrumentAttributes).
 namespace torneTec.Visualization.Instruments.Plotter
 {

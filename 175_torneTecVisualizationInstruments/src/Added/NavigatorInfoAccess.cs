@@ -1,4 +1,4 @@
-// Added for the build (issue 95): how the plotter's navigator reaches the navigator info of its plots, axes and signals
+// For the build: how the plotter's navigator reaches the navigator info of its plots, axes and signals
 // (only this folder uses these contracts).
 namespace torneTec.Visualization.Navigator
 {

@@ -1,4 +1,4 @@
-// Added (issue 95): the plotter (PlotLog, PlotterInstrument's static start) reads the application's persistent services
+// The plotter (PlotLog, PlotterInstrument's static start) reads the application's persistent services
 // as ServiceAccessor.Instance.GetPersistentService<T>(): the process-wide registry is torneTec.Common.ServiceProvider's
 // ServiceProvider (the csproj gives it the name ServiceAccessor); a persistent service is one the application added there.
 namespace torneTec.Visualization

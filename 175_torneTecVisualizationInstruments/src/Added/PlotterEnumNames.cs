@@ -1,4 +1,4 @@
-// Added (issue 95): the names the plotter gives the display mode of a signal (Signal.ConversionMode) and the missing bevel
+// The names the plotter gives the display mode of a signal (Signal.ConversionMode) and the missing bevel
 // of the render window's border (RenderWindowProvider). These enums are written into layouts and automation by name, and
 // an alias inside an enum changes the name ToString() gives for its value, so the plotter's names stand here as static
 // extension members of the enums (as 120's HierarchyArrayEnumNames), each the value the code means.
@@ -20,7 +20,7 @@ namespace torneTec.Visualization
             public static BevelStyleConstants bsNone => BevelStyleConstants.None;
         }
 
-        // Issue 95 (fifth session): the plotter's names of the display mode of a variable (the physical, converted value
+        // The plotter's names of the display mode of a variable (the physical, converted value
         // or the implementation, source value; Undefined: no signal gave a mode yet) and of a command that connects to
         // several variables at once.
         extension(torneTec.Visualization.Instruments.ValueConversionMode)

@@ -1,4 +1,4 @@
-// Added by issue 95 (fifth session): the plotter's messages, whose texts did not ship: each says what its callers report,
+// The plotter's messages, whose texts did not ship: each says what its callers report,
 // with the arguments they pass.
 using torneTec.Common.MessageHandler;
 

@@ -1,4 +1,4 @@
-// Added by issue 95 (fifth session), for the plotter model (left out with it): the forms in which the plotter's own files call
+// For the plotter model (left out with it): the forms in which the plotter's own files call
 // members of its classes written for another version: the selection of one element (not from a capture change), the start of
 // a logged value-store chart at the logger's source-buffer cell, and the plot logs started with a log level or source (the
 // logger writes one chart cell; the level decides nothing here).

@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session), for the plotter model: the forms in which its files call members written for another
+// For the plotter model: the forms in which its files call members written for another
 // version of the plotter, of the measurement triggers and of the feature flags, and the parts no folder holds that only
 // the plotter uses (PlotChart's log as the plotter starts it).
 using Microsoft.Extensions.Logging;

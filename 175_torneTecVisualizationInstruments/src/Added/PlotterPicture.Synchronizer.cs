@@ -1,4 +1,4 @@
-// Added by issue 95: the plotter's picture as 007's IPicture (the pictures of the instruments' backgrounds) gives its
+// The plotter's picture as 007's IPicture (the pictures of the instruments' backgrounds) gives its
 // synchronizer: the plotter keeps it as the PictureSynchronizer it creates.
 using torneTec.Visualization.XMLSerialization;
 

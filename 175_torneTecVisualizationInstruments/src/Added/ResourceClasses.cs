@@ -1,4 +1,4 @@
-// Added for the build (issue 95): some files name the plotter's resource texts through the class names of other versions
+// For the build: some files name the plotter's resource texts through the class names of other versions
 // of its resources (`PlotterInstruments.X`, `DisplayResources.X`, `Properties.Plotter.X`, only in nameof of the property-grid attributes):
 // the texts are those of Properties.Resources.
 namespace torneTec.Visualization.Instruments.Plotter

@@ -1,4 +1,4 @@
-// Added by issue 95: the tool strips a plotter instrument gives the application's toolbar ("DAQ" and "Cursor",
+// The tool strips a plotter instrument gives the application's toolbar ("DAQ" and "Cursor",
 // PlotterToolbar.GetToolStrip). The items the application puts on them are not in the repository: the strips are named
 // and redrawn when the plotter reports a change of their category (or of the active signal).
 using System;

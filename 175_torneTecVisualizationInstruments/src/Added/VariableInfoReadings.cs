@@ -1,4 +1,4 @@
-// Added by issue 95 (fifth session): what the plotter reads of a variable info beyond the variable access contract: its
+// What the plotter reads of a variable info beyond the variable access contract: its
 // sampling periods and whether it names the same variable as another info. The variable access manager's variable infos
 // (216's VariableInfoBase) give them; an info that is none gives -1 (unknown) for the periods and is the same only as itself.
 using torneTec.Common.VariableAccessLib;

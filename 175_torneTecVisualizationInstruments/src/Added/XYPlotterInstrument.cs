@@ -1,4 +1,4 @@
-// Added (issue 127): the XY plotter instrument, which the resources name (XYPlotterInstrument_*, XYPlotter_*) and no folder
+// The XY plotter instrument, which the resources name (XYPlotterInstrument_*, XYPlotter_*) and no folder
 // holds: a plotter whose plot is the XYPlot of PlotterInstrument.CreatePlot (signals of an X and a Y variable); its x data is
 // no time (XDataMode.Normal: no time cursor, no bookmarks), as the time and index plotters give theirs a TimePlot.
 using System;

@@ -1,4 +1,4 @@
-// Added (issue 135): the layout serializer and synchronizer of the XY plotter (src/Added/XYPlotterInstrument.cs), as the time
+// The layout serializer and synchronizer of the XY plotter (src/Added/XYPlotterInstrument.cs), as the time
 // and index plotters have theirs; StartUp registers the serializer beside theirs.
 using System.Xml.Linq;
 using torneTec.Visualization.Instruments.Plotter;

@@ -1,4 +1,4 @@
-// Added by issue 95: the y value that an XY signal's adapter gives for an x value (PlotChart's SourceBufferAdapter asks every
+// The y value that an XY signal's adapter gives for an x value (PlotChart's SourceBufferAdapter asks every
 // adapter for it, e.g. for a cursor's read-out). The x values of an XY signal need not rise, so the y value is that of the
 // sample whose x value lies nearest; NaN with no samples.
 using torneTec.Visualization.Instruments.PlotChart;
