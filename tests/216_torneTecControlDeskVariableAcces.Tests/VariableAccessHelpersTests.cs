@@ -19,7 +19,7 @@ public partial class VariableAccessHelpersTests
     // The host's platform management: platform IDs and the names the user sees.
     private sealed class Platforms : IPlatformNameProvider
     {
-        // The rename notice of the platform names (issue 89); this double renames nothing.
+        // The rename notice of the platform names; this double renames nothing.
         event torneTec.Common.PlatformServices.PlatformRenamedHandler torneTec.Common.PlatformServices.IPlatformNameProviderEvents.PlatformRenamed { add { } remove { } }
 
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
@@ -30,7 +30,7 @@ public partial class VariableAccessHelpersTests
     // The host's variables management, splitting "file:device(raster)://unique name".
     private sealed class VariablesManagement : IVariablesManagement, IConnectionStringSerializer
     {
-        // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+        // Members of the variables management that the variable access manager (216) calls; this double offers none.
         torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
         bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
         torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;

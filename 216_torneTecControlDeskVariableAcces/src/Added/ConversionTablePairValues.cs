@@ -1,4 +1,4 @@
-// Added by issue 95 (sixth session): the readings of a conversion table entry (its input and output as the table
+// The readings of a conversion table entry (its input and output as the table
 // holds them), which the plotter reads to label its axes; the entry contracts themselves stay set-only and refuse a change.
 using torneTec.Common.VariableAccessLib;
 

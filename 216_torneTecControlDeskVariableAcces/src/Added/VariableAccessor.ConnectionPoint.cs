@@ -1,4 +1,4 @@
-// Added by issue 89: the members of VariableAccessor's IConnectionPoint/IConnectionPointContainer that no file holds.
+// The members of VariableAccessor's IConnectionPoint/IConnectionPointContainer that no file holds.
 // Unadvise undoes Advise (the sink's methods leave the delegates, its usage is taken back, and, as for a managed
 // handler, the accessor is disposed when no client is left); enumeration is not offered, as in the manager.
 namespace torneTec.ControlDesk.VariableAccessManager
