@@ -81,7 +81,7 @@ namespace PlotChart.Tests
                 ChartAxis a = first.Plot.XAxis, b = second.Plot.XAxis;
                 a.MinValue = 0; a.MaxValue = 10;
                 b.MinValue = 5; b.MaxValue = 6;
-                a.SynchronizationName = b.SynchronizationName = "h95 time";
+                a.SynchronizationName = b.SynchronizationName = "plot time";
                 try
                 {
                     a.AxisSynchronizationEnabled = true;

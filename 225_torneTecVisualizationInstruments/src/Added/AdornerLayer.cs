@@ -1,4 +1,4 @@
-// Added by issue 95: the adorner layer, a container element that lies over a chart's plots and holds the elements drawn on
+// The adorner layer, a container element that lies over a chart's plots and holds the elements drawn on
 // top of them (the chart toolbar, bookmark flags, the interactive trigger configuration); the plotter instruments create
 // it on their chart container and keep it with the instrument's serialized state.
 using System;

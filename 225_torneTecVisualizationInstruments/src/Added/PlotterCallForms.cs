@@ -1,4 +1,4 @@
-// Added by issue 95 (fifth session): what the plotter instruments (175) call of PlotChart in the form of their version of
+// What the plotter instruments (175) call of PlotChart in the form of their version of
 // the engine: the notice that a signal's colour gradient point changed, the notice that the toolbar was shown or hidden,
 // the data logger's on/off state, and the calls of the signal's data and the logger with fewer arguments (each passes the
 // call on to the member the class has; a dropped argument takes the value that means "as before").

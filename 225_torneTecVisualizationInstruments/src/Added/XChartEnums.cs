@@ -198,7 +198,7 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         OpenGL, DirectX,
         // The plotter's (175) modes: its software mode draws straight into the window ("Direct"), which this engine does
         // through GDI+; its hardware mode draws into a render texture, this engine's Direct3D path (DirectX), which falls
-        // back to GDI+ where no device can be made (issue 95, sixth session; they were values no element draws in).
+        // back to GDI+ where no device can be made (they were values no element draws in).
         Direct = GDIPlus, DrawWindowDirect11 = GDIPlus, DrawIntoRenderTexture = DirectX }
 
     public enum ElementMoveDirection : uint {
