@@ -1,6 +1,6 @@
 // Stand-in for the ModelDesk (NX) frame's component host: loads a frame component, hands it its site, raises the start-up
 // events, offers the frame's command objects and runs bound commands; with the frame's project manager (active project,
-// project events through its connection point) and project experiment support (added by issue 32).
+// project events through its connection point) and project experiment support.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +21,7 @@ namespace ModelDeskFrame.Stub
 
         public event EventHandler<EventArgs> StartupCompleted;
 
-        /// <summary>Raised after the start-up completed: the application runs (issue 92).</summary>
+        /// <summary>Raised after the start-up completed: the application runs.</summary>
         public event EventHandler<EventArgs> Running;
 
         public event EventHandler<EventArgs> RemoveComponentConnections;
@@ -35,12 +35,12 @@ namespace ModelDeskFrame.Stub
         public event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
         // The removal of the non-persistent user interface, raised before RemoveUserInterface, and the frame's edit
-        // commands (added by issue 105, 153).
+        // commands.
         public event EventHandler<EventArgs> RemoveNonPersistentUserInterface;
 
         public IPredefinedFrameCommands PredefinedCommands => new PredefinedFrameCommands(this.GetCommand);
 
-        // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
+        // The start of the shutdown, raised with ShutdownRequest.
         event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
         public FrameCommandBindings Commands { get; set; } = new FrameCommandBindings();
@@ -242,17 +242,17 @@ namespace ModelDeskFrame.Stub
 
         public int Modified { get; set; }
 
-        /// <summary>The folder the project lies in (issue 34, 164).</summary>
+        /// <summary>The folder the project lies in.</summary>
         public string StoragePath { get; set; }
 
-        /// <summary>The navigator item's type, flags and owning component (issue 78).</summary>
+        /// <summary>The navigator item's type, flags and owning component.</summary>
         public int Type { get; set; }
 
         public int Flags { get; set; }
 
         public string ComponentName { get; set; }
 
-        /// <summary>The experiment the frame made active in this project (issue 33); null: none.</summary>
+        /// <summary>The experiment the frame made active in this project; null: none.</summary>
         public IDSExperiment ActiveExperiment { get; set; }
 
         public IDSExperiment GetActiveExperiment() => this.ActiveExperiment;

@@ -19,7 +19,7 @@ namespace ModelDeskFrame.Stub
 
         public string Name => "ModelDesk";
 
-        /// <summary>Whether the main window fills the screen (issue 92).</summary>
+        /// <summary>Whether the main window fills the screen.</summary>
         public bool IsFullScreen { get; set; }
 
         /// <summary>The product version the frame reports to its components: Major.Minor of Version.</summary>
@@ -65,7 +65,7 @@ namespace ModelDeskFrame.Stub
 
         public string ReleaseName => this.Version;
 
-        // Shown or hidden by a component (the AutomationDesk tray icon, issue 105); a change is told to the components.
+        // Shown or hidden by a component (the AutomationDesk tray icon); a change is told to the components.
         public bool IsVisible
         {
             get => this.isVisible;
@@ -92,7 +92,7 @@ namespace ModelDeskFrame.Stub
 
         public void AddIcon(string iconId, System.Drawing.Bitmap icon) => this.Icons[iconId] = icon;
 
-        /// <summary>The document windows components handed to the frame (issue 103); the stand-in shows none of them.</summary>
+        /// <summary>The document windows components handed to the frame; the stand-in shows none of them.</summary>
         public IList<IDocumentWindow> DocumentWindows { get; } = new List<IDocumentWindow>();
 
         public void AddDocumentWindow(IDocumentWindow window, object settings) => this.DocumentWindows.Add(window);
@@ -157,10 +157,10 @@ namespace ModelDeskFrame.Stub
         /// <summary>The frame's services, by interface.</summary>
         public object GetService(System.Type serviceType) => ServiceProvider.Instance.GetService(torneTec.Common.ServiceProviderInterfaces.ServiceGuid.Of(serviceType));
 
-        /// <summary>The local settings of the active project or experiment (issue 136).</summary>
+        /// <summary>The local settings of the active project or experiment.</summary>
         public LocalExperimentSettings LocalSettings { get; } = new LocalExperimentSettings();
 
-        /// <summary>The frame's help (issue 136).</summary>
+        /// <summary>The frame's help.</summary>
         public FrameHelp Help { get; } = new FrameHelp();
 
         /// <summary>The frame's help desk: the help files and topics it was asked to open.</summary>
@@ -187,14 +187,14 @@ namespace ModelDeskFrame.Stub
 
             public bool Exists => false;
 
-            // The stand-in window has no native window, no screen area and no status bar panes (added by issue 105, 153).
+            // The stand-in window has no native window, no screen area and no status bar panes.
             public IStatusBar StatusBar => null;
 
             public System.IntPtr Handle => System.IntPtr.Zero;
 
             public System.Drawing.Rectangle Bounds { get; set; }
 
-            // The window's state and caption as the frame sets them; a state change is announced (issue 92).
+            // The window's state and caption as the frame sets them; a state change is announced.
             private MainWindowState state = MainWindowState.Normal;
 
             public MainWindowState State

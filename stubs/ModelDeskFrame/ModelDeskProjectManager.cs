@@ -1,4 +1,4 @@
-// Stand-in for the ModelDesk frame's project manager with its recent experiment list (added by issue 34): loads the
+// Stand-in for the ModelDesk frame's project manager with its recent experiment list: loads the
 // projects and experiments it finds under the project roots it was given, keeps the recent list of what it loaded and
 // tells advised IDSRecentListEvents sinks when the list changes; the interactive commands (dialogs) are counted.
 using System;
@@ -53,7 +53,7 @@ namespace ModelDeskFrame.Stub
             }
         }
 
-        // The settings the ControlDesk automation core reads and writes (issue 92).
+        // The settings the ControlDesk automation core reads and writes.
         public bool QuietMode { get; set; }
 
         public int AutoLoadMruExperiment { get; set; }
@@ -148,10 +148,10 @@ namespace ModelDeskFrame.Stub
 
         public void SaveProjectAsInteractive() => this.InteractiveRequests.Add(nameof(SaveProjectAsInteractive));
 
-        /// <summary>A new item of the navigator (issue 90), not yet in an experiment (NavigatorTree.h90b.cs).</summary>
+        /// <summary>A new item of the navigator, not yet in an experiment (NavigatorTree.cs).</summary>
         public IDSNavigatorItem NewItem() => new NavigatorItem();
 
-        /// <summary>Context icons (issue 90): their own list, indexes from 1 on (0: no context image).</summary>
+        /// <summary>Context icons: their own list, indexes from 1 on (0: no context image).</summary>
         private readonly List<object> contextIcons = new List<object>();
 
         public int AddContextIcon(object icon)
@@ -160,10 +160,10 @@ namespace ModelDeskFrame.Stub
             return this.contextIcons.Count;
         }
 
-        /// <summary>The navigator's icons (issue 78): an added icon gets the next index.</summary>
+        /// <summary>The navigator's icons: an added icon gets the next index.</summary>
         private readonly List<object> icons = new List<object>();
 
-        /// <summary>State icons (issue 92): kept in their own list.</summary>
+        /// <summary>State icons: kept in their own list.</summary>
         private readonly List<object> stateIcons = new List<object>();
 
         public int AddStateIcon(object icon)
@@ -172,7 +172,7 @@ namespace ModelDeskFrame.Stub
             return this.stateIcons.Count - 1;
         }
 
-        /// <summary>The icon shown for items of a type (issue 92).</summary>
+        /// <summary>The icon shown for items of a type.</summary>
         public Dictionary<int, int> DefaultIcons { get; } = new Dictionary<int, int>();
 
         public void SetDefaultIcon(int itemType, int flags, int extendedFlags, int icon) => this.DefaultIcons[itemType] = icon;

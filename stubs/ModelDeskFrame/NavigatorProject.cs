@@ -1,4 +1,4 @@
-// Stand-in for the frame's project (issue 131: what ControlDesk's automation core 087 and sequence controller read as IDSProject5):
+// Stand-in for the frame's project (what ControlDesk's automation core 087 and sequence controller read as IDSProject5):
 // the project the project manager loads, a navigator item in the project root's folder of its name, holding its items (as the
 // experiment does) and its experiments, one of them active.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the frame's project navigator (the project manager's items, issue 90 for 249): the items NewItem makes, kept in
+// Stand-in for the frame's project navigator (the project manager's items, for 249): the items NewItem makes, kept in
 // a tree under an experiment; each holds its children, flags, icons, restore information and info text; the experiment adds,
 // removes and finds them (by id anywhere, by name among a parent's children, by type among its children or in its subtree).
 using System;
