@@ -2,6 +2,7 @@
 // network nodes, channels, frames, bus manager PDUs, physical signals, J1939 node infos and Ethernet sockets) made from the bus data that 168's
 // importer read from the description file, one matrix per cluster (bus). A controller of the configuration hands them on
 // (IControllerDetails.CommunicationMatrices), where 101's decoder model builder and 257's J1939 frame information read them.
+// An Ethernet bus's PDUs are those its socket connections carry (the PDU triggerings of its channels), not those of frames.
 // PDUs are taken as signal PDUs (multiplexed, container and secured PDUs of the description are left out); the PDU details
 // come from 060's ConverterHelper and J1939Helper, as the CBDI conversion makes them.
 using System.Collections;
@@ -97,7 +98,11 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
             nodes.ForEach(node => node.Parent = this);
             NetworkNodes = nodes;
-            Messages = frames.Values.SelectMany(f => f.PDUs).OfType<IBmMessage>().ToList();
+            // the PDUs of an Ethernet bus are carried by its socket connections (the PDU triggerings of its channels), not by frames
+            IEnumerable<IMessage> ethernetPdus = Protocol != BusType.Ethernet ? Enumerable.Empty<IMessage>() : cluster.Channels
+                .SelectMany(c => c.IPDUTriggerings ?? new List<Bus.IIPDUTriggering>()).Where(t => t.IPDU is Bus.IStandardIPDU)
+                .Select(t => new EthernetMessage(t, this));
+            Messages = frames.Values.SelectMany(f => f.PDUs).Concat(ethernetPdus).OfType<IBmMessage>().ToList();
         }
 
         private static IEnumerable<Bus.IECUConnector> Ports(Bus.IFrameTriggering triggering) =>
@@ -300,12 +305,16 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     /// <summary>A signal PDU of a frame as the bus manager keeps it; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
     public class Message : IBmMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
     {
-        internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol)
+        internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : this((Bus.IStandardIPDU)instance.IPDU, frame, frame.ID, protocol)
         {
-            var pdu = (Bus.IStandardIPDU)instance.IPDU;
-            Parent = frame;
+        }
+
+        /// <summary>A PDU under its parent (its frame, or the matrix of an Ethernet bus), with the identifier it is sent with.</summary>
+        internal Message(Bus.IStandardIPDU pdu, object parent, uint id, ProtocolType protocol)
+        {
+            Parent = parent;
             Name = pdu.ShortName;
-            ID = frame.ID;
+            ID = id;
             BmIdentifier = pdu;
             Length = (int)Converter.ConverterHelper.ConvertBitCountToByteCount(((Bus.IIPDU)pdu).PayloadLength_isSet ? ((Bus.IIPDU)pdu).PayloadLength : 0);
             ContainerPduInfo = Converter.ConverterHelper.CreateContainerPduInfoIfNeeded(pdu) ?? new ContainerPduInfo(null, null);
@@ -389,6 +398,29 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         internal FlexRayMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
         {
         }
+    }
+
+    /// <summary>
+    /// A PDU of an Ethernet bus, which the socket connections of the description carry; its incoming references are the PDU as
+    /// each of them carries it (with its header id as the identifier), the tabs of its RX view.
+    /// </summary>
+    public sealed class EthernetMessage : Message, Data.Model.Bus.Interfaces.Ethernet.IEthernetMessage
+    {
+        internal EthernetMessage(Bus.IIPDUTriggering triggering, CommunicationMatrix matrix) : this(triggering, matrix, 0)
+        {
+            IncomingReferences = (triggering.SocketConnectionIpduIdentifiers ?? new List<Bus.ISocketConnectionIpduIdentifier>())
+                .Select(identifier => new EthernetMessage(triggering, this, identifier.HeaderId_isSet ? identifier.HeaderId : 0)).ToList();
+        }
+
+        private EthernetMessage(Bus.IIPDUTriggering triggering, object parent, uint id) : base((Bus.IStandardIPDU)triggering.IPDU, parent, id, ProtocolType.Ethernet)
+        {
+            UniquePath = triggering.ID;
+        }
+
+        public IEnumerable<Data.Model.Bus.Interfaces.Ethernet.IEthernetMessage> IncomingReferences { get; } = new List<Data.Model.Bus.Interfaces.Ethernet.IEthernetMessage>();
+
+        /// <summary>The path of the PDU's triggering in the description.</summary>
+        public string UniquePath { get; }
     }
 
     /// <summary>A signal of a PDU: its place (start bit, length, byte order), coded type and linear scaling with unit.</summary>

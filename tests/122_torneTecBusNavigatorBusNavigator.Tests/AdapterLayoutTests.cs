@@ -98,6 +98,36 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Equal(new[] { "DoorSpeed", "DoorOpen" }, view.Rows);
         }
 
+        [Fact]
+        public void GenerateRXView_OfAPduOfTheAutosarDescriptionOfAnEthernetPlatform_AddsTheEthernetViewOfThePduOnItsSocketConnection()
+        {
+            // an AUTOSAR 4.2.1 Ethernet bus whose socket connection carries the PDU Status (header id 0x1000) with the signal Speed
+            var view = RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType.ETHERNET, ".arxml", @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-2-1.xsd"">
+  <AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS>
+    <ETHERNET-CLUSTER><SHORT-NAME>Backbone</SHORT-NAME><ETHERNET-CLUSTER-VARIANTS><ETHERNET-CLUSTER-CONDITIONAL><PHYSICAL-CHANNELS>
+      <ETHERNET-PHYSICAL-CHANNEL><SHORT-NAME>BackboneEth</SHORT-NAME>
+        <PDU-TRIGGERINGS><PDU-TRIGGERING><SHORT-NAME>PT_Status</SHORT-NAME><I-PDU-REF DEST=""I-SIGNAL-I-PDU"">/Car/Status</I-PDU-REF></PDU-TRIGGERING></PDU-TRIGGERINGS>
+        <SO-AD-CONFIG><CONNECTION-BUNDLES><SOCKET-CONNECTION-BUNDLE><SHORT-NAME>StatusBundle</SHORT-NAME><BUNDLED-CONNECTIONS><SOCKET-CONNECTION><PDUS>
+          <SOCKET-CONNECTION-IPDU-IDENTIFIER><HEADER-ID>4096</HEADER-ID><PDU-TRIGGERING-REF DEST=""PDU-TRIGGERING"">/Car/Backbone/BackboneEth/PT_Status</PDU-TRIGGERING-REF></SOCKET-CONNECTION-IPDU-IDENTIFIER>
+        </PDUS></SOCKET-CONNECTION></BUNDLED-CONNECTIONS></SOCKET-CONNECTION-BUNDLE></CONNECTION-BUNDLES></SO-AD-CONFIG>
+      </ETHERNET-PHYSICAL-CHANNEL>
+    </PHYSICAL-CHANNELS></ETHERNET-CLUSTER-CONDITIONAL></ETHERNET-CLUSTER-VARIANTS></ETHERNET-CLUSTER>
+    <I-SIGNAL-I-PDU><SHORT-NAME>Status</SHORT-NAME><LENGTH>2</LENGTH><I-SIGNAL-TO-PDU-MAPPINGS><I-SIGNAL-TO-I-PDU-MAPPING><SHORT-NAME>Speed</SHORT-NAME>
+      <I-SIGNAL-REF DEST=""I-SIGNAL"">/Car/Speed</I-SIGNAL-REF><PACKING-BYTE-ORDER>MOST-SIGNIFICANT-BYTE-LAST</PACKING-BYTE-ORDER><START-POSITION>0</START-POSITION>
+    </I-SIGNAL-TO-I-PDU-MAPPING></I-SIGNAL-TO-PDU-MAPPINGS></I-SIGNAL-I-PDU>
+    <I-SIGNAL><SHORT-NAME>Speed</SHORT-NAME><LENGTH>16</LENGTH><SYSTEM-SIGNAL-REF DEST=""SYSTEM-SIGNAL"">/Car/SpeedSys</SYSTEM-SIGNAL-REF></I-SIGNAL>
+    <SYSTEM-SIGNAL><SHORT-NAME>SpeedSys</SHORT-NAME></SYSTEM-SIGNAL>
+  </ELEMENTS></AR-PACKAGE></AR-PACKAGES>
+</AUTOSAR>
+", "Status");
+
+            // one tab per socket connection that carries the PDU, showing the PDU's signals
+            Assert.Equal(("Ethernet RX", "Status"), (view.Kind, view.TabName));
+            Assert.Equal(0x1000u, ((torneTec.BusNavigator.BusConfigurationManager.EthernetMessage)view.ShownObject).ID);
+            Assert.Equal(new[] { "Speed" }, view.Rows);
+        }
+
         // ControlDesk's start with a bus platform of the type added through the program's platform management, its description
         // written from the text: the RX view generated for the first message of its bus configuration, in the layout named after it
         private static BusNavigatorView RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string extension,

@@ -113,6 +113,8 @@ namespace torneTec.Common.BusData.Importer
             ConnectAll(EthernetECUConnectorAndApplicationEndpoint, dataModel.ConnectEthernetECUConnectorAndApplicationEndpoint);
             ConnectAll(NetworkEndpointAndNetworkEndpointAddress, dataModel.ConnectNetworkEndpointAndNetworkEndpointAddress);
             ConnectAll(TcpUdpConfigurationAndTpPort, dataModel.ConnectTcpUdpConfigurationAndTpPort);
+            // the PDU (triggering) that each socket connection of the description carries
+            ConnectAll(SocketConnectionIpduIdentifierAndIPDUTriggering, dataModel.ConnectSocketConnectionIpduIdentifierAndIPDUTriggering);
         }
 
         /// <summary>One Connect call of the model per pair of the store (source id, each of its target ids), in the store's order.</summary>

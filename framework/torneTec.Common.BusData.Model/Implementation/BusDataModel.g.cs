@@ -385,6 +385,7 @@ public partial class BusDataModel : BusDataModelBase, IModel
     public bool ConnectStaticSocketConnectionAndLocalAddress(string sourceId, string targetId) => Connect("StaticSocketConnectionAndLocalAddress", sourceId, targetId);
     public bool ConnectStaticSocketConnectionAndRemoteAddress(string sourceId, string targetId) => Connect("StaticSocketConnectionAndRemoteAddress", sourceId, targetId);
     public bool ConnectStaticSocketConnectionAndSocketConnectionIpduIdentifier(string sourceId, string targetId) => Connect("StaticSocketConnectionAndSocketConnectionIpduIdentifier", sourceId, targetId);
+    public bool ConnectSocketConnectionIpduIdentifierAndIPDUTriggering(string sourceId, string targetId) => Connect("SocketConnectionIpduIdentifierAndIPDUTriggering", sourceId, targetId);
     public bool ConnectSwitchedIPDUInstanceAndIPDU(string sourceId, string targetId) => Connect("SwitchedIPDUInstanceAndIPDU", sourceId, targetId);
     public bool ConnectSystemSignalGroupAndSystemSignal(string sourceId, string targetId) => Connect("SystemSignalGroupAndSystemSignal", sourceId, targetId);
     public bool ConnectTcpUdpConfigurationAndTpPort(string sourceId, string targetId) => Connect("TcpUdpConfigurationAndTpPort", sourceId, targetId);

@@ -384,6 +384,7 @@ public partial interface IModelCreate
     bool ConnectStaticSocketConnectionAndLocalAddress(string sourceId, string targetId);
     bool ConnectStaticSocketConnectionAndRemoteAddress(string sourceId, string targetId);
     bool ConnectStaticSocketConnectionAndSocketConnectionIpduIdentifier(string sourceId, string targetId);
+    bool ConnectSocketConnectionIpduIdentifierAndIPDUTriggering(string sourceId, string targetId);
     bool ConnectSwitchedIPDUInstanceAndIPDU(string sourceId, string targetId);
     bool ConnectSystemSignalGroupAndSystemSignal(string sourceId, string targetId);
     bool ConnectTcpUdpConfigurationAndTpPort(string sourceId, string targetId);
