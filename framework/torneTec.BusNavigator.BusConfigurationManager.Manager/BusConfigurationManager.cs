@@ -49,6 +49,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>The controllers of the configuration: one per bus of the description.</summary>
         public IReadOnlyList<BusController> Controllers { get; internal set; } = new BusController[0];
+
+        /// <summary>The gateways of the description.</summary>
+        public IReadOnlyList<Gateway> Gateways { get; internal set; } = new Gateway[0];
     }
 
     public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Configuration.Interfaces.IBusConfigurationInternal, IBnContainerObject,
@@ -324,6 +327,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             BaseConfiguration.Controllers = model.GetClusters().Select((cluster, index) => new BusController(this, cluster.ShortName, index + 1,
                 cluster.BusProtocol == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : cluster.BusProtocol == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
                 : cluster.BusProtocol == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can)).ToList();
+            BaseConfiguration.Gateways = model.GetGateways().Select(gateway => new Gateway(gateway, this)).ToList();
             foreach (BusController controller in BaseConfiguration.Controllers)
             {
                 foreach (CommunicationMatrix matrix in controller.CommunicationMatrices.OfType<CommunicationMatrix>())

@@ -128,10 +128,43 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Equal(new[] { "Speed" }, view.Rows);
         }
 
-        // ControlDesk's start with a bus platform of the type added through the program's platform management, its description
-        // written from the text: the RX view generated for the first message of its bus configuration, in the layout named after it
+        [Fact]
+        public void GenerateView_OfAGatewayOfTheAutosarDescriptionOfAnEthernetPlatform_AddsTheGatewayLayoutNamedAfterIt()
+        {
+            var view = ViewOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType.ETHERNET, ".arxml", @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-2-1.xsd"">
+  <AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS>
+    <ETHERNET-CLUSTER><SHORT-NAME>Backbone</SHORT-NAME><ETHERNET-CLUSTER-VARIANTS><ETHERNET-CLUSTER-CONDITIONAL><PHYSICAL-CHANNELS>
+      <ETHERNET-PHYSICAL-CHANNEL><SHORT-NAME>BackboneEth</SHORT-NAME></ETHERNET-PHYSICAL-CHANNEL>
+    </PHYSICAL-CHANNELS></ETHERNET-CLUSTER-CONDITIONAL></ETHERNET-CLUSTER-VARIANTS></ETHERNET-CLUSTER>
+    <ECU-INSTANCE><SHORT-NAME>Central</SHORT-NAME></ECU-INSTANCE>
+    <GATEWAY><SHORT-NAME>CentralGateway</SHORT-NAME><ECU-REF DEST=""ECU-INSTANCE"">/Car/Central</ECU-REF></GATEWAY>
+  </ELEMENTS></AR-PACKAGE></AR-PACKAGES>
+</AUTOSAR>
+", configuration =>
+            {
+                Adapter.Instance.LayoutGenerationOptionsProviderService.GatewayLayoutNameMacro = "GW {%GatewayName%}";
+                return (new BusNavigatorLayoutGenerator().GenerateView(Assert.Single(configuration.BaseConfiguration.Gateways)), "GW CentralGateway");
+            });
+
+            Assert.Equal(("CAN gateway", "CentralGateway"), (view.Kind, view.TabName));
+        }
+
+        // the RX view generated for the first message of the bus configuration of a bus platform, in the layout named after it
         private static BusNavigatorView RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string extension,
-            string description, string messageName)
+            string description, string messageName) => ViewOfABusPlatform(type, extension, description, configuration =>
+            {
+                Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
+                var controller = Assert.Single(configuration.BaseConfiguration.Controllers);
+                var message = ((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages.First();
+                return (new BusNavigatorLayoutGenerator().GenerateRXView(message), controller.Name + " " + messageName + " RX");
+            });
+
+        // ControlDesk's start with a bus platform of the type added through the program's platform management, its description
+        // written from the text: the view that generate makes for an object of its bus configuration, in the one layout of the
+        // name that generate gives
+        private static BusNavigatorView ViewOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string extension,
+            string description, System.Func<torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager, (object Layout, string Name)> generate)
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bnv_" + System.Guid.NewGuid().ToString("N") + extension);
             System.IO.File.WriteAllText(file, description);
@@ -140,16 +173,11 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             try
             {
                 using var start = new AdapterStart(platformManagement: true);
-                Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
                 start.AddBusPlatform(type, "Ch122-" + System.Guid.NewGuid().ToString("N"), file);
-                var configuration = (torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
-                var controller = Assert.Single(configuration.BaseConfiguration.Controllers);
-                var message = ((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages.First();
+                var (layout, name) = generate((torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0));
 
-                var layout = (LayoutDocument)new BusNavigatorLayoutGenerator().GenerateRXView(message);
-
-                Assert.Equal(controller.Name + " " + messageName + " RX", Assert.Single(((BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement).Layouts).Name);
-                return Assert.Single(Assert.Single(Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(layout.Instruments)).Instruments).Views);
+                Assert.Equal(name, Assert.Single(((BnvLayoutManagement)Adapter.Instance.ApplicationAccessService.LayoutManagement).Layouts).Name);
+                return Assert.Single(Assert.Single(Assert.IsType<BusNavigatorTabbedArray>(Assert.Single(((LayoutDocument)layout).Instruments)).Instruments).Views);
             }
             finally
             {
