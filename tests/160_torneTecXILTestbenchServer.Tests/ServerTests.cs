@@ -349,7 +349,7 @@ public class MockTestbenchTests
         capture.Dispose();
 
         Assert.NotNull(torque);
-        Assert.Equal(100, torque.Length);
+        Assert.True(torque.Length > 0 && torque.Length % 100 == 0, $"{torque.Length} samples");   // whole blocks of 100, one or more by the first fetch
         Assert.All(((ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IFloatVectorValue)torque.FcnValues).Value, v => Assert.InRange(v, 0.0, 1.0));
         Assert.Equal(ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum.CaptureState.Stopped, capture.State);
     }
