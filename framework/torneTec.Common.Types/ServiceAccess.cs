@@ -7,8 +7,8 @@ namespace torneTec.Common.Types.Utilities
     /// <summary>
     /// Holds one service object per service type. The host registers its services at start-up;
     /// components get them by type (null when none is registered).
-    /// The services are kept in the application's one registry, torneTec.Common.ServiceProvider's ServiceProvider
-    /// : what the start registers here, the parts that ask ServiceProvider.Instance find there.
+    /// The services are kept in the application's one registry, torneTec.Common.ServiceProvider's ServiceProvider:
+    /// what the start registers here, the parts that ask ServiceProvider.Instance find there.
     /// </summary>
     public static class ServiceAccess
     {

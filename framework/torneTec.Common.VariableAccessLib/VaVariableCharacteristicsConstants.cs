@@ -55,8 +55,8 @@ namespace torneTec.Common.VariableAccessLib
         vvcIsGroup,
         vvcIsOutput,
 
-        // Kinds and access capabilities that the plotter instruments (175) name in their VariableCharacteristic attributes
-        // : enumeration and bit-field scalars, and variables that can be read, read periodically, written
+        // Kinds and access capabilities that the plotter instruments (175) name in their VariableCharacteristic attributes:
+        // enumeration and bit-field scalars, and variables that can be read, read periodically, written
         // periodically.
         vaEnum,
         vaBitField,
@@ -132,8 +132,8 @@ namespace torneTec.Common.VariableAccessLib
         Invalid = VaVarCharUnknown,
         VA_VM_CHARACTERISTIC_CURVE_AXIS = VaVarCharAxis,
         VA_VM_CHARACTERISTIC_MAP_AXIS = VaVarCharAxis,
-        // The older kind names of the Viewer3D (194), mapped to the kinds 216 reports where 194's code means the same
-        // . Its variable manager pushes single values for {vaVarIsStructureElement, vaVarWriteOnly,
+        // The older kind names of the Viewer3D (194), mapped to the kinds 216 reports where 194's code means the same.
+        // Its variable manager pushes single values for {vaVarIsStructureElement, vaVarWriteOnly,
         // vaVarIsStructureHead} (recorded ones as their samples) and arrays for {vaVarStruct,
         // vaVarIsArrayTypeStructureElement}; its array, map and point properties accept VA_VAR_MONITORED/VISUALIZED and
         // vaVarChaData/Measurement with dimensions, and recorded VA_VAR_CONSTANT/vaVarChaEvent as sample buffers; its

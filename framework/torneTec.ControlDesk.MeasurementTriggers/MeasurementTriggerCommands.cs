@@ -1,7 +1,7 @@
 // The measurement triggers' handling of 068's commands, sent through the application command
 // dispatcher: the platform triggers (IPlatformTriggerQueries) and the start/stop raster triggers of the rasters in
 // triggered mode; each change is sent as 068's event on the application event sender (which RasterTriggerQueries and the
-// plotter 175 hear).: enabling a raster trigger enables the start or stop trigger of that raster in the
+// plotter 175 hear). Enabling a raster trigger enables the start or stop trigger of that raster in the
 // measurement configuration (the trigger the plotter reads), where the configuration holds it.
 using System;
 using System.Collections.Generic;

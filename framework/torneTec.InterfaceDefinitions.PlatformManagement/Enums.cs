@@ -160,7 +160,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         // The aliases (ct*, the CLib's bus and network drivers under their CLIB_ names) stand beside
         // their value, where Enum.GetName's binary search over the values sorted by value meets the first name, so
         // ToString gives Bus and Net (095's PlatformTypeMapping parses that text); adding a member moves those places:
-        // check ToString again (mcs/mono).: one bus value 0 and one network value, as 196's platform
+        // check ToString again (mcs/mono). One bus value 0 and one network value, as 196's platform
         // object manager reads them (its CLib cache: bus for 0, network else; its master access: network only for
         // ConnectionTypeNet; CLIB/Bus and SLIB/TcpIp listed and refreshed as the two links).
         ctBus = Bus,

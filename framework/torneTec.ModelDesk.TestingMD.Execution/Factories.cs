@@ -1,5 +1,5 @@
 // The execution factories TestingMD registers in the FactoryManager at its start
-// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything.: the controller
+// (TestingMD.FillFactoryManager); the component's own code asks none of them for anything. The controller
 // factories make the Validation Library's controllers; the engine asks the reporting one at the end of a run.
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 

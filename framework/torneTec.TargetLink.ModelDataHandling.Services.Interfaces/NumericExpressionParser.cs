@@ -1,8 +1,8 @@
 namespace torneTec.TargetLink.ModelDataHandling.Services.Interfaces
 {
     /// <summary>
-    /// The parser of numeric expressions in property values, a service the Property Manager registers at its start
-    /// . No code of this tree asks it for anything, so it declares no members yet.
+    /// The parser of numeric expressions in property values, a service the Property Manager registers at its start.
+    /// No code of this tree asks it for anything, so it declares no members yet.
     /// </summary>
     public interface INumericExpressionParser
     {

@@ -1,5 +1,5 @@
-// The Common sub-namespaces of the vendor's testbench implementation that the XIL Testbench Server (160) creates outside mock mode
-// : durations, error infos, variable references, watchers; the duration and watcher factories of the testbench's manifest.
+// The Common sub-namespaces of the vendor's testbench implementation that the XIL Testbench Server (160) creates outside mock mode:
+// durations, error infos, variable references, watchers; the duration and watcher factories of the testbench's manifest.
 using System;
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.Duration;

@@ -1,6 +1,6 @@
 // The variable access manager's part of ControlDesk's start: it offers the manager's options as the
 // variable visualization options (the one instance the manager registers at its initialization), which 249's composition
-// asks the application's services for.: it makes the application's one manager when the services are registered
+// asks the application's services for. It makes the application's one manager when the services are registered
 // (in the application's registry, where 171 reads it, and in the start's services, which the instruments' containers hand
 // on) and initializes it with the backend, after the other parts registered the services it reads; the program's end
 // uninitializes it.

@@ -43,7 +43,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
 
         /// <summary>
         /// Lists the measurement types that have a container in the processing sublease (ProcExecAdapter.MTypeContainer) and
-        /// gives each one's active measurement data (the file name of its first link; empty without one).: 140 reads
+        /// gives each one's active measurement data (the file name of its first link; empty without one). 140 reads
         /// the pairs, 246 the list.
         /// </summary>
         public Dictionary<string, string> GetAllActiveMData()
@@ -67,7 +67,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// <summary>
         /// Makes the processing sublease hold a container for each listed measurement type (page "Processing.Container",
         /// filtered on the type's measurement data folder) and none for any other, creating the sublease when the parameter
-        /// set has none; then applies the tree.: ProcessingMD (140) calls it when measurement types come or go.
+        /// set has none; then applies the tree. ProcessingMD (140) calls it when measurement types come or go.
         /// </summary>
         public bool UpdateContainers(List<string> mTypes)
         {
