@@ -1,4 +1,4 @@
-// The state of a flag named by its class, as 249's importer reads the SOME/IP flag (GetState<SomeIpFeatureFlag>).
+// The state of a flag named by its class, as 249's importer reads the SOME/IP flag (GetState<SomeIpFeatureFlag>()).
 namespace torneTec.ControlDesk.Infrastructure.FeatureFlags
 {
     public static class FeatureFlagServiceExtensions

@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 }
 
-// Where a sender-receiver data mapping sits (IDataMapping.GetDataElementIref/GetContextComponents/GetContextPort/
+// Where a sender-receiver data mapping sits (IDataMapping.GetDataElementIref()/GetContextComponents()/GetContextPort()/
 // GetInterfaceElement(), read by 184 to place the mapping on its port): the parts of its data element instance reference.
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
 {

@@ -88,7 +88,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 
-    /// <summary>The check of an instance reference (IAnyInstanceRef.Check, read by 184's SystemInstance.IsRequired).</summary>
+    /// <summary>The check of an instance reference (IAnyInstanceRef.Check(), read by 184's SystemInstance.IsRequired).</summary>
     public static class AnyInstanceRefCheckLogic
     {
         /// <summary>Whether every context element and the target are given and each lies in the one before it: a component

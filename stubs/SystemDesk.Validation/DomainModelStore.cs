@@ -256,7 +256,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public IEcucModuleDef Definition { get; }
 
-        /// <summary>The AUTOSAR type of the element (a module configuration is an IARObject since IPackageableElement base).</summary>
+        /// <summary>The AUTOSAR type of the element (a module configuration is an IARObject through its IPackageableElement base).</summary>
         public string ElementType => "EcucModuleConfigurationValues";
 
         /// <summary>The definition edition the values were made for (empty: unknown).</summary>

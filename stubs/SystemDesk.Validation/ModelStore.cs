@@ -97,7 +97,7 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuPhysToInternalProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.PhysToInternal(s));
 
             // The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check;
-            // The check of an instance reference.
+            // the check of an instance reference.
             Operation<IDataMapping>("GetSystemSignalsOrGroups", (s, a) => DataMappingSignalLogic.GetSystemSignalsOrGroups(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface>("IsClassic", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.PortInterfaceLogic.IsClassic(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("RelatedInterfaceElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.RelatedInterfaceElement(s));
@@ -506,7 +506,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 {
                     var type = method.ReturnType.IsInterface && method.ReturnType != typeof(object) ? method.ReturnType : itemType;
                     var element = store.Create(type, null, owner);
-                    // AddNew(true) and a package's AddNew<Kind> name the element: its kind, made unique among the owner's elements
+                    // AddNew(true) and a package's AddNew<Kind>() name the element: its kind, made unique among the owner's elements
                     var named = element as IReferrable;
                     if (named != null && (invocation.Arguments.Length == 1 ? Equals(invocation.Arguments[0], true) : invocation.Arguments.Length == 0 && method.Name != "AddNew"))
                     {

@@ -101,8 +101,8 @@ namespace torneTec.SystemDesk.Core
             return CreateTransaction(name, description, undoRedoable ? UserTransactionType.Default : UserTransactionType.ReadOnly, true, false);
         }
 
-        // The flags under the names 013 passes them by (isCritical, isEventLogged); the stand-in keeps no more than the type
-        // And the flags 245 passes (automaticMessagesOnCommit, allowEmptyActions); the stand-in keeps no more than the type either
+        // The flags under the names 013 passes them by (isCritical, isEventLogged) and those 245 passes (automaticMessagesOnCommit,
+        // allowEmptyActions): the stand-in keeps no more than the type.
         public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool isCritical = true, bool isEventLogged = false, bool automaticMessagesOnCommit = false, bool allowEmptyActions = false, bool hasSystemSideEffects = false)
         {
             var transaction = new UserTransaction(name, description, type);
