@@ -89,7 +89,10 @@ namespace torneTec.Veos.Components.BuildManager
         public string TargetBoardName { get; }
         public ISimulationTargetPlatform DesiredTargetPlatform => this;
         public IFileDescriptor[] BasicSoftwareInstallationExtension => new IFileDescriptor[0];
-        public InstructionSetLength InstructionSetLength => IntPtr.Size == 8 ? InstructionSetLength.InstructionSet64Bit : InstructionSetLength.InstructionSet32Bit;
+        // The word width of the target's micro controller (64 bits where its name says so: x64, x86_64, aarch64; else 32); a
+        // target that names none is built for the width of this process.
+        public InstructionSetLength InstructionSetLength => (MicroControllerName.Length == 0 ? IntPtr.Size == 8 : MicroControllerName.Contains("64"))
+            ? InstructionSetLength.InstructionSet64Bit : InstructionSetLength.InstructionSet32Bit;
         public IFileDescriptor TargetConfiguration => null;
         public string BuildTargetName => TargetBoardName;
         public IFileDescriptor GenericMakeFile => null;

@@ -31,7 +31,7 @@ namespace torneTec.Veos.Components.SystemBuilder
     /// <summary>Reads the V-ECU description a container holds into the configurations the code generator plug-ins take.</summary>
     internal static class VecuDescription
     {
-        private const string OsDefinitionRef = "/torneTec_Sim/Os";
+        internal const string OsDefinitionRef = "/torneTec_Sim/Os";
 
         /// <summary>
         /// The configurations of a V-ECU container: its FMI 3.0 model description with a ScheduledExecution gives the FMU
@@ -694,12 +694,17 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         /// <summary>
         /// The VEOS simulation frame of a V-ECU implementation container, from its ECUC modules: a port for each I-PDU of its
-        /// Sfc module (incoming where received, outgoing where sent), named after the I-PDU and carrying the Sfc signals it
-        /// references, in their order (typed by SfcSignalType, UINT8_N a vector of SfcSignalLength bytes; the initial values
-        /// SfcInitValue, comma separated, else zero), with port handles numbered from 1; the functions the frame calls, by name,
-        /// from the Sab module's state management (SabPreStartupFunction once loaded, SabStartupFunction at the start,
-        /// SabShutdownFunction at the stop); the CAN, LIN and Ethernet bus simulation where the V-ECU holds that bus driver
-        /// module (/torneTec_Sim/Can, Lin, Eth) and its Sfc module does not replace that bus. Null without an Sfc or Sab module.
+        /// Sfc module (incoming where received, outgoing where sent), named after the I-PDU, below its bus source
+        /// (SfcIPduBusSource) in the port tree, and carrying the Sfc signals it references, in their order (typed by
+        /// SfcSignalType, UINT8_N a vector of SfcSignalLength elements; all float64 where SfcSignalTransferTypeMode is
+        /// SFC_FLOAT64_DATATYPE_MODE; the initial values SfcInitValue, comma separated, else zero; each taken as its I-PDU
+        /// carries it, periodic at the SfcRxTimeBase of Sfc_MainFunctionRx where set, else aperiodic), with port handles
+        /// numbered from 1; the functions the frame calls, by name, from the Sab module's state management
+        /// (SabPreStartupFunction once loaded, SabStartupFunction at the start, SabShutdownFunction at the stop), each step the
+        /// system timer routine of the Os emulation (Os_IsrSystemTimer) where the V-ECU holds the Os module, and the Sfc
+        /// module's Sfc_MainFunctionRx as the I/O handler; a bus access request for each bus the Sfc module replaces; the CAN,
+        /// LIN and Ethernet bus simulation where the V-ECU holds that bus driver module (/torneTec_Sim/Can, Lin, Eth) and its
+        /// Sfc module does not replace that bus; XCP data acquisition where it holds an Xcp module. Null without an Sfc or Sab module.
         /// </summary>
         public static SimulationFrameSettings Of(Bsw.ISfc sfc, Bsw.ISab sab, IEnumerable<XDocument> ecucValues)
         {
@@ -719,12 +724,18 @@ namespace torneTec.Veos.Components.SystemBuilder
                 CInterfaceMemberPrefix = null,
                 DownloadFunctionName = state?.SabPreStartupFunction.FirstOrDefault(),
                 InitFunctionName = state?.SabStartupFunction,
+                TriggerFunctionName = drivers.Contains(VecuDescription.OsDefinitionRef) ? "Os_IsrSystemTimer" : null,
                 StopFunctionName = state?.SabShutdownFunction,
+                IoHandlerFunctionName = sfc != null ? "Sfc_MainFunctionRx" : null,
+                NumberOfBusAccessRequests = (uint)new[] { general?.SfcReplaceCanBus, general?.SfcReplaceLinBus, general?.SfcReplaceEthernetBus, general?.SfcReplaceFlexrayBus }.Count(r => r == true),
+                XcpDataAcquisitionAvailable = drivers.Any(d => d?.EndsWith("/Xcp", StringComparison.Ordinal) == true),
                 CanBusSimulationSupport = Bus("Can", general?.SfcReplaceCanBus == true, BusInterfaceMode.Enabled),
                 LinBusSimulationSupport = Bus("Lin", general?.SfcReplaceLinBus == true, BusInterfaceMode.Enabled),
                 EthernetBusSimulationSupport = Bus("Eth", general?.SfcReplaceEthernetBus == true, BusInterfaceMode.SimulationApiManaged),
             };
             var signals = sfc?.SfcConfig?.SfcSignal.ToDictionary(NameOf) ?? new Dictionary<string, Bsw.ISfcSignal>();
+            bool float64 = general?.SfcSignalTransferTypeMode == Bsw.EnumSfcSignalTransferTypeMode.SFC_FLOAT64_DATATYPE_MODE;
+            double? timeBase = sfc?.SfcConfig?.SfcTimeBase?.SfcRxTimeBase is double rx && rx > 0 ? rx : (double?)null;
             uint handle = 0;
             foreach (var pdu in sfc?.SfcConfig?.SfcIPdu ?? Enumerable.Empty<Bsw.ISfcIPdu>())
             {
@@ -735,17 +746,17 @@ namespace torneTec.Veos.Components.SystemBuilder
                     var name = reference.Substring(reference.LastIndexOf('/') + 1);
                     var signal = signals.TryGetValue(name, out var found) ? found
                         : throw new InvalidDataException($"The I-PDU {NameOf(pdu)} of the Sfc module references the signal {reference}, which the module does not hold.");
-                    portSignals.Add(SignalOf(signal, new FmuConfiguration.Handle(++handle, name, send)));
+                    portSignals.Add(SignalOf(signal, new FmuConfiguration.Handle(++handle, name, send), float64, timeBase));
                 }
-                (send ? settings.outgoing : settings.incoming).Add(new Port(NameOf(pdu), portSignals));
+                (send ? settings.outgoing : settings.incoming).Add(new Port(NameOf(pdu), portSignals, pdu.SfcIPduBusSource.ToString()));
             }
             return settings;
         }
 
         private static string NameOf(object container) => ((ModuleContainer)container).Name;
 
-        /// <summary>The frame signal of an Sfc signal, of the C# type of its SfcSignalType.</summary>
-        private static ISignal SignalOf(Bsw.ISfcSignal signal, ICodeObjectHandle handle)
+        /// <summary>The frame signal of an Sfc signal, of the C# type of its SfcSignalType, or float64 as the signals are transferred.</summary>
+        private static ISignal SignalOf(Bsw.ISfcSignal signal, ICodeObjectHandle handle, bool float64, double? samplingInterval)
         {
             Type type;
             switch (signal.SfcSignalType)
@@ -760,7 +771,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 case Bsw.EnumSfcSignalType.UINT64: type = typeof(ulong); break;
                 default: type = typeof(byte); break;
             }
-            return (ISignal)Activator.CreateInstance(typeof(SfcSignal<>).MakeGenericType(type), signal, handle);
+            return (ISignal)Activator.CreateInstance(typeof(SfcSignal<>).MakeGenericType(float64 ? typeof(double) : type), signal, handle, samplingInterval);
         }
 
         public IEnumerable<IPort> IncomingPorts => incoming;
@@ -783,13 +794,13 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public string InitFunctionName { get; private set; }
 
-        public string TriggerFunctionName => null;
+        public string TriggerFunctionName { get; private set; }
 
         public string StopFunctionName { get; private set; }
 
-        public bool IoHandlerFunctionSupported => false;
+        public bool IoHandlerFunctionSupported => IoHandlerFunctionName != null;
 
-        public string IoHandlerFunctionName => null;
+        public string IoHandlerFunctionName { get; private set; }
 
         public bool NotificationFunctionSupported => false;
 
@@ -837,7 +848,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         {
             public Port(ISignal signal) : this(signal.Name, new[] { signal }) { ForeignReference = signal.ForeignReference; }
 
-            public Port(string name, IEnumerable<ISignal> signals) { Name = name; ForeignReference = name; Signals = signals.ToList(); }
+            public Port(string name, IEnumerable<ISignal> signals, params string[] hierarchy) { Name = name; ForeignReference = name; Signals = signals.ToList(); ParentHierarchyMemberNames = hierarchy; }
 
             public string Name { get; }
 
@@ -845,7 +856,7 @@ namespace torneTec.Veos.Components.SystemBuilder
 
             public string UniqueName => Name;
 
-            public string[] ParentHierarchyMemberNames => Array.Empty<string>();
+            public string[] ParentHierarchyMemberNames { get; }
 
             public IEnumerable<ISignal> Signals { get; }
         }
@@ -893,10 +904,11 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         private sealed class SfcSignal<T> : ISignal<T>
         {
-            public SfcSignal(Bsw.ISfcSignal signal, ICodeObjectHandle handle)
+            public SfcSignal(Bsw.ISfcSignal signal, ICodeObjectHandle handle, double? samplingInterval)
             {
                 Name = NameOf(signal);
                 Handle = handle;
+                SamplingInterval = samplingInterval;
                 Unit = signal.SfcUnit;
                 bool vector = signal.SfcSignalType == Bsw.EnumSfcSignalType.UINT8_N;
                 SignalCardinality = vector ? SignalCardinality.Vector : SignalCardinality.Scalar;
@@ -915,7 +927,7 @@ namespace torneTec.Veos.Components.SystemBuilder
 
             public uint UniqueSignalId => Handle.HandleId;
 
-            public SignalCategory Category => SignalCategory.Default;
+            public SignalCategory Category => SignalCategory.UseAsIs;
 
             public SignalCardinality SignalCardinality { get; }
 
@@ -927,9 +939,9 @@ namespace torneTec.Veos.Components.SystemBuilder
 
             public string AssociatedFunctionModuleName => null;
 
-            public double? SamplingInterval => null;
+            public double? SamplingInterval { get; }
 
-            public PeriodicState PeriodicState => PeriodicState.Undefined;
+            public PeriodicState PeriodicState => SamplingInterval.HasValue ? PeriodicState.Periodic : PeriodicState.Aperiodic;
 
             public string Unit { get; }
 

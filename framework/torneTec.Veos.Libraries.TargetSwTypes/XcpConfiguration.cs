@@ -14,8 +14,9 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
     /// <summary>
     /// Read from the ECUC values (.arxml) of a V-ECU: its Xcp module (/torneTec_FMI3/Xcp) gives the TCP port (XcpTcpIpPort,
     /// 44001 where unset) and the event channels (XcpEventChannelNumber; the cycle XcpEventChannelTimeCycle in
-    /// XcpEventChannelTimeUnit, 100 ms where unset; cycle 0 is aperiodic; each channel is the service event of its number, for
-    /// the services of XcpEventChannelType: DAQ where unset, STIM, DAQ_STIM); each SabMemorySegment of its Sab module gives a
+    /// XcpEventChannelTimeUnit, 100 ms where unset; cycle 0 is aperiodic; each channel is a service event, numbered from 1 in
+    /// the order of the channel numbers, as service event 0 is the frame's default raster, for the services of
+    /// XcpEventChannelType: DAQ where unset, STIM, DAQ_STIM); each SabMemorySegment of its Sab module gives a
     /// memory section: the segment is named after the container, the section after SabMemorySectionName (the section of the
     /// linker map), numbered in order, a calibration data segment in RAM with a working and a reference page.
     /// </summary>
@@ -72,6 +73,11 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
                     });
                 }
             }
+            ushort eventId = 0;
+            foreach (var channel in xcp.channels.Cast<EventChannel>().OrderBy(c => c.Id))
+            {
+                channel.EventId = ++eventId;
+            }
             foreach (var segment in modules.Where(m => Defines(m, "Sab")).SelectMany(Containers).Where(c => Defines(c, "SabMemorySegment")))
             {
                 xcp.sections.Add(new MemorySection
@@ -122,7 +128,7 @@ namespace torneTec.Veos.Libraries.TargetSwTypes.Backplane.XCP
 
             public double? SampleTimeInSeconds { get; set; }
 
-            public ushort EventId => Id;
+            public ushort EventId { get; set; }
 
             public ServiceFlags Service { get; set; }
         }

@@ -19,6 +19,7 @@ using torneTec.Veos.Libraries.BuilderCore;
 using torneTec.Veos.Libraries.BuilderCore.IO;
 using Xunit;
 using OsModule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Current;
+using Bsw = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
 /// <summary>
 /// The build the player's import runs after the licence check (which refuses here): the system builder the host hands
@@ -371,22 +372,99 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains("VEOS_ExpApi_ServiceType_Daq | VEOS_ExpApi_ServiceType_Stimulation", header);
     }
 
+    // The private header of the VEOS installation, as far as the generated XCP service configuration uses it.
+    private const string VeosPrivateHeader = "#include <stdint.h>\ntypedef uint8_t VEOS_boolean; typedef uint8_t VEOS_uint8; typedef uint32_t VEOS_uint32;\n"
+        + "#define VEOS_CAL\n#define VEOS_TRUE 1\n#define VEOS_FALSE 0\n#define VEOS_XCP_TIMESTAMP_UNIT_1MS 6\n#define VEOS_XCP_TIMESTAMP_UNIT_10MS 7\n"
+        + "typedef struct { VEOS_boolean Supported; VEOS_uint8 Unit; VEOS_uint32 Ticks; long long SampleTimeNs; VEOS_uint32 MaxSegment; VEOS_uint32 MaxEventChannel; } VEOS_ExpApi_XcpServiceConfigType;\n";
+
     /// <summary>The frame generator writes the V-ECU's XCP backend into the topology of the build, which gives the built process its XCP service.</summary>
     [Fact]
     public void BuiltVecuTakesItsXcpServiceFromTheTopologyTheFrameGeneratorWrites()
     {
-        // The private header of the VEOS installation, as far as the generated XCP service configuration uses it.
-        var veos = "#include <stdint.h>\ntypedef uint8_t VEOS_boolean; typedef uint8_t VEOS_uint8; typedef uint32_t VEOS_uint32;\n"
-            + "#define VEOS_CAL\n#define VEOS_TRUE 1\n#define VEOS_FALSE 0\n#define VEOS_XCP_TIMESTAMP_UNIT_1MS 6\n#define VEOS_XCP_TIMESTAMP_UNIT_10MS 7\n"
-            + "typedef struct { VEOS_boolean Supported; VEOS_uint8 Unit; VEOS_uint32 Ticks; long long SampleTimeNs; VEOS_uint32 MaxSegment; VEOS_uint32 MaxEventChannel; } VEOS_ExpApi_XcpServiceConfigType;\n";
         var result = Build(systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteVecu("double SpeedPort, TorquePort;\n",
-            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues), ("VEOS_Private.h", veos)))));
+            ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()), ("Config/Vecu.Xcp/Xcp.arxml", XcpValues), ("VEOS_Private.h", VeosPrivateHeader)))));
 
         Assert.True(result.State == BuildState.Done, output.ToString());
         var xcp = result.BuiltApplicationProcesses.Single().AssociatedObject.ExperimentConfiguration.XcpService.Value;
         Assert.True(xcp.Enabled);
         Assert.True(xcp.BackendTcpEnabled);
         Assert.Equal(5555, xcp.TcpPort);
+    }
+
+    /// <summary>
+    /// A V-ECU implementation container (no FMU) as 245 exports one: an Sfc module that transfers its signals as float64 (a
+    /// scalar and a vector received every 5 ms), a Sab module, an Os with a periodic task and the Xcp module of two channels
+    /// numbered from 0, as XCP numbers them; ECUC values written by the module classes, as SystemDesk's export writes them.
+    /// </summary>
+    private string WriteImplementationContainer()
+    {
+        var catalog = torneTec.Common.ViVaModuleClasses.AssemblyModuleCatalog.Create();
+        var sfc = catalog.Instantiate<Bsw.ISfc>();
+        sfc.SfcGeneral.SfcSignalTransferTypeMode = Bsw.EnumSfcSignalTransferTypeMode.SFC_FLOAT64_DATATYPE_MODE;
+        sfc.SfcConfig.SfcTimeBase.SfcRxTimeBase = 0.005;
+        var pdu = sfc.SfcConfig.SfcIPdu.AddNew("WheelPdu");
+        pdu.SfcIPduDirection = Bsw.EnumSfcIPduDirection.RECEIVE;
+        pdu.SfcIPduBusSource = Bsw.EnumSfcIPduBusSource.CAN;
+        foreach (var (name, type) in new[] { ("Speed", Bsw.EnumSfcSignalType.UINT16), ("Slip", Bsw.EnumSfcSignalType.UINT8_N) })
+        {
+            var signal = sfc.SfcConfig.SfcSignal.AddNew(name);
+            signal.SfcSignalType = type;
+            signal.SfcSignalLength = type == Bsw.EnumSfcSignalType.UINT8_N ? 4 : null;
+            pdu.SfcIPduSignalRef.Add(signal.ToString());
+        }
+        var sab = catalog.Instantiate<Bsw.ISab>();
+        sab.SabStateManagement.SabPreStartupFunction.Add("Vecu_Load");
+        sab.SabStateManagement.SabStartupFunction = "EcuM_Init";
+        sab.SabStateManagement.SabShutdownFunction = "EcuM_Shutdown";
+        string Export(object module)
+        {
+            System.Xml.XmlDocument document = null;
+            torneTec.CmnEcuConfigBaseServices.XmlExport.Export(new[] { (torneTec.CmnEcuConfigBaseServices.Module)module }, ref document, Guid.NewGuid());
+            return document.OuterXml;
+        }
+        return WriteVecu("void Vecu_Load(void) { }\nvoid EcuM_Init(void) { }\nvoid EcuM_Shutdown(void) { }\nvoid Os_IsrSystemTimer(void) { }\nvoid Sfc_MainFunctionRx(void) { }\n",
+            ("Vecu.Bsw/Sfc.arxml", Export(sfc)), ("Vecu.Bsw/Sab.arxml", Export(sab)), ("Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt(withAlarm: true)),
+            ("Vecu.Bsw/Xcp.arxml", XcpValues), ("VEOS_Private.h", VeosPrivateHeader));
+    }
+
+    /// <summary>The frame of the implementation container: 041 accepts it (else the build stops), gcc builds it, its A2L part describes the channels.</summary>
+    [Fact]
+    public void ImplementationContainerGivesAFrameThatTheFrameGeneratorAcceptsAndGccBuilds()
+    {
+        var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteImplementationContainer()));
+
+        var result = Build(vecu);
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        var header = File.ReadAllText(Path.Combine(root, "VEOS_Build", "Vecu", "Generated", "VEOS_Cfg.h"));
+        Assert.Contains("#define VEOS_APPFRAME_TRIGGERFUNCTION Os_IsrSystemTimer", header);
+        Assert.Contains("#define VEOS_APPFRAME_IOHANDLERFUNCTION Sfc_MainFunctionRx", header);
+        Assert.Contains("#define VEOS_DAQ_SERVICE_XCP_CFG_VALUE VEOS_ON", header);
+        Assert.Matches(@"VEOS_PORTAPI_NUMBEROFINCOMINGFLOAT64SCALARSIGNALS_CFG_VALUE\s+1", header);
+        Assert.Matches(@"VEOS_PORTAPI_NUMBEROFINCOMINGFLOAT64VECTORSIGNALS_CFG_VALUE\s+1", header);
+        // The default raster and one service event per channel.
+        Assert.Matches(@"VEOS_EXPAPI_NUMBEROFSERVICERASTERS_CFG_VALUE\s+3", header);
+        Assert.Contains("#define VEOS_CPU_TYPE VEOS_CPU_TYPE_64", header);
+        var configuration = new torneTec.Veos.Libraries.CodeGenerationBase.CodeGeneratorConfiguration();
+        configuration.AddTargetSoftwareConfigurations(vecu.ContainerInfo.TargetSoftwareConfigurations);
+        var frame = (torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator)torneTec.Veos.Libraries.CodeGenerationBase.MetaData.CodeGeneratorLoader
+            .CreateGenerators(typeof(torneTec.Veos.Plugins.VeosFrameCodeGenerator.VeosFrameCodeGenerator).Assembly, configuration).Single();
+        frame.CreateModuleView();
+        var ifData = frame.CreateIfDataSection().Replace("\r\n", "\n");
+        Assert.Contains("2 /* MAX_EVENT_CHANNEL */", ifData);
+        Assert.Contains("\"Task10ms\"", ifData);
+    }
+
+    /// <summary>The instruction set of the frame is the target's micro controller's, not the builder's.</summary>
+    [Fact]
+    public void ThirtyTwoBitTargetGivesTheFrameThirtyTwoBitTypes()
+    {
+        File.WriteAllText(Path.Combine(root, "Config", "SimulationTargets", "Gcc", "SimulationTarget.xml"), "<SimulationTarget TargetBoard=\"VEOS\" Compiler=\"gcc\" MicroController=\"x86\"/>");
+
+        var result = Build(systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteImplementationContainer())));
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        Assert.Contains("#define VEOS_CPU_TYPE VEOS_CPU_TYPE_32", File.ReadAllText(Path.Combine(root, "VEOS_Build", "Vecu", "Generated", "VEOS_Cfg.h")));
     }
 
     /// <summary>The built V-ECU joins the open application: saved with it, the kernel loads it on download.</summary>
