@@ -149,8 +149,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
         #region IPlatformSeeker members
 
         /// <summary>
-        /// Returns one platform object per device link whose hardware name matches boardName. The
-        /// array starts empty and stays empty when nothing matches.
+        /// Returns one platform object per new board of the seeker's kind whose hardware name matches
+        /// boardName (CreateFoundPlatform). The array starts empty and stays empty when nothing matches.
         /// </summary>
         public void SeekPlatformsByName(
             string boardName,
@@ -200,7 +200,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                 if (deviceHandle != null)
                 {
-                    IPlatformObject platformObject = m_PlatformObjectMgr.CreatePlatform(m_PlatformType, deviceHandle);
+                    IPlatformObject platformObject = this.CreateFoundPlatform(deviceHandle);
                     if (platformObject != null)
                     {
                         // The array grows by one for each accepted platform, so a scan that yields
@@ -263,7 +263,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     // The array length equals the number of links that produced a device handle,
                     // including entries where CreatePlatform returned null.
                     System.Array.Resize(ref platformObjects, platformObjects.Length + 1);
-                    platformObjects[platformObjects.Length - 1] = m_PlatformObjectMgr.CreatePlatform(m_PlatformType, deviceHandle);
+                    platformObjects[platformObjects.Length - 1] = this.CreateFoundPlatform(deviceHandle);
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 if (deviceHandle != null)
                 {
                     System.Array.Resize(ref platformObjects, platformObjects.Length + 1);
-                    platformObjects[platformObjects.Length - 1] = m_PlatformObjectMgr.CreatePlatform(m_PlatformType, deviceHandle);
+                    platformObjects[platformObjects.Length - 1] = this.CreateFoundPlatform(deviceHandle);
                 }
             }
         }
@@ -370,7 +370,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 if (deviceHandle != null)
                 {
                     System.Array.Resize(ref platformObjects, platformObjects.Length + 1);
-                    platformObjects[platformObjects.Length - 1] = m_PlatformObjectMgr.CreatePlatform(m_PlatformType, deviceHandle);
+                    platformObjects[platformObjects.Length - 1] = this.CreateFoundPlatform(deviceHandle);
                 }
             }
         }

@@ -90,7 +90,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 o = null;
                 if (creationInfo.CreationInfo.TryGetValue("RegisterInfo", out o))
                 {
-                    registerInfo = o as IPlatformRegisterInfo;
+                    PlatformRegisterInfoInternal = registerInfo = o as IPlatformRegisterInfo;
                 }
                 o = null;
                 if (creationInfo.CreationInfo.TryGetValue("PlatformVariants", out o))

@@ -29,6 +29,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         SCALEXIO_CONSOLE,
         SCALEXIO_RACK,
         SCALEXIO_RACK_LT7,
+        // A processor board of the DorvoDor generation (the automation's PLT_DSDorvoDor).
+        DS1007,
     }
 
     /// <summary>The platform management as a service: the platforms registered with it, by name.</summary>

@@ -17,6 +17,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.PlatformSCALEXIO, PfmPlatformType.SCALEXIO),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.eSCALEXIO_PROCESSINGUNIT, PfmPlatformType.ScaleXioProcessing),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.DS1202, PfmPlatformType.Ds1202Processing),
+            new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.PLT_DSDorvoDor, PfmPlatformType.DS1007),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.VEOS, PfmPlatformType.VeosProcessing),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.XIL, PfmPlatformType.XilApi),
             new KeyValuePair<PlatformType, PfmPlatformType>(PlatformType.XIL, PfmPlatformType.pfmXILAPIPlatform),

@@ -57,5 +57,32 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             var unit = Assert.Single(synchronizer.Access.DataAspect.GetRelationAccessor("ToConnectedProcessingUnits").Children(entity));
             Assert.Equal("Bench", synchronizer.Access.DataAspect.GetDataAccessor<object>("Name").GetValue(unit));
         }
+
+        // A scan for register infos (by serial number, which goes before the address it also names; by address; by alias; an
+        // unknown serial number) registers each DS1007 board it names once, as a DorvoDor platform, and the SCALEXIO it names
+        // gets none; the same scan again adds nothing; the board of a destroyed platform is registered again.
+        [Fact]
+        public void A_scan_registers_each_board_of_the_seekers_kind_once()
+        {
+            DeviceListProvider.Shared.Connect(new StandInDevice("192.168.140.11", 4711, "SmartHil", "DS6001", "Rack A", "00-11-22-33-44-01"));
+            IPlatformSeeker seeker = this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeekerCoreAdapter>().Single();
+            IPlatformRegisterInfo[] Scan() => new IPlatformRegisterInfo[]
+            {
+                new PlatformRegisterInfo { SerialNumber = "816", IPAddress = "192.168.140.11" }, new PlatformRegisterInfo { IPAddress = "192.168.140.13" },
+                new PlatformRegisterInfo { AliasName = "Rack A" }, new PlatformRegisterInfo { SerialNumber = "1" },
+            };
+            string[] Registered() => this.manager.GetRegisteredPlatforms(x => true).Select(x => ((IPlatformRegister)x).RegisterInfo.SerialNumber).OrderBy(x => x).ToArray();
+
+            var platforms = seeker.RegisterPlatforms(Scan()).ToList();
+
+            Assert.Equal(new[] { "816", "815" }, platforms.Select(x => ((IPlatformRegister)x).RegisterInfo.SerialNumber));
+            Assert.Equal(new[] { "815", "816" }, Registered());
+            Assert.All(platforms, x => Assert.Equal(PfmPlatformType.DS1007, x.ProvidedPlatformType));
+            Assert.Empty(seeker.RegisterPlatforms(Scan()));
+            Assert.Equal(2, this.manager.GetPlatformObjects(PlatformObjectType.Available, x => x is DorvoDorPlatform).Count());
+            Assert.True(this.manager.DestroyPlatform(platforms[0].PoName));
+            Assert.Single(seeker.RegisterPlatforms(Scan()));
+            Assert.Equal(new[] { "815", "816" }, Registered());
+        }
     }
 }

@@ -51,36 +51,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         private PlatformSeekerCoreAdapter Seeker(PlatformType type) => new PlatformSeekerCoreAdapter(type, null, this.manager, "Seeker");
 
         [Fact]
-        public void Scan_by_board_name_creates_a_platform_for_each_matching_device()
-        {
-            PlatformSeekerCoreAdapter seeker = this.Seeker(PlatformType.PLT_MicroAutoBoxIIPrototypingOffline);
-
-            seeker.SeekPlatformsByName("DS6001", out object[] platforms);
-
-            Assert.Equal(2, platforms.Length);
-            Assert.Equal(new[] { this.first, this.second }, this.manager.Created.Select(x => x.Handle));
-            Assert.All(this.manager.Created, x => Assert.Equal(PlatformType.PLT_MicroAutoBoxIIPrototypingOffline, x.Type));
-            Assert.Equal(PlatformManagementConstants.s_ManagedByPlatform, this.first.ManagedBy);
-            Assert.Null(this.other.ManagedBy);
-            Assert.Equal(ErrorStates.States_ok, ((IPlatformObjectBase)seeker).VerifyConfiguration());
-        }
-
-        [Fact]
-        public void Register_platforms_seeks_each_register_info_by_what_it_names()
-        {
-            IPlatformSeeker seeker = this.Seeker(PlatformType.PLT_DSDorvoDor);
-            var bySerialNumber = new PlatformRegisterInfo { SerialNumber = "4712", IPAddress = "192.168.140.11" };
-            var byAddress = new PlatformRegisterInfo { IPAddress = "192.168.140.13" };
-            var byAlias = new PlatformRegisterInfo { AliasName = "Rack A" };
-            var unknown = new PlatformRegisterInfo { SerialNumber = "1" };
-
-            List<IPlatformObject> registered = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { bySerialNumber, byAddress, byAlias, unknown }).ToList();
-
-            Assert.Equal(3, registered.Count);
-            Assert.Equal(new[] { this.second, this.other, this.first }, this.manager.Created.Select(x => x.Handle));
-        }
-
-        [Fact]
         public void Active_seeker_creates_a_platform_for_a_new_device_of_its_hardware_generation_only()
         {
             PlatformSeekerCoreAdapter seeker = this.Seeker(PlatformType.PLT_DSDorvoDor);

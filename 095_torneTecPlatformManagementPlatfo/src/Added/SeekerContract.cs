@@ -183,6 +183,37 @@ namespace torneTec.PlatformManagement.PlatformObjects
         public void RefreshPlatforms() => this.InsertPlatforms(true);
 
         public void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) => this.InsertPlatforms(false);
+
+        // The hardware generation of each seeker type, as the new-device handler pairs them.
+        private static readonly Dictionary<PlatformType, string> Generations = new Dictionary<PlatformType, string>
+        {
+            [PlatformType.PLT_DSDorvoDor] = "DorvoDor", [PlatformType.PLT_BYDorvoDor] = "DorvoDor", [PlatformType.PLT_DS_ETAS_DorvoDor] = "DorvoDor",
+            [PlatformType.PLT_ECP] = "ECP", [PlatformType.PLT_PSSC] = "PSSC", [PlatformType.PLT_MicroAutoBoxIIPrototypingOffline] = "SmartHil",
+        };
+
+        /// <summary>
+        /// The platform of a board a seek found: only a board of the seeker's generation that no registered platform holds
+        /// (by serial number) gets one, registered with the register info it describes its board in, under its name.
+        /// </summary>
+        private IPlatformObject CreateFoundPlatform(HostCoreServer.DeviceListProvider.ICommonDeviceHandle deviceHandle)
+        {
+            IPlatformRegisterInfoServer server = ((IPlatformObjectManager2)this.m_PlatformObjectMgr).PlatformRegisterInfoServer;
+            if (!Generations.TryGetValue(this.m_PlatformType, out string generation) || generation != deviceHandle.HardwareGeneration ||
+                server.RegisteredPlatforms.Any(x => x.SerialNumber == deviceHandle.SerialNumber.ToString()))
+            {
+                return null;
+            }
+
+            IPlatformObject platform = this.m_PlatformObjectMgr.CreatePlatform(this.m_PlatformType, deviceHandle);
+            IPlatformRegisterInfo registerInfo = (platform as IPlatformRegister)?.RegisterInfo;
+            if (registerInfo != null)
+            {
+                registerInfo.Name = platform.PoName;
+                server.AddRegisterInfo(registerInfo);
+            }
+
+            return platform;
+        }
     }
 }
 
