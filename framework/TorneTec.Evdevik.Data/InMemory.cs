@@ -67,11 +67,12 @@ namespace TorneTec.Evdevik.Data.Management
 
     /// <summary>
     /// A relation held as ordered parent-child links: the top nodes are the parents that are nobody's child, in the
-    /// order they were first linked. Every change raises Changed.
+    /// order they were first linked, then the nodes added without a parent. Every change raises Changed.
     /// </summary>
     public class LinkRelationAccessor : BasicForest<IObjectBase>, IRelationAccessor
     {
         private readonly List<Tuple<IObjectBase, IObjectBase>> links;
+        private readonly List<IObjectBase> roots = new List<IObjectBase>();
 
         public LinkRelationAccessor() : this(new List<Tuple<IObjectBase, IObjectBase>>()) { }
 
@@ -88,7 +89,7 @@ namespace TorneTec.Evdevik.Data.Management
 
         public override IEnumerable<IObjectBase> TopNodes
         {
-            get { return links.Select(l => l.Item1).Where(p => links.All(l => !ReferenceEquals(l.Item2, p))).Distinct().ToList(); }
+            get { return links.Select(l => l.Item1).Concat(roots).Where(p => links.All(l => !ReferenceEquals(l.Item2, p))).Distinct().ToList(); }
             set { throw new NotSupportedException(); }
         }
 
@@ -118,10 +119,10 @@ namespace TorneTec.Evdevik.Data.Management
 
         public override IResult CanAdd(IEnumerable<IObjectBase> eN, IObjectBase parent, IObjectBase follower) { return parent == null ? SimpleResult.Error : SimpleResult.Success; }
 
-        /// <summary>Adds the nodes as children of parent just before follower (at the end when follower is null).</summary>
+        /// <summary>Adds the nodes as children of parent just before follower (at the end when follower is null); without a parent, as top nodes.</summary>
         public override IResult Add(IEnumerable<IObjectBase> eN, IObjectBase parent, IObjectBase follower)
         {
-            if (parent == null) return SimpleResult.Error;
+            if (parent == null) { roots.AddRange(eN); RaiseEvent(); return SimpleResult.Success; }
             var children = Children(parent).ToList();
             int at = follower == null ? children.Count : children.FindIndex(c => ReferenceEquals(c, follower));
             if (at < 0) return SimpleResult.Error;

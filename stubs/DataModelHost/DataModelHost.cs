@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.CommonOperationsImplementations.ApplicationData;
 using TorneTec.Evdevik.Data;
@@ -51,11 +53,14 @@ namespace TorneTec.Evdevik.DataModelHost
             coordinator.RegisterDeclaredProviders(typeof(CommonViewConfiguration).Assembly, this.Kernel, this.Access,
                 DeclaredEntities.ToDictionary(x => x.Key, x => FTuple.Get(Array.IndexOf(this.dispatchKinds, x.Value), x.Value)));
 
-            // The names the declared providers do not serve are the stored model's, and so are the values of a declared name
-            // for the host's other entities.
-            foreach (string declared in coordinator.DataAccessorNames.ToList())
+            // The names the declared providers do not serve are the stored model's, and so are the values of a declared name (of
+            // the type it is declared with, and as objects) for the host's other entities.
+            var declaredTypes = typeof(CommonViewConfiguration).Assembly.GetTypes().SelectMany(t => t.GetMethods()).Where(m => m.IsDefined(typeof(DataAccessorProviderAttribute), false))
+                .Select(m => FTuple.Get(m.GetCustomAttribute<DataAccessorProviderAttribute>().Name ?? m.Name, m.ReturnType.GetGenericArguments()[0]));
+            foreach (var declared in declaredTypes.Concat(coordinator.DataAccessorNames.Select(n => FTuple.Get(n, typeof(object)))).Distinct().ToList())
             {
-                coordinator.RegisterDataAccessorProvider<object>(declared, (name, type, args) => this.Store.DataAccessor(name, type, args));
+                typeof(IndexBasedAccessorCoordinator).GetMethod(nameof(coordinator.RegisterDataAccessorProvider)).MakeGenericMethod(declared.Second).Invoke(coordinator,
+                    new object[] { declared.First, (Functor<string, Type, System.Collections.IList, object>)((name, type, args) => this.Store.DataAccessor(name, type, args)) });
             }
 
             coordinator.RegisterDataAccessorProvider<object>(null, (name, type, args) => this.Store.DataAccessor(name, type, args));

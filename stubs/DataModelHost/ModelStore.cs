@@ -106,11 +106,19 @@ namespace TorneTec.Evdevik.DataModelHost
 
         /// <summary>
         /// A new entity of the kind, the child of the parents of each relation argument, with the values of the value arguments
-        /// (the relations and the values first and second, as the public data model's generation hands them).
+        /// (the relations and the values first and second, as the public data model's generation hands them). A name and a
+        /// type declare a custom property: a top node of "CustomProperties" with that "Name" and "Type".
         /// </summary>
-        private static ModelEntity Make(string kind, IList args)
+        private ModelEntity Make(string kind, IList args)
         {
             var entity = new ModelEntity(kind);
+            if (args?.Count == 2 && args[0] is string name && args[1] is Type type)
+            {
+                this.GetDataAccessor1<object>("Name", null).SetValue(entity, name);
+                this.GetDataAccessor1<object>("Type", null).SetValue(entity, type);
+                return this.GetRelationAccessor1("CustomProperties", null).Add(new IObjectBase[] { entity }, null, null).Succeeded ? entity : null;
+            }
+
             ArgSplitter.GetAt(args, 0, out IEnumerable<Pair<IRelationAccessor, IEnumerable<IObjectBase>>> relations);
             ArgSplitter.GetAt(args, 1, out IEnumerable<Pair<IDataAccessor<object>, object>> values);
             foreach (var relation in relations ?? Enumerable.Empty<Pair<IRelationAccessor, IEnumerable<IObjectBase>>>())

@@ -167,6 +167,23 @@ namespace torneTec.CommonOperationsImplementations.Tests
             Assert.Equal(new[] { copy }, access.DataAspect.GetRelationAccessor("ToReferencedElementsInternalDefault2", "Any").Children(artifact));
         }
 
+        // A custom property that 235 declares on the host's data model (stubs/DataModelHost) is listed with its name and type,
+        // and its deletion marks it; a name that no property has is refused.
+        [Fact]
+        public void CustomProperty_OnTheHostsModel_IsListedWithItsNameAndType_AndDeleted()
+        {
+            var host = new DataModelHost(Path.Combine(folder, "project"), new[] { "CustomProperty" }, new string[0], new string[0]);
+            var access = host.Access;
+
+            Assert.True(CustomProperty.Operations.CreateCustomProperty(access, "Supplier", typeof(string)).Succeeded);
+            Assert.Equal(new[] { FTuple.Get("Supplier", typeof(string)) }, CustomProperty.Operations.GetCustomProperties(access));
+
+            Assert.True(CustomProperty.Operations.DeleteCustomProperty(access, "Supplier").Succeeded);
+            var property = access.DataAspect.GetRelationAccessor("CustomProperties").TopNodes.Single();
+            Assert.True(access.DataAspect.GetDataAccessor<bool>("IsDeleted").GetValue(property));
+            Assert.False(CustomProperty.Operations.DeleteCustomProperty(access, "Customer").Succeeded);
+        }
+
         /// <summary>Makes an external file and initializes the artifact with its local copy; answers whether it changed since.</summary>
         private Bool3 InitWithLocalCopy(Access access, IObjectBase artifact, string fileName)
         {
