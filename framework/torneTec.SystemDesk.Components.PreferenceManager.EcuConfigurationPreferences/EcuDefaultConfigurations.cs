@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPrefe
     }
 
     /// <summary>A predefined V-ECU implementation: its name, description and modules.</summary>
-    public class EcuDefaultConfiguration : IVEcuDefaultConfiguration, INotifyPropertyChanged
+    public class EcuDefaultConfiguration : IEcuDefaultConfiguration, INotifyPropertyChanged
     {
         private string name;
         private string description;

@@ -83,7 +83,7 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager
                 ecu.Project = system.GetProject();
                 foreach (var module in predefined.ModulesList)
                 {
-                    AddModule(ecu, "/" + module.NameSpace + "/" + module.ModuleType, module.Name);
+                    AddModule(ecu, module.ModuleType, module.Name);
                 }
 
                 return ecu;

@@ -11,6 +11,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Model.Domain;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences;
 using Xunit;
 
 namespace SystemConfiguratorTests
@@ -353,16 +354,6 @@ namespace SystemConfiguratorTests
             Assert.Equal(CodeMeter.LicenseRuntime.NoLicense, CodeMeter.LicenseRuntime.Instance.LastError);
         }
 
-        /// <summary>A predefined ECU configuration of the preferences: its name and the modules it brings.</summary>
-        private sealed class Predefined : torneTec.SystemDesk.Components.IEcuDefaultConfiguration
-        {
-            public string Name { get; set; }
-
-            public string Description => Name;
-
-            public System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Components.IModuleDefinition> ModulesList { get; set; }
-        }
-
         /// <summary>
         /// The system "Sys" of the model, whose root composition is "Top", in a project; the host's ECU configuration manager
         /// with the predefined ECU configuration "Default" (no modules) and the V-ECU manager (245's component) are loaded.
@@ -377,7 +368,7 @@ namespace SystemConfiguratorTests
             new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
             var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
             preferences.Clear();
-            preferences.Add(new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] });
+            preferences.Add(new EcuDefaultConfiguration("Default"));
             new VEcuManagerComponent().Load();
             return system;
         }
@@ -409,6 +400,26 @@ namespace SystemConfiguratorTests
             Assert.Equal("VEcuManagerPart", VEcuManagerComponentAccess.VEcuManager.GetType().Name);
             // At its end the job stored the wizard's options in the user's settings.
             Assert.NotEmpty(System.IO.Directory.GetFiles(settings.Folder, "user.config", System.IO.SearchOption.AllDirectories));
+        }
+
+        // A predefined ECU configuration of the preferences with its modules (as the preferences keep them: the definition path
+        // as module type) makes the ECU instance, whose ECU configuration holds a module configuration of each module.
+        [Fact]
+        public void CreatePreconfiguredEcuInstance_FromAPredefinedConfigurationOfThePreferences_ConfiguresItsModules()
+        {
+            var model = new ComponentModel();
+            var system = PreconfigurableSystem(model, out var project);
+            var single = new EcuDefaultConfiguration("Single V-ECU Implementation");
+            single.Modules.Add(new ModuleDefinition("Os", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Os", "http://autosar.org/schema/r4.0", false, true, null));
+            single.Modules.Add(new ModuleDefinition("Sab", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Sab", "http://autosar.org/schema/r4.0", false, true, null));
+            torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations.Add(single);
+
+            var ecu = LoadSystemConfigurator().CreatePreconfiguredEcuInstance(system, "Single V-ECU Implementation");
+
+            var configuration = Assert.Single(project.ClassicVEcus).EcuConfiguration.Value;
+            Assert.Same(ecu, configuration.EcuInstanceRef.Value);
+            Assert.Equal(new[] { "/torneTec_Sim/Os", "/torneTec_Sim/Sab" },
+                configuration.EcucValueCollectionRef.Value.EcucValues.Select(v => v.EcucModuleConfigurationValuesRef.Value.DefinitionReference()));
         }
 
         // The preconfigured ECU configuration of the automation is made for an ECU instance that the system lists, from the
