@@ -1,5 +1,6 @@
 // Stand-in for the model store of the SystemDesk host program: a reference that the model offers under two properties (a
-// typed one and a generic one) is kept once, so each property reads what the other writes.
+// typed one and a generic one) is kept once, so each property reads what the other writes; so is a list that two interfaces of
+// an element name alike (a package's files and its folder's files).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -72,6 +73,33 @@ namespace torneTec.SystemDesk.Model.Domain
                     read((T)self).Where(itemType.IsInstanceOfType).ToList().ForEach(item => items.Add(item));
                     return new ListInterceptor(this, (IBaseElement)self, itemType, items);
                 }, items => write((T)self, items.Cast<object>().ToList())));
+            }));
+        }
+
+        /// <summary>Of the lists of this name that the element's interfaces declare, the one of the widest items that takes those of <paramref name="type"/>: it keeps the items of all.</summary>
+        internal Type WidestList(Type elementType, string property, Type type) =>
+            GenericArgumentOf(type, typeof(IList<>)) is Type item ? new[] { elementType }.Concat(elementType.GetInterfaces()).Select(i => i.GetProperty(property, Type.EmptyTypes)?.PropertyType)
+                .Where(t => t != null && GenericArgumentOf(t, typeof(IList<>))?.IsAssignableFrom(item) == true)
+                .Aggregate(type, (widest, t) => GenericArgumentOf(t, typeof(IList<>)).IsAssignableFrom(GenericArgumentOf(widest, typeof(IList<>))) ? t : widest) : type;
+
+        /// <summary>
+        /// A list of the element that is kept as a list of wider items under the same name: a view of the kept items that are of its
+        /// item type; what is added to it or removed from it is added to or removed from the kept list. Null where the kept value is no list.
+        /// </summary>
+        internal object KeptListView(StoredElementState element, object kept, Type type)
+        {
+            var itemType = GenericArgumentOf(type, typeof(IList<>));
+            var items = (kept as IProxyTargetAccessor)?.GetInterceptors().OfType<ListInterceptor>().FirstOrDefault()?.Items;
+            return itemType == null || items == null ? null : CreateHelper(type, new ListViewInterceptor(() =>
+            {
+                var view = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                items.Cast<object>().Where(itemType.IsInstanceOfType).ToList().ForEach(item => view.Add(item));
+                return new ListInterceptor(this, (IBaseElement)element.Self, itemType, view);
+            }, view =>
+            {
+                var before = items.Cast<object>().Where(itemType.IsInstanceOfType).ToList();
+                before.Except(view.Cast<object>()).ToList().ForEach(items.Remove);
+                view.Cast<object>().Except(before).ToList().ForEach(item => items.Add(item));
             }));
         }
 

@@ -453,11 +453,11 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 if (!state.Values.TryGetValue(property, out var value))
                 {
-                    value = state.Store.DefaultValue(state, property, type);
+                    value = state.Store.DefaultValue(state, property, state.Store.WidestList(state.Type, property, type));
                     state.Values[property] = value;
                 }
 
-                return value;
+                return value == null || type.IsInstanceOfType(value) ? value : state.Store.KeptListView(state, value, type) ?? value;
             }
 
             private IEnumerable<IBaseElement> Ancestors()

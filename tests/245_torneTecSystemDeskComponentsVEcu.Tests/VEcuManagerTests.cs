@@ -99,9 +99,6 @@ public class VEcuManagerTests : IDisposable
         var package = store.Create<IPackage>("App");
         ((IStoredElement)package).StoredState.Values["Name"] = new ValueProperty<string>("App");
         ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
-        // A package's files as a package (IPackageFiles) and as a folder (IListDescriptor<IFile>) are one list.
-        var files = new List<IFile>();
-        ((IStoredElement)package).StoredState.Values["Files"] = new ProxyGenerator().CreateInterfaceProxyWithoutTarget(typeof(IPackageFiles), new[] { typeof(torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<IFile>) }, new ListOf(files));
         foreach (var (file, type) in new[] { ("app.c", FileType.Source), ("app.h", FileType.Header) })
         {
             File.WriteAllText(Path.Combine(src, file), "/* " + file + " */");
@@ -208,23 +205,6 @@ public class VEcuManagerTests : IDisposable
     public void LicenceCheck_OfTheVEcuManager_IsRefused()
     {
         Assert.False(new LicenseCheck().Check());
-    }
-
-    /// <summary>A model list over one list: each member of the list interfaces runs on it.</summary>
-    private sealed class ListOf : IInterceptor
-    {
-        private readonly System.Collections.IList items;
-
-        public ListOf(System.Collections.IList items) => this.items = items;
-
-        public void Intercept(IInvocation invocation)
-        {
-            if (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal))
-                return;
-            var name = invocation.Method.Name.Substring(invocation.Method.Name.LastIndexOf('.') + 1);
-            var method = items.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == invocation.Arguments.Length);
-            invocation.ReturnValue = method.Invoke(items, invocation.Arguments);
-        }
     }
 
     // The CMake project job as 195's callers reach it: VEcuManagerComponentAccess.CMakeProjectCreator finds the part the
@@ -359,6 +339,30 @@ public class VEcuManagerTests : IDisposable
         Assert.Contains("<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Can</DEFINITION-REF>", entries["Brake.Bsw/Can.arxml"]);
         // The container VEOS's system builder reads in tests/075 is this export.
         Assert.Equal(EntriesOf(Path.Combine(AppContext.BaseDirectory, "Brake.vecu")), entries);
+    }
+
+    // The export validates the V-ECU first: a package whose files (added as the package's code files, read as its folder's
+    // files) hold two software descriptions is refused, and no container is written.
+    [Fact]
+    public void ExportVEcuContainer_RefusesAPackageWithTwoSoftwareDescriptions()
+    {
+        var vEcu = CodeVEcu(new ModelStore());
+        var package = vEcu.VEcuImplementation.Value.GetAllPackages().Single();
+        foreach (var name in new[] { "sd1.xml", "sd2.xml" })
+        {
+            File.WriteAllText(Path.Combine(projectDir, "src", name), "<SoftwareDescription/>");
+            package.Files.AddNewCodeFile(name).FilePathResolved.Set(Path.Combine(projectDir, "src", name));
+        }
+
+        var container = Path.Combine(projectDir, "out", "Brake.vecu");
+        using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, null))
+        {
+            Assert.False(export.ExportVEcuContainer(container));
+        }
+
+        Assert.False(File.Exists(container));
+        var refused = torneTec.SystemDesk.Components.VEcuManager.Messages.VEcuManagerMessages.MultipleSoftwareDescriptionFilesFoundMessage(package).MessageIdentifier;
+        Assert.Contains(RawMessage.Log.ToList(), m => m.MessageIdentifier == refused);
     }
 
     private static Dictionary<string, string> EntriesOf(string container)
