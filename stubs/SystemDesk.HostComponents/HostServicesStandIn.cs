@@ -75,16 +75,18 @@ namespace torneTec.SystemDesk.Components.HostServices
 
     /// <summary>
     /// The bar keeper without a main window (no WPF here): it keeps the commands bound to bar items and the ribbon pages
-    /// removed; it makes no windows or panels (null, as where it cannot).
+    /// removed; it makes no windows or panels (null, as where it cannot). Its application window has no main window.
     /// </summary>
-    public sealed class BarKeeperStandIn : IBarKeeper
+    public sealed class BarKeeperStandIn : IBarKeeper, IApplicationWindow
     {
         private readonly Dictionary<string, List<AbstractCommand>> commands = new Dictionary<string, List<AbstractCommand>>();
 
         /// <summary>The ribbon pages removed because their component is not available.</summary>
         public ISet<RibbonPageContext> RemovedRibbonPages { get; } = new HashSet<RibbonPageContext>();
 
-        public IApplicationWindow ApplicationWindow => null;
+        public IApplicationWindow ApplicationWindow => this;
+
+        public System.Windows.Window ApplicationMainWindow => null;
 
         public bool IsDropAllowed => true;
 

@@ -138,6 +138,31 @@ public class BswPluginManagerTests
         }
     }
 
+    // In batch mode the module script generation shows no dialog: it goes on past its options (whose owner would be the host's
+    // main window, which the host's application window has none of) to the host's BSW automation base, which finds the
+    // module's automation in no loaded BSW automation component here, and the generation reports that it could not be made.
+    [Fact]
+    public void GenerateBswModuleScript_InBatchMode_GoesOnWithoutDialog_ToTheModulesAutomation()
+    {
+        StartHost(Path.GetTempPath());
+        new torneTec.SystemDesk.Components.BswAutomationBase.BswAutomationBaseStandInComponent().Load();
+        new BswPluginManagerComponent().Load();
+        var commandLine = ServiceProvider.TryGetService<ICommandLineManager>();
+        commandLine.BatchMode = true;
+        try
+        {
+            var logged = RawMessage.Log.Count;
+            BswPluginManagerComponentAccess.BswModuleScriptManager.GenerateBswModuleScript(new EcuConfiguration("Ecu").AddModule("Dio", "/torneTec_Sim/Dio"));
+
+            var failed = Assert.Single(RawMessage.Log.Skip(logged), m => m.MessageIdentifier == "97:500:2014");
+            Assert.Equal(torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources.BswAutomationCouldNotBeGeneratedMessage, failed.GetMessageText());
+        }
+        finally
+        {
+            commandLine.BatchMode = false;
+        }
+    }
+
     // RunBswPlugin itself asks no licence (only the context-menu entry is greyed by the licence check), so the action runs.
     [Fact]
     public void RunBswPlugin_OfAnExecutableAction_RunsItsCommandInTheProjectFolder_AndReportsAFailingExitCode()
