@@ -77,16 +77,14 @@ namespace torneTec.SystemDesk.Components.HostServices
     /// The bar keeper without a main window (no WPF here): it keeps the commands bound to bar items and the ribbon pages
     /// removed; it makes no windows or panels (null, as where it cannot). Its application window has no main window.
     /// </summary>
-    public sealed class BarKeeperStandIn : IBarKeeper, IApplicationWindow
+    public sealed class BarKeeperStandIn : IBarKeeper
     {
         private readonly Dictionary<string, List<AbstractCommand>> commands = new Dictionary<string, List<AbstractCommand>>();
 
         /// <summary>The ribbon pages removed because their component is not available.</summary>
         public ISet<RibbonPageContext> RemovedRibbonPages { get; } = new HashSet<RibbonPageContext>();
 
-        public IApplicationWindow ApplicationWindow => this;
-
-        public System.Windows.Window ApplicationMainWindow => null;
+        public IApplicationWindow ApplicationWindow => new NoMainWindow();
 
         public bool IsDropAllowed => true;
 
@@ -116,6 +114,12 @@ namespace torneTec.SystemDesk.Components.HostServices
         public IWindow CreatePanel(string name, string caption, RibbonPageContext context) => null;
 
         public void RemoveRibbonPage(RibbonPageContext context) => RemovedRibbonPages.Add(context);
+
+        /// <summary>The application window (a type of its own: WPF is loaded only where it is read).</summary>
+        private sealed class NoMainWindow : IApplicationWindow
+        {
+            public System.Windows.Window ApplicationMainWindow => null;
+        }
     }
 
     /// <summary>The message window's registry of the parameter-link encoders and viewers that components add.</summary>
