@@ -174,9 +174,11 @@ namespace ModelDeskFrame.Stub
             return this.RunWizard(wizardType);
         }
 
-        /// <summary>Opens the project: the components are told (GENERAL), then read their data from the stream.</summary>
+        /// <summary>Opens the project: the components are told that a new project comes and (GENERAL) that it is there, read their
+        /// data from the stream, and are told that it is open and that it and its active experiment are loaded.</summary>
         public void Open(IDSProject project, torneTec.Common.Serialization.IDSSerialize stream)
         {
+            this.Raise(s => s.ProjectUpdating(project, UpdateReason.URE_New));
             this.ActiveProject = project;
             this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_GENERAL));
             foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
@@ -185,6 +187,11 @@ namespace ModelDeskFrame.Stub
             }
 
             this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_OPENED));
+            this.Raise(s => s.ProjectUpdated(project, UpdateReason.URE_Open));
+            if (project.GetActiveExperiment() is IDSExperiment experiment)
+            {
+                this.Raise(s => s.ExperimentUpdated(experiment, UpdateReason.URE_Open));
+            }
         }
 
         /// <summary>Saves the project: each component writes its data into the stream.</summary>

@@ -12,7 +12,6 @@ namespace ModelDeskFrame.Stub
     public class NavigatorProject : NavigatorItem, IDSProject5
     {
         private readonly List<NavigatorExperiment> experiments = new List<NavigatorExperiment>();
-        private int nextId;
 
         public NavigatorProject(string name, string projectRoot)
         {
@@ -62,14 +61,7 @@ namespace ModelDeskFrame.Stub
         public IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex) =>
             this.Find((NavigatorItem)searchItem, (NavigatorItemFilterFlags)findMode).Skip(startIndex).FirstOrDefault();
 
-        public int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem)
-        {
-            var navigatorItem = (NavigatorItem)item;
-            navigatorItem.UniqueID = ++this.nextId;
-            navigatorItem.Parent = parentItem ?? this;
-            ((NavigatorItem)navigatorItem.Parent).Children.Add(navigatorItem);
-            return 0;
-        }
+        public int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem) => this.AddBelow(item, parentItem);
 
         public void RemoveItem(IDSNavigatorItem item) => ((NavigatorItem)item).RemoveExtended(0);
 

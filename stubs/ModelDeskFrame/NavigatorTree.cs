@@ -67,6 +67,24 @@ namespace ModelDeskFrame.Stub
         public NavigatorItems GetItems(IDSNavigatorItem searchItem, int findMode, int startIndex) =>
             new Items(this.Find((NavigatorItem)searchItem, (NavigatorItemFilterFlags)findMode).Skip(startIndex).ToList());
 
+        private static int lastId;
+
+        /// <summary>Adds the item under the parent (none: this root item) with an id no other item of the navigator has; a parent
+        /// not in the tree yet (a folder a component has just made for the item) comes in under this root item first.</summary>
+        internal int AddBelow(IDSNavigatorItem item, IDSNavigatorItem parentItem)
+        {
+            if (parentItem is NavigatorItem folder && folder.Parent == null && folder != this)
+            {
+                this.AddBelow(folder, null);
+            }
+
+            var navigatorItem = (NavigatorItem)item;
+            navigatorItem.UniqueID = ++lastId;
+            navigatorItem.Parent = parentItem ?? this;
+            ((NavigatorItem)navigatorItem.Parent).Children.Add(navigatorItem);
+            return 0;
+        }
+
         internal IEnumerable<NavigatorItem> Descendants() => this.Children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
 
         /// <summary>By id: anywhere below; by the parent: among the children of the search item's parent (none: of this item);
@@ -100,8 +118,6 @@ namespace ModelDeskFrame.Stub
     /// folders lie under its working root.</summary>
     public class NavigatorExperiment : NavigatorItem, IDSExperiment
     {
-        private int nextId;
-
         public NavigatorExperiment(IDSProject project, string name, string workingRoot)
         {
             this.Project = project;
@@ -120,14 +136,7 @@ namespace ModelDeskFrame.Stub
         public IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex) =>
             this.Find((NavigatorItem)searchItem, (NavigatorItemFilterFlags)findMode).Skip(startIndex).FirstOrDefault();
 
-        public int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem)
-        {
-            var navigatorItem = (NavigatorItem)item;
-            navigatorItem.UniqueID = ++this.nextId;
-            navigatorItem.Parent = parentItem ?? this;
-            ((NavigatorItem)navigatorItem.Parent).Children.Add(navigatorItem);
-            return 0;
-        }
+        public int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem) => this.AddBelow(item, parentItem);
 
         public void RemoveItem(IDSNavigatorItem item) => ((NavigatorItem)item).RemoveExtended(0);
 
