@@ -1,11 +1,14 @@
 // Stand-in for the parameter objects of ModelDesk's native MDLDParameterization component: its public interface with the active
 // parameter set of the experiment (IDsPIParameterizationPublic: the set's name, its main components with their parameter records),
 // a parameter record (IDsPIParameterRecord) with its vector parameters (IDsPIVectorParameter: the vector's values as PIVectorValue,
-// its real-time path, the processing of the parameter as PIParameterProcessingInfo). The records are those the component was given.
+// its real-time path, the processing of the parameter as PIParameterProcessingInfo). The records are those the component was given;
+// the advised parameter-set sinks hear when the configuration service makes another set active.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using MDLDParameterizationInternalLib;
+using torneTec.Common.ServiceProvider;
+using torneTec.ProjectExperimentInternalLib5;
 
 namespace MDLDParameterization.Stub
 {
@@ -44,6 +47,17 @@ namespace MDLDParameterization.Stub
         }
 
         public void UnadviseFromParameterSetConnectionPoint(int cookie) => this.parameterSetSinks.Remove(cookie);
+
+        /// <summary>Tells the advised sinks that the set is the active one of the frame's active experiment now: activated, its content changed.</summary>
+        private void OnActiveSetChanged(string parameterSet)
+        {
+            string experiment = ServiceProvider.Instance.GetService<IDSProjectManager>()?.GetActiveProject()?.GetActiveExperiment()?.Name;
+            foreach (var sink in this.parameterSetSinks.Values.OfType<_IDsParameterSetConnectionPointEvents>().ToList())
+            {
+                sink.OnActivation(experiment, parameterSet);
+                sink.OnChange(experiment, parameterSet);
+            }
+        }
 
         /// <summary>The main component of that name with its records in the active parameter set.</summary>
         internal PIMainComponent MainComponentOf(string name) => new MainComponent(name, this.Records.Where(r => r.MainComponentName == name).ToList());

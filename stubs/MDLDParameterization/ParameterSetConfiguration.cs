@@ -24,6 +24,9 @@ namespace MDLDParameterization.Stub
 
         public ModelConfiguration ExperimentModel { get; private set; }
 
+        /// <summary>Raised with the set's name when writing the sets back makes another set the active one.</summary>
+        internal event System.Action<string> ActiveSetChanged;
+
         public IEnumerable<string> ExperimentParameterSetNames => experimentSets.Select(s => s.Name);
 
         /// <summary>The parameter sets of the experiment (name, active) as last written.</summary>
@@ -41,11 +44,18 @@ namespace MDLDParameterization.Stub
 
         public void UpdateParameterSets()
         {
+            string active = experimentSets.FirstOrDefault(s => s.Active)?.Name;
             experimentSets.Clear();
             experimentSets.AddRange(sessionSets.Items.Select(s => s.Copy()));
             foreach (var set in sessionSets.Items)
             {
                 set.Modified = false;
+            }
+
+            string nowActive = experimentSets.FirstOrDefault(s => s.Active)?.Name;
+            if (nowActive != null && nowActive != active)
+            {
+                ActiveSetChanged?.Invoke(nowActive);
             }
         }
 

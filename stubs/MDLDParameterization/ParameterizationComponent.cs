@@ -17,6 +17,7 @@ namespace MDLDParameterization.Stub
         public ParameterizationComponent(ParameterSetConfiguration configuration)
         {
             this.configuration = configuration;
+            configuration.ActiveSetChanged += this.OnActiveSetChanged;
         }
 
         public string Name => "MDLDParameterization";

@@ -2,6 +2,7 @@
 // project manager server, as COM instances of the native component share its state.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using MDLDProjectManagerHost.Stub;
 using ModelDeskNXBaseInterfacesLib;
@@ -11,7 +12,7 @@ using torneTec.ProjectExperimentInternalLib5;
 namespace MDLDProjectManagerInternalLib
 {
     public partial class MDLDProjectManager : _MDLDProjectManager, IProjectManagerCommands, INXNativeModelDeskComponentInitialize, INXNativeModelDeskComponentFinalize,
-        IDSNavigatorItemDragDropSupport
+        IDSNavigatorItemDragDropSupport, IDSUserInterfaceSupport
     {
         private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
         private const string Section = "MDLDProjectManager";
@@ -26,12 +27,23 @@ namespace MDLDProjectManagerInternalLib
 
         public string Name => this.server.Name;
 
-        /// <summary>Connected, the manager offers its creation of new projects to the frame.</summary>
+        /// <summary>Connected, the manager offers its creation of new projects and its user interface support to the frame.</summary>
         public void Connect()
         {
             this.server.Calls.Add(nameof(this.Connect));
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.ModelDesk.ProjectManagerMD.Interfaces.IProjectCreator), this);
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IDSUserInterfaceSupport), this);
         }
+
+        /// <summary>Registers a component's user interface; the cookie unregisters it.</summary>
+        public uint RegisterUserInterface(ref Guid riid, object pToRegister)
+        {
+            uint cookie = this.server.UserInterfaces.Keys.DefaultIfEmpty().Max() + 1;
+            this.server.UserInterfaces[cookie] = pToRegister;
+            return cookie;
+        }
+
+        public void UnregisterUserInterface(ref Guid riid, uint Cookie) => this.server.UserInterfaces.Remove(Cookie);
 
         public void ConnectToOtherComponents(object punkOwner, object varReserved)
         {

@@ -1,5 +1,5 @@
 // Stand-in for the running native project manager server of ModelDesk: its name, the states of its commands, its project data,
-// and the commands, wizard requests and life-cycle calls the frame forwarded to it.
+// the commands, wizard requests and life-cycle calls the frame forwarded to it, and the user interfaces registered with it.
 using System;
 using System.Collections.Generic;
 
@@ -43,6 +43,9 @@ namespace MDLDProjectManagerHost.Stub
 
         /// <summary>The platform chosen for a model configuration in the specify-platform dialog.</summary>
         public IDictionary<object, string> ChosenPlatforms { get; } = new Dictionary<object, string>();
+
+        /// <summary>The user interfaces the components registered (to be told when the frame shows them), by cookie.</summary>
+        public IDictionary<uint, object> UserInterfaces { get; } = new Dictionary<uint, object>();
 
         /// <summary>The owner handed over by ConnectToOtherComponents, until the connections are removed.</summary>
         public object Owner { get; set; }

@@ -48,6 +48,9 @@ namespace ModelDeskFrame.Stub
         /// <summary>The services the frame's components export: those registered with the common service provider.</summary>
         public IComponentServices Services { get; } = new ComponentServices();
 
+        /// <summary>The document types the component registered, by id.</summary>
+        public IDictionary<string, DocumentType> DocumentTypes { get; } = new Dictionary<string, DocumentType>();
+
         /// <summary>The application as the component sees it (set by the frame that loads the component).</summary>
         public IFrameApplication Application { get; set; }
 
@@ -70,7 +73,7 @@ namespace ModelDeskFrame.Stub
         {
             component.SetSite(this);
             this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
-            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
+            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs(id => this.DocumentTypes[id] = new DocumentType(id)));
             this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
             if (!this.HasQuit)
