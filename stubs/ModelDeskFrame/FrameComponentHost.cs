@@ -48,6 +48,9 @@ namespace ModelDeskFrame.Stub
         /// <summary>The services the frame's components export: those registered with the common service provider.</summary>
         public IComponentServices Services { get; } = new ComponentServices();
 
+        /// <summary>The document types the component registered, by id.</summary>
+        public IDictionary<string, DocumentType> DocumentTypes { get; } = new Dictionary<string, DocumentType>();
+
         /// <summary>The application as the component sees it (set by the frame that loads the component).</summary>
         public IFrameApplication Application { get; set; }
 
@@ -70,7 +73,7 @@ namespace ModelDeskFrame.Stub
         {
             component.SetSite(this);
             this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
-            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
+            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs(id => this.DocumentTypes[id] = new DocumentType(id)));
             this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
             if (!this.HasQuit)
@@ -174,9 +177,11 @@ namespace ModelDeskFrame.Stub
             return this.RunWizard(wizardType);
         }
 
-        /// <summary>Opens the project: the components are told (GENERAL), then read their data from the stream.</summary>
+        /// <summary>Opens the project: the components are told that a new project comes and (GENERAL) that it is there, read their
+        /// data from the stream, and are told that it is open and that it and its active experiment are loaded.</summary>
         public void Open(IDSProject project, torneTec.Common.Serialization.IDSSerialize stream)
         {
+            this.Raise(s => s.ProjectUpdating(project, UpdateReason.URE_New));
             this.ActiveProject = project;
             this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_GENERAL));
             foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
@@ -185,6 +190,11 @@ namespace ModelDeskFrame.Stub
             }
 
             this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_OPENED));
+            this.Raise(s => s.ProjectUpdated(project, UpdateReason.URE_Open));
+            if (project.GetActiveExperiment() is IDSExperiment experiment)
+            {
+                this.Raise(s => s.ExperimentUpdated(experiment, UpdateReason.URE_Open));
+            }
         }
 
         /// <summary>Saves the project: each component writes its data into the stream.</summary>
