@@ -35,11 +35,15 @@ namespace torneTec.VOCoordinator
             platform.Stepped += time => Acquire(deviceName, time);
         }
 
-        /// <summary>Samples the variables of the platform's rasters that are due at the time, then tells their readers.</summary>
+        /// <summary>
+        /// Samples the variables of the platform's rasters that are due at the time, then tells their readers; the readers of
+        /// the current values hear of each value that changed on the platform.
+        /// </summary>
         private void Acquire(string deviceName, double time)
         {
             List<SignalBuffer> sampled = buffers.Where(b => b.Key.Item1 == deviceName).SelectMany(b => b.Value).Where(b => b.Sample(time)).ToList();
             sampled.ForEach(b => b.NotifyValueChanged());
+            values.Where(v => v.Key.Item1 == deviceName).Select(v => v.Value).ToList().ForEach(v => v.NotifyIfChanged());
         }
 
         /// <summary>Makes the variable of the platform's variable description reachable under its unique name.</summary>
@@ -173,10 +177,14 @@ namespace torneTec.VOCoordinator
 
     /// <summary>
     /// The current value of one variable on its platform: the source (raw) value as the platform holds it, the
-    /// converted (physical) value through the variable's scaling. The platform has one memory page.
+    /// converted (physical) value through the variable's scaling. The platform has one memory page. Its advised readers are
+    /// told when the platform's value changes (written through it, or seen at a step of the platform).
     /// </summary>
-    public class SimpleSignalValue : _SimpleSignalValue4, _VariableObject2
+    public class SimpleSignalValue : _SimpleSignalValue4, _VariableObject2, _OnVOValueChangeCCPoint
     {
+        private readonly Dictionary<uint, _OnVONotify3> readers = new Dictionary<uint, _OnVONotify3>();
+        private uint lastCookie;
+        private object lastTold;
         private const int ReturnOldValue = 65536;
         private static readonly ScalingCalculator Calculator = new ScalingCalculator();
         private readonly RealTimePlatform.RealTimePlatform platform;
@@ -217,6 +225,31 @@ namespace torneTec.VOCoordinator
 
         public RefPageStatus GetRefPageStatus() => RefPageStatus.VO_NEVER_REFPAGE;
 
+        public void Advise(ref Guid riid, object sink, uint flags, out uint cookie)
+        {
+            cookie = ++lastCookie;
+            readers[cookie] = (_OnVONotify3)sink;
+            lastTold = platform.Read(variableName);
+        }
+
+        public void Unadvise(uint cookie) => readers.Remove(cookie);
+
+        /// <summary>Tells the readers where the platform's raw value is no longer the one they were last told of.</summary>
+        internal void NotifyIfChanged()
+        {
+            object raw = platform.Read(variableName);
+            if (Equals(raw, lastTold))
+            {
+                return;
+            }
+
+            lastTold = raw;
+            foreach (_OnVONotify3 reader in readers.Values.ToList())
+            {
+                reader.OnValueChanged((int)PageID.PAGE_PHYSICAL);
+            }
+        }
+
         public void WriteCurrentValueSrcEx(object value, int flags, out object oldValue, out int result, out int errorValue)
         {
             oldValue = (flags & ReturnOldValue) != 0 ? CurrentValueSrc : null;
@@ -235,6 +268,7 @@ namespace torneTec.VOCoordinator
             if (result == 0)
             {
                 platform.Write(variableName, raw);
+                NotifyIfChanged();
             }
         }
 
@@ -263,6 +297,7 @@ namespace torneTec.VOCoordinator
             if (result == 0)
             {
                 platform.Write(variableName, checkedRaw);
+                NotifyIfChanged();
             }
         }
 

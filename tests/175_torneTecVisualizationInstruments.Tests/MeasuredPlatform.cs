@@ -123,6 +123,9 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
             ServiceAccess.UnregisterService<IVaVariableAccessManager>();
+            // The variable access manager keeps the variables management of the process's one start: the next test's start has another.
+            typeof(torneTec.ControlDesk.VariableAccessManager.VariableAccessManager).Assembly.GetType("torneTec.ControlDesk.VariableAccessManager.ServiceProvider")
+                .GetField("variablesManagement", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();   // the frame's, registered at its start
             Directory.Delete(folder, true);

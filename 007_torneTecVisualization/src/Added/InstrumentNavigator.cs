@@ -173,8 +173,23 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
 
         public override string DisplayName => "Add Variable";
 
+        /// <summary>Connects the chosen variables: the first to the manager, else to the instrument's selected managers.</summary>
         public override void Execute(NavigatorCommandContext context)
         {
+            IVaVariableInfos infos = VariableInfos;
+            if (infos == null || infos.Count == 0 || Instrument == null)
+            {
+                return;
+            }
+
+            if (VariableManager != null)
+            {
+                Instrument.ConnectionObjectInternal.ConnectMainVariable(infos.Item(0), VariableManager);
+            }
+            else
+            {
+                Instrument.ConnectionObjectInternal.ConnectWithVariables(infos);
+            }
         }
     }
 
@@ -341,7 +356,7 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         }
     }
 
-    /// <summary>Selects the manager's variable in the variable browser.</summary>
+    /// <summary>Selects the manager's variable (its connected info, else the one its name gives) in the variable browser.</summary>
     public class SelectInVariableBrowserCommand : VariableCommandBase
     {
         public SelectInVariableBrowserCommand(VariableManagerBase variableManager)
@@ -359,7 +374,7 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
 
         public override void Execute(NavigatorCommandContext context)
         {
-            IVaVariableInfo info = VarAccessManager?.GetVariableInfo(VariableManager.UniqueName);
+            IVaVariableInfo info = VariableManager.GetVariableInfo() ?? VarAccessManager?.GetVariableInfo(VariableManager.UniqueName);
             if (info != null)
             {
                 var infos = new VariableInfos();

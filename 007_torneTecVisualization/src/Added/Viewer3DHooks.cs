@@ -187,9 +187,20 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
 {
     public partial class VariableAddCommand
     {
-        /// <summary>The variables the command connects (those chosen where the command is run; the Viewer3D's property
-        /// entries take exactly one).</summary>
-        public torneTec.Common.VariableAccessLib.IVaVariableInfos VariableInfos { get; set; }
+        private torneTec.Common.VariableAccessLib.IVaVariableInfos variableInfos;
+
+        /// <summary>The variables the command connects: those given where the command is run, else those the user chooses in
+        /// the variable access manager's add-variable dialog, which offers and accepts the kinds the command holds (one choice a
+        /// run, which Executed ends; the Viewer3D's property entries take exactly one).</summary>
+        public torneTec.Common.VariableAccessLib.IVaVariableInfos VariableInfos
+        {
+            get => variableInfos ??= (VarAccessManager as torneTec.ControlDesk.VariableAccessManager.VariableAccessManagerBase)?.ShowAddVariableDialog(
+                CustomVariableCharacteristics, CustomVariableCharacteristics, SupportsMultiConnection == SupportsMultiConnection.None,
+                SupportedVariableCharacteristicsMode != SupportedVariableCharacteristicsMode.All, false, false);
+            set => variableInfos = value;
+        }
+
+        public override void Executed(torneTec.Visualization.Navigator.NavigatorCommandContext context) => variableInfos = null;
     }
 
     public partial class CopyValueCommand

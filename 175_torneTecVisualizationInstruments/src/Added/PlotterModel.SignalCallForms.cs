@@ -57,12 +57,6 @@ namespace torneTec.Visualization.Instruments.Plotter
         internal double GetOriginalXValue(long signalStreamIndex) => GetXValue(signalStreamIndex);
     }
 
-    public partial class YAxisVariableAddCommand
-    {
-        /// <summary>The variables the command connects to the axis (those chosen where the command is run).</summary>
-        public torneTec.Common.VariableAccessLib.IVaVariableInfos VariableInfos { get; set; }
-    }
-
     public partial class OverlayElementCaption
     {
         /// <summary>
