@@ -182,20 +182,21 @@ namespace torneTec.VOCoordinator
     /// </summary>
     public class SimpleSignalValue : _SimpleSignalValue4, _VariableObject2, _OnVOValueChangeCCPoint
     {
-        private readonly Dictionary<uint, _OnVONotify3> readers = new Dictionary<uint, _OnVONotify3>();
-        private uint lastCookie;
-        private object lastTold;
         private const int ReturnOldValue = 65536;
         private static readonly ScalingCalculator Calculator = new ScalingCalculator();
         private readonly RealTimePlatform.RealTimePlatform platform;
         private readonly string variableName;
         private readonly IVariable variable;
+        private readonly Dictionary<uint, _OnVONotify3> readers = new Dictionary<uint, _OnVONotify3>();
+        private uint lastCookie;
+        private object lastTold;
 
         public SimpleSignalValue(RealTimePlatform.RealTimePlatform platform, string variableName, IVariable variable)
         {
             this.platform = platform;
             this.variableName = variableName;
             this.variable = variable;
+            lastTold = platform.Read(variableName);
         }
 
         public object VariableObject => this;
@@ -229,7 +230,6 @@ namespace torneTec.VOCoordinator
         {
             cookie = ++lastCookie;
             readers[cookie] = (_OnVONotify3)sink;
-            lastTold = platform.Read(variableName);
         }
 
         public void Unadvise(uint cookie) => readers.Remove(cookie);
