@@ -19,6 +19,7 @@ using torneTec.Common.BusData.Importer;
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
 using BnSystemType = torneTec.BusNavigator.Business.Enums.SystemType;
+using FeatureSemantic = torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.FeatureSemantic;
 using Severity = torneTec.BusNavigator.Services.ErrorService.Severity;
 using UserObject = torneTec.BusNavigator.BusNavigatorCommonTypes.Services.UserObject;
 
@@ -75,11 +76,19 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         /// <summary>The controllers of the loaded base configuration, where the decoders look for a controller's matrix.</summary>
         public IEnumerable<IBnObject> Children => BaseConfiguration?.Controllers ?? new BusController[0];
 
-        /// <summary>The features the configuration gives the messages of its buses: each is observed (its RX and TX views).</summary>
+        /// <summary>
+        /// The features the configuration gives the messages of its buses: each is observed (its RX and TX views), and inspected or
+        /// manipulated where a bus configuration of the processor accesses its bus (cluster or channel) for that.
+        /// </summary>
         public IEnumerable<Data.Model.Features.Interfaces.BusManager.IBmFeature> Features =>
             (BaseConfiguration?.Controllers ?? new BusController[0]).SelectMany(c => c.CommunicationMatrices)
-            .OfType<Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>().SelectMany(m => m.Messages)
-            .Select(m => new BmFeature(Data.Model.Features.Interfaces.BusManager.FeatureSemantic.Diagnostic, this, m));
+            .OfType<Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>().SelectMany(m => m.Messages.SelectMany(message => Semantics((ICluster)m.BmIdentifier)
+            .Select(semantic => new BmFeature(semantic, this, message))));
+
+        private IEnumerable<FeatureSemantic> Semantics(ICluster cluster) => new[] { FeatureSemantic.Diagnostic }.Concat((Processor?.BusConfigurations
+            ?? new List<ProcessorBusConfiguration>()).SelectMany(c => c.BusAccesses).Where(a => a.Part != Converter.CBDI.XML.BusConfigurationPart.SIMULATION
+            && (a.Bus.ID == cluster.ID || cluster.Channels.Any(channel => channel.ID == a.Bus.ID)))
+            .Select(a => a.Part == Converter.CBDI.XML.BusConfigurationPart.INSPECTION ? FeatureSemantic.Inspection : FeatureSemantic.Manipulation).Distinct());
 
         public BnSystemType SystemType { get; set; }
 
@@ -262,7 +271,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         private bool ImportBusConfigurations(string path, IErrorMessageDisplayer errorMessageDisplayer)
         {
-            Processor = new Processor { Name = PlatformName };
+            Processor = new Processor { Name = PlatformName, Parent = this };
             var configuration = new BusConfigurationDocument.Configuration { SourcePath = Path.GetDirectoryName(Path.GetFullPath(path)), SourceFileName = Path.GetFileName(path) };
             new Converter.CBDI.CbdiConverter(Processor, configuration, errorMessageDisplayer, null).Import();
             return true;

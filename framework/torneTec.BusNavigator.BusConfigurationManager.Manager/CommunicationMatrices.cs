@@ -49,6 +49,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             Protocol = cluster is Bus.ICANCluster ? BusType.Can   // CAN FD: the format of each frame
                 : cluster is Bus.ILINCluster ? BusType.LinJ2602      // the LDF and AUTOSAR imports give LIN and Ethernet channels no protocol
                 : cluster is Bus.IEthernetCluster ? BusType.Ethernet
+                : cluster is Bus.IFlexRayCluster ? BusType.FrFlexRay
                 : cluster.Channels.Select(c => c.BusProtocol).FirstOrDefault() switch
                 {
                     Bus.EProtocol.LIN => BusType.LinJ2602,

@@ -15,6 +15,10 @@ using BusNavigatorComponent;
 using torneTec.BusNavigator.Accessor;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
 using torneTec.BusNavigator.Internal.Options;
+using torneTec.BusNavigator.Business.Enums;
+using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.ServiceProviderInterfaces;
 using torneTec.Common.Types.Utilities;
@@ -87,8 +91,13 @@ namespace torneTec.BusNavigator.Component
                 var busManager = new UltimateBusManagerWrapper(busPlatform);
                 busManager.Connect();
                 busManagers[platform.PoExperimentName] = busManager;
-                // the bus configuration from the platform's description, with the user objects saved beside it
-                if (!string.IsNullOrEmpty(busPlatform.DescriptionFile))
+                // the bus configuration from the platform's description, with the user objects saved beside it; a real-time
+                // system's from its CBDI (a multi-bus description), whose import messages the adapter's error service shows
+                if (!string.IsNullOrEmpty(busPlatform.DescriptionFile) && busPlatform.SystemType is SystemType.SCALEXIO or SystemType.TORNETEC)
+                {
+                    busManager.CreateBaseConfiguration(SystemType.FLEXRAY, busPlatform.DescriptionFile, BusNavigatorServiceProvider.GetService<IErrorMessageService>() as IErrorMessageDisplayer);
+                }
+                else if (!string.IsNullOrEmpty(busPlatform.DescriptionFile))
                 {
                     busManager.LoadGenericConfiguration(busPlatform.SystemType, busPlatform.DescriptionFile);
                 }

@@ -1,6 +1,6 @@
-// A bus interface platform of the experiment (creation info "Platform" of the DBC, LIN and ETHERNET types of
-// PlatformManagement.Global.xml): made by 196's platform object manager when a CAN, LIN or Ethernet interface is added to
-// the experiment; the BusNavigator (180) works on it.
+// A bus interface platform of the experiment (creation info "Platform" of the DBC, LIN, ETHERNET and SCALEXIO types of
+// PlatformManagement.Global.xml): made by 196's platform object manager when a CAN, LIN or Ethernet interface or a real-time
+// system is added to the experiment; the BusNavigator (180) works on it.
 using System;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.InterfaceDefinitions.PlatformManagement;

@@ -52,6 +52,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.XML
     {
         SIMULATION,
         INSPECTION,
+        MANIPULATION,
     }
 
     /// <summary>The bus configuration XML that a CBDI package carries (special data BusConfigurationContent).</summary>

@@ -459,6 +459,11 @@ internal sealed partial class FlexRayECUConnectorElement : ModelElement, IFlexRa
 
 internal sealed partial class FlexRayFrameTriggeringElement : ModelElement, IFlexRayFrameTriggering
 {
+    public IList<IISignalTriggering> ISignalTriggerings { get; set; } = new List<IISignalTriggering>();
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
+    public ICluster Cluster { get; set; }
+    public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
+    public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
 }
 
 internal sealed partial class FrameElement : ModelElement, IFrame

@@ -678,7 +678,7 @@ public partial interface IFlexRayChannel : IChannel
     string ChannelName { get; set; }
 }
 
-public partial interface IFlexRayCluster
+public partial interface IFlexRayCluster : ICluster
 {
     IList<IChannel> Channels { get; set; }
 }
@@ -690,7 +690,7 @@ public partial interface IFlexRayECUConnector : IECUConnector
     bool PWakeupChannel { get; set; }
 }
 
-public partial interface IFlexRayFrameTriggering
+public partial interface IFlexRayFrameTriggering : IFrameTriggering
 {
 }
 
