@@ -91,8 +91,8 @@ namespace torneTec.BusNavigator.Component
                 var busManager = new UltimateBusManagerWrapper(busPlatform);
                 busManager.Connect();
                 busManagers[platform.PoExperimentName] = busManager;
-                // the bus configuration from the platform's description, with the user objects saved beside it; a real-time
-                // system's from its CBDI (a multi-bus description), whose import messages the adapter's error service shows
+                // a real-time system's bus configuration from its CBDI (a multi-bus description; the adapter's error service shows
+                // the import's messages), a bus interface's from its description, with the user objects saved beside it
                 if (!string.IsNullOrEmpty(busPlatform.DescriptionFile) && busPlatform.SystemType is SystemType.SCALEXIO or SystemType.TORNETEC)
                 {
                     busManager.CreateBaseConfiguration(SystemType.FLEXRAY, busPlatform.DescriptionFile, BusNavigatorServiceProvider.GetService<IErrorMessageService>() as IErrorMessageDisplayer);
