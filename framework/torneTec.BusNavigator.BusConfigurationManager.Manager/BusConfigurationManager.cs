@@ -174,7 +174,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>
         /// Reads the user data saved beside the base configuration, where there is any: the user settings, and the user objects
-        /// (monitors, loggers, replays), each made again below the controller it was saved under (the controller tells the
+        /// (monitors with their new-monitoring setting, loggers, replays), each made again below the controller it was saved under (the controller tells the
         /// monitor, logger and replay service), in place of those the configuration held.
         /// </summary>
         public void CheckForUserData()
@@ -192,7 +192,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                         string name = (string)element.Attribute("Name");
                         string file = (string)element.Attribute("File");
                         controller.AddUserObject(type == UserObject.Logging ? new Logging(controller, name, file)
-                            : type == UserObject.Replay ? new Replay(controller, name, file) : (IUserObject)new Monitor(controller, name), type);
+                            : type == UserObject.Replay ? new Replay(controller, name, file)
+                            : (IUserObject)new Monitor(controller, name, null, (bool?)element.Attribute("UseNewMonitoring") == true), type);
                     }
                 }
             }
@@ -211,7 +212,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 // each user object under its controller, with its log file (a logger's or a replay's)
                 var userObjects = BaseConfiguration.Controllers.SelectMany(c => c.UserObjects.Select(o => new XElement("UserObject",
                     new XAttribute("Type", TypeOf(o)), new XAttribute("Controller", c.Name), new XAttribute("Name", ((IBnNamedObject)o).Name),
-                    new XAttribute("File", (o as Logging)?.LogFileFullPath ?? (o as Replay)?.LogFileFullPath ?? string.Empty))));
+                    new XAttribute("File", (o as Logging)?.LogFileFullPath ?? (o as Replay)?.LogFileFullPath ?? string.Empty),
+                    o is Monitor monitor ? new XAttribute("UseNewMonitoring", monitor.MonitorSetting?.UseNewMonitoring == true) : null)));
                 new XElement("UserData", UserSettings.Select(s => new XElement("Setting", new XAttribute("Name", s.Key), s.Value)), userObjects).Save(UserDataPath);
                 return true;
             }
@@ -323,10 +325,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             }
 
             BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
-            // one controller per bus (cluster), of the cluster's protocol
-            BaseConfiguration.Controllers = model.GetClusters().Select((cluster, index) => new BusController(this, cluster.ShortName, index + 1,
-                cluster.BusProtocol == EProtocol.LIN ? Data.Model.Bus.Enums.BusType.Lin : cluster.BusProtocol == EProtocol.Ethernet ? Data.Model.Bus.Enums.BusType.Ethernet
-                : cluster.BusProtocol == EProtocol.FlexRay ? Data.Model.Bus.Enums.BusType.FlexRay : Data.Model.Bus.Enums.BusType.Can)).ToList();
+            // one controller per bus (cluster), of its matrix's bus (the cluster's own kind): CAN FD where the bus has a CAN FD frame
+            BaseConfiguration.Controllers = BaseConfiguration.CommunicationMatrices.OfType<CommunicationMatrix>().Select(matrix => new BusController(this, matrix.Name, matrix.DatabaseID,
+                matrix.Messages.OfType<Message>().Any(m => m.ProtocolType == Data.Model.Bus.Enums.ProtocolType.CanFd) ? Data.Model.Bus.Enums.BusType.CanFd : matrix.Protocol.Value)).ToList();
             BaseConfiguration.Gateways = model.GetGateways().Select(gateway => new Gateway(gateway, this)).ToList();
             foreach (BusController controller in BaseConfiguration.Controllers)
             {

@@ -39,9 +39,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
 
         public BusType BusType { get; }
 
-        /// <summary>The protocol of the controller's user objects: LIN or Ethernet on such a bus, CAN on any other.</summary>
-        internal ProtocolType ProtocolType =>
-            BusType == BusType.LinJ2602 ? ProtocolType.Lin : BusType == BusType.Ethernet ? ProtocolType.Ethernet : ProtocolType.Can;
+        /// <summary>The protocol of the controller's user objects: LIN, Ethernet or CAN FD on such a bus, CAN on any other.</summary>
+        internal ProtocolType ProtocolType => BusType == BusType.LinJ2602 ? ProtocolType.Lin : BusType == BusType.Ethernet ? ProtocolType.Ethernet
+            : BusType == BusType.CanFd ? ProtocolType.CanFd : ProtocolType.Can;
 
         /// <summary>The bus manager identifies its controllers by their identifier.</summary>
         public object BmIdentifier => UniqueID;
@@ -168,17 +168,22 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
 
     /// <summary>
     /// A monitor of a controller: the bus it shows, its host options (ring buffer, update rate, decoding), its filter, its view
-    /// setting (a copy of the global default monitoring setting of its protocol) and whether it monitors now.
+    /// setting (a copy of the global default monitoring setting of its protocol, with the new monitoring where its user data
+    /// says so) and whether it monitors now.
     /// </summary>
     public sealed class Monitor : IMonitor, IMonitoringState, IHostMonitoringOptions, torneTec.BusNavigator.Internal.IMonitoringConfigurationProvider, IMonitoringConfiguration
     {
-        public Monitor(BusController parent, string name, ProtocolType? protocolType = null)
+        public Monitor(BusController parent, string name, ProtocolType? protocolType = null, bool useNewMonitoring = false)
         {
             Parent = parent;
             Name = name;
             ProtocolType = protocolType ?? parent?.ProtocolType ?? ProtocolType.Can;
             MonitorSetting = BusNavigatorServiceProvider.GetService<IGlobalSettingsService>()?.MonitorDefaultSettings.MonitoringViewSettings
-                .FirstOrDefault(s => s.ProtocolType == ProtocolType)?.Clone() as IMonitorSetting;
+                .FirstOrDefault(s => s.ProtocolType.ConvertToAutomationBusType() == ProtocolType.ConvertToAutomationBusType())?.Clone() as IMonitorSetting;
+            if (MonitorSetting is MonitoringControl.IMonitorDefaultSetting setting)
+            {
+                setting.UseNewMonitoring = useNewMonitoring;
+            }
         }
 
         public string Name { get; }

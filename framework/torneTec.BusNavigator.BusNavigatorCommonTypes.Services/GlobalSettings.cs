@@ -24,6 +24,9 @@ namespace torneTec.BusNavigator.MonitoringControl
 
         /// <summary>The column sets the product comes with.</summary>
         IObservableList<IColumnSet> FactoryDefaultColumnSets { get; }
+
+        /// <summary>Whether a monitor of these settings uses the new (frame-model) monitoring.</summary>
+        bool UseNewMonitoring { get; set; }
     }
 }
 

@@ -111,14 +111,15 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Global
 
         public IObservableList<IColumnSet> FactoryDefaultColumnSets { get; } = new ObservableList<IColumnSet>();
 
-        public bool UseNewMonitoring => false;
+        /// <summary>Whether a monitor of these settings monitors through the frame-model pipeline (kept with the monitor's user data).</summary>
+        public bool UseNewMonitoring { get; set; }
 
         public object Parent => null;
 
         /// <summary>A copy whose lists and column sets are its own.</summary>
         public object Clone()
         {
-            var clone = new MonitorDefaultSetting(ProtocolType, SomeIpSdPorts.ToArray());
+            var clone = new MonitorDefaultSetting(ProtocolType, SomeIpSdPorts.ToArray()) { UseNewMonitoring = UseNewMonitoring };
             foreach (var columnSet in WorkingColumnSets)
             {
                 clone.WorkingColumnSets.Add((IColumnSet)columnSet.Clone());
