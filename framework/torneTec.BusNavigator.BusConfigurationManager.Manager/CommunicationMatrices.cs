@@ -273,7 +273,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             ID = (uint)triggering.Identifier;
             var canTriggering = triggering as Bus.ICANFrameTriggering;
             bool extended = canTriggering != null && canTriggering.ExtendedAddressing;
-            bool fd = canTriggering != null && canTriggering.CanFrameTxBehavior_isSet && canTriggering.CanFrameTxBehavior is Bus.ECanFrameTxBehavior.Cfd
+            bool fd = canTriggering != null && canTriggering.CanFrameTxBehavior is Bus.ECanFrameTxBehavior.Cfd
                 or Bus.ECanFrameTxBehavior.CAN_FD or Bus.ECanFrameTxBehavior.CAN_FD_IF_POSSIBLE or Bus.ECanFrameTxBehavior.CanFdOnly or Bus.ECanFrameTxBehavior.eCAN_FD;
             CanMessageFormat = !fd ? (extended ? MessageFormat.Extended : MessageFormat.Standard)
                 : extended ? (canTriggering.TxBitRateSwitch ? MessageFormat.XTD_CAN_FD_BRS1 : MessageFormat.XTD_CAN_FD_BRS0)

@@ -1160,15 +1160,16 @@ public enum ECompuScaleType
 
 public enum ECustomAttributeBaseType
 {
-    ENUM,
-    HEX,
-    INT,
-    STRING,
     eENUM,
     eFLOAT,
     eHEX,
     eINT,
     eSTRING,
+    // The names the DBC readers of frame attributes (CANFD_BRS, VFrameFormat, GenMsg…) check: the types the DBC import gives.
+    ENUM = eENUM,
+    HEX = eHEX,
+    INT = eINT,
+    STRING = eSTRING,
     // The names the DBC timing reader checks for the types the DBC attribute definitions give (BA_DEF_ ... INT / HEX).
     HexInteger = eHEX,
     Integer = eINT,
