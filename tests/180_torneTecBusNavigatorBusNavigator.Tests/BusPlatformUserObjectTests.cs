@@ -82,11 +82,7 @@ public class BusPlatformUserObjectTests : IDisposable
             Assert.NotNull(monitor.MonitorSetting);
 
             // the logger's platform and client are made for its bus (a LIN or Ethernet logger adapter)
-            using (new torneTec.Common.Automation.AutomationFlag())
-            {
-                Assert.True(loggers.LoggerActivated(logging));
-            }
-
+            Assert.True(loggers.LoggerActivated(logging));
             Assert.True(loggers.LoggerDeactivated(logging));
         }
     }
