@@ -37,8 +37,9 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase
     /// <summary>The BSW automation assembly generated for a module configuration: its name, version and namespaces.</summary>
     public class BswGenerationResult
     {
-        public BswGenerationResult(string name, string version, string primaryNamespace)
+        public BswGenerationResult(string name, string version, string primaryNamespace, string fullname)
         {
+            Fullname = fullname;
             Name = name;
             Version = version;
             PrimaryNamespace = primaryNamespace;
@@ -47,8 +48,8 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase
         public string Name { get; }
         public string Version { get; }
         public string PrimaryNamespace { get; }
-        /// <summary>The assembly's full name ("Name, Version=...").</summary>
-        public string Fullname => string.IsNullOrEmpty(Version) ? Name : Name + ", Version=" + Version;
+        /// <summary>The full path of the automation assembly, which the module's script references.</summary>
+        public string Fullname { get; }
     }
 
     /// <summary>The BSW automation base component: generates the automation assembly of a module configuration.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root; it exports module configurations as ECUC values into an ARXML file.
+// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root; it exports module configurations as ECUC values and build action manifests into an ARXML file.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,19 +9,22 @@ using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Model.Domain;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.WorkingDirectory;
 
 namespace torneTec.SystemDesk.Components.AutosarSerializer
 {
     /// <summary>
     /// The serializer component as the host loads it (<see cref="ComponentBase.Load"/> publishes it for
     /// AutosarSerializerComponentAccess). Of the serializer's services it answers <c>GetNewImportSettings</c>,
-    /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>), <c>GetNewExportSettings</c> and
-    /// <c>ExportElements</c>; any other throws <see cref="NotSupportedException"/>.
+    /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>), <c>GetNewExportSettings</c>,
+    /// <c>ExportElements</c> and <c>GetModuleDefinition</c>; any other throws <see cref="NotSupportedException"/>.
     /// </summary>
     public sealed class AutosarSerializerStandInComponent : ComponentBase
     {
@@ -46,6 +49,9 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                         return;
                     case nameof(IAutosarSerializer.ExportElements):
                         invocation.ReturnValue = ExportElements((IExportSettings)invocation.Arguments[0]);
+                        return;
+                    case nameof(IAutosarSerializer.GetModuleDefinition):
+                        invocation.ReturnValue = new DefinitionAccess(((IEcucModuleConfigurationValues)invocation.Arguments[0]).Definition);
                         return;
                     default:
                         throw new NotSupportedException(invocation.Method.Name);
@@ -100,7 +106,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 foreach (var file in settings.FilePaths)
                 {
                     var document = new XmlDocument();
-                    document.Load(file);
+                    document.Load(Resolve(file));
                     var added = new List<IBaseElement>();
                     var updated = new List<IBaseElement>();
                     foreach (XmlElement values in document.GetElementsByTagName("BUILD-ACTION-MANIFEST", XmlExport.AutosarNamespace))
@@ -188,25 +194,48 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
             private static readonly XNamespace Ar = XmlExport.AutosarNamespace;
 
             /// <summary>
-            /// Writes the elements, module configurations of the model store, into the settings' file as the ECUC values of one
-            /// package: their containers, parameter values (numerical or textual) and reference values (the target's path).
-            /// False where an element is no module configuration.
+            /// Writes the elements into the settings' file: module configurations of the model store as the ECUC values of one
+            /// package (their containers, parameter values (numerical or textual) and reference values (the target's path)),
+            /// build action manifests in the package of their owner's name, as the manifest import reads them. False where an
+            /// element is neither.
             /// </summary>
             private static bool ExportElements(IExportSettings settings)
             {
                 var modules = settings.Elements.OfType<EcucModuleConfigurationValues>().ToList();
-                if (modules.Count != settings.Elements.Count)
+                var manifests = settings.Elements.OfType<IBuildActionManifest>().ToList();
+                if (modules.Count + manifests.Count != settings.Elements.Count)
                 {
                     return false;
                 }
 
                 var elements = modules.Select(m => new XElement(Ar + "ECUC-MODULE-CONFIGURATION-VALUES", new XElement(Ar + "SHORT-NAME", m.Name),
                     Definition(m.DefinitionRefPath, "ECUC-MODULE-DEF"), Group("CONTAINERS", m.Containers.OfType<EcucContainerValue>().Select(Export))));
-                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(settings.FilePath));
-                new XDocument(new XElement(Ar + "AUTOSAR", new XElement(Ar + "AR-PACKAGES", new XElement(Ar + "AR-PACKAGE",
-                    new XElement(Ar + "SHORT-NAME", "EcucValues"), new XElement(Ar + "ELEMENTS", elements))))).Save(settings.FilePath);
+                var packages = manifests.GroupBy(m => m.Owner.Name).Select(p => Package(p.Key, p.Select(Export))).ToList();
+                if (modules.Count > 0 || manifests.Count == 0)
+                {
+                    packages.Insert(0, Package("EcucValues", elements));
+                }
+
+                var file = Resolve(settings.FilePath);
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+                new XDocument(new XElement(Ar + "AUTOSAR", new XElement(Ar + "AR-PACKAGES", packages))).Save(file);
                 return true;
             }
+
+            private static XElement Package(string name, IEnumerable<XElement> elements) =>
+                new XElement(Ar + "AR-PACKAGE", new XElement(Ar + "SHORT-NAME", name), new XElement(Ar + "ELEMENTS", elements));
+
+            /// <summary>A manifest: its admin data's special data and its build actions (name, category, environment, invocation).</summary>
+            private static XElement Export(IBuildActionManifest manifest) =>
+                new XElement(Ar + "BUILD-ACTION-MANIFEST", new XElement(Ar + "SHORT-NAME", manifest.Name), new XElement(Ar + "ADMIN-DATA", Export(manifest.AdminData.Value?.Sdgs)),
+                    Group("BUILD-ACTIONS", manifest.BuildActions.Select(a => new XElement(Ar + "BUILD-ACTION", new XElement(Ar + "SHORT-NAME", a.ShortName.Value),
+                        new XElement(Ar + "CATEGORY", a.Category.Value),
+                        new XElement(Ar + "REQUIRED-ENVIRONMENT-REF", new XAttribute("DEST", "BUILD-ACTION-ENVIRONMENT"), a.RequiredEnvironmentRef.AUTOSARReference.TargetToString()),
+                        a.Invocation.Value == null ? null : new XElement(Ar + "INVOCATION", new XElement(Ar + "COMMAND", a.Invocation.Value.Command.Value), Export(a.Invocation.Value.Sdgs))))));
+
+            /// <summary>The special data groups (SDG with GID, its SD values with GID); none where there are none.</summary>
+            private static XElement Export(IEnumerable<ISdg> sdgs) => Group("SDGS", (sdgs ?? Enumerable.Empty<ISdg>()).Select(g => new XElement(Ar + "SDG", new XAttribute("GID", g.Gid.Value ?? string.Empty),
+                (g.SdgContents.Value?.Sd ?? Enumerable.Empty<ISd>()).Select(d => new XElement(Ar + "SD", new XAttribute("GID", d.Gid.Value ?? string.Empty), d.Value.Value)))));
 
             private static XElement Export(EcucContainerValue container)
             {
@@ -228,6 +257,9 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 return list.Count == 0 ? null : new XElement(Ar + name, list);
             }
 
+            /// <summary>The path with its folder macros (&lt;ProjectDir&gt; ...) resolved by the host's working directory manager, where it runs.</summary>
+            private static string Resolve(string path) => ServiceProvider.TryGetService<IWorkingDirectoryManager>()?.ResolveWorkingDirectory(path) ?? path;
+
             private static XmlElement Child(XmlElement parent, string name) => parent?.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name);
 
             private static IEnumerable<XmlElement> Children(XmlElement parent, string name) =>
@@ -236,6 +268,18 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
             private static string Text(XmlElement parent, string name) => Child(parent, name)?.InnerText.Trim();
 
             private static string Last(string path) => path.Substring(path.LastIndexOf('/') + 1);
+        }
+
+        /// <summary>The definition of a module configuration, opened for reading: the model store keeps it open.</summary>
+        private sealed class DefinitionAccess : IElementAccess<IEcucModuleDef>
+        {
+            public DefinitionAccess(IEcucModuleDef definition) => Element = definition;
+
+            public IEcucModuleDef Element { get; }
+
+            public void Dispose()
+            {
+            }
         }
 
         /// <summary>The elements the last manifest import with the settings added or read anew, one entry per file.</summary>

@@ -14,13 +14,13 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase
 
         private sealed class Automations : MultiPort, IBswAutomationBase
         {
-            /// <summary>The assembly of the loaded BSW automation component that contains the module's definition, and the namespace of the module's class; null where none contains it.</summary>
+            /// <summary>The assembly (name, version, file) of the loaded BSW automation component that contains the module's definition, and the namespace of the module's class; null where none contains it.</summary>
             public BswGenerationResult GenerateBswAutomation(IEcucModuleConfigurationValues moduleConfiguration)
             {
                 var automation = GetService<IBswAutomation>(this);
                 var module = automation?.GetContainedModuleInformation().FirstOrDefault(m => m.DefinitionRef == moduleConfiguration.DefinitionReference());
                 var assembly = automation?.GetType().Assembly.GetName();
-                return module == null ? null : new BswGenerationResult(assembly.Name, assembly.Version.ToString(), module.TypeName.Substring(0, module.TypeName.LastIndexOf('.')));
+                return module == null ? null : new BswGenerationResult(assembly.Name, assembly.Version.ToString(), module.TypeName.Substring(0, module.TypeName.LastIndexOf('.')), automation.GetType().Assembly.Location);
             }
 
             protected override void ClearBufferedServices()

@@ -64,7 +64,8 @@ namespace torneTec.SystemDesk.Components.HostServices
 
         public string ApplicationProgramData => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "torneTec", "SystemDesk");
 
-        public string ApplicationUserDocumentPath => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "torneTec", "SystemDesk");
+        /// <summary>The user's documents folder of the host unless set.</summary>
+        public string ApplicationUserDocumentPath { get; set; } = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "torneTec", "SystemDesk");
 
         public string BswModulesPath => Path.Combine(ApplicationRoot, "BswModules");
 

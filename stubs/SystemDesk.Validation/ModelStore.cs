@@ -324,6 +324,11 @@ namespace torneTec.SystemDesk.Model.Domain
                 return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, referenceType));
             }
 
+            if (type == typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.IMixedContent))
+            {
+                return new MixedContent();
+            }
+
             if (type == typeof(IDictionary<string, string>))
             {
                 return new Dictionary<string, string>();

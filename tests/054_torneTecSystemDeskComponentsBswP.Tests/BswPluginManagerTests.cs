@@ -138,32 +138,45 @@ public class BswPluginManagerTests
         }
     }
 
-    // In batch mode the module script generation shows no dialog: it goes on past its options (whose owner would be the host's
-    // main window, which the host's application window has none of) to the host's BSW automation base, which finds the
-    // module's automation in no loaded BSW automation component here, and the generation reports that it could not be made.
+    // In batch mode the module script generation shows no dialog: it takes the module's automation from the BSW automation
+    // component the host loaded, writes the module's script project into the user's documents folder (the script references
+    // that automation), and the build action manifest that runs the script, which the host's serializer exports and
+    // re-imports, is linked to the module.
     [Fact]
-    public void GenerateBswModuleScript_InBatchMode_GoesOnWithoutDialog_ToTheModulesAutomation()
+    public void GenerateBswModuleScript_InBatchMode_WritesTheModulesScript()
     {
-        StartHost(Path.GetTempPath());
-        new torneTec.SystemDesk.Components.BswAutomationBase.BswAutomationBaseStandInComponent().Load();
-        new BswPluginManagerComponent().Load();
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_script_" + Guid.NewGuid().ToString("N"))).FullName;
         var commandLine = ServiceProvider.TryGetService<ICommandLineManager>();
-        commandLine.BatchMode = true;
         try
         {
-            var logged = RawMessage.Log.Count;
-            BswPluginManagerComponentAccess.BswModuleScriptManager.GenerateBswModuleScript(new EcuConfiguration("Ecu").AddModule("Dio", "/torneTec_Sim/Dio"));
+            var model = new Model();
+            var project = model.Store.Create<IProject>("Proj");
+            project.File.Set(Path.Combine(folder, "Proj.sdp"));
+            project.Name.Set("Proj");
+            ((IStoredElement)model.Dio).StoredState.Values["DefinitionRefPath"] = "/torneTec_Sim/Dio";
+            var host = StartHost(folder, project);
+            host.Environment.ApplicationUserDocumentPath = folder;
+            new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+            new torneTec.SystemDesk.Components.BswAutomationBase.BswAutomationBaseStandInComponent().Load();
+            new BswAutomationComponent().Load();
+            new BswPluginManagerComponent().Load();
+            commandLine.BatchMode = true;
 
-            var failed = Assert.Single(RawMessage.Log.Skip(logged), m => m.MessageIdentifier == "97:500:2014");
-            Assert.Equal(torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources.BswAutomationCouldNotBeGeneratedMessage, failed.GetMessageText());
+            BswPluginManagerComponentAccess.BswModuleScriptManager.GenerateBswModuleScript(model.Dio);
+
+            var script = Assert.Single(Directory.GetFiles(folder, "*.py", SearchOption.AllDirectories));
+            Assert.Contains("torneTec_Sim_Dio", script);
+            Assert.Contains("clr.AddReference('torneTec.SystemDesk.Components.BswAutomation')", File.ReadAllText(script));
+            var manifest = Assert.Single(model.Dio.BuildActionManifests, m => m != model.Manifest);
+            Assert.Equal("<BamfFileDir>\\" + Path.GetFileName(script), manifest.BuildActions.Single().Invocation.Value.Command.Value);
         }
         finally
         {
             commandLine.BatchMode = false;
+            Directory.Delete(folder, true);
         }
     }
 
-    // RunBswPlugin itself asks no licence (only the context-menu entry is greyed by the licence check), so the action runs.
     [Fact]
     public void RunBswPlugin_OfAnExecutableAction_RunsItsCommandInTheProjectFolder_AndReportsAFailingExitCode()
     {
