@@ -245,8 +245,19 @@ public class LegacyRasterService : ILegacyRasterService, ILegacyRasterServiceCon
         return new VDRasterInfos(rasterInfos, wrapper);
     }
 
+    /// <summary>
+    /// The description's legacy rasters are reported removed to the advised sinks before its mapping is dropped.
+    /// </summary>
     public void Remove(IVDVariableDescription wrapper)
     {
+        if (_variableDescriptionMapping.TryGetValue(GetUniqueIdentifier(wrapper), out var mapping))
+        {
+            foreach (var rasterGroup in mapping.RasterService.Groups.Result)
+            {
+                RasterRemoved(mapping.RasterService, rasterGroup);
+            }
+        }
+
         _variableDescriptionMapping.Remove(GetUniqueIdentifier(wrapper));
     }
 

@@ -485,7 +485,7 @@ namespace torneTec.ControlDesk.VariablesManagement
             // fetched by concrete type in RegisterInServiceProvider.
             var variablesManagementApi = container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
             // The legacy raster service (183): a platform's raster service, made by the publish sequence, is mapped
-            // onto the legacy rasters of the platform's active description.
+            // onto the legacy rasters of the platform's active description, until the withdraw sequence removes it.
             var legacyRasterService = container.Add(new LegacyRasterService.LegacyRasterService(variablesManagementApi));
             applicationEventSender.ApplicationEventSent += (_, e) =>
             {
@@ -493,6 +493,11 @@ namespace torneTec.ControlDesk.VariablesManagement
                     && platform.ActiveVariableDescription?.VarDescWrapper is { } legacyDescription)
                 {
                     legacyRasterService.Add(legacyDescription, created.RasterService);
+                }
+                else if (e is LegacyRasterService.Events.RasterServiceRemovedEvent removed && variablesManagementModel.ActiveExperiment?.Platforms.TryGetValue(removed.RasterContainerId, out platform) == true
+                    && platform.ActiveVariableDescription?.VarDescWrapper is { } withdrawn)
+                {
+                    legacyRasterService.Remove(withdrawn);
                 }
             };
 

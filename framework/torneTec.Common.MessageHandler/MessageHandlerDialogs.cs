@@ -5,7 +5,8 @@ namespace torneTec.Common.MessageHandler
     {
         /// <summary>
         /// Shows the submitted message (with its details) in the message window, unless the window shows it already, and
-        /// returns the answer: OK for a dialog whose only button is OK; None where no answer was given (no user at the window).
+        /// returns the user's answer (MessageDialogService.Ask); where nobody answers: OK for a dialog whose only button is OK,
+        /// else None.
         /// </summary>
         public static DialogResultCode DisplayMessages(this IMessageHandler messageHandler, IMessage message, IMessage details, string caption)
         {
@@ -14,7 +15,7 @@ namespace torneTec.Common.MessageHandler
                 MessageDialogService.Show(message);
             }
 
-            return message.DialogFormat == DialogFormat.OK ? DialogResultCode.OK : DialogResultCode.None;
+            return MessageDialogService.Ask(message, message.DialogFormat == DialogFormat.OK ? DialogResultCode.OK : DialogResultCode.None);
         }
     }
 }

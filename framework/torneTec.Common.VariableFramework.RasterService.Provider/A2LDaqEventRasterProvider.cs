@@ -17,14 +17,15 @@ namespace torneTec.Common.VariableFramework.RasterService.Provider.A2L
             ((part as VariableDescriptionContainerPart)?.FormatSpecificData?.A2LData?.IfData ?? new List<IA2LIfData>())
             .Where(data => data.Name == "XCP").SelectMany(data => Blocks(data.Entries, "DAQ")).SelectMany(daq => Blocks(daq.Entries, "EVENT"))
             .Select(e => e.Entries.OfType<A2LIfDataValueEntry>().SelectMany(entry => entry.Values).ToList())
-            .Select(v => Event(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)v[6].UnsignedValue - 9), part))
+            .Select(v => Event(v[0].StringValue, (int?)v[2].UnsignedValue, v[5].UnsignedValue * Math.Pow(10, (double)(v[6].UnsignedValue % 3)), (TimeUnit)(4 - (int)(v[6].UnsignedValue / 3)), part))
             .ToList();
 
         public IReadOnlyList<IRasterDefinition> Rasters { get; }
 
-        /// <summary>An event with a time cycle is a periodic raster, one without an event raster.</summary>
-        private static IRasterDefinition Event(string name, int? id, double? cycleTime, IVariableDescriptionContainerPart part) =>
-            cycleTime > 0 ? new ProvidedRaster(name, id, AcquisitionType.Periodic, cycleTime, part) : new ProvidedRaster(name, id, AcquisitionType.Event, null, part);
+        /// <summary>An event with a time cycle is a periodic raster (its cycle in the event's unit: ns, µs, ms or s, the time unit
+        /// 0-2, 3-5, 6-8 or 9), one without an event raster.</summary>
+        private static IRasterDefinition Event(string name, int? id, double? cycleTime, TimeUnit unit, IVariableDescriptionContainerPart part) =>
+            cycleTime > 0 ? new ProvidedRaster(name, id, AcquisitionType.Periodic, cycleTime, part, unit) : new ProvidedRaster(name, id, AcquisitionType.Event, null, part);
 
         private static IEnumerable<A2LIfDataBlock> Blocks(IEnumerable<A2LIfDataEntry> entries, string name) =>
             entries.OfType<A2LIfDataBlockEntry>().Where(entry => entry.Name == name).SelectMany(entry => entry.Blocks);

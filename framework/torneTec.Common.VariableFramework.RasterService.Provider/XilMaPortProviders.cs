@@ -8,11 +8,14 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.Common.VariableFramework.RasterService.Provider
 {
-    /// <summary>A raster as a provider defines it (its cycle time in seconds).</summary>
+    /// <summary>A raster as a provider defines it (its cycle time in its unit, seconds unless the provider names another).</summary>
     public sealed class ProvidedRaster : IRasterDefinition
     {
-        public ProvidedRaster(string name, int? id, AcquisitionType acquisitionType, double? cycleTime, IVariableDescriptionContainerPart part)
+        private readonly TimeUnit unit;
+
+        public ProvidedRaster(string name, int? id, AcquisitionType acquisitionType, double? cycleTime, IVariableDescriptionContainerPart part, TimeUnit unit = TimeUnit.Sec)
         {
+            this.unit = unit;
             this.Name = name;
             this.Id = id;
             this.AcquisitionType = acquisitionType;
@@ -28,7 +31,7 @@ namespace torneTec.Common.VariableFramework.RasterService.Provider
 
         public double? CycleTime { get; }
 
-        public TimeUnit TimeUnit => this.CycleTime.HasValue ? TimeUnit.Sec : TimeUnit.Unknown;
+        public TimeUnit TimeUnit => this.CycleTime.HasValue ? this.unit : TimeUnit.Unknown;
 
         public IVariableDescriptionContainerPart Part { get; }
     }

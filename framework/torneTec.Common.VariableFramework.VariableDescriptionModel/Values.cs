@@ -214,7 +214,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Output = 13,
         State = 12,
         Measurement = Measured,
-        Value,
+        // A measured value: the A2L import's MEASUREMENT (and a typedef's instance of one), which the select-variable dialog (193)
+        // offers as a scalar.
+        Value = Measured,
         // A calibratable value (the A2L import's CHARACTERISTIC) is the default kind, which the type properties of 249 and 193 show
         // as a parameter.
         Fixed = None,

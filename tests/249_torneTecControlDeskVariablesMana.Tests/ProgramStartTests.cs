@@ -26,7 +26,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // data set manager): the composition runs (under Mono on the run-time stand-ins of WPF) and publishes the module's API,
     // which the program's IVariablesManagement proxy reaches; the API answers from the module's model (no experiment loaded).
     [Collection("Message window")]
-    public class ProgramStartTests : IDisposable
+    public partial class ProgramStartTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "i126_start_" + Guid.NewGuid().ToString("N"));
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");

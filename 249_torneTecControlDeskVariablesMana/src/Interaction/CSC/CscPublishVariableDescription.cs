@@ -176,7 +176,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
 
         /// <summary>
         /// Gives the raster service the tasks of each part of the new description (an A2L's part: its DAQ events), and the
-        /// platform in the application's measurement configuration a raster of each (its cycle time the sampling period).
+        /// platform in the application's measurement configuration a raster of each (its cycle time in seconds the sampling period;
+        /// the time units Sec, Ms, Us, Ns follow each other).
         /// </summary>
         private void OnAddRasterProvider(ICSCContext context)
         {
@@ -191,7 +192,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
                 AcquisitionPlatform platform = configuration.AddPlatform(sequenceContext.PlatformId);
                 foreach (var group in sequenceContext.RasterService.Groups.Result.Where(g => !platform.Rasters.Any(r => r.Name == g.Name)))
                 {
-                    platform.AddTriggeredRaster(group.Name, group.Rasters[0].CycleTime ?? 0);
+                    platform.AddTriggeredRaster(group.Name, (group.Rasters[0].CycleTime ?? 0) / System.Math.Pow(1000, (int)group.Rasters[0].TimeUnit - 1));
                 }
             }
         }

@@ -56,6 +56,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
 		{
 			VariableDescriptionWithdrawnEvent variableDescriptionWithdrawnEvent = new();
 			applicationEventSender.Send(variableDescriptionWithdrawnEvent);
+			// The platform's raster service goes with its description (still the active one here).
+			applicationEventSender.Send(new LegacyRasterService.Events.RasterServiceRemovedEvent(GetSequenceContext(context).PlatformId));
 		}
 
 		private void OnRemoveXilMappingFile(ICSCContext context)
