@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.Devices.VariableDescription;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces;
@@ -13,8 +15,10 @@ using torneTec.PlatformManagement.Automation;
 
 namespace torneTec.PlatformManagement.Platforms
 {
-    /// <summary>A multiprocessor system: its member platforms kept under their processor names, connected together.</summary>
-    public class MPSystemPlatform : IPlatformObject, IMPConfiguration, IPlatformRegister, IBasePlatform
+    /// <summary>A multiprocessor system: its member platforms kept under their processor names, connected together. It takes
+    /// the SDF description of its applications, one on each processor.</summary>
+    public class MPSystemPlatform : UnconnectedPlatformEvents, IPlatformObject, IMPConfiguration, IPlatformRegister, IBasePlatform, ISupportingVariableDescription,
+        ISupportingSdfVariableDescription, torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly MemberCollection members = new MemberCollection();
         private bool connected;
@@ -76,6 +80,15 @@ namespace torneTec.PlatformManagement.Platforms
 
         public object GetPlatformState(PlatformStates state) =>
             state == PlatformStates.ConnectionState ? (object)(this.connected ? ConnectionState.Connected : ConnectionState.Disconnected) : null;
+
+        public bool SupportVariableDescription(IVariableDescriptionContainer variableDescription) =>
+            string.Equals(System.IO.Path.GetExtension(variableDescription?.FormatSpecificData?.SdfData?.SdfFileName), ".sdf", StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>An SDF of several applications (one TRC file each), whatever their processors' type.</summary>
+        public bool MatchesSdfPlatformType(string sdfPlatformType, int numberOfTrcFiles) => numberOfTrcFiles > 1;
+
+        // The system's descriptions hang at the experiment's root.
+        public torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7 GetParentNavigatorItemForVariableDescription(IVariableDescriptionContainer variableDescription) => null;
 
         public void Dispose()
         {

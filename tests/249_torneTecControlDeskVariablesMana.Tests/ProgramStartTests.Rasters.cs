@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.VariablesManagement.Api;
@@ -36,6 +37,41 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
             Assert.Equal(new[] { raster }, sink.Removed);
             Assert.Null(legacy.GetRaster(raster));
+            frame.Shutdown();
+        }
+
+        // The multiprocessor system of the shipped platform management configuration takes an SDF of two applications, which the
+        // generic platform refuses: the description reaches the module's experiment with an application on each processor, the
+        // legacy description of each a member of a group, as the legacy raster service reads a description of several platforms.
+        [Fact]
+        public void AnSdfOfSeveralApplicationsReachesTheProgramThroughAMultiprocessorSystem()
+        {
+            var (_, frame, variables) = this.StartProgram(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var generic = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var system = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.PlatformTMC);
+            foreach (string application in new[] { "cpu1", "cpu2" })
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(this.folder, application + ".trc"), "group \"Model Root\"\n  gain\n  {\n    addr: 0x1000\n    type: flt(64,IEEE)\n    flags: PARAM\n  }\nendgroup\n");
+            }
+
+            string sdf = System.IO.Path.Combine(this.folder, "system.sdf");
+            System.IO.File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=MultiProcessorSystem\nCYVANIX=cpu1\nCYVANIX=cpu2\n\n[cpu1]\nType=DS1006\nTraceFile=cpu1.trc\n\n[cpu2]\nType=DS1006\nTraceFile=cpu2.trc\n");
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var experiment = (ApiExperiment)api.ActiveExperiment;
+            var platformInfo = Get<ExternalAbstraction.PlatformManagementAdapter>(variables);
+
+            Assert.False(api.VariableDescriptionImporter.TryImport(generic.PoExperimentName, sdf, platformInfo, out _).Item1);
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(system.PoExperimentName, sdf, platformInfo, out var container);
+            Assert.True(imported, message?.ToString());
+            Add(experiment.Platforms[system.PoExperimentName], container);
+
+            Assert.Equal(2, experiment.Platforms[system.PoExperimentName].ActiveVariableDescription.SubVariableDescriptions.Count);
+            var group = Assert.IsAssignableFrom<IVDVariableDescriptionGroup>(experiment.GetActiveLegacyVariableDescriptionOfPlatform(system.PoExperimentName).Parent);
+            var applications = group.VariableDescriptions.Cast<IVDVariableDescription>().ToList();
+            Assert.Equal(2, applications.Count);
+            Assert.All(applications, application => Assert.Same(group, application.Parent));
             frame.Shutdown();
         }
 
