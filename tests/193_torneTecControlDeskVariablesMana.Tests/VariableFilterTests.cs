@@ -54,11 +54,11 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             var column = new VariableFilterColumn(manager.RelevantFilter, new AccessManager());
 
             var signal = new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured };
-            var parameter = new ScalarVariable(model, "gain", null) { Kind = VariableKind.Value };
+            var parameter = new ScalarVariable(model, "gain", null) { Kind = VariableKind.Parameter };
             Assert.Equal(false, column.GetProperty(Node(signal)));
             Assert.Equal(true, column.GetProperty(Node(parameter)));
 
-            var block = new ArrayVariable(model, "curve_values", null) { Kind = VariableKind.Value };
+            var block = new ArrayVariable(model, "curve_values", null) { Kind = VariableKind.Parameter };
             block.Elements.SetElementsFlat(new[] { 2 }, i => new ScalarVariable(model, "curve_values[" + i + "]", null) { Kind = VariableKind.Measured });
             Assert.Equal(true, column.GetProperty(Node(block.Elements.First())));
         }
@@ -71,7 +71,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             var activated = new List<string>();
             manager.ActiveVariableFilterExpressionChanged += (s, e) => activated.Add(e.ExpressionName);
             var signal = Node(new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured });
-            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Value });
+            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Parameter });
             Assert.Null(manager.RelevantFilter);
 
             manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
@@ -95,7 +95,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             var model = new VariableDescriptionModel();
             var manager = new LanranexFilterManager();
             var signal = Node(new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured });
-            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Value });
+            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Parameter });
             manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
             var wildcard = manager.GetFilterExpression(LanranexFilterManager.VsfaWildcardFilter);
             ((IVsVariableWildcardFilterCondition)wildcard.FilterExpression.LogicalConditions[0]).Wildcard = "gain";

@@ -101,8 +101,8 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
         Assert.Equal((AddressTypes.AT_SCALAR, VDVariableTypeConstants.V_MEASUREMENT), (Calc(measurement).Type, Calc(measurement).VariableType));
         Assert.IsAssignableFrom<IACScalarAddress>(Calc(measurement));
         Assert.Equal((AddressTypes.AT_VECTOR, VDVariableTypeConstants.V_MEASUREMENT_ARRAY), (Calc(Array(new[] { 4 }, VariableKind.Measured)).Type, Calc(Array(new[] { 4 }, VariableKind.Measured)).VariableType));
-        Assert.Equal((AddressTypes.AT_MATRIX, VDVariableTypeConstants.V_VALUE_BLOCK), (Calc(Array(new[] { 2, 3 }, VariableKind.Value)).Type, Calc(Array(new[] { 2, 3 }, VariableKind.Value)).VariableType));
-        Assert.Equal((AddressTypes.AT_3D, VDVariableTypeConstants.V_VALUE_BLOCK), (Calc(Array(new[] { 2, 2, 2 }, VariableKind.Value)).Type, Calc(Array(new[] { 2, 2, 2 }, VariableKind.Value)).VariableType));
+        Assert.Equal((AddressTypes.AT_MATRIX, VDVariableTypeConstants.V_VALUE_BLOCK), (Calc(Array(new[] { 2, 3 }, VariableKind.Parameter)).Type, Calc(Array(new[] { 2, 3 }, VariableKind.Parameter)).VariableType));
+        Assert.Equal((AddressTypes.AT_3D, VDVariableTypeConstants.V_VALUE_BLOCK), (Calc(Array(new[] { 2, 2, 2 }, VariableKind.Parameter)).Type, Calc(Array(new[] { 2, 2, 2 }, VariableKind.Parameter)).VariableType));
         Assert.Equal((AddressTypes.AT_SCALAR, VDVariableTypeConstants.V_STRUCT), (Calc(PointerStruct(out _)).Type, Calc(PointerStruct(out _)).VariableType));
         Assert.Equal((AddressTypes.AT_VECTOR, VDVariableTypeConstants.V_FUNCTION_VALUES), (Calc(curve).Type, Calc(curve).VariableType));
         Assert.Equal((AddressTypes.AT_VECTOR, VDVariableTypeConstants.V_X_AXIS), (Calc(axis).Type, Calc(axis).VariableType));
@@ -136,7 +136,7 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
     [Fact]
     public void Calculate_VariableWithoutAddress_StillGivesItsShape()
     {
-        var virtualVariable = new ScalarVariable(this.model, "virtual", Int32()) { Kind = VariableKind.Value };
+        var virtualVariable = new ScalarVariable(this.model, "virtual", Int32()) { Kind = VariableKind.Parameter };
 
         Assert.Equal(VDVariableTypeConstants.V_SCALAR, this.calculator.Calculate(Legacy(virtualVariable), null).VariableType);
     }
