@@ -58,7 +58,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             Assert.Equal(false, column.GetProperty(Node(signal)));
             Assert.Equal(true, column.GetProperty(Node(parameter)));
 
-            var block = new ArrayVariable(model, "curve_values", null) { Kind = VariableKind.Parameter };
+            var block = new ArrayVariable(model, "curve_values", null) { Kind = VariableKind.TuningParameter };
             block.Elements.SetElementsFlat(new[] { 2 }, i => new ScalarVariable(model, "curve_values[" + i + "]", null) { Kind = VariableKind.Measured });
             Assert.Equal(true, column.GetProperty(Node(block.Elements.First())));
         }
