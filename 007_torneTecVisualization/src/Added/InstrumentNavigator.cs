@@ -146,6 +146,24 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         protected IVaVariableAccessManager VarAccessManager => Instrument?.GetClientComponent<IVaVariableAccessManager>();
 
         public override bool Enabled => NavigatorInfo?.IsActive != false && Instrument?.IsActive != false;
+
+        /// <summary>Connects the variables: the first to the manager, else all to the instrument's selected managers.</summary>
+        protected void Connect(IVaVariableInfos infos)
+        {
+            if (infos == null || infos.Count == 0 || Instrument == null)
+            {
+                return;
+            }
+
+            if (VariableManager != null)
+            {
+                Instrument.ConnectionObjectInternal.ConnectMainVariable(infos.Item(0), VariableManager);
+            }
+            else
+            {
+                Instrument.ConnectionObjectInternal.ConnectWithVariables(infos);
+            }
+        }
     }
 
     /// <summary>Connects variables chosen in the variable browser (the selected ones) to the manager.</summary>
@@ -174,23 +192,7 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         public override string DisplayName => "Add Variable";
 
         /// <summary>Connects the chosen variables: the first to the manager, else to the instrument's selected managers.</summary>
-        public override void Execute(NavigatorCommandContext context)
-        {
-            IVaVariableInfos infos = VariableInfos;
-            if (infos == null || infos.Count == 0 || Instrument == null)
-            {
-                return;
-            }
-
-            if (VariableManager != null)
-            {
-                Instrument.ConnectionObjectInternal.ConnectMainVariable(infos.Item(0), VariableManager);
-            }
-            else
-            {
-                Instrument.ConnectionObjectInternal.ConnectWithVariables(infos);
-            }
-        }
+        public override void Execute(NavigatorCommandContext context) => Connect(VariableInfos);
     }
 
     public class VariableCopyCommand : VariableCommandBase
@@ -337,23 +339,7 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         public override void Execute(NavigatorCommandContext context) => VariablePaste();
 
         /// <summary>Connects the clipboard's variables (an instrument with its own connections overrides this).</summary>
-        protected virtual void VariablePaste()
-        {
-            IVaVariableInfos infos = VariableInfosFromClipboard;
-            if (infos == null || infos.Count == 0 || Instrument == null)
-            {
-                return;
-            }
-
-            if (VariableManager != null)
-            {
-                Instrument.ConnectionObjectInternal.ConnectMainVariable(infos.Item(0), VariableManager);
-            }
-            else
-            {
-                Instrument.ConnectionObjectInternal.ConnectWithVariables(infos);
-            }
-        }
+        protected virtual void VariablePaste() => Connect(VariableInfosFromClipboard);
     }
 
     /// <summary>Selects the manager's variable (its connected info, else the one its name gives) in the variable browser.</summary>
