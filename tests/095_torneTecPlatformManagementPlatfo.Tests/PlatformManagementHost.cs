@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using torneTec.ClibDriver.StandIn;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.PlatformManagementComponent;
@@ -58,8 +60,17 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         /// <summary>The platform management automation that the component hands out.</summary>
         public PlatformManagementAutomation Automation => (PlatformManagementAutomation)this.component.PlatformManagement;
 
-        private void Install(string name, string platforms) =>
-            File.WriteAllText(Path.Combine(this.folder, name), File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name)).Replace("</Platforms>", platforms + "</Platforms>"));
+        // The test's platform entries are added to the shipped ones; an entry of a type the shipped configuration names replaces it.
+        private void Install(string name, string platforms)
+        {
+            string shipped = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name));
+            foreach (XElement entry in XElement.Parse("<Platforms>" + platforms + "</Platforms>").Elements())
+            {
+                shipped = Regex.Replace(shipped, $"<{entry.Name}>.*?</{entry.Name}>", string.Empty, RegexOptions.Singleline);
+            }
+
+            File.WriteAllText(Path.Combine(this.folder, name), shipped.Replace("</Platforms>", platforms + "</Platforms>"));
+        }
 
         public void Dispose()
         {
