@@ -141,7 +141,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
     public sealed partial class MaPortAccessTests : IDisposable
     {
         private const string Raster = "Periodic 1 ms";
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81b_021_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "021_" + Guid.NewGuid().ToString("N"));
         private readonly Progress progress = new Progress();
         private readonly XILAPIExperimentAdapter adapter;
         private readonly ProgramPlatformManagement host = new ProgramPlatformManagement();

@@ -19,7 +19,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
 {
     public sealed class SettingsAndAssignmentTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81b_021s_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "021s_" + Guid.NewGuid().ToString("N"));
         private readonly string settingsBefore = Environment.GetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS");
 
         public SettingsAndAssignmentTests()

@@ -19,7 +19,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
     // (the XIL API platform it makes), whose MA port the access process (stand-in) configured from the configuration file.
     public sealed class VariableDescriptionTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81_021_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "021_" + Guid.NewGuid().ToString("N"));
         private readonly ProgramPlatformManagement host = new ProgramPlatformManagement();
         private XILAPIPlatform platform;
 

@@ -14,7 +14,7 @@ namespace ComApiDemo.Tests
     /// <summary>The COM API demos, each run as the program (mono ComApiDemo.exe SWITCH [project]) against the built automation server.</summary>
     public class ComApiDemoTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "h105_comapidemo_" + Guid.NewGuid().ToString("N"));
+        private readonly string root = Path.Combine(Path.GetTempPath(), "comapidemo_" + Guid.NewGuid().ToString("N"));
         private readonly string bin;
 
         public ComApiDemoTests()

@@ -112,7 +112,7 @@ public class BswPluginManagerTests
     [Fact]
     public void Component_PublishesThePluginManager_WhichStartsOnTheBswModulesFolder()
     {
-        var installation = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        var installation = Path.Combine(Path.GetTempPath(), "bsw_" + Guid.NewGuid().ToString("N"));
         var folder = Path.Combine(installation, "BswModules");
         Directory.CreateDirectory(Path.Combine(folder, "Dio"));
         try
@@ -180,7 +180,7 @@ public class BswPluginManagerTests
     [Fact]
     public void RunBswPlugin_OfAnExecutableAction_RunsItsCommandInTheProjectFolder_AndReportsAFailingExitCode()
     {
-        var folder = Path.Combine(Path.GetTempPath(), "h85f_exe_" + Guid.NewGuid().ToString("N"));
+        var folder = Path.Combine(Path.GetTempPath(), "exe_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         try
         {
@@ -337,7 +337,7 @@ public class BswPluginManagerTests
     {
         var model = new Model(("Generate", ExecutableEnvironment), ("Check", MefEnvironment));
         model.Manifest.BuildActions.First().Category.Set("Generation");
-        StartHost(Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N")));
+        StartHost(Path.Combine(Path.GetTempPath(), "bsw_" + Guid.NewGuid().ToString("N")));
         new BswPluginManagerComponent().Load();
 
         var generator = BswPluginManagerComponentAccess.BswGenerator;
@@ -358,7 +358,7 @@ public class BswPluginManagerTests
         var level = options.SdgContents.SetNew().Sd.AddNew();
         level.Gid.Set("Level");
         level.Value.Set("1");
-        StartHost(Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N")));
+        StartHost(Path.Combine(Path.GetTempPath(), "bsw_" + Guid.NewGuid().ToString("N")));
         new BswPluginManagerComponent().Load();
         var manager = BswPluginManagerComponentAccess.BswPluginManager;
 

@@ -26,7 +26,7 @@ public class PluginResultTests
     {
         var store = new ModelStore();
         var project = store.Create<IProject>("Proj");
-        var projectDir = Path.Combine(Path.GetTempPath(), "h85_project");
+        var projectDir = Path.Combine(Path.GetTempPath(), "bsw_plugin_project");
         project.File.Set(Path.Combine(projectDir, "Proj.sdp"));
         project.Name.Set("Proj");
         var ecu = store.Create<IEcuConfiguration>("Ecu");

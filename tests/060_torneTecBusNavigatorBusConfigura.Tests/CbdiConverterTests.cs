@@ -15,7 +15,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Tests
 {
     public sealed class CbdiConverterTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86_cbdi_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "cbdi_" + Guid.NewGuid().ToString("N"));
         private readonly MessageLog log = new MessageLog();
 
         public CbdiConverterTests()

@@ -21,7 +21,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
     public sealed class DownloadTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81_095_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "095_" + Guid.NewGuid().ToString("N"));
 
         public DownloadTests()
         {

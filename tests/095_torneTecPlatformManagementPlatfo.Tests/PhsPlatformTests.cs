@@ -77,7 +77,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     // program's platform management, whose object factory makes the CLib access wrapper factory on the installed driver).
     public sealed class PhsPlatformTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81a_095_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "095_" + Guid.NewGuid().ToString("N"));
         private readonly StandInBoard board = new StandInBoard(ClibPlatformType.DS1006, "ds1006", 0, 4711);
         private readonly StandInClibDriver driver = new StandInClibDriver();
         private readonly ProgramPlatformManagement program;

@@ -27,7 +27,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     // and classes are the test's input), written into the test's folder. The CLib driver a test installs (the stand-in's) is removed at the end.
     internal sealed class ProgramPlatformManagement : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h131_095_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "095_" + Guid.NewGuid().ToString("N"));
         private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
         private readonly PlatformManagementComponent component = new PlatformManagementComponent();
         private readonly FrameComponentHost frame;

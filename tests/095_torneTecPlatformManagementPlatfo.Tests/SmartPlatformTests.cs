@@ -40,7 +40,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         private static readonly string Local = ScanTests.Local + (
             "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></SCALEXIO>");
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h81a_smart_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "smart_" + Guid.NewGuid().ToString("N"));
         private readonly PlatformHandle handle = new PlatformHandle();
 
         public SmartPlatformTests()

@@ -14,7 +14,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     /// <summary>The logger the monitor service configures and starts: the datagrams given to its sink are recorded to an ASC file.</summary>
     public class LoggerTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_121_log_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "121_log_" + Guid.NewGuid().ToString("N"));
 
         private readonly AdapterStart adapter = new AdapterStart();
 

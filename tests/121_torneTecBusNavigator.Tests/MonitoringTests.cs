@@ -29,7 +29,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     /// </summary>
     public class MonitoringTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_121_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "121_" + Guid.NewGuid().ToString("N"));
         private readonly List<MonitorController> controllers = new List<MonitorController>();
         private readonly AdapterStart adapter = new AdapterStart();
 

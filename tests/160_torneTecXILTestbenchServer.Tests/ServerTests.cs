@@ -151,7 +151,7 @@ public class RemoteCallTests
     [Fact]
     public async Task MAPort_ConfiguredOverGrpc_RefusesWithoutAPlatform()
     {
-        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h82_" + Guid.NewGuid().ToString("N"));
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         System.IO.Directory.CreateDirectory(folder);
         try
         {

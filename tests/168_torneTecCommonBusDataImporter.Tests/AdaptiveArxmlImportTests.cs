@@ -61,7 +61,7 @@ namespace torneTec.Common.BusData.Importer.Tests
   </AR-PACKAGES>
 </AUTOSAR>";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86_adaptive_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "adaptive_" + Guid.NewGuid().ToString("N"));
 
         public AdaptiveArxmlImportTests()
         {

@@ -89,7 +89,7 @@ namespace torneTec.Common.BusData.Importer.Tests
 </AUTOSAR>
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86c_arxml_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "arxml_" + Guid.NewGuid().ToString("N"));
 
         public ArxmlImportTests()
         {

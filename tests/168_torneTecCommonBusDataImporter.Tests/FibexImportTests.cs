@@ -101,7 +101,7 @@ namespace torneTec.Common.BusData.Importer.Tests
 </fx:FIBEX>
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86d_fibex_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "fibex_" + Guid.NewGuid().ToString("N"));
 
         public FibexImportTests()
         {

@@ -32,7 +32,7 @@ module Vehicle {
 };
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86_idl_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "idl_" + Guid.NewGuid().ToString("N"));
 
 
         public IdlImportTests()

@@ -42,7 +42,7 @@ namespace torneTec.Common.BusData.Importer.Tests
 ";
 
         private const string Types = "/DdsElements/ImplementationDataTypes/";
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86b_rti_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "rti_" + Guid.NewGuid().ToString("N"));
 
         public RtiImportTests()
         {

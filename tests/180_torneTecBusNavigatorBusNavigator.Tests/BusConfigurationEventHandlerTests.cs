@@ -35,7 +35,7 @@ using SystemType = torneTec.BusNavigator.Business.Enums.SystemType;
 /// </summary>
 public class BusConfigurationEventHandlerTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88c_180_replay_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "180_replay_" + Guid.NewGuid().ToString("N"));
     private readonly LogView logView = new LogView();
     private readonly Experiment experiment = new Experiment();
 

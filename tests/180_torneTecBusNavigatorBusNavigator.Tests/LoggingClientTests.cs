@@ -31,7 +31,7 @@ using MessageType = torneTec.BusAccess.Can.MessageType;
 /// </summary>
 public class LoggingClientTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_180_log_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "180_log_" + Guid.NewGuid().ToString("N"));
     private readonly Messages messages = new Messages();
     private readonly Experiment experiment = new Experiment();
 

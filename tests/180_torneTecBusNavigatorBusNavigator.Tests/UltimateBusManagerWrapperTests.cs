@@ -32,7 +32,7 @@ public class UltimateBusManagerWrapperTests : IDisposable
 {
     private const string Dbc = "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Engine Dash\n\nBO_ 100 EngineData: 8 Engine\n SG_ EngineSpeed : 0|16@1+ (0.5,0) [0|2047.5] \"rpm\" Dash\n";
 
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88c_180_wrapper_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "180_wrapper_" + Guid.NewGuid().ToString("N"));
     private readonly List<string> tree = new List<string>();
     private readonly Adapter adapter = Adapter.Instance;
 

@@ -99,7 +99,7 @@ namespace BusConverter.Tests
 </fx:FIBEX>
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86d_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public BusConverterFibexTests() => Directory.CreateDirectory(folder);
 

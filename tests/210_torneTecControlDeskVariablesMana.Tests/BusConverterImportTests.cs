@@ -18,7 +18,7 @@ namespace BusConverter.Tests
             "Signals {\n  DoorSpeed: 12, 0, Door, Body;\n  DoorState: 2, 1, Body, Door;\n}\n" +
             "Frames {\n  DoorStatus: 0x10, Door, 2 {\n    DoorSpeed, 4;\n  }\n  BodyCmd: 0x11, Body, 1 {\n    DoorState, 0;\n  }\n}\n";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86b_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public BusConverterImportTests() => Directory.CreateDirectory(folder);
 

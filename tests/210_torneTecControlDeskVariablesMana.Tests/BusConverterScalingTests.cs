@@ -24,7 +24,7 @@ namespace BusConverter.Tests
             "Signal_encoding_types {\n  SpeedEncoding {\n    physical_value, 0, 4000, 0.25, 1, \"km/h\";\n  }\n}\n" +
             "Signal_representation {\n  SpeedEncoding: DoorSpeed;\n}\n";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86b_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public BusConverterScalingTests() => Directory.CreateDirectory(folder);
 

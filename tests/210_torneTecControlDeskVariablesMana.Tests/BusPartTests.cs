@@ -17,7 +17,7 @@ namespace BusConverter.Tests
             "BO_ 100 EngineData: 8 Engine\n SG_ EngineSpeed : 4|12@1+ (0.5,0) [0|2047.5] \"rpm\" Gateway\n SG_ EngineTemp : 16|8@1- (1,-40) [-40|87] \"degC\" Gateway\n\n" +
             "BO_ 200 GatewayStatus: 2 Gateway\n SG_ Status : 0|8@1+ (1,0) [0|255] \"\" Engine\n";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "h86_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public BusPartTests() => Directory.CreateDirectory(folder);
 

@@ -44,7 +44,7 @@ namespace EcuConfigurationRulesTests
         {
             var project = new ModelStore().Create<IProject>("Proj");
             project.Name.Set("Proj");
-            project.File.Set(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h83f_project", "Proj.sdp"));
+            project.File.Set(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ecu_rules_project", "Proj.sdp"));
             var ecu = new EcuConfiguration("Ecu1") { Project = project };
             ((IStoredElement)project).StoredState.Values[nameof(IProject.EcuConfigurations)] = new IEcuConfiguration[] { ecu };
             var definition = new EcucModuleDef("Dio", new Package("torneTec_Sim"), 0, 1);

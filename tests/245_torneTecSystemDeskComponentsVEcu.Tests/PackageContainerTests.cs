@@ -12,7 +12,7 @@ using Xunit;
 
 public class PackageContainerTests : IDisposable
 {
-    private readonly string root = Path.Combine(Path.GetTempPath(), "h85_pkc_" + Guid.NewGuid().ToString("N"));
+    private readonly string root = Path.Combine(Path.GetTempPath(), "pkc_" + Guid.NewGuid().ToString("N"));
 
     public PackageContainerTests() => Directory.CreateDirectory(root);
 

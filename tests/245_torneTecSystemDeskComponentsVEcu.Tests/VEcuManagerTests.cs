@@ -35,7 +35,7 @@ using Xunit;
 
 public class VEcuManagerTests : IDisposable
 {
-    private readonly string root = Path.Combine(Path.GetTempPath(), "h85_vecu_" + Guid.NewGuid().ToString("N"));
+    private readonly string root = Path.Combine(Path.GetTempPath(), "vecu_" + Guid.NewGuid().ToString("N"));
     private readonly string installDir;
     private readonly string projectDir;
     private readonly torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent host = new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent();
