@@ -95,7 +95,10 @@ namespace torneTec.BusNavigator.Component
                 // the import's messages), a bus interface's from its description, with the user objects saved beside it
                 if (!string.IsNullOrEmpty(busPlatform.DescriptionFile) && busPlatform.SystemType is SystemType.SCALEXIO or SystemType.TORNETEC)
                 {
-                    busManager.CreateBaseConfiguration(SystemType.FLEXRAY, busPlatform.DescriptionFile, BusNavigatorServiceProvider.GetService<IErrorMessageService>() as IErrorMessageDisplayer);
+                    if (busManager.CreateBaseConfiguration(SystemType.FLEXRAY, busPlatform.DescriptionFile, BusNavigatorServiceProvider.GetService<IErrorMessageService>() as IErrorMessageDisplayer))
+                    {
+                        busManager.CheckForSerializedUserData();
+                    }
                 }
                 else if (!string.IsNullOrEmpty(busPlatform.DescriptionFile))
                 {
