@@ -131,7 +131,7 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
             public object FormatSpecificObject => null;
         }
 
-        private partial class LegacyVariable : IVDVariableType, IVDVariableAccessibility, IVDVariableDetails
+        private partial class LegacyVariable : IVDVariableType, IVDVariableAccessibility, IVDVariableDetails, IVDVariableAddressInfo
         {
             private IVDTypedef typedef;
 
@@ -156,7 +156,16 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
             public IVDTypedef Typedef => this.typedef ??= new LegacyTypedef(this.Database, this, this.Modern.TypeInfo);
 
-            public IVDVariableAddressInfo AddressInfo => null;
+            /// <summary>The variable's address where its description gives one (the modern variable's base address and offset).</summary>
+            public IVDVariableAddressInfo AddressInfo => this.Modern.AddressInfo?.BaseAddress != null ? this : null;
+
+            IVDSymbol IVDVariableAddressInfo.Symbol => null;
+
+            object IVDVariableAddressInfo.AddressSafe => (long?)this.Modern.AddressInfo?.BaseAddress;
+
+            long IVDVariableAddressInfo.Address => (long)this.Modern.AddressInfo.BaseAddress.Value;
+
+            object IVDVariableAddressInfo.AddressOffsetSafe => (long?)this.Modern.AddressInfo?.AddressOffset;
 
             public IVDVariableDisplay DisplayInfo => null;
 

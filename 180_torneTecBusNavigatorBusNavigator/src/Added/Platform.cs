@@ -2,7 +2,11 @@
 // for the platform a monitor or logger runs on and hand 181's data acquisition: the bus, the kind of platform and the connection
 // identifier of its bus interface, read from the platform object of the experiment's platform management.
 using System;
+using System.Linq;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Helper;
+using torneTec.BusNavigator.Data.Model.Base.Interfaces;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
+using torneTec.BusNavigator.Data.Model.Extensions;
 using torneTec.BusNavigator.DataFlow;
 using torneTec.BusNavigator.DataFlow.BusInterface;
 using torneTec.BusNavigator.DataFlow.Data.Common;
@@ -10,7 +14,9 @@ using torneTec.BusNavigator.DataFlow.Flow;
 using torneTec.BusNavigator.DataFlow.PlatformManagement;
 using torneTec.BusNavigator.DataFlow.Synchronization;
 using torneTec.BusNavigator.Internal;
+using torneTec.Common.BasicVarDesc;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform;
@@ -39,8 +45,8 @@ internal sealed class Platform : IPlatform, IDataAquisitionSupport, ISynchroniza
     public event EventHandler ToolMeasurementStarted { add { } remove { } }
     public event EventHandler ToolMeasurementStoped { add { } remove { } }
 
-    /// <summary>The bus of a PC interface platform (CAN for a DBC-based one); CAN for a real-time platform.</summary>
-    public BusType BusType => platformObject.ProvidedPlatformType switch
+    /// <summary>The bus of a PC interface platform (CAN for a DBC-based one); for a real-time platform the bus of the monitor's or logger's controller.</summary>
+    public BusType BusType => PlatformType == PlatformType.RealtimeDevice && Controller is IControllerDetails controller ? controller.BusType.ToDataFlowBusType() : platformObject.ProvidedPlatformType switch
     {
         PfmPlatformType.LIN => BusType.Lin,
         PfmPlatformType.ETHERNET => BusType.Ethernet,
@@ -54,16 +60,37 @@ internal sealed class Platform : IPlatform, IDataAquisitionSupport, ISynchroniza
 
     public IDataAquisitionSupport DataAquisitionSupport => this;
 
+    /// <summary>The controller the monitor or logger belongs to.</summary>
+    private IController Controller => monitoringConfigurationProvider.GetBusObject().GetParent<IController>();
+
     /// <summary>The interface channel of a CAN, LIN or Ethernet PC interface, from the platform's device properties (vendor,
     /// interface, channel, serial number); the data source the monitor or logger names supplies interface and channel where the
-    /// device gives none.</summary>
+    /// device gives none. A real-time platform's bus monitoring: the bus monitoring variables of each application (processor) of
+    /// its active variable description, with the controllers of the bus configuration on the monitor's or logger's bus.</summary>
     public ConnectionIdentifier ConnectionIdentifer
     {
         get
         {
             if (PlatformType != PlatformType.PC_BUS)
             {
-                throw new NotSupportedException($"No bus interface of a {platformObject.ProvidedPlatformType} platform is in the build.");
+                VariableDescriptionHelper.TryGetVariableDescriptionForPlatformId(platformObject.PoExperimentName, out var active);
+                string File(IVDVariableDescription d) => (VariableDescriptionHelperVf.GetModernForLegacy(d) as VariableDescriptionContainerPart)?.FormatSpecificData?.SdfData?.TrcFileName;
+                var controllers = Controller.GetParent<IBnContainerObject>().Children.OfType<IController>()
+                    .Where(c => ((IControllerDetails)c).BusType.ToDataFlowBusType() == BusType).Select(c => new ControllerInfo(c.UniqueID)).ToList();
+                string bus = BusType == BusType.Lin ? "/BusSystems/LIN/" : "/BusSystems/CAN/";
+                var units = ((active?.Parent as IVDVariableDescriptionGroup)?.VariableDescriptions.Cast<IVDVariableDescription>() ?? new[] { active }).Select(d =>
+                {
+                    var variables = d.Variables.Cast<IVDVariable>().ToLookup(v => "/" + v.UniqueName);
+                    DTAConnectionIdentifier.CaptureVariable Capture(string path) => variables[path].FirstOrDefault() is IVDVariable v
+                        ? new DTAConnectionIdentifier.CaptureVariable((uint)v.AddressInfo.Address, 0, ((BaseType)v.BaseType).ToVariableDataType(v.BitCountSafe == null ? VDAddressModeConstants.vdRealPhysAddr : VDAddressModeConstants.vdRealPhysBitAddr), path)
+                        : throw new NotSupportedException($"The application {d.Information.Name} on {platformObject.PoExperimentName} has no bus monitoring variable {path}.");
+                    var data = Enumerable.Range(1, 16).Select(k => bus + "Data" + k).TakeWhile(variables.Contains).Select(Capture);
+                    var processor = new ProcessorInfo(VariableDescriptionHelper.GetProcessorIndexForVariableDescription(d), System.IO.Path.GetFileNameWithoutExtension(File(d)), controllers,
+                        Capture("/currentTime"), Capture("/sumOfResetTime"), false, 1);
+                    return new DTAConnectionIdentifier.CaptureVariablesUnit(Capture(bus + "ID"), Capture(bus + "Service"), data, processor);
+                }).ToList();
+                return new ConnectionIdentifier(new DTAConnectionIdentifier(new DTAConnectionIdentifier.PlatformInfo(DTAConnectionIdentifier.PlatformType.RTPC, false, platformObject.PoExperimentName, false),
+                    File(active), BusType == BusType.Lin ? 30 : 31, 0, units, BusType, () => false), new ConnectionIdentifierParams(() => UpdateRate));
             }
 
             var properties = platformObject.PoInternalInterfaces as IDeviceProperties ?? platformObject as IDeviceProperties;
