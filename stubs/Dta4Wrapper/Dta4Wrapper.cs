@@ -267,7 +267,8 @@ namespace Dta4Wrapper
             {
                 if (!applied) return Hr.NotConfigured;
                 if (controllers != null) return Hr.Ok;
-                controllers = new CanControllers(application.Platforms);
+                // a capture without CAN bus monitoring variables (LIN's, say) takes no CAN controller
+                controllers = new CanControllers(variables.Any(v => DTACaptureResult.IsCanWord(v.Identifier)) ? application.Platforms : new List<string>());
                 int rc = controllers.Join();
                 if (rc != 0) Release();
                 return Hr.FromBus(rc);
@@ -396,12 +397,18 @@ namespace Dta4Wrapper
             return Hr.Ok;
         }
 
+        /// <summary>Whether the variable is one of the application's CAN bus monitoring words (group CAN).</summary>
+        internal static bool IsCanWord(string identifier)
+        {
+            var parts = identifier.Split('/');
+            return parts.Length >= 2 && parts[parts.Length - 2] == "CAN";
+        }
+
         /// <summary>The frame's word of a CAN bus monitoring variable; null for any other variable.</summary>
         private static uint? CanWord(string identifier, CanFrame frame)
         {
-            var parts = identifier.Split('/');
-            if (parts.Length < 2 || parts[parts.Length - 2] != "CAN") return null;
-            string word = parts[parts.Length - 1];
+            if (!IsCanWord(identifier)) return null;
+            string word = identifier.Substring(identifier.LastIndexOf('/') + 1);
             if (word == "ID") return frame.Id;
             if (word == "Service")
                 return (frame.Tx ? 1u : 0u) | (uint)frame.ByteCount << 1 | (uint)frame.Controller << 17
