@@ -78,6 +78,12 @@ internal sealed class AdapterStart : IDisposable
     {
         Frame.Shutdown();
         Directory.Delete(folder, true);
+        WithdrawServices();
+    }
+
+    /// <summary>Withdraws the services the adapter's start leaves in the BusNavigator's locator.</summary>
+    public static void WithdrawServices()
+    {
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ConfigurationService.IConfigurationService>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
         BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();

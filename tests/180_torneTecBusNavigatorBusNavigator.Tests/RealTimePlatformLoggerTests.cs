@@ -63,6 +63,7 @@ public class RealTimePlatformLoggerTests : IDisposable
     public void Dispose()
     {
         ProgramStart.Withdraw();
+        AdapterStart.WithdrawServices();
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
         Directory.Delete(folder, true);
     }

@@ -90,7 +90,7 @@ internal sealed class Platform : IPlatform, IDataAquisitionSupport, ISynchroniza
                     return new DTAConnectionIdentifier.CaptureVariablesUnit(Capture(bus + "ID"), Capture(bus + "Service"), data, processor);
                 }).ToList();
                 return new ConnectionIdentifier(new DTAConnectionIdentifier(new DTAConnectionIdentifier.PlatformInfo(DTAConnectionIdentifier.PlatformType.RTPC, false, platformObject.PoExperimentName, false),
-                    File(active), BusType == BusType.Lin ? 30 : 31, 0, units, BusType, () => false), new ConnectionIdentifierParams(() => UpdateRate));
+                    File(active), (int)PlatformManagementHelper.GetMonitoringTaskId(platformObject, ((IControllerDetails)Controller).BusType), 0, units, BusType, () => false), new ConnectionIdentifierParams(() => UpdateRate));
             }
 
             var properties = platformObject.PoInternalInterfaces as IDeviceProperties ?? platformObject as IDeviceProperties;
