@@ -1,10 +1,10 @@
 // Stand-in for Dta4Wrapper, the managed wrapper of the data-acquisition (DTA) runtime of torneTec real-time platforms, and for
 // the real-time system it reaches. The application of a variable file is loaded for the platforms its configuration names
 // (AppendPlatform); its name is the file's name without extension. A capture holds its variables by identifier; while it
-// captures, the platform's CAN controllers (CanControllers: members of the CAN bus stand-in) receive the bus's frames, and
-// each FetchData packs the frames received since the last one into steps (DTACaptureResult). The hardware clock counts
-// microseconds in 2^32 ticks a rollover. The application holds the last captured word of each bus variable at its address.
-// Every call returns an HRESULT (0 = success), as the wrapper does.
+// captures, the platform's controllers of the bus its bus monitoring variables belong to (BusControllers: CAN or LIN, members of
+// that bus's stand-in) receive the bus's frames, and each FetchData packs the frames received since the last one into steps
+// (DTACaptureResult). The hardware clock counts microseconds in 2^32 ticks a rollover. The application holds the last captured
+// word of each bus variable at its address. Every call returns an HRESULT (0 = success), as the wrapper does.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -63,7 +63,7 @@ namespace Dta4Wrapper
             { InvalidArgument, "Invalid argument." },
         };
 
-        /// <summary>An error of the CAN bus access as an HRESULT of its own.</summary>
+        /// <summary>An error of the bus access as an HRESULT of its own.</summary>
         public static int FromBus(int code) => code == 0 ? Ok : Bus | (code & 0xFF);
     }
 
@@ -83,7 +83,7 @@ namespace Dta4Wrapper
         public static int GetCompleteErrorMsg(int hr, out string message)
         {
             message = Hr.Texts.TryGetValue(hr, out var text) ? text
-                : (hr & ~0xFF) == Hr.Bus ? "The CAN bus access answered error " + (hr & 0xFF) + "."
+                : (hr & ~0xFF) == Hr.Bus ? "The bus access answered error " + (hr & 0xFF) + "."
                 : "Error 0x" + hr.ToString("X8") + ".";
             return Hr.Ok;
         }
@@ -233,8 +233,8 @@ namespace Dta4Wrapper
     }
 
     /// <summary>
-    /// A capture of the application's variables in its bus monitoring task: while capturing, the platform's CAN controllers
-    /// receive the bus's frames, and each fetch packs the frames received since the last one into steps.
+    /// A capture of the application's variables in its bus monitoring task: while capturing, the platform's controllers of the
+    /// capture's bus receive the bus's frames, and each fetch packs the frames received since the last one into steps.
     /// </summary>
     public class DTACapture
     {
@@ -242,7 +242,7 @@ namespace Dta4Wrapper
         private readonly List<DTAVariableInfo> variables = new List<DTAVariableInfo>();
         private DTASystemTaskInfoCollection tasks;
         private bool applied;
-        private CanControllers controllers;
+        private BusControllers controllers;
 
         internal DTACapture(DTAApplication application) { this.application = application; }
 
@@ -260,15 +260,15 @@ namespace Dta4Wrapper
             }
         }
 
-        /// <summary>Takes the platform's CAN controllers: a channel on each of their buses.</summary>
+        /// <summary>Takes the platform's controllers of the bus the capture's bus monitoring variables belong to (none without
+        /// any): a channel on each of their buses.</summary>
         public int StartCapturing()
         {
             lock (this)
             {
                 if (!applied) return Hr.NotConfigured;
                 if (controllers != null) return Hr.Ok;
-                // a capture without CAN bus monitoring variables (LIN's, say) takes no CAN controller
-                controllers = new CanControllers(variables.Any(v => DTACaptureResult.IsCanWord(v.Identifier)) ? application.Platforms : new List<string>());
+                controllers = BusControllers.For(variables.Select(v => DTACaptureResult.Bus(v.Identifier)).FirstOrDefault(b => b != null), application.Platforms);
                 int rc = controllers.Join();
                 if (rc != 0) Release();
                 return Hr.FromBus(rc);
@@ -323,11 +323,11 @@ namespace Dta4Wrapper
             lock (this)
             {
                 if (controllers == null) return Hr.NotCapturing;
-                var frames = new List<CanFrame>();
+                var frames = new List<ReceivedFrame>();
                 int rc = controllers.Join();
                 if (rc == 0) rc = controllers.Read(frames);
                 if (rc != 0) return Hr.FromBus(rc);
-                result = new DTACaptureResult(application, variables, frames);
+                result = new DTACaptureResult(application, variables, controllers.Bus, frames);
                 return Hr.Ok;
             }
         }
@@ -352,10 +352,9 @@ namespace Dta4Wrapper
     }
 
     /// <summary>
-    /// The steps of one fetch. A CAN bus monitoring variable (group CAN: ID, Service, Data1..) holds the frame's words: ID the
-    /// identifier; Service bit 0 the direction (1 Tx), bits 1-8 the byte count, bits 17-24 the controller, bits 29-31 the flags
-    /// (FD, extended, bit rate switch); Data&lt;k&gt; payload bytes 4(k-1)..4k-1, little-endian. Any other variable holds, at each
-    /// step, the value the application holds at its address. Both time axes: the frames' hardware time.
+    /// The steps of one fetch. A bus monitoring variable of the frames' bus (group CAN or LIN: ID, Service, Data1..) holds the
+    /// frame's words (ReceivedFrame; their layout: CanControllers, LinControllers). Any other variable holds, at each step, the
+    /// value the application holds at its address. Both time axes: the frames' hardware time.
     /// </summary>
     public class DTACaptureResult : IDisposable
     {
@@ -363,7 +362,7 @@ namespace Dta4Wrapper
         private readonly Dictionary<string, DTAVariableData> data = new Dictionary<string, DTAVariableData>();
         private readonly DTATimeAxisData axis;
 
-        internal DTACaptureResult(DTAApplication application, IEnumerable<DTAVariableInfo> variables, List<CanFrame> frames)
+        internal DTACaptureResult(DTAApplication application, IEnumerable<DTAVariableInfo> variables, string bus, List<ReceivedFrame> frames)
         {
             this.application = application;
             foreach (var v in variables)
@@ -372,8 +371,8 @@ namespace Dta4Wrapper
                 var bytes = new byte[width * frames.Count];
                 ulong value = application.Read(v.Address, v.Offset);
                 for (int s = 0; s < frames.Count; s++)
-                    Array.Copy(BitConverter.GetBytes(CanWord(v.Identifier, frames[s]) ?? value), 0, bytes, s * width, width);
-                if (frames.Count > 0 && CanWord(v.Identifier, frames[frames.Count - 1]) is uint last) application.Write(v.Address, v.Offset, last);
+                    Array.Copy(BitConverter.GetBytes(Word(v.Identifier, bus, frames[s]) ?? value), 0, bytes, s * width, width);
+                if (frames.Count > 0 && Word(v.Identifier, bus, frames[frames.Count - 1]) is uint last) application.Write(v.Address, v.Offset, last);
                 if (!data.ContainsKey(v.Identifier)) data[v.Identifier] = new DTAVariableData(width, bytes, (uint)frames.Count);
             }
             axis = new DTATimeAxisData(frames.Select(f => new DTATimeStamp((uint)f.Time, (uint)(f.Time >> 32))).ToArray());
@@ -397,22 +396,20 @@ namespace Dta4Wrapper
             return Hr.Ok;
         }
 
-        /// <summary>Whether the variable is one of the application's CAN bus monitoring words (group CAN).</summary>
-        internal static bool IsCanWord(string identifier)
+        /// <summary>The bus of one of the application's bus monitoring words (its group: CAN or LIN); null for any other variable.</summary>
+        internal static string Bus(string identifier)
         {
             var parts = identifier.Split('/');
-            return parts.Length >= 2 && parts[parts.Length - 2] == "CAN";
+            return parts.Length >= 2 && (parts[parts.Length - 2] == "CAN" || parts[parts.Length - 2] == "LIN") ? parts[parts.Length - 2] : null;
         }
 
-        /// <summary>The frame's word of a CAN bus monitoring variable; null for any other variable.</summary>
-        private static uint? CanWord(string identifier, CanFrame frame)
+        /// <summary>The frame's word of a bus monitoring variable of the frame's bus; null for any other variable.</summary>
+        private static uint? Word(string identifier, string bus, ReceivedFrame frame)
         {
-            if (!IsCanWord(identifier)) return null;
+            if (Bus(identifier) != bus) return null;
             string word = identifier.Substring(identifier.LastIndexOf('/') + 1);
             if (word == "ID") return frame.Id;
-            if (word == "Service")
-                return (frame.Tx ? 1u : 0u) | (uint)frame.ByteCount << 1 | (uint)frame.Controller << 17
-                       | (frame.Fd ? 1u << 31 : 0) | (frame.Extended ? 1u << 30 : 0) | (frame.Fd && frame.Brs ? 1u << 29 : 0);
+            if (word == "Service") return frame.Service;
             if (word.StartsWith("Data", StringComparison.Ordinal) && int.TryParse(word.Substring(4), out int k) && k >= 1)
                 return k <= 16 ? BitConverter.ToUInt32(frame.Payload, 4 * (k - 1)) : 0;
             return null;

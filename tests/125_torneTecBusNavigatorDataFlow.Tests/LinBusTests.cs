@@ -16,7 +16,7 @@ namespace torneTec.BusNavigator.DataFlow.Tests
     public class LinBusTests
     {
         [StructLayout(LayoutKind.Sequential)]
-        private struct LinFrame
+        internal struct LinFrame
         {
             public int BusDataType;
             public byte FrameId;
@@ -36,7 +36,7 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         [DllImport("DsLinApi.dll", EntryPoint = "DSLIN_TransmitBusData")]
         private static extern int TransmitOnDotNet(int handle, [In] LinFrame[] frames, int count);
 
-        private static int DSLIN_TransmitBusData(int handle, LinFrame[] frames, int count) =>
+        internal static int DSLIN_TransmitBusData(int handle, LinFrame[] frames, int count) =>
             Type.GetType("Mono.Runtime") != null ? TransmitOnMono(handle, frames, count) : TransmitOnDotNet(handle, frames, count);
 
         [Fact]
