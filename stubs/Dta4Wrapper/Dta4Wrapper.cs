@@ -101,8 +101,7 @@ namespace Dta4Wrapper
         public int ApplyConfiguration()
         {
             if (configuration == null || configuration.Platforms.Count == 0) return Hr.NoPlatform;
-            string file = configuration.VariableFile.Replace('\\', '/');
-            Name = Path.GetFileNameWithoutExtension(file.Substring(file.LastIndexOf('/') + 1));
+            Name = Path.GetFileNameWithoutExtension(configuration.VariableFile.Replace('\\', '/'));
             Platforms = new List<string>(configuration.Platforms);
             lock (Memories)
             {
@@ -370,9 +369,10 @@ namespace Dta4Wrapper
                 int width = DTAVariableData.Width(v.DataType);
                 var bytes = new byte[width * frames.Count];
                 ulong value = application.Read(v.Address, v.Offset);
+                Func<ReceivedFrame, uint> word = Word(v.Identifier, bus);
                 for (int s = 0; s < frames.Count; s++)
-                    Array.Copy(BitConverter.GetBytes(Word(v.Identifier, bus, frames[s]) ?? value), 0, bytes, s * width, width);
-                if (frames.Count > 0 && Word(v.Identifier, bus, frames[frames.Count - 1]) is uint last) application.Write(v.Address, v.Offset, last);
+                    Array.Copy(BitConverter.GetBytes(word != null ? word(frames[s]) : value), 0, bytes, s * width, width);
+                if (frames.Count > 0 && word != null) application.Write(v.Address, v.Offset, word(frames[frames.Count - 1]));
                 if (!data.ContainsKey(v.Identifier)) data[v.Identifier] = new DTAVariableData(width, bytes, (uint)frames.Count);
             }
             axis = new DTATimeAxisData(frames.Select(f => new DTATimeStamp((uint)f.Time, (uint)(f.Time >> 32))).ToArray());
@@ -403,15 +403,15 @@ namespace Dta4Wrapper
             return parts.Length >= 2 && (parts[parts.Length - 2] == "CAN" || parts[parts.Length - 2] == "LIN") ? parts[parts.Length - 2] : null;
         }
 
-        /// <summary>The frame's word of a bus monitoring variable of the frame's bus; null for any other variable.</summary>
-        private static uint? Word(string identifier, string bus, ReceivedFrame frame)
+        /// <summary>How a bus monitoring variable of the frames' bus takes its word from a frame; null for any other variable.</summary>
+        private static Func<ReceivedFrame, uint> Word(string identifier, string bus)
         {
             if (Bus(identifier) != bus) return null;
             string word = identifier.Substring(identifier.LastIndexOf('/') + 1);
-            if (word == "ID") return frame.Id;
-            if (word == "Service") return frame.Service;
+            if (word == "ID") return frame => frame.Id;
+            if (word == "Service") return frame => frame.Service;
             if (word.StartsWith("Data", StringComparison.Ordinal) && int.TryParse(word.Substring(4), out int k) && k >= 1)
-                return k <= 16 ? BitConverter.ToUInt32(frame.Payload, 4 * (k - 1)) : 0;
+                return frame => k <= 16 ? BitConverter.ToUInt32(frame.Payload, 4 * (k - 1)) : 0;
             return null;
         }
     }
