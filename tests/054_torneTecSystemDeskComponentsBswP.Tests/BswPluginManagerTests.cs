@@ -244,7 +244,7 @@ public class BswPluginManagerTests
     [Fact]
     public void RunBswPlugin_OfAPldAction_OnAModuleConfiguration_RunsThePluginOnItsAutomationEntity()
     {
-        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_pld_" + Guid.NewGuid().ToString("N"))).FullName;
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_plugin_load_" + Guid.NewGuid().ToString("N"))).FullName;
         try
         {
             var model = ModelInProject(folder, ("Generate", PldEnvironment));
@@ -274,7 +274,7 @@ public class BswPluginManagerTests
     [Fact]
     public void RunBswPlugin_OfAPythonScriptAction_RunsTheScriptOnTheModulesAutomationEntity()
     {
-        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i134_py_" + Guid.NewGuid().ToString("N"))).FullName;
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_python_" + Guid.NewGuid().ToString("N"))).FullName;
         try
         {
             var output = Path.Combine(folder, "configured.txt");
@@ -298,7 +298,7 @@ public class BswPluginManagerTests
     [Fact]
     public void ImportAndLinkBuildActionManifests_ImportsTheManifestOfTheFile_AndLinksItToTheModuleConfiguration()
     {
-        var folder = Path.Combine(Path.GetTempPath(), "i124_bamf_" + Guid.NewGuid().ToString("N"));
+        var folder = Path.Combine(Path.GetTempPath(), "bsw_bamf_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         try
         {

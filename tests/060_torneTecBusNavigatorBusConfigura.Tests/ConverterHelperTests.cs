@@ -36,7 +36,7 @@ BO_ 200 Status: 8 Engine
  SG_ Gear : 32|8@1+ (1,0) [0|15] """" Dash
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_060_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "converter_helper_" + Guid.NewGuid().ToString("N"));
 
         public ConverterHelperTests()
         {

@@ -44,7 +44,7 @@ BA_ ""VFrameFormat"" BO_ 2566844705 3;
 BA_ ""VFrameFormat"" BO_ 2565805857 3;
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_060_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "j1939_conversion_" + Guid.NewGuid().ToString("N"));
 
         public J1939ConversionTests()
         {

@@ -25,7 +25,7 @@ BO_ 100 EngineData: 8 Engine
  SG_ EngineSpeed : 4|12@1+ (0.5,0) [0|2047.5] ""rpm"" Gateway
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_060t_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "transformation_model_" + Guid.NewGuid().ToString("N"));
 
         public TransformationModelTests()
         {

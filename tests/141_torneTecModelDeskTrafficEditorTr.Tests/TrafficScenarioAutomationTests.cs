@@ -11,7 +11,7 @@ namespace TrafficEditorAutomation.Tests
 {
     public class TrafficScenarioAutomationTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i99_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "traffic_scenario_" + Guid.NewGuid().ToString("N"));
 
         public TrafficScenarioAutomationTests()
         {

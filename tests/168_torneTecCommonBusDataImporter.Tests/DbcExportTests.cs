@@ -23,7 +23,7 @@ BO_ 300 Drive: 8 Engine
  SG_ Gear : 16|4@1+ (1,0) [0|15] """" Gateway
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_dbcx_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "dbc_export_" + Guid.NewGuid().ToString("N"));
 
         public DbcExportTests()
         {

@@ -34,7 +34,7 @@ BA_ ""GenMsgCycleTime"" BO_ 100 20;
 VAL_ 200 Status 0 ""Off"" 1 ""On"" ;
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_dbc_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "dbc_import_" + Guid.NewGuid().ToString("N"));
 
         public DbcImportTests()
         {

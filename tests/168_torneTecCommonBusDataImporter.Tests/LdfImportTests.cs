@@ -41,7 +41,7 @@ Signal_representation {
 }
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_ldf_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "ldf_import_" + Guid.NewGuid().ToString("N"));
 
         public LdfImportTests()
         {

@@ -30,7 +30,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
     /// </summary>
     internal sealed class MeasuredPlatform : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i132_plotter_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "plotter_" + Guid.NewGuid().ToString("N"));
         private readonly ControlDeskFrame.Stub.ControlDeskFrame frame;
         private static int lastPort = 17600;
         private readonly int port = ++lastPort;

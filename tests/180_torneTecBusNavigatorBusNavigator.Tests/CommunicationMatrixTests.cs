@@ -25,7 +25,7 @@ using Manager = torneTec.BusNavigator.BusConfigurationManager.BusConfigurationMa
 /// </summary>
 public sealed class CommunicationMatrixTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i133_180_matrix_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "bus_matrix_" + Guid.NewGuid().ToString("N"));
 
     public CommunicationMatrixTests() => Directory.CreateDirectory(folder);
 

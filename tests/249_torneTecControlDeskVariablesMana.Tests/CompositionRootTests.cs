@@ -22,7 +22,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // description's container through and that the activator and the calculated variables open it with again.
     public class CompositionRootTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i90_root_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "composition_root_" + Guid.NewGuid().ToString("N"));
         private readonly VariablesManagementModel model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));
         private readonly Fake<IExperimentFileHandler> files = new Fake<IExperimentFileHandler>();
         private readonly ModelPlatform platform = new ModelPlatform("P()", null);
@@ -185,7 +185,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             public void SetSite(IFrameComponentSite site) => this.Site = site;
         }
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i90_component_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "vm_component_" + Guid.NewGuid().ToString("N"));
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
         public VariablesManagementComponentTests()

@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
   <LabelMapping><TestbenchLabelReference LabelId='()://Model/Speed' PortId='MAPort1'><FromSimple><OneToOne/></FromSimple></TestbenchLabelReference><FrameworkLabelReference LabelId='Speed'/></LabelMapping>
 </LabelMappingList></MappingTable></Mapping>";
 
-        private readonly string path = Path.Combine(Path.GetTempPath(), "i90_mapping_" + Guid.NewGuid().ToString("N") + ".xml");
+        private readonly string path = Path.Combine(Path.GetTempPath(), "mapping_merge_" + Guid.NewGuid().ToString("N") + ".xml");
         private readonly Fake<IMessageSubmitter> messages = new Fake<IMessageSubmitter>();
         private readonly VariablesManagementModel model;
 

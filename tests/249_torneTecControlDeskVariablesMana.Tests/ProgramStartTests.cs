@@ -28,7 +28,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     [Collection("Message window")]
     public partial class ProgramStartTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i126_start_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "program_start_" + Guid.NewGuid().ToString("N"));
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
         public ProgramStartTests()

@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // selection control, whose contract Mono cannot stand in for: not run here.)
     public class VariableDescriptionAddActivateTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "i90_vdadd_" + Guid.NewGuid().ToString("N"));
+        private readonly string root = Path.Combine(Path.GetTempPath(), "vd_add_" + Guid.NewGuid().ToString("N"));
         private readonly VariablesManagementModel model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));
         private readonly Fake<ILegacyVarDescFacade> legacy = new Fake<ILegacyVarDescFacade>();
         private readonly Fake<IPlatformManagementAdapter> platforms = new Fake<IPlatformManagementAdapter>();
@@ -234,7 +234,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // variable descriptions loaded through the sequence runner; unloading withdraws the active descriptions.
     public class ExperimentHandlerTests : IDisposable
     {
-        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i90_exp_" + Guid.NewGuid().ToString("N"))).FullName;
+        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "vd_experiment_" + Guid.NewGuid().ToString("N"))).FullName;
         private readonly VariablesManagementModel model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));
         private readonly Fake<IProjectExperimentAdapter> project = new Fake<IProjectExperimentAdapter>();
         private readonly Fake<IPlatformHandler> platformHandler = new Fake<IPlatformHandler>();

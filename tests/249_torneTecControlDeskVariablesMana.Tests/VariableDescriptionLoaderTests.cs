@@ -17,7 +17,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // project gives the navigator item's name and the sub descriptions, and the description joins its platform.
     public class VariableDescriptionLoaderTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i90_vdload_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "vd_load_" + Guid.NewGuid().ToString("N"));
         private readonly Fake<IProjectExperimentAdapter> project = new Fake<IProjectExperimentAdapter>();
         private readonly Fake<IPersistor> persistor = new Fake<IPersistor>();
         private readonly Fake<IVariableDescriptionMigrator> migrator = new Fake<IVariableDescriptionMigrator>();

@@ -11,7 +11,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // The ".metadata" file of a variable description folder: what the loader reads first when an experiment loads a description.
     public class VariableDescriptionMetaDataTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "i90_vdmeta_" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "vd_metadata_" + Guid.NewGuid().ToString("N"));
 
         private sealed class Options : IVariablesManagementOptions
         {

@@ -13,7 +13,7 @@ using Xunit;
 // management (the component of its list, in the program's frame) registers.
 public class PlatformRegisterTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "i131_register_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "platform_register_" + Guid.NewGuid().ToString("N"));
     private readonly string data = Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA");
 
     public PlatformRegisterTests() => Environment.SetEnvironmentVariable("TORNETEC_PMSERVICE_DATA", this.folder);
