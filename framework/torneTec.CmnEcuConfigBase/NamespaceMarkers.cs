@@ -1,3 +1,3 @@
-// Namespace markers (I85): these namespaces hold types that 054/245 import; a namespace exists only with a type in it.
-namespace torneTec.CmnEcuConfigBase { internal static class I85NamespaceMarker { } }
-namespace torneTec.CmnEcuConfigBase.Internal { internal static class I85NamespaceMarker { } }
+// Namespace markers: these namespaces hold types that 054/245 import; a namespace exists only with a type in it.
+namespace torneTec.CmnEcuConfigBase { internal static class NamespaceMarker { } }
+namespace torneTec.CmnEcuConfigBase.Internal { internal static class NamespaceMarker { } }

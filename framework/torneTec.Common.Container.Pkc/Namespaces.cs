@@ -1,1 +1,1 @@
-namespace torneTec.Common.Container.Pkc { internal static class H85bNamespaceMarker { } }
+namespace torneTec.Common.Container.Pkc { internal static class NamespaceMarker { } }

@@ -1,1 +1,1 @@
-namespace torneTec.Common.ContentTypes.PackageDescription.FmiLinkInterfaces { internal static class H85bNamespaceMarker { } }
+namespace torneTec.Common.ContentTypes.PackageDescription.FmiLinkInterfaces { internal static class NamespaceMarker { } }

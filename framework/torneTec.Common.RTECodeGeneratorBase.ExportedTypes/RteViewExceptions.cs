@@ -57,17 +57,17 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
     }
 }
 
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Interfaces { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Messages { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.UI { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Validation { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictionary { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Memory { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Services { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions.VFB { internal static class H84NamespaceMarker { } }
-namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.TreeItemRepresentation.Nodes { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Interfaces { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Messages { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.UI { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Validation { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictionary { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Memory { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Services { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions.VFB { internal static class NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.TreeItemRepresentation.Nodes { internal static class NamespaceMarker { } }
 
 namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictionary
 {

@@ -89,7 +89,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         int VariableObserverRate { get; set; }
     }
 
-    // IHardwareProperty: in PlatformInterfaces.I81.cs (namespace ...PlatformManagement.PlatformInterfaces, where its callers name it)
+    // IHardwareProperty: in PlatformInterfaces.cs (namespace ...PlatformManagement.PlatformInterfaces, where its callers name it)
 
     public interface IManageRecentHardwareProvider
     {

@@ -42,5 +42,5 @@ namespace torneTec.SystemDesk.BSWPluginBase.PluginInterface
     }
 }
 
-namespace torneTec.SystemDesk.BSWPluginBase.Automation { internal static class I85NamespaceMarker { } }
-namespace torneTec.SystemDesk.BSWPluginBase.Exceptions { internal static class I85NamespaceMarker { } }
+namespace torneTec.SystemDesk.BSWPluginBase.Automation { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.BSWPluginBase.Exceptions { internal static class NamespaceMarker { } }

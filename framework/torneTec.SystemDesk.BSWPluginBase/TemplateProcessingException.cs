@@ -1,4 +1,4 @@
-// (I85) The exception of template processing for BSW plug-ins: template output that could not be written or replaced.
+// The exception of template processing for BSW plug-ins: template output that could not be written or replaced.
 using System;
 
 namespace torneTec.SystemDesk.BSWPluginBase.Exceptions

@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.Components.DiagramManager
 
 namespace torneTec.SystemDesk.Components.DiagramManager.Activities.GraphicalCompositionDiagram
 {
-    internal static class H85bNamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }
@@ -136,7 +136,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions
 
 namespace torneTec.SystemDesk.Components.BswPluginManager
 {
-    internal static class H85bNamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }

@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.ComponentFoundation
     }
 }
 
-namespace torneTec.SystemDesk.Controls { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.Controls { internal static class NamespaceMarker { } }
 
 namespace torneTec.SystemDesk.Components.AutosarSerializer
 {
@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     }
 }
 
-namespace torneTec.Runtime.InterfaceInfrastructure { internal static class H85bNamespaceMarker { } }
+namespace torneTec.Runtime.InterfaceInfrastructure { internal static class NamespaceMarker { } }
 
 namespace torneTec.SystemDesk.Components.EcuConfigurationManager.Wizard
 {

@@ -35,5 +35,5 @@ namespace torneTec.SystemDesk.Core.Services
     }
 }
 
-namespace torneTec.SystemDesk.Core.UndoRedo { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Core.Logging { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.Core.UndoRedo { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Core.Logging { internal static class NamespaceMarker { } }

@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.Dialogs.SelectionDi
     }
 }
 
-namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.Dialogs.MessageBoxDialog { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDescriptors { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDialogFactory { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDialogFramework { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.Dialogs.MessageBoxDialog { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDescriptors { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDialogFactory { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainDialogs.EntityFoundation.EntityDialogFramework { internal static class NamespaceMarker { } }

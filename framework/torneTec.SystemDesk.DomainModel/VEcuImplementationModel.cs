@@ -55,18 +55,18 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     }
 }
 
-namespace torneTec.SystemDesk.DomainModel.Services { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.VirtualEcuImplementationAccess { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.VEcu.ClassicVEcuImpl { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.VEcu.AdaptiveVEcuImpl { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.VEcu.License { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.Platform.Foundation.Generic { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Properties { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Repository { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.DomainModel.EntityFoundation.ElementEquality { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Features.CommonDomainModel.Model { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Features.CommonDomainModel.Model.ClassicPlatform { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.VirtualEcuImplementationAccess { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.Services { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.VirtualEcuImplementationAccess { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.VEcu.ClassicVEcuImpl { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.VEcu.AdaptiveVEcuImpl { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.VEcu.License { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.Platform.Foundation.Generic { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.InterfaceLayer.Properties { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Repository { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.DomainModel.EntityFoundation.ElementEquality { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Features.CommonDomainModel.Model { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Features.CommonDomainModel.Model.ClassicPlatform { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.VirtualEcuImplementationAccess { internal static class NamespaceMarker { } }
 
 namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
 {

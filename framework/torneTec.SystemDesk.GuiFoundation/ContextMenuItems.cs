@@ -1,4 +1,4 @@
-// (I85) Helpers of the SystemDesk GUI foundation that fill context menus: a menu entry with its click handler and icon, a separator.
+// Helpers of the SystemDesk GUI foundation that fill context menus: a menu entry with its click handler and icon, a separator.
 using System.Windows;
 using System.Windows.Controls;
 

@@ -82,11 +82,11 @@ namespace torneTec.SystemDesk.GuiFoundation.Navigation
     }
 }
 
-namespace torneTec.SystemDesk.GuiFoundation.Framework.MVVM { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.GuiFoundation.Helper.Data { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyComputed { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyAware { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.GuiFoundation.Helper.Data.ObservableTransferCollection { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.GuiFoundation.Framework.MVVM { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.GuiFoundation.Helper.Data { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyComputed { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyAware { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.GuiFoundation.Helper.Data.ObservableTransferCollection { internal static class NamespaceMarker { } }
 
 namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
 {

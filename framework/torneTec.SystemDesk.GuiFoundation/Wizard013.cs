@@ -297,14 +297,14 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl.ViewM
 
 namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl
 {
-    internal static class H85bNamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }
 
 namespace torneTec.SystemDesk.GuiFoundation.Controls.Wizard
 {
-    internal static class H85bNamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }

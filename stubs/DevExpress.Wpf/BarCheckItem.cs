@@ -18,7 +18,7 @@ namespace DevExpress.Xpf.Bars
     }
 }
 
-namespace DevExpress.Xpf.Core.Internal { internal static class H85bNamespaceMarker { } }
+namespace DevExpress.Xpf.Core.Internal { internal static class NamespaceMarker { } }
 
 namespace DevExpress.Xpf.Editors
 {

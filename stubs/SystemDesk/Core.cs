@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Core
         DevError,
         Failure,
         Info = Information,
-        // (I85) the names 054 raises
+        // the names 054 raises
         SeverityError = Error,
         SeverityWarning = Warning,
         SeverityInfo = Information,
@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Core
         ModalDialog = 256,
         PlainMessage = 512,
         PlainText = 1024,
-        // (I85) the names 054 raises: a yes/no question is a modal dialog, ShowLog a log-only entry
+        // the names 054 raises: a yes/no question is a modal dialog, ShowLog a log-only entry
         YesNo = ModalDialog,
         ShowLog = LogOnly,
         // The names 234's ECU-configuration messages give: the same display kinds under other names
@@ -212,7 +212,7 @@ namespace torneTec.SystemDesk.Core.Enumerations
         Element,
         File,
         Entity,
-        // (I85) the names 054 raises: a file or definition link, a BSW module element
+        // the names 054 raises: a file or definition link, a BSW module element
         URL = File,
         BSW = Element
     }

@@ -2,7 +2,7 @@
 // imports; none of its members is read by the files held.
 namespace torneTec.SystemDesk.Components.RteInterventions.AutomationFacade.PublicStrings
 {
-    internal static class H84NamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }

@@ -2,7 +2,7 @@
 // no file held reads a member of it.
 namespace torneTec.SystemDesk.SystemAnalysis.DomainModelRuleCheckService
 {
-    internal static class H84NamespaceMarker
+    internal static class NamespaceMarker
     {
     }
 }

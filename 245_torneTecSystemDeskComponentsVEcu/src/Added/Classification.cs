@@ -30,8 +30,8 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
     }
 }
 
-namespace torneTec.SystemDesk.Components.VEcuManager.Views { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Components.VEcuManager.Pages { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Components.VEcuManager.Tasks.ImplementationValidation { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Components.VEcuManager.Extensions { internal static class H85bNamespaceMarker { } }
-namespace torneTec.SystemDesk.Components.ComponentFoundation { internal static class H85bNamespaceMarker { } }
+namespace torneTec.SystemDesk.Components.VEcuManager.Views { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Components.VEcuManager.Pages { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Components.VEcuManager.Tasks.ImplementationValidation { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Components.VEcuManager.Extensions { internal static class NamespaceMarker { } }
+namespace torneTec.SystemDesk.Components.ComponentFoundation { internal static class NamespaceMarker { } }

@@ -1,2 +1,0 @@
-// Namespace markers (I85): these namespaces hold types that 054/245 import; a namespace exists only with a type in it.
-namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Messages { internal static class I85NamespaceMarker { } }
