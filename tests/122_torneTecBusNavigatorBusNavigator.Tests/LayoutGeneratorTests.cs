@@ -71,6 +71,9 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         public void Dispose()
         {
             MessageHandlerFactory.LogFile = null;
+            BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
+            BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
+            BusNavigatorServiceProvider.UnregisterService<IBusAccessManager>();
             Directory.Delete(Path.GetDirectoryName(logFile), true);
         }
 
