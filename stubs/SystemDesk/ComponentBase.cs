@@ -1,4 +1,4 @@
-// Stand-in for the add-on component framework of the SystemDesk host program: the start and shut-down steps the host calls on a component .
+// Stand-in for the add-on component framework of the SystemDesk host program: the start and shut-down steps the host calls on a component.
 using torneTec.SystemDesk.Core;
 
 namespace torneTec.SystemDesk.ComponentFoundation
