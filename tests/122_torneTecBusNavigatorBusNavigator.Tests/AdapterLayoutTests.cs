@@ -24,7 +24,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
     {
         public AdapterLayoutTests()
         {
-            // what LayoutGeneratorTests registered of their own
+            // what an earlier test class of this project may have left registered
             BusNavigatorServiceProvider.UnregisterService<IApplicationAccessProvider>();
             BusNavigatorServiceProvider.UnregisterService<ILayoutGenerationOptionsProvider>();
         }
