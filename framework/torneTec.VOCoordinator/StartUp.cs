@@ -2,7 +2,8 @@
 // platforms' simple signal values, its modify handler (which is also the current-value access) and the device coordinator,
 // which the components ask the application's services for (249's composition: ISimpleSignalValueProvider, _ModifyHandler,
 // _DeviceCoordinator); the coordinator is also registered in the application's registry, where the variable access manager
-// (216) reads it as ISimpleSignalValueProvider and ISignalBufferProvider.
+// (216) reads it as ISimpleSignalValueProvider and ISignalBufferProvider, and its quantize helper, which converts the values of
+// the manager's variables.
 namespace torneTec.VOCoordinator
 {
     using Microsoft.Extensions.DependencyInjection;
@@ -21,6 +22,7 @@ namespace torneTec.VOCoordinator
         {
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(ISimpleSignalValueProvider), coordinator);
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(ISignalBufferProvider), coordinator);
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(IDSQuantizeHelper), new QuantizeHelper());
             services
                 .AddSingleton(coordinator)
                 .AddSingleton<ISimpleSignalValueProvider>(p => p.GetRequiredService<VariableObjectCoordinator>())

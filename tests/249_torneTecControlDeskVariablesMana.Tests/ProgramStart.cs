@@ -98,6 +98,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IReadSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.Configuration.IWriteSettings>();
             ServiceAccess.UnregisterService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
+            ServiceAccess.UnregisterService<torneTec.COORDINAOTRINTERFACESLib2.IDSQuantizeHelper>();
             // The variable access manager keeps the variables management of the process's one start: the next test's start has another.
             typeof(VariableAccessManager.VariableAccessManager).Assembly.GetType("torneTec.ControlDesk.VariableAccessManager.ServiceProvider")
                 .GetField("variablesManagement", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);

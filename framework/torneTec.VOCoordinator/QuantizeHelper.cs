@@ -1,0 +1,98 @@
+namespace torneTec.VOCoordinator
+{
+    using System;
+    using System.Globalization;
+    using System.Linq;
+    using torneTec.Common.BasicVarDesc;
+    using torneTec.Common.VariableFramework.ScalingCalculator;
+    using torneTec.Common.VariableFramework.VariableDescriptionModel;
+    using torneTec.ControlDesk.VariablesManagement.Interfaces;
+    using torneTec.COORDINAOTRINTERFACESLib2;
+
+    /// <summary>
+    /// The coordinator's conversion of a legacy variable's values between source (raw) and converted (physical) form: through
+    /// the scaling of the modern variable it stands for (the variables management maps it back), as the simple signal values
+    /// convert them. A variable without a scaling has no conversion: its converted value is its source value.
+    /// </summary>
+    public class QuantizeHelper : IDSQuantizeHelperEx
+    {
+        private static readonly ScalingCalculator Calculator = new ScalingCalculator();
+
+        public void SourceToConverted(IVDVariable variable, int numberOfValues, ref double value)
+        {
+            IScaling scaling = ScalingOf(variable);
+            if (scaling != null)
+            {
+                value = Calculator.Calculate(scaling, value)?.NumericValue ?? throw new InvalidOperationException($"The scaling {scaling.Name} gives no number for {value}.");
+            }
+        }
+
+        public void ConvertedToSource(IVDVariable variable, int numberOfValues, ref double value)
+        {
+            IScaling scaling = ScalingOf(variable);
+            if (scaling != null)
+            {
+                value = Calculator.CalculateInverse(scaling, value)?.NumericValue ?? throw new InvalidOperationException($"The scaling {scaling.Name} cannot be inverted.");
+            }
+        }
+
+        /// <summary>The converted value as text: the text of a verbal table, else the number.</summary>
+        public void SourceToConvertedVerbal(IVDVariable variable, int numberOfValues, ref double value, ref string[] outValues)
+        {
+            IScaling scaling = ScalingOf(variable);
+            CalculationValue? converted = scaling == null ? new CalculationValue(value) : Calculator.Calculate(scaling, value);
+            outValues = new[] { converted?.TextValue ?? converted?.NumericValue?.ToString(CultureInfo.InvariantCulture) ?? string.Empty };
+        }
+
+        /// <summary>The source value of a text: the raw value of a verbal table's text, else that of the number.</summary>
+        public void ConvertedToSourceVerbal(IVDVariable variable, int numberOfValues, ref string value, ref double[] outValues)
+        {
+            string text = value;
+            if (ScalingOf(variable) is VerbalTableScaling verbal && verbal.Table.Any(e => e.Out == text))
+            {
+                outValues = new[] { verbal.Table.First(e => e.Out == text).In.Float };
+                return;
+            }
+
+            double number = double.Parse(text, CultureInfo.InvariantCulture);
+            ConvertedToSource(variable, numberOfValues, ref number);
+            outValues = new[] { number };
+        }
+
+        public void IsSourceToConvertedPossible(IVDVariable variable, out int result) =>
+            result = ScalingOf(variable) is null or PolynomialScaling or VerbalTableScaling or NumericTableScaling ? 1 : 0;
+
+        public void IsConvertedToSourcePossible(IVDVariable variable, out int result)
+        {
+            IScaling scaling = ScalingOf(variable);
+            result = scaling == null || Calculator.CanCalculateInverse(scaling) ? 1 : 0;
+        }
+
+        public void SourceToConvertedMulti(IVDVariable variable, ref double[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                SourceToConverted(variable, 1, ref values[i]);
+            }
+        }
+
+        public void ConvertedToSourceMulti(IVDVariable variable, ref double[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                ConvertedToSource(variable, 1, ref values[i]);
+            }
+        }
+
+        /// <summary>Each value converted: a number, or the text of a verbal table.</summary>
+        public void SourceToConvertedExMulti(IVDVariable variable, object[] inValues, out object[] outValues)
+        {
+            IScaling scaling = ScalingOf(variable);
+            outValues = inValues.Select(v => scaling == null ? v : Calculator.Calculate(scaling, Convert.ToDouble(v, CultureInfo.InvariantCulture)) is CalculationValue c
+                ? c.NumericValue ?? (object)c.TextValue : null).ToArray();
+        }
+
+        private static IScaling ScalingOf(IVDVariable variable) =>
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IVariablesManagement>().VarDescWrapperConverter.GetModernForLegacy(variable).Scaling;
+    }
+}
