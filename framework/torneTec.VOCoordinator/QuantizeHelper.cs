@@ -18,12 +18,13 @@ namespace torneTec.VOCoordinator
     {
         private static readonly ScalingCalculator Calculator = new ScalingCalculator();
 
+        /// <summary>The converted value as a number; where the scaling gives a text (a verbal table) the number stays the value.</summary>
         public void SourceToConverted(IVDVariable variable, int numberOfValues, ref double value)
         {
             IScaling scaling = ScalingOf(variable);
             if (scaling != null)
             {
-                value = Calculator.Calculate(scaling, value)?.NumericValue ?? throw new InvalidOperationException($"The scaling {scaling.Name} gives no number for {value}.");
+                value = Calculator.Calculate(scaling, value)?.NumericValue ?? value;
             }
         }
 
