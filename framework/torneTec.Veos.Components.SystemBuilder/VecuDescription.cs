@@ -704,7 +704,8 @@ namespace torneTec.Veos.Components.SystemBuilder
         /// system timer routine of the Os emulation (Os_IsrSystemTimer) where the V-ECU holds the Os module, and the Sfc
         /// module's Sfc_MainFunctionRx as the I/O handler; a bus access request for each bus the Sfc module replaces; the CAN,
         /// LIN and Ethernet bus simulation where the V-ECU holds that bus driver module (/torneTec_Sim/Can, Lin, Eth) and its
-        /// Sfc module does not replace that bus; XCP data acquisition where it holds an Xcp module. Null without an Sfc or Sab module.
+        /// Sfc module does not replace that bus (the simulation API manages Ethernet through the driver's Eth_SimulatorHandle and
+        /// Eth_InitSimulatorApi); XCP data acquisition where it holds an Xcp module. Null without an Sfc or Sab module.
         /// </summary>
         public static SimulationFrameSettings Of(Bsw.ISfc sfc, Bsw.ISab sab, IEnumerable<XDocument> ecucValues)
         {
@@ -716,7 +717,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 .Select(m => m.Elements().FirstOrDefault(e => e.Name.LocalName == "DEFINITION-REF")?.Value.Trim()).ToList();
             var general = sfc?.SfcGeneral;
             IBusInterface Bus(string driver, bool replaced, BusInterfaceMode mode) =>
-                new BusInterface(drivers.Contains("/torneTec_Sim/" + driver) && !replaced ? mode : BusInterfaceMode.InterfaceDeactivated);
+                new BusInterface(drivers.Contains("/torneTec_Sim/" + driver) && !replaced ? mode : BusInterfaceMode.InterfaceDeactivated, driver);
             var state = sab?.SabStateManagement;
             var settings = new SimulationFrameSettings
             {
@@ -831,7 +832,9 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         private sealed class BusInterface : IBusInterface
         {
-            public BusInterface(BusInterfaceMode mode) { Mode = mode; }
+            private readonly string driver;
+
+            public BusInterface(BusInterfaceMode mode, string driver = null) { Mode = mode; this.driver = driver; }
 
             public BusInterfaceMode Mode { get; }
 
@@ -839,9 +842,11 @@ namespace torneTec.Veos.Components.SystemBuilder
 
             public string CInterfaceMemberPrefix => null;
 
-            public string SimulatorHandleVariableName => null;
+            // A bus the simulation API manages hands the simulator's handle to the driver module's variable and initializes
+            // the driver's API by its function, both named with the module's prefix as the frame names the Sfc and Os functions.
+            public string SimulatorHandleVariableName => Mode == BusInterfaceMode.SimulationApiManaged ? driver + "_SimulatorHandle" : null;
 
-            public string ApiInitializationFunction => null;
+            public string ApiInitializationFunction => Mode == BusInterfaceMode.SimulationApiManaged ? driver + "_InitSimulatorApi" : null;
         }
 
         private sealed class Port : IPort

@@ -396,7 +396,7 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
     /// scalar and a vector received every 5 ms), a Sab module, an Os with a periodic task and the Xcp module of two channels
     /// numbered from 0, as XCP numbers them; ECUC values written by the module classes, as SystemDesk's export writes them.
     /// </summary>
-    private string WriteImplementationContainer()
+    private string WriteImplementationContainer(params (string Name, string Text)[] modules)
     {
         var catalog = torneTec.Common.ViVaModuleClasses.AssemblyModuleCatalog.Create();
         var sfc = catalog.Instantiate<Bsw.ISfc>();
@@ -423,8 +423,35 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
             return document.OuterXml;
         }
         return WriteVecu("void Vecu_Load(void) { }\nvoid EcuM_Init(void) { }\nvoid EcuM_Shutdown(void) { }\nvoid Os_IsrSystemTimer(void) { }\nvoid Sfc_MainFunctionRx(void) { }\n",
-            ("Vecu.Bsw/Sfc.arxml", Export(sfc)), ("Vecu.Bsw/Sab.arxml", Export(sab)), ("Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt(withAlarm: true)),
-            ("Vecu.Bsw/Xcp.arxml", XcpValues), ("VEOS_Private.h", VeosPrivateHeader));
+            new[] { ("Vecu.Bsw/Sfc.arxml", Export(sfc)), ("Vecu.Bsw/Sab.arxml", Export(sab)), ("Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt(withAlarm: true)),
+            ("Vecu.Bsw/Xcp.arxml", XcpValues), ("VEOS_Private.h", VeosPrivateHeader) }.Concat(modules).ToArray());
+    }
+
+    /// <summary>The ECUC values of a bus driver module of the V-ECU, as 245's export writes them (no containers).</summary>
+    private static string DriverValues(string driver) => "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
+        + $"<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>{driver}</SHORT-NAME>"
+        + $"<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/{driver}</DEFINITION-REF></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
+
+    /// <summary>
+    /// An implementation container that also holds the LIN and Ethernet driver modules: the frame's Ethernet bus, which the
+    /// simulation API manages, names the Ethernet driver's simulator handle variable and API initialization function (the
+    /// driver's code in the container defines them), so 041 accepts the frame and gcc builds and links the V-ECU.
+    /// </summary>
+    [Fact]
+    public void ImplementationContainerWithAnEthernetDriverIsBuiltAndLinked()
+    {
+        var vecu = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(WriteImplementationContainer(
+            ("Vecu.Bsw/Lin.arxml", DriverValues("Lin")), ("Vecu.Bsw/Eth.arxml", DriverValues("Eth")),
+            ("Vecu.Eth/Eth.c", "void *Eth_SimulatorHandle;\nvoid Eth_InitSimulatorApi(void) { }\n"))));
+
+        var result = Build(vecu);
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        var ethernet = vecu.ContainerInfo.TargetSoftwareConfigurations.OfType<torneTec.Veos.Libraries.TargetSwTypes.Backplane.SimulationFrame.ISimulationFrameSettings>()
+            .Single().BusSimulationSupport.EthernetBusSimulationSupport;
+        var exported = ExportedSymbols(Path.Combine(root, "VEOS_Build", "Vecu", "Output", "libVecu.so"));
+        Assert.Contains(" " + ethernet.SimulatorHandleVariableName + "\n", exported);
+        Assert.Contains(" " + ethernet.ApiInitializationFunction + "\n", exported);
     }
 
     /// <summary>The frame of the implementation container: 041 accepts it (else the build stops), gcc builds it, its A2L part describes the channels.</summary>
