@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public override IEnumerable<IBaseElement> OwnedElements => modules;
 
-        /// <summary>The module configurations that are users of build action manifests (this store's are not).</summary>
+        /// <summary>The module configurations, each a user of build action manifests.</summary>
         public IEnumerable<IBuildActionManifestUser> GetBuildActionManifestUsers(bool includeInactive) =>
             GetModuleConfigurationValues(includeInactive).OfType<IBuildActionManifestUser>().ToList();
 

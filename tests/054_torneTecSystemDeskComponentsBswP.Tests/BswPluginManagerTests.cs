@@ -177,6 +177,49 @@ public class BswPluginManagerTests
         }
     }
 
+    // The same in an ECU configuration that the host's ECU configuration manager makes from a predefined configuration with
+    // a Dio module: the manifest that runs the script is imported into the ECU configuration and linked to its Dio module.
+    [Fact]
+    public void GenerateBswModuleScript_InBatchMode_LinksTheManifestToAModuleOfAnEcuConfigurationOfTheManager()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_script_" + Guid.NewGuid().ToString("N"))).FullName;
+        var commandLine = ServiceProvider.TryGetService<ICommandLineManager>();
+        try
+        {
+            var store = new ModelStore();
+            var project = store.Create<IProject>("Proj");
+            project.File.Set(Path.Combine(folder, "Proj.sdp"));
+            project.Name.Set("Proj");
+            var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
+            ((IStoredElement)system).StoredState.Values["Project"] = project;
+            var predefined = new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.EcuDefaultConfiguration("Dio V-ECU");
+            predefined.Modules.Add(new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.ModuleDefinition(
+                "Dio", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Dio", "http://autosar.org/schema/r4.0", false, true, null));
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            var ecu = EcuConfigurationManagerComponentAccess.DefaultConfigManager.CreateNewEcuConfiguration(system,
+                store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu"), predefined);
+            var dio = Assert.Single(ecu.GetModuleConfigurationValues(true));
+            var host = StartHost(folder, project);
+            host.Environment.ApplicationUserDocumentPath = folder;
+            new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+            new torneTec.SystemDesk.Components.BswAutomationBase.BswAutomationBaseStandInComponent().Load();
+            new BswAutomationComponent().Load();
+            new BswPluginManagerComponent().Load();
+            commandLine.BatchMode = true;
+
+            BswPluginManagerComponentAccess.BswModuleScriptManager.GenerateBswModuleScript(dio);
+
+            var script = Assert.Single(Directory.GetFiles(folder, "*.py", SearchOption.AllDirectories));
+            var manifest = Assert.Single(dio.BuildActionManifests);
+            Assert.Equal("<BamfFileDir>\\" + Path.GetFileName(script), manifest.BuildActions.Single().Invocation.Value.Command.Value);
+        }
+        finally
+        {
+            commandLine.BatchMode = false;
+            Directory.Delete(folder, true);
+        }
+    }
+
     [Fact]
     public void RunBswPlugin_OfAnExecutableAction_RunsItsCommandInTheProjectFolder_AndReportsAFailingExitCode()
     {
