@@ -626,7 +626,12 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 case VaVariableCharacteristicsConstants.VaScalarType:
                     return VariableType.Scalar;
                 case VaVariableCharacteristicsConstants.VaVariableArrayType:
+                case VaVariableCharacteristicsConstants.VaVariableCharacteristicsAnalogMatrix:
                     return VariableType.Array;
+                case VaVariableCharacteristicsConstants.VaVariableCharacteristicsString:
+                    return VariableType.String;
+                case VaVariableCharacteristicsConstants.VaUserVariable:
+                    return VariableType.Calculated;
                 default:
                     throw new ArgumentException(nameof(vavariableCharacteristicsConstants));
             }

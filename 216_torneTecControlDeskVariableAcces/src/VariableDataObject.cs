@@ -123,7 +123,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                     }
 
                     // Format and validity are set only when the converter returned identifiers.
-                    this.ClipFormat = ExtensionMethods.RegisterClipboardFormat(clipboardFormat);
+                    this.ClipFormat = DataFormats.GetFormat(clipboardFormat).Id;
                     this.Valid = this.variableInfos?.Count > 0;
                 }
             }

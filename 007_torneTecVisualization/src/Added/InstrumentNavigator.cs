@@ -1,8 +1,9 @@
 // For 120: the instrument navigator's entries of instruments and the commands of their variables: an
 // instrument's entry (name, selection, deletion) and a connectable instrument's (adds variables, pastes them), and the
 // variable commands an entry of a variable manager offers: add, cut, copy, paste, delete a connection, select the
-// variable in the variable browser, show its information, copy its value. Cut and copy put the variable's name on the
-// clipboard in the variable format; paste connects the variable the clipboard names.
+// variable in the variable browser, show its information, copy its value. Cut and copy put the connected variable on the
+// clipboard as the variable access manager writes it (the variable format) and its name as text; paste connects the
+// variable the clipboard names.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -215,7 +216,9 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         internal static void CopyToClipboard(VariableManagerBase variableManager)
         {
             var data = new DataObject();
-            data.SetData(VariableFormat, variableManager.UniqueName);
+            var infos = new VariableInfos();
+            infos.Add(variableManager.GetVariableInfo());
+            (variableManager.Instrument as ConnectableInstrument)?.GetClientComponent<IVaVariableAccessManager>()?.FillDataObject(infos, data);
             data.SetText(variableManager.UniqueName);
             Clipboard.SetDataObject(data, true);
         }
