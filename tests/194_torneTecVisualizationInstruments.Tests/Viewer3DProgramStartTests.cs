@@ -98,6 +98,7 @@ public sealed class Viewer3DProgramStartTests : IDisposable
     [Fact]
     public void CopyVariableOnOneViewerAndPasteOnAnother_ConnectsTheVariableThere()
     {
+        // the platform's device (the real-time platform stand-in) in the start's coordinator
         services.GetRequiredService<torneTec.VOCoordinator.VariableObjectCoordinator>().AddPlatform(platformId, new RealTimePlatform.RealTimePlatform());
         var (first, source) = NewViewerWithCuboid();
         var (second, target) = NewViewerWithCuboid();
@@ -111,7 +112,7 @@ public sealed class Viewer3DProgramStartTests : IDisposable
 
         Assert.True(target.Position.Z.IsConnected);
         Assert.Equal("gain", target.Position.Z.VariableManager.UniqueName);
-        // a value written to the variable (the platform's device takes it) reaches the pasted property
+        // a value written to the variable reaches the pasted property
         var manager = ServiceAccess.GetService<IVaVariableAccessManager>();
         manager.GetVariableAccessor(manager.GetVariableInfo(platformId + "()://gain"), VaVariableAccessType.Simple).VariableConvertedValue.CurrentValue = 42.0;
         Assert.Equal(42.0, target.Position.Z.Value);
