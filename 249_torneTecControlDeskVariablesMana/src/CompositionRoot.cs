@@ -485,19 +485,28 @@ namespace torneTec.ControlDesk.VariablesManagement
             // fetched by concrete type in RegisterInServiceProvider.
             var variablesManagementApi = container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
             // The legacy raster service (183): a platform's raster service, made by the publish sequence, is mapped
-            // onto the legacy rasters of the platform's active description, until the withdraw sequence removes it.
+            // onto the legacy rasters of the platform's active description, until the withdraw sequence removes it; the
+            // calculated variables' description is mapped onto the rasters of the platforms they are calculated on.
             var legacyRasterService = container.Add(new LegacyRasterService.LegacyRasterService(variablesManagementApi));
+            var calculatedVariablesRasters = new torneTec.Common.VariableFramework.RasterService.Provider.CalculatedVariablesRasterService();
             applicationEventSender.ApplicationEventSent += (_, e) =>
             {
                 if (e is LegacyRasterService.Events.RasterServiceCreatedEvent created && variablesManagementModel.ActiveExperiment?.Platforms.TryGetValue(created.RasterContainerId, out var platform) == true
                     && platform.ActiveVariableDescription?.VarDescWrapper is { } legacyDescription)
                 {
                     legacyRasterService.Add(legacyDescription, created.RasterService);
+                    calculatedVariablesRasters.Platforms[created.RasterContainerId] = created.RasterService;
+                    if (variablesManagementModel.ActiveExperiment.CalculatedVariables != null)
+                    {
+                        legacyRasterService.Remove(((Api.ApiExperiment)variablesManagementApi.ActiveExperiment).CalculatedVariablesLegacy);
+                        legacyRasterService.Add(((Api.ApiExperiment)variablesManagementApi.ActiveExperiment).CalculatedVariablesLegacy, calculatedVariablesRasters);
+                    }
                 }
                 else if (e is LegacyRasterService.Events.RasterServiceRemovedEvent removed && variablesManagementModel.ActiveExperiment?.Platforms.TryGetValue(removed.RasterContainerId, out platform) == true
                     && platform.ActiveVariableDescription?.VarDescWrapper is { } withdrawn)
                 {
                     legacyRasterService.Remove(withdrawn);
+                    calculatedVariablesRasters.Platforms.Remove(removed.RasterContainerId);
                 }
             };
 

@@ -32,6 +32,7 @@ namespace torneTec.Common.PlatformManagementComponent
         private ConfigurationReader reader;
         private PlatformObjectManager manager;
         private PlatformHardwareConnector hardware;
+        private PlatformInformationProcessor platformInformation;
 
         public PlatformManagementHost Host { get; private set; }
 
@@ -69,6 +70,7 @@ namespace torneTec.Common.PlatformManagementComponent
             this.hardware = new PlatformHardwareConnector(this.Platforms, this.manager.PlatformRegisterInfoServer,
                 ServiceAccess.GetService<IServiceProvider>()?.GetService(typeof(torneTec.VOCoordinator.VariableObjectCoordinator)) as torneTec.VOCoordinator.VariableObjectCoordinator,
                 ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>());
+            this.platformInformation = new PlatformInformationProcessor(this.Platforms, ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>());
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
@@ -93,6 +95,7 @@ namespace torneTec.Common.PlatformManagementComponent
         private void Disconnect()
         {
             this.hardware.Dispose();
+            this.platformInformation.Dispose();
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<IPlatformNameProvider>();

@@ -19,11 +19,12 @@ namespace torneTec.Common.VariableFramework.RasterService.Provider
             this.providers = (providers ?? Enumerable.Empty<IRasterProvider>()).Where(p => p != null).ToList();
         }
 
-        /// <summary>Adds a provider (the publish sequence's AddRasterProvider step): each group it gives a raster to is announced.</summary>
+        /// <summary>Adds a provider (the publish sequence's AddRasterProvider step): for each raster name it gives, a group of the
+        /// rasters it gives is announced (as RemoveProvider does), so that a raster of an earlier provider is not announced again.</summary>
         public void AddProvider(IRasterProvider provider)
         {
             this.providers.Add(provider);
-            foreach (var group in this.GroupsOf(provider))
+            foreach (var group in Group(provider?.Rasters))
             {
                 this.RasterAdded?.Invoke(this, group);
             }
@@ -44,12 +45,6 @@ namespace torneTec.Common.VariableFramework.RasterService.Provider
         private static IEnumerable<IRasterGroup> Group(IEnumerable<IRasterDefinition> rasters) =>
             (rasters ?? new IRasterDefinition[0]).GroupBy(r => r.Name).Select(g => (IRasterGroup)new RasterGroup(g.Key, g.ToList()));
 
-        private List<IRasterGroup> GroupsOf(IRasterProvider provider)
-        {
-            var names = new HashSet<string>((provider?.Rasters ?? new IRasterDefinition[0]).Select(r => r.Name));
-            return this.Groups.Result.Where(g => names.Contains(g.Name)).ToList();
-        }
-
         public event RasterGroupEventHandler RasterAdded;
 
         public event RasterGroupEventHandler RasterRemoved;
@@ -64,7 +59,7 @@ namespace torneTec.Common.VariableFramework.RasterService.Provider
         /// <summary>A calculated variable is measured in the groups of the platform it is calculated on: this service's.</summary>
         public Task<IRasterGroup> GetRasterGroup(ICalculatedVariable variable, string name) => this.GetRasterGroup(name);
 
-        private sealed class RasterGroup : IRasterGroup
+        internal sealed class RasterGroup : IRasterGroup
         {
             public RasterGroup(string name, IReadOnlyList<IRasterDefinition> rasters)
             {

@@ -2,7 +2,7 @@
 // groups of the part it stands for (a group hidden in its SDF data has the hidden option 0x4; a part that its SDF data disables
 // is a disabled description), and its variables are typed as the legacy readers take them: a measured scalar (kind Measured,
 // Output, ReadOnly) is a measurement, any other a scalar; an array a measurement array or a value block, whose elements know
-// their indices; a string a string. A variable of an MA port description (XIL API) is of the MA port's types (numeric, text).
+// their indices; a string a string; a calculated variable a virtual variable (a scalar). A variable of an MA port description (XIL API) is of the MA port's types (numeric, text).
 // Each variable gives its type definition (the kind of its base type), accessibility, unique name (group path) and description.
 using System.Collections;
 using System.Collections.Generic;
@@ -72,6 +72,8 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
                     return measured ? new LegacyMeasurementArray(this, modern, description, parent) : (LegacyVariable)new LegacyValueBlock(this, modern, description, parent);
                 case IStringVariable _:
                     return new LegacyString(this, modern, description, parent);
+                case ICalculatedVariable _:
+                    return new LegacyVirtualVariable(this, modern, description, parent);
                 default:
                     return measured ? new LegacyMeasurement(this, modern, description, parent) : (LegacyVariable)new LegacyScalar(this, modern, description, parent);
             }
@@ -196,6 +198,15 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
         private sealed class LegacyScalar : LegacyVariable, IVDScalar
         {
             public LegacyScalar(LegacyVarDescFacade facade, IVariable modern, LegacyDescription description, IVDBase parent)
+                : base(facade, modern, description, parent)
+            {
+            }
+        }
+
+        /// <summary>A calculated variable: a scalar that the legacy raster service measures in the rasters of its platform.</summary>
+        private sealed class LegacyVirtualVariable : LegacyVariable, IVDScalar, IVDVirtualVariable
+        {
+            public LegacyVirtualVariable(LegacyVarDescFacade facade, IVariable modern, LegacyDescription description, IVDBase parent)
                 : base(facade, modern, description, parent)
             {
             }

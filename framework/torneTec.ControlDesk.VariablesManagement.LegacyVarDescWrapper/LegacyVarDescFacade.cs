@@ -211,7 +211,8 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
             public IEnumerable MemorySegments => this.memorySegments?.Invoke().ToList() ?? new List<IVDMemorySegment>();
 
-            public override IVDVariableDescription VariableDescription => this;
+            /// <summary>The description the platform knows: a member of a group belongs to its group.</summary>
+            public override IVDVariableDescription VariableDescription => this.Parent as IVDVariableDescription ?? this;
         }
 
         private sealed class LegacyDescriptionGroup : LegacyDescription, IVDVariableDescriptionGroup

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.BasicVarDesc;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.VariablesManagement.Api;
 using torneTec.ControlDesk.VariablesManagement.Interfaces;
@@ -75,14 +76,94 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
-        // A client of the legacy raster service: the rasters it was told of as removed.
+        // The SDF of two applications published on the multiprocessor system: each application's part runs on the system (it
+        // has no member platform of that processor), the sampling periods of each TRC file are the rasters of its member of the
+        // legacy group, which an advised sink hears added, and removed when a second description withdraws the first.
+        [Fact]
+        public void AnSdfOnTheMultiprocessorSystemGivesEachApplicationTheRastersOfItsTrcFile()
+        {
+            var (_, frame, variables) = this.StartProgram(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var system = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.PlatformTMC);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var joined = ((ApiExperiment)api.ActiveExperiment).Platforms[system.PoExperimentName];
+            var legacy = (LegacyRasterService.LegacyRasterService)ServiceAccess.GetService<ILegacyRasterService>();
+            var sink = new RasterSink();
+            legacy.AdviceRasterEvents(sink);
+            Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteSdf(("cpu1", 0.001), ("cpu2", 0.002)), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container).Item1);
+            Add(joined, container);
+
+            Assert.All(joined.ActiveVariableDescription.SubVariableDescriptions, sub => Assert.Equal(joined.Id, sub.MemberPlatformId));
+            var group = (IVDVariableDescriptionGroup)((ApiExperiment)api.ActiveExperiment).GetActiveLegacyVariableDescriptionOfPlatform(joined.Id).Parent;
+            var members = group.VariableDescriptions.Cast<IVDVariableDescription>().ToList();
+            var rasters = members.Select(member => legacy.GetRasterInfoFromVariableDescription(member, "HostService")).ToList();
+            Assert.Equal(new[] { (0.001, VDUnitTypeConstants.VDUNIT_SEC), (0.002, VDUnitTypeConstants.VDUNIT_SEC) }, rasters.Select(r => (r.SamplingPeriod, r.UnitType)));
+            Assert.Equal(members, rasters.Select(r => r.VariableDescription));
+            Assert.Equal(rasters, sink.Added);
+
+            Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteSdf(("cpu1", 0.01), ("cpu2", 0.02)), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var second).Item1);
+            var add = (torneTec.ControlDeskSequenceController.Interfaces.ICSCContextAddVariableDescription)ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>()
+                .GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription).CreateInitialContext();
+            add.PreviouslyImportedVariableDescriptionContainer = second;
+            add.PlatformId = joined.Id;
+            add.OldVariableDescription = joined.ActiveVariableDescription;
+            Assert.True(ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>()
+                .GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription).Run(add).Success);
+
+            Assert.Equal(rasters, sink.Removed);
+            Assert.Equal(4, sink.Added.Count);
+            frame.Shutdown();
+        }
+
+        // A calculated variable of the experiment is a legacy virtual variable, measured in the raster of the platform it is
+        // calculated on (its raster source, by display name): of two platforms whose A2L files both have a DAQ event "10ms"
+        // (of 10 ms and of 20 ms), the second one's.
+        [Fact]
+        public void ACalculatedVariableTakesTheRasterOfItsSourcePlatform()
+        {
+            var (_, frame, variables, platforms, first, container) = this.StartAndImport(this.WriteA2L(Xcp));
+            Add(first, container);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var second = ((ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            Assert.True(api.VariableDescriptionImporter.TryImport(second.Id, this.WriteA2L(Xcp.Replace("DAQ 255 10 6 0", "DAQ 255 20 6 0"), "Gearbox"), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var gearbox).Item1);
+            Add(second, gearbox);
+            var calculated = ((ApiExperiment)api.ActiveExperiment).CalculatedVariables;
+            var sum = new CalculatedVariable(calculated.Model, "Sum", (IScalarTypeInformation)calculated.VariableDescriptions[0].TypeInformation["float64"])
+                { RasterSource = ServiceAccess.GetService<torneTec.Common.PlatformServices.IPlatformNameProvider>().GetPlatformDisplayName(second.Id) };
+            calculated.Model.EditModel(e => e.EditEntity(calculated.VariableDescriptions[0].RootGroup, group => group.Variables.Add(sum)));
+
+            var virtualVariable = Assert.IsAssignableFrom<IVDVirtualVariable>(api.VarDescWrapperConverter.GetLegacyForModern(calculated.VariableDescriptions[0].RootGroup.Variables["Sum"]));
+            IVDRasterInfo raster = ServiceAccess.GetService<ILegacyRasterService>().GetRasterInfoFromVariable(virtualVariable, "10ms");
+
+            Assert.Equal((20.0, VDUnitTypeConstants.VDUNIT_MS), (raster.SamplingPeriod, raster.UnitType));
+            frame.Shutdown();
+        }
+
+        // An SDF of the applications, each with its TRC file of one sampling period "HostService" (its value in seconds).
+        private string WriteSdf(params (string Name, double Period)[] applications)
+        {
+            string sdf = System.IO.Path.Combine(this.folder, "system" + System.Guid.NewGuid().ToString("N").Substring(0, 6) + ".sdf");
+            foreach (var (name, period) in applications)
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(this.folder, name + ".trc"), "sampling_period[0]\n{\n  alias: \"HostService\"\n  value: "
+                    + period.ToString(System.Globalization.CultureInfo.InvariantCulture) + "\n}\ngroup \"Model Root\"\n  gain\n  {\n    addr: 0x1000\n    type: flt(64,IEEE)\n    flags: PARAM\n  }\nendgroup\n");
+            }
+
+            System.IO.File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=MultiProcessorSystem\n" + string.Concat(applications.Select(a => "CYVANIX=" + a.Name + "\n"))
+                + string.Concat(applications.Select(a => "\n[" + a.Name + "]\nType=DS1006\nTraceFile=" + a.Name + ".trc\n")));
+            return sdf;
+        }
+
+        // A client of the legacy raster service: the rasters it was told of as added and as removed.
         private sealed class RasterSink : ILegacyRasterServiceEvents
         {
+            public List<IVDRasterInfo> Added { get; } = new List<IVDRasterInfo>();
+
             public List<IVDRasterInfo> Removed { get; } = new List<IVDRasterInfo>();
 
-            public void OnRasterAdded(IVDRasterInfo rasterInfo)
-            {
-            }
+            public void OnRasterAdded(IVDRasterInfo rasterInfo) => this.Added.Add(rasterInfo);
 
             public void OnRasterRemoved(IVDRasterInfo rasterInfo) => this.Removed.Add(rasterInfo);
         }

@@ -175,7 +175,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
         }
 
         /// <summary>
-        /// Gives the raster service the tasks of each part of the new description (an A2L's part: its DAQ events), and the
+        /// Gives the raster service the tasks of each part of the new description (an A2L's part: its DAQ events; an SDF's part:
+        /// the sampling periods of its TRC file), and the
         /// platform in the application's measurement configuration a raster of each (its cycle time in seconds the sampling period;
         /// the time units Sec, Ms, Us, Ns follow each other).
         /// </summary>
@@ -185,6 +186,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
             foreach (var part in sequenceContext.NewVariableDescription.Container.VariableDescriptions)
             {
                 ((RasterService)sequenceContext.RasterService).AddProvider(new XilMaPortRasterProvider(part, new A2LDaqEventRasterProvider(part)));
+                ((RasterService)sequenceContext.RasterService).AddProvider(new torneTec.Common.VariableFramework.RasterService.Provider.Sdf.SdfSamplingPeriodRasterProvider(part));
             }
 
             if (torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IMeasurementConfigurationAccess>() is MeasurementConfigurationService configuration)
