@@ -28,12 +28,12 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     /// <summary>A loaded base configuration: the description file and the bus data imported from it.</summary>
     public sealed class BaseConfiguration
     {
-        internal BaseConfiguration(string sourcePath, IModel model, bool monitoringEnabled)
+        internal BaseConfiguration(string sourcePath, IModel model, bool monitoringEnabled, bool busManager)
         {
             SourcePath = sourcePath;
             Model = model;
             MonitoringEnabled = monitoringEnabled;
-            CommunicationMatrices = CommunicationMatrixList.FromBusData(model);
+            CommunicationMatrices = CommunicationMatrixList.FromBusData(model, busManager);
         }
 
         public string SourcePath { get; }
@@ -78,17 +78,19 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>
         /// The features the configuration gives the messages of its buses: each is observed (its RX and TX views), and inspected or
-        /// manipulated where a bus configuration of the processor accesses its bus (cluster or channel) for that.
+        /// manipulated where a bus configuration of the processor accesses its bus (cluster or channel) for that, a feature of that
+        /// bus configuration.
         /// </summary>
         public IEnumerable<Data.Model.Features.Interfaces.BusManager.IBmFeature> Features =>
             (BaseConfiguration?.Controllers ?? new BusController[0]).SelectMany(c => c.CommunicationMatrices)
-            .OfType<Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>().SelectMany(m => m.Messages.SelectMany(message => Semantics((ICluster)m.BmIdentifier)
-            .Select(semantic => new BmFeature(semantic, this, message))));
+            .OfType<Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>().SelectMany(m => m.Messages.SelectMany(message => FeaturesOf((ICluster)m.BmIdentifier, message)));
 
-        private IEnumerable<FeatureSemantic> Semantics(ICluster cluster) => new[] { FeatureSemantic.Diagnostic }.Concat((Processor?.BusConfigurations
-            ?? new List<ProcessorBusConfiguration>()).SelectMany(c => c.BusAccesses).Where(a => a.Part != Converter.CBDI.XML.BusConfigurationPart.SIMULATION
-            && (a.Bus.ID == cluster.ID || cluster.Channels.Any(channel => channel.ID == a.Bus.ID)))
-            .Select(a => a.Part == Converter.CBDI.XML.BusConfigurationPart.INSPECTION ? FeatureSemantic.Inspection : FeatureSemantic.Manipulation).Distinct());
+        private IEnumerable<BmFeature> FeaturesOf(ICluster cluster, Data.Model.Bus.Interfaces.BusManager.IBmMessage message) =>
+            new[] { new BmFeature(FeatureSemantic.Diagnostic, this, message) }.Concat((Processor?.BusConfigurations ?? new List<ProcessorBusConfiguration>())
+            .SelectMany(c => c.BusAccesses.Where(a => a.Part != Converter.CBDI.XML.BusConfigurationPart.SIMULATION
+                && (a.Bus.ID == cluster.ID || cluster.Channels.Any(channel => channel.ID == a.Bus.ID)))
+            .Select(a => a.Part == Converter.CBDI.XML.BusConfigurationPart.INSPECTION ? FeatureSemantic.Inspection : FeatureSemantic.Manipulation).Distinct()
+            .Select(semantic => new BmFeature(semantic, c, message))));
 
         public BnSystemType SystemType { get; set; }
 
@@ -135,18 +137,19 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public void SetLayoutGenerator(IBusConfigurationLayoutGenerator layoutGenerator) => LayoutGenerator = layoutGenerator;
 
-        public bool LoadBaseDBCConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.CAN, EProtocol.J1939);
+        public bool LoadBaseDBCConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.CAN, EProtocol.J1939);
 
-        public bool LoadBaseLINConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.LIN);
+        public bool LoadBaseLINConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.LIN);
 
-        public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.Ethernet);
+        public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.Ethernet);
 
         /// <summary>
         /// A FIBEX (or other multi-bus) description; the importer's errors go to the displayer's error service. Once loaded, the
         /// bus configurations that the description carries are imported into the processor, their messages shown by the displayer.
+        /// Its matrices and messages are the bus manager's kinds.
         /// </summary>
         public bool LoadBaseConfiguration(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer) =>
-            Load(path, enableMonitoring, errorMessageDisplayer, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet)
+            Load(path, enableMonitoring, errorMessageDisplayer, true, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet)
             && ImportBusConfigurations(path, errorMessageDisplayer);
 
         /// <summary>The processor of the loaded multi-bus description: the bus configurations (bus accesses) it carries.</summary>
@@ -282,9 +285,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         /// <summary>
         /// Imports the file with 168's importer for the protocols; it becomes the base configuration where the import gives at
         /// least one bus (cluster). Import errors (and a file that does not exist) are logged, and shown through the displayer's
-        /// error service where one is given; the configuration then stays as it was.
+        /// error service where one is given, with the reason the importer was given (a file that is no well-formed XML: the XML
+        /// reader's); the configuration then stays as it was. Its matrices are the bus manager's kind where busManager is set.
         /// </summary>
-        private bool Load(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer, params EProtocol[] protocols)
+        private bool Load(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer, bool busManager, params EProtocol[] protocols)
         {
             var errors = new List<string>();
             IModel model = BusDataImporterFactory.CreateEmptyDataModel();
@@ -309,7 +313,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 }
                 catch (Exception exception)
                 {
-                    errors.Add(exception.Message);
+                    errors.Add(exception.InnerException?.Message ?? exception.Message);
                 }
                 finally
                 {
@@ -333,7 +337,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 return false;
             }
 
-            BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
+            BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring, busManager);
             // one controller per bus (cluster), of its matrix's bus (the cluster's own kind): CAN FD where the bus has a CAN FD frame
             BaseConfiguration.Controllers = BaseConfiguration.CommunicationMatrices.OfType<CommunicationMatrix>().Select(matrix => new BusController(this, matrix.Name, matrix.DatabaseID,
                 matrix.Messages.OfType<Message>().Any(m => m.ProtocolType == Data.Model.Bus.Enums.ProtocolType.CanFd) ? Data.Model.Bus.Enums.BusType.CanFd : matrix.Protocol.Value)).ToList();

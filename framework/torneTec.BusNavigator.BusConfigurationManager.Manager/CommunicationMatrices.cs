@@ -28,17 +28,20 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public CommunicationMatrixList(IEnumerable<ICommunicationMatrix> matrices) => this.matrices = matrices.ToList();
 
-        /// <summary>One matrix per cluster of the imported bus data, numbered from 1 (the matrix's database id).</summary>
-        public static CommunicationMatrixList FromBusData(Bus.IModel model) =>
-            new CommunicationMatrixList(model.GetClusters().Select((cluster, index) => (ICommunicationMatrix)new CommunicationMatrix(model, cluster, index + 1)));
+        /// <summary>
+        /// One matrix per cluster of the imported bus data, numbered from 1 (the matrix's database id): the bus manager's kind
+        /// where the data is a bus-manager description (a real-time system's CBDI), else the plain kind of a bus interface.
+        /// </summary>
+        public static CommunicationMatrixList FromBusData(Bus.IModel model, bool busManager) =>
+            new CommunicationMatrixList(model.GetClusters().Select((cluster, index) => busManager ? new BmCommunicationMatrix(model, cluster, index + 1) : new CommunicationMatrix(model, cluster, index + 1)));
 
         public IEnumerator<ICommunicationMatrix> GetEnumerator() => matrices.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>A bus of the description: its settings, its nodes (ECUs) with the frames they send or receive.</summary>
-    public sealed class CommunicationMatrix : IBmCommunicationMatrix, ICommunicationMatrixSettings, Data.Model.Configuration.Interfaces.ICommunicationMatrixInternal,
+    /// <summary>A bus of a bus interface's description: its settings, its nodes (ECUs) with the frames they send or receive.</summary>
+    public class CommunicationMatrix : ICommunicationMatrix, ICommunicationMatrixSettings, Data.Model.Configuration.Interfaces.ICommunicationMatrixInternal,
         Data.Model.Base.Interfaces.IBnChildObject
     {
         internal CommunicationMatrix(Bus.IModel model, Bus.ICluster cluster, int databaseId)
@@ -102,8 +105,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
             // the PDUs of an Ethernet bus are carried by its socket connections (the PDU triggerings of its channels), not by frames
             IEnumerable<IMessage> ethernetPdus = Protocol != BusType.Ethernet ? Enumerable.Empty<IMessage>() : cluster.Channels
                 .SelectMany(c => c.IPDUTriggerings ?? new List<Bus.IIPDUTriggering>()).Where(t => t.IPDU is Bus.IStandardIPDU)
-                .Select(t => new EthernetMessage(t, this));
-            Messages = frames.Values.SelectMany(f => f.PDUs).Concat(ethernetPdus).OfType<IBmMessage>().ToList();
+                .Select(t => this is IBmCommunicationMatrix ? new BmEthernetMessage(t, this) : new EthernetMessage(t, this));
+            Messages = frames.Values.SelectMany(f => f.PDUs).Concat(ethernetPdus).ToList();
         }
 
         private static IEnumerable<Bus.IECUConnector> Ports(Bus.IFrameTriggering triggering) =>
@@ -121,7 +124,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public IEnumerable<INetworkNode> NetworkNodes { get; }
 
-        public IEnumerable<IBmMessage> Messages { get; }
+        public IEnumerable<IMessage> Messages { get; }
 
         public ICommunicationMatrixSettings CommunicationMatrixSettings => this;
 
@@ -130,6 +133,16 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public bool? IsHighLowBitOrder { get; }
 
         public BusType? Protocol { get; }
+    }
+
+    /// <summary>A bus of a bus-manager description (a real-time system's CBDI), whose messages are the bus manager's PDUs.</summary>
+    public sealed class BmCommunicationMatrix : CommunicationMatrix, IBmCommunicationMatrix
+    {
+        internal BmCommunicationMatrix(Bus.IModel model, Bus.ICluster cluster, int databaseId) : base(model, cluster, databaseId)
+        {
+        }
+
+        IEnumerable<IBmMessage> IBmCommunicationMatrix.Messages => Messages.OfType<IBmMessage>();
     }
 
     /// <summary>An ECU of the bus with the frames it sends or receives, its J1939 addresses and its sockets.</summary>
@@ -287,9 +300,11 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 _ => ProtocolType.Can
             };
             Direction = Message.DirectionOf(triggering.OutPorts, triggering.InPorts);
+            // the bus manager's PDUs on a bus-manager description (FlexRay ones FlexRay messages too), else the bus's own messages
             PDUs = (triggering.Frame.IPDUInstances ?? new List<Bus.IIPDUInstance>())
                 .Where(instance => instance.IPDU is Bus.IStandardIPDU)
-                .Select(instance => protocol == ProtocolType.Can || protocol == ProtocolType.CanFd ? new CanMessage(instance, this, protocol)
+                .Select(instance => matrix is IBmCommunicationMatrix ? (protocol == ProtocolType.FlexRay ? new BmFlexRayMessage(instance, this, protocol) : (IMessage)new BmMessage(instance, this, protocol))
+                    : protocol == ProtocolType.Can || protocol == ProtocolType.CanFd ? new CanMessage(instance, this, protocol)
                     : protocol == ProtocolType.Lin ? new LinMessage(instance, this, protocol)
                     : protocol == ProtocolType.FlexRay ? new FlexRayMessage(instance, this, protocol) : (IMessage)new Message(instance, this, protocol)).ToList();
         }
@@ -308,8 +323,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public IEnumerable<IMessage> PDUs { get; }
     }
 
-    /// <summary>A signal PDU of a frame as the bus manager keeps it; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
-    public class Message : IBmMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
+    /// <summary>A signal PDU of a frame; a PDU of a J1939 parameter group carries its J1939 addressing.</summary>
+    public class Message : IMessage, IMessageDetails, Data.Model.Base.Interfaces.IBnChildObject
     {
         internal Message(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : this((Bus.IStandardIPDU)instance.IPDU, frame, frame.ID, protocol)
         {
@@ -393,6 +408,22 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public object ConnectionInfo { get; }
     }
 
+    /// <summary>A PDU of a bus-manager description's frame as the bus manager keeps it, with the features its bus configurations give it.</summary>
+    public sealed class BmMessage : Message, IBmMessage
+    {
+        internal BmMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
+        {
+        }
+    }
+
+    /// <summary>A PDU of a FlexRay frame of a bus-manager description.</summary>
+    public sealed class BmFlexRayMessage : Message, IBmMessage, Data.Model.Bus.Interfaces.FlexRay.IFlexRayMessage
+    {
+        internal BmFlexRayMessage(Bus.IIPDUInstance instance, Frame frame, ProtocolType protocol) : base(instance, frame, protocol)
+        {
+        }
+    }
+
     /// <summary>A PDU of a CAN or CAN FD frame: a CAN message in the frame's format (a PDU of a J1939 parameter group too).</summary>
     public sealed class CanMessage : Message, Data.Model.Bus.Interfaces.Can.ICanMessage, Data.Model.Bus.Interfaces.Can.ICanMessageDetails
     {
@@ -423,7 +454,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
     /// A PDU of an Ethernet bus, which the socket connections of the description carry; its incoming references are the PDU as
     /// each of them carries it (with its header id as the identifier), the tabs of its RX view.
     /// </summary>
-    public sealed class EthernetMessage : Message, Data.Model.Bus.Interfaces.Ethernet.IEthernetMessage
+    public class EthernetMessage : Message, Data.Model.Bus.Interfaces.Ethernet.IEthernetMessage
     {
         internal EthernetMessage(Bus.IIPDUTriggering triggering, CommunicationMatrix matrix) : this(triggering, matrix, 0)
         {
@@ -441,6 +472,14 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>The path of the PDU's triggering in the description.</summary>
         public string UniquePath { get; }
+    }
+
+    /// <summary>A PDU of an Ethernet bus of a bus-manager description.</summary>
+    public sealed class BmEthernetMessage : EthernetMessage, IBmMessage
+    {
+        internal BmEthernetMessage(Bus.IIPDUTriggering triggering, CommunicationMatrix matrix) : base(triggering, matrix)
+        {
+        }
     }
 
     /// <summary>A signal of a PDU: its place (start bit, length, byte order), coded type and linear scaling with unit.</summary>

@@ -150,13 +150,28 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Equal(("CAN gateway", "CentralGateway"), (view.Kind, view.TabName));
         }
 
+        [Fact]
+        public void GenerateView_OfTheFlexRayBusOfTheAutosarDescriptionOfAnEthernetPlatform_AddsTheFlexRayErrorStatusViewOfTheBus()
+        {
+            // the description of the real-time system's tests: a FlexRay bus Chassis (frame WheelFrame) beside a CAN bus
+            var view = ViewOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType.ETHERNET, ".arxml", RealTimePlatformLayoutTests.Cbdi, configuration =>
+            {
+                Adapter.Instance.LayoutGenerationOptionsProviderService.StatusLayoutNameMacro = "{%DatabaseName%} status";
+                var chassis = configuration.BaseConfiguration.Controllers.SelectMany(c => c.CommunicationMatrices).Single(m => m.Name == "Chassis");
+                return (new BusNavigatorLayoutGenerator().GenerateView(chassis, 1), "Chassis status");
+            });
+
+            Assert.Equal(("FlexRay error status", "Chassis"), (view.Kind, view.TabName));
+            Assert.Equal(new[] { "WheelFrame" }, view.Rows);
+        }
+
         // the RX view generated for the first message of the bus configuration of a bus platform, in the layout named after it
         private static BusNavigatorView RxViewOfTheFirstMessageOfABusPlatform(torneTec.PlatformManagement.Automation.PlatformType type, string extension,
             string description, string messageName) => ViewOfABusPlatform(type, extension, description, configuration =>
             {
                 Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%ControllerName%} {%MessageName%} RX";
                 var controller = Assert.Single(configuration.BaseConfiguration.Controllers);
-                var message = ((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages.First();
+                var message = ((torneTec.BusNavigator.BusConfigurationManager.CommunicationMatrix)Assert.Single(controller.CommunicationMatrices)).Messages.First();
                 return (new BusNavigatorLayoutGenerator().GenerateRXView(message), controller.Name + " " + messageName + " RX");
             });
 

@@ -32,16 +32,17 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         [Fact]
         public void DropOfAMessage_OffersTheTemplateOfTheDirectionItsDescriptionGives()
         {
-            // Door is sent by Body (no receiver named), Lock received by Body (no sender named)
-            System.IO.File.WriteAllText(file, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body\n\n" +
+            // Door is sent by Body (no receiver named), Lock received by Body (no sender named), Seat sent by Body and received by Dash
+            System.IO.File.WriteAllText(file, "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Body Dash\n\n" +
                 "BO_ 801 Door: 1 Body\n SG_ Open : 0|1@1+ (1,0) [0|1] \"\" Vector__XXX\n\n" +
-                "BO_ 802 Lock: 1 Vector__XXX\n SG_ Locked : 0|1@1+ (1,0) [0|1] \"\" Body\n");
+                "BO_ 802 Lock: 1 Vector__XXX\n SG_ Locked : 0|1@1+ (1,0) [0|1] \"\" Body\n\n" +
+                "BO_ 803 Seat: 1 Body\n SG_ Heated : 0|1@1+ (1,0) [0|1] \"\" Dash\n");
             torneTec.Common.Types.Utilities.ServiceAccess.RegisterService<System.IServiceProvider>(
                 new torneTec.ControlDesk.Infrastructure.Startup.Starter(new[] { new LayouterStartUp() }).RegisterServices());
             using var start = new AdapterStart(platformManagement: true);
             start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.DBC, "Ch122d-" + System.Guid.NewGuid().ToString("N"), file);
             var configuration = (torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
-            var messages = ((torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix)Assert.Single(
+            var messages = ((torneTec.BusNavigator.BusConfigurationManager.CommunicationMatrix)Assert.Single(
                 Assert.Single(configuration.BaseConfiguration.Controllers).CommunicationMatrices)).Messages.ToList();
             _ = new BusNavigatorLayoutGenerator();   // registers its drop data extractor with the layouter
             ISpServiceProvider services = new torneTec.Common.ServiceProvider.ServiceProvider();
@@ -58,6 +59,8 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Equal((Direction.Tx, Direction.Rx), (messages.Single(m => m.Name == "Door").Direction, messages.Single(m => m.Name == "Lock").Direction));
             Assert.Equal(new[] { "Bus Instrument (TX)" }, Offered("Door"));
             Assert.Equal(new[] { "Bus Instrument (RX)" }, Offered("Lock"));
+            Assert.Equal(Direction.TxAndRx, messages.Single(m => m.Name == "Seat").Direction);
+            Assert.Equal(new[] { "Bus Instrument (RX)", "Bus Instrument (TX)" }, Offered("Seat"));
         }
     }
 }

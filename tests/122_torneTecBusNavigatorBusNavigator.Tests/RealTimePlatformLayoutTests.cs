@@ -23,7 +23,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         // a FlexRay cluster (frame WheelFrame with the PDU Wheels) and a CAN cluster (frame 0x100 with the PDU EngineData), and
         // a package carrying the bus configuration "Body monitoring", which simulates on the CAN channel and inspects and
         // manipulates the CAN cluster
-        private const string Cbdi = @"<?xml version=""1.0"" encoding=""UTF-8""?>
+        internal const string Cbdi = @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-0-3.xsd""><AR-PACKAGES>
   <AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS>
     <FLEXRAY-CLUSTER><SHORT-NAME>Chassis</SHORT-NAME><FLEXRAY-CLUSTER-VARIANTS><FLEXRAY-CLUSTER-CONDITIONAL><BAUDRATE>10000000</BAUDRATE>
@@ -78,6 +78,8 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             torneTec.Common.Types.Utilities.ServiceAccess.UnregisterService<System.IServiceProvider>();
             BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.ErrorService.IErrorMessageService>();
             BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusConfigurationManager.Interfaces.ICbdiConfigurationInfoService>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.IApplicationAccessProvider>();
+            BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ILayoutGenerationOptionsProvider>();
             Directory.Delete(folder, true);
         }
 
@@ -105,8 +107,72 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             // the CAN bus the bus configuration inspects and manipulates: the inspection view of its PDU
             var engineData = Assert.Single(matrices.Single(m => m.Name == "Body").Messages);
             Assert.True(engineData.AreManipulationFeaturesAvailable());
-            Assert.Equal(("Inspection", "Car: EngineData"), View(generator.GenerateInspectionView(engineData)));
+            Assert.Equal(("Inspection", "Body monitoring: EngineData"), View(generator.GenerateInspectionView(engineData)));
         }
+
+        [Fact]
+        public void RealTimeSystemAdded_ItsCanMessageGetsTheBusManagersRxViewAndTabsNamedAfterTheBusConfigurationsThatInspectAndManipulateIt()
+        {
+            // the buses of the CBDI above, with the bus configuration Cfg-A inspecting and Cfg-B manipulating the CAN bus Body
+            string cbdi = Path.Combine(folder, "Car.arxml");
+            File.WriteAllText(cbdi, Cbdi.Substring(0, Cbdi.IndexOf("  <AR-PACKAGE><SHORT-NAME>BusConfiguration_Body")) + BusConfiguration("Cfg-A", "INSPECTION")
+                + BusConfiguration("Cfg-B", "MANIPULATION") + "</AR-PACKAGES></AUTOSAR>\n");
+            using var start = new AdapterStart(platformManagement: true);
+            start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.SCALEXIO, "SCALEXIO", cbdi);
+
+            var configuration = (Manager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0);
+            Adapter.Instance.LayoutGenerationOptionsProviderService.RxLayoutNameMacro = "{%MessageName%} RX";
+            Adapter.Instance.LayoutGenerationOptionsProviderService.InspectionLayoutNameMacro = "{%MessageName%} inspection";
+            Adapter.Instance.LayoutGenerationOptionsProviderService.ManipulationLayoutNameMacro = "{%MessageName%} manipulation";
+            var engineData = Assert.Single(configuration.BaseConfiguration.Controllers.SelectMany(c => c.CommunicationMatrices).Cast<IBmCommunicationMatrix>().Single(m => m.Name == "Body").Messages);
+            var generator = new BusNavigatorLayoutGenerator();
+            // the bus manager's CAN RX view (a tab of the configuration that observes the bus), not a bus interface's
+            Assert.Equal(("CAN RX", "Car: EngineData"), View(generator.GenerateRXView(engineData)));
+            Assert.Equal(("Inspection", "Cfg-A: EngineData"), View(generator.GenerateInspectionView(engineData)));
+            Assert.Equal(("Manipulation", "Cfg-B: EngineData"), View(generator.GenerateManipulationView(engineData)));
+        }
+
+        [Fact]
+        public void RealTimeSystemAdded_WithACbdiThatIsNoWellFormedXml_IsRefusedWithTheReasonTheXmlReaderGives()
+        {
+            // what the application's loggers are told (the bus configuration manager logs the errors it shows)
+            var log = new LogLines();
+            Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Microsoft.Extensions.Logging.ILoggerFactory>(
+                torneTec.Common.Types.Utilities.ServiceAccess.GetService<System.IServiceProvider>()).AddProvider(log);
+            string cbdi = Path.Combine(folder, "Car.arxml");
+            File.WriteAllText(cbdi, Cbdi.Replace("</I-SIGNAL-I-PDU>", "</I-SIGNAL-PDU>"));
+            using var start = new AdapterStart(platformManagement: true);
+            start.AddBusPlatform(torneTec.PlatformManagement.Automation.PlatformType.SCALEXIO, "SCALEXIO", cbdi);
+
+            Assert.Null(((Manager)Adapter.Instance.ConfigurationService.Root.Configurations.Item(0)).BaseConfiguration);
+            var reason = Assert.Throws<System.Xml.XmlException>(() => System.Xml.Linq.XDocument.Load(cbdi)).Message;
+            Assert.Equal(new[] { reason }, log.Lines);
+        }
+
+        private sealed class LogLines : Microsoft.Extensions.Logging.ILoggerProvider, Microsoft.Extensions.Logging.ILogger
+        {
+            public System.Collections.Generic.List<string> Lines { get; } = new System.Collections.Generic.List<string>();
+
+            public Microsoft.Extensions.Logging.ILogger CreateLogger(string categoryName) => this;
+
+            public System.IDisposable BeginScope<TState>(TState state) => null;
+
+            public bool IsEnabled(Microsoft.Extensions.Logging.LogLevel logLevel) => logLevel >= Microsoft.Extensions.Logging.LogLevel.Error;
+
+            public void Log<TState>(Microsoft.Extensions.Logging.LogLevel logLevel, Microsoft.Extensions.Logging.EventId eventId, TState state, System.Exception exception,
+                System.Func<TState, System.Exception, string> formatter) => Lines.Add(formatter(state, exception));
+
+            public void Dispose()
+            {
+            }
+        }
+
+        // a package of the CBDI carrying a bus configuration that accesses the CAN bus Body for the part
+        private static string BusConfiguration(string name, string part) => $@"  <AR-PACKAGE><SHORT-NAME>BusConfiguration_{name}</SHORT-NAME><ADMIN-DATA><SDGS><SDG>
+    <SD GID=""BusConfigurationName"">{name}</SD>
+    <SD GID=""BusConfigurationContent"">&lt;CONFIGURATION VERSION=""9.0""&gt;&lt;BUS-ACCESS-REQUESTS&gt;&lt;BUS-ACCESS-REQUEST ID=""R1""&gt;&lt;SHORT-NAME&gt;CAN 1&lt;/SHORT-NAME&gt;&lt;REF DEST=""CAN-CLUSTER""&gt;/Car/Body&lt;/REF&gt;&lt;PART&gt;{part}&lt;/PART&gt;&lt;/BUS-ACCESS-REQUEST&gt;&lt;/BUS-ACCESS-REQUESTS&gt;&lt;/CONFIGURATION&gt;</SD>
+  </SDG></SDGS></ADMIN-DATA></AR-PACKAGE>
+";
 
         // the kind and tab of the one view of the one instrument of the layout
         private static (string Kind, string TabName) View(object layout)

@@ -244,7 +244,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI
                 }
                 accesses.Add(new BusAccess(request.ID, request.SHORTNAME, request.Part, bus));
             }
-            ((Processor)processor).BusConfigurations.Add(new ProcessorBusConfiguration(busConfiguration.Name, accesses));
+            ((Processor)processor).BusConfigurations.Add(new ProcessorBusConfiguration(busConfiguration.Name, accesses) { Processor = (Processor)processor });
         }
     }
 }
@@ -264,8 +264,11 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public List<ProcessorBusConfiguration> BusConfigurations { get; } = new List<ProcessorBusConfiguration>();
     }
 
-    /// <summary>A bus configuration of the processor: its name and bus accesses.</summary>
-    public class ProcessorBusConfiguration
+    /// <summary>
+    /// A bus configuration of the processor: its name and bus accesses; a bus configuration of the bus manager, whose features
+    /// (the inspection and manipulation of the messages of the buses it accesses) the processor's bus manager gives.
+    /// </summary>
+    public class ProcessorBusConfiguration : torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmBusConfiguration
     {
         public ProcessorBusConfiguration(string name, IList<BusAccess> busAccesses)
         {
@@ -276,6 +279,13 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         public string Name { get; }
 
         public IList<BusAccess> BusAccesses { get; }
+
+        /// <summary>The processor that runs the configuration.</summary>
+        public Processor Processor { get; internal set; }
+
+        public IEnumerable<torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.IBmFeature> Features =>
+            ((Processor?.Parent as torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmBusConfiguration)?.Features
+            ?? Enumerable.Empty<torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.IBmFeature>()).Where(feature => feature.BusConfiguration == this);
     }
 
     /// <summary>A bus access of a configuration: the request's id and name, its part and the bus of the imported model.</summary>
