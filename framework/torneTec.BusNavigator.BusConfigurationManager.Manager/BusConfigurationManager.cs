@@ -137,19 +137,18 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         public void SetLayoutGenerator(IBusConfigurationLayoutGenerator layoutGenerator) => LayoutGenerator = layoutGenerator;
 
-        public bool LoadBaseDBCConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.CAN, EProtocol.J1939);
+        public bool LoadBaseDBCConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.CAN, EProtocol.J1939);
 
-        public bool LoadBaseLINConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.LIN);
+        public bool LoadBaseLINConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.LIN);
 
-        public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, false, EProtocol.Ethernet);
+        public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.Ethernet);
 
         /// <summary>
         /// A FIBEX (or other multi-bus) description; the importer's errors go to the displayer's error service. Once loaded, the
         /// bus configurations that the description carries are imported into the processor, their messages shown by the displayer.
-        /// Its matrices and messages are the bus manager's kinds.
         /// </summary>
         public bool LoadBaseConfiguration(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer) =>
-            Load(path, enableMonitoring, errorMessageDisplayer, true, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet)
+            Load(path, enableMonitoring, errorMessageDisplayer, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet)
             && ImportBusConfigurations(path, errorMessageDisplayer);
 
         /// <summary>The processor of the loaded multi-bus description: the bus configurations (bus accesses) it carries.</summary>
@@ -286,9 +285,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager
         /// Imports the file with 168's importer for the protocols; it becomes the base configuration where the import gives at
         /// least one bus (cluster). Import errors (and a file that does not exist) are logged, and shown through the displayer's
         /// error service where one is given, with the reason the importer was given (a file that is no well-formed XML: the XML
-        /// reader's); the configuration then stays as it was. Its matrices are the bus manager's kind where busManager is set.
+        /// reader's); the configuration then stays as it was. Its matrices are a bus interface's (plain) kind on a CAN, LIN or
+        /// Ethernet interface, the bus manager's kind on any other platform (a real-time system).
         /// </summary>
-        private bool Load(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer, bool busManager, params EProtocol[] protocols)
+        private bool Load(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer, params EProtocol[] protocols)
         {
             var errors = new List<string>();
             IModel model = BusDataImporterFactory.CreateEmptyDataModel();
@@ -337,7 +337,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
                 return false;
             }
 
-            BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring, busManager);
+            BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring, SystemType is not (BnSystemType.CAN or BnSystemType.LIN or BnSystemType.Ethernet));
             // one controller per bus (cluster), of its matrix's bus (the cluster's own kind): CAN FD where the bus has a CAN FD frame
             BaseConfiguration.Controllers = BaseConfiguration.CommunicationMatrices.OfType<CommunicationMatrix>().Select(matrix => new BusController(this, matrix.Name, matrix.DatabaseID,
                 matrix.Messages.OfType<Message>().Any(m => m.ProtocolType == Data.Model.Bus.Enums.ProtocolType.CanFd) ? Data.Model.Bus.Enums.BusType.CanFd : matrix.Protocol.Value)).ToList();

@@ -144,7 +144,7 @@ public class AdapterTests : IDisposable
             var configuration = Assert.IsType<BusConfigurationManager>(Adapter.Instance.ConfigurationService.Root.Configurations.Item(0));
             Assert.Same(platform, configuration.Platform);
             BusController controller = Assert.Single(configuration.BaseConfiguration.Controllers);
-            Assert.Equal(new[] { "Door" }, Assert.IsAssignableFrom<torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmCommunicationMatrix>(Assert.Single(controller.CommunicationMatrices)).Messages.Select(m => m.Name));
+            Assert.Equal(new[] { "Door" }, Assert.IsType<torneTec.BusNavigator.BusConfigurationManager.CommunicationMatrix>(Assert.Single(controller.CommunicationMatrices)).Messages.Select(m => m.Name));
             Assert.Equal(new[] { typeof(torneTec.BusNavigator.BusConfigurationManager.UserObjects.Monitor), typeof(Logging), typeof(Replay) }, controller.UserObjects.Select(o => o.GetType()));
 
             // the logger records the frames sent on the platform's channel
