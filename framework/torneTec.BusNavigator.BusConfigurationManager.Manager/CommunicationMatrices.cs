@@ -1,6 +1,7 @@
 // The communication matrices of a loaded base configuration: the BusNavigator data model (framework Data.Model's matrix,
-// network nodes, channels, frames, bus manager PDUs, physical signals, J1939 node infos and Ethernet sockets) made from the bus data that 168's
-// importer read from the description file, one matrix per cluster (bus). A controller of the configuration hands them on
+// network nodes, channels, frames, PDUs, physical signals, J1939 node infos and Ethernet sockets) made from the bus data that 168's
+// importer read from the description file, one matrix per cluster (bus): the bus manager's matrices and PDUs for a real-time
+// system's description, a bus interface's own (CAN, LIN, FlexRay, Ethernet messages) for a CAN, LIN or Ethernet interface's. A controller of the configuration hands them on
 // (IControllerDetails.CommunicationMatrices), where 101's decoder model builder and 257's J1939 frame information read them.
 // An Ethernet bus's PDUs are those its socket connections carry (the PDU triggerings of its channels), not those of frames.
 // PDUs are taken as signal PDUs (multiplexed, container and secured PDUs of the description are left out); the PDU details
@@ -30,7 +31,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
         /// <summary>
         /// One matrix per cluster of the imported bus data, numbered from 1 (the matrix's database id): the bus manager's kind
-        /// where the data is a bus-manager description (a real-time system's CBDI), else the plain kind of a bus interface.
+        /// for a bus-manager description (a real-time system's CBDI), else the plain kind of a bus interface's description.
         /// </summary>
         public static CommunicationMatrixList FromBusData(Bus.IModel model, bool busManager) =>
             new CommunicationMatrixList(model.GetClusters().Select((cluster, index) => busManager ? new BmCommunicationMatrix(model, cluster, index + 1) : new CommunicationMatrix(model, cluster, index + 1)));
