@@ -19,23 +19,9 @@ namespace torneTec.VOCoordinator
         private static readonly ScalingCalculator Calculator = new ScalingCalculator();
 
         /// <summary>The converted value as a number; where the scaling gives a text (a verbal table) the number stays the value.</summary>
-        public void SourceToConverted(IVDVariable variable, int numberOfValues, ref double value)
-        {
-            IScaling scaling = ScalingOf(variable);
-            if (scaling != null)
-            {
-                value = Calculator.Calculate(scaling, value)?.NumericValue ?? value;
-            }
-        }
+        public void SourceToConverted(IVDVariable variable, int numberOfValues, ref double value) => value = ToConverted(ScalingOf(variable), value);
 
-        public void ConvertedToSource(IVDVariable variable, int numberOfValues, ref double value)
-        {
-            IScaling scaling = ScalingOf(variable);
-            if (scaling != null)
-            {
-                value = Calculator.CalculateInverse(scaling, value)?.NumericValue ?? throw new InvalidOperationException($"The scaling {scaling.Name} cannot be inverted.");
-            }
-        }
+        public void ConvertedToSource(IVDVariable variable, int numberOfValues, ref double value) => value = ToSource(ScalingOf(variable), value);
 
         /// <summary>The converted value as text: the text of a verbal table, else the number.</summary>
         public void SourceToConvertedVerbal(IVDVariable variable, int numberOfValues, ref double value, ref string[] outValues)
@@ -49,15 +35,9 @@ namespace torneTec.VOCoordinator
         public void ConvertedToSourceVerbal(IVDVariable variable, int numberOfValues, ref string value, ref double[] outValues)
         {
             string text = value;
-            if (ScalingOf(variable) is VerbalTableScaling verbal && verbal.Table.Any(e => e.Out == text))
-            {
-                outValues = new[] { verbal.Table.First(e => e.Out == text).In.Float };
-                return;
-            }
-
-            double number = double.Parse(text, CultureInfo.InvariantCulture);
-            ConvertedToSource(variable, numberOfValues, ref number);
-            outValues = new[] { number };
+            IScaling scaling = ScalingOf(variable);
+            VerbalTableEntry entry = (scaling as VerbalTableScaling)?.Table.FirstOrDefault(e => e.Out == text) ?? default;
+            outValues = new[] { entry.Out != null ? entry.In.Float : ToSource(scaling, double.Parse(text, CultureInfo.InvariantCulture)) };
         }
 
         public void IsSourceToConvertedPossible(IVDVariable variable, out int result) =>
@@ -71,17 +51,19 @@ namespace torneTec.VOCoordinator
 
         public void SourceToConvertedMulti(IVDVariable variable, ref double[] values)
         {
+            IScaling scaling = ScalingOf(variable);
             for (int i = 0; i < values.Length; i++)
             {
-                SourceToConverted(variable, 1, ref values[i]);
+                values[i] = ToConverted(scaling, values[i]);
             }
         }
 
         public void ConvertedToSourceMulti(IVDVariable variable, ref double[] values)
         {
+            IScaling scaling = ScalingOf(variable);
             for (int i = 0; i < values.Length; i++)
             {
-                ConvertedToSource(variable, 1, ref values[i]);
+                values[i] = ToSource(scaling, values[i]);
             }
         }
 
@@ -92,6 +74,12 @@ namespace torneTec.VOCoordinator
             outValues = inValues.Select(v => scaling == null ? v : Calculator.Calculate(scaling, Convert.ToDouble(v, CultureInfo.InvariantCulture)) is CalculationValue c
                 ? c.NumericValue ?? (object)c.TextValue : null).ToArray();
         }
+
+        private static double ToConverted(IScaling scaling, double value) =>
+            scaling == null ? value : Calculator.Calculate(scaling, value)?.NumericValue ?? value;
+
+        private static double ToSource(IScaling scaling, double value) => scaling == null ? value
+            : Calculator.CalculateInverse(scaling, value)?.NumericValue ?? throw new InvalidOperationException($"The scaling {scaling.Name} cannot be inverted.");
 
         private static IScaling ScalingOf(IVDVariable variable) =>
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IVariablesManagement>().VarDescWrapperConverter.GetModernForLegacy(variable).Scaling;
