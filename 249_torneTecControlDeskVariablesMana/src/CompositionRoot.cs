@@ -486,7 +486,8 @@ namespace torneTec.ControlDesk.VariablesManagement
             var variablesManagementApi = container.Add(new VariablesManagementApi(variablesManagementModel, modelToApiConverter, variableIdentifierConverter, variableIdentifierConverter, signalIdentifierSerializer, signalIdentifierSerializer, dataObjectConverter, dataObjectConverter, legacyVarDescWrapperConverter, addressCalculator, variableStateManager, variableStateManagerCom, apiVariableBrowser, apiMappingBrowser, variablePropertyWrapperFactory, connectionStringSerializer, variableUrnSerializer, apiVariableDescriptionImport));
             // The legacy raster service (183): a platform's raster service, made by the publish sequence, is mapped
             // onto the legacy rasters of the platform's active description, until the withdraw sequence removes it; the
-            // calculated variables' description is mapped onto the rasters of the platforms they are calculated on.
+            // calculated variables' description is mapped onto the rasters of the platforms they are calculated on: onto a new service
+            // when the first platform's comes (183 keeps listening to a service it mapped), which passes on the platforms' announcements.
             var legacyRasterService = container.Add(new LegacyRasterService.LegacyRasterService(variablesManagementApi));
             var calculatedVariablesRasters = new torneTec.Common.VariableFramework.RasterService.Provider.CalculatedVariablesRasterService();
             applicationEventSender.ApplicationEventSent += (_, e) =>
@@ -495,18 +496,19 @@ namespace torneTec.ControlDesk.VariablesManagement
                     && platform.ActiveVariableDescription?.VarDescWrapper is { } legacyDescription)
                 {
                     legacyRasterService.Add(legacyDescription, created.RasterService);
-                    calculatedVariablesRasters.Platforms[created.RasterContainerId] = created.RasterService;
-                    if (variablesManagementModel.ActiveExperiment.CalculatedVariables != null)
+                    if (variablesManagementModel.ActiveExperiment.CalculatedVariables != null && calculatedVariablesRasters.Platforms.Count == 0)
                     {
                         legacyRasterService.Remove(((Api.ApiExperiment)variablesManagementApi.ActiveExperiment).CalculatedVariablesLegacy);
-                        legacyRasterService.Add(((Api.ApiExperiment)variablesManagementApi.ActiveExperiment).CalculatedVariablesLegacy, calculatedVariablesRasters);
+                        legacyRasterService.Add(((Api.ApiExperiment)variablesManagementApi.ActiveExperiment).CalculatedVariablesLegacy, calculatedVariablesRasters = new torneTec.Common.VariableFramework.RasterService.Provider.CalculatedVariablesRasterService());
                     }
+
+                    calculatedVariablesRasters.Add(created.RasterContainerId, created.RasterService);
                 }
                 else if (e is LegacyRasterService.Events.RasterServiceRemovedEvent removed && variablesManagementModel.ActiveExperiment?.Platforms.TryGetValue(removed.RasterContainerId, out platform) == true
                     && platform.ActiveVariableDescription?.VarDescWrapper is { } withdrawn)
                 {
                     legacyRasterService.Remove(withdrawn);
-                    calculatedVariablesRasters.Platforms.Remove(removed.RasterContainerId);
+                    calculatedVariablesRasters.Remove(removed.RasterContainerId);
                 }
             };
 

@@ -9,15 +9,44 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 namespace torneTec.Common.VariableFramework.RasterService.Provider
 {
     /// <summary>The raster groups of the platforms' raster services (by platform ID), one group per raster name holding that raster
-    /// of each platform's parts; the rasters of a calculated variable's platform are picked from them by its part. It announces
-    /// nothing itself: the platforms' raster services do.</summary>
+    /// of each platform's parts; the rasters of a calculated variable's platform are picked from them by its part. The rasters a
+    /// platform's raster service announces added or removed it announces as its own, and a platform's rasters removed when the
+    /// platform's raster service leaves it.</summary>
     public sealed class CalculatedVariablesRasterService : IRasterService
     {
-        public IDictionary<string, IRasterService> Platforms { get; } = new Dictionary<string, IRasterService>();
+        private readonly Dictionary<string, IRasterService> platforms = new Dictionary<string, IRasterService>();
 
-        public event RasterGroupEventHandler RasterAdded { add { } remove { } }
+        public IReadOnlyDictionary<string, IRasterService> Platforms => this.platforms;
 
-        public event RasterGroupEventHandler RasterRemoved { add { } remove { } }
+        public event RasterGroupEventHandler RasterAdded;
+
+        public event RasterGroupEventHandler RasterRemoved;
+
+        /// <summary>Takes the raster service of a platform, whose announcements it passes on.</summary>
+        public void Add(string platformId, IRasterService rasterService)
+        {
+            this.platforms[platformId] = rasterService;
+            rasterService.RasterAdded += this.OnRasterAdded;
+            rasterService.RasterRemoved += this.OnRasterRemoved;
+        }
+
+        /// <summary>Lets the raster service of a platform go, announcing its rasters removed.</summary>
+        public void Remove(string platformId)
+        {
+            if (this.platforms.TryGetValue(platformId, out var rasterService) && this.platforms.Remove(platformId))
+            {
+                rasterService.RasterAdded -= this.OnRasterAdded;
+                rasterService.RasterRemoved -= this.OnRasterRemoved;
+                foreach (var group in rasterService.Groups.Result)
+                {
+                    this.OnRasterRemoved(rasterService, group);
+                }
+            }
+        }
+
+        private void OnRasterAdded(IRasterService sender, IRasterGroup rasterGroup) => this.RasterAdded?.Invoke(this, rasterGroup);
+
+        private void OnRasterRemoved(IRasterService sender, IRasterGroup rasterGroup) => this.RasterRemoved?.Invoke(this, rasterGroup);
 
         public Task<IReadOnlyList<IRasterGroup>> Groups => Task.FromResult<IReadOnlyList<IRasterGroup>>(this.Platforms.Values
             .SelectMany(service => service.Groups.Result).GroupBy(g => g.Name)

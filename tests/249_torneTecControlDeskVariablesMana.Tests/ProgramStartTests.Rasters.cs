@@ -14,7 +14,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     public partial class ProgramStartTests
     {
         // An A2L's DAQ event of 100 µs (time cycle 100, unit 10^-6 s) is a legacy raster of 100 in µs; a second description added
-        // to the platform withdraws the first, whose rasters leave the service, and the advised sink hears of it.
+        // to the platform withdraws the first, whose rasters leave the service, and the advised sink hears of it (as of the
+        // calculated variables' raster of the platform).
         [Fact]
         public void TheLegacyRasterServiceKeepsADaqEventsUnitAndRemovesTheRastersOfAWithdrawnDescription()
         {
@@ -36,7 +37,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.True(ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>()
                 .GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription).Run(add).Success);
 
-            Assert.Equal(new[] { raster }, sink.Removed);
+            Assert.Equal(new[] { raster }, sink.Removed.Where(r => r.VariableDescription != ((ApiExperiment)api.ActiveExperiment).CalculatedVariablesLegacy));
             Assert.Null(legacy.GetRaster(raster));
             frame.Shutdown();
         }
@@ -78,7 +79,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
         // The SDF of two applications published on the multiprocessor system: each application's part runs on the system (it
         // has no member platform of that processor), the sampling periods of each TRC file are the rasters of its member of the
-        // legacy group, which an advised sink hears added, and removed when a second description withdraws the first.
+        // legacy group, which an advised sink hears added, and removed when a second description withdraws the first (as those of
+        // the calculated variables' description).
         [Fact]
         public void AnSdfOnTheMultiprocessorSystemGivesEachApplicationTheRastersOfItsTrcFile()
         {
@@ -100,7 +102,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             var rasters = members.Select(member => legacy.GetRasterInfoFromVariableDescription(member, "HostService")).ToList();
             Assert.Equal(new[] { (0.001, VDUnitTypeConstants.VDUNIT_SEC), (0.002, VDUnitTypeConstants.VDUNIT_SEC) }, rasters.Select(r => (r.SamplingPeriod, r.UnitType)));
             Assert.Equal(members, rasters.Select(r => r.VariableDescription));
-            Assert.Equal(rasters, sink.Added);
+            var calculated = ((ApiExperiment)api.ActiveExperiment).CalculatedVariablesLegacy;
+            Assert.Equal(rasters, sink.Added.Where(r => r.VariableDescription != calculated));
 
             Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteSdf(("cpu1", 0.01), ("cpu2", 0.02)), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var second).Item1);
             var add = (torneTec.ControlDeskSequenceController.Interfaces.ICSCContextAddVariableDescription)ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>()
@@ -111,8 +114,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.True(ServiceAccess.GetService<torneTec.ControlDeskSequenceController.Interfaces.ISequenceController>()
                 .GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.AddVariableDescription).Run(add).Success);
 
-            Assert.Equal(rasters, sink.Removed);
-            Assert.Equal(4, sink.Added.Count);
+            Assert.Equal(rasters, sink.Removed.Where(r => r.VariableDescription != calculated));
+            Assert.Equal(4, sink.Added.Count(r => r.VariableDescription != calculated));
             frame.Shutdown();
         }
 
@@ -138,6 +141,36 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             IVDRasterInfo raster = ServiceAccess.GetService<ILegacyRasterService>().GetRasterInfoFromVariable(virtualVariable, "10ms");
 
             Assert.Equal((20.0, VDUnitTypeConstants.VDUNIT_MS), (raster.SamplingPeriod, raster.UnitType));
+            frame.Shutdown();
+        }
+
+        // The calculated variables' legacy description has the rasters of the platforms' raster services: a second platform's
+        // published description brings its DAQ event "20ms" to its own description and to the calculated variables', which the
+        // advised sink hears added, while the raster the calculated variables already held stays; withdrawn, both are removed.
+        [Fact]
+        public void ASecondPlatformsRastersAreAddedToTheCalculatedVariablesAndRemovedWithItsDescription()
+        {
+            var (_, frame, variables, platforms, first, container) = this.StartAndImport(this.WriteA2L(Xcp));
+            Add(first, container);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var legacy = (LegacyRasterService.LegacyRasterService)ServiceAccess.GetService<ILegacyRasterService>();
+            var calculated = ((ApiExperiment)api.ActiveExperiment).CalculatedVariablesLegacy;
+            IVDRasterInfo held = legacy.GetRasterInfoFromVariableDescription(calculated, "10ms");
+            var sink = new RasterSink();
+            legacy.AdviceRasterEvents(sink);
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var second = ((ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            Assert.True(api.VariableDescriptionImporter.TryImport(second.Id, this.WriteA2L(Xcp.Replace("\"10ms\" \"10ms\" 0 DAQ 255 10", "\"20ms\" \"20ms\" 0 DAQ 255 20"), "Gearbox"), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var gearbox).Item1);
+            Add(second, gearbox);
+
+            var added = new[] { legacy.GetRasterInfoFromVariableDescription(((ApiExperiment)api.ActiveExperiment).GetActiveLegacyVariableDescriptionOfPlatform(second.Id), "20ms"), legacy.GetRasterInfoFromVariableDescription(calculated, "20ms") };
+            Assert.Equal(added, sink.Added);
+            Assert.Empty(sink.Removed);
+            Assert.Same(held, legacy.GetRasterInfoFromVariableDescription(calculated, "10ms"));
+            Assert.NotNull(legacy.GetRaster(held));
+
+            Assert.True(Get<ExternalAbstraction.SequenceRunner>(variables).RunWithdrawVariableDescription(second.ActiveVariableDescription).Success);
+            Assert.Equal(added, sink.Removed);
             frame.Shutdown();
         }
 
