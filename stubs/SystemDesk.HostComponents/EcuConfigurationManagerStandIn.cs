@@ -6,6 +6,7 @@ using Castle.DynamicProxy;
 using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Components.EcuConfigurationManager.ExportedTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.Model.Domain;
@@ -73,10 +74,13 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager
                 return module;
             }
 
-            /// <summary>An ECU configuration of the ECU instance in the system (and its project), with a value collection that lists a module configuration of each module of the predefined configuration.</summary>
+            /// <summary>An ECU configuration of the ECU instance in the system (and its project), in the project's package EcuConfigurations (made where missing, in the store of the project below its AUTOSAR root), with a value collection that lists a module configuration of each module of the predefined configuration.</summary>
             private static EcuConfiguration CreateEcuConfiguration(ISystem system, IEcuInstance ecuInstance, IEcuDefaultConfiguration predefined)
             {
-                var ecu = new EcuConfiguration(ecuInstance.Name);
+                var store = (system.GetProject() as IStoredElement)?.StoredState.Store ?? new ModelStore();
+                var root = system.GetProject()?.RootAUTOSAR.Value;
+                var ecu = new EcuConfiguration(ecuInstance.Name, store.Elements.OfType<IARPackage>().FirstOrDefault(p => p.Owner == root && p.Name == "EcuConfigurations")
+                    ?? store.Create<IARPackage>("EcuConfigurations", root));
                 ecu.EcuInstanceRef.Set(ecuInstance);
                 ecu.EcucValueCollectionRef.Set(new ModelStore().Create<IEcucValueCollection>("EcucValues"));
                 ecu.EcuExtractSystemRef.Set(system);

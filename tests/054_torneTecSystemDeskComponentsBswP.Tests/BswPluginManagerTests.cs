@@ -186,19 +186,7 @@ public class BswPluginManagerTests
         var commandLine = ServiceProvider.TryGetService<ICommandLineManager>();
         try
         {
-            var store = new ModelStore();
-            var project = store.Create<IProject>("Proj");
-            project.File.Set(Path.Combine(folder, "Proj.sdp"));
-            project.Name.Set("Proj");
-            var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
-            ((IStoredElement)system).StoredState.Values["Project"] = project;
-            var predefined = new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.EcuDefaultConfiguration("Dio V-ECU");
-            predefined.Modules.Add(new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.ModuleDefinition(
-                "Dio", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Dio", "http://autosar.org/schema/r4.0", false, true, null));
-            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
-            var ecu = EcuConfigurationManagerComponentAccess.DefaultConfigManager.CreateNewEcuConfiguration(system,
-                store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu"), predefined);
-            var dio = Assert.Single(ecu.GetModuleConfigurationValues(true));
+            var dio = ModuleOfAnEcuConfigurationOfTheManager(folder, out var project);
             var host = StartHost(folder, project);
             host.Environment.ApplicationUserDocumentPath = folder;
             new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
@@ -218,6 +206,24 @@ public class BswPluginManagerTests
             commandLine.BatchMode = false;
             Directory.Delete(folder, true);
         }
+    }
+
+    /// <summary>The module Dio of an ECU configuration that the host's ECU configuration manager makes from a predefined configuration with a Dio module, for an ECU instance in a system of a project in <paramref name="folder"/>.</summary>
+    private static IEcucModuleConfigurationValues ModuleOfAnEcuConfigurationOfTheManager(string folder, out IProject project)
+    {
+        var store = new ModelStore();
+        project = store.Create<IProject>("Proj");
+        project.File.Set(Path.Combine(folder, "Proj.sdp"));
+        project.Name.Set("Proj");
+        var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
+        ((IStoredElement)system).StoredState.Values["Project"] = project;
+        var predefined = new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.EcuDefaultConfiguration("Dio V-ECU");
+        predefined.Modules.Add(new torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences.ModuleDefinition(
+            "Dio", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Dio", "http://autosar.org/schema/r4.0", false, true, null));
+        new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+        var ecu = EcuConfigurationManagerComponentAccess.DefaultConfigManager.CreateNewEcuConfiguration(system,
+            store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu"), predefined);
+        return Assert.Single(ecu.GetModuleConfigurationValues(true));
     }
 
     [Fact]
@@ -291,20 +297,58 @@ public class BswPluginManagerTests
         try
         {
             var model = ModelInProject(folder, ("Generate", PldEnvironment));
-            var invocation = model.Manifest.BuildActions.Single().Invocation.SetNew().Sdgs.AddNew();
-            invocation.Gid.Set("PLD_PLUGIN_INVOCATION");
-            var sds = invocation.SdgContents.SetNew().Sd;
-            foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", nameof(DioPldPlugin.Generate)) })
-            {
-                var sd = sds.AddNew();
-                sd.Gid.Set(gid);
-                sd.Value.Set(value);
-            }
+            InvokeDioPldPlugin(model.Manifest.BuildActions.Single());
 
             BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Generate");
 
             Assert.Equal("/* Dio */", File.ReadAllText(Path.Combine(folder, "Dio.c")));
             var code = Assert.Single(Assert.IsAssignableFrom<IBswImplementation>(model.Dio.ModuleDescriptionRef.Value).CodeDescriptors);
+            Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors.Single().EngineeringObjectFileUris.Single());
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    /// <summary>The build action invokes <see cref="DioPldPlugin.Generate"/> as a PLD plug-in (assembly, class, static method).</summary>
+    private static void InvokeDioPldPlugin(IBuildAction action)
+    {
+        var invocation = action.Invocation.SetNew().Sdgs.AddNew();
+        invocation.Gid.Set("PLD_PLUGIN_INVOCATION");
+        var sds = invocation.SdgContents.SetNew().Sd;
+        foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", nameof(DioPldPlugin.Generate)) })
+        {
+            var sd = sds.AddNew();
+            sd.Gid.Set(gid);
+            sd.Value.Set(value);
+        }
+    }
+
+    // The same on a module of an ECU configuration that the host's ECU configuration manager makes: the ECU configuration
+    // stands in a package of its project, where the module's BSW implementation is made.
+    [Fact]
+    public void RunBswPlugin_OfAPldAction_OnAModuleOfAnEcuConfigurationOfTheManager_DescribesTheCodeFileOnItsBswImplementation()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_plugin_load_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var dio = ModuleOfAnEcuConfigurationOfTheManager(folder, out var project);
+            var manifest = new ModelStore().Create<IBuildActionManifest>("Dio_BAMF");
+            var action = manifest.BuildActions.AddNew();
+            action.ShortName.Set("Generate");
+            ((IStoredElement)action).StoredState.Values["LongName"] = new ChildProperty<IMultilanguageLongName>();
+            action.RequiredEnvironmentRef.Set(PldEnvironment, "BUILD-ACTION-ENVIRONMENT");
+            InvokeDioPldPlugin(action);
+            dio.BuildActionManifests.Add(manifest);
+            dio.WorkingDirectory.Set(folder);   // the project folder, where the plug-in runs
+            StartHost(folder, project);
+            new BswPluginManagerComponent().Load();
+            ((BswPluginManagerPart)BswPluginManagerComponentAccess.BswPluginManager).PrepareToStart(Directory.CreateDirectory(Path.Combine(folder, "BswModules")).FullName);
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(dio, "Generate");
+
+            var code = Assert.Single(Assert.IsAssignableFrom<IBswImplementation>(dio.ModuleDescriptionRef.Value).CodeDescriptors);
             Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors.Single().EngineeringObjectFileUris.Single());
         }
         finally
