@@ -183,6 +183,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.UserObjects
             if (MonitorSetting is MonitoringControl.IMonitorDefaultSetting setting)
             {
                 setting.UseNewMonitoring = useNewMonitoring;
+                setting.Parent = this;
             }
         }
 

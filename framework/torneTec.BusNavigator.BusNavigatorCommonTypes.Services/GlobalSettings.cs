@@ -27,6 +27,9 @@ namespace torneTec.BusNavigator.MonitoringControl
 
         /// <summary>Whether a monitor of these settings uses the new (frame-model) monitoring.</summary>
         bool UseNewMonitoring { get; set; }
+
+        /// <summary>The monitor a copy of these settings belongs to (the new monitoring finds its controller above it).</summary>
+        object Parent { get; set; }
     }
 }
 

@@ -114,7 +114,8 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Global
         /// <summary>Whether a monitor of these settings monitors through the frame-model pipeline (kept with the monitor's user data).</summary>
         public bool UseNewMonitoring { get; set; }
 
-        public object Parent => null;
+        /// <summary>The monitor whose copy this is (none for the global default).</summary>
+        public object Parent { get; set; }
 
         /// <summary>A copy whose lists and column sets are its own.</summary>
         public object Clone()

@@ -1,11 +1,18 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using torneTec.BusNavigator.BusConfigurationManager;
 using torneTec.BusNavigator.BusConfigurationManager.UserObjects;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
+using torneTec.BusNavigator.BusProtocolInterfaces.FrameModelInterfaces;
+using torneTec.BusNavigator.DataFlow;
+using torneTec.BusNavigator.DataFlow.BusInterface;
+using torneTec.BusNavigator.DataFlow.Flow;
+using torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling;
 using torneTec.Common.Types.Utilities;
 using Xunit;
 using BusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType;
@@ -101,5 +108,61 @@ public class BusPlatformUserObjectTests : IDisposable
         Assert.True(configuration.SaveBaseConfiguration());
         configuration.CheckForUserData();
         Assert.Equal((true, false), (Saved("New").MonitorSetting.UseNewMonitoring, Saved("Old").MonitorSetting.UseNewMonitoring));
+    }
+
+    [Fact]
+    public void MonitorWithTheNewMonitoringOnARealTimeSystemsCanController_DecodesFramesOfItsDbcIntoTheirSignalsPhysicalValues()
+    {
+        string dbc = Description("engine.dbc", "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Engine\n\nBO_ 256 EngineData: 3 Engine\n" +
+            " SG_ Rpm : 0|16@1+ (0.25,0) [0|16383.75] \"rpm\" Engine\n SG_ CoolantTemp : 16|8@1+ (1,-40) [-40|215] \"degC\" Engine\n" +
+            "\nBO_ 2566844449 EEC: 8 Engine\n SG_ OilTemp : 0|8@1+ (1,-40) [-40|215] \"degC\" Engine\n\n" +
+            "BA_DEF_  \"ProtocolType\" STRING ;\nBA_DEF_ BU_  \"NmStationAddress\" INT 0 255;\n" +
+            "BA_DEF_ BO_  \"VFrameFormat\" ENUM  \"StandardCAN\",\"ExtendedCAN\",\"reserved\",\"J1939PG\";\n" +
+            "BA_ \"ProtocolType\" \"J1939\";\nBA_ \"NmStationAddress\" BU_ Engine 33;\nBA_ \"VFrameFormat\" BO_ 2566844449 3;\n", "engine", ("Monitoring", "New", true));
+        using var start = new AdapterStart(platformManagement: true);
+        start.AddBusPlatform(PlatformType.SCALEXIO, "SCALEXIO", dbc);
+        var configuration = Assert.IsType<BusConfigurationManager>(Adapter.Instance.ConfigurationService.Root.Configurations.Item(0));
+        var monitor = Assert.Single(Assert.Single(configuration.BaseConfiguration.Controllers).UserObjects.OfType<Monitor>());
+        monitor.UseJ1939PGNResolving = true;   // the monitor option that sends extended frames through the J1939 branch
+        // the monitor's decoder and pipeline as the monitor access service makes them, fed by a CAN channel that another node sends on
+        var channel = new CANAPIConnectionIdentifier("torneTec", "StandInCan", "Ch180d-" + Guid.NewGuid().ToString("N"), "SN-180");
+        var frames = new ConcurrentQueue<ICanFrameModel>();
+        var client = new Client(frames);
+        var service = new NewDataAcquisitionService();
+        service.CreateOrUpdateDecoder(client, monitor, monitor.ProtocolType);
+        var platform = start.Platform(channel.VendorName, channel.InterfaceName, channel.ChannelIdentifier, channel.SerialNumber);
+        Assert.True(service.AddMonitoringClient(platform, client, channel.ToString(), monitor));
+        try
+        {
+            platform.InitStates();
+            service.StartMonitor(client, null);
+            using (var sender = LoggingClientTests.Sender(channel))
+            {
+                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x100, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Std,
+                    MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 3, Data = new byte[] { 0xE0, 0x2E, 0x82 } });
+                sender.TransmitFrame(new torneTec.BusAccess.Can.CanMessage { CanIdentifier = 0x18FEEE21, CanIdentifierType = torneTec.BusAccess.Can.IdentifierType.Xtd,
+                    MessageType = torneTec.BusAccess.Can.MessageType.Update, DLC = 8, Data = new byte[] { 140, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF } });
+                System.Threading.SpinWait.SpinUntil(() => frames.Count >= 2, 10000);
+            }
+        }
+        finally
+        {
+            service.StopMonitor(client);
+            service.RemoveMonitoringClient(client);
+        }
+
+        var models = frames.ToArray();
+        Assert.Equal(new[] { ("Rpm", "3000 rpm"), ("CoolantTemp", "90 degC") }, Assert.Single(models[0].Pdus).Signals.Select(s => (s.Name, s.DisplayValue)));
+        // the J1939 frame: its sender named from the controller's matrices
+        Assert.Equal("Engine -> Broadcast, PGN 0x0FEEE", models[1].FrameSummary);
+    }
+
+    /// <summary>A monitoring view that keeps the frame models its pipeline hands it.</summary>
+    private sealed class Client(ConcurrentQueue<ICanFrameModel> frames) : IMonitoringClient
+    {
+        public IDataSink<T> GetDatagramSink<T>() => new ActionBlock<T>(frame => frames.Enqueue((ICanFrameModel)frame));
+        public IDataSink<T> GetLogFileSink<T>() => new ActionBlock<T>(frame => { });
+        public IDataSink<MonitoringEvent> GetEventSink() => new ActionBlock<MonitoringEvent>(e => { });
+        public bool Equals(IMonitoringClient other) => ReferenceEquals(this, other);
     }
 }
