@@ -115,10 +115,10 @@ public class BusPlatformUserObjectTests : IDisposable
     {
         string dbc = Description("engine.dbc", "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Engine\n\nBO_ 256 EngineData: 3 Engine\n" +
             " SG_ Rpm : 0|16@1+ (0.25,0) [0|16383.75] \"rpm\" Engine\n SG_ CoolantTemp : 16|8@1+ (1,-40) [-40|215] \"degC\" Engine\n" +
-            "\nBO_ 2566844449 EEC: 8 Engine\n SG_ OilTemp : 0|8@1+ (1,-40) [-40|215] \"degC\" Engine\n\n" +
+            "\nBO_ 2566843937 EEC: 8 Engine\n SG_ OilTemp : 0|8@1+ (1,-40) [-40|215] \"degC\" Engine\n\n" +
             "BA_DEF_  \"ProtocolType\" STRING ;\nBA_DEF_ BU_  \"NmStationAddress\" INT 0 255;\n" +
             "BA_DEF_ BO_  \"VFrameFormat\" ENUM  \"StandardCAN\",\"ExtendedCAN\",\"reserved\",\"J1939PG\";\n" +
-            "BA_ \"ProtocolType\" \"J1939\";\nBA_ \"NmStationAddress\" BU_ Engine 33;\nBA_ \"VFrameFormat\" BO_ 2566844449 3;\n", "engine", ("Monitoring", "New", true));
+            "BA_ \"ProtocolType\" \"J1939\";\nBA_ \"NmStationAddress\" BU_ Engine 33;\nBA_ \"VFrameFormat\" BO_ 2566843937 3;\n", "engine", ("Monitoring", "New", true));
         using var start = new AdapterStart(platformManagement: true);
         start.AddBusPlatform(PlatformType.SCALEXIO, "SCALEXIO", dbc);
         var configuration = Assert.IsType<BusConfigurationManager>(Adapter.Instance.ConfigurationService.Root.Configurations.Item(0));
@@ -153,8 +153,9 @@ public class BusPlatformUserObjectTests : IDisposable
 
         var models = frames.ToArray();
         Assert.Equal(new[] { ("Rpm", "3000 rpm"), ("CoolantTemp", "90 degC") }, Assert.Single(models[0].Pdus).Signals.Select(s => (s.Name, s.DisplayValue)));
-        // the J1939 frame: its sender named from the controller's matrices
+        // the J1939 frame: its sender named from the controller's matrices, its parameter group decoded
         Assert.Equal("Engine -> Broadcast, PGN 0x0FEEE", models[1].FrameSummary);
+        Assert.Equal(("OilTemp", "100 degC"), Assert.Single(Assert.Single(models[1].Pdus).Signals.Select(s => (s.Name, s.DisplayValue))));
     }
 
     /// <summary>A monitoring view that keeps the frame models its pipeline hands it.</summary>
