@@ -195,7 +195,9 @@ namespace torneTec.SystemDesk.Components.HostServices
         public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName)
         {
             var folder = macro.Name == ProjectDirMacro.Name ? projectDirectory : macro.Name == InstallationDirMacro.Name ? environment.ApplicationRoot : null;
-            return string.IsNullOrEmpty(folder) || path == null || !path.StartsWith(folder, StringComparison.Ordinal) ? path : macro.Name + path.Substring(folder.Length);
+            var inside = !string.IsNullOrEmpty(folder) && path != null && path.StartsWith(folder, StringComparison.Ordinal)
+                && (path.Length == folder.Length || "/\\".IndexOf(path[folder.Length]) >= 0 || "/\\".IndexOf(folder[folder.Length - 1]) >= 0);
+            return inside ? macro.Name + path.Substring(folder.Length) : path;
         }
 
         public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>

@@ -443,7 +443,7 @@ namespace torneTec.SystemDesk.Model.Domain
                     case "OwnedElements":
                         return state.Store.OwnedBy(state.Self).ToList();
                     case "RootAutosar":
-                        return Ancestors().LastOrDefault();
+                        return Ancestors().FirstOrDefault(e => e is IEcuConfiguration) ?? Ancestors().LastOrDefault();
                     case "OwningPackage":
                         return Ancestors().OfType<IARPackage>().FirstOrDefault();
                     case "AUTOSARPathName":

@@ -156,12 +156,22 @@ namespace SystemConfiguratorTests
         }
 
         // An ECU configuration with Os and Rte modules whose ECU flat view holds one application component; its behaviour starts
-        // the runnable "Step" every 10 ms (a timing event), which no task runs yet.
+        // the runnable "Step" every 10 ms (a timing event), which no task runs yet. The host's ECU configuration manager makes
+        // it from a predefined configuration, in the package EcuConfigurations of a project.
         private static EcuConfiguration EcuWithTimedComponent(out torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent timing, out ISwComponentPrototype component)
         {
             var store = new ModelStore();
-            var ecu = new EcuConfiguration("Ecu1");
-            LinkModules(ecu, ecu.AddModule("Os", "/AUTOSAR/Os"), ecu.AddModule("Rte", "/torneTec/Rte"));
+            var project = store.Create<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("Project");
+            project.RootAUTOSAR.Set(store.Create<IAutosar>("AUTOSAR"));
+            store.Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("DelayTargetResolve", (p, args) => new ResolveMonitor());
+            var extract = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
+            ((IStoredElement)extract).StoredState.Values["Project"] = project;
+            var predefined = new EcuDefaultConfiguration("Os and Rte");
+            predefined.Modules.Add(new ModuleDefinition("Os", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/AUTOSAR/Os", "http://autosar.org/schema/r4.0", false, true, null));
+            predefined.Modules.Add(new ModuleDefinition("Rte", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec/Rte", "http://autosar.org/schema/r4.0", false, true, null));
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            var ecu = (EcuConfiguration)EcuConfigurationManagerComponentAccess.DefaultConfigManager.CreateNewEcuConfiguration(extract,
+                store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu1"), predefined);
             var package = store.Create<IARPackage>("Swcs", ecu);
             ecu.ArPackages.Add(package);
             var type = store.Create<IApplicationSwComponentType>("Ctrl", package);

@@ -38,7 +38,7 @@ public class PluginResultTests
         var input = new BswPluginInput("Generate", null, Enumerable.Empty<BswPluginArgument>(), false, ecu, dio, projectDir, projectDir, projectDir);
         var result = new BswPluginResults();
         result.CodeFiles.Add(Path.Combine(projectDir, "Dio.c"));
-        result.CodeFiles.Add(Path.Combine(projectDir, "Dio.h"));
+        result.CodeFiles.Add(Path.Combine(projectDir + "pld", "Dio.h"));   // beside the project folder, not inside it
 
         PluginInvoker.ProcessInvocationResult(result, input, ecu, dio);
 
@@ -48,6 +48,7 @@ public class PluginResultTests
         Assert.Equal("Dio", code.ShortName.Value);
         Assert.Equal(new[] { "Dio.c", "Dio.h" }, code.ArtifactDescriptors.Select(a => a.ShortLabel.Value));
         Assert.Equal("<ProjectDir>" + Path.DirectorySeparatorChar + "Dio.c", code.ArtifactDescriptors[0].EngineeringObjectFileUris.Single());
+        Assert.Equal(Path.Combine(projectDir + "pld", "Dio.h"), code.ArtifactDescriptors[1].EngineeringObjectFileUris.Single());
 
         // A second run describes the files on the same implementation, replacing the old descriptors.
         result.CodeFiles.RemoveAt(1);
