@@ -164,7 +164,7 @@ namespace SystemConfiguratorTests
             var project = store.Create<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("Project");
             project.RootAUTOSAR.Set(store.Create<IAutosar>("AUTOSAR"));
             store.Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("DelayTargetResolve", (p, args) => new ResolveMonitor());
-            var extract = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
+            var extract = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("EcuExtract");
             ((IStoredElement)extract).StoredState.Values["Project"] = project;
             var predefined = new EcuDefaultConfiguration("Os and Rte");
             predefined.Modules.Add(new ModuleDefinition("Os", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/AUTOSAR/Os", "http://autosar.org/schema/r4.0", false, true, null));
@@ -187,11 +187,9 @@ namespace SystemConfiguratorTests
             component = flatView.Components.AddNew();
             component.ShortName.Set("Ctrl_1");
             component.TypeTref.Set(type);
-            var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("EcuExtract", package);
-            var root = system.RootSoftwareCompositions.AddNew();
+            var root = extract.RootSoftwareCompositions.AddNew();
             root.SoftwareCompositionTref.Set(flatView);
             store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
-            ecu.EcuExtractSystemRef.Set(system);
             return ecu;
         }
 
