@@ -46,10 +46,10 @@ namespace torneTec.SystemDesk.Model.Domain
             return ElementCheckResult.Empty;
         }
 
-        /// <summary>The project the element belongs to; none unless a test gives one.</summary>
+        /// <summary>The project the element was given; an element given none belongs to its owner's.</summary>
         public IProject Project { get; set; }
 
-        public IProject GetProject() => Project;
+        public IProject GetProject() => Project ?? Owner?.GetProject();
     }
 
     /// <summary>An AR-PACKAGE.</summary>

@@ -383,8 +383,10 @@ namespace torneTec.SystemDesk.Model.Domain
                         invocation.ReturnValue = ElementCheckResult.Empty;
                         return;
                     case "GetProject":
-                        // The project a test gave the element (StoredState.Values["Project"]), else none
-                        invocation.ReturnValue = state.Values.TryGetValue("Project", out var project) ? project : null;
+                        // The project given to the element (StoredState.Values["Project"]), else its owner's, else the project
+                        // whose AUTOSAR root it is
+                        invocation.ReturnValue = state.Values.TryGetValue("Project", out var project) ? project : state.Owner != null ? state.Owner.GetProject()
+                            : state.Store.Elements.OfType<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>().FirstOrDefault(p => ReferenceEquals(p.RootAUTOSAR.Value, state.Self));
                         return;
                     case "ToString":
                         invocation.ReturnValue = Path();
