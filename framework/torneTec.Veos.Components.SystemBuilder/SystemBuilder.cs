@@ -429,11 +429,56 @@ namespace torneTec.Veos.Components.SystemBuilder
             var container = builder.Source.Container;
             process.Properties["SourceContainer"] = new ImmutableFactory().CreateSourceContainer(Path.GetFileName(container.FullPath), container.FullPath,
                 File.GetCreationTimeUtc(container.FullPath), null, null);
+            AddPorts(process, builder.Topology);
             using var transaction = new Transaction(application, false, $"Add application process {process.Name}", true);
             transaction.Change(() => application.Processes.Add(process), () => application.Processes.Remove(process));
             transaction.Record(process, application, ChangeTypesEnum.Add);
             transaction.Commit();
             return process;
+        }
+
+        /// <summary>
+        /// The port tree the frame generator wrote into the topology of the build: its groups become port groups, its ports
+        /// ports, each with its signal groups and signals (the receiver signals incoming, the sender signals outgoing).
+        /// </summary>
+        private static void AddPorts(PortContainer container, Libraries.BuilderTypes.Topology.IDataPortHierarchy hierarchy)
+        {
+            foreach (var child in hierarchy?.ChildGroups ?? Enumerable.Empty<Libraries.BuilderTypes.Topology.IDataPortHierarchy>())
+            {
+                AddPorts(Named(new PortGroup(Guid.NewGuid()), child.Name, container, container.PortGroups.Add), child);
+            }
+            foreach (var port in hierarchy?.Ports ?? Enumerable.Empty<Libraries.BuilderTypes.Topology.IDataPortTopology>())
+            {
+                AddSignals(Named(new Port(Guid.NewGuid()), port.Name, container, container.Ports.Add), port);
+            }
+        }
+
+        private static void AddSignals(SignalContainer container, Libraries.BuilderTypes.Topology.IDataSignalHierarchy hierarchy)
+        {
+            foreach (var child in hierarchy.ChildGroups)
+            {
+                AddSignals(Named(new SignalGroup(Guid.NewGuid()), child.Name, container, container.SignalGroups.Add), child);
+            }
+            foreach (var (topology, incoming) in hierarchy.ReceiverSignals.Select(s => (s, true)).Concat(hierarchy.SenderSignals.Select(s => (s, false))))
+            {
+                // A typed signal carries its element type and initial values; a binary one is a signal of bytes.
+                var typed = topology.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(Libraries.BuilderTypes.Topology.IDataSignalTopology<>));
+                var signal = Named((Entity)Activator.CreateInstance(typeof(Signal<>).MakeGenericType(typed?.GetGenericArguments()[0] ?? typeof(byte)), Guid.NewGuid(), incoming),
+                    topology.Name, container, s => container.Signals.Add((ISignal)s));
+                signal.Properties["Origin"] = topology.Origin;
+                signal.Properties["AccessIndex"] = (uint)topology.BasicAccessIndex;
+                signal.Properties["InitialValues"] = typed?.GetProperty("InitialValue").GetValue(topology);
+                signal.Properties["IsBinary"] = typed == null;
+            }
+        }
+
+        private static T Named<T>(T entity, string name, IEntity parent, Action<T> add)
+            where T : Entity
+        {
+            entity.Properties["Name"] = name;
+            entity.Parent = parent;
+            add(entity);
+            return entity;
         }
     }
 

@@ -27,7 +27,7 @@ using Bsw = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_
 /// </summary>
 // Downloads to the one kernel of this machine (the stand-in factory's): not in parallel with the other class that does.
 [Collection("VEOS kernel")]
-public sealed class ApplicationBuildTests : IDisposable
+public sealed partial class ApplicationBuildTests : IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), "playerbuild-" + Guid.NewGuid().ToString("N"));
     private readonly ComponentHost host = new ComponentHost();
