@@ -84,11 +84,13 @@ namespace torneTec.CmnEcuConfigBaseServices
 
     public static class ContainersExtensions
     {
-        /// <summary>Sorts the sub-containers in place by their short names (ordinal).</summary>
+        /// <summary>Sorts the sub-containers in place by their short names (ordinal); sub-containers in order stay untouched, so a caller may sort the collection it enumerates.</summary>
         public static void SortByName<T>(this IContainers<T> containers) where T : IModuleContainer
         {
             List<T> sorted = new List<T>(containers);
             sorted.Sort((a, b) => string.CompareOrdinal(a.GetName(), b.GetName()));
+            if (System.Linq.Enumerable.SequenceEqual(sorted, containers))
+                return;
             containers.Clear();
             foreach (T container in sorted)
                 containers.Add(container);

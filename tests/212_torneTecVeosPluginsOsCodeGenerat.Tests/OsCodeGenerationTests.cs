@@ -14,7 +14,7 @@ using Xunit;
 
 namespace OsCodeGenerator.Tests
 {
-    public class OsCodeGenerationTests : IDisposable
+    public partial class OsCodeGenerationTests : IDisposable
     {
         private readonly string directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "osframe-" + Guid.NewGuid().ToString("N"))).FullName;
 

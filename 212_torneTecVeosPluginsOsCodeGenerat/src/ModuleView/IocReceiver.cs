@@ -130,9 +130,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 var appName = iosioc.OsIocReceivingOsApplicationRef;
                 if (!string.IsNullOrWhiteSpace(appName))
                 {
-                    // The application lookup in this branch is typed with the 3.3.0 application
-                    // interface.
-                    this.OsApplicationRef = this.ModuleViewBuilder.GetApplication<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsApplication>(appName, iosioc);
+                    this.OsApplicationRef = this.ModuleViewBuilder.GetApplication<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsApplication>(appName, iosioc);
                     if (this.OsApplicationRef == null)
                         this.ModuleViewBuilder.ReportIssue(
                             new OsApplicationNotValidMessage(OsApplicationNotValidMessage.TypeReceiver, iosioc.GetName()).Submit());

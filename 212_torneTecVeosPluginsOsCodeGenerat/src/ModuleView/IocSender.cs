@@ -187,7 +187,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 string applicationRef = revision340Properties.OsIocSendingOsApplicationRef;
                 if (!string.IsNullOrWhiteSpace(applicationRef))
                 {
-                    OsApplicationRef = ModuleViewBuilder.GetApplication<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsApplication>(
+                    OsApplicationRef = ModuleViewBuilder.GetApplication<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsApplication>(
                             applicationRef,
                             revision340Properties);
 
