@@ -174,6 +174,12 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("IsComposite", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.IsComposite(s));
             // The interface a port prototype is typed by.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("GetInterface", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s));
+            // What the port connector of the system configurator asks: a project's elements of a type (the type argument follows
+            // the call's arguments), whether two ports may be connected, the connectors it adds (in the form the instance structure
+            // of the system analysis reads back) and the named elements a composition owns, each connector among them.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("QueryElements", (p, a) => typeof(Enumerable).GetMethod(nameof(Enumerable.Cast))
+                .MakeGenericMethod(a[0] as Type ?? throw new NotSupportedException("The model store queries a project's elements by type only."))
+                .Invoke(null, new object[] { elements.ToList().Where(e => !e.IsDeleted && ((Type)a[0]).IsInstanceOfType(e.Self) && ReferenceEquals(((IBaseElement)e.Self).GetProject(), p)).Select(e => e.Self).ToList() }));
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
