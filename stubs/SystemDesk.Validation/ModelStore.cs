@@ -180,6 +180,14 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("QueryElements", (p, a) => typeof(Enumerable).GetMethod(nameof(Enumerable.Cast))
                 .MakeGenericMethod(a[0] as Type ?? throw new NotSupportedException("The model store queries a project's elements by type only."))
                 .Invoke(null, new object[] { elements.ToList().Where(e => !e.IsDeleted && ((Type)a[0]).IsInstanceOfType(e.Self) && ReferenceEquals(((IBaseElement)e.Self).GetProject(), p)).Select(e => e.Self).ToList() }));
+            // Two ports typed by the same port interface, one providing and the other requiring (a PR-port both); a port of the
+            // enclosing composition (its flag set) counts with its direction seen from inside (its P-port takes the data in).
+            Func<object, bool, bool> provides = (port, outer) => port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPRPortPrototype || (port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPPortPrototype) != outer;
+            Func<object, bool, bool> requires = (port, outer) => port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPRPortPrototype || (port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IRPortPrototype) != outer;
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("MayCreteCompatibleConnection", (s, a) =>
+                torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s) is object type
+                && ReferenceEquals(type, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[1]))
+                && ((provides(s, (bool)a[0]) && requires(a[1], (bool)a[2])) || (requires(s, (bool)a[0]) && provides(a[1], (bool)a[2]))));
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
