@@ -188,6 +188,30 @@ namespace torneTec.SystemDesk.Model.Domain
                 torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s) is object type
                 && ReferenceEquals(type, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[1]))
                 && ((provides(s, (bool)a[0]) && requires(a[1], (bool)a[2])) || (requires(s, (bool)a[0]) && provides(a[1], (bool)a[2]))));
+            // The provider side of a new assembly connector is the P-port of the two, whichever is given first.
+            Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddNewAssemblyConnection), (s, a) =>
+            {
+                var swap = !(provides(a[0], false) && requires(a[1], false)) ? 1 : 0;
+                var connector = Create<IAssemblySwConnector>(null, s);
+                s.Connectors.Add(connector);
+                var provider = connector.ProviderIref.SetNew();
+                provider.ContextComponentRef.Set((ISwComponentPrototype)a[2 + swap]);
+                provider.TargetPPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[swap]);
+                var requester = connector.RequesterIref.SetNew();
+                requester.ContextComponentRef.Set((ISwComponentPrototype)a[3 - swap]);
+                requester.TargetRPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[1 - swap]);
+                return connector;
+            });
+            Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddNewDelegationConnection), (s, a) =>
+            {
+                var connector = Create<IDelegationSwConnector>(null, s);
+                s.Connectors.Add(connector);
+                connector.OuterPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.DelegationSwConnectorSubtypes.IOuterPortRef)a[0]);
+                var inner = connector.InnerPortIref.SetNew();
+                inner.ContextComponentRef.Set((ISwComponentPrototype)a[2]);
+                inner.TargetRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef)a[1]);
+                return connector;
+            });
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
