@@ -212,6 +212,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 inner.TargetRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef)a[1]);
                 return connector;
             });
+            Operation<ICompositionSwComponentType>("get_" + nameof(ICompositionSwComponentType.OwnedMembers), (s, a) => OwnedBy(s).OfType<IIdentifiable>().ToList());
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
