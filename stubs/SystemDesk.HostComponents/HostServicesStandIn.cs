@@ -1,4 +1,4 @@
-// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths), its Python engine (IronPython), its licence management (refusing) and its message window's link registry with ServiceProvider, and its bar keeper (ribbon and panels), project manager (the project the user opened) and variable description services (the A2L file of a V-ECU) as published parts.
+// Stand-in for the services the SystemDesk host program registers when it starts: its environment (installation and user folders, version), its working directory manager (the folder macros <InstallationDir>, <ProjectDir>, <ProjectName> of paths), its Python engine (IronPython), its licence management (refusing) and its message window's link registry with ServiceProvider, and its bar keeper (ribbon and panels), project manager (the project the user opened), variable description services (the A2L file of a V-ECU) and diagram manager (no diagram windows) as published parts.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.HostServices
     /// <summary>
     /// The host's own services as the host registers them when it starts (<see cref="ComponentBase.Load"/>): the environment,
     /// working directory manager, Python engine, licence management and message forwarder with <see cref="ServiceProvider"/>,
-    /// the bar keeper, project manager and variable description services for their component accesses. The installation folder is the one the host was started from unless set.
+    /// the bar keeper, project manager, variable description services and diagram manager for their component accesses. The installation folder is the one the host was started from unless set.
     /// </summary>
     public sealed class HostServicesStandInComponent : ComponentBase
     {
@@ -51,6 +51,7 @@ namespace torneTec.SystemDesk.Components.HostServices
             PublishedParts[typeof(IBarKeeper)] = BarKeeper;
             PublishedParts[typeof(IProjectManager)] = ProjectManager;
             PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
+            PublishedParts[typeof(torneTec.SystemDesk.Components.DiagramManager.IDiagramManager)] = new DiagramManagerStandIn();
         }
     }
 
