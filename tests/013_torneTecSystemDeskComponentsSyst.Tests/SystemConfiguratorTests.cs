@@ -84,7 +84,7 @@ namespace SystemConfiguratorTests
         }
     }
 
-    public class SystemConfiguratorTests : IClassFixture<UserSettingsFolder>
+    public partial class SystemConfiguratorTests : IClassFixture<UserSettingsFolder>
     {
         private readonly UserSettingsFolder settings;
 
@@ -122,7 +122,7 @@ namespace SystemConfiguratorTests
             Assert.Single(model.Exes.Elements.OfType<IExecutable>());
         }
 
-        // The port connector itself (its configuration holds WPF values) does not load under Mono: its licence rule is tested.
+        // The licence rule of the port connector: open without the full licence only on the ECU flat view of its ECU configuration.
         [Fact]
         public void PortConnector_IsOpenWithoutLicenceOnlyForTheEcuFlatViewOfAnEcuConfiguration()
         {
