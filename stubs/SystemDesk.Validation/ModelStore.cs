@@ -174,6 +174,45 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("IsComposite", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.IsComposite(s));
             // The interface a port prototype is typed by.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("GetInterface", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s));
+            // What the port connector of the system configurator asks: a project's elements of a type (the type argument follows
+            // the call's arguments), whether two ports may be connected, the connectors it adds (in the form the instance structure
+            // of the system analysis reads back) and the named elements a composition owns, each connector among them.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("QueryElements", (p, a) => typeof(Enumerable).GetMethod(nameof(Enumerable.Cast))
+                .MakeGenericMethod(a[0] as Type ?? throw new NotSupportedException("The model store queries a project's elements by type only."))
+                .Invoke(null, new object[] { elements.ToList().Where(e => !e.IsDeleted && ((Type)a[0]).IsInstanceOfType(e.Self) && ReferenceEquals(((IBaseElement)e.Self).GetProject(), p)).Select(e => e.Self).ToList() }));
+            // Two ports typed by the same port interface, one providing and the other requiring (a PR-port both); a port of the
+            // enclosing composition (its flag set) counts with its direction seen from inside (its P-port takes the data in).
+            Func<object, bool, bool> provides = (port, outer) => port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPRPortPrototype || (port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPPortPrototype) != outer;
+            Func<object, bool, bool> requires = (port, outer) => port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPRPortPrototype || (port is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IRPortPrototype) != outer;
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("MayCreteCompatibleConnection", (s, a) =>
+                torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s) is object type
+                && ReferenceEquals(type, torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[1]))
+                && ((provides(s, (bool)a[0]) && requires(a[1], (bool)a[2])) || (requires(s, (bool)a[0]) && provides(a[1], (bool)a[2]))));
+            // The provider side of a new assembly connector is the P-port of the two, whichever is given first.
+            Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddNewAssemblyConnection), (s, a) =>
+            {
+                var swap = !(provides(a[0], false) && requires(a[1], false)) ? 1 : 0;
+                var connector = Create<IAssemblySwConnector>(null, s);
+                s.Connectors.Add(connector);
+                var provider = connector.ProviderIref.SetNew();
+                provider.ContextComponentRef.Set((ISwComponentPrototype)a[2 + swap]);
+                provider.TargetPPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[swap]);
+                var requester = connector.RequesterIref.SetNew();
+                requester.ContextComponentRef.Set((ISwComponentPrototype)a[3 - swap]);
+                requester.TargetRPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype)a[1 - swap]);
+                return connector;
+            });
+            Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddNewDelegationConnection), (s, a) =>
+            {
+                var connector = Create<IDelegationSwConnector>(null, s);
+                s.Connectors.Add(connector);
+                connector.OuterPortRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.DelegationSwConnectorSubtypes.IOuterPortRef)a[0]);
+                var inner = connector.InnerPortIref.SetNew();
+                inner.ContextComponentRef.Set((ISwComponentPrototype)a[2]);
+                inner.TargetRef.Set((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef)a[1]);
+                return connector;
+            });
+            Operation<ICompositionSwComponentType>("get_" + nameof(ICompositionSwComponentType.OwnedMembers), (s, a) => OwnedBy(s).OfType<IIdentifiable>().ToList());
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
