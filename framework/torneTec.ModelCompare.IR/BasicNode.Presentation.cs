@@ -100,7 +100,8 @@ namespace torneTec.ModelCompare.IR
 
         public string DisplayNodePath => this.NormalizedPath;
 
-        public string FullNodePath => this.Path;
+        /// <summary>The Simulink path of the node: its path below the model node, which begins with the root system.</summary>
+        public string FullNodePath => this.Path.Substring(this.Path.IndexOf('/') + 1);
 
         /// <summary>The path of the node in its model; by default its path in the tree.</summary>
         public string NodePath

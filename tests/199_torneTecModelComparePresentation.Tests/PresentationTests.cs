@@ -350,6 +350,35 @@ public class PresentationTests : IDisposable
         Assert.False(session.IsDirty);
     }
 
+    /// <summary>A property merge on the started window with MATLAB connected: the command sent names the block once, below its model
+    /// (the tree path begins with the model node).</summary>
+    [Fact]
+    public void MergeProperties_TheCommandSentNamesTheBlockBelowItsModel()
+    {
+        RegisterServices();
+        ServiceProvider.Instance.Service<IModelCompareEnvironment>().AcceleratedModelComparison = true;
+        var form = new MainForm { DumpParameters = new ComparisonFileParameter { ReferenceDumpFile = Dump("brake", DumpBlock("Gain", "K", "2")), ComparisonDumpFile = Dump("brake_v2", DumpBlock("Gain", "K", "3")) } };
+        ServiceProvider.Instance.RegisterService<torneTec.ModelCompare.DiffCalcBasics.Services.Interface.ISessionService>(new SessionService(form));
+        try
+        {
+            form.Show();
+            MatlabAdapter.CreateMatlabAdapters(torneTec.ModelCompare.CommonHelpers.Interfaces.MatlabConnStrategy.StartNewInstance, null, null);
+            var merge = ServiceProvider.Instance.Service<MergeService>();
+            merge.ComparisonSession = form.ComparisonSession;
+            BasicNode k = form.ComparisonSession.ComparisonIr.GetAllChildren().Single(n => n.Name == "K");
+            Assert.True(merge.SetSfProperties(k, new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> { new System.Collections.Generic.KeyValuePair<string, string>("Gain", "2") }, true, "take the reference gain"));
+
+            string command = Assert.Single(MergeSession.GetInstance(form.ComparisonSession).MergeCommands);
+            Assert.Contains("'brake_v2/K'", command);
+            Assert.DoesNotContain("brake_v2/brake_v2", command);
+        }
+        finally
+        {
+            MatlabAdapter.DisposeAdapters();
+            form.Dispose();
+        }
+    }
+
     [Fact]
     public void LegendColours_EachPreviewKindComesBackAsItselfAtItsPlaceAmongTheEightTreeColours()
     {
