@@ -379,6 +379,24 @@ public class PresentationTests : IDisposable
         }
     }
 
+    /// <summary>The comparison settings as the window's OpenComparisonSettings builds them: every tab, the property filter editor with its label.</summary>
+    [Fact]
+    public void ComparisonSettings_TheDialogIsBuiltWithThePropertyFilterEditorAndItsLabel()
+    {
+        RegisterServices();
+        ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(
+            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3"))));
+
+        using (var settings = new UserSettings(session))
+        {
+            settings.SetPage(torneTec.ModelCompare.CommonHelpers.Interfaces.ComparisonSettingsPage.PropertyFilterEditor);
+
+            Assert.Equal(3, settings.SelectedTabPage);
+            System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+            Assert.Equal("Ignored properties:", All(settings).OfType<System.Windows.Forms.RichTextBox>().Single(r => r.Name == "rtbIgnoredProperties").Text.Trim());
+        }
+    }
+
     [Fact]
     public void LegendColours_EachPreviewKindComesBackAsItselfAtItsPlaceAmongTheEightTreeColours()
     {
