@@ -53,7 +53,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         /// ProcessingMD's frame component: its names of the kinds above, and the kinds of the other components
         /// and of the project that it lists, migrates or moves files of.
         /// </summary>
-        None,
+        None = -1,
         Unknown = None,
         ECT_ALL = All,
         Function = Functions,
