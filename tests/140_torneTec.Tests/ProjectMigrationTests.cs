@@ -11,8 +11,8 @@ using Xunit;
 namespace torneTec.ModelDesk.ProcessingMD.Tests
 {
     /// <summary>
-    /// ProcessingMD loaded by the ModelDesk frame, whose project manager migrates a 5.4 project: the component migrates its
-    /// processing files where the project keeps them, in its folder of the experiment.
+    /// ProcessingMD in the ModelDesk frame, whose project manager migrates a 5.4 project: the component migrates its processing
+    /// files where the project keeps them, in its folder of the experiment.
     /// </summary>
     [Collection("ProcessingMD")]
     public class ProjectMigrationTests : IDisposable
@@ -21,8 +21,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
 
         public void Dispose()
         {
-            MDLDProjectManagerHost.Stub.ProjectManagerServer.Running = null;
-            foreach (Type service in new[] { typeof(IDSProjectManager), typeof(IDSProjectDataSupply), typeof(MDLDProjectManagerInternalLib.IDSUserInterfaceSupport) })
+            foreach (Type service in new[] { typeof(IDSProjectManager), typeof(IDSProjectDataSupply) })
             {
                 ServiceProvider.Instance.AddService(service, null);
             }
@@ -38,10 +37,10 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
             var supply = new ProjectDataSupply(Path.Combine(this.root, "Project"), "Experiment1");
             frame.Register<IDSProjectManager>(projectManager);
             frame.Register<IDSProjectDataSupply>(supply);
-            MDLDProjectManagerHost.Stub.ProjectManagerServer.Running = new MDLDProjectManagerHost.Stub.ProjectManagerServer("MDLDProjectManager");
-            // Behind the licence check that ends the proxy's start: the proxy has put the native project manager into the frame.
-            new torneTec.ModelDesk.MDLDProjectManagerNXProxy.FrameComponent().SetSite(new FrameComponentSite { Application = frame });
-            new FrameComponentSite { Application = frame }.Load(new ProcessingMD());
+            // The component joins the frame's project manager as its load does (ConnectToOtherComponents); the frame loads it once a
+            // process (its commands are kept for the process), which ParameterSetActivationTests does.
+            var processing = new ProcessingMD();
+            projectManager.AddComponent(processing.Name, processing);
             // The component's folder in the experiment, named after the component as the project knows it.
             string folder = ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.All);
             Directory.CreateDirectory(folder);
