@@ -208,7 +208,7 @@ namespace MDLDParameterization.Stub
             return Directory.GetFileSystemEntries(directory).Select(Path.GetFileNameWithoutExtension).ToList();
         }
 
-        private sealed class Strings : BSTRCollection
+        internal sealed class Strings : BSTRCollection
         {
             private readonly List<string> items;
 

@@ -2,7 +2,8 @@
 // parameter set of the experiment (IDsPIParameterizationPublic: the set's name, its main components with their parameter records),
 // a parameter record (IDsPIParameterRecord) with its vector parameters (IDsPIVectorParameter: the vector's values as PIVectorValue,
 // its real-time path, the processing of the parameter as PIParameterProcessingInfo). The records are those the component was given;
-// the advised parameter-set sinks hear when the configuration service makes another set active.
+// each set keeps the subleases and processing written into it; the advised parameter-set sinks hear when the configuration service
+// makes another set active.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,18 +16,22 @@ namespace MDLDParameterization.Stub
     public partial class ParameterizationComponent : IDsPIParameterizationPublic
     {
         private readonly Dictionary<int, object> parameterSetSinks = new Dictionary<int, object>();
+        private readonly Dictionary<string, ActiveSet> parameterSets = new Dictionary<string, ActiveSet>();
         private int nextCookie = 1;
 
         /// <summary>The parameter records of the active parameter set.</summary>
         public IList<NativeRecord> Records { get; } = new List<NativeRecord>();
 
-        /// <summary>The active parameter set: the experiment's set marked active, with the main components of its records; null while none is.</summary>
+        /// <summary>
+        /// The active parameter set: the experiment's set marked active, with the main components of its records and the subleases and
+        /// processing kept for it; null while none is.
+        /// </summary>
         public PIActiveParameterSet ActiveParameterSet
         {
             get
             {
                 string name = this.configuration.ExperimentParameterSets.FirstOrDefault(s => s.Active)?.Name;
-                return name == null ? null : new ActiveSet(name, this.Records);
+                return name == null ? null : this.parameterSets.TryGetValue(name, out var set) ? set : this.parameterSets[name] = new ActiveSet(name, this.Records);
             }
         }
 
@@ -76,10 +81,9 @@ namespace MDLDParameterization.Stub
 
             public PIMainComponents MainComponents => new MainComponentList(this.records.Select(r => r.MainComponent).GroupBy(c => c.Name).Select(g => g.First()).ToList());
 
-            // Not given to the stand-in: the set's subleases and processing.
-            public PIParameterSetSubleases Subleases => null;
+            public PIParameterSetSubleases Subleases { get; } = new ParameterSetSubleases();
 
-            public PIProcessing Processing => null;
+            public PIProcessing Processing { get; } = new ParameterSetProcessing();
 
             // The vtable gaps of the interop interface, bound by name at run time as NativeVector's; nothing calls them.
             public virtual void _VtblGap2_4() => throw new System.NotSupportedException();
