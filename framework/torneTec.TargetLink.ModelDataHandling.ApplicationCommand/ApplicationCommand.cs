@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using torneTec.TargetLink.Diagnostics.Tracing;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.Navigator.Selection;
 using torneTec.TargetLink.ModelDataHandling.ApplicationCommand.ControlLibrary;
 using torneTec.TargetLink.ModelDataHandling.ApplicationCommandInterface;
@@ -10,6 +11,7 @@ using torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface;
 using torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface;
 using torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.SelectionTree;
 using torneTec.TargetLink.ModelDataHandling.GuiServiceInterface;
+using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
 using torneTec.TargetLink.ModelDataHandling.MessageService;
 using torneTec.TargetLink.ModelDataHandling.ModelDataManagerInterface;
 using torneTec.TargetLink.ModelDataHandling.ModelDataManagerInterface.TaskResults;
@@ -120,17 +122,28 @@ namespace torneTec.TargetLink.ModelDataHandling.ApplicationCommand
 
         public void ShowDdObject(uint ddObject)
         {
-            this.controller.ShowDdObject(ddObject, null);
+            this.controller.ShowDdObject(ddObject, result => ReportResult("Show Data Dictionary object " + ddObject, result, result.MessageDataFromMatlab));
         }
 
         public void ShowModelElement(int primaryKey)
         {
-            this.controller.ShowModelElement(primaryKey, null);
+            this.controller.ShowModelElement(primaryKey, result => ReportResult("Show model element " + primaryKey, result, result.Messages));
         }
 
         public void OpenModelElementDialog(int primaryKey)
         {
-            this.controller.OpenModelElement(primaryKey, null);
+            this.controller.OpenModelElement(primaryKey, result => ReportResult("Open model element " + primaryKey, result, result.Messages));
+        }
+
+        /// <summary>The tasks of the model data manager call back with their result: it goes to the trace with MATLAB's messages.</summary>
+        private static void ReportResult(string command, ITaskResult result, IEnumerable<IMatlabMessageData> matlabMessages)
+        {
+            var trace = ServiceProvider.Instance.Exists<ITargetLinkTrace>() ? ServiceProvider.Instance.Service<ITargetLinkTrace>() : null;
+            trace?.InfoFormat("{0}: nothing done {1}, canceled {2}, error {3}", command, result.NothingDone, result.UserCanceled || result.UserCanceledExternally, result.AnyError);
+            foreach (var message in matlabMessages ?? Enumerable.Empty<IMatlabMessageData>())
+            {
+                trace?.InfoFormat("{0}: {1} #{2} {3}", command, message.Severity, message.Number, message.Text);
+            }
         }
 
         /// <summary>The help topic of a model element is its block type.</summary>

@@ -141,7 +141,7 @@ internal sealed class Matlab : IPmSender
 /// data manager and the application command over it; MATLAB answers through <see cref="Matlab"/>. The start itself
 /// binds the task scheduler to the WPF dispatcher, which Mono lacks: here the batches run on the scheduler's threads.
 /// </summary>
-public sealed class PropertyManagerStartServicesTests : IDisposable
+public sealed partial class PropertyManagerStartServicesTests : IDisposable
 {
     private readonly AutoResetEvent workerDone = new AutoResetEvent(false);
     private readonly EventAggregator events = new EventAggregator();
