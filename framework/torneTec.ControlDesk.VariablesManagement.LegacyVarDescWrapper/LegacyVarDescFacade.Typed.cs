@@ -167,11 +167,12 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
             long IVDVariableAddressInfo.Address => (long)this.Modern.AddressInfo.BaseAddress.Value;
 
-            object IVDVariableAddressInfo.AddressOffsetSafe => (long?)this.Modern.AddressInfo?.AddressOffset;
+            object IVDVariableAddressInfo.AddressOffsetSafe => this.Modern.AddressInfo?.AddressOffset;
 
             public IVDVariableDisplay DisplayInfo => null;
 
-            public IVDVariableLimitInfo LimitInfo => null;
+            /// <summary>The variable's weak limits (its hard ones where it gives no weak ones; NaN where it gives none).</summary>
+            public IVDVariableLimitInfo LimitInfo => new LegacyLimitInfo(this.Modern.Limits?.WeakLimits ?? this.Modern.Limits?.HardLimits);
 
             public IVDScaling Scaling => null;
 
@@ -276,6 +277,17 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
             public override VDVariableTypeConstants Type => this.IsMAPortVariable ? VDVariableTypeConstants.VD_VARIABLE_TYPE_NUMERIC : VDVariableTypeConstants.V_MEASUREMENT;
 
             public ILongs Indices { get; }
+        }
+
+        private sealed class LegacyLimitInfo : IVDVariableLimitInfo
+        {
+            private readonly Range<NumericVariant>? limits;
+
+            public LegacyLimitInfo(Range<NumericVariant>? limits) => this.limits = limits;
+
+            public double MinWeak => this.limits?.LowerBound.Float ?? double.NaN;
+
+            public double MaxWeak => this.limits?.UpperBound.Float ?? double.NaN;
         }
 
         /// <summary>The type definition of a variable: the modern type's name and size, the kind of its (element) base type.</summary>
