@@ -249,6 +249,7 @@ internal sealed partial class DataTransformationElement : ModelElement, IDataTra
 internal sealed partial class DdsEventElement : ModelElement, IDdsEvent
 {
     public bool TopicName_isSet { get; set; }
+    public string TopicName { get; set; }
     public IEvent ServiceEvent { get; set; }
     public IDdsMethod Notifier { get; set; }
 }
@@ -591,7 +592,8 @@ internal sealed partial class ImplementationDataTypeElement : ModelElement, IImp
     public string Category { get; set; }
     public ICompuMethod CompuMethod { get; set; }
     public string ShortName { get; set; }
-    public IList<IImplementationDataTypeElement> SubElements { get; set; } = new List<IImplementationDataTypeElement>();
+    // A data type's sub-elements are its implementation data type elements (the IDL export and the RTI import read them so).
+    public IList<IImplementationDataTypeElement> SubElements { get => this.ImplementationDataTypeElements; set => this.ImplementationDataTypeElements = value; }
     public IList<IImplementationDataTypeElement> ImplementationDataTypeElements { get; set; } = new List<IImplementationDataTypeElement>();
 }
 

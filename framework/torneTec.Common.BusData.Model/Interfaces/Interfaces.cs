@@ -640,6 +640,7 @@ public partial interface ICANNmCluster
 public partial interface IDdsEvent
 {
     bool TopicName_isSet { get; set; }
+    string TopicName { get; set; }
     IEvent ServiceEvent { get; set; }
     IDdsMethod Notifier { get; set; }
 }

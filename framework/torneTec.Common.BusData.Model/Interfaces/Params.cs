@@ -716,6 +716,7 @@ public partial struct LINSlaveParams
 
 public partial struct MetaInformationParams
 {
+    public string SourceFormat { get; set; }
 }
 
 public partial struct MethodParams

@@ -107,6 +107,8 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI
         /// <param name="xmlReader">The DDS XML reader.</param>
         protected internal void PerformImport(XmlReader xmlReader)
         {
+            // The model notes that it comes from RTI: the IDL export writes only such a model.
+            TargetModel.CreateMetaInformation("MetaInformation", new MetaInformationParams { SourceFormat = "RTI" });
             PerformXmlImport(xmlReader);
             
             PrepareCreateAdminData();
