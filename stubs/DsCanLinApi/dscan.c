@@ -2,7 +2,9 @@
  * A channel is registered by interface name, serial number and channel identifier; channels registered with the same three
  * names are one bus. Every message transmitted on an activated channel is received by each activated channel of that bus
  * whose acceptance filter keeps it; the sender receives it as its own TX loopback (flag CtrlTxLoopback). The available
- * channels are those registered so far. Hardware time: CLOCK_MONOTONIC microseconds (resolution 1000000 ticks/s). */
+ * channels are those registered so far. Hardware time: CLOCK_MONOTONIC microseconds (resolution 1000000 ticks/s).
+ * A channel with bus statistics enabled counts the frames it passes (received from others, sent itself; standard, extended,
+ * CAN FD) and, when read after it passed some, queues a bus-statistics message with the counts since the last one. */
 #include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
@@ -12,6 +14,7 @@
 enum { OK = 0, InvalidPointer = 1, InvalidParameter = 4, InvalidChannelHandle = 11, ChannelNotInitialized = 12,
        ChannelActivated = 13, ChannelNotActivated = 14, AccessProviderSpecific = -1 };
 enum { Std = 0, Xtd = 1, Both = 2 };
+enum { BusStatistics = 5 };
 enum { RxAck = 1, RxOverrun = 2, RxBrs = 8, RxFdf = 16, RxCtrlTxLoopback = 32 };
 enum { CapBusStatistics = 1, CapMultiFrame = 2, CapCanFd = 4 };
 enum { BufferFull = 120 };
@@ -32,6 +35,7 @@ typedef struct {
     uint32_t stdCode, stdMask, xtdCode, xtdMask;
     Message *queue; uint32_t capacity, head, count; int overrun;
     int lastError; char lastText[NAME];
+    uint32_t counts[10]; /* the counters of a statistics message (its layout): flags, error, rx/tx std, ext, then CAN FD */
 } Channel;
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
@@ -128,7 +132,7 @@ int DSCAN_GetChannelCapabilities(int h, uint32_t *caps)
     Channel *c = get(h);
     if (!c) return InvalidChannelHandle;
     if (!caps) return InvalidPointer;
-    *caps = CapCanFd; /* no bus statistics: the stand-in queues no statistics message */
+    *caps = CapCanFd | CapBusStatistics;
     return OK;
 }
 
@@ -194,6 +198,10 @@ int DSCAN_TransmitMessages(int h, const Message *messages, int count, uint32_t *
         for (int o = 0; o < MAX_HANDLES; o++) {
             Channel *r = &channels[o];
             if (!r->used || !r->activated || !sameBus(r, c) || !accepts(r, &m)) continue;
+            if (r->statistics) {
+                int fd = (m.flags & RxFdf) != 0, ext = m.canIdentifierType == Xtd, tx = r == c;
+                r->counts[fd ? 6 + tx + 2 * ext : 2 + ext + 2 * tx]++;
+            }
             Message copyOf = m;
             copyOf.flags = ((r == c) ? (RxAck | RxCtrlTxLoopback) : 0) | (m.flags & (RxBrs | RxFdf)); /* the frame's format as sent */
             put(r, &copyOf);
@@ -214,6 +222,17 @@ int DSCAN_ReadReceiveQueue(int h, Message *messages, int max, int *count)
     while (rc == OK && c->count > 0 && *count < max) {
         messages[(*count)++] = c->queue[c->head];
         c->head = (c->head + 1) % c->capacity; c->count--;
+    }
+    uint32_t passed = 0;
+    for (int i = 2; rc == OK && i < 10; i++) passed += c->counts[i];
+    if (passed && c->statistics && *count < max) {
+        Message *s = &messages[(*count)++];
+        memset(s, 0, sizeof *s);
+        s->messageType = BusStatistics; s->dlc = 14; /* 48 bytes: the flags and nine little-endian counters */
+        s->timestamp = now_us();
+        c->counts[0] = 0x1FE; /* every counter but the error frames, which the stand-in never sees */
+        memcpy(s->data, c->counts, sizeof c->counts);
+        memset(c->counts, 0, sizeof c->counts);
     }
     pthread_mutex_unlock(&lock);
     return rc;
@@ -250,7 +269,7 @@ int DSCAN_GetAvailableChannel(int index, char *iface, char *serial, char *channe
         strncpy(iface, c->iface, size - 1); iface[size - 1] = 0;
         strncpy(serial, c->serial, size - 1); serial[size - 1] = 0;
         strncpy(channel, c->channel, size - 1); channel[size - 1] = 0;
-        *caps = CapCanFd; /* no bus statistics: the stand-in queues no statistics message */
+        *caps = CapCanFd | CapBusStatistics;
     }
     pthread_mutex_unlock(&lock);
     return c ? OK : InvalidParameter;

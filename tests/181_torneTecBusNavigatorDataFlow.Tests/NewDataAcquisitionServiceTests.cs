@@ -34,7 +34,7 @@ using ProtocolType = torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType;
 namespace torneTec.BusNavigator.DataFlow.Tests
 {
     /// <summary>The protocol-pipeline monitoring (a monitor set to UseNewMonitoring), as 180's monitor access service drives it.</summary>
-    public class NewDataAcquisitionServiceTests : IDisposable
+    public partial class NewDataAcquisitionServiceTests : IDisposable
     {
         private static int busCount;
 
