@@ -171,8 +171,8 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
             public IVDVariableDisplay DisplayInfo => null;
 
-            /// <summary>The variable's weak limits (its hard ones where it gives no weak ones; NaN where it gives none).</summary>
-            public IVDVariableLimitInfo LimitInfo => new LegacyLimitInfo(this.Modern.Limits?.WeakLimits ?? this.Modern.Limits?.HardLimits);
+            /// <summary>The variable's weak limits (its hard ones where it gives no weak ones); null where it gives none.</summary>
+            public IVDVariableLimitInfo LimitInfo => (this.Modern.Limits?.WeakLimits ?? this.Modern.Limits?.HardLimits) is { } limits ? new LegacyLimitInfo(limits) : null;
 
             public IVDScaling Scaling => null;
 
@@ -281,13 +281,13 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
         private sealed class LegacyLimitInfo : IVDVariableLimitInfo
         {
-            private readonly Range<NumericVariant>? limits;
+            private readonly Range<NumericVariant> limits;
 
-            public LegacyLimitInfo(Range<NumericVariant>? limits) => this.limits = limits;
+            public LegacyLimitInfo(Range<NumericVariant> limits) => this.limits = limits;
 
-            public double MinWeak => this.limits?.LowerBound.Float ?? double.NaN;
+            public double MinWeak => this.limits.LowerBound.Float;
 
-            public double MaxWeak => this.limits?.UpperBound.Float ?? double.NaN;
+            public double MaxWeak => this.limits.UpperBound.Float;
         }
 
         /// <summary>The type definition of a variable: the modern type's name and size, the kind of its (element) base type.</summary>
