@@ -217,7 +217,7 @@ namespace torneTec.Common.MF4AccessDotNet
 
                 for (var i = 0; i < content.Scalings.Count; i++)
                 {
-                    var conversion = ToConversion((ulong)i, content.Scalings[i]);
+                    var conversion = ToConversion((ulong)i, content.Scalings[i], content.Scalings);
                     if (conversion != null)
                     {
                         writer.ScalingInformation.Add(conversion);
@@ -378,13 +378,23 @@ namespace torneTec.Common.MF4AccessDotNet
             return MF4ReturnCode.MF4_SUCCESS;
         }
 
-        // The scalings that MDF 4 conversions (CC blocks) hold: linear, rational, algebraic and value to text; the others
-        // are not written, their signals keep their raw values.
-        private static IScalingInformation ToConversion(ulong index, MF4Scaling scaling) => scaling switch
+        // The scalings that MDF 4 conversions (CC blocks) hold: linear, rational, algebraic, value to text (with its default
+        // text, or a status string's scaling of the other values) and value range to text; the others are not written, their
+        // signals keep their raw values.
+        private static IScalingInformation ToConversion(ulong index, MF4Scaling scaling, List<MF4Scaling> scalings) => scaling switch
         {
             MF4Scaling.Mf4ScalingUnionLinCoeffs linear => new LinearScaling(index, scaling.Name, scaling.Description, linear.LinCoeffs[1], linear.LinCoeffs[0]),
             MF4Scaling.Mf4ScalingUnionRatCoeffs rational => new RationalFunctionScaling(index, scaling.Name, scaling.Description, rational.RatCoeffs),
-            MF4Scaling.Mf4ScalingUnionMf4TabVerb verbal => new VerbalTableScaling(index, scaling.Name, scaling.Description, verbal.Mf4TabVerbDnList.ToDictionary(e => e.InVal, e => e.OutVal)),
+            MF4Scaling.Mf4ScalingUnionMf4TabVerb verbal => new VerbalTableScaling(index, scaling.Name, scaling.Description, verbal.Mf4TabVerbDnList.ToDictionary(e => e.InVal, e => e.OutVal))
+            {
+                Default = verbal.DefaultOutVal,
+                DefaultScaling = verbal.StatusString && verbal.DefaultOutScalingIndex >= 0 ? ToConversion(index, scalings[verbal.DefaultOutScalingIndex], scalings) : null,
+            },
+            MF4Scaling.Mf4ScalingUnionMf4TabRange range when range.Mf4TabRangeDnList.All(e => e is MF4TabRange.Mf4TabRangeVerbal) && !range.StatusString =>
+                new VerbalTableRangeScaling(index, scaling.Name, scaling.Description, range.Mf4TabRangeDnList.Select(e => new VerbalTableRangeEntry(e.InValMin, e.InValMax, ((MF4TabRange.Mf4TabRangeVerbal)e).OutVal)))
+                {
+                    Default = range.DefaultOutVal,
+                },
             _ when scaling.Mf4ScType == MF4ScalingType.AlgebraicConversion => new FormulaScaling(index, scaling.Name, scaling.Description, scaling.Formula),
             _ => null,
         };
@@ -408,6 +418,19 @@ namespace torneTec.Common.MF4AccessDotNet
                     Mf4ScType = MF4ScalingType.TableWithFixedOrMultipleAssignment,
                     NumberOfEntries = (ulong)verbal.Entries.Count,
                     Mf4TabVerbDnList = verbal.Entries.Select(e => new MF4TabVerb { InVal = e.Key, OutVal = e.Value }).ToList(),
+                    DefaultOutVal = verbal.Default,
+                    StatusString = verbal.DefaultScaling != null,
+                    DefaultOutScalingIndex = verbal.DefaultScaling != null ? (int)ToMf4Scaling(content, verbal.DefaultScaling) : -1,
+                },
+                VerbalTableRangeScaling range => new MF4Scaling.Mf4ScalingUnionMf4TabRange(scaling)
+                {
+                    Mf4ScType = MF4ScalingType.VerbalMultiTableRanges,
+                    NumberOfEntries = (ulong)range.Entries.Count,
+                    Mf4TabRangeDnList = range.Entries.Select(e => (MF4TabRange)new MF4TabRange.Mf4TabRangeVerbal
+                    {
+                        Mf4TabConversionOption = MF4TabConversionOption.AssignString, InValMin = e.LowerBound, InValMax = e.UpperBound, OutVal = e.Text,
+                    }).ToList(),
+                    DefaultOutVal = range.Default,
                 },
                 FormulaScaling formula => new MF4Scaling(scaling) { Mf4ScType = MF4ScalingType.AlgebraicConversion, Formula = formula.Formula },
                 _ => new MF4Scaling.Mf4ScalingUnionNoScaling(scaling) { Mf4ScType = MF4ScalingType.NoScaling },

@@ -27,7 +27,7 @@ namespace torneTec.Common.VariableFramework.ScalingCalculator
     }
 
     /// <summary>
-    /// Evaluates polynomial (rational) scalings, verbal tables and numeric tables; inverts rational
+    /// Evaluates polynomial (rational) scalings, verbal tables (of values and of ranges), status strings and numeric tables; inverts rational
     /// functions of degree one, f(x) = (n0 + n1 x) / (d0 + d1 x), the linear and RAT_FUNC scalings.
     /// </summary>
     public class ScalingCalculator : IScalingCalculator
@@ -41,6 +41,13 @@ namespace torneTec.Common.VariableFramework.ScalingCalculator
                 case VerbalTableScaling verbal:
                     var entry = verbal.Table.FirstOrDefault(e => e.In.Float == value);
                     return entry.Out != null ? new CalculationValue(entry.Out) : verbal.DefaultValue != null ? new CalculationValue(verbal.DefaultValue) : null;
+                case VerbalTableRangeScaling range:
+                    var rangeEntry = range.Table.FirstOrDefault(e => e.In.Contains(value));
+                    return rangeEntry.Out != null ? new CalculationValue(rangeEntry.Out) : range.DefaultValue != null ? new CalculationValue(range.DefaultValue) : null;
+                case StatusStringScaling status:
+                    // a text for the values of the table, the polynomial for all others
+                    var statusEntry = status.Table.FirstOrDefault(e => e.In.Float == value);
+                    return statusEntry.Out != null ? new CalculationValue(statusEntry.Out) : this.Calculate(status.PolynomialScaling, value);
                 case NumericTableScaling table:
                     foreach (var row in table.Table)
                     {

@@ -271,6 +271,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
         public const byte ConversionRational = 2;
         public const byte ConversionAlgebraic = 3;
         public const byte ConversionValueToText = 7;
+        public const byte ConversionRangeToText = 8;
         public const int StringBytes = 256;
 
         public static (byte type, int bytes) Layout(PlatformDataType dataType)
@@ -681,7 +682,19 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                         references.Add(this.WriteText("TX", entry.Value));
                     }
 
-                    references.Add(0);
+                    // the default: the conversion of the other values (a CC block) or their text
+                    references.Add(verbal.DefaultScaling != null ? this.WriteConversion(verbal.DefaultScaling) : verbal.Default != null ? this.WriteText("TX", verbal.Default) : 0);
+                    break;
+                case VerbalTableRangeScaling range:
+                    type = Mdf4.ConversionRangeToText;
+                    foreach (var entry in range.Entries)
+                    {
+                        values.Add(entry.LowerBound);
+                        values.Add(entry.UpperBound);
+                        references.Add(this.WriteText("TX", entry.Text));
+                    }
+
+                    references.Add(range.Default != null ? this.WriteText("TX", range.Default) : 0);
                     break;
                 default:
                     throw new MdfException($"Conversion \"{scaling.Name}\" of type {scaling.Type} is not supported in MDF files.");
@@ -949,7 +962,22 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                         entries[values[i]] = this.ReadText(links[4 + i]);
                     }
 
-                    return new VerbalTableScaling(0, name, null, entries);
+                    var verbal = new VerbalTableScaling(0, name, null, entries);
+                    var verbalDefault = links.Length > 4 + valueCount ? links[4 + valueCount] : 0;
+                    if (verbalDefault != 0 && this.BlockId(verbalDefault) == "##CC")
+                    {
+                        verbal.DefaultScaling = this.ReadConversion(verbalDefault);
+                    }
+                    else if (verbalDefault != 0)
+                    {
+                        verbal.Default = this.ReadText(verbalDefault);
+                    }
+
+                    return verbal;
+                case Mdf4.ConversionRangeToText:
+                    var ranges = Enumerable.Range(0, valueCount / 2).Select(i => new VerbalTableRangeEntry(values[2 * i], values[(2 * i) + 1], this.ReadText(links[4 + i]))).ToList();
+                    var rangeDefault = links.Length > 4 + ranges.Count ? links[4 + ranges.Count] : 0;
+                    return new VerbalTableRangeScaling(0, name, null, ranges) { Default = rangeDefault != 0 ? this.ReadText(rangeDefault) : null };
                 default:
                     return null;
             }
@@ -961,6 +989,12 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
             var (_, links) = this.ReadHeader(block, "SI");
             var text = links.Length > 1 && links[1] != 0 ? links[1] : links.Length > 0 ? links[0] : 0;
             return text != 0 ? this.ReadText(text) : null;
+        }
+
+        private string BlockId(long block)
+        {
+            this.reader.BaseStream.Seek(block, SeekOrigin.Begin);
+            return Encoding.ASCII.GetString(this.reader.ReadBytes(4));
         }
 
         private string ReadText(long block)

@@ -140,6 +140,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
         }
 
         public IReadOnlyList<IVerbalTableRangeEntry> Entries { get; }
+
+        /// <summary>The text of the raw values no range holds; null for none.</summary>
+        public string Default { get; set; }
     }
 }
 
@@ -203,5 +206,11 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
         public override ScalingType Type => ScalingType.VerbalTable;
 
         public IReadOnlyDictionary<double, string> Entries { get; }
+
+        /// <summary>The text of the raw values the table does not hold; null for none.</summary>
+        public string Default { get; set; }
+
+        /// <summary>The conversion of the raw values the table does not hold (a status string's scaling); null for none.</summary>
+        public IScalingInformation DefaultScaling { get; set; }
     }
 }

@@ -18,7 +18,7 @@ using Mf4 = torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Mf4FileType;
 /// licence stand-in refuses, so those calls are tested up to the refusal; the jobs behind it run on the measurement objects the
 /// pool would hand out (MdaMeasurement over a loaded file), through their COM interfaces.
 /// </summary>
-public class MeasurementDataApiTests : IDisposable
+public partial class MeasurementDataApiTests : IDisposable
 {
     private readonly string folder = Path.Combine(Path.GetTempPath(), "mda-" + Guid.NewGuid().ToString("N"));
 
