@@ -75,7 +75,7 @@ namespace ModelDeskFrame.Stub
             this.autoSaveInterval = interval;
         }
 
-        /// <summary>Loads the experiment of the project under the root; it goes to the top of the recent list.</summary>
+        /// <summary>Loads the project under the root with its experiment (none: ""); it goes to the top of the recent list.</summary>
         public bool LoadProjectAndExperiment(string projectName, string experimentName, string projectRoot)
         {
             string experimentPath = Path.Combine(projectRoot, projectName, experimentName);
@@ -84,8 +84,14 @@ namespace ModelDeskFrame.Stub
                 return false;
             }
 
+            // The project holds the experiments of its folder; the one named (none for "") becomes active.
             var project = new NavigatorProject(projectName, projectRoot);
-            project.ActiveExperiment = (NavigatorExperiment)project.AddExperiment(experimentName);
+            foreach (string folder in Directory.GetDirectories(Path.Combine(projectRoot, projectName)).OrderBy(f => f, StringComparer.Ordinal))
+            {
+                var experiment = (NavigatorExperiment)project.AddExperiment(Path.GetFileName(folder));
+                project.ActiveExperiment = experiment.Name == experimentName ? experiment : project.ActiveExperiment;
+            }
+
             this.Open(project, null);
             this.recent.RemoveAll(r => r.Root == projectRoot && r.Project == projectName && r.Experiment == experimentName);
             this.recent.Insert(0, new RecentEntry

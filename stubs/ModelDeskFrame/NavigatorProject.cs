@@ -15,7 +15,7 @@ namespace ModelDeskFrame.Stub
 
         public NavigatorProject(string name, string projectRoot)
         {
-            this.Name = name;
+            this.Name = this.DisplayName = name;
             this.ProjectRoot = projectRoot;
             this.StoragePath = Path.Combine(projectRoot, name);
         }

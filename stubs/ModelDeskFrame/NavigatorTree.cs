@@ -121,7 +121,7 @@ namespace ModelDeskFrame.Stub
         public NavigatorExperiment(IDSProject project, string name, string workingRoot)
         {
             this.Project = project;
-            this.Name = name;
+            this.Name = this.DisplayName = name;
             this.StoragePath = workingRoot;
         }
 
