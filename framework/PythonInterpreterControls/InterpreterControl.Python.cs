@@ -108,6 +108,30 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public void SetFeatures(IInterpreterFeatures features) => this.session.Features = features;
 
+        /// <summary>Event handler code runs where the features allow code; what it prints or raises shows in the console.</summary>
+        public bool ExecuteCode(string code) => this.session.IsRunning && this.session.Features.MayExecuteCode && this.session.Show(this.session.Engine.Execute(code)).Succeeded;
+
+        public bool DefineHandler(string functionName, string[] parameterNames, string code) =>
+            this.ExecuteCode("def " + functionName + "(" + string.Join(", ", parameterNames) + "):\n    " + code.Replace("\r\n", "\n").Replace("\n", "\n    ") + "\n    pass\n");
+
+        /// <summary>The arguments are bound in the namespace as the host's objects are, and handed to the handler.</summary>
+        public bool InvokeHandler(string functionName, object[] arguments)
+        {
+            if (!this.session.IsRunning || !this.session.Features.MayExecuteCode)
+            {
+                return false;
+            }
+
+            var names = new string[arguments.Length];
+            for (int i = 0; i < arguments.Length; i++)
+            {
+                names[i] = "_event_argument" + i;
+                this.session.Engine.SetExternalObject(names[i], arguments[i]);
+            }
+
+            return this.ExecuteCode(functionName + "(" + string.Join(", ", names) + ")");
+        }
+
         /// <summary>Starts Python (the executable of the Python options, python3 where none is set); false when it cannot start.</summary>
         public bool StartPython() => this.session.Start();
 

@@ -159,7 +159,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             return true;
         }
 
-        private PythonResult Show(PythonResult result)
+        internal PythonResult Show(PythonResult result)
         {
             if (result.Output.Length > 0)
             {

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using torneTec.Common.Automation.EventManagement;
 using torneTec.Common.FeatureManager;
@@ -52,12 +55,15 @@ namespace torneTec.Common.Automation.Events.Manager
 
     /// <summary>
     /// Keeps the event contexts, reads and writes their handlers (an .events file: &lt;Events&gt; with one &lt;Event Source Name&gt;
-    /// element per handler, its code as the element's text). IEventInvoker offers no member to hook a handler to an event, so no
-    /// handler is connected: CreateConnections and ReloadEvents, which 087 calls, do nothing.
+    /// element per handler, its code as the element's text) and hooks them to their sources' events, their code run in the
+    /// interpreter (IEventCodeServices, IEventInvoker).
     /// </summary>
     public class EventManager : IEventSourceAddedNotification, IDisposable
     {
         private readonly Dictionary<string, EventContext> contexts = new Dictionary<string, EventContext>();
+
+        /// <summary>Per connected context: what unhooks its handlers.</summary>
+        private readonly Dictionary<string, List<Action>> connections = new Dictionary<string, List<Action>>();
 
         public event Action<string> EventContextModified;
 
@@ -132,23 +138,82 @@ namespace torneTec.Common.Automation.Events.Manager
             this.EventContextModified?.Invoke(name);
         }
 
-        /// <summary>No connection is made (see the class); the context must exist.</summary>
-        public void CreateConnections(string name) => this.Context(name);
-
-        /// <summary>No connection is made (see the class).</summary>
-        public void ReloadEvents()
+        /// <summary>Hooks each handler of the context to its source's event (a source: its path of names, separated by '.', below
+        /// the root; empty: the root): the context's initialization code runs first, each handler becomes a function of the
+        /// interpreter, which is called with the event's arguments when the source raises it. A refusal of the interpreter or a
+        /// source or event not found throws.</summary>
+        public void CreateConnections(string name)
         {
+            EventContext context = this.Context(name);
+            this.Disconnect(name);
+            if (context.Handlers.Count == 0)
+            {
+                return;
+            }
+
+            if (!string.IsNullOrEmpty(context.InitializationCode) && !this.CodeServices.ExecuteCode(context.InitializationCode))
+            {
+                throw new InvalidOperationException("The initialization code of the event context " + name + " did not run.");
+            }
+
+            var unhooks = this.connections[name] = new List<Action>();
+            foreach (EventHandlerEntry handler in context.Handlers)
+            {
+                IEventSourceInformation source = context.Root;
+                foreach (string sourceName in (handler.SourcePath ?? string.Empty).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    source = source?.Children?.Cast<IEventSourceInformation>().FirstOrDefault(c => c?.Name == sourceName);
+                }
+
+                EventInfo sourceEvent = source?.GetType().GetEvent(handler.EventName)
+                    ?? throw new InvalidOperationException("No event " + handler.EventName + " of " + handler.SourcePath + ".");
+                string functionName = "_event_" + Regex.Replace(name + "_" + handler.SourcePath + "_" + handler.EventName, "[^A-Za-z0-9_]", "_");
+                ParameterExpression[] parameters = sourceEvent.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+                if (!this.CodeServices.DefineHandler(functionName, parameters.Select(p => p.Name).ToArray(), handler.Code))
+                {
+                    throw new InvalidOperationException("The handler of " + handler.SourcePath + "." + handler.EventName + " was not defined.");
+                }
+
+                Expression invoke = Expression.Call(Expression.Constant(this.EventInvoker), typeof(IEventInvoker).GetMethod(nameof(IEventInvoker.InvokeHandler)),
+                    Expression.Constant(functionName), Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object)))));
+                Delegate hook = Expression.Lambda(sourceEvent.EventHandlerType, Expression.Block(typeof(void), invoke), parameters).Compile();
+                sourceEvent.AddEventHandler(source, hook);
+                unhooks.Add(() => sourceEvent.RemoveEventHandler(source, hook));
+            }
         }
 
-        /// <summary>Drops the handlers of the context.</summary>
+        /// <summary>Connects the connected contexts anew (their code defined in the interpreter again).</summary>
+        public void ReloadEvents()
+        {
+            foreach (string name in this.connections.Keys.ToList())
+            {
+                this.CreateConnections(name);
+            }
+        }
+
+        /// <summary>Unhooks and drops the handlers of the context.</summary>
         public void CloseContext(string name)
         {
             EventContext context = this.Context(name);
+            this.Disconnect(name);
             context.Handlers.Clear();
             context.IsModified = false;
         }
 
-        public void Dispose() => this.contexts.Clear();
+        public void Dispose()
+        {
+            this.connections.Keys.ToList().ForEach(this.Disconnect);
+            this.contexts.Clear();
+        }
+
+        private void Disconnect(string name)
+        {
+            if (this.connections.TryGetValue(name, out List<Action> unhooks))
+            {
+                unhooks.ForEach(unhook => unhook());
+                this.connections.Remove(name);
+            }
+        }
 
         private EventContext Context(string name) =>
             this.contexts.TryGetValue(name, out EventContext context) ? context : throw new ArgumentException("No event context " + name, nameof(name));

@@ -58,8 +58,11 @@ namespace ModelDeskFrame.Stub
 
         public IDSNavigatorItem EnumItem(int index) => index < this.Children.Count ? this.Children[index] : null;
 
+        /// <summary>Find mode FIND_MODE_NAME_AND_TYPE: by name and type anywhere in the project (its folders too).</summary>
         public IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex) =>
-            this.Find((NavigatorItem)searchItem, (NavigatorItemFilterFlags)findMode).Skip(startIndex).FirstOrDefault();
+            this.Find((NavigatorItem)searchItem, findMode == (int)NavigatorItemFindItemMode.FIND_MODE_NAME_AND_TYPE
+                ? NavigatorItemFilterFlags.NIIFLByName | NavigatorItemFilterFlags.NIIFLByType | NavigatorItemFilterFlags.NIIFLRecursive
+                : (NavigatorItemFilterFlags)findMode).Skip(startIndex).FirstOrDefault();
 
         public int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem) => this.AddBelow(item, parentItem);
 
