@@ -20,7 +20,7 @@ namespace torneTec.AutomationDesk.Tests
         public void Dispose() => Directory.Delete(dir, true);
 
         [Fact]
-        public void AutomationDeskListNamesItsThreeFrameComponents()
+        public void AutomationDeskListNamesItsFrameComponents()
         {
             IList<Type> types = FrameComponentHost.ReadComponentTypes(Path.Combine(AppContext.BaseDirectory, FrameComponentHost.ComponentListFileName), AppContext.BaseDirectory);
 
@@ -30,6 +30,7 @@ namespace torneTec.AutomationDesk.Tests
                     "torneTec.AutomationDesk.UserInterface.UserInterfaceClass, torneTec.AutomationDesk.UserInterface",
                     "torneTec.AutomationDesk.SequenceBuilder.SequenceBuilder, torneTec.AutomationDesk.SequenceBuilder",
                     "torneTec.AutomationDesk.ControlManager.ControlManager, ControlManager",
+                    "torneTec.Common.Windows.Frame.UserFunctions.UserFunctionsComponent, NXFrameUserFunctions",
                 },
                 types.Select(t => t.FullName + ", " + t.Assembly.GetName().Name));
         }
