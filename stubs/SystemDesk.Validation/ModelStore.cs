@@ -71,6 +71,8 @@ namespace torneTec.SystemDesk.Model.Domain
             // The data mappings of a system: those created in the store under one of its system mappings.
             Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
             Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
+            // A system's root composition prototype, made where it has none.
+            Operation<ISystem>(nameof(ISystem.GetOrCreateRootSoftwareComposition), (s, a) => s.GetRootSoftwareComposition() ?? s.RootSoftwareCompositions.AddNew());
             // A server call point's operation reference is an R-operation instance reference of an atomic component.
             CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
             // The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's

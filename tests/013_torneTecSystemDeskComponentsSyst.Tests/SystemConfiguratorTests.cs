@@ -84,7 +84,7 @@ namespace SystemConfiguratorTests
         }
     }
 
-    public class SystemConfiguratorTests : IClassFixture<UserSettingsFolder>
+    public partial class SystemConfiguratorTests : IClassFixture<UserSettingsFolder>
     {
         private readonly UserSettingsFolder settings;
 
