@@ -134,6 +134,12 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
                         case "OsTaskSchedule":
                             task.Schedule = parameter.Value?.ToString();
                             break;
+                        case "RteExpectedTaskType":
+                            task.ExpectedTaskType = parameter.Value?.ToString();
+                            break;
+                        case "RteExpectedTickDuration":
+                            task.ExpectedTickDuration = Convert.ToDouble(parameter.Value);
+                            break;
                     }
                 }
 
@@ -383,11 +389,13 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             Write(task);
         }
 
-        /// <summary>Writes the priority and schedule of the task into its OsTask container.</summary>
+        /// <summary>Writes the priority, schedule, expected task type and tick duration (none where unset) of the task into its OsTask container.</summary>
         private static void Write(OsTask task)
         {
             task.Container?.SetParameter("OsTaskPriority", task.Priority);
             task.Container?.SetParameter("OsTaskSchedule", task.Schedule);
+            task.Container?.SetParameter("RteExpectedTaskType", task.ExpectedTaskType);
+            task.Container?.SetParameter("RteExpectedTickDuration", task.ExpectedTickDuration);
         }
 
         /// <summary>Removes the mappings, and their containers from the Rte module.</summary>
