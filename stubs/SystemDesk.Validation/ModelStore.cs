@@ -529,7 +529,10 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 if (method.Name == "get_AUTOSARReferences")
                 {
-                    invocation.ReturnValue = items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
+                    // A list of references by path (IARListDescriptor) answers the state of each reference, any other list its references
+                    invocation.ReturnValue = method.ReturnType == typeof(IEnumerable<torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState>)
+                        ? items.Cast<object>().Select(i => new torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState(i as IBaseElement, null, ORTargetAccessErrorKind.None)).ToList()
+                        : (object)items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
                     return;
                 }
 

@@ -32,7 +32,7 @@ using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.
 
 // The host's services are one per process: the classes that start them run one after another.
 [Collection("SystemDesk host")]
-public class BswPluginManagerTests
+public partial class BswPluginManagerTests
 {
     private const string ExecutableEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/Executable";
     private const string MefEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/MefPlugin";
