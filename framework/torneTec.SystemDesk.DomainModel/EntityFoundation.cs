@@ -30,15 +30,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     public static partial class ElementNameHelper
     {
         /// <summary>
-        /// Gives the name under which a message shows the element, its path of short names from the root
-        /// ("/EcucValues/Dio"), and the name of its type ("EcucModuleConfigurationValues").
+        /// Gives the name under which a message shows the element and the path its tool tip shows: both its path of short
+        /// names from the root ("/EcucValues/Dio").
         /// </summary>
-        public static void GetMessageInfos(IBaseElement element, out string name, out string type)
+        public static void GetMessageInfos(IBaseElement element, out string name, out string path)
         {
             if (element == null)
             {
                 name = string.Empty;
-                type = string.Empty;
+                path = string.Empty;
                 return;
             }
 
@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
             names.Reverse();
             name = names.Count == 0 ? "<unnamed>" : "/" + string.Join("/", names);
-            type = element.GetType().Name;
+            path = name;
         }
     }
 }
@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     }
 
     /// <summary>The configuration values of one BSW module (ECUC-MODULE-CONFIGURATION-VALUES).</summary>
-    public partial interface IEcucModuleConfigurationValues : IEcucDefinedElement
+    public partial interface IEcucModuleConfigurationValues : IEcucDefinedElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
     {
         /// <summary>The resolved module definition, or null.</summary>
         IEcucModuleDef Definition { get; }
@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     }
 
     /// <summary>A container of a module configuration (ECUC-CONTAINER-VALUE).</summary>
-    public partial interface IEcucContainerValue : IEcucDefinedElement
+    public partial interface IEcucContainerValue : IEcucDefinedElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
     {
         IEnumerable<IEcucContainerValue> SubContainers { get; }
 

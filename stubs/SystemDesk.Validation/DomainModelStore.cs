@@ -24,7 +24,15 @@ namespace torneTec.SystemDesk.Model.Domain
         {
             Name = name;
             Owner = owner;
+            Made[SdId] = new WeakReference<Element>(this);
         }
+
+        /// <summary>The elements made, by id, while they live: the host's store finds an element of a project among them.</summary>
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<Guid, WeakReference<Element>> Made = new System.Collections.Concurrent.ConcurrentDictionary<Guid, WeakReference<Element>>();
+
+        /// <summary>The element with the id that belongs to the project; null where none.</summary>
+        internal static Element Find(Guid id, IProject project) =>
+            Made.TryGetValue(id, out var made) && made.TryGetTarget(out var element) && ReferenceEquals(element.GetProject(), project) ? element : null;
 
         public virtual string Name { get; }
 
@@ -208,6 +216,9 @@ namespace torneTec.SystemDesk.Model.Domain
 
         protected IEnumerable<EcucContainerValue> ContainerList => containers;
 
+        /// <summary>The package the element is in: the first of its owners that is one; null where none is.</summary>
+        public IARPackage OwningPackage => Owner as IARPackage ?? (Owner as EcucValueElement)?.OwningPackage ?? Owner?.Owner as IARPackage;
+
         /// <summary>Removes every container (an import that replaces the values of the element starts so).</summary>
         public void ClearContainers()
         {
@@ -314,6 +325,11 @@ namespace torneTec.SystemDesk.Model.Domain
         }
 
         public IEnumerable<IEcucContainerValue> SubContainers => ContainerList;
+
+        /// <summary>The AUTOSAR type of the element and the root its module configuration belongs to.</summary>
+        public string ElementType => "EcucContainerValue";
+
+        public IBaseElement RootAutosar => (Owner as IEcucContainerValue)?.RootAutosar ?? (Owner as IEcucModuleConfigurationValues)?.RootAutosar;
 
         public IEnumerable<IEcucParameterValue> ParameterValues => parameters;
 

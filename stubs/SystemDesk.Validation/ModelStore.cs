@@ -73,6 +73,8 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
             // A system's root composition prototype, made where it has none.
             Operation<ISystem>(nameof(ISystem.GetOrCreateRootSoftwareComposition), (s, a) => s.GetRootSoftwareComposition() ?? s.RootSoftwareCompositions.AddNew());
+            // The element of a project with the id: one of its store, else a value element of an ECU configuration of the project.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("GetObject", (p, a) => elements.FirstOrDefault(e => e.SdId == (Guid)a[0])?.Self as IBaseElement ?? Element.Find((Guid)a[0], p));
             // A server call point's operation reference is an R-operation instance reference of an atomic component.
             CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
             // The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's

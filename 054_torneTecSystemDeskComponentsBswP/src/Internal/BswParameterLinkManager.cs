@@ -134,7 +134,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
                 if(!string.IsNullOrWhiteSpace(definitionReference))
                 {
                     // Get last element in path:
-                    var shortName = definitionReference.Split(IOFsys.Path.AltDirectorySeparatorChar).LastOrDefault();
+                    var shortName = definitionReference.Split('/').LastOrDefault();
                     if(shortName != null)
                     {
                         return shortName;
@@ -149,7 +149,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
                 if(!string.IsNullOrWhiteSpace(definitionReference))
                 {
                     // Get last element in path:
-                    var shortName = definitionReference.Split(IOFsys.Path.AltDirectorySeparatorChar).LastOrDefault();
+                    var shortName = definitionReference.Split('/').LastOrDefault();
                     if(shortName != null)
                     {
                         return shortName;
