@@ -71,6 +71,10 @@ namespace torneTec.SystemDesk.Model.Domain
             // The data mappings of a system: those created in the store under one of its system mappings.
             Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
             Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
+            // A system's root composition prototype, made where it has none.
+            Operation<ISystem>(nameof(ISystem.GetOrCreateRootSoftwareComposition), (s, a) => s.GetRootSoftwareComposition() ?? s.RootSoftwareCompositions.AddNew());
+            // The element of a project with the id: one of its store, else a value element of an ECU configuration of the project.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("GetObject", (p, a) => elements.FirstOrDefault(e => e.SdId == (Guid)a[0])?.Self as IBaseElement ?? Element.Find((Guid)a[0], p));
             // A server call point's operation reference is an R-operation instance reference of an atomic component.
             CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
             // The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's
@@ -566,7 +570,10 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 if (method.Name == "get_AUTOSARReferences")
                 {
-                    invocation.ReturnValue = items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
+                    // A list of references by path (IARListDescriptor) answers the state of each reference, any other list its references
+                    invocation.ReturnValue = method.ReturnType == typeof(IEnumerable<torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState>)
+                        ? items.Cast<object>().Select(i => new torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState(i as IBaseElement, null, ORTargetAccessErrorKind.None)).ToList()
+                        : (object)items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
                     return;
                 }
 
