@@ -48,6 +48,7 @@ namespace torneTec.SystemDesk.Components.HostServices
             ServiceProvider.RegisterService<IPythonExecutionService>(new PythonExecutionServiceStandIn());
             ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
             ServiceProvider.RegisterService<IMessageForwarder>(MessageForwarder);
+            ServiceProvider.RegisterService<torneTec.SystemDesk.Core.Services.ICurrentApplication>(new CurrentApplicationStandIn());
             PublishedParts[typeof(IBarKeeper)] = BarKeeper;
             PublishedParts[typeof(IProjectManager)] = ProjectManager;
             PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
@@ -121,6 +122,14 @@ namespace torneTec.SystemDesk.Components.HostServices
         {
             public System.Windows.Window ApplicationMainWindow => null;
         }
+    }
+
+    /// <summary>The running application without a main window: an action for its UI thread runs on the calling thread.</summary>
+    public sealed class CurrentApplicationStandIn : torneTec.SystemDesk.Core.Services.ICurrentApplication
+    {
+        public System.Windows.Window MainWindow => null;
+
+        public void Invoke(System.Windows.Threading.DispatcherPriority priority, Action action) => action();
     }
 
     /// <summary>The message window's registry of the parameter-link encoders and viewers that components add.</summary>
