@@ -1,4 +1,4 @@
-// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root; it exports module configurations as ECUC values and build action manifests into an ARXML file.
+// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root (an ECU configuration or a V-ECU), whose values they replace, made where missing, and the build action manifests of BAMF files into the model store of the import root; it exports module configurations as ECUC values and build action manifests into an ARXML file.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,7 +24,8 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     /// The serializer component as the host loads it (<see cref="ComponentBase.Load"/> publishes it for
     /// AutosarSerializerComponentAccess). Of the serializer's services it answers <c>GetNewImportSettings</c>,
     /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>), <c>GetNewExportSettings</c>,
-    /// <c>ExportElements</c> and <c>GetModuleDefinition</c>; any other throws <see cref="NotSupportedException"/>.
+    /// <c>ExportElements</c>, <c>GetModuleDefinition</c>, <c>BeginBulkImport</c>/<c>EndBulkImport</c> and <c>ProcessImportedElements</c>;
+    /// any other throws <see cref="NotSupportedException"/>.
     /// </summary>
     public sealed class AutosarSerializerStandInComponent : ComponentBase
     {
@@ -50,6 +51,15 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                     case nameof(IAutosarSerializer.ExportElements):
                         invocation.ReturnValue = ExportElements((IExportSettings)invocation.Arguments[0]);
                         return;
+                    case nameof(IAutosarSerializer.BeginBulkImport):
+                        bulkImports++;
+                        return;
+                    case nameof(IAutosarSerializer.EndBulkImport):
+                        bulkImports = bulkImports > 0 ? bulkImports - 1 : throw new InvalidOperationException("No bulk import is open.");
+                        return;
+                    case nameof(IAutosarSerializer.ProcessImportedElements):
+                        // The host makes module configuration files of them in the V-ECU's implementation: not modelled here.
+                        return;
                     case nameof(IAutosarSerializer.GetModuleDefinition):
                         invocation.ReturnValue = new DefinitionAccess(((IEcucModuleConfigurationValues)invocation.Arguments[0]).Definition);
                         return;
@@ -58,24 +68,45 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 }
             }
 
-            /// <summary>Imports the ECUC values of each file into the ECU configuration that is the import root.</summary>
+            /// <summary>
+            /// Imports the ECUC values of each file into the import root: an ECU configuration, or another element (a V-ECU), which
+            /// owns the module configurations imported into it. A module configuration of the same short name is read anew, else it
+            /// is created. The changed elements of each file are kept for the settings' <c>GetChangedElements</c>.
+            /// </summary>
             private static bool ImportElements(IImportSettings settings)
             {
-                if (!(settings.AutosarRoot is EcuConfiguration ecu))
+                var root = settings.AutosarRoot;
+                var ecu = root as EcuConfiguration;
+                if (root == null)
                 {
                     return false;
                 }
 
+                var changed = new List<IChangedElements>();
                 foreach (var file in settings.FilePaths)
                 {
                     var document = new XmlDocument();
                     document.Load(file);
+                    var added = new List<IBaseElement>();
+                    var updated = new List<IBaseElement>();
                     foreach (XmlElement values in document.GetElementsByTagName("ECUC-MODULE-CONFIGURATION-VALUES", XmlExport.AutosarNamespace))
                     {
-                        var module = ecu.GetModuleConfigurationValues(true).OfType<EcucModuleConfigurationValues>().SingleOrDefault(m => m.Name == Text(values, "SHORT-NAME"));
+                        var name = Text(values, "SHORT-NAME");
+                        var modules = ecu?.GetModuleConfigurationValues(true).OfType<EcucModuleConfigurationValues>() ?? ImportedInto.GetOrCreateValue(root);
+                        var module = modules.SingleOrDefault(m => m.Name == name);
                         if (module == null)
                         {
-                            return false;
+                            module = ecu?.AddModule(name, Text(values, "DEFINITION-REF")) ?? new EcucModuleConfigurationValues(name, root, Text(values, "DEFINITION-REF"), null);
+                            if (ecu == null)
+                            {
+                                ImportedInto.GetOrCreateValue(root).Add(module);
+                            }
+
+                            added.Add(module);
+                        }
+                        else
+                        {
+                            updated.Add(module);
                         }
 
                         module.ClearContainers();
@@ -84,10 +115,21 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                             Import(module, container);
                         }
                     }
+
+                    changed.Add(new ChangedElements(added, updated));
                 }
 
+                ChangedElementsOf.Remove(settings);
+                ChangedElementsOf.Add(settings, changed.ToArray());
                 return true;
             }
+
+            /// <summary>The module configurations imported into each import root that is no ECU configuration.</summary>
+            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, List<EcucModuleConfigurationValues>> ImportedInto =
+                new System.Runtime.CompilerServices.ConditionalWeakTable<object, List<EcucModuleConfigurationValues>>();
+
+            /// <summary>Bulk imports: while one is open, the host defers its reference resolution (none is deferred here).</summary>
+            private static int bulkImports;
 
             /// <summary>
             /// Imports the build action manifests of each file into the model store of the import root, in the root's package

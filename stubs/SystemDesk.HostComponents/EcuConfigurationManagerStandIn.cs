@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager
     /// <summary>
     /// The ECU configuration manager as the host loads it (<see cref="ComponentBase.Load"/> publishes it for
     /// EcuConfigurationManagerComponentAccess). Of its services it answers <c>AddModuleConfiguration</c>,
-    /// <c>GetDefaultDefinitionFileName</c>, <c>OpenWithConfiguration</c> (there is no editor to open),
+    /// <c>GetDefaultDefinitionFileName</c>, <c>OpenWithConfiguration</c> (there is no editor to open), <c>OpenAddModuleConfigurationWizard</c> (cancelled),
     /// <c>GetEcuDefaultPreferenceConfigurations</c> and <c>CreateNewEcuConfiguration</c>; any other throws
     /// <see cref="NotSupportedException"/>.
     /// </summary>
@@ -49,6 +49,10 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager
                         invocation.ReturnValue = DefaultDefinitionFileName;
                         return;
                     case nameof(IEcuConfigurationManager.OpenWithConfiguration):
+                        return;
+                    case nameof(IEcuConfigurationManager.OpenAddModuleConfigurationWizard):
+                        // The wizard is a window; a host without windows answers it as cancelled.
+                        invocation.ReturnValue = (bool?)false;
                         return;
                     case nameof(IDefaultConfigManager.GetEcuDefaultPreferenceConfigurations):
                         invocation.ReturnValue = PreferenceConfigurations.ToList();
