@@ -192,6 +192,7 @@ namespace torneTec.SystemDesk.Model.Domain
                 return result;
             });
             RegisterInstanceRefViews();
+            RegisterVEcuFileOperations();
         }
 
         /// <summary>
