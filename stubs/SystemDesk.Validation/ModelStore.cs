@@ -297,7 +297,10 @@ namespace torneTec.SystemDesk.Model.Domain
             {
                 var valueType = type.GetGenericArguments()[0];
                 var initial = property == "ShortName" ? owner.Name : null;
-                return Activator.CreateInstance(typeof(ValueProperty<>).MakeGenericType(valueType), initial ?? (valueType.IsValueType ? Activator.CreateInstance(valueType) : null), null);
+                // A short name (and a project's name) refuses an empty one, as the model's names do
+                var named = valueType == typeof(string) && (property == "ShortName" || (property == "Name" && typeof(torneTec.SystemDesk.DomainModel.EntityFoundation.IProject).IsAssignableFrom(owner.Type)));
+                return Activator.CreateInstance(typeof(ValueProperty<>).MakeGenericType(valueType), initial ?? (valueType.IsValueType ? Activator.CreateInstance(valueType) : null),
+                    named ? new Func<string, string>(v => string.IsNullOrEmpty(v) ? "The name must not be empty." : null) : null);
             }
 
             var itemType = GenericArgumentOf(type, typeof(IList<>));
