@@ -32,6 +32,7 @@ namespace torneTec.PlatformManagement.Platforms
         public SCALEXIOPlatform(IPlatformCreationInfo creationInfo, string platformName)
             : base(creationInfo, platformName)
         {
+            this.automationFacadeType = typeof(Automation.SCALEXIOPlatformAutomation);
         }
 
         public override string PlatformNodes => NodesXml;
