@@ -1,5 +1,7 @@
 // Platform management as a frame component of ControlDesk (015's FrameComponents.txt): it makes 196's
 // platform object manager on the product's configuration and the experiment's platforms, and offers them.
+extern alias XDesk;
+
 using System;
 using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
@@ -17,7 +19,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// <summary>
     /// At SetSite: registers the product's configuration (PlatformManagement.Global/Local.xml beside the program), creates the
     /// platform object manager on it and its seekers with the host, and activates them (the frame's user settings as the product settings, also the
-    /// feature "ProductSettingsProvider" of the automation), keeps the platforms' device properties with the project (feature
+    /// feature "ProductSettingsProvider" of the automation; the features "RefreshInterfaceConnectionProvider" and "SupportInfoProvider" too), keeps the platforms' device properties with the project (feature
     /// "DeviceProperties", a component of the frame's project manager), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
     /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
@@ -74,6 +76,11 @@ namespace torneTec.Common.PlatformManagementComponent
             this.Host.Features["AddPlatform"] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.s_FeatureProviderProjectExperimentSupport] = this.Platforms;
             this.Host.Features[PlatformManagementConstants.ProductSettingsProvider] = this.Host;
+            // The automation's refresh and clear of the system (run as the product's transactions) and its support info file,
+            // in the environment's temporary folder.
+            this.Host.Features["RefreshInterfaceConnectionProvider"] = new torneTec.PlatformManagement.Foundation.RefreshInterfaceConnectionProvider(this.Host);
+            this.Host.Features[PlatformManagementConstants.SupportInfoProvider] = new XDesk::torneTec.PlatformManagement.SupportInfoProvider(this.Host,
+                System.IO.Path.Combine(site.Services.TryGetExport<IEnvironmentAccessor2>()?.TempPath ?? System.IO.Path.GetTempPath(), "PlatformManagementSupportInfo.xml"));
             // The platforms' device properties, kept with the project that the frame's project manager saves and opens.
             this.Host.Features["DeviceProperties"] = this.DeviceProperties.Platforms;
             (site.Services.TryGetExport<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>() as torneTec.ProjectExperimentInternalLib5.IDSComponentSupport)

@@ -20,7 +20,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// management configuration from the files beside the program.
     /// </summary>
     public sealed class PlatformManagementHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, ITransactionState,
-        ITransactionStateEvents, IProductSettingsProviderInternal, IConfigurationHelper
+        ITransactionStateEvents, IProductSettingsProviderInternal, IConfigurationHelper, IPlatformManagementCoordinatorInternal
     {
         // The assignment info prototypes that 196's assignment manager asks for by the names of the platform adapters' and the
         // multiprocessor experiment adapter's assemblies, which this installation does not hold: 095's assignment info of the
@@ -44,6 +44,39 @@ namespace torneTec.Common.PlatformManagementComponent
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanging;
 
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanged;
+
+        /// <summary>
+        /// What the platform object manager tells the coordinator's clients (platform added, removing, removed, plugged,
+        /// unplugged; interface connections refreshing, refreshed; application loaded, unloaded, started, stopped, paused;
+        /// activity completed): the event's name with its sender and arguments.
+        /// </summary>
+        public event Action<string, object, EventArgs> CoordinatorEvent;
+
+        public void RaisePlatformAddedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("PlatformAdded", sender, e);
+
+        public void RaisePlatformRemovingEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("PlatformRemoving", sender, e);
+
+        public void RaisePlatformRemovedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("PlatformRemoved", sender, e);
+
+        public void RaisePlatformPluggedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("PlatformPlugged", sender, e);
+
+        public void RaisePlatformUnpluggedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("PlatformUnplugged", sender, e);
+
+        public void RaiseInterfaceConnectionRefreshingEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("InterfaceConnectionRefreshing", sender, e);
+
+        public void RaiseInterfaceConnectionRefreshedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("InterfaceConnectionRefreshed", sender, e);
+
+        public void RaiseRealTimeApplicationLoadedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("RealTimeApplicationLoaded", sender, e);
+
+        public void RaiseRealTimeApplicationUnloadedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("RealTimeApplicationUnloaded", sender, e);
+
+        public void RaiseRealTimeApplicationStartedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("RealTimeApplicationStarted", sender, e);
+
+        public void RaiseRealTimeApplicationStoppedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("RealTimeApplicationStopped", sender, e);
+
+        public void RaiseRealTimeApplicationPausedEvent(object sender, EventArgs e) => this.CoordinatorEvent?.Invoke("RealTimeApplicationPaused", sender, e);
+
+        public void OnActivityCompleted(PmActivityEventArgs e) => this.CoordinatorEvent?.Invoke("ActivityCompleted", this, e);
 
         /// <summary>The features of the product by name.</summary>
         public Dictionary<string, object> Features { get; } = new Dictionary<string, object>();

@@ -156,8 +156,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         // The support info file an automation client asks for (the product's support info provider, framework
         // FeatureProvider.XDesk): a Platform element per managed platform with its support info lines (name, type, view,
-        // application, processing units). The program's platform management offers no support info feature (nothing in the
-        // tree names the file): the test adds the provider with its file.
+        // application, processing units). The test gives the program's provider a file of its own.
         [Fact]
         public void Support_info_file_lists_the_system_with_its_support_info_lines()
         {

@@ -193,7 +193,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
         /// <summary>
         /// The platform of a board a seek found: only a board of the seeker's generation that no registered platform holds
-        /// (by serial number) gets one, registered with the register info it describes its board in, under its name.
+        /// (by serial number) gets one, registered with the register info it describes its board in, under its name, and kept in
+        /// the recent hardware.
         /// </summary>
         private IPlatformObject CreateFoundPlatform(HostCoreServer.DeviceListProvider.ICommonDeviceHandle deviceHandle)
         {
@@ -209,7 +210,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             if (registerInfo != null)
             {
                 registerInfo.Name = platform.PoName;
-                server.AddRegisterInfo(registerInfo);
+                server.AddRegisterInfo(new[] { registerInfo }, true);
             }
 
             return platform;
