@@ -77,8 +77,9 @@ namespace torneTec.Common.MeasurementConfiguration
         }
     }
 
-    /// <summary>A raster of a platform whose capture a start and a stop trigger control.</summary>
-    public class TriggeredTimerRaster : ITriggeredRaster
+    /// <summary>A raster of a platform whose capture a start and a stop trigger control. The platform that measures it masters
+    /// its capture (SetCaptureActiveMaster) and, where it listens, starts and stops the capture it is asked for.</summary>
+    public class TriggeredTimerRaster : ITriggeredRaster, ICaptureStateMaster, IRasterEvents
     {
         private readonly RasterSignals signals = new RasterSignals();
         private CaptureState captureState;
@@ -94,6 +95,10 @@ namespace torneTec.Common.MeasurementConfiguration
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        public event SimpleEventHandler ManualStartRequested;
+
+        public event SimpleEventHandler ManualStopRequested;
 
         public string Name { get; }
 
@@ -141,10 +146,25 @@ namespace torneTec.Common.MeasurementConfiguration
 
         public bool IsDefaultRaster => Platform.DefaultRaster == this;
 
-        /// <summary>The capture waits for its start trigger.</summary>
-        public void StartCapture() => CaptureState = CaptureState.Armed;
+        /// <summary>The capture waits for its start trigger: the measuring platform is asked to start it, else it is armed here.</summary>
+        public void StartCapture()
+        {
+            if (ManualStartRequested != null)
+                ManualStartRequested();
+            else
+                CaptureState = CaptureState.Armed;
+        }
 
-        public void StopCapture() => CaptureState = CaptureState.Stopped;
+        public void StopCapture()
+        {
+            if (ManualStopRequested != null)
+                ManualStopRequested();
+            else
+                CaptureState = CaptureState.Stopped;
+        }
+
+        /// <summary>The measuring platform's capture started (armed) or ended (stopped).</summary>
+        public void SetCaptureActiveMaster(bool active) => CaptureState = active ? CaptureState.Armed : CaptureState.Stopped;
 
         /// <summary>The signal of a variable measured in this raster (added on first use).</summary>
         public ISignal AddSignal(string uniqueName)
