@@ -71,7 +71,7 @@ namespace torneTec.SmartExperimentAdapter.Automation
                 // The product settings provider is looked up per read; if the owner has no such
                 // feature, or it is not the expected provider type, this falls through to the
                 // NotImplementedException below.
-                var productSettingsProviderInternal = ((BasePlatform)(object)OwnerExtension).FeatureManager.GetFeature(PlatformManagementConstants.ProductSettingsProvider) as IProductSettingsProviderInternal;
+                var productSettingsProviderInternal = OwnerExtension.FeatureManager.GetFeature(PlatformManagementConstants.ProductSettingsProvider) as IProductSettingsProviderInternal;
                 if (productSettingsProviderInternal is not null)
                 {
                     // The setting defaults to "2.0" when absent, so a platform without an explicit
@@ -252,9 +252,7 @@ namespace torneTec.SmartExperimentAdapter.Automation
             {
                 // Throw exception if automation client tries to access an already disposed object
                 this.ThrowIfDisposed();
-                // The owner must be a BasePlatform; any other ExtensionNGBase makes this cast
-                // throw InvalidCastException.
-                return ((BasePlatform)(object)OwnerExtension).ProvidedPlatformType;
+                return PlatformTypeMapping.ToPlatformType(OwnerExtension.ProvidedPlatformType);
             }
         }
 
