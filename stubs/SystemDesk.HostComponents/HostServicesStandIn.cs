@@ -48,10 +48,26 @@ namespace torneTec.SystemDesk.Components.HostServices
             ServiceProvider.RegisterService<IPythonExecutionService>(new PythonExecutionServiceStandIn());
             ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
             ServiceProvider.RegisterService<IMessageForwarder>(MessageForwarder);
-            ServiceProvider.RegisterService<torneTec.SystemDesk.Core.Services.ICurrentApplication>(new CurrentApplicationStandIn());
+            RegisterCurrentApplication();
             PublishedParts[typeof(IBarKeeper)] = BarKeeper;
             PublishedParts[typeof(IProjectManager)] = ProjectManager;
             PublishedParts[typeof(IVariableDescriptionServices)] = new VariableDescriptionServicesStandIn();
+        }
+
+        /// <summary>The running application, a type of its own: where WPF is missing at run time (Mono without its stand-ins) there is none.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void RegisterCurrentApplication()
+        {
+            try
+            {
+                Register();
+            }
+            catch (TypeLoadException)
+            {
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            static void Register() => ServiceProvider.RegisterService<torneTec.SystemDesk.Core.Services.ICurrentApplication>(new CurrentApplicationStandIn());
         }
     }
 
