@@ -103,7 +103,7 @@ public sealed class ControlDeskWithSignalEditor : IDisposable
 }
 
 // The component is loaded once, as ControlDesk loads it once per process (its message handler ends with it).
-public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEditor>, IDisposable
+public partial class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEditor>, IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), "171-" + Guid.NewGuid().ToString("N"));
     private readonly ControlDeskSignalEditorAdapter component;
@@ -356,6 +356,8 @@ public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEdito
         ISignalGenerator saved = StimulusAccess.CreateSignalGenerator();
         DSSignalDescriptionSet.CallAdd(saved.SignalDescriptionSet, TwoSegmentSet("Generator"));
         DSSignalGenerator.SetVariableDescription(saved, "Old.sdf");
+        // A generator with a mapping: one with nothing mapped is freed from its variable description when it loads.
+        saved.Assignments = new Dictionary<string, string> { ["Target"] = "Platform()://Model/Speed" };
         StimulusAccess.SaveSignalGenerator(saved, Path.Combine(this.root, "Online.stz"), out _);
         ISignalGenerator generator = Controller.Instance.EnsureSignalGeneratorForNavItem(Item("Online.stz", ItemType.cDSSignalGeneratorNavItemType, 100 + (int)parentSequence));
 

@@ -2,7 +2,8 @@
 // the counterpart of OnRemoveComponentConnections. It takes the licence service (from the licensing factory, as the
 // Measurement Data API 048 does) and the product mode (from the services of the program's start, as the automation core 087
 // does) that the rights checks read, advises the platform and sequence controller events, and registers the controller's
-// Signal Editor adapter, which the Signal Editor's view controller (023) then takes, handing it its stimulus access.
+// Signal Editor adapter, which the Signal Editor's view controller (023) then takes, handing it its stimulus access; the view
+// controller's mapping view hands the adapter its mapping command.
 using System;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.SignalEditor.ViewLibrary;
@@ -28,6 +29,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             // and hands the adapter that stimulus access.
             var signalEditor = new ViewController { Adapter = ServiceAccess.GetService<ISignalEditorAdapter>() };
             signalEditor.Adapter.SetStimulusAccess(signalEditor.StimulusAccess);
+            // Its mapping view hands the adapter the mapping command that loading and remapping generators run.
+            signalEditor.MappingView = new SignalMappingView();
             MessageHandlerAccess.SubmitAndForget();
             Site.ConnectToOtherComponents -= new EventHandler<EventArgs>(OnConnectToOtherComponents);
         }
