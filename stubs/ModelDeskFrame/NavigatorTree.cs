@@ -70,7 +70,8 @@ namespace ModelDeskFrame.Stub
         private static int lastId;
 
         /// <summary>Adds the item under the parent (none: this root item) with an id no other item of the navigator has; a parent
-        /// not in the tree yet (a folder a component has just made for the item) comes in under this root item first.</summary>
+        /// not in the tree yet (a folder a component has just made for the item) comes in under this root item first. An item
+        /// named by a full path and given no storage path is, as the frame keeps it, the file name in that path's folder.</summary>
         internal int AddBelow(IDSNavigatorItem item, IDSNavigatorItem parentItem)
         {
             if (parentItem is NavigatorItem folder && folder.Parent == null && folder != this)
@@ -80,6 +81,11 @@ namespace ModelDeskFrame.Stub
 
             var navigatorItem = (NavigatorItem)item;
             navigatorItem.UniqueID = ++lastId;
+            if (navigatorItem.StoragePath == null && Path.IsPathRooted(navigatorItem.Name))
+            {
+                navigatorItem.StoragePath = Path.GetDirectoryName(navigatorItem.Name);
+                navigatorItem.Name = Path.GetFileName(navigatorItem.Name);
+            }
             navigatorItem.Parent = parentItem ?? this;
             ((NavigatorItem)navigatorItem.Parent).Children.Add(navigatorItem);
             return 0;

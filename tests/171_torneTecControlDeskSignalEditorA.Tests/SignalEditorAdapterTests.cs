@@ -103,7 +103,7 @@ public sealed class ControlDeskWithSignalEditor : IDisposable
 }
 
 // The component is loaded once, as ControlDesk loads it once per process (its message handler ends with it).
-public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEditor>, IDisposable
+public partial class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEditor>, IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), "171-" + Guid.NewGuid().ToString("N"));
     private readonly ControlDeskSignalEditorAdapter component;
