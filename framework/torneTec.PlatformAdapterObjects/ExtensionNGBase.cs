@@ -143,8 +143,24 @@ namespace torneTec.PlatformAdapterObjects
             }
         }
 
-        /// <summary>The experiment's variable description (null: none).</summary>
-        public IVariableDescriptionContainer VariableDescription { get; set; }
+        private IVariableDescriptionContainer variableDescription;
+
+        /// <summary>
+        /// The experiment's variable description (null: none). A description made active is the platform's application: the
+        /// adapter handles it (<see cref="HandleApplication"/>, with the description's name).
+        /// </summary>
+        public IVariableDescriptionContainer VariableDescription
+        {
+            get => this.variableDescription;
+            set
+            {
+                this.variableDescription = value;
+                if (value != null)
+                {
+                    this.HandleApplication(value.Name);
+                }
+            }
+        }
 
         public object ActiveVariableDescription => this.VariableDescription;
 

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+using ModelDeskFrame.Stub;
+using torneTec.Common.Types.Utilities;
+using torneTec.Common.XILAPIInterfaces.Enums;
+using torneTec.InterfaceDefinitions.CDNGPlatformManagement;
+using torneTec.PlatformManagement.Automation;
+using torneTec.ProjectExperimentInternalLib5;
+using torneTec.SmartExperimentAdapter.Automation;
+using Xunit;
+
+namespace torneTec.SmartExperimentAdapter.Tests
+{
+    // The adapter's automation object, as the adapter makes it for an automation client.
+    public sealed partial class MaPortAccessTests
+    {
+        // The experiment's variable description made active is the adapter's application: a measurement started through the
+        // automation object goes online, configures the MA port with the experiment's copy of the configuration file (the
+        // frame's project manager names the experiment's folder) and starts the simulation.
+        [Fact]
+        public void A_measurement_started_through_the_automation_object_configures_the_MA_port_and_runs()
+        {
+            string root = Path.Combine(this.folder, "Projects");
+            string variables = Path.Combine(root, "Plant", "Experiment", "VariablesManagement", "plant.xml");
+            Directory.CreateDirectory(variables);
+            File.Copy(Path.Combine(this.folder, "plant.xml"), Path.Combine(variables, "plant.xml"));
+            var projects = new ModelDeskProjectManager(root);
+            projects.LoadProjectAndExperiment("Plant", "Experiment", root);
+            ServiceAccess.RegisterService<IDSProjectManager>(projects);
+            try
+            {
+                this.adapter.VariableDescription = this.Generate(this.ConnectedFacade());
+                var automation = (XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null);
+
+                automation.StartMeasurement();
+
+                Assert.Equal(MeasurementState.Running, automation.MeasurementState);
+                Assert.Equal(PlatformCalibrationState.Online, automation.CalibrationState);
+                Assert.Equal(APIState.SIMULATION_RUNNING, this.platform.XILAPIAccess.State);
+            }
+            finally
+            {
+                ServiceAccess.UnregisterService<IDSProjectManager>();
+            }
+        }
+    }
+}
