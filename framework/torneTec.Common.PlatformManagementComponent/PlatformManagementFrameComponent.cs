@@ -60,6 +60,8 @@ namespace torneTec.Common.PlatformManagementComponent
         public void SetSite(IFrameComponentSite site)
         {
             this.Host = new PlatformManagementHost(ProductContext, site.Services.TryGetExport<IEnvironmentAccessor2>());
+            // The frame's environment in platform management's registry, where the platforms and adapters read it.
+            torneTec.PlatformManagement.Foundation.Utils.ServiceProviderAccess.RegisterService(site.Services.TryGetExport<IEnvironmentAccessor2>(), typeof(IEnvironmentAccessor2).GUID);
             ConfigurationFileHelper.Register(ProductContext, this.Host);
             this.licenses = new LicenseManager(ProductContext);
             this.reader = new ConfigurationReader(ProductContext, this.messages, this.licenses);
@@ -103,6 +105,7 @@ namespace torneTec.Common.PlatformManagementComponent
         {
             this.hardware.Dispose();
             this.platformInformation.Dispose();
+            torneTec.PlatformManagement.Foundation.Utils.ServiceProviderAccess.UnregisterService(typeof(IEnvironmentAccessor2).GUID);
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<IPlatformNameProvider>();

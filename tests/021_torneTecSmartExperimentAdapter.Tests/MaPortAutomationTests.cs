@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using ModelDeskFrame.Stub;
 using torneTec.Common.Types.Utilities;
+using torneTec.Common.XILAPIAccess.Access;
 using torneTec.Common.XILAPIInterfaces.Enums;
 using torneTec.InterfaceDefinitions.CDNGPlatformManagement;
 using torneTec.PlatformManagement.Automation;
@@ -42,6 +43,30 @@ namespace torneTec.SmartExperimentAdapter.Tests
             finally
             {
                 ServiceAccess.UnregisterService<IDSProjectManager>();
+            }
+        }
+
+        // The MA port implementations installed for the product (the application settings folder of the frame's environment)
+        // are offered for the assignment.
+        [Fact]
+        public void The_automation_object_offers_the_installed_MA_port_implementations()
+        {
+            string settingsBefore = Environment.GetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS");
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", this.folder);
+            File.WriteAllText(Path.Combine(this.folder, XILAPIInfoProvider.FileName),
+                "<Implementations><Implementation VendorName=\"Vendor\" ProductName=\"Sim\" ProductVersion=\"1\" Version=\"2.2.0\" />" +
+                "<Implementation VendorName=\"Vendor\" ProductName=\"Bench\" ProductVersion=\"3\" Version=\"2.1.0\" /></Implementations>");
+            try
+            {
+                var automation = (IPmXILAPIMAPortPlatform)this.adapter.NewFacade(null);
+
+                IPmXILAPIMAPortImplementations implementations = automation.Assignment.AvailableMAPortImplementations;
+
+                Assert.Equal(new[] { "Sim", "Bench" }, Enumerable.Range(0, implementations.Count).Select(i => implementations.Item(i).ProductName));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", settingsBefore);
             }
         }
     }
