@@ -22,7 +22,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// feature "ProductSettingsProvider" of the automation; the features "RefreshInterfaceConnectionProvider" and "SupportInfoProvider" too), keeps the platforms' device properties with the project (feature
     /// "DeviceProperties", a component of the frame's project manager), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
-    /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
+    /// coordinator, and in the application's registries; registers itself there too (087 reads it); the frame's environment goes into platform management's registry. At Disconnect the manager is destroyed.
     /// </summary>
     public sealed class PlatformManagementComponent : IFrameComponent, IDsPlatformManagementComponent
     {
