@@ -22,7 +22,7 @@ namespace torneTec.Common.PlatformManagementComponent
     /// feature "ProductSettingsProvider" of the automation; the features "RefreshInterfaceConnectionProvider" and "SupportInfoProvider" too), keeps the platforms' device properties with the project (feature
     /// "DeviceProperties", a component of the frame's project manager), offers the experiment's
     /// platforms as the feature "AddPlatform" and, on the sites, as the experiment platform access, name and system provider and
-    /// coordinator, and in the application's registries; registers itself there too (087 reads it). At Disconnect the manager is destroyed.
+    /// coordinator, and in the application's registries; registers itself there too (087 reads it); the frame's environment goes into platform management's registry. At Disconnect the manager is destroyed.
     /// </summary>
     public sealed class PlatformManagementComponent : IFrameComponent, IDsPlatformManagementComponent
     {
@@ -60,6 +60,8 @@ namespace torneTec.Common.PlatformManagementComponent
         public void SetSite(IFrameComponentSite site)
         {
             this.Host = new PlatformManagementHost(ProductContext, site.Services.TryGetExport<IEnvironmentAccessor2>());
+            // The frame's environment in platform management's registry, where the platforms and adapters read it.
+            torneTec.PlatformManagement.Foundation.Utils.ServiceProviderAccess.RegisterService(site.Services.TryGetExport<IEnvironmentAccessor2>(), typeof(IEnvironmentAccessor2).GUID);
             ConfigurationFileHelper.Register(ProductContext, this.Host);
             this.licenses = new LicenseManager(ProductContext);
             this.reader = new ConfigurationReader(ProductContext, this.messages, this.licenses);
@@ -103,6 +105,7 @@ namespace torneTec.Common.PlatformManagementComponent
         {
             this.hardware.Dispose();
             this.platformInformation.Dispose();
+            torneTec.PlatformManagement.Foundation.Utils.ServiceProviderAccess.UnregisterService(typeof(IEnvironmentAccessor2).GUID);
             ServiceAccess.UnregisterService<IDsPlatformManagementComponent>();
             ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
             ServiceAccess.UnregisterService<IPlatformNameProvider>();
