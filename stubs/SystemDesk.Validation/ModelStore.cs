@@ -217,6 +217,24 @@ namespace torneTec.SystemDesk.Model.Domain
                 return connector;
             });
             Operation<ICompositionSwComponentType>("get_" + nameof(ICompositionSwComponentType.OwnedMembers), (s, a) => OwnedBy(s).OfType<IIdentifiable>().ToList());
+            // The adaptive platform: a system's mapping of components to a machine design (one per design, kept with the prototype
+            // paths it is given), a design's machines (those of the store configured for it) and a machine's processes (those it owns).
+            Operation<ISystem>(nameof(ISystem.GetOrCreateSwcToMachineMapping), (s, a) =>
+            {
+                var mapping = OwnedBy(s).OfType<ISwcToMachineMapping>().FirstOrDefault(m => ((IStoredElement)m).StoredState.Values["MachineDesign"] == a[0]);
+                if (mapping == null)
+                {
+                    mapping = Create<ISwcToMachineMapping>(((IIdentifiable)a[0]).Name, s);
+                    ((IStoredElement)mapping).StoredState.Values["MachineDesign"] = a[0];
+                }
+
+                return mapping;
+            });
+            Operation<ISwcToMachineMapping>(nameof(ISwcToMachineMapping.AddComponent), (m, a) => { MachineMappedComponents(m).Add((ISwComponentPrototype[])a[0]); return null; });
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign.IMachineDesign>("get_MachineConfigurations", (d, a) =>
+                Elements.OfType<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine.IMachine>().Where(m => m.MachineDesignRef.Value == d).ToList());
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine.IMachine>("get_Processes", (m, a) =>
+                OwnedBy(m).OfType<torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest.IProcess>().ToList());
             // What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
             // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
             // adds to the flat view, the components its mappings name.
@@ -316,6 +334,18 @@ namespace torneTec.SystemDesk.Model.Domain
             {
                 return null;
             }
+        }
+
+        /// <summary>The component prototype paths (from the root composition) mapped to the machine design of the mapping.</summary>
+        public static IList<ISwComponentPrototype[]> MachineMappedComponents(ISwcToMachineMapping mapping)
+        {
+            var values = ((IStoredElement)mapping).StoredState.Values;
+            if (!values.TryGetValue("Components", out var components))
+            {
+                values["Components"] = components = new List<ISwComponentPrototype[]>();
+            }
+
+            return (IList<ISwComponentPrototype[]>)components;
         }
 
         internal IEnumerable<IBaseElement> OwnedBy(object owner) => elements.Where(e => ReferenceEquals(e.Owner, owner) && !e.IsDeleted).Select(e => (IBaseElement)e.Self);
