@@ -217,8 +217,11 @@ namespace torneTec.SystemDesk.Model.Domain
                 return connector;
             });
             Operation<ICompositionSwComponentType>("get_" + nameof(ICompositionSwComponentType.OwnedMembers), (s, a) => OwnedBy(s).OfType<IIdentifiable>().ToList());
-            // The adaptive platform: a system's mapping of components to a machine design (one per design, kept with the prototype
-            // paths it is given), a design's machines (those of the store configured for it) and a machine's processes (those it owns).
+            // The adaptive platform: a component type is adaptive when it is an adaptive application; a system's mapping of
+            // components to a machine design (one per design, kept with the prototype paths it is given), a design's machines
+            // (those of the store configured for it) and a machine's processes (those it owns).
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType>(nameof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType.IsAdaptive),
+                (t, a) => t is torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAdaptiveApplicationSwComponentType);
             Operation<ISystem>(nameof(ISystem.GetOrCreateSwcToMachineMapping), (s, a) =>
             {
                 var mapping = OwnedBy(s).OfType<ISwcToMachineMapping>().FirstOrDefault(m => ((IStoredElement)m).StoredState.Values["MachineDesign"] == a[0]);

@@ -21,7 +21,6 @@ namespace SystemConfiguratorTests
         public void CreateAdaptiveVEcu_BehindTheLicenceCheck_MakesTheVEcuWithTheExecutablesAndMachineOfTheAdaptiveTypes()
         {
             var store = new ModelStore();
-            store.Operation<ISwComponentType>(nameof(ISwComponentType.IsAdaptive), (type, args) => type is IAdaptiveApplicationSwComponentType);
             var project = store.Create<IProject>("Project");
             var root = store.Create<IAutosar>("AUTOSAR");
             project.RootAUTOSAR.Set(root);

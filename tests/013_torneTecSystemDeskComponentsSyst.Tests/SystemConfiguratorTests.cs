@@ -24,7 +24,6 @@ namespace SystemConfiguratorTests
     {
         public ComponentModel()
         {
-            Store.Operation<ISwComponentType>(nameof(ISwComponentType.IsAdaptive), (type, args) => type is IAdaptiveApplicationSwComponentType);
             Root = Store.Create<IAutosar>("AUTOSAR");
             Swcs = Root.ArPackages.AddNew();
             Swcs.ShortName.Set("Swcs");
