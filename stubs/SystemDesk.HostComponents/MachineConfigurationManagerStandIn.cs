@@ -26,7 +26,8 @@ namespace torneTec.SystemDesk.Components.MachineConfigurationManager
         /// <summary>The communication deployments run, in their order (the generator script is the host's; it is not run here).</summary>
         public IList<IGenerateComDeploymentOptions> ComDeployments { get; } = new List<IGenerateComDeploymentOptions>();
 
-        /// <summary>A machine for the design in the package Machines (made where missing) of the system's project.</summary>
+        /// <summary>A machine for the design in the package Machines (made where missing) of the system's project, named after the
+        /// design with a name no other element of that package holds (the design itself may lie there).</summary>
         public IMachine CreateNewMachineConfiguration(ISystem system, IMachineDesign machineDesign)
         {
             var root = system.GetProject().RootAUTOSAR.Value;
@@ -37,7 +38,8 @@ namespace torneTec.SystemDesk.Components.MachineConfigurationManager
                 package.ShortName.Set("Machines");
             }
 
-            var machine = ((IStoredElement)root).StoredState.Store.Create<IMachine>(machineDesign.ShortName.Value, package);
+            var name = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(package, machineDesign.ShortName.Value);
+            var machine = ((IStoredElement)root).StoredState.Store.Create<IMachine>(name, package);
             package.Elements.Add(machine);
             machine.MachineDesignRef.Set(machineDesign);
             return machine;

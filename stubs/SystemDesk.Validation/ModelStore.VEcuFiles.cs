@@ -1,5 +1,5 @@
-// Stand-in for the model store of the SystemDesk host program: the files of a V-ECU's folders added or updated from paths, and
-// the package of a V-ECU implementation that holds its A2L files.
+// Stand-in for the model store of the SystemDesk host program: the files of a V-ECU's folders added or updated from paths, the
+// package of a V-ECU implementation that holds its A2L files, and the files and packages of an implementation.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,6 +67,25 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 return package;
             });
+            // The files of a package (those of its folders too where asked) and of an implementation's packages, of the kind asked
+            // for (the type argument follows the call's arguments); an implementation's packages (those inside them too where asked,
+            // each after its parent, or before it depth first).
+            Operation<IPackage>(nameof(IPackage.GetAllFiles), (p, a) => OfKind(FilesOf(p, (bool)a[0]), (Type)a[1]));
+            Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllFiles), (i, a) => OfKind(i.Packages.SelectMany(p => FilesOf(p, (bool)a[0])), (Type)a[1]));
+            Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllPackages), (i, a) => PackagesIn(i.Packages, (bool)a[0], (bool)a[1]).ToList());
         }
+
+        private static IEnumerable<IFile> FilesOf(IFolder folder, bool recursive) =>
+            folder.Files.Concat(recursive ? folder.Folders.SelectMany(f => FilesOf(f, true)) : Enumerable.Empty<IFile>());
+
+        private static object OfKind(IEnumerable<IFile> files, Type kind) =>
+            typeof(Enumerable).GetMethod(nameof(Enumerable.OfType)).MakeGenericMethod(kind).Invoke(null, new object[] { files.ToList() });
+
+        private static IEnumerable<IPackage> PackagesIn(IEnumerable<IFolder> folders, bool inner, bool depthFirst) => folders.SelectMany(folder =>
+        {
+            var own = folder is IPackage package ? new[] { package } : new IPackage[0];
+            var below = inner ? PackagesIn(folder.Folders, true, depthFirst) : Enumerable.Empty<IPackage>();
+            return depthFirst ? below.Concat(own) : own.Concat(below);
+        });
     }
 }

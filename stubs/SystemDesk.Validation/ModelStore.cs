@@ -75,6 +75,10 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<ISystem>(nameof(ISystem.GetOrCreateRootSoftwareComposition), (s, a) => s.GetRootSoftwareComposition() ?? s.RootSoftwareCompositions.AddNew());
             // The element of a project with the id: one of its store, else a value element of an ECU configuration of the project.
             Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("GetObject", (p, a) => elements.FirstOrDefault(e => e.SdId == (Guid)a[0])?.Self as IBaseElement ?? Element.Find((Guid)a[0], p));
+            // An ECU configuration's users of build action manifests: the module configurations of the store whose root it is
+            // (the inactive ones only where asked).
+            Operation<IEcuConfiguration>(nameof(IEcuConfiguration.GetBuildActionManifestUsers), (c, a) => Elements.OfType<torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues>()
+                .Where(m => !m.IsDeleted && ReferenceEquals(m.RootAutosar, c) && ((bool)a[0] || !m.Inactive)).ToList<torneTec.SystemDesk.DomainModel.EcuConfigurationHelper.IBuildActionManifestUser>());
             // A server call point's operation reference is an R-operation instance reference of an atomic component.
             CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
             // The operations the RTE view (260) calls on values, constraints, variation points and pointer targets: the model's
@@ -257,6 +261,7 @@ namespace torneTec.SystemDesk.Model.Domain
             });
             RegisterInstanceRefViews();
             RegisterVEcuFileOperations();
+            RegisterVEcuOperations();
         }
 
         /// <summary>

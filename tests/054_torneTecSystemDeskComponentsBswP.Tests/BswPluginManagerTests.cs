@@ -63,8 +63,6 @@ public partial class BswPluginManagerTests
             }
 
             Dio.BuildActionManifests.Add(Manifest);
-            Store.Operation<IModuleConfigurationCollection>(nameof(IModuleConfigurationCollection.GetBuildActionManifestUsers),
-                (collection, args) => new IBuildActionManifestUser[] { Dio });
         }
     }
 
@@ -524,8 +522,6 @@ public partial class BswPluginManagerTests
         var model = new Model(("Generate", ExecutableEnvironment));
         var can = model.Store.Create<IEcucModuleConfigurationValues>("Can", model.Dio.Owner);
         can.BuildActionManifests.Add(model.Manifest);
-        model.Store.Operation<IModuleConfigurationCollection>(nameof(IModuleConfigurationCollection.GetBuildActionManifestUsers),
-            (collection, args) => new IBuildActionManifestUser[] { model.Dio, can });
         var wrapper = new BuildActionManifestWrapper(new BuildActionManifestGroup(model.Manifest, model.Ecu));
 
         wrapper.GetBatchDeleteInfo(model.Dio, out var unlink, out var delete);

@@ -11,9 +11,6 @@ public class ExportFmuSettingsTests
     private static IClassicVEcu FmuVEcu(string fmiVersion)
     {
         var store = new ModelStore();
-        LastUsedFmuExportSettings kept = null;
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.SetLastUsedFmuExportSettings), (v, args) => kept = (LastUsedFmuExportSettings)args[0]);
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetLastUsedFmuExportSettings), (v, args) => kept);
         var vEcu = store.Create<IClassicVEcu>("Brake");
         ((IStoredElement)vEcu).StoredState.Values["FmuVersion"] = fmiVersion;
         return vEcu;
@@ -25,8 +22,8 @@ public class ExportFmuSettingsTests
         var vEcu = FmuVEcu("FMI2");
         var settings = new ExportFmuSettings(vEcu);
 
-        // The default configuration is the resource's text (an FmuExportConfiguration element for FMI 2).
-        Assert.Contains("fmiVersion=\"2.0", settings.ExportConfigurations.Single());
+        // The default configuration is the built-in FMI 2 export configuration of that name.
+        Assert.Equal("FMI2", new FmuExportConfigurationProvider().GetAvailableExportConfigurations().Single(c => c.Name == settings.ExportConfigurations.Single()).FmiVersion);
         Assert.True(settings.IncludeBinaries);
 
         settings.TargetPath = "/tmp/Brake.fmu";

@@ -22,8 +22,6 @@ public class VEcuFilesTests : IDisposable
         new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
         new VEcuManagerComponent().Load();
         var store = new ModelStore();
-        var wdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
-        store.Operation<IVEcu>(nameof(IVEcu.ResolvePath), (v, args) => wdm.ResolveWorkingDirectory((string)args[0]));
         var vEcu = store.Create<IClassicVEcu>("Lamp");
         implementation = store.Create<IVEcuImplementation>("Impl", vEcu);
         ((IStoredElement)implementation).StoredState.Values["VEcu"] = vEcu;

@@ -52,7 +52,7 @@ public class VEcuFmuExportTests : IDisposable
         state.Values["FmuVersion"] = "FMI2";
         var implementation = store.Create<IVEcuImplementation>("Impl", vEcu);
         ((IStoredElement)implementation).StoredState.Values["VEcu"] = vEcu;
-        var package = store.Create<IPackage>("App", implementation);
+        var package = implementation.Packages.AddNew();
         ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
         package.Name.Set("App");
         foreach (var (name, type) in new[] { ("mirror.c", FileType.Source), ("mirror_cfg.c", FileType.Source), ("mirror.h", FileType.Header) })
@@ -64,19 +64,13 @@ public class VEcuFmuExportTests : IDisposable
             package.Files.Add(file);
         }
 
-        // The files and packages of the implementation, as the existing export tests give them.
-        object FilesOf(object[] a) => typeof(Enumerable).GetMethod(nameof(Enumerable.OfType)).MakeGenericMethod((Type)a.Last()).Invoke(null, new object[] { package.Files });
-        store.Operation<IPackage>(nameof(IPackage.GetAllFiles), (p, a) => FilesOf(a));
-        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllFiles), (i, a) => FilesOf(a));
-        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllPackages), (i, a) => new[] { package });
         vEcu.VEcuImplementation.Set(implementation);
-        // Its FMI AD module's folder holds the model description; it has no Xcp module (as the CMake project test gives them).
+        // Its ECU configuration holds the FMI AD module, whose folder holds the model description, and no Xcp module.
         var fmiAd = Directory.CreateDirectory(Path.Combine(root, "fmiad")).FullName;
         File.WriteAllText(Path.Combine(fmiAd, "modelDescription.xml"), "<fmiModelDescription><CoSimulation modelIdentifier=\"Mirror\"/></fmiModelDescription>");
-        var fmiAdModule = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues>("FmiAd");
-        store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues>("ResolveWorkingDirectory", (m, a) => fmiAd);
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetFmiAd), (v, a) => fmiAdModule);
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetXcp), (v, a) => null);
+        var ecu = new EcuConfiguration("MirrorEcu");
+        ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(fmiAd);
+        vEcu.EcuConfiguration.Set(ecu);
         var part = VEcuManagerComponentAccess.VEcuManager;
         var settings = part.GetNewExportFmuSettings(vEcu);
         settings.AutomatedUsage = true;

@@ -82,9 +82,6 @@ public class VEcuManagerTests : IDisposable
         state.Values["Project"] = project;
         state.Values["Name"] = new ValueProperty<string>(name);
         state.Values["DefaultBuildScriptFile"] = "<ProjectDir>/BuildScripts/" + name + "_build.py";
-        var wdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
-        // The V-ECU resolves the host's folder macros.
-        store.Operation<IVEcu>(nameof(IVEcu.ResolvePath), (v, args) => wdm.ResolveWorkingDirectory((string)args[0]));
         return vEcu;
     }
 
@@ -96,7 +93,7 @@ public class VEcuManagerTests : IDisposable
         var implementation = store.Create<IVEcuImplementation>("Impl");
         ((IStoredElement)implementation).StoredState.Values["VEcu"] = vEcu;
         ((IStoredElement)implementation).StoredState.Values["RequiredPackages"] = new IRequiredPackage[0];
-        var package = store.Create<IPackage>("App");
+        var package = implementation.Packages.AddNew();
         ((IStoredElement)package).StoredState.Values["Name"] = new ValueProperty<string>("App");
         ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
         foreach (var (file, type) in new[] { ("app.c", FileType.Source), ("app.h", FileType.Header) })
@@ -111,11 +108,6 @@ public class VEcuManagerTests : IDisposable
             ((IFolder)package).Files.Add(codeFile);
         }
 
-        // The files of a package (and of the implementation, whose only package it is) of the type asked for.
-        object FilesOf(object[] a) => typeof(Enumerable).GetMethod(nameof(Enumerable.OfType)).MakeGenericMethod((Type)a.Last()).Invoke(null, new object[] { ((IFolder)package).Files });
-        store.Operation<IPackage>(nameof(IPackage.GetAllFiles), (p, a) => FilesOf(a));
-        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllFiles), (i, a) => FilesOf(a));
-        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllPackages), (i, a) => new[] { package });
         vEcu.VEcuImplementation.Set(implementation);
         return vEcu;
     }
@@ -236,10 +228,10 @@ public class VEcuManagerTests : IDisposable
         state.Values["FmuVersion"] = "FMI2";
         var fmiAd = Directory.CreateDirectory(Path.Combine(projectDir, "fmiad")).FullName;
         File.WriteAllText(Path.Combine(fmiAd, "modelDescription.xml"), "<fmiModelDescription><CoSimulation modelIdentifier=\"BrakeFmu\"/></fmiModelDescription>");
-        var fmiAdModule = store.Create<IEcucModuleConfigurationValues>("FmiAd");
-        store.Operation<IEcucModuleConfigurationValues>("ResolveWorkingDirectory", (m, a) => fmiAd);
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetFmiAd), (v, a) => fmiAdModule);
-        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetXcp), (v, a) => null);
+        // The V-ECU's ECU configuration holds its FMI AD module, working in that folder, and no Xcp module.
+        var ecu = new EcuConfiguration("BrakeEcu");
+        ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(fmiAd);
+        vEcu.EcuConfiguration.Set(ecu);
 
         var settings = part.GetNewCreateCMakeProjectSettings();
         settings.TargetDirectory = Path.Combine(projectDir, "cmake");

@@ -24,7 +24,20 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties
         [DefaultSettingValue(@"<?xml version=""1.0"" encoding=""utf-16""?>
 <FmuExportConfigurations xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">
   <SelectedConfiguration>-1</SelectedConfiguration>
-  <Configurations />
+  <Configurations>
+    <FmuExportConfiguration>
+      <Name>Default FMI 2</Name>
+      <FmiVersion>FMI2</FmiVersion>
+      <TargetPlatform>win64</TargetPlatform>
+      <BinaryFolderName>win64</BinaryFolderName>
+    </FmuExportConfiguration>
+    <FmuExportConfiguration>
+      <Name>Default FMI 3</Name>
+      <FmiVersion>FMI3</FmiVersion>
+      <TargetPlatform>win64</TargetPlatform>
+      <BinaryFolderName>x86_64-windows</BinaryFolderName>
+    </FmuExportConfiguration>
+  </Configurations>
 </FmuExportConfigurations>")]
         public FmuExportConfigurations Configuration_torneTecFmuExportDefaultConfigurations => (FmuExportConfigurations)this[nameof(Configuration_torneTecFmuExportDefaultConfigurations)];
 

@@ -48,20 +48,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &lt;FmuExportConfiguration
-        ///	fmiVersion=&quot;2.0.1&quot;
-        ///	platform=&quot;win64&quot;
-        ///	compressDll=&quot;false&quot;
-        ///	replaceVersionInDescriptionXmlWithVEcuCreationTime=&quot;true&quot;
-        ///	exportVEcuTime=&quot;false&quot;
-        ///	exportVtiTime=&quot;false&quot;
-        ///	exportVEcuTimeRange=&quot;false&quot;
-        ///	experimental=&quot;false&quot;
-        ///	generateInterfaceContract=&quot;false&quot;
-        ///	mirrorPackageStructure=&quot;true&quot;
-        ///	accessFolder=&quot;sources&quot;
-        ///	resourceFolder=&quot;resources&quot;
-        /// /&gt;.
+        ///   Looks up a localized string similar to Default FMI 2.
         /// </summary>
         internal static string DefaultFmi2ExportConfiguration {
             get {
@@ -70,20 +57,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &lt;FmuExportConfiguration
-        ///	fmiVersion=&quot;3.0&quot;
-        ///	platform=&quot;win64&quot;
-        ///	compressDll=&quot;false&quot;
-        ///	replaceVersionInDescriptionXmlWithVEcuCreationTime=&quot;true&quot;
-        ///	exportVEcuTime=&quot;false&quot;
-        ///	exportVtiTime=&quot;false&quot;
-        ///	exportVEcuTimeRange=&quot;false&quot;
-        ///	experimental=&quot;false&quot;
-        ///	generateInterfaceContract=&quot;false&quot;
-        ///	mirrorPackageStructure=&quot;true&quot;
-        ///	accessFolder=&quot;sources&quot;
-        ///	resourceFolder=&quot;resources&quot;
-        /// /&gt;.
+        ///   Looks up a localized string similar to Default FMI 3.
         /// </summary>
         internal static string DefaultFmi3ExportConfiguration {
             get {

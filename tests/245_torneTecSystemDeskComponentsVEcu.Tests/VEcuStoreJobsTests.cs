@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.SystemDesk.Components;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.Services;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.VEcu;
+using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
+using torneTec.SystemDesk.Model.Domain;
+using Xunit;
+
+/// <summary>The V-ECU manager's jobs on a V-ECU of the host's model store, which answers the V-ECU from its own elements.</summary>
+public class VEcuStoreJobsTests : IDisposable
+{
+    private readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "vstore_" + Guid.NewGuid().ToString("N"))).FullName;
+    private readonly torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent host = new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent();
+    private readonly ILicenseManagement previousLicence = ServiceProvider.TryGetService<ILicenseManagement>();
+    private readonly ModelStore store = new ModelStore();
+    private readonly IClassicVEcu vEcu;
+    private readonly IVEcuImplementation implementation;
+    private readonly IPackage package;
+
+    /// <summary>The host and the V-ECU manager it loads (the licence refused); a classic V-ECU "Mirror" of a project in the test's
+    /// folder, whose implementation has the package "App".</summary>
+    public VEcuStoreJobsTests()
+    {
+        host.Environment.ApplicationRoot = root;
+        host.Load();
+        new VEcuManagerComponent().Load();
+        var project = store.Create<IProject>("Proj");
+        project.File.Set(Path.Combine(root, "Proj.sdp"));
+        project.Name.Set("Proj");
+        vEcu = store.Create<IClassicVEcu>("Mirror");
+        var state = ((IStoredElement)vEcu).StoredState;
+        state.Values["Project"] = project;
+        state.Values["Name"] = new ValueProperty<string>("Mirror");
+        implementation = store.Create<IVEcuImplementation>("Impl", vEcu);
+        ((IStoredElement)implementation).StoredState.Values["VEcu"] = vEcu;
+        vEcu.VEcuImplementation.Set(implementation);
+        package = implementation.Packages.AddNew();
+        package.Name.Set("App");
+        ((IStoredElement)package).StoredState.Values["VEcu"] = vEcu;
+        ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
+    }
+
+    public void Dispose()
+    {
+        ServiceProvider.RegisterService(previousLicence);
+        Directory.Delete(root, true);
+    }
+
+    private string Write(string relativePath, string text = null)
+    {
+        var path = Path.Combine(root, relativePath);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, text ?? "/* " + relativePath + " */");
+        return path;
+    }
+
+    // The part's FMU export after the licence check, in its order: the V-ECU is synchronized, validated, then exported with the
+    // part's default settings (the default FMI 2 export configuration), its code files as sources.
+    [Fact]
+    public void ExportFmuContainer_WithTheDefaultSettings_WritesTheFmuOfAnFmi2VEcu()
+    {
+        new torneTec.SystemDesk.Components.ValidationManager.ValidationManagerStandInComponent(typeof(torneTec.SystemDesk.ValidationRulesBase.ValidationRuleBase).Assembly).Load();
+        ((IStoredElement)vEcu).StoredState.Values["IsFmu"] = true;
+        ((IStoredElement)vEcu).StoredState.Values["FmuVersion"] = "FMI2";
+        foreach (var (name, type) in new[] { ("mirror.c", FileType.Source), ("mirror.h", FileType.Header) })
+        {
+            Write("src/" + name);
+            var file = package.Files.AddNewCodeFile("src/" + name);
+            file.FilePath.Set("<ProjectDir>/src/" + name);
+            file.FileType.Set(type);
+        }
+
+        // The V-ECU's ECU configuration holds its FMI AD module, whose folder holds the model description.
+        Write("fmiad/modelDescription.xml", "<fmiModelDescription><CoSimulation modelIdentifier=\"Mirror\"/></fmiModelDescription>");
+        var ecu = new EcuConfiguration("MirrorEcu");
+        ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(Path.Combine(root, "fmiad"));
+        vEcu.EcuConfiguration.Set(ecu);
+        // The platform the default configuration names, as the installation holds it.
+        var platform = torneTec.Common.ContentTypes.PlatformDescription.V1.PlatformDescriptionXml.Create();
+        platform.ShortName = "win64";
+        platform.TargetOs = torneTec.Common.ContentTypes.PlatformDescription.V1.TargetOsEnum.Windows64;
+        Directory.CreateDirectory(Path.Combine(root, "Tools", "FMU", "Platforms"));
+        using (var stream = File.Create(Path.Combine(root, "Tools", "FMU", "Platforms", "win64.xml")))
+        {
+            torneTec.Common.ContentTypes.PlatformDescription.V1.PlatformDescriptionXml.Write(platform, stream);
+        }
+
+        var settings = VEcuManagerComponentAccess.VEcuManager.GetNewExportFmuSettings(vEcu);
+        settings.AutomatedUsage = true;
+        settings.IncludeBinaries = false;
+        settings.IncludeSourceCode = true;
+        settings.TargetPath = Path.Combine(root, "out", "Mirror.fmu");
+        vEcu.Synchronize();
+        var validation = ValidationManagerComponentAccess.ValidationManager;
+        var procedure = validation.Validate(new List<IBaseElement> { vEcu });
+        procedure.Task = validation.BuiltInTasks.ExportFmuContainer;
+        Assert.True(procedure.Validate());
+        string target;
+        using (var export = new FmuExport(settings, new FmuExportValidator(), ServiceProvider.TryGetService<IFileManagementService>()))
+        {
+            target = export.ExportFmu().Result;
+        }
+
+        Assert.Equal(Path.Combine(root, "out", "Mirror.fmu"), target);
+        using var zip = System.IO.Compression.ZipFile.OpenRead(target);
+        var entries = zip.Entries.Select(e => e.FullName).ToList();
+        foreach (var entry in new[] { "modelDescription.xml", "sources/buildDescription.xml", "sources/mirror.c", "sources/mirror.h" })
+        {
+            Assert.Contains(entry, entries);
+        }
+    }
+
+    // A V-ECU that is no FMU is refused by the part's FMU export, before anything is synchronized or written.
+    [Fact]
+    public void ExportFmuContainer_RefusesAVEcuThatIsNoFmu()
+    {
+        ((IStoredElement)vEcu).StoredState.Values["FmuVersion"] = "FMI2";
+        var settings = VEcuManagerComponentAccess.VEcuManager.GetNewExportFmuSettings(vEcu);
+
+        Assert.False(VEcuManagerComponentAccess.VEcuManager.ExportFmuContainer(settings).Result.Success);
+    }
+
+    [Fact]
+    public void GetA2lFragments_ListsTheA2lFilesAddedToTheImplementation()
+    {
+        package.UpdateOrAddFiles(new[] { Write("src/mirror.c") });
+        var fragments = new[] { Write("a2l/mirror.a2l"), Write("a2l/xcp.a2l") };
+        VEcuManagerComponentAccess.VEcuManager.ImportA2lFragments(fragments, implementation);
+
+        Assert.Equal(fragments, VEcuManagerComponentAccess.VEcuManager.GetA2lFragments(implementation));
+    }
+
+    // A catalog path relative to the V-ECU's project: the V-ECU resolves it in the project folder.
+    [Fact]
+    public void AddCodeFilesFromAsamCatalog_ReadsTheCatalogInTheProjectOfTheVEcu()
+    {
+        var source = Write("cat/src/mirror.c");
+        Write("cat/files.xml", "<CATALOG><FILES><FILE><URI>src/mirror.c</URI></FILE></FILES></CATALOG>");
+
+        var added = VEcuManagerComponentAccess.VEcuManager.AddCodeFilesFromAsamCatalog("cat/files.xml", package);
+
+        Assert.Equal(new[] { source }, added.Select(f => f.FilePathResolved.Value));
+        Assert.Equal(added, package.Files.Cast<ICodeFile>());
+    }
+}
