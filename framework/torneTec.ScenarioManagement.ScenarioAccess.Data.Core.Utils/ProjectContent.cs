@@ -21,7 +21,6 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
     {
         All,
         Functions,
-        Settings,
         Measure_Function,
         Measure_Conversion_Template,
         Measure_Type,
@@ -41,6 +40,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         /// <summary>ProcessingMD's contents: its configuration and automation scripts, and its names of the kinds above.</summary>
         ProcessingConfigurationXml,
         AutomationScript,
+        // The general and parameter settings scripts are kept in the Setting folder, with the conversion templates.
+        Settings = Measure_Conversion_Template,
         Setting = Settings,
         ECT_PARAMETERSETTINGSSOURCE = Settings,
         ECT_PARAMETERFUNCTIONSOURCE = Functions,

@@ -281,7 +281,10 @@ namespace DevExpress.XtraVerticalGrid
                     gridRow.Cells[i].Value = row.GetRowProperties(i).Value;
             }
 
-            this.RowChanged?.Invoke(this, new RowChangedEventArgs(null, RowChangeTypeEnum.VisibleRowsChanged));
+            // The shown rows changed: told with the first shown editor row (the grid's sample row), not at all when none is shown.
+            var sample = this.ShownRows.OfType<MultiEditorRow>().FirstOrDefault();
+            if (sample != null)
+                this.RowChanged?.Invoke(this, new RowChangedEventArgs(sample, RowChangeTypeEnum.VisibleRowsChanged));
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)

@@ -18,7 +18,7 @@ namespace ModelDeskFrame.Stub
         private readonly RecentListConnectionPoint recentListPoint;
         private string[] projectRoots;
 
-        /// <param name="projectRoots">The project root directories: a project is a folder there, an experiment a folder in it.</param>
+        /// <param name="projectRoots">The project root directories: a project is a folder there, an experiment a folder in it that its experiment list names.</param>
         public ModelDeskProjectManager(params string[] projectRoots)
         {
             this.projectRoots = projectRoots;
@@ -84,11 +84,16 @@ namespace ModelDeskFrame.Stub
                 return false;
             }
 
-            // The project holds the experiments of its folder; the one named (none for "") becomes active.
+            // The project holds the experiments its experiment list names (its other folders, such as the Events folder of its event
+            // scripts, are no experiments); a project folder without the list (not kept by the frame yet) holds them as its folders.
+            // The one named (none for "") becomes active.
             var project = new NavigatorProject(projectName, projectRoot);
-            foreach (string folder in Directory.GetDirectories(Path.Combine(projectRoot, projectName)).OrderBy(f => f, StringComparer.Ordinal))
+            string experimentList = Path.Combine(projectRoot, projectName, NavigatorProject.ExperimentListFile);
+            IEnumerable<string> names = File.Exists(experimentList) ? File.ReadAllLines(experimentList)
+                : Directory.GetDirectories(Path.Combine(projectRoot, projectName)).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal);
+            foreach (string name in names.ToList())
             {
-                var experiment = (NavigatorExperiment)project.AddExperiment(Path.GetFileName(folder));
+                var experiment = (NavigatorExperiment)project.AddExperiment(name);
                 project.ActiveExperiment = experiment.Name == experimentName ? experiment : project.ActiveExperiment;
             }
 
@@ -155,7 +160,7 @@ namespace ModelDeskFrame.Stub
         public void SaveProjectAsInteractive() => this.InteractiveRequests.Add(nameof(SaveProjectAsInteractive));
 
         /// <summary>A new item of the navigator, not yet in an experiment (NavigatorTree.cs).</summary>
-        public IDSNavigatorItem NewItem() => new NavigatorItem();
+        public IDSNavigatorItem NewItem() => new NavigatorItem { ProjectManager = this };
 
         /// <summary>Context icons: their own list, indexes from 1 on (0: no context image).</summary>
         private readonly List<object> contextIcons = new List<object>();

@@ -20,6 +20,9 @@ namespace ModelDeskFrame.Stub
             this.StoragePath = Path.Combine(projectRoot, name);
         }
 
+        /// <summary>The file in the project's folder that names its experiments, one a line; the project keeps it as they change.</summary>
+        public const string ExperimentListFile = "Project.experiments";
+
         public string ProjectRoot { get; }
 
         public NavigatorExperiment ActiveExperiment { get; set; }
@@ -35,6 +38,7 @@ namespace ModelDeskFrame.Stub
         {
             var experiment = new NavigatorExperiment(this, experimentName, Path.Combine(this.StoragePath, experimentName));
             this.experiments.Add(experiment);
+            this.WriteExperimentList();
             return experiment;
         }
 
@@ -44,11 +48,26 @@ namespace ModelDeskFrame.Stub
             if (experiment != null)
             {
                 experiment.Name = newExperimentName;
+                this.WriteExperimentList();
             }
             return experiment != null;
         }
 
-        public bool RemoveExperiment(string experimentName, int eraseFiles) => this.experiments.RemoveAll(e => e.Name == experimentName) > 0;
+        public bool RemoveExperiment(string experimentName, int eraseFiles)
+        {
+            bool removed = this.experiments.RemoveAll(e => e.Name == experimentName) > 0;
+            this.WriteExperimentList();
+            return removed;
+        }
+
+        /// <summary>Names the experiments in the experiment list of the project's folder (where the folder is).</summary>
+        private void WriteExperimentList()
+        {
+            if (Directory.Exists(this.StoragePath))
+            {
+                File.WriteAllLines(Path.Combine(this.StoragePath, ExperimentListFile), this.experiments.Select(e => e.Name));
+            }
+        }
 
         public bool CloseExperiment(int saveMode)
         {

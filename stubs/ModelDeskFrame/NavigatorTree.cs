@@ -55,7 +55,19 @@ namespace ModelDeskFrame.Stub
         public object GetService(Guid serviceId) => null;
         public void AppendInfoText(string text) => this.InfoText += text + Environment.NewLine;
         public void Select() => this.IsSelected = true;
-        public void RemoveExtended(int removeFiles) => ((NavigatorItem)this.Parent)?.Children.Remove(this);
+
+        /// <summary>The project manager that made the item (NewItem); its components are told of the item's removal.</summary>
+        internal ProjectManager ProjectManager { get; set; }
+
+        /// <summary>Takes the item out of its parent; the component that owns it (by ComponentName) removes it from its own lists.</summary>
+        public void RemoveExtended(int removeFiles)
+        {
+            ((NavigatorItem)this.Parent)?.Children.Remove(this);
+            if (this.ComponentName != null && this.ProjectManager != null && this.ProjectManager.Components.TryGetValue(this.ComponentName, out object component))
+            {
+                (component as IDSProjectExperimentSupport)?.RemoveItem(this);
+            }
+        }
 
         public void MoveTo(IDSNavigatorItem newParent, int position)
         {
@@ -135,9 +147,24 @@ namespace ModelDeskFrame.Stub
 
         public string WorkingRoot => this.StoragePath;
 
-        public int Active { get; private set; } = 1;
+        /// <summary>1 for the active experiment of its project, else 0.</summary>
+        public int Active => this.Project != null && this.Project.GetActiveExperiment() == this ? 1 : 0;
 
-        public bool Activate() => (this.Active = 1) != 0;
+        /// <summary>Makes this experiment the active one of its project.</summary>
+        public bool Activate()
+        {
+            switch (this.Project)
+            {
+                case NavigatorProject project:
+                    project.ActiveExperiment = this;
+                    break;
+                case Project project:
+                    project.ActiveExperiment = this;
+                    break;
+            }
+
+            return this.Active != 0;
+        }
 
         public IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex) =>
             this.Find((NavigatorItem)searchItem, (NavigatorItemFilterFlags)findMode).Skip(startIndex).FirstOrDefault();

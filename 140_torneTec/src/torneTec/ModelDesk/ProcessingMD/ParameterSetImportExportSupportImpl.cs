@@ -39,9 +39,9 @@ namespace torneTec.ModelDesk.ProcessingMD
                     MData? MeasData = torneTec.ModelDesk.ProcessingMD.Data.MData.DeSerializeMData(MDataPath, false, true);
                     if (MeasData != null)
                     {
-                        // The conversion path is resolved under the MeasurementData storage root
+                        // The conversion path is resolved under the Conversions storage root
                         // from the name stored in the data file.
-                        string ConversionPath = ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementData, MeasData.ConversionFilePath);
+                        string ConversionPath = ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Conversions, MeasData.ConversionFilePath);
                         FileList.Add(ConversionPath);
                     }
                     MeasData?.Dispose();
