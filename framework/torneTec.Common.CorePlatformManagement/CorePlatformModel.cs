@@ -36,6 +36,9 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             /// </summary>
             private static readonly string[] UnitKinds = { "IOUnit", "IOUnitVariant", "ProcessorBoard" };
 
+            /// <summary>The processing units the CN reader makes (a real-time PC, an embedded PC): elements of role "ProcessingUnit".</summary>
+            private static readonly string[] ProcessingUnitKinds = { "Rtpc", "EmbeddedPc" };
+
             private readonly List<string> roles = new List<string>();
 
             public Element(params string[] roles)
@@ -45,7 +48,8 @@ namespace torneTec.Common.CorePlatformManagement.Operations
 
             public IEnumerable<string> Roles => this.roles.ToArray();
 
-            public bool IsOfRole(string role) => this.roles.Contains(role) || (role == "Unit" && this.roles.Any(UnitKinds.Contains));
+            public bool IsOfRole(string role) => this.roles.Contains(role) || (role == "Unit" && this.roles.Any(UnitKinds.Contains)) ||
+                (role == "ProcessingUnit" && this.roles.Any(ProcessingUnitKinds.Contains));
 
             public override string ToString() => string.Join("/", this.roles);
         }

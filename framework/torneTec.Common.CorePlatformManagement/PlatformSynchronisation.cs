@@ -85,6 +85,9 @@ namespace torneTec.Common.CorePlatformManagement.Operations
                 {
                     entity = new PlatformEntity(platformHandle);
                     sync.Entities.Add(platformHandle, entity);
+
+                    // the system's IP address: the address of the device the handle reaches
+                    IAccessorAccessExtensions.GetDataAccessor<string>((IAccessorAccess)sync.Access.DataAspect, "IPAddress").SetValue(entity, RealTimeApplication.DeviceAddress(platformHandle));
                 }
 
                 entity.RealTimeApplicationsSynchronized |= syncRTAs;

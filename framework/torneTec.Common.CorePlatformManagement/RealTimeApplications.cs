@@ -75,6 +75,7 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             public SimulationState State { get; set; }
             public readonly List<uint> Parts = new List<uint>();
             public DateTime LoadDate;
+            public System.Net.IPAddress ProcessingUnit;
         }
 
         private sealed class PlatformApplications
@@ -170,6 +171,7 @@ namespace torneTec.Common.CorePlatformManagement.Operations
                     BuildDate = File.GetLastWriteTime(applicationPath),
                     State = target == DownloadTarget.DownloadAndRun || autoStart ? SimulationState.Running : SimulationState.Loaded,
                     LoadDate = DateTime.Now,
+                    ProcessingUnit = ProcessingUnitOf(platformHandle),
                 };
                 uint partId = nextPartId++;
                 entry.Parts.Add(partId);
@@ -319,7 +321,10 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             return OperationResult.Success();
         }
 
-        /// <summary>Name, UUID, LoadDate and State of a part (a part is named after its application).</summary>
+        /// <summary>
+        /// Name, UUID, LoadDate, State and ProcessingUnit (the address of the processing unit it runs on) of a part (a part is
+        /// named after its application).
+        /// </summary>
         public static IResult GetApplicationPartInformation(IDisposable platformHandle, uint partId, out IFunction<string, object> information)
         {
             information = null;
@@ -341,11 +346,23 @@ namespace torneTec.Common.CorePlatformManagement.Operations
                     ["UUID"] = new Guid((int)partId, 0, 0, BitConverter.GetBytes(entry.Id)).ToString(),
                     ["LoadDate"] = (DateTime?)entry.LoadDate,
                     ["State"] = (int)entry.State,
+                    ["ProcessingUnit"] = entry.ProcessingUnit,
                 };
             }
 
             return OperationResult.Success();
         }
+
+        /// <summary>
+        /// The processing unit an application downloaded to the platform runs on: the one the platform's device handle reaches,
+        /// by its IPv4 address (null: the handle names no address).
+        /// </summary>
+        private static System.Net.IPAddress ProcessingUnitOf(IDisposable platformHandle) =>
+            System.Net.IPAddress.TryParse(DeviceAddress(platformHandle), out System.Net.IPAddress unit) ? unit : null;
+
+        /// <summary>The IPv4 address of the device a platform handle reaches (null: the handle names none).</summary>
+        internal static string DeviceAddress(IDisposable platformHandle) =>
+            ((platformHandle as torneTec.HostCoreServer.DeviceListProvider.ICommonDeviceHandle)?.LinkInfo as torneTec.HostCoreServer.DeviceListProvider.IIpv4Info)?.AddressText;
 
         public static IResult StartApplication(IDisposable platformHandle, ulong applicationId) =>
             ChangeState(platformHandle, applicationId, SimulationState.Running);

@@ -12,7 +12,8 @@ namespace torneTec.Common.PlatformManagementComponent
     /// <summary>
     /// At the ProcessPlatformInformation step of the publish sequence, assigns each part of the new description (an application
     /// of a multiprocessor system's SDF) to the experiment's member platform of its processor name; a part whose processor has
-    /// no member platform in the experiment runs on the description's platform itself.
+    /// no member platform in the experiment runs on the description's platform itself. A platform adapter takes the new
+    /// description as its variable description (its application).
     /// </summary>
     public sealed class PlatformInformationProcessor : System.IDisposable
     {
@@ -40,7 +41,13 @@ namespace torneTec.Common.PlatformManagementComponent
         private void Process(ICSCContext context)
         {
             var publish = (ICSCContextPublishVariableDescription)context;
-            IMPMemberCollection members = (this.platforms.GetPlatform(publish.PlatformId) as IMPConfiguration)?.Platforms;
+            var platform = this.platforms.GetPlatform(publish.PlatformId);
+            if (platform is torneTec.PlatformAdapterObjects.ExtensionNGBase adapter)
+            {
+                adapter.VariableDescription = publish.NewVariableDescription.Container;
+            }
+
+            IMPMemberCollection members = (platform as IMPConfiguration)?.Platforms;
             publish.MemberPlatformAssignment = publish.NewVariableDescription.Container.VariableDescriptions.ToDictionary(part => part.Name,
                 part => members?.Item(part.Name) is IPlatformObject member && this.platforms.IsPlatformInExperiment(member) ? member.PoExperimentName : publish.PlatformId);
         }

@@ -14,9 +14,10 @@ using torneTec.PlatformManagement.Automation;
 
 namespace torneTec.Common.XILAPIAccess.Access
 {
-    public sealed class XILAPIPlatform : IPlatformObject, IXILAPIPlatform, IPlatformInformation, IPlatformRegister
+    public sealed class XILAPIPlatform : IPlatformObject, IXILAPIPlatform, IPlatformInformation, IPlatformRegister, IFacadeFactory
     {
         private XILAPIAccessClient access;
+        private XILAPIPlatformAutomation automation;
 
         public XILAPIPlatform(object deviceHandle, string platformName)
         {
@@ -44,6 +45,10 @@ namespace torneTec.Common.XILAPIAccess.Access
         public IXILAPIAccess XILAPIAccess => this.access ??= XILAPIAccessProcess.Start(ApiInfoFactory.GetInstance(this.Implementation()));
 
         public void Register(IPlatformRegisterInfo registerInfo) => this.RegisterInfo = registerInfo;
+
+        /// <summary>The platform's automation object (the one an assigned XIL API adapter's automation hands out).</summary>
+        public object NewFacade(torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.IHardwareNode node) =>
+            this.automation ??= new XILAPIPlatformAutomation(this);
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 

@@ -5,7 +5,34 @@ using torneTec.InterfaceDefinitions.PlatformManagement.ComAccess;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public enum HardareNodeModifyReason { ChildAdded, ChildRemoved, ChildrenAdded, ChildrenRemoved, Disposing, NodeModified, NodeRemoved, NodesAdded, NodesRemoved, PropertyChanged, RemovedFromParent }
-    public enum LoadOption { ALLOW_DLOAD_WITH_APPERR, AUTO_NO, AUTO_YES, AutoAllResourceConflicts, AutoFlashRecommended, AutoReducedCompatibility, AutoSimplifiedObjectTree, AutoStopRunningApplication, AutoTouchApplications, CheckForReducedCompatibility, ClearFlash, Default, DefaultItems, DeleteAndLoad, DeleteConflictRuntimeApps, DoNotCheckForReducedCompatibility, DownloadAndStart, ERROR_ON_PART_COMPAT, FLASH, FlashToPNFS, ForceDownload, ForceLoad, ForceToUnload, IgnoreCompatibilityCheckIssues, InformationMessageAppIdentical, KeepIfAlreadyLoaded, KeepSimRunning, LoadDialog, LoadToFlash, LoadWithReducedCompatibility, MemoryImage, NoAction, None, OLD_MSG_2ND_DOWNLOAD, ONLY_DOWNLOAD, OverwriteExistingApplications, PMR_APP_DO_NOT_VERIFY_IF_ALREADY_LOADED, PMR_APP_LOAD_FLASH, PMR_APP_ONLY_LOAD, PMR_APP_RESET_AND_START, PMR_APP_SKIP_STARTING, ProceedWithNonCompliantIO, RAM, RUN_AFTER_DOWNLOAD, ReloadStoppedApplication, RestartRunningApplication, RetainExistingApplication, ReuseLoadedApplication, StartAfterDownload, StartAfterLoading, StartApplication, StartRuntimeApplication, StopAndStart, StoreChanges, TerminateAndDeleteConflictRuntimeApps, TerminateConflictRuntimeApps, UpdateOnly , LoadOption_DontSaveExperimentEnvironment, LoadOption_EnableStartupTime, LoadOption_ReportErrors }
+    /// <summary>
+    /// How a real-time application is loaded: flags, each option its own bit, as the loaders combine them (|) and the download
+    /// steerers read them (HasFlag). StartAfterLoading, the automation's request to start the loaded application, is the bit the
+    /// steerer answers AutoStart from (StartRuntimeApplication). The LoadOption_* options, which callers combine as int, take the
+    /// lowest bits.
+    /// </summary>
+    [Flags]
+    public enum LoadOption : long
+    {
+        None = 0, LoadOption_DontSaveExperimentEnvironment = 1L << 0, LoadOption_EnableStartupTime = 1L << 1,
+        LoadOption_ReportErrors = 1L << 2, ALLOW_DLOAD_WITH_APPERR = 1L << 3, AUTO_NO = 1L << 4, AUTO_YES = 1L << 5,
+        AutoAllResourceConflicts = 1L << 6, AutoFlashRecommended = 1L << 7, AutoReducedCompatibility = 1L << 8,
+        AutoSimplifiedObjectTree = 1L << 9, AutoStopRunningApplication = 1L << 10, AutoTouchApplications = 1L << 11,
+        CheckForReducedCompatibility = 1L << 12, ClearFlash = 1L << 13, Default = 1L << 14, DefaultItems = 1L << 15,
+        DeleteAndLoad = 1L << 16, DeleteConflictRuntimeApps = 1L << 17, DoNotCheckForReducedCompatibility = 1L << 18,
+        DownloadAndStart = 1L << 19, ERROR_ON_PART_COMPAT = 1L << 20, FLASH = 1L << 21, FlashToPNFS = 1L << 22,
+        ForceDownload = 1L << 23, ForceLoad = 1L << 24, ForceToUnload = 1L << 25, IgnoreCompatibilityCheckIssues = 1L << 26,
+        InformationMessageAppIdentical = 1L << 27, KeepIfAlreadyLoaded = 1L << 28, KeepSimRunning = 1L << 29,
+        LoadDialog = 1L << 30, LoadToFlash = 1L << 31, LoadWithReducedCompatibility = 1L << 32, MemoryImage = 1L << 33,
+        NoAction = 1L << 34, OLD_MSG_2ND_DOWNLOAD = 1L << 35, ONLY_DOWNLOAD = 1L << 36, OverwriteExistingApplications = 1L << 37,
+        PMR_APP_DO_NOT_VERIFY_IF_ALREADY_LOADED = 1L << 38, PMR_APP_LOAD_FLASH = 1L << 39, PMR_APP_ONLY_LOAD = 1L << 40,
+        PMR_APP_RESET_AND_START = 1L << 41, PMR_APP_SKIP_STARTING = 1L << 42, ProceedWithNonCompliantIO = 1L << 43,
+        RAM = 1L << 44, RUN_AFTER_DOWNLOAD = 1L << 45, ReloadStoppedApplication = 1L << 46, RestartRunningApplication = 1L << 47,
+        RetainExistingApplication = 1L << 48, ReuseLoadedApplication = 1L << 49, StartAfterDownload = 1L << 50,
+        StartApplication = 1L << 51, StartRuntimeApplication = 1L << 52, StartAfterLoading = StartRuntimeApplication,
+        StopAndStart = 1L << 53, StoreChanges = 1L << 54, TerminateAndDeleteConflictRuntimeApps = 1L << 55,
+        TerminateConflictRuntimeApps = 1L << 56, UpdateOnly = 1L << 57
+    }
     public enum FlashOption { All, ClearApplication, ClearCompleteFlashOption, ClearFlightRecorder, ClearNonVolatileFlash, ControlDeskApplicationProcess, PMR_CLEAR_APPLICATION_MEMORY, PMR_CLEAR_FLASH_MEMORY, PMR_CLEAR_FLIGHT_RECORDER_MEMORY, PMR_CLEAR_NVDS_MEMORY }
     public interface IHardwareNode
     {

@@ -30,7 +30,8 @@ namespace torneTec.PlatformAdapterObjects
     /// <see cref="AssignmentFacadeType"/>) and its device substitute (made from <see cref="SubstituteType"/>), and the
     /// calibration and measurement state of the experiment.
     /// </summary>
-    public abstract class ExtensionNGBase : IPlatformObject, IPlatformAssignment2, IPlatformInformation, IBasePlatform
+    public abstract class ExtensionNGBase : IPlatformObject, IPlatformAssignment2, IPlatformInformation, IBasePlatform, IConnectionEvents,
+        torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider, torneTec.ControlDesk.Devices.VariableDescription.ISupportingVariableDescription
     {
         private IAssignmentInfoFacade assignmentFacade;
         private PlatformBaseSubstitute substitute;
@@ -42,6 +43,15 @@ namespace torneTec.PlatformAdapterObjects
 
         /// <summary>Raised with the names of the properties whose change makes the experiment dirty.</summary>
         public event EventHandler<PlatformDirtyEventArgs> PlatformDirty;
+
+        /// <summary>Raised when the adapter is connected (<see cref="Connect"/>) and disconnected (<see cref="Disconnect"/>).</summary>
+        public event EventHandler<EventArgs> PlatformConnected;
+
+        public event EventHandler<EventArgs> PlatformDisconnected;
+
+        public event EventHandler<EventArgs> PlatformPlugged;
+
+        public event EventHandler<EventArgs> PlatformUnplugged;
 
         // ---- IPlatformObject ----
         public string PoName { get; set; } = string.Empty;
@@ -200,6 +210,9 @@ namespace torneTec.PlatformAdapterObjects
 
         protected void SetRasterCapabilities(RasterCapabilities capabilities) => this.RasterCapabilities = capabilities;
 
+        /// <summary>The product's navigator has no item of its own for a platform: the adapter's descriptions hang at the experiment's root.</summary>
+        public torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem7 GetParentNavigatorItemForVariableDescription(IVariableDescriptionContainer variableDescription) => null;
+
         /// <summary>Whether the adapter can work with the variable description.</summary>
         public virtual bool SupportVariableDescription(IVariableDescriptionContainer variableDescriptionContainer) => false;
 
@@ -277,6 +290,7 @@ namespace torneTec.PlatformAdapterObjects
         {
             this.ManageCOMDeviceConnection(true);
             this.ConnectionState = ConnectionState.Connected;
+            this.PlatformConnected?.Invoke(this, EventArgs.Empty);
         }
 
         public void Disconnect()
@@ -285,6 +299,7 @@ namespace torneTec.PlatformAdapterObjects
             this.StopMeasurement();
             this.StopOnlineCalibration();
             this.ConnectionState = ConnectionState.Disconnected;
+            this.PlatformDisconnected?.Invoke(this, EventArgs.Empty);
         }
 
         public bool CanStartOnlineCalibration() =>

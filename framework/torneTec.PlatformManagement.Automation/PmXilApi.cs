@@ -1,6 +1,7 @@
 // The automation interfaces of the XIL API MA port experiment platform: its general settings, its assignment
 // and the MA port implementations to choose from, the platform itself and the registered platform it is assigned to.
 using System.Collections;
+using System.Collections.Generic;
 
 namespace torneTec.PlatformManagement.Automation
 {
@@ -86,6 +87,12 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>The registered platform (simulator or test bench behind an MA port) an XIL API experiment platform is assigned to.</summary>
     public interface IPmRegisteredXILAPIMAPortPlatform
     {
+        /// <summary>The registered platform's name.</summary>
+        string Name { get; }
+
+        /// <summary>The settings the platform was registered with (its MA port implementation: VendorName, ProductName,
+        /// ProductVersion, XILVersion).</summary>
+        IReadOnlyDictionary<string, object> Settings { get; }
     }
 
     /// <summary>The XIL API MA port experiment platform.</summary>

@@ -190,11 +190,11 @@ namespace torneTec.PlatformManagement.Foundation.Utils
             this.SubmitAndForget(message);
         }
 
-        /// <summary>The texts of the error messages (error, critical) under the message, one a line; empty when none.</summary>
+        /// <summary>The texts of the error messages (error, critical) under the message, one a line; null when none (the callers fall back to their own text).</summary>
         public static string GetError(torneTec.Common.MessageHandler.IMessage contextMessage) =>
             Collect(contextMessage, s => s == torneTec.Common.MessageHandler.Severity.Error || s == torneTec.Common.MessageHandler.Severity.CRITICAL);
 
-        /// <summary>The texts of the warnings under the message, one a line; empty when none.</summary>
+        /// <summary>The texts of the warnings under the message, one a line; null when none.</summary>
         public static string GetWarning(torneTec.Common.MessageHandler.IMessage contextMessage) =>
             Collect(contextMessage, s => s == torneTec.Common.MessageHandler.Severity.Warning);
 
@@ -206,7 +206,7 @@ namespace torneTec.PlatformManagement.Foundation.Utils
                 Collect(contextMessage, wanted, texts);
             }
 
-            return string.Join(Environment.NewLine, texts);
+            return texts.Count == 0 ? null : string.Join(Environment.NewLine, texts);
         }
 
         private static void Collect(torneTec.Common.MessageHandler.IMessage message, Func<torneTec.Common.MessageHandler.Severity, bool> wanted, List<string> texts)

@@ -239,7 +239,7 @@ namespace torneTec.PlatformManagement.Foundation
     {
         private const string ClusterSuffix = "-CLUSTER";
 
-        /// <summary>The platform type of a name (case-insensitive, a cluster suffix ignored); null when none.</summary>
+        /// <summary>The platform type of a name (case-insensitive; a cluster name: its seeker's type); null when none.</summary>
         public static PlatformType? ConvertPlatformType(string name)
         {
             if (string.IsNullOrEmpty(name))
@@ -250,6 +250,12 @@ namespace torneTec.PlatformManagement.Foundation
             if (name.EndsWith(ClusterSuffix, StringComparison.OrdinalIgnoreCase))
             {
                 name = name.Substring(0, name.Length - ClusterSuffix.Length);
+                // The seeker of a cluster is of the type the detections name it by where they have one ("SCALEXIO-CLUSTER":
+                // PlatformSCALEXIO, the type of the core adapter detection's SCALEXIO seeker).
+                if (Enum.IsDefined(typeof(PlatformType), "Platform" + name))
+                {
+                    name = "Platform" + name;
+                }
             }
 
             return Enum.TryParse(name, true, out PlatformType type) && Enum.IsDefined(typeof(PlatformType), type) ? type : (PlatformType?)null;

@@ -3,10 +3,12 @@
 using System;
 using System.Collections.Generic;
 using TorneTec.Evdevik.Data;
+using torneTec.HostCoreServer.DeviceListProvider;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.PlatformManagement.Automation;
+using torneTec.PlatformManagement.Foundation;
 using torneTec.PlatformManagement.PlatformObjects;
 using torneTec.PlatformManagement.PlatformObjects.HardwareNodes;
 using torneTec.PlatformManagement.PlatformObjects.Utils;
@@ -35,6 +37,15 @@ namespace torneTec.PlatformManagement.Platforms
             this.automationFacadeType = typeof(Automation.SCALEXIOPlatformAutomation);
         }
 
+        /// <summary>
+        /// A SCALEXIO system that the core adapter detection found at the address of its processing unit ("CoreAdapter"
+        /// creation info: device handle, name, instance number): the device it was found at is its processing unit.
+        /// </summary>
+        public SCALEXIOPlatform(object deviceHandle, string platformName, int instanceNumber)
+            : this(DeviceCreationInfo(deviceHandle, platformName, PlatformType.SCALEXIO, true), platformName)
+        {
+        }
+
         public override string PlatformNodes => NodesXml;
 
         protected override PlatformType PlatformTypeInternal => PlatformType.SCALEXIO;
@@ -52,6 +63,38 @@ namespace torneTec.PlatformManagement.Platforms
                 SmartSynchronizer.Instance.Access, SmartSynchronizer.Instance.Synchronizer);
             helper.Initialize();
             return helper;
+        }
+
+        /// <summary>
+        /// The creation info of a platform made for a device of the device list provider: it adds itself to the smart
+        /// synchronizer with its inventory, takes its entity from there and describes the device in its register info
+        /// (address, serial number, names); where the device is the platform's processing unit, that unit is the info's child.
+        /// </summary>
+        protected static PlatformCreationInfo DeviceCreationInfo(object deviceHandle, string platformName, PlatformType type, bool deviceIsProcessingUnit)
+        {
+            var entity = (IObjectBase)SmartSynchronizer.Instance.AddPlatformToSynchronizer(platformName, deviceHandle as IDisposable, true);
+            var board = deviceHandle as IHilDeviceHandle;
+            var registerInfo = new PlatformRegisterInfo
+            {
+                Name = platformName,
+                PlatformType = type.ToString(),
+                IPAddress = ((deviceHandle as ICommonDeviceHandle)?.LinkInfo as IIpv4Info)?.AddressText ?? string.Empty,
+                SerialNumber = (deviceHandle as ICommonDeviceHandle)?.SerialNumber.ToString() ?? string.Empty,
+                BoardName = board?.BoardName ?? string.Empty,
+                AliasName = board?.AliasName ?? string.Empty,
+                MACAddress = board?.MacAddress ?? string.Empty,
+            };
+            if (deviceIsProcessingUnit)
+            {
+                registerInfo.AddChild(new PlatformRegisterInfo { Name = registerInfo.AliasName, IPAddress = registerInfo.IPAddress, DSNumber = registerInfo.BoardName, SerialNumber = registerInfo.SerialNumber });
+            }
+
+            var info = new PlatformCreationInfo();
+            info.AddCreationInfo("DeviceHandle", deviceHandle);
+            info.AddCreationInfo("ObjectBase", entity);
+            info.AddCreationInfo("RegisterInfo", registerInfo);
+            info.AddCreationInfo("PlatformVariants", new Dictionary<string, IDictionary<string, object>>());
+            return info;
         }
 
         protected override ProcessingUnit NewProcessingUnit(IPlatformRegisterInfo puRegisterInfo, IObjectBase puObjectBase) =>

@@ -3,6 +3,7 @@
 // management's automation (CreatePlatformRegistrationInfo); the client adds the system's processing units and fills in their
 // addresses or names, and RegisterPlatform takes the units as the info's children (a 2.0 info describes a cluster).
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.PlatformManagement.PlatformObjects.RegisterInfo;
 
@@ -19,6 +20,13 @@ namespace torneTec.PlatformManagement.Platforms.Automation
         public torneTec.PlatformManagement.Automation.IPmProcessingUnitRegisterInfos ProcessingUnits => this.processingUnits;
 
         IEnumerable<IPlatformRegisterInfo> IPlatformRegisterInfo.Children => this.processingUnits;
+
+        /// <summary>The system is sought at the address of its first processing unit where it was given no address of its own.</summary>
+        string IPlatformRegisterInfo.IPAddress
+        {
+            get => string.IsNullOrEmpty(this.IPAddress) ? this.processingUnits.Select(x => x.IPAddress).FirstOrDefault(x => !string.IsNullOrEmpty(x)) ?? string.Empty : this.IPAddress;
+            set => this.IPAddress = value;
+        }
 
         public override bool Create(object featureManager, object configuration)
         {

@@ -33,7 +33,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             DeviceListProvider.Shared.Connect(this.rack);
         }
 
-        private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().SingleOrDefault();
+        private PlatformSeeker Seeker => this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().SingleOrDefault(x => x.ProvidedPlatformType == PlatformType.PlatformDS2655);
 
         private System.Collections.Generic.List<IPlatformObject> ScanBoth()
         {

@@ -52,7 +52,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             using (var program = new ProgramPlatformManagement(Global, Local))
             {
                 var manager = program.Manager;
-                var seeker = Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>());
+                var seeker = Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>(), x => x.ProvidedPlatformType == PlatformType.PlatformDS2655);
                 Assert.Equal("CoreAdapter", seeker.Configuration);
                 // The program activated the seeker at its start (the manager's ActivateSeekers).
                 Assert.True(seeker.PoActive);
@@ -90,7 +90,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             using (var program = new ProgramPlatformManagement(Global, Local))
             {
                 var manager = program.Manager;
-                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single();
+                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single(x => x.ProvidedPlatformType == PlatformType.PlatformDS2655);
 
                 var created = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { BoardName = "DS1007" } }).ToList();
 
@@ -113,7 +113,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 {
                     new PlatformRegisterInfo { Name = "TestBench", PlatformType = PlatformType.PlatformDS2655.ToString(), IPAddress = "192.168.140.14", Active = true },
                 });
-                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single();
+                var seeker = manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).OfType<PlatformSeeker>().Single(x => x.ProvidedPlatformType == PlatformType.PlatformDS2655);
                 // No start-up seeking (a setting of all seekers, put back after the test): only the refresh seeks.
                 bool startupSeeking = seeker.EnableStartupSeeking;
                 seeker.EnableStartupSeeking = false;

@@ -100,9 +100,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
             return platform ?? this.m_POM?.GetRegisteredPlatforms(x => string.Equals(x.PoName, registerInfo.Name))?.FirstOrDefault();
         }
 
-        /// <summary>A register info is valid for this seeker when it names the seeker's platform type.</summary>
+        /// <summary>A register info is valid for this seeker when it names the seeker's platform type (or the cluster the seeker is of).</summary>
         bool IPlatformSeekerInternal.IsRegisterInfoValid(IPlatformRegisterInfo registerInfo) =>
-            registerInfo != null && registerInfo.PlatformType == this.ProvidedPlatformType.ToString();
+            registerInfo != null && torneTec.PlatformManagement.Foundation.PlatformObjectTypeConverter.ConvertPlatformType(registerInfo.PlatformType) == this.ProvidedPlatformType;
 
         string IPlatformSeeker.Caption => this.ProvidedPlatformType.ToString();
 

@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using torneTec.Common.Automation;
+using torneTec.Common.PlatformManagementComponent;
+using torneTec.Common.Types.Utilities;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.Common.XILAPIAccess.Access;
+using torneTec.Common.XILAPIAccess.Proto;
+using torneTec.Common.XILAPIAccess.Wrapper;
+using torneTec.Common.XILAPIInterfaces.Enums;
+using torneTec.ControlDesk.VariablesManagement.Interfaces;
+using torneTec.ControlDesk.VariablesManagement.Tests;
+using torneTec.InterfaceDefinitions.CDNGPlatformManagement;
+using torneTec.PlatformManagement;
+using torneTec.PlatformManagement.Automation;
+using torneTec.PlatformManagement.Foundation;
+using torneTec.SmartExperimentAdapter.Automation;
+using torneTec.SmartExperimentAdapter.ExperimentFacade;
+using Xunit;
+
+namespace torneTec.SmartExperimentAdapter.Tests
+{
+    // ControlDesk's start with its platform management and variables management (249's program start), an experiment opened and
+    // a simulator registered with platform management as an XIL API platform. The adapter's platform type is licensed (the
+    // licence refuses), so the test begins behind it: the adapter is made as the manager makes a platform, assigned to the
+    // registered platform and joins the experiment.
+    public sealed class ProgramActivationTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "021_program_" + Guid.NewGuid().ToString("N"));
+        private readonly PlatformManagementComponent platformManagement = new PlatformManagementComponent();
+        private readonly global::ControlDeskFrame.Stub.ControlDeskFrame frame;
+        private readonly XILAPIPlatform platform;
+        private readonly XILAPIExperimentAdapter adapter;
+        private object device;
+
+        public ProgramActivationTests()
+        {
+            Directory.CreateDirectory(this.folder);
+            File.WriteAllText(Path.Combine(this.folder, "plant.xml"),
+                "<MAPort TargetTimeFrequency=\"1000000\"><Task Name=\"Periodic 1 ms\" ID=\"1\" Rate=\"0.001\" />" +
+                "<Variable Name=\"speed\" DataType=\"XilDouble\" Tasks=\"1\" Value=\"0\" Samples=\"1.5 2.5\" /></MAPort>");
+            (_, this.frame, _) = ProgramStart.Start(this.folder, this.platformManagement);
+            ProgramStart.LoadExperiment(this.frame, this.folder);
+            var registerInfo = new PlatformRegisterInfo { Name = "MAPort", PlatformType = nameof(PlatformType.XIL) };
+            registerInfo.Configuration["VendorName"] = "Vendor";
+            registerInfo.Configuration["ProductName"] = "Sim";
+            registerInfo.Configuration["ProductVersion"] = "1";
+            registerInfo.Configuration["XILVersion"] = "2.2.0";
+            ((ApiInfo)ApiInfoFactory.GetInstance(new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" })).FileExtension = "*.xml";
+            this.platform = (XILAPIPlatform)((PlatformObjectManager)this.platformManagement.Host.PlatformObjectManager).CreateNamedPlatform(PlatformType.XIL, registerInfo, "MAPort");
+            // the frame's progress windows, a service of the running application that the adapter takes when it is made
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.ControlDesk.ProgressBar.IProgressWindowFactory), new Progress());
+            this.adapter = new XILAPIExperimentAdapter();
+            this.adapter.Create(this.platformManagement.Host, null);
+            this.adapter.SetAssignedPlatform(this.platform);
+            Assert.True(this.platformManagement.Platforms.AddPlatformToExperiment(this.adapter, "XIL"));
+        }
+
+        public void Dispose()
+        {
+            // Mono's finalizer of the device's COM view crashes the test host once its server is gone: released here.
+            if (this.device != null && System.Runtime.InteropServices.Marshal.IsComObject(this.device))
+            {
+                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(this.device);
+            }
+
+            this.adapter.SetAssignedPlatform(null);
+            this.platform.Dispose();
+            this.frame.Shutdown();
+            ProgramStart.Withdraw();
+            ServiceAccess.UnregisterService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();   // the frame's, which the next start offers anew
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(torneTec.ControlDesk.ProgressBar.IProgressWindowFactory));
+            Directory.Delete(this.folder, true);
+        }
+
+        // The description made of the MA port's configuration file is added to the adapter's platform through the variables
+        // management's AddVariableDescription sequence, whose publish step activates it: platform management hands it to the
+        // adapter, so a measurement started through the adapter's automation object runs.
+        [Fact]
+        public void A_description_activated_through_the_variables_management_lets_the_automation_objects_measurement_run()
+        {
+            XILDeviceServer.StandIn.XILDeviceServer.Register();
+            var automation = (XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null);
+            automation.Connect();
+            this.device = this.adapter.SubstituteSingle.ComDevice;
+            object description;
+            using (new AutomationFlag(true))
+            {
+                ((XILExperimentFacade)this.adapter.ExperimentFacade).GenerateVariableDescription(Path.Combine(this.folder, "plant.xml"), out description);
+            }
+
+            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], (IVariableDescriptionContainer)description);
+            automation.StartMeasurement();
+
+            Assert.Equal(MeasurementState.Running, automation.MeasurementState);
+            Assert.Equal(PlatformCalibrationState.Online, automation.CalibrationState);
+            Assert.Equal(APIState.SIMULATION_RUNNING, this.platform.XILAPIAccess.State);
+        }
+
+        // The adapter's automation object hands out the automation object of the registered platform it is assigned to.
+        [Fact]
+        public void The_automation_objects_assigned_platform_is_the_registered_platform_with_its_settings()
+        {
+            var automation = (IPmXILAPIMAPortPlatform)this.adapter.NewFacade(null);
+
+            IPmRegisteredXILAPIMAPortPlatform assigned = automation.AssignedPlatform;
+
+            Assert.Equal("MAPort", assigned.Name);
+            Assert.Equal("Sim", assigned.Settings["ProductName"]);
+            Assert.Equal("2.2.0", assigned.Settings["XILVersion"]);
+        }
+    }
+}
