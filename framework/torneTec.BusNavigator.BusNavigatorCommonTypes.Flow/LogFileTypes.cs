@@ -443,7 +443,8 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             if (line.ContainsEventData)
                 return "// " + line.EventContainer.Text;
             if (line.ContainsStatisticData())
-                throw new NotSupportedException("Bus-statistics lines are not written by the ASC log writer.");
+                return line.GetStatisticContainer() is Monitor.BusStatistic.Can.BusStatisticValueModelCan statistic ? FormatStatistic(statistic)
+                    : throw new NotSupportedException("Only CAN bus-statistics lines are written by the ASC log writer.");
             if (line.AsDatagram() is CANDatagram can)
                 return can.IdFormat == IdFormat.FdStandard || can.IdFormat == IdFormat.FdXl ? FormatCanFrame(can) : FormatClassicCanFrame(can);
             throw new NotSupportedException("Only CAN frames are written to ASC logs.");
@@ -471,6 +472,18 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             text.Append(" 0 0 ").Append((fd ? 0x1000 : 0).ToString("X", CultureInfo.InvariantCulture));
             text.Append(" 0 0 0 0 0");
             return text.ToString();
+        }
+
+        /// <summary>
+        /// "time channel Statistic: D n R 0 XD n XR 0 E n O 0 [B x%]": a CAN statistics sample as the statistics reader
+        /// (BusStatisticReader) reads it back: received standard (D) and extended (XD) data frames, error frames, bus load.
+        /// </summary>
+        public static string FormatStatistic(Monitor.BusStatistic.Can.BusStatisticValueModelCan statistic)
+        {
+            var counters = statistic.Counters;
+            double? load = statistic.BusStatus?.BusLoad;
+            return string.Format(CultureInfo.InvariantCulture, "{0,11:0.000000} 1 Statistic: D {1} R 0 XD {2} XR 0 E {3} O 0", statistic.Timestamp.Value ?? 0.0,
+                counters.RxStdFrames ?? 0, counters.RxExtFrames ?? 0, counters.ErrorFrames ?? 0) + (load.HasValue ? string.Format(CultureInfo.InvariantCulture, " B {0:0.00}%", load.Value) : string.Empty);
         }
 
         /// <summary>"time channel id[x] Rx|Tx d dlc data…": a classic CAN data frame, the id an 'x' for 29-bit ids.</summary>

@@ -1,6 +1,6 @@
 // The CAN FD ASC log of the monitoring control (121): a CAN frame or an event in time order (CanFrameOrEvent), and the
 // saver that writes them as ASC text (header, one trigger block, frames in the CAN FD layout of version 8.5, events as
-// comments) into the file whose write access it checked; the monitoring control's CanFdAscLogFileLoader reads it back.
+// comments, bus-statistics samples as statistics lines) into the file whose write access it checked; the monitoring control's CanFdAscLogFileLoader reads it back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -81,7 +81,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService
             }
         }
 
-        /// <summary>Writes the frames and events in the order given; false where no file was named or the write was cancelled.</summary>
+        /// <summary>Writes the frames, events and statistics samples in the order given; false where no file was named or the write was cancelled.</summary>
         public bool Write(IEnumerable<CanFrameOrEvent> framesAndEvents, bool useSyncTime, CancellationToken token)
         {
             if (string.IsNullOrEmpty(logFilePath))
@@ -98,6 +98,8 @@ namespace torneTec.BusNavigator.Monitoring.DataService
                             writer.WriteLine(LogFileHelper.FormatCanFrame(item.Datagram.Value));
                         else if (item.Event != null)
                             writer.WriteLine("// " + item.Event.Text);
+                        else if (item.StatisticContainer != null)
+                            writer.WriteLine(LogFileHelper.FormatStatistic(item.StatisticContainer));
                     }
                     writer.WriteLine("End TriggerBlock");
                 }

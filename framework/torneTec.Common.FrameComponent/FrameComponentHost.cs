@@ -16,7 +16,7 @@ namespace torneTec.Common.FrameComponent
     /// at shutdown StartShutdown/ShutdownRequest, RemoveNonPersistentUserInterface, RemoveUserInterface,
     /// RemoveComponentConnections, Disconnect. A component that asks the application to quit ends the start-up.
     /// </summary>
-    public class FrameComponentHost : IFrameApplication, IFrameApplicationWindows, IApplicationServices, IApplicationVariables,
+    public partial class FrameComponentHost : IFrameApplication, IFrameApplicationWindows, IApplicationServices, IApplicationVariables,
         IComponentServices, IMainWindow, IStatusBar, IApplicationCommands, torneTec.Common.OptionsPages.IOptionsPageRequest
     {
         /// <summary>The name of the component list a program ships beside its executable.</summary>
@@ -145,7 +145,7 @@ namespace torneTec.Common.FrameComponent
             Step(s => s.ConnectToOtherComponents);
             foreach (Site site in sites.ToList())
             {
-                var args = new CreateUserInterfaceEventArgs();
+                var args = new CreateUserInterfaceEventArgs(id => CreateDocumentType(site, id));
                 UserInterfaces.Add(args);
                 if (!HasQuit)
                 {

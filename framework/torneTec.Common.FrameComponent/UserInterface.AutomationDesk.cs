@@ -71,7 +71,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The frame's predefined commands, looked up by their command ids.</summary>
-    public sealed class PredefinedFrameCommands : IPredefinedFrameCommands
+    public sealed class PredefinedFrameCommands : IPredefinedCommands
     {
         private readonly Func<string, IFrameCommand> getCommand;
 
@@ -93,6 +93,10 @@ namespace torneTec.Common.FrameComponent
         public IFrameCommand DocumentSaveAs => this.getCommand("Frame.Command.DocumentSaveAs");
 
         public IFrameCommand DocumentClose => this.getCommand("Frame.Command.DocumentClose");
+
+        public IFrameCommand DocumentPrint => this.getCommand("Frame.Command.DocumentPrint");
+
+        public IFrameCommand DocumentPrintPreview => this.getCommand("Frame.Command.DocumentPrintPreview");
     }
 
     /// <summary>Icons handed over as an Icon, or as an object that is a Bitmap or an Icon.</summary>

@@ -171,8 +171,9 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 
             public IVDVariableDisplay DisplayInfo => null;
 
-            /// <summary>The variable's weak limits (its hard ones where it gives no weak ones); null where it gives none.</summary>
-            public IVDVariableLimitInfo LimitInfo => (this.Modern.Limits?.WeakLimits ?? this.Modern.Limits?.HardLimits) is { } limits ? new LegacyLimitInfo(limits) : null;
+            /// <summary>The variable's weak limits (its hard ones where it gives no weak ones; for an array without its own, those of its first element, where the A2L import puts a value block's); null where it gives none.</summary>
+            public IVDVariableLimitInfo LimitInfo => (this.Modern.Limits ?? (this.Modern as IArrayVariable)?.Elements.FirstOrDefault()?.Limits) is { } info
+                && (info.WeakLimits ?? info.HardLimits) is { } limits ? new LegacyLimitInfo(limits) : null;
 
             public IVDScaling Scaling => null;
 

@@ -4,7 +4,8 @@
  * whose acceptance filter keeps it; the sender receives it as its own TX loopback (flag CtrlTxLoopback). The available
  * channels are those registered so far. Hardware time: CLOCK_MONOTONIC microseconds (resolution 1000000 ticks/s).
  * A channel with bus statistics enabled counts the frames it passes (received from others, sent itself; standard, extended,
- * CAN FD) and, when read after it passed some, queues a bus-statistics message with the counts since the last one. */
+ * CAN FD) and, when read a second or more after its statistics were enabled or last sent, queues one bus-statistics message
+ * with the counts of that span: one message a second, as the logger's statistics controller (one sample a second) takes them. */
 #include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
@@ -36,6 +37,7 @@ typedef struct {
     Message *queue; uint32_t capacity, head, count; int overrun;
     int lastError; char lastText[NAME];
     uint32_t counts[10]; /* the counters of a statistics message (its layout): flags, error, rx/tx std, ext, then CAN FD */
+    uint64_t statisticsSince; /* when the span of the next statistics message began (µs) */
 } Channel;
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
@@ -111,7 +113,7 @@ int DSCAN_EnableBusStatistics(int h, int enable)
 {
     pthread_mutex_lock(&lock);
     Channel *c = get(h);
-    if (c) c->statistics = enable;
+    if (c) { c->statistics = enable; c->statisticsSince = now_us(); }
     pthread_mutex_unlock(&lock);
     return c ? OK : InvalidChannelHandle;
 }
@@ -223,13 +225,12 @@ int DSCAN_ReadReceiveQueue(int h, Message *messages, int max, int *count)
         messages[(*count)++] = c->queue[c->head];
         c->head = (c->head + 1) % c->capacity; c->count--;
     }
-    uint32_t passed = 0;
-    for (int i = 2; rc == OK && i < 10; i++) passed += c->counts[i];
-    if (passed && c->statistics && *count < max) {
+    uint64_t now = now_us();
+    if (rc == OK && c->statistics && now - c->statisticsSince >= 1000000u && *count < max) {
         Message *s = &messages[(*count)++];
         memset(s, 0, sizeof *s);
         s->messageType = BusStatistics; s->dlc = 14; /* 48 bytes: the flags and nine little-endian counters */
-        s->timestamp = now_us();
+        s->timestamp = now; c->statisticsSince = now;
         c->counts[0] = 0x1FE; /* every counter but the error frames, which the stand-in never sees */
         memcpy(s->data, c->counts, sizeof c->counts);
         memset(c->counts, 0, sizeof c->counts);

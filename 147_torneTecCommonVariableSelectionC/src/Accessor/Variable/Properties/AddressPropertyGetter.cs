@@ -108,7 +108,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Variable.Properties 
                         addressPointerValue = (UInt32) symbol.Address;
                     } else if (variable.AddressInfo.AddressSafe != null) {
                         // there are HIL scenarios where AddressInfo will never be NULL, but the address itself will - this will cause InvalidCastException
-                        addressPointerValue = (UInt32) (Int32) variable.AddressInfo.AddressSafe;
+                        addressPointerValue = (UInt32) (long) variable.AddressInfo.AddressSafe;
                     }
                 }
 

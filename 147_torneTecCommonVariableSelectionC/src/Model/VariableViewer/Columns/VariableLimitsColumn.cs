@@ -44,7 +44,7 @@ namespace torneTec.Common.VariableSelectionControl.Model.VariableViewer.Columns
             // The sort value is built from LimitInfo alone, without a null check on the variable.
             IVDVariableLimitInfo limitInfo = variable.LimitInfo;
             // The limits sort object is created from the weak limit values of LimitInfo.
-            return new VariableLimitsSortInformation(limitInfo.MinWeak, limitInfo.MinWeak);
+            return new VariableLimitsSortInformation(limitInfo.MinWeak, limitInfo.MaxWeak);
         }
 
         #endregion

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using torneTec.AutomationDesk.ControlManager;
+using torneTec.Common.FrameComponent;
+using Xunit;
+
+// The control manager as AutomationDesk's start (104) loads it: the frame host creates its user interface, whose
+// commands take their texts from the component's resources.
+public sealed class ControlManagerStartTests : IDisposable
+{
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "025s-" + Guid.NewGuid().ToString("N"));
+
+    public ControlManagerStartTests() => Directory.CreateDirectory(folder);
+
+    public void Dispose() => Directory.Delete(folder, true);
+
+    // The control manager on the site the frame gives it, kept to read the frame's commands of that site.
+    private sealed class SiteKeeper : IFrameComponent
+    {
+        public ControlManager Manager { get; } = new ControlManager();
+
+        public IFrameComponentSite Site { get; private set; }
+
+        public void SetSite(IFrameComponentSite site)
+        {
+            Site = site;
+            Manager.SetSite(site);
+        }
+    }
+
+    [Fact]
+    public void CreatingTheUserInterfaceGivesTheCommandsTheirTexts()
+    {
+        var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
+        var component = new SiteKeeper();
+
+        // Under Mono the start goes on until the tool windows' compiled XAML, which the WPF stand-in does not build.
+        Exception stopped = Record.Exception(() => frame.Start(new IFrameComponent[] { component }));
+
+        Assert.IsType<NotSupportedException>(stopped?.GetBaseException());
+        IFrameCommand sequences = component.Site.GetCommand("AutomationDesk.ViewSet.Sequences");
+        Assert.Equal("Sequences", sequences.Caption);
+        Assert.Equal("Shows the set of view for the configuration of sequences", sequences.Description);
+        IFrameCommand bookmark = component.Site.GetCommand("AutomationDesk.TAM.Core.ToggleBookmark");
+        Assert.Equal("Set or Clear Bookmark", bookmark.Tooltip);
+        Assert.Equal("Clear Namespace", component.Site.GetCommand("AutomationDesk.PythonInterpreter.ClearNameSpace").Caption);
+    }
+}
