@@ -257,7 +257,11 @@ namespace torneTec.TargetLink.Diagnostics.Tracing
                     file.MoveTo(backup);
                 }
 
-                File.AppendAllText(this.traceLogFile, text.ToString(), Encoding.UTF8);
+                // Shared for writing too, so that a reader of the log (which opens it so) does not make the append fail.
+                using (var writer = new StreamWriter(new FileStream(this.traceLogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite), Encoding.UTF8))
+                {
+                    writer.Write(text.ToString());
+                }
             }
         }
     }

@@ -28,9 +28,18 @@ public sealed partial class PropertyManagerStartServicesTests
 
         new OpenModelElementCommand().Execute(element);
 
-        WaitUntil(() => File.Exists(traceFile) && File.ReadAllText(traceFile).Contains("Open model element " + gain + ": nothing done False, canceled False, error False"));
+        WaitUntil(() => File.Exists(traceFile) && ReadSharingWrite(traceFile).Contains("Open model element " + gain + ": nothing done False, canceled False, error False"));
         Assert.Contains("OpenModelElement gain", this.matlab.Requests);
         ServiceProvider.Instance.Service<ITargetLinkTrace>().TraceLogFile = string.Empty;
         Directory.Delete(folder, true);
+    }
+
+    /// <summary>Reads the trace while the task threads may append to it (File.ReadAllText would deny them write access).</summary>
+    private static string ReadSharingWrite(string path)
+    {
+        using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+        {
+            return reader.ReadToEnd();
+        }
     }
 }
