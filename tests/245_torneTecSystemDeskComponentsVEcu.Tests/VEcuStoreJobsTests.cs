@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using torneTec.Common.ContentTypes.PlatformDescription.V1;
 using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU;
+using torneTec.SystemDesk.Components.VEcuManager.Preferences;
+using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Services;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -61,15 +64,19 @@ public class VEcuStoreJobsTests : IDisposable
         return path;
     }
 
-    // The part's FMU export after the licence check, in its order: the V-ECU is synchronized, validated, then exported with the
-    // part's default settings (the default FMI 2 export configuration), its code files as sources.
-    [Fact]
-    public void ExportFmuContainer_WithTheDefaultSettings_WritesTheFmuOfAnFmi2VEcu()
+    /// <summary>
+    /// The part's FMU export after the licence check, in its order, of the V-ECU as an FMI 2 FMU (its code files entered
+    /// relative to its project, its ECU configuration's FMI AD module with the model description): the V-ECU is synchronized,
+    /// validated, then exported with the part's settings (where configurations are named, with those) on the platform the
+    /// configuration names, as the installation holds it. The FMU holds the V-ECU's code files as sources, with the model and
+    /// build descriptions.
+    /// </summary>
+    private void ExportFmu(string platformName, TargetOsEnum targetOs, params string[] exportConfigurations)
     {
         new torneTec.SystemDesk.Components.ValidationManager.ValidationManagerStandInComponent(typeof(torneTec.SystemDesk.ValidationRulesBase.ValidationRuleBase).Assembly).Load();
         ((IStoredElement)vEcu).StoredState.Values["IsFmu"] = true;
         ((IStoredElement)vEcu).StoredState.Values["FmuVersion"] = "FMI2";
-        foreach (var (name, type) in new[] { ("mirror.c", FileType.Source), ("mirror.h", FileType.Header) })
+        foreach (var (name, type) in new[] { ("mirror.c", FileType.Source), ("mirror_cfg.c", FileType.Source), ("mirror.h", FileType.Header) })
         {
             Write("src/" + name);
             var file = package.Files.AddNewCodeFile("src/" + name);
@@ -77,19 +84,17 @@ public class VEcuStoreJobsTests : IDisposable
             file.FileType.Set(type);
         }
 
-        // The V-ECU's ECU configuration holds its FMI AD module, whose folder holds the model description.
         Write("fmiad/modelDescription.xml", "<fmiModelDescription><CoSimulation modelIdentifier=\"Mirror\"/></fmiModelDescription>");
         var ecu = new EcuConfiguration("MirrorEcu");
         ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(Path.Combine(root, "fmiad"));
         vEcu.EcuConfiguration.Set(ecu);
-        // The platform the default configuration names, as the installation holds it.
-        var platform = torneTec.Common.ContentTypes.PlatformDescription.V1.PlatformDescriptionXml.Create();
-        platform.ShortName = "win64";
-        platform.TargetOs = torneTec.Common.ContentTypes.PlatformDescription.V1.TargetOsEnum.Windows64;
+        var platform = PlatformDescriptionXml.Create();
+        platform.ShortName = platformName;
+        platform.TargetOs = targetOs;
         Directory.CreateDirectory(Path.Combine(root, "Tools", "FMU", "Platforms"));
-        using (var stream = File.Create(Path.Combine(root, "Tools", "FMU", "Platforms", "win64.xml")))
+        using (var stream = File.Create(Path.Combine(root, "Tools", "FMU", "Platforms", platformName + ".xml")))
         {
-            torneTec.Common.ContentTypes.PlatformDescription.V1.PlatformDescriptionXml.Write(platform, stream);
+            PlatformDescriptionXml.Write(platform, stream);
         }
 
         var settings = VEcuManagerComponentAccess.VEcuManager.GetNewExportFmuSettings(vEcu);
@@ -97,6 +102,11 @@ public class VEcuStoreJobsTests : IDisposable
         settings.IncludeBinaries = false;
         settings.IncludeSourceCode = true;
         settings.TargetPath = Path.Combine(root, "out", "Mirror.fmu");
+        if (exportConfigurations.Length > 0)
+        {
+            settings.ExportConfigurations = exportConfigurations.ToList();
+        }
+
         vEcu.Synchronize();
         var validation = ValidationManagerComponentAccess.ValidationManager;
         var procedure = validation.Validate(new List<IBaseElement> { vEcu });
@@ -111,9 +121,32 @@ public class VEcuStoreJobsTests : IDisposable
         Assert.Equal(Path.Combine(root, "out", "Mirror.fmu"), target);
         using var zip = System.IO.Compression.ZipFile.OpenRead(target);
         var entries = zip.Entries.Select(e => e.FullName).ToList();
-        foreach (var entry in new[] { "modelDescription.xml", "sources/buildDescription.xml", "sources/mirror.c", "sources/mirror.h" })
+        foreach (var entry in new[] { "modelDescription.xml", "sources/buildDescription.xml", "sources/mirror.c", "sources/mirror_cfg.c", "sources/mirror.h" })
         {
             Assert.Contains(entry, entries);
+        }
+    }
+
+    // The part's default settings: the default FMI 2 export configuration.
+    [Fact]
+    public void ExportFmuContainer_WithTheDefaultSettings_WritesTheFmuOfAnFmi2VEcu() => ExportFmu("win64", TargetOsEnum.Windows64);
+
+    // The FMU export configuration the user chose in the preferences.
+    [Fact]
+    public void ExportFmuContainer_OfAnFmi2VEcu_ValidatesItAndWritesItsFilesIntoTheFmu()
+    {
+        var previousConfigurations = FmuExportSettings.Default.Configuration_FmuExportConfigurations;
+        FmuExportSettings.Default.Configuration_FmuExportConfigurations = new FmuExportConfigurations
+        {
+            Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", FmiVersion = "FMI2", TargetPlatform = "Linux64" } },
+        };
+        try
+        {
+            ExportFmu("Linux64", TargetOsEnum.Linux64, "Linux64");
+        }
+        finally
+        {
+            FmuExportSettings.Default.Configuration_FmuExportConfigurations = previousConfigurations;
         }
     }
 
