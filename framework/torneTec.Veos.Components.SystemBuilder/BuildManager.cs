@@ -288,7 +288,7 @@ namespace torneTec.Veos.Components.BuildManager
             var files = artifacts.ApplicationFiles.Concat(artifacts.FrameFiles).ToList();
             var includes = artifacts.IncludeDirectories.Concat(files.Select(f => f.Path)).Distinct()
                 .Select(d => $"-I\"{d}\"");
-            var defines = options.AdditionalCompilerDefines.Select(d => $"-D{d}");
+            var defines = options.AdditionalCompilerDefines.Where(d => !string.IsNullOrWhiteSpace(d)).Select(d => $"-D{d}");
             string objectDirectory = Path.Combine(WorkingDirectory, "Objects");
             if (options.CleanBuild && Directory.Exists(objectDirectory))
             {

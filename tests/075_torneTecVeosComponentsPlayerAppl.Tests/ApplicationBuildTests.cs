@@ -38,8 +38,9 @@ public sealed partial class ApplicationBuildTests : IDisposable
 
     public ApplicationBuildTests()
     {
+        // The gcc target that the program ships, installed in this test's application root.
         var gcc = Directory.CreateDirectory(Path.Combine(root, "Config", "SimulationTargets", "Gcc")).FullName;
-        File.WriteAllText(Path.Combine(gcc, "SimulationTarget.xml"), "<SimulationTarget TargetBoard=\"VEOS\" Compiler=\"gcc\" MicroController=\"x64\"/>");
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Config", "SimulationTargets", "Gcc", "SimulationTarget.xml"), Path.Combine(gcc, "SimulationTarget.xml"));
         // An installed target whose compiler is not.
         var tricore = Directory.CreateDirectory(Path.Combine(root, "Config", "SimulationTargets", "Tricore")).FullName;
         File.WriteAllText(Path.Combine(tricore, "SimulationTarget.xml"), "<SimulationTarget TargetBoard=\"VEOS\" Compiler=\"tricore-gcc\" MicroController=\"x64\"/>");

@@ -23,12 +23,9 @@ public sealed class PlayerApplicationControllerTests : IDisposable
 
     public PlayerApplicationControllerTests()
     {
-        var target = Path.Combine(root, "Config", "SimulationTargets", "Gcc");
-        Directory.CreateDirectory(target);
-        File.WriteAllText(Path.Combine(target, "SimulationTarget.xml"), "<SimulationTarget TargetBoard=\"VEOS\" Compiler=\"gcc\" MicroController=\"x64\" Makefile=\"Makefile\" MapFileHeader=\"map.h\"/>");
-        File.WriteAllText(Path.Combine(target, "Makefile"), "all:\n");
-        File.WriteAllText(Path.Combine(target, "map.h"), string.Empty);
-        var coreServices = new ApplicationCoreServicesProvider(new ApplicationEnvironment(root, Path.Combine(root, "user"), Path.Combine(root, "global")));
+        Directory.CreateDirectory(root);
+        // The application root is the program's folder, with the simulation targets the program ships.
+        var coreServices = new ApplicationCoreServicesProvider(new ApplicationEnvironment(AppContext.BaseDirectory, Path.Combine(root, "user"), Path.Combine(root, "global")));
         var services = new ComponentHost();
         services.OfferPort(modelController);
         services.OfferPort(coreServices);
@@ -132,8 +129,8 @@ public sealed class PlayerApplicationControllerTests : IDisposable
         Assert.Equal(busTypes.Distinct(), busTypes);
     }
 
-    [Fact]
-    public void ImportOfAnFmuIsPreparedAndStopsAtTheRefusedLicence()
+    /// <summary>The player with an empty application open, and an FMU "Plant" to import into it.</summary>
+    private (PlayerApplicationControllerPart Player, string Fmu) OpenWithFmu()
     {
         var osa = Path.Combine(root, "Demo.osa");
         persistence.SaveArchive(osa, persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
@@ -145,6 +142,13 @@ public sealed class PlayerApplicationControllerTests : IDisposable
         }
         var player = Start();
         player.OsaFileController.Open(osa);
+        return (player, fmu);
+    }
+
+    [Fact]
+    public void ImportOfAnFmuIsPreparedAndStopsAtTheRefusedLicence()
+    {
+        var (player, fmu) = OpenWithFmu();
 
         var handler = player.ImportController.CreateImportHandler(fmu);
 
@@ -152,6 +156,17 @@ public sealed class PlayerApplicationControllerTests : IDisposable
         var refusal = Assert.Throws<torneTec.Veos.Components.PlayerApplicationController.Exceptions.PlayerApplicationControllerException>(() => player.ImportController.Execute(handler));
         Assert.Equal("License check failed.", refusal.Message);
         Assert.Empty(player.OsaFileController.ExecutableApplication.ApplicationProcesses);
+    }
+
+    // The import builds for the default simulation target: the gcc target installed with the program.
+    [Fact]
+    public void ImportOfAnFmuBuildsForTheGccTargetShippedWithTheProgram()
+    {
+        var (player, fmu) = OpenWithFmu();
+
+        var settings = ((torneTec.Veos.Components.PlayerApplicationController.Import.ISourceImportHandler)player.ImportController.CreateImportHandler(fmu)).BuildSettings;
+
+        Assert.Equal(("VEOS", "gcc"), (settings.BoardName, settings.CompilerName));
     }
 }
 

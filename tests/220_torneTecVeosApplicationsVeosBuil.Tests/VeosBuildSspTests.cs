@@ -1,6 +1,17 @@
 using System.IO.Compression;
 using System.Xml.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using torneTec.SimulationSystems.DataModel.Abstractions;
+using torneTec.SimulationSystems.DataModel.Abstractions.Navigation;
+using torneTec.SimulationSystems.SystemModelEditor.SsdSupport;
+using torneTec.SimulationSystems.SystemModelEditor.SsdSupport.Abstractions.Workflows;
 using torneTec.Veos.Applications.VeosBuildSspConsole;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Exceptions;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Options;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Services;
+using torneTec.Veos.Components.Foundation;
+using torneTec.Veos.Components.SystemBuilder;
 using Xunit;
 
 // Runs veos-build-ssp through Program.Main as its README start command does, on .ssd/.ssp files each test writes.
@@ -134,6 +145,46 @@ public class VeosBuildSspTests : IDisposable
         Assert.Equal(requests + 1, CodeMeter.LicenseRuntime.Instance.Requests.Count);
         Assert.Equal(CodeMeter.LicenseRuntime.NoLicense, CodeMeter.LicenseRuntime.Instance.LastError);
         Assert.False(File.Exists(Path.Combine(root, "out", "engine.osa")));
+    }
+
+    // Behind the licence: the program configures the build of an FMU (two sources and a header) beside a component whose FMU
+    // is missing (warned about and skipped), its Build stops at the refused privilege, and the build that follows the
+    // privilege demand compiles the sources with the gcc target the program ships into the process library.
+    [Fact]
+    public void Build_OfAnFmuComponent_BehindTheLicence_CompilesItsSourcesIntoTheLibrary()
+    {
+        Write("fmu/modelDescription.xml", "<fmiModelDescription fmiVersion=\"2.0\" modelName=\"Gearbox\" guid=\"{5a1d2c3b-4e5f-6a7b-8c9d-0e1f2a3b4c5d}\"><CoSimulation modelIdentifier=\"gearbox\"/><ModelVariables/></fmiModelDescription>");
+        // The header of the VEOS installation, as far as the generated frame uses it.
+        Write("fmu/sources/VEOS.h", "#include <stdint.h>\ntypedef uint32_t VEOS_UInt32; typedef double VEOS_Float64;\n");
+        Write("fmu/sources/gearbox.c", "double gearbox_ratio(int gear) { return gear > 0 ? 4.0 / gear : 0.0; }\n");
+        Write("fmu/sources/gearbox_step.c", "double gearbox_ratio(int gear);\ndouble gearbox_step(int gear, double speed) { return speed / gearbox_ratio(gear); }\n");
+        ZipFile.CreateFromDirectory(Path.Combine(root, "fmu"), Path.Combine(root, "gearbox.fmu"));
+        var ssd = Write("gearbox.ssd", Ssd(Component("Gearbox", "application/x-fmu-sharedlibrary", "gearbox.fmu", Connector("torque", "output"))
+            + Component("Clutch", "application/x-fmu-sharedlibrary", "clutch.fmu", Connector("torque", "input"))));
+        var options = new BuildSspOptions { InputFile = ssd, OutputFile = Path.Combine(root, "out", "gearbox.osa"), BuildDirectory = Path.Combine(root, "build") };
+        // The program's services as its host makes them, with logging.
+        var plugin = new ServiceCollection().AddLogging();
+        new SystemModelEditorPlugin().ConfigureServices(plugin);
+        using var services = plugin.BuildServiceProvider();
+        var ssdService = services.GetRequiredService<ISsdService>();
+        var application = new VeosBuildSspApplication(options, ssdService, services.GetRequiredService<IPathNavigator>());
+        using var entryPoint = ApplicationEntryPoint.CreateNew(application);
+        entryPoint.Run();
+        Assert.Equal(ReturnCode.BuildError, application.ReturnCode);
+
+        // Behind the refused privilege: the program's build service configures the components, its Build is refused, and the
+        // build that follows the privilege demand runs.
+        var data = new DataService(ssdService, options, VeosBuildSspApplication.Logger);
+        var components = data.GetComponents(DataService.GetAllElementsByTypeOfSystemStructureDescription<IComponent>(data.ReadSsdFileAndGetSystemStructureDescription(ssd))).veosBuildSspComponents;
+        var buildService = new BuildService(application.RpSystemBuilder, application.RpPersistenceManager, application.RpApplicationCoreServices,
+            application.RpModelController, application.RpSimulationTargetManager, application.RpValidationController, options, VeosBuildSspApplication.Logger);
+        var builder = (ApplicationBuilder)buildService.SetupApplicationBuilder()!;
+        Assert.Equal(ReturnCode.BuildError, Assert.Throws<ReturnCodeException>(() => buildService.BuildVpus(builder, components, ssd)).ReturnCode);
+        var result = builder.ExecutableApplicationBuilder.BuildSynchronous(builder.ExecutableApplicationBuilder.PrepareSynchronousBuild());
+
+        Assert.Equal(BuildState.Done, result.State);
+        Assert.Equal(new[] { "gearbox" }, result.BuiltApplicationProcesses.Select(p => p.AssociatedObject.Name));
+        Assert.True(File.Exists(Path.Combine(root, "build", "gearbox", "Output", "libgearbox.so")));
     }
 
     [Fact]

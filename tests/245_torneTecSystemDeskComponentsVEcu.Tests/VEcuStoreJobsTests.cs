@@ -27,11 +27,10 @@ public class VEcuStoreJobsTests : IDisposable
     private readonly IVEcuImplementation implementation;
     private readonly IPackage package;
 
-    /// <summary>The host and the V-ECU manager it loads (the licence refused); a classic V-ECU "Mirror" of a project in the test's
-    /// folder, whose implementation has the package "App".</summary>
+    /// <summary>The host (its application root the program's folder) and the V-ECU manager it loads (the licence refused); a
+    /// classic V-ECU "Mirror" of a project in the test's folder, whose implementation has the package "App".</summary>
     public VEcuStoreJobsTests()
     {
-        host.Environment.ApplicationRoot = root;
         host.Load();
         new VEcuManagerComponent().Load();
         var project = store.Create<IProject>("Proj");
@@ -71,7 +70,7 @@ public class VEcuStoreJobsTests : IDisposable
     /// configuration names, as the installation holds it. The FMU holds the V-ECU's code files as sources, with the model and
     /// build descriptions.
     /// </summary>
-    private void ExportFmu(string platformName, TargetOsEnum targetOs, params string[] exportConfigurations)
+    private void ExportFmu(params string[] exportConfigurations)
     {
         new torneTec.SystemDesk.Components.ValidationManager.ValidationManagerStandInComponent(typeof(torneTec.SystemDesk.ValidationRulesBase.ValidationRuleBase).Assembly).Load();
         ((IStoredElement)vEcu).StoredState.Values["IsFmu"] = true;
@@ -88,14 +87,6 @@ public class VEcuStoreJobsTests : IDisposable
         var ecu = new EcuConfiguration("MirrorEcu");
         ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(Path.Combine(root, "fmiad"));
         vEcu.EcuConfiguration.Set(ecu);
-        var platform = PlatformDescriptionXml.Create();
-        platform.ShortName = platformName;
-        platform.TargetOs = targetOs;
-        Directory.CreateDirectory(Path.Combine(root, "Tools", "FMU", "Platforms"));
-        using (var stream = File.Create(Path.Combine(root, "Tools", "FMU", "Platforms", platformName + ".xml")))
-        {
-            PlatformDescriptionXml.Write(platform, stream);
-        }
 
         var settings = VEcuManagerComponentAccess.VEcuManager.GetNewExportFmuSettings(vEcu);
         settings.AutomatedUsage = true;
@@ -127,9 +118,19 @@ public class VEcuStoreJobsTests : IDisposable
         }
     }
 
-    // The part's default settings: the default FMI 2 export configuration.
+    // The part's default settings: the default FMI 2 export configuration, on the platform win64 that the program ships.
     [Fact]
-    public void ExportFmuContainer_WithTheDefaultSettings_WritesTheFmuOfAnFmi2VEcu() => ExportFmu("win64", TargetOsEnum.Windows64);
+    public void ExportFmuContainer_WithTheDefaultSettings_WritesTheFmuOfAnFmi2VEcu() => ExportFmu();
+
+    // The built-in export configurations load their platform win64 from the program's folder: object code goes below the
+    // compiler (FMI 2) and the ABI (FMI 3) that its description names, and the preferences offer the platform.
+    [Fact]
+    public void BuiltInExportConfigurations_PlaceObjectCodeByThePlatformShippedWithTheProgram()
+    {
+        Assert.Equal("binaries/win64/msvc140/mirror.o", new Fmu2Format().GetArchivePath("mirror.o", FmuFileType.ObjectCode, new FmuPlatform("Default FMI 2")));
+        Assert.Equal("binaries/x86_64-windows-msvc140mt/mirror.o", new Fmu3Format().GetArchivePath("mirror.o", FmuFileType.ObjectCode, new FmuPlatform("Default FMI 3")));
+        Assert.Equal(new[] { "win64" }, ServiceProvider.TryGetService<IFmuPlatforms>().GetAvailablePlatforms());
+    }
 
     // The FMU export configuration the user chose in the preferences.
     [Fact]
@@ -140,9 +141,19 @@ public class VEcuStoreJobsTests : IDisposable
         {
             Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", FmiVersion = "FMI2", TargetPlatform = "Linux64" } },
         };
+        // The platform of that configuration, as an installation in the test's folder holds it.
+        host.Environment.ApplicationRoot = root;
+        var platform = PlatformDescriptionXml.Create();
+        platform.ShortName = "Linux64";
+        platform.TargetOs = TargetOsEnum.Linux64;
+        using (var stream = File.Create(Write("Tools/FMU/Platforms/Linux64.xml")))
+        {
+            PlatformDescriptionXml.Write(platform, stream);
+        }
+
         try
         {
-            ExportFmu("Linux64", TargetOsEnum.Linux64, "Linux64");
+            ExportFmu("Linux64");
         }
         finally
         {
