@@ -31,7 +31,8 @@ namespace torneTec.PlatformAdapterObjects
     /// calibration and measurement state of the experiment.
     /// </summary>
     public abstract class ExtensionNGBase : IPlatformObject, IPlatformAssignment2, IPlatformInformation, IBasePlatform, IConnectionEvents,
-        torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider, torneTec.ControlDesk.Devices.VariableDescription.ISupportingVariableDescription
+        torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider, torneTec.ControlDesk.Devices.VariableDescription.ISupportingVariableDescription,
+        IDeviceVariableDescription
     {
         private IAssignmentInfoFacade assignmentFacade;
         private PlatformBaseSubstitute substitute;
@@ -67,6 +68,14 @@ namespace torneTec.PlatformAdapterObjects
         PlatformType IPlatformObjectBase.ProvidedPlatformType => PlatformTypeMapping.ToPlatformType(this.ProvidedPlatformType);
 
         public object PoInternalInterfaces => this;
+
+        // The internal interfaces give the experiment facade's description generator (where the facade has one): the
+        // variables management generates an imported description of the adapter's platform through it.
+        bool IDeviceVariableDescription.SupportGenerateVariableDescription =>
+            (this.ExperimentFacadeInternal as IDeviceVariableDescription)?.SupportGenerateVariableDescription == true;
+
+        void IDeviceVariableDescription.GenerateVariableDescription(string bstrVariableDescriptionFile, out object punkVariableDescriptions) =>
+            ((IDeviceVariableDescription)this.ExperimentFacadeInternal).GenerateVariableDescription(bstrVariableDescriptionFile, out punkVariableDescriptions);
 
         public virtual ErrorStates VerifyConfiguration() => ErrorStates.noError;
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using torneTec.Common.Automation;
 using torneTec.Common.PlatformManagementComponent;
 using torneTec.Common.Types.Utilities;
@@ -29,6 +30,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "021_program_" + Guid.NewGuid().ToString("N"));
         private readonly PlatformManagementComponent platformManagement = new PlatformManagementComponent();
         private readonly global::ControlDeskFrame.Stub.ControlDeskFrame frame;
+        private readonly torneTec.ControlDesk.VariablesManagement.VariablesManagementComponent variables;
         private readonly XILAPIPlatform platform;
         private readonly XILAPIExperimentAdapter adapter;
         private object device;
@@ -39,7 +41,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
             File.WriteAllText(Path.Combine(this.folder, "plant.xml"),
                 "<MAPort TargetTimeFrequency=\"1000000\"><Task Name=\"Periodic 1 ms\" ID=\"1\" Rate=\"0.001\" />" +
                 "<Variable Name=\"speed\" DataType=\"XilDouble\" Tasks=\"1\" Value=\"0\" Samples=\"1.5 2.5\" /></MAPort>");
-            (_, this.frame, _) = ProgramStart.Start(this.folder, this.platformManagement);
+            (_, this.frame, this.variables) = ProgramStart.Start(this.folder, this.platformManagement);
             ProgramStart.LoadExperiment(this.frame, this.folder);
             var registerInfo = new PlatformRegisterInfo { Name = "MAPort", PlatformType = nameof(PlatformType.XIL) };
             registerInfo.Configuration["VendorName"] = "Vendor";
@@ -95,6 +97,32 @@ namespace torneTec.SmartExperimentAdapter.Tests
             Assert.Equal(MeasurementState.Running, automation.MeasurementState);
             Assert.Equal(PlatformCalibrationState.Online, automation.CalibrationState);
             Assert.Equal(APIState.SIMULATION_RUNNING, this.platform.XILAPIAccess.State);
+        }
+
+        // The variables management's import of an MA port configuration file for the adapter's platform (the product licence
+        // refuses the user's add before it, so the test begins at the import, as an automation client runs it): the adapter
+        // generates the description of its tasks, groups and variables, and the add sequence's activation hands it to the adapter.
+        [Fact]
+        public void Importing_an_MA_port_file_for_the_adapters_platform_generates_the_description_the_activation_hands_to_the_adapter()
+        {
+            XILDeviceServer.StandIn.XILDeviceServer.Register();
+            ((XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null)).Connect();
+            this.device = this.adapter.SubstituteSingle.ComDevice;
+            string file = Path.Combine(this.folder, "bench.xml");
+            File.WriteAllText(file, "<MAPort><Task Name=\"Periodic 1 ms\" ID=\"1\" Rate=\"0.001\" /><Variable Name=\"Plant/speed\" DataType=\"XilDouble\" Tasks=\"1\" /></MAPort>");
+            var api = (torneTec.ControlDesk.VariablesManagement.Api.VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var joined = api.ActiveExperiment.Platforms["XIL"];
+            IVariableDescriptionContainer description;
+            using (new AutomationFlag(true))
+            {
+                Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, file, ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.PlatformManagementAdapter>(this.variables), out description).Item1);
+            }
+
+            ProgramStart.Add(joined, description);
+
+            var part = this.adapter.VariableDescription.VariableDescriptions.Single();
+            Assert.Equal("Periodic 1 ms", part.FormatSpecificData.XilMAPortData.Tasks.Single().Name);
+            Assert.Equal("speed", part.RootGroup.SubGroups.Single(g => g.Name == "Plant").Variables.Single().Name);
         }
 
         // The adapter's automation object hands out the automation object of the registered platform it is assigned to.

@@ -2,8 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ASAM.XIL.Interfaces.Testbench.Common.Error;
 using ASAM.XIL.Interfaces.Testbench.Common.Symbol;
+using ASAM.XIL.Interfaces.Testbench.EESPort;
 using Python.Runtime;
 using torneTec.XIL.Testbench.Common.Duration;
 using torneTec.XIL.Testbench.Common.WatcherHandling;
@@ -57,6 +59,20 @@ public class TestbenchTests : IDisposable
         Assert.IsType<WatcherFactory>(testbench.WatcherFactory);
         Assert.Equal(2.5, testbench.SymbolFactory.CreateConstSymbolByValue(2.5).Value);
         Assert.Equal((ulong)DsTestbenchErrorCodes.eDS_TB_MISSING_FACTORY_IN_PIM_FILE, VendorCode(() => _ = testbench.SignalFactory));
+    }
+
+    // EESPortFactory first checks the interface assemblies' key token, which the unsigned stand-ins here fail (tested below); the
+    // test begins behind it, where the testbench makes the factory named by the manifest's EESPortFactory entry.
+    [Fact]
+    public void GetEESPortFactory_BehindTheKeyTokenCheck_CreatesTheEESPortFactoryTheShippedManifestNames()
+    {
+        InstallShippedManifest();
+        MethodInfo create = typeof(Testbench).GetMethod("CreateFactoryByClassName", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        var factory = (IEESPortFactory)create.Invoke(new Testbench(), new[] { Enum.Parse(create.GetParameters()[0].ParameterType, "EESPort") });
+
+        Assert.IsType<torneTec.XIL.Testbench.EESPort.EESPortFactory.EESPortFactory>(factory);
+        Assert.IsType<torneTec.XIL.Testbench.EESPort.Implementation.EESPort>(factory.CreateEESPort("Fiu"));
     }
 
     [Theory]
