@@ -179,6 +179,9 @@ namespace torneTec.BusNavigator.DataFlow
         .Accept(GetTerminator(platform.BusType, monitoringClient));
 
       var eventSink = monitoringClient.GetEventSink();
+      // The client's event path opens with Connect as it is connected to its acquisition (a logger's event filter passes
+      // events from Connect on) and closes with Disconnect when the client is removed.
+      eventSink.Give(new MonitoringEvent(System.Diagnostics.Stopwatch.GetTimestamp(), default, EventType.Connect, null));
       aquisition.Events.Accept(eventSink);
       (aquisition.StatisticFrames + statisticsMonitoringEvent)
         .Accept(eventSink);
@@ -197,6 +200,7 @@ namespace torneTec.BusNavigator.DataFlow
       // Disposes the acquisition before the per-client state is dropped, so the state maps are not
       // removed while the acquisition is still live.
       clientHandlerMapping[c].Dispose();
+      c.GetEventSink().Give(new MonitoringEvent(System.Diagnostics.Stopwatch.GetTimestamp(), default, EventType.Disconnect, null));
       clientHandlerMapping.Remove(c);
       filterSetters.Remove(c);
       deltaTimeMapping.Remove(c);

@@ -41,7 +41,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
         /// <summary>
         /// The legacy event of a monitored measurement start, stop or acquisition state: its text names the event, the
         /// platform and the synchronisation start date; its time is the event's host time relative to the
-        /// synchronisation start (s). Other events (connection, synchronisation, statistics) have none: null.
+        /// synchronisation start (s). Other events (Connect/Disconnect, synchronisation, statistics) have none: null.
         /// </summary>
         public static LegacyEvent CreateLegacyEventFromEvent(DateTime syncStartDate, double syncStartSeconds, MonitoringEvent monitoringEvent, string platformName)
         {
@@ -62,7 +62,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
                 case EventType.Aquiring:
                     what = "Acquisition started";
                     break;
-                case EventType.Stopped:
+                case EventType.Connected:   // the acquisition's stop: from Aquiring back to Connected
                     what = "Acquisition stopped";
                     break;
                 default:

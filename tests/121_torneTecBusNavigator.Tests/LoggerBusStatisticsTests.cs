@@ -49,8 +49,6 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.True(service.AddMonitoringClient(platform, client, bus.ToString(), logging));
             try
             {
-                // The logger adapter passes events on only after a Connect event, which no part of the data flow gives yet.
-                client.GetEventSink().Give(new MonitoringEvent(0L, 0.0, EventType.Connect, null));
                 platform.InitStates();
                 Assert.True(client.Start());
                 service.StartMonitor(client, FilterFactory.CreateFilter(logging));
@@ -88,17 +86,17 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             return counters;
         }
 
-        private static string[] Lines(string file)
+        internal static string[] Lines(string file)
         {
             try { return File.ReadAllLines(file); }
             catch (IOException) { return new string[0]; }
         }
 
-        private static CanMessage Frame(uint id, IdentifierType type) =>
+        internal static CanMessage Frame(uint id, IdentifierType type) =>
             new CanMessage { CanIdentifier = id, CanIdentifierType = type, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 1 } };
 
         /// <summary>A second node on the same stand-in bus that sends frames (125's replay interface).</summary>
-        private static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
+        internal static CanApiReplayInterface Sender(CANAPIConnectionIdentifier identifier)
         {
             var wrapper = new CanApiWrapper(new CanApiErrorConverter());
             var facade = new CanApiWrapperFacade(wrapper, identifier);

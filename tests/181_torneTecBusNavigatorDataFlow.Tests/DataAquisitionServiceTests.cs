@@ -170,14 +170,14 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             {
                 platform.Connect();
                 DataAquisitionService.GetInstance().StartMonitor(client, new Rules(f => true));
-                Assert.Equal(new[] { EventType.Aquiring }, StateEvents(client));
+                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring }, StateEvents(client));
 
                 platform.StartOnlineCalibration();
                 platform.StartMeasurement();
                 platform.StopOnlineCalibration();
                 DataAquisitionService.GetInstance().StopMonitor(client);
 
-                Assert.Equal(new[] { EventType.Aquiring, EventType.Synchronization, EventType.MeasurementStart, EventType.Synchronized, EventType.MeasurementStop, EventType.Connected },
+                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring, EventType.Synchronization, EventType.MeasurementStart, EventType.Synchronized, EventType.MeasurementStop, EventType.Connected },
                     StateEvents(client));
             });
         }
@@ -189,10 +189,10 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             {
                 platform.StartOnlineCalibration();
                 DataAquisitionService.GetInstance().StartMonitor(client, new Rules(f => true));
-                Assert.Equal(new[] { EventType.Aquiring, EventType.Synchronization }, StateEvents(client));
+                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring, EventType.Synchronization }, StateEvents(client));
 
                 DataAquisitionService.GetInstance().StopMonitor(client);
-                Assert.Equal(new[] { EventType.Aquiring, EventType.Synchronization, EventType.Synchronized, EventType.Connected }, StateEvents(client));
+                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring, EventType.Synchronization, EventType.Synchronized, EventType.Connected }, StateEvents(client));
             });
         }
     }
