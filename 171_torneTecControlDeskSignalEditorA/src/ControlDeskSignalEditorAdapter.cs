@@ -312,9 +312,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter {
             CustomQueryInterfaceResult result = CustomQueryInterfaceResult.NotHandled;
             ppv = IntPtr.Zero;
             if (iid == typeof(IDSProjectExperimentSupport).GUID) {
-                // Ignore mode stops the runtime from calling back into this custom query for the
-                // inner object, which would otherwise recurse.
-                ppv = Marshal.GetComInterfaceForObject(projectExperiment, typeof(IDSProjectExperimentSupport), CustomQueryInterfaceMode.Ignore);
+                // The project access has no custom query of its own, so the plain form gives the same
+                // interface (the form with a query mode is missing from Mono).
+                ppv = Marshal.GetComInterfaceForObject(projectExperiment, typeof(IDSProjectExperimentSupport));
                 result = CustomQueryInterfaceResult.Handled;
             }
             else if (iid == typeof(IDSNavigatorItemDragDropSupport).GUID) {

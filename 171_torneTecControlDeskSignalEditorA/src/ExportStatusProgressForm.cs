@@ -549,8 +549,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             if (torneTec.Common.Automation.AutomationFlag.IsAutomated)
             {
                 // Under automation the form is never shown, so this wait alone keeps the caller
-                // from continuing before the export has finished.
-                resetEvent.WaitOne();
+                // from continuing before the export has finished. It handles the calls the worker
+                // sends to this thread (the export itself), as a wait of an STA thread does on Windows.
+                while (!resetEvent.WaitOne(10)) Application.DoEvents();
                 resetEvent.Close();
                 resetEvent.Dispose();
             }

@@ -3,13 +3,12 @@ using System;
 namespace torneTec.Common.Automation
 {
     /// <summary>
-    /// Marks, for the lifetime of the object, that the current thread executes an automation call.
-    /// Flags nest; the mark is gone when the last one is disposed.
+    /// Marks, for the lifetime of the object, that the current call executes an automation call: on its thread and on the
+    /// work it starts there (a background worker it waits for). Flags nest; the mark is gone when the last one is disposed.
     /// </summary>
     public sealed class AutomationFlag : IDisposable
     {
-        [ThreadStatic]
-        private static int depth;
+        private static readonly System.Threading.AsyncLocal<int> depth = new System.Threading.AsyncLocal<int>();
 
         private bool active;
 
@@ -72,17 +71,17 @@ namespace torneTec.Common.Automation
         {
             if (state)
             {
-                depth++;
+                depth.Value++;
                 this.active = true;
             }
         }
 
         /// <summary>
-        /// True while an automation call runs on this thread.
+        /// True while an automation call runs on this thread or started the work that asks.
         /// </summary>
         public static bool IsAutomated
         {
-            get { return processAutomated || depth > 0; }
+            get { return processAutomated || depth.Value > 0; }
 
             // Set by a process that runs only for automation (the XIL server): all its threads count as automated.
             set { processAutomated = value; }
@@ -94,7 +93,7 @@ namespace torneTec.Common.Automation
         {
             if (this.active)
             {
-                depth--;
+                depth.Value--;
                 this.active = false;
             }
         }

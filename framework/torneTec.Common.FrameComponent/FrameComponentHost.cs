@@ -53,6 +53,12 @@ namespace torneTec.Common.FrameComponent
 
             Export<torneTec.Common.Configuration.IEnvironmentAccessor2>(new torneTec.Common.Configuration.EnvironmentAccessor(program));
             Export<torneTec.Common.FeatureManager.IDSFeatureManager>(new torneTec.Common.FeatureManager.DSFeatureManager());
+            // The frame's undo manager and its property grid, where the components show their selected objects (a WinForms
+            // grid: none in a .NET 10 process).
+            Export<torneTec.Common.UndoService.IUndoManager>(new torneTec.Common.UndoService.UndoManager());
+#if NETFRAMEWORK
+            Export<torneTec.Visualization.PropertyGrid.IXGrid>(new torneTec.Visualization.PropertyGrid.XGrid());
+#endif
             // The options dialog's page requests also in the application's registry, where parts made after the frame join it.
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.Common.OptionsPages.IOptionsPageRequest), this);
         }

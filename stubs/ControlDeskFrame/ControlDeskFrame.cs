@@ -138,6 +138,10 @@ namespace ControlDeskFrame.Stub
             {
                 ComponentSite site = new ComponentSite(this);
                 sites.Add(site);
+                // The frame's project manager knows the component under its name, the one its navigator items carry (a
+                // registration the component makes itself replaces this one).
+                if (component.GetType().GetProperty("Name")?.GetValue(component) is string name)
+                    (site.TryGetExport<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>() as torneTec.ProjectExperimentInternalLib5.IDSComponentSupport)?.AddComponent(name, component);
                 component.SetSite(site);
             }
 

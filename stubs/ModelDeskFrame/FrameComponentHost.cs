@@ -160,6 +160,22 @@ namespace ModelDeskFrame.Stub
 
         public void AddComponent(string name, object component) => this.Components[name] = component;
 
+        /// <summary>What a registered component answers when asked for T: the component itself, or the object that its own
+        /// QueryInterface hands out (a component whose project support is another object).</summary>
+        internal static T QueryInterface<T>(object component) where T : class
+        {
+            Guid iid = typeof(T).GUID;
+            if (component is T || !(component is System.Runtime.InteropServices.ICustomQueryInterface custom)
+                || custom.GetInterface(ref iid, out IntPtr pointer) != System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled)
+            {
+                return component as T;
+            }
+
+            object answer = System.Runtime.InteropServices.Marshal.GetObjectForIUnknown(pointer);
+            System.Runtime.InteropServices.Marshal.Release(pointer);
+            return answer as T;
+        }
+
         /// <summary>The drag-and-drop supports the components registered, by component name.</summary>
         public IDictionary<string, IDSNavigatorItemDragDropSupport> DragDropSupports { get; } = new Dictionary<string, IDSNavigatorItemDragDropSupport>();
 
@@ -184,7 +200,7 @@ namespace ModelDeskFrame.Stub
             this.Raise(s => s.ProjectUpdating(project, UpdateReason.URE_New));
             this.ActiveProject = project;
             this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_GENERAL));
-            foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
+            foreach (var support in this.Components.Values.Select(QueryInterface<IDSProjectExperimentSupport>).Where(s => s != null))
             {
                 support.ReadProjectInformation(stream);
             }
@@ -200,7 +216,7 @@ namespace ModelDeskFrame.Stub
         /// <summary>Saves the project: each component writes its data into the stream.</summary>
         public void Save(torneTec.Common.Serialization.IDSSerialize stream)
         {
-            foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
+            foreach (var support in this.Components.Values.Select(QueryInterface<IDSProjectExperimentSupport>).Where(s => s != null))
             {
                 support.SaveProjectInformation(stream);
             }

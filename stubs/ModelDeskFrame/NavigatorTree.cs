@@ -65,7 +65,7 @@ namespace ModelDeskFrame.Stub
             ((NavigatorItem)this.Parent)?.Children.Remove(this);
             if (this.ComponentName != null && this.ProjectManager != null && this.ProjectManager.Components.TryGetValue(this.ComponentName, out object component))
             {
-                (component as IDSProjectExperimentSupport)?.RemoveItem(this);
+                ProjectManager.QueryInterface<IDSProjectExperimentSupport>(component)?.RemoveItem(this);
             }
         }
 

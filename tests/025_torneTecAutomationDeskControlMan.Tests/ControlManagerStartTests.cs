@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using torneTec.AutomationDesk.ControlManager;
 using torneTec.Common.FrameComponent;
+using torneTec.Common.UndoService;
+using torneTec.Visualization.PropertyGrid;
 using Xunit;
 
 // The control manager as AutomationDesk's start (104) loads it: the frame host creates its user interface, whose
@@ -44,5 +46,33 @@ public sealed class ControlManagerStartTests : IDisposable
         IFrameCommand bookmark = component.Site.GetCommand("AutomationDesk.TAM.Core.ToggleBookmark");
         Assert.Equal("Set or Clear Bookmark", bookmark.Tooltip);
         Assert.Equal("Clear Namespace", component.Site.GetCommand("AutomationDesk.PythonInterpreter.ClearNameSpace").Caption);
+    }
+
+    [Fact]
+    public void TheFrameGivesItsUndoManagerAndPropertyGrid_TheInterpretersEditsAreUndoneThroughTheFrame()
+    {
+        var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
+        var component = new SiteKeeper();
+        Record.Exception(() => frame.Start(new IFrameComponent[] { component }));
+        var api = new InterpreterUndoApi("Add sequence", "Add block", "Rename block");
+        PythonWrapper.PythonHost.TamComApi = api;
+        try
+        {
+            // Under Mono the start stops at the tool windows' XAML, before the control manager takes these from its site
+            // (ControlManager.OnFrameCreateUserInterface) and its undo service joins the interpreter's undo history to the
+            // undo manager (DORVANEXUndoServices.Create): the test takes that step.
+            IUndoManager undo = component.Site.Services.TryGetExport<IUndoManager>();
+            undo.ActivateLegacyStack(new DORVANEXUndoUserCommadIds());
+
+            undo.Undo();
+            undo.Undo();
+
+            Assert.Equal(new[] { "Add sequence" }, api.Steps);
+            Assert.IsType<XGrid>(component.Site.Services.TryGetExport<IXGrid>());
+        }
+        finally
+        {
+            PythonWrapper.PythonHost.TamComApi = null;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using ModelDeskFrame.Stub;
@@ -11,34 +12,39 @@ using Xunit;
 public partial class SignalEditorAdapterTests
 {
     /// <summary>A signal set item leaves the frame's navigator (the editor's remove command, behind the licence check, hands it
-    /// to the navigator): the navigator tells the adapter, registered with the frame's project manager under its name, and the
-    /// editor's automation no longer lists the set.</summary>
+    /// to the navigator): the navigator tells the adapter, which the frame registered with its project manager under its name, and
+    /// the editor's automation no longer lists the set.</summary>
     [Fact]
-    public void ASignalSetItemRemovedFromTheNavigatorLeavesTheEditorsSignalSets()
+    public void ASignalSetItemRemovedFromTheNavigatorLeavesTheEditorsSignalSets() => this.OnTheFramesProject((access, projectManager, signalEditor) =>
+    {
+        int sets = signalEditor.SignalDescriptionSets.Count;
+        IDSNavigatorItem folder = access.EnsureSignalSetsItem();
+        string file = Path.Combine(this.root, "SignalDescriptions", "Removed.cdsig");
+        StimulusAccess.SaveSignalDescriptionSet(TwoSegmentSet("Removed"), file, out _);
+        IDSNavigatorItem item = access.AddSignalSetItem(file, folder);
+        Assert.Equal(sets + 1, signalEditor.SignalDescriptionSets.Count);
+
+        access.RemoveItemFromNavigator(item);
+
+        Assert.Equal(sets, signalEditor.SignalDescriptionSets.Count);
+        Assert.Null(((IDSProject5)projectManager.GetActiveProject()).GetItem(item, (int)NavigatorItemFilterFlags.NIIFLByID, 0));
+    });
+
+    /// <summary>Runs a test with a project loaded in the frame's project manager, which the adapter's project access then reads
+    /// (the fixture's registry holds another), and the editor's automation.</summary>
+    private void OnTheFramesProject(Action<ProjectExperimentAccess, ModelDeskProjectManager, IXaSignalEditor> test)
     {
         var access = (ProjectExperimentAccess)typeof(ControlDeskSignalEditorAdapter)
             .GetField("projectExperiment", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.component);
         FieldInfo managerField = typeof(ProjectExperimentAccess).GetField("projectManager", BindingFlags.Instance | BindingFlags.NonPublic);
         object fixtureManager = managerField.GetValue(access);
-        var projectManager = new ModelDeskProjectManager(this.root);
-        projectManager.AddComponent(ControlDeskSignalEditorAdapter.Instance.Name, access);
+        var projectManager = (ModelDeskProjectManager)this.controlDesk.Frame.ExportedServices[typeof(IDSProjectManager)];
         Directory.CreateDirectory(Path.Combine(this.root, "Project", "Experiment"));
         Assert.True(projectManager.LoadProjectAndExperiment("Project", "Experiment", this.root));
         managerField.SetValue(access, projectManager);
         try
         {
-            var signalEditor = (IXaSignalEditor)((IAutomationSignalEditor)ServiceAccess.GetService<IAutomationSignalEditor>()).AutomationSignalEditor;
-            int sets = signalEditor.SignalDescriptionSets.Count;
-            IDSNavigatorItem folder = access.EnsureSignalSetsItem();
-            string file = Path.Combine(this.root, "SignalDescriptions", "Removed.cdsig");
-            StimulusAccess.SaveSignalDescriptionSet(TwoSegmentSet("Removed"), file, out _);
-            IDSNavigatorItem item = access.AddSignalSetItem(file, folder);
-            Assert.Equal(sets + 1, signalEditor.SignalDescriptionSets.Count);
-
-            access.RemoveItemFromNavigator(item);
-
-            Assert.Equal(sets, signalEditor.SignalDescriptionSets.Count);
-            Assert.Null(((IDSProject5)projectManager.GetActiveProject()).GetItem(item, (int)NavigatorItemFilterFlags.NIIFLByID, 0));
+            test(access, projectManager, (IXaSignalEditor)((IAutomationSignalEditor)ServiceAccess.GetService<IAutomationSignalEditor>()).AutomationSignalEditor);
         }
         finally
         {

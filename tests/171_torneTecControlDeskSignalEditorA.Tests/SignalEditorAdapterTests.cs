@@ -374,15 +374,16 @@ public partial class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSig
     [Fact]
     public void TheAutomationListsTheSignalDescriptionSetsTheNavigatorInserts()
     {
-        // The project manager gets the component's project support through COM's QueryInterface (GetInterface), which
-        // Mono cannot marshal: the object that GetInterface hands out is taken directly.
+        // The component's project support: the object that its QueryInterface (GetInterface) hands the project manager.
         var support = (IDSProjectExperimentSupport)typeof(ControlDeskSignalEditorAdapter)
             .GetField("projectExperiment", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this.component);
-        support.InsertItem(Item("Set.stz", ItemType.cDSSignalDescriptionSetNavItemType, 3), null, 0);
+        NavItem item = Item("Set.stz", ItemType.cDSSignalDescriptionSetNavItemType, 3);
+        support.InsertItem(item, null, 0);
 
         var signalEditor = (IXaSignalEditor)((IAutomationSignalEditor)ServiceAccess.GetService<IAutomationSignalEditor>()).AutomationSignalEditor;
 
         Assert.Equal(1, signalEditor.SignalDescriptionSets.Count);
+        support.RemoveItem(item);
     }
 }
 
