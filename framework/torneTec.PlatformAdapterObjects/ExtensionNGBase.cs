@@ -32,7 +32,7 @@ namespace torneTec.PlatformAdapterObjects
     /// </summary>
     public abstract class ExtensionNGBase : IPlatformObject, IPlatformAssignment2, IPlatformInformation, IBasePlatform, IConnectionEvents,
         torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider, torneTec.ControlDesk.Devices.VariableDescription.ISupportingVariableDescription,
-        IDeviceVariableDescription
+        IDeviceVariableDescription, IDeviceProperties2
     {
         private IAssignmentInfoFacade assignmentFacade;
         private PlatformBaseSubstitute substitute;
@@ -76,6 +76,27 @@ namespace torneTec.PlatformAdapterObjects
 
         void IDeviceVariableDescription.GenerateVariableDescription(string bstrVariableDescriptionFile, out object punkVariableDescriptions) =>
             ((IDeviceVariableDescription)this.ExperimentFacadeInternal).GenerateVariableDescription(bstrVariableDescriptionFile, out punkVariableDescriptions);
+
+        // The internal interfaces give the experiment facade's named properties (one it lacks is absent): the variables
+        // management asks the adapter's platform for them through the device registered for it.
+        RETURNCODES IDeviceProperties2.IsProperty(string name) =>
+            this.ExperimentFacadeInternal?.GetProperty(name) != null ? RETURNCODES.RETURN_OK : RETURNCODES.RETURN_FALSE;
+
+        int IDeviceProperties2.GetProperty(string name, out object value) => (value = this.ExperimentFacadeInternal?.GetProperty(name)) != null ? 0 : 1;
+
+        int IDeviceProperties2.SetProperty(string name, object value)
+        {
+            this.ExperimentFacadeInternal.SetProperty(name, value);
+            return 0;
+        }
+
+        int IDeviceProperties2.AddProperty(string name, object value)
+        {
+            this.ExperimentFacadeInternal.AddProperty(name, value);
+            return 0;
+        }
+
+        int IDeviceProperties2.RemoveProperty(string name) => 1;
 
         public virtual ErrorStates VerifyConfiguration() => ErrorStates.noError;
 
