@@ -42,7 +42,7 @@ namespace torneTec.MessageHandlerWrapper
 
         public IMessageHandlerResult DisplayMessage(IMessage message)
         {
-            return Submit(message, DialogResultCode.OK);
+            return Submit(message, torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper.Answer(message));
         }
 
         private IMessageHandlerResult Submit(IMessage message, DialogResultCode answer)
