@@ -56,6 +56,8 @@ namespace torneTec.Common.FrameComponent
             // The frame's undo manager and its property grid, where the components show their selected objects (a WinForms
             // grid: none in a .NET 10 process).
             Export<torneTec.Common.UndoService.IUndoManager>(new torneTec.Common.UndoService.UndoManager());
+            // The program's help desk, where the components open their help topics.
+            Export<torneTec.Common.Help.IHelpDesk>(new torneTec.Common.Help.HelpDeskAccess(name, 0, 0));
 #if NETFRAMEWORK
             Export<torneTec.Visualization.PropertyGrid.IXGrid>(new torneTec.Visualization.PropertyGrid.XGrid());
 #endif

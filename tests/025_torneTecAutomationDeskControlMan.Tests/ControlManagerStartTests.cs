@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using torneTec.AutomationDesk.ControlManager;
+using torneTec.AutomationDesk.ControlManager.Model;
 using torneTec.Common.FrameComponent;
+using torneTec.Common.Help;
 using torneTec.Common.UndoService;
 using torneTec.Visualization.PropertyGrid;
 using Xunit;
@@ -27,6 +30,38 @@ public sealed class ControlManagerStartTests : IDisposable
         {
             Site = site;
             Manager.SetSite(site);
+        }
+    }
+
+    // An interpreter element as a property's help reads it.
+    public sealed class HelpElement
+    {
+        public int GetHelpId() => 6120;
+
+        public void Release()
+        {
+        }
+    }
+
+    [Fact]
+    public void APropertysHelpOpensTheElementsTopicOnTheFramesHelpDesk()
+    {
+        var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
+        var component = new SiteKeeper();
+        Record.Exception(() => frame.Start(new IFrameComponent[] { component }));
+        PythonWrapper.PythonHost.Elements[7002] = new HelpElement();
+        try
+        {
+            // Under Mono the start stops at the tool windows' XAML, before the control manager makes its property view on the
+            // frame's help desk (ControlManager.OnFrameCreateUserInterface), whose items get it: the test takes that step.
+            new DSPropertyItem(7002, component.Site.Services.TryGetExport<IHelpDesk>()).ShowHelp();
+
+            var helpDesk = (HelpDeskAccess)frame.TryGetExport<IHelpDesk>();
+            Assert.Equal(new KeyValuePair<string, string>("", "6120"), Assert.Single(helpDesk.OpenedTopics));
+        }
+        finally
+        {
+            PythonWrapper.PythonHost.Elements.Remove(7002);
         }
     }
 
