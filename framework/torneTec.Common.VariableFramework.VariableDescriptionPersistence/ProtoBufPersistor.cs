@@ -124,6 +124,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionPersistence
                             Nested(o, 5, v => this.WriteValue(v, comparer, typeof(object)));
                         }
 
+                        // Read whole under the collection's own lock, which its writers on other threads take (the model's number index).
+                        lock (item)
                         foreach (object entry in (IEnumerable)item)
                         {
                             if (entry is DictionaryEntry || type.GetGenericArguments().Length == 2)
