@@ -2,10 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using torneTec.Common.Automation;
+using torneTec.Common.MessageHandler;
 using torneTec.Common.PlatformManagementComponent;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.XILAPIAccess.Access;
+using torneTec.Common.XILAPIAccess.Common.Model.Interfaces.Configuration;
 using torneTec.Common.XILAPIAccess.Proto;
 using torneTec.Common.XILAPIAccess.Wrapper;
 using torneTec.Common.XILAPIInterfaces.Enums;
@@ -17,6 +19,7 @@ using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformManagement.Foundation;
 using torneTec.SmartExperimentAdapter.Automation;
 using torneTec.SmartExperimentAdapter.ExperimentFacade;
+using torneTec.XILDevices.Messages;
 using Xunit;
 
 namespace torneTec.SmartExperimentAdapter.Tests
@@ -123,6 +126,55 @@ namespace torneTec.SmartExperimentAdapter.Tests
             var part = this.adapter.VariableDescription.VariableDescriptions.Single();
             Assert.Equal("Periodic 1 ms", part.FormatSpecificData.XilMAPortData.Tasks.Single().Name);
             Assert.Equal("speed", part.RootGroup.SubGroups.Single(g => g.Name == "Plant").Variables.Single().Name);
+        }
+
+        // The user's import of an MA port configuration file while the platform's simulator runs: the adapter asks whether the
+        // platform may be disconnected; No aborts the import, Yes disconnects it and imports.
+        [Fact]
+        public void The_users_answer_to_the_disconnect_question_aborts_or_goes_on_with_the_import_of_a_running_platform()
+        {
+            string file = Path.Combine(this.folder, "plant.xml");
+            this.platform.Configure(new MAPortConfiguration(file, file, null));
+            this.platform.StartSimulation();
+            XILDeviceServer.StandIn.XILDeviceServer.Register();
+            ((XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null)).Connect();
+            this.device = this.adapter.SubstituteSingle.ComDevice;
+            var api = (torneTec.ControlDesk.VariablesManagement.Api.VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var platformInfo = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.PlatformManagementAdapter>(this.variables);
+            string id = api.ActiveExperiment.Platforms["XIL"].Id;
+            var answer = DialogResultCode.No;
+            int asked = 0;
+            EventHandler<AnswerRequestedEventArgs> user = (s, e) => { asked += e.Message is IDS_ASK_DISCONNECT_VARIABLE_DESCRIPTION ? 1 : 0; e.Answer = answer; };
+            MessageDialogService.AnswerRequested += user;
+            try
+            {
+                var (declined, abort) = api.VariableDescriptionImporter.TryImport(id, file, platformInfo, out _);
+                Assert.False(declined);
+                Assert.Contains("Abort all", abort.ChildMessages.Single().ToString());
+                Assert.Equal(APIState.SIMULATION_RUNNING, this.platform.XILAPIAccess.State);
+
+                answer = DialogResultCode.Yes;
+                Assert.True(api.VariableDescriptionImporter.TryImport(id, file, platformInfo, out IVariableDescriptionContainer description).Item1);
+                Assert.Equal("speed", description.VariableDescriptions.Single().RootGroup.Variables.Single().Name);
+                Assert.Equal(APIState.DISCONNECTED, this.platform.XILAPIAccess.State);
+                Assert.Equal(2, asked);
+            }
+            finally
+            {
+                MessageDialogService.AnswerRequested -= user;
+            }
+        }
+
+        // The import page's file filter for the adapter's platform is made of the device's named properties, which the adapter's
+        // experiment facade holds: its type name and the file extension of the assigned platform's MA port.
+        [Fact]
+        public void The_variables_managements_file_filter_for_the_adapters_platform_is_its_experiment_facades()
+        {
+            string platformId = ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"].Id;
+
+            string filter = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.Business.FileFilterCreator>(this.variables).CreateVariableDescriptionFileFilter(platformId);
+
+            Assert.Equal("Model Access Port Configuration Files (*.xml)|*.xml", filter);
         }
 
         // The adapter's automation object hands out the automation object of the registered platform it is assigned to.

@@ -33,23 +33,13 @@ public sealed class ControlManagerStartTests : IDisposable
         }
     }
 
-    // An interpreter element as a property's help reads it.
-    public sealed class HelpElement
-    {
-        public int GetHelpId() => 6120;
-
-        public void Release()
-        {
-        }
-    }
-
     [Fact]
     public void APropertysHelpOpensTheElementsTopicOnTheFramesHelpDesk()
     {
         var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
         var component = new SiteKeeper();
         Record.Exception(() => frame.Start(new IFrameComponent[] { component }));
-        PythonWrapper.PythonHost.Elements[7002] = new HelpElement();
+        PythonWrapper.PythonHost.Elements[7002] = new ScriptElement();
         try
         {
             // Under Mono the start stops at the tool windows' XAML, before the control manager makes its property view on the

@@ -24,6 +24,7 @@ public sealed class ScriptElement
     public bool IsLibraryDescriptionEditable() => false;
     public bool IsDescriptionEditable() => true;
     public bool IsSynectable() => false;
+    public int GetHelpId() => 6120;
     public void Release()
     {
     }
