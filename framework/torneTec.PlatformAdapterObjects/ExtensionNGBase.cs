@@ -20,6 +20,9 @@ using AssignmentInfo = torneTec.InterfaceDefinitions.PlatformManagement.Assignme
 using Capabilities = torneTec.PlatformAdapterObjects.Capabilities;
 using IRasterProvider = torneTec.Common.VariableFramework.RasterService.Interfaces.Provider.IRasterProvider;
 using ConnectionState = torneTec.PlatformManagement.Automation.ConnectionState;
+using DeviceCalibrationStateValues = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceCalibrationStateValues;
+using DeviceMeasurementStateValues = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceMeasurementStateValues;
+using DeviceProperties = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceProperties;
 using PlatformType = torneTec.PlatformManagement.Automation.PlatformType;
 
 namespace torneTec.PlatformAdapterObjects
@@ -32,7 +35,7 @@ namespace torneTec.PlatformAdapterObjects
     /// </summary>
     public abstract class ExtensionNGBase : IPlatformObject, IPlatformAssignment2, IPlatformInformation, IBasePlatform, IConnectionEvents,
         torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider, torneTec.ControlDesk.Devices.VariableDescription.ISupportingVariableDescription,
-        IDeviceVariableDescription, IDeviceProperties2
+        IDeviceVariableDescription, IDeviceProperties2, IDeviceState
     {
         private IAssignmentInfoFacade assignmentFacade;
         private PlatformBaseSubstitute substitute;
@@ -97,6 +100,26 @@ namespace torneTec.PlatformAdapterObjects
         }
 
         int IDeviceProperties2.RemoveProperty(string name) => 1;
+
+        // The internal interfaces give the adapter's own calibration and measurement state, which the variables management
+        // reads from a platform's device; the adapter's calibration and measurement set them, other kinds are no state of it (1).
+        int IDeviceState.SetState(int state, object value) => 1;
+
+        VarErrorCode IDeviceState.GetState(int state, out object value)
+        {
+            switch ((DeviceProperties)state)
+            {
+                case DeviceProperties.DEVICEPROPERTIES_CALIBRATION_STATE:
+                    value = (DeviceCalibrationStateValues)(int)this.CalibrationState;
+                    return VarErrorCode.ERR_OK;
+                case DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE:
+                    value = (DeviceMeasurementStateValues)(int)this.MeasurementState;
+                    return VarErrorCode.ERR_OK;
+                default:
+                    value = null;
+                    return (VarErrorCode)1;
+            }
+        }
 
         public virtual ErrorStates VerifyConfiguration() => ErrorStates.noError;
 
