@@ -42,7 +42,7 @@ namespace torneTec.Common.XILAPIAccess.Access
         public IPlatformRegisterInfo RegisterInfo { get; private set; }
 
         /// <summary>The access to the MA port of the registered implementation (the access process, started on first use).</summary>
-        public IXILAPIAccess XILAPIAccess => this.access ??= XILAPIAccessProcess.Start(ApiInfoFactory.GetInstance(this.Implementation()));
+        public IXILAPIAccess XILAPIAccess => this.access ??= XILAPIAccessProcess.Start(this.InstalledApiInfo());
 
         public void Register(IPlatformRegisterInfo registerInfo) => this.RegisterInfo = registerInfo;
 
@@ -71,6 +71,14 @@ namespace torneTec.Common.XILAPIAccess.Access
         }
 
         private XILAPIAccessClient Client => (XILAPIAccessClient)this.XILAPIAccess;
+
+        // The API info of the registered implementation: the installed list of the frame's environment is read first, so the
+        // factory gives the installed one of that implementation whatever was read before (a new one where none is installed).
+        private IApiInfo InstalledApiInfo()
+        {
+            XILAPIInfoProvider.GetInstance(torneTec.PlatformManagement.Foundation.Utils.ServiceProviderAccess.GetType<torneTec.Common.Configuration.IEnvironmentAccessor2>());
+            return ApiInfoFactory.GetInstance(this.Implementation());
+        }
 
         private MAPortIdentifier Implementation()
         {
