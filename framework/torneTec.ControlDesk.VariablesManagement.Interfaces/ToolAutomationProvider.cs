@@ -1,5 +1,6 @@
 // The members of the variables management's automation provider that the automation core (087,
-// FacadeFactory) reads and the variables management (249, ToolAutomationProvider) implements.
+// FacadeFactory) and a platform adapter's automation object (PlatformAdapterObjects, ExtensionNGBase) read and the
+// variables management (249, ToolAutomationProvider) implements.
 using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces
@@ -12,5 +13,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces
         IXaVariableDescription GetVariableDescription(string name);
         IXaVariableDescription GetSubVariableDescription(string variableDescriptionName, string subName);
         IXaMappings GetMappings();
+        IXaVariableDescriptions GetVariableDescriptions(Model.IExperimentPlatform platform);
+        IXaActiveVariableDescription GetActiveVariableDescription(Model.IVariableDescription variableDescription);
     }
 }

@@ -225,9 +225,16 @@ namespace torneTec.PlatformAdapterObjects
             }
         }
 
-        public object ActiveVariableDescription => this.VariableDescription;
+        // A script's descriptions of the platform are the variables management's automation objects of the experiment's
+        // platform with the adapter's experiment name: its description collection and its active description (null: none).
+        public object ActiveVariableDescription => this.ExperimentPlatform?.ActiveVariableDescription is { } active
+            ? this.GetFromServiceProvider<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>().GetActiveVariableDescription(active) : null;
 
-        public object VariableDescriptions => this.VariableDescription == null ? new object[0] : new object[] { this.VariableDescription };
+        public object VariableDescriptions => this.ExperimentPlatform is { } platform
+            ? this.GetFromServiceProvider<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementToolAutomationProvider>().GetVariableDescriptions(platform) : null;
+
+        private torneTec.ControlDesk.VariablesManagement.Interfaces.Model.IExperimentPlatform ExperimentPlatform =>
+            this.GetFromServiceProvider<torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement>()?.ActiveExperiment?.Platforms.TryGetValue(this.PoExperimentName, out var platform) == true ? platform : null;
 
         public IReconnectConcept ReconnectConcept { get; protected set; }
 
