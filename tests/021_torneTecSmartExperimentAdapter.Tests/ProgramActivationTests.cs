@@ -11,6 +11,7 @@ using torneTec.Common.XILAPIAccess.Common.Model.Interfaces.Configuration;
 using torneTec.Common.XILAPIAccess.Proto;
 using torneTec.Common.XILAPIAccess.Wrapper;
 using torneTec.Common.XILAPIInterfaces.Enums;
+using torneTec.ControlDesk.VariablesManagement.Interaction.Commands;
 using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using torneTec.ControlDesk.VariablesManagement.Tests;
 using torneTec.InterfaceDefinitions.CDNGPlatformManagement;
@@ -31,6 +32,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
     public sealed class ProgramActivationTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "021_program_" + Guid.NewGuid().ToString("N"));
+        private readonly string settingsBefore = Environment.GetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS");
         private readonly PlatformManagementComponent platformManagement = new PlatformManagementComponent();
         private readonly global::ControlDeskFrame.Stub.ControlDeskFrame frame;
         private readonly torneTec.ControlDesk.VariablesManagement.VariablesManagementComponent variables;
@@ -49,9 +51,13 @@ namespace torneTec.SmartExperimentAdapter.Tests
             var registerInfo = new PlatformRegisterInfo { Name = "MAPort", PlatformType = nameof(PlatformType.XIL) };
             registerInfo.Configuration["VendorName"] = "Vendor";
             registerInfo.Configuration["ProductName"] = "Sim";
-            registerInfo.Configuration["ProductVersion"] = "1";
+            // a product version of its own, so that nothing read the implementation's API info before
+            string version = Guid.NewGuid().ToString("N");
+            registerInfo.Configuration["ProductVersion"] = version;
             registerInfo.Configuration["XILVersion"] = "2.2.0";
-            ((ApiInfo)ApiInfoFactory.GetInstance(new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "1", Version = "2.2.0" })).FileExtension = "*.xml";
+            // the implementation installed for the product: listed in the application settings folder of the frame's environment
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", this.folder);
+            File.WriteAllText(Path.Combine(this.folder, XILAPIInfoProvider.FileName), "<Implementations><Implementation VendorName=\"Vendor\" ProductName=\"Sim\" ProductVersion=\"" + version + "\" Version=\"2.2.0\" FileExtension=\"*.xml\" /></Implementations>");
             this.platform = (XILAPIPlatform)((PlatformObjectManager)this.platformManagement.Host.PlatformObjectManager).CreateNamedPlatform(PlatformType.XIL, registerInfo, "MAPort");
             // the frame's progress windows, a service of the running application that the adapter takes when it is made
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(torneTec.ControlDesk.ProgressBar.IProgressWindowFactory), new Progress());
@@ -75,12 +81,14 @@ namespace torneTec.SmartExperimentAdapter.Tests
             ProgramStart.Withdraw();
             ServiceAccess.UnregisterService<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();   // the frame's, which the next start offers anew
             torneTec.Common.ServiceProvider.ServiceProvider.Instance.RemoveService(typeof(torneTec.ControlDesk.ProgressBar.IProgressWindowFactory));
+            Environment.SetEnvironmentVariable("TORNETEC_APPLICATION_SETTINGS", this.settingsBefore);
             Directory.Delete(this.folder, true);
         }
 
         // The description made of the MA port's configuration file is added to the adapter's platform through the variables
         // management's AddVariableDescription sequence, whose publish step activates it: platform management hands it to the
-        // adapter, so a measurement started through the adapter's automation object runs.
+        // adapter, so a measurement started through the adapter's automation object runs. The variables management's commands
+        // read the adapter's device state: the add is disabled (by the licence), the reload is enabled offline, not while measuring.
         [Fact]
         public void A_description_activated_through_the_variables_management_lets_the_automation_objects_measurement_run()
         {
@@ -95,11 +103,55 @@ namespace torneTec.SmartExperimentAdapter.Tests
             }
 
             ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], (IVariableDescriptionContainer)description);
+            var joined = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.Business.ModelToApiConverter>(this.variables)
+                .ApiToModel(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"].ActiveVariableDescription).Platform;
+            var states = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.PlatformManagementAdapter>(this.variables);
+            var reload = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.Interaction.Commands.ProjectExperiment.ReloadVariableDescriptionCommand>(this.variables);
+            Assert.Equal(CommandState.Disabled, ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.Interaction.Commands.ProjectExperiment.AddVariableDescriptionCommand>(this.variables).GetCommandState(joined).State);
+            Assert.Equal((false, CommandState.Enabled), (states.IsPlatformOnline(joined.Id), reload.GetCommandState(joined.ActiveVariableDescription).State));
             automation.StartMeasurement();
 
             Assert.Equal(MeasurementState.Running, automation.MeasurementState);
             Assert.Equal(PlatformCalibrationState.Online, automation.CalibrationState);
             Assert.Equal(APIState.SIMULATION_RUNNING, this.platform.XILAPIAccess.State);
+            Assert.Equal((true, CommandState.Disabled), (states.IsPlatformOnline(joined.Id), reload.GetCommandState(joined.ActiveVariableDescription).State));
+        }
+
+        // A script reads the platform's descriptions from the adapter's automation object: the variables management's collection
+        // of the platform, which lists the description activated through the add sequence, and its active description (none before).
+        [Fact]
+        public void The_automation_objects_descriptions_are_the_variables_managements_collection_and_active_description_of_the_platform()
+        {
+            XILDeviceServer.StandIn.XILDeviceServer.Register();
+            var automation = (XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null);
+            automation.Connect();
+            this.device = this.adapter.SubstituteSingle.ComDevice;
+            object description;
+            using (new AutomationFlag(true))
+            {
+                ((XILExperimentFacade)this.adapter.ExperimentFacade).GenerateVariableDescription(Path.Combine(this.folder, "plant.xml"), out description);
+            }
+
+            Assert.Null(automation.ActiveVariableDescription);
+            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], (IVariableDescriptionContainer)description);
+
+            var descriptions = (torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions)automation.VariableDescriptions;
+            Assert.Equal(1, descriptions.Count);
+            Assert.Equal("plant.xml", descriptions.Item(0).Name);
+            Assert.Equal("plant.xml", ((torneTec.ToolAutomation.ControlDeskNG.IXaActiveVariableDescription)automation.ActiveVariableDescription).Name);
+        }
+
+        // A script's add of a description file to the platform runs the variables management's add sequence, whose first step finds
+        // no licence for adding descriptions (the licence check stays in force): the script gets its message, the platform no description.
+        [Fact]
+        public void A_scripts_add_of_a_description_on_the_automation_objects_platform_is_refused_by_the_add_sequences_licence_check()
+        {
+            var descriptions = (torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions)((XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null)).VariableDescriptions;
+
+            var refused = Assert.Throws<System.Runtime.InteropServices.COMException>(() => descriptions.Add(Path.Combine(this.folder, "plant.xml")));
+
+            Assert.Equal(new torneTec.ControlDesk.VariablesManagement.Messages.ErrorAddVariableDescriptionNotAllowed(this.adapter.PoDisplayName).GetMessageText(), refused.Message);
+            Assert.Equal(0, descriptions.Count);
         }
 
         // The variables management's import of an MA port configuration file for the adapter's platform (the product licence
@@ -166,7 +218,8 @@ namespace torneTec.SmartExperimentAdapter.Tests
         }
 
         // The import page's file filter for the adapter's platform is made of the device's named properties, which the adapter's
-        // experiment facade holds: its type name and the file extension of the assigned platform's MA port.
+        // experiment facade holds: its type name and the file extension of the assigned platform's MA port, as the installed list
+        // gives it for that implementation.
         [Fact]
         public void The_variables_managements_file_filter_for_the_adapters_platform_is_its_experiment_facades()
         {
