@@ -85,12 +85,8 @@ namespace torneTec.SmartExperimentAdapter.Tests
             Directory.Delete(this.folder, true);
         }
 
-        // The description made of the MA port's configuration file is added to the adapter's platform through the variables
-        // management's AddVariableDescription sequence, whose publish step activates it: platform management hands it to the
-        // adapter, so a measurement started through the adapter's automation object runs. The variables management's commands
-        // read the adapter's device state: the add is disabled (by the licence), the reload is enabled offline, not while measuring.
-        [Fact]
-        public void A_description_activated_through_the_variables_management_lets_the_automation_objects_measurement_run()
+        // The adapter connected through its automation object, and the description it generates of the MA port's configuration file.
+        private (XILMAPortExperimentAdapterAutomationFacade Automation, IVariableDescriptionContainer Description) ConnectAndGenerate()
         {
             XILDeviceServer.StandIn.XILDeviceServer.Register();
             var automation = (XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null);
@@ -102,7 +98,19 @@ namespace torneTec.SmartExperimentAdapter.Tests
                 ((XILExperimentFacade)this.adapter.ExperimentFacade).GenerateVariableDescription(Path.Combine(this.folder, "plant.xml"), out description);
             }
 
-            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], (IVariableDescriptionContainer)description);
+            return (automation, (IVariableDescriptionContainer)description);
+        }
+
+        // The description made of the MA port's configuration file is added to the adapter's platform through the variables
+        // management's AddVariableDescription sequence, whose publish step activates it: platform management hands it to the
+        // adapter, so a measurement started through the adapter's automation object runs. The variables management's commands
+        // read the adapter's device state: the add is disabled (by the licence), the reload is enabled offline, not while measuring.
+        [Fact]
+        public void A_description_activated_through_the_variables_management_lets_the_automation_objects_measurement_run()
+        {
+            var (automation, description) = this.ConnectAndGenerate();
+
+            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], description);
             var joined = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.Business.ModelToApiConverter>(this.variables)
                 .ApiToModel(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"].ActiveVariableDescription).Platform;
             var states = ProgramStart.Get<torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.PlatformManagementAdapter>(this.variables);
@@ -122,18 +130,10 @@ namespace torneTec.SmartExperimentAdapter.Tests
         [Fact]
         public void The_automation_objects_descriptions_are_the_variables_managements_collection_and_active_description_of_the_platform()
         {
-            XILDeviceServer.StandIn.XILDeviceServer.Register();
-            var automation = (XILMAPortExperimentAdapterAutomationFacade)this.adapter.NewFacade(null);
-            automation.Connect();
-            this.device = this.adapter.SubstituteSingle.ComDevice;
-            object description;
-            using (new AutomationFlag(true))
-            {
-                ((XILExperimentFacade)this.adapter.ExperimentFacade).GenerateVariableDescription(Path.Combine(this.folder, "plant.xml"), out description);
-            }
+            var (automation, description) = this.ConnectAndGenerate();
 
             Assert.Null(automation.ActiveVariableDescription);
-            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], (IVariableDescriptionContainer)description);
+            ProgramStart.Add(ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment.Platforms["XIL"], description);
 
             var descriptions = (torneTec.ToolAutomation.ControlDeskNG.IXaVariableDescriptions)automation.VariableDescriptions;
             Assert.Equal(1, descriptions.Count);
