@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Devices.VariableDescription;
 using torneTec.InterfaceDefinitions.PlatformManagement;
@@ -16,11 +18,17 @@ using torneTec.PlatformManagement.Automation;
 namespace torneTec.PlatformManagement.Platforms
 {
     /// <summary>A multiprocessor system: its member platforms kept under their processor names, connected together. It takes
-    /// the SDF description of its applications, one on each processor.</summary>
+    /// the SDF description of its applications, one on each processor. It is its own device, which has no named properties and
+    /// whose states (calibration, measurement) are offline until set.</summary>
     public class MPSystemPlatform : UnconnectedPlatformEvents, IPlatformObject, IMPConfiguration, IPlatformRegister, IBasePlatform, ISupportingVariableDescription,
-        ISupportingSdfVariableDescription, torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
+        ISupportingSdfVariableDescription, IDeviceProperties2, IDeviceState, torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly MemberCollection members = new MemberCollection();
+        private readonly Dictionary<int, object> states = new Dictionary<int, object>
+        {
+            [(int)DeviceProperties.DEVICEPROPERTIES_CALIBRATION_STATE] = DeviceCalibrationStateValues.DeviceCalibrationState_Offline,
+            [(int)DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE] = DeviceMeasurementStateValues.DeviceMeasurementState_Offline,
+        };
         private bool connected;
 
         public MPSystemPlatform(object deviceHandle, string platformName)
@@ -51,6 +59,30 @@ namespace torneTec.PlatformManagement.Platforms
         public void Register(IPlatformRegisterInfo registerInfo) => this.RegisterInfo = registerInfo;
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
+
+        // The system keeps no property store: every property is absent, and none is kept or removed (1).
+        public RETURNCODES IsProperty(string name) => RETURNCODES.RETURN_FALSE;
+
+        public int GetProperty(string name, out object value)
+        {
+            value = null;
+            return 1;
+        }
+
+        public int SetProperty(string name, object value) => 1;
+
+        public int AddProperty(string name, object value) => 1;
+
+        public int RemoveProperty(string name) => 1;
+
+        public int SetState(int state, object value)
+        {
+            this.states[state] = value;
+            return 0;
+        }
+
+        /// <summary>The state of the kind as last set; a kind never set is no state of this device (1).</summary>
+        public VarErrorCode GetState(int state, out object value) => this.states.TryGetValue(state, out value) ? VarErrorCode.ERR_OK : (VarErrorCode)1;
 
         public bool Create(object featureManager, object configuration) => true;
 

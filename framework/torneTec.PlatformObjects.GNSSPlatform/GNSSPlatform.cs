@@ -1,4 +1,5 @@
-// ControlDesk's GNSS platform, the loader of the GNSS device core. The platform object manager (196)
+// ControlDesk's GNSS platform, the loader of the GNSS device core and its own device (the named properties of its property store,
+// calibration and measurement states offline until set). The platform object manager (196)
 // makes it by the "Platform" creation info of its platform type (GNSS) when a GNSS platform is added to the experiment; its
 // Create makes the device core and its facade, with the platform's property store, the platform as the core's platform
 // identifier and the application's sequence controller (the property store is the one platform management keeps with the project
@@ -8,6 +9,7 @@
 using System;
 using System.Collections.Generic;
 using torneTec.ControlDesk;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Devices.Facade;
 using torneTec.ControlDesk.Devices.NavigatorItem;
@@ -18,12 +20,21 @@ using torneTec.MessageHandlerWrapper;
 using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformObjects.GNSSDeviceCore;
 using torneTec.PlatformObjects.GNSSDeviceCore.Interfaces;
+using DeviceStates = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceProperties;
+using DeviceCalibrationStateValues = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceCalibrationStateValues;
+using DeviceMeasurementStateValues = torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceMeasurementStateValues;
 
 namespace torneTec.PlatformObjects.GNSSPlatform
 {
-    public sealed class GNSSPlatform : UnconnectedPlatformEvents, IPlatformObject, IVariableDescriptionNavigatorItemProvider, IPlatformIdentifier
+    public sealed class GNSSPlatform : UnconnectedPlatformEvents, IPlatformObject, IVariableDescriptionNavigatorItemProvider, IPlatformIdentifier,
+        IDeviceProperties2, IDeviceState
     {
         private readonly Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer> buffers = new Dictionary<string, ControlDesk.MeasurementBuffer.MeasurementBuffer>();
+        private readonly Dictionary<int, object> states = new Dictionary<int, object>
+        {
+            [(int)DeviceStates.DEVICEPROPERTIES_CALIBRATION_STATE] = DeviceCalibrationStateValues.DeviceCalibrationState_Offline,
+            [(int)DeviceStates.DEVICEPROPERTIES_MEASUREMENT_STATE] = DeviceMeasurementStateValues.DeviceMeasurementState_Offline,
+        };
 
         public GNSSPlatform(object deviceHandle, string platformName) => PoName = platformName;
 
@@ -53,6 +64,34 @@ namespace torneTec.PlatformObjects.GNSSPlatform
         public IDeviceCoreFacade Device { get; private set; }
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
+
+        // The device's named properties are those of its property store (one without a value is absent), which removes none (1).
+        public RETURNCODES IsProperty(string name) => GetProperty(name, out _) == 0 ? RETURNCODES.RETURN_OK : RETURNCODES.RETURN_FALSE;
+
+        public int GetProperty(string name, out object value)
+        {
+            Properties.GetProperty(name, out value);
+            return value != null ? 0 : 1;
+        }
+
+        public int SetProperty(string name, object value)
+        {
+            Properties.SetProperty(name, value);
+            return 0;
+        }
+
+        public int AddProperty(string name, object value) => SetProperty(name, value);
+
+        public int RemoveProperty(string name) => 1;
+
+        public int SetState(int state, object value)
+        {
+            states[state] = value;
+            return 0;
+        }
+
+        /// <summary>The state of the kind as last set; a kind never set is no state of this device (1).</summary>
+        public VarErrorCode GetState(int state, out object value) => states.TryGetValue(state, out value) ? VarErrorCode.ERR_OK : (VarErrorCode)1;
 
         // The product's navigator has no item of its own for a platform (ExperimentPlatforms): its descriptions hang at the
         // experiment's root.
