@@ -17,10 +17,11 @@ namespace torneTec.Common.PlatformManagementComponent
     /// A platform of the experiment that no hardware is assigned to yet: its names, its type, and the variable description
     /// files it takes (the product configuration's DeviceFileFilter, e.g. "*.a2l"). Not connected until hardware is assigned.
     /// It is its own device, whose named properties are those of its product configuration, and whose states (calibration,
-    /// measurement) are offline until set.
+    /// measurement) are offline until set. Its calibration gives the write permission of a kind to one key at a time; it has
+    /// no memory images.
     /// </summary>
     public class ExperimentPlatform : UnconnectedPlatformEvents, IPlatformObject, ISupportingVariableDescription, ISupportingSdfVariableDescription,
-        IDeviceProperties2, IDeviceState,
+        IDeviceProperties2, IDeviceState, IDeviceCalibration4,
         torneTec.ControlDesk.Devices.NavigatorItem.IVariableDescriptionNavigatorItemProvider
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
@@ -29,6 +30,7 @@ namespace torneTec.Common.PlatformManagementComponent
             [(int)DeviceProperties.DEVICEPROPERTIES_CALIBRATION_STATE] = DeviceCalibrationStateValues.DeviceCalibrationState_Offline,
             [(int)DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE] = DeviceMeasurementStateValues.DeviceMeasurementState_Offline,
         };
+        private readonly Dictionary<int, int> permissions = new Dictionary<int, int>();
         private readonly PlatformType platformType;
         private string[] fileTypes = new string[0];
 
@@ -98,6 +100,32 @@ namespace torneTec.Common.PlatformManagementComponent
 
         /// <summary>The state of the kind as last set; a kind never set is no state of this device (1).</summary>
         public VarErrorCode GetState(int state, out object value) => this.states.TryGetValue(state, out value) ? VarErrorCode.ERR_OK : (VarErrorCode)1;
+
+        /// <summary>Takes the permission of the kind for the key, where no other key holds it (1 where one does).</summary>
+        public int RequestPermission(int kind, int key)
+        {
+            if (this.permissions.TryGetValue(kind, out int holder) && holder != key)
+            {
+                return 1;
+            }
+
+            this.permissions[kind] = key;
+            return 0;
+        }
+
+        public int ReturnPermission(int kind, int key) => this.permissions.TryGetValue(kind, out int holder) && holder == key && this.permissions.Remove(kind) ? 0 : 1;
+
+        public int GetActiveMemoryImage(out int imageId)
+        {
+            imageId = -1;
+            return 0;
+        }
+
+        public int GetMemoryImageAttribute(int imageId, int attribute, out object value)
+        {
+            value = null;
+            return 1;
+        }
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 
