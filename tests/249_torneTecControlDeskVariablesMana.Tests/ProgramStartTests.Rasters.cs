@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.BasicVarDesc;
+using torneTec.Common.MessageHandler;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.VariablesManagement.Api;
@@ -116,6 +117,31 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
             Assert.Equal(rasters, sink.Removed.Where(r => r.VariableDescription != calculated));
             Assert.Equal(4, sink.Added.Count(r => r.VariableDescription != calculated));
+            frame.Shutdown();
+        }
+
+        // The multiprocessor system is the device that the variables management reads (no named properties, its states): offline,
+        // with an SDF published on it, a script's collection lists it and the script's add of another SDF runs the
+        // AddVariableDescription sequence up to the licence check, which refuses it; the product mode refuses Add, Reload of the
+        // active description is enabled, and, withdrawn, its Activate is enabled while the product mode refuses its Remove.
+        [Fact]
+        public void TheMultiprocessorSystemsDeviceGivesTheVariablesManagementItsStatesAndTheAddOfAnSdfReachesTheLicenceCheck()
+        {
+            var (_, frame, variables) = this.StartProgram(new torneTec.Common.PlatformManagementComponent.PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<torneTec.Common.PlatformManagementComponent.IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var system = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.PlatformTMC);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var joined = ((ApiExperiment)api.ActiveExperiment).Platforms[system.PoExperimentName];
+            Assert.True(api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteSdf(("cpu1", 0.001), ("cpu2", 0.002)), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container).Item1);
+            Add(joined, container);
+            var descriptions = ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined);
+
+            Assert.Equal((1, true), (descriptions.Count, descriptions.Contains(joined.ActiveVariableDescription.Name)));
+            var refused = Assert.Throws<System.Runtime.InteropServices.COMException>(() => descriptions.Add(this.WriteSdf(("cpu1", 0.01), ("cpu2", 0.02))));
+            Assert.Equal(new Messages.ErrorAddVariableDescriptionNotAllowed(system.PoName).GetMessageText(), refused.Message);
+            Assert.Equal((Interaction.Commands.CommandState.Disabled, Interaction.Commands.CommandState.Enabled, false, Interaction.Commands.CommandState.Enabled, Interaction.Commands.CommandState.Disabled),
+                CommandStatesOffline(variables, joined));
             frame.Shutdown();
         }
 

@@ -30,6 +30,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "program_start_" + Guid.NewGuid().ToString("N"));
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly string pmServiceData = Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA");
 
         public ProgramStartTests()
         {
@@ -42,6 +43,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         {
             ProgramStart.Withdraw();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", this.dataHome);
+            Environment.SetEnvironmentVariable("TORNETEC_PMSERVICE_DATA", this.pmServiceData);
             Directory.Delete(this.folder, true);
         }
 
@@ -289,6 +291,26 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             frame.Shutdown();
         }
 
+        // The GNSS platform is the device that the variables management reads: offline (its states), a script's collection lists
+        // its generated description, and the properties its device core puts into its property store forbid the user to add,
+        // reload, activate and remove descriptions, so these commands are hidden (the active description and, withdrawn, too).
+        [Fact]
+        public void AGnssPlatformsDeviceHidesTheDescriptionCommandsOfItsGeneratedDescriptionAndGivesAScriptItsDescriptions()
+        {
+            var (_, frame, variables) = this.StartProgram(new PlatformManagementComponent());
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)ServiceAccess.GetService<IDsPlatformManagementComponent>().ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GNSS);
+            var joined = ((Api.ApiExperiment)ServiceAccess.GetService<IVariablesManagement>().ActiveExperiment).Platforms[platform.PoExperimentName];
+            var descriptions = ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetVariableDescriptions(joined);
+
+            Assert.Equal((1, true), (descriptions.Count, descriptions.Contains("GNSS Data")));
+            Assert.Equal((Interaction.Commands.CommandState.Hidden, Interaction.Commands.CommandState.Hidden, false, Interaction.Commands.CommandState.Hidden, Interaction.Commands.CommandState.Hidden),
+                CommandStatesOffline(variables, joined));
+            platform.Dispose();
+            frame.Shutdown();
+        }
+
         // The experiment goes online with the program's platform management and hardware registered for its platform (the
         // real-time platform stand-in at the registered address): the platform's characteristic is written and read back through
         // the start's variable access manager, and its variable is measured in the A2L's DAQ event, whose cycle the publish step
@@ -296,57 +318,106 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         [Fact]
         public void GoingOnlineConnectsThePlatformToItsRegisteredHardware_WhichIsCalibratedAndMeasuredInTheA2LsRasters()
         {
-            string pmServiceData = Environment.GetEnvironmentVariable("TORNETEC_PMSERVICE_DATA");
+            var (frame, _, device, _) = this.GoOnline(17501);
+
+            var manager = ServiceAccess.GetService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
+            var gain = manager.GetVariableAccessor(manager.GetVariableInfo("Platform()://gain"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Simple);
+            ((torneTec.ControlDesk.VariableAccessManager.VariableValue)gain.VariableConvertedValue).CurrentValue = 2.5;
+            Assert.Equal(3.0, device.Read("gain"));   // raw: (2.5 - 1) / 0.5
+            Assert.Equal(2.5, Convert.ToDouble(gain.VariableConvertedValue.CurrentValue));
+
+            var speed = manager.GetVariableAccessor(manager.GetVariableInfo("Platform(10ms)://speed"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Buffer);
+            for (int step = 0; step < 6; step++)
+            {
+                device.Write("speed", 10.0 * step);
+                device.Step(0.005);
+            }
+
+            // The DAQ event's cycle of 10 ms: every other step of 5 ms is sampled.
+            var samples = (torneTec.ValueStoreKernelLib3.MeasurementValueStore)speed.VariableSourceValue.CurrentValue;
+            double[] values = new double[3];
+            samples.Fill8ByteArray(3, values, 5, 0);
+            Assert.Equal(new[] { 0, 20.0, 40 }, values);
+            Assert.Equal(0.01, ((torneTec.ControlDesk.VariableAccessManager.VariableInfo)speed.VariableInfo).SamplingPeriod);
+            frame.Shutdown();
+        }
+
+        // Gone online with its hardware, the platform's device calibrates online (a script reads its measurement) and measures
+        // online while the global measurement runs; gone offline, both states are offline and the script's read is refused.
+        [Fact]
+        public void APlatformGoneOnlineWithItsHardwareIsOnlineForAScriptsReadUntilTheExperimentGoesOffline()
+        {
+            var (frame, joined, device, platform) = this.GoOnline(17502);
+            var speed = (torneTec.ToolAutomation.ControlDeskNG.IXaMeasurementVariable)this.ActiveDescription(joined).Variables.Item("speed");
+            device.Write("speed", 180.0);
+
+            Assert.Equal(180.0, Convert.ToDouble(speed.ValueConverted));
+            var state = (torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib.IDeviceState)platform.PoInternalInterfaces;
+            Assert.True(Run(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.StartGlobalMeasurement));
+            state.GetState((int)torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE, out object measuring);
+            Assert.Equal(torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceMeasurementStateValues.DeviceMeasurementState_Online, measuring);
+
+            Assert.True(Run(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.StopGlobalOnlineCalibration));
+            state.GetState((int)torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceProperties.DEVICEPROPERTIES_MEASUREMENT_STATE, out measuring);
+            Assert.Equal(torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums.DeviceMeasurementStateValues.DeviceMeasurementState_Offline, measuring);
+            var refused = Assert.ThrowsAny<Exception>(() => speed.ValueConverted);
+            Assert.Equal(Resources.Strings.ToolautomationErrorNotOnlineMode, refused.Message);
+            frame.Shutdown();
+        }
+
+        // A script's write of the online platform's characteristic takes the device's write permission and reaches the hardware;
+        // a value beyond the hard limits is refused with their message and the hardware keeps its value.
+        [Fact]
+        public void AScriptsWriteOfAParameterOfAnOnlinePlatformReachesItsHardwareWithinTheHardLimits()
+        {
+            var (frame, joined, device, platform) = this.GoOnline(17503);
+            var gain = (torneTec.ToolAutomation.ControlDeskNG.IXaParameterVariable)this.ActiveDescription(joined).Variables.Item("gain");
+
+            gain.ValueConverted = 2.5;
+            Assert.Equal((3.0, 2.5), (device.Read("gain"), Convert.ToDouble(gain.ValueConverted)));
+            var refused = Assert.Throws<System.Runtime.InteropServices.COMException>(() => gain.ValueConverted = 25.0);
+            Assert.Equal(string.Format(Resources.Strings.ToolautomationErrorWritingValueHardLimits, "gain", platform.PoDisplayName), refused.Message);
+            Assert.Equal(3.0, device.Read("gain"));
+            frame.Shutdown();
+        }
+
+        // The program started with platform management, an experiment with a generic platform whose A2L description (Xcp) is
+        // added, hardware registered for the platform (the real-time platform stand-in at the port of this machine), gone online.
+        private (global::ControlDeskFrame.Stub.ControlDeskFrame Frame, Interfaces.Model.IExperimentPlatform Platform, global::RealTimePlatform.RealTimePlatform Device,
+            torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject PlatformObject) GoOnline(int port)
+        {
             Environment.SetEnvironmentVariable("TORNETEC_PMSERVICE_DATA", this.folder);
             var platformManagement = new PlatformManagementComponent();
             var (_, frame, variables) = this.StartProgram(platformManagement);
-            try
+            this.LoadExperiment(frame);
+            var platforms = (torneTec.PlatformManagement.PlatformCollection)platformManagement.ActiveExperimentPlatforms;
+            var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
+            var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
+            var joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
+            var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteA2L(Xcp), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
+            Assert.True(imported, message?.ToString());
+            Add(joined, container);
+            ((torneTec.PlatformManagement.PlatformRegisterInfoServerBase)((torneTec.PlatformManagement.PlatformObjectManager)platformManagement.Host.PlatformObjectManager).PlatformRegisterInfoServer).AddRegisterInfo(new[]
             {
-                this.LoadExperiment(frame);
-                var platforms = (torneTec.PlatformManagement.PlatformCollection)platformManagement.ActiveExperimentPlatforms;
-                var platform = (torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject)platforms.Add(torneTec.PlatformManagement.Automation.PlatformType.GenericPlatform);
-                var api = (VariablesManagementApi)ServiceAccess.GetService<IVariablesManagement>();
-                var joined = ((Api.ApiExperiment)api.ActiveExperiment).Platforms[platform.PoExperimentName];
-                var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, this.WriteA2L(Xcp), Get<ExternalAbstraction.PlatformManagementAdapter>(variables), out var container);
-                Assert.True(imported, message?.ToString());
-                Add(joined, container);
-                ((torneTec.PlatformManagement.PlatformRegisterInfoServerBase)((torneTec.PlatformManagement.PlatformObjectManager)platformManagement.Host.PlatformObjectManager).PlatformRegisterInfoServer).AddRegisterInfo(new[]
-                {
-                    new torneTec.PlatformManagement.Foundation.PlatformRegisterInfo { Name = platform.PoName, ConnectionType = torneTec.PlatformManagement.Automation.InterfaceConnectionType.Network, IPAddress = "127.0.0.1", PortAddress = 17501 },
-                }, true);
-                var device = global::RealTimePlatform.RealTimePlatform.At("127.0.0.1", 17501);
-
-                var online = ServiceAccess.GetService<ISequenceController>().GetSequence(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.StartGlobalOnlineCalibration);
-                Assert.True(online.Run(online.CreateInitialContext()).Success);
-
-                var manager = ServiceAccess.GetService<torneTec.Common.VariableAccessLib.IVaVariableAccessManager>();
-                var gain = manager.GetVariableAccessor(manager.GetVariableInfo("Platform()://gain"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Simple);
-                ((torneTec.ControlDesk.VariableAccessManager.VariableValue)gain.VariableConvertedValue).CurrentValue = 2.5;
-                Assert.Equal(3.0, device.Read("gain"));   // raw: (2.5 - 1) / 0.5
-                Assert.Equal(2.5, Convert.ToDouble(gain.VariableConvertedValue.CurrentValue));
-
-                var speed = manager.GetVariableAccessor(manager.GetVariableInfo("Platform(10ms)://speed"), torneTec.Common.VariableAccessLib.VaVariableAccessType.Buffer);
-                for (int step = 0; step < 6; step++)
-                {
-                    device.Write("speed", 10.0 * step);
-                    device.Step(0.005);
-                }
-
-                // The DAQ event's cycle of 10 ms: every other step of 5 ms is sampled.
-                var samples = (torneTec.ValueStoreKernelLib3.MeasurementValueStore)speed.VariableSourceValue.CurrentValue;
-                double[] values = new double[3];
-                samples.Fill8ByteArray(3, values, 5, 0);
-                Assert.Equal(new[] { 0, 20.0, 40 }, values);
-                Assert.Equal(0.01, ((torneTec.ControlDesk.VariableAccessManager.VariableInfo)speed.VariableInfo).SamplingPeriod);
-            }
-            finally
-            {
-                frame.Shutdown();
-                Environment.SetEnvironmentVariable("TORNETEC_PMSERVICE_DATA", pmServiceData);
-            }
+                new torneTec.PlatformManagement.Foundation.PlatformRegisterInfo { Name = platform.PoName, ConnectionType = torneTec.PlatformManagement.Automation.InterfaceConnectionType.Network, IPAddress = "127.0.0.1", PortAddress = port },
+            }, true);
+            var device = global::RealTimePlatform.RealTimePlatform.At("127.0.0.1", port);
+            Assert.True(Run(torneTec.ControlDeskSequenceController.Enums.SequenceTypes.StartGlobalOnlineCalibration));
+            return (frame, joined, device, platform);
         }
 
-        // The A2L's DAQ event "10ms" (time cycle 10, unit 10^-3 s) and a characteristic (physical = raw / 2 + 1).
+        // The platform's active description as a script reads it from the program's automation provider.
+        private torneTec.ToolAutomation.ControlDeskNG.IXaActiveVariableDescription ActiveDescription(Interfaces.Model.IExperimentPlatform platform) =>
+            ((Interaction.Automation.ToolAutomationProvider)ServiceAccess.GetService<IVariablesManagementToolAutomationProvider>()).GetActiveVariableDescription(platform.ActiveVariableDescription);
+
+        private static bool Run(torneTec.ControlDeskSequenceController.Enums.SequenceTypes type)
+        {
+            var sequence = ServiceAccess.GetService<ISequenceController>().GetSequence(type);
+            return sequence.Run(sequence.CreateInitialContext()).Success;
+        }
+
+        // The A2L's DAQ event "10ms" (time cycle 10, unit 10^-3 s) and a characteristic (physical = raw / 2 + 1; weak limits
+        // -10..10, hard limits -20..20).
         private const string Xcp = "    /begin A2ML\n      block \"IF_DATA\" taggedunion if_data {\n"
             + "        \"XCP\" struct { taggedstruct { block \"DAQ\" struct { taggedstruct {\n"
             + "          (block \"EVENT\" struct { char[101]; char[9]; uint; enum { \"DAQ\" = 1, \"STIM\" = 2, \"DAQ_STIM\" = 3 }; uchar; uchar; uchar; uchar; })*; }; }; }; };\n"
@@ -354,7 +425,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             + "    /begin IF_DATA XCP /begin DAQ /begin EVENT \"10ms\" \"10ms\" 0 DAQ 255 10 6 0 /end EVENT /end DAQ /end IF_DATA\n"
             + "    /begin COMPU_METHOD CM_lin \"\" LINEAR \"%6.2\" \"\" COEFFS_LINEAR 0.5 1 /end COMPU_METHOD\n"
             + "    /begin RECORD_LAYOUT RL_val FNC_VALUES 1 FLOAT32_IEEE ROW_DIR DIRECT /end RECORD_LAYOUT\n"
-            + "    /begin CHARACTERISTIC gain \"\" VALUE 0x4010 RL_val 0 CM_lin -10 10 /end CHARACTERISTIC\n"
+            + "    /begin CHARACTERISTIC gain \"\" VALUE 0x4010 RL_val 0 CM_lin -10 10 EXTENDED_LIMITS -20 20 /end CHARACTERISTIC\n"
             + "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n";
 
         private string WriteA2L(string entries = "    /begin MEASUREMENT speed \"engine speed\" UWORD NO_COMPU_METHOD 1 0 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
@@ -381,6 +452,20 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             var (imported, message) = api.VariableDescriptionImporter.TryImport(joined.Id, a2l, platformInfo, out var container);
             Assert.True(imported, message?.ToString());
             return (services, frame, variables, platforms, joined, container);
+        }
+
+        // The states of the variables management's commands on the platform's active description (Add on the platform, Reload on
+        // the description), whether the platform is online, then, the description withdrawn, Activate and Remove on it.
+        private static (Interaction.Commands.CommandState Add, Interaction.Commands.CommandState Reload, bool Online, Interaction.Commands.CommandState Activate, Interaction.Commands.CommandState Remove)
+            CommandStatesOffline(VariablesManagementComponent variables, Interfaces.Model.IExperimentPlatform platform)
+        {
+            var description = Get<Business.ModelToApiConverter>(variables).ApiToModel(platform.ActiveVariableDescription);
+            var add = Get<Interaction.Commands.ProjectExperiment.AddVariableDescriptionCommand>(variables).GetCommandState(description.Platform).State;
+            var reload = Get<Interaction.Commands.ProjectExperiment.ReloadVariableDescriptionCommand>(variables).GetCommandState(description).State;
+            bool online = Get<ExternalAbstraction.PlatformManagementAdapter>(variables).IsPlatformOnline(platform.Id);
+            Assert.True(Get<ExternalAbstraction.SequenceRunner>(variables).RunWithdrawVariableDescription(description).Success);
+            return (add, reload, online, Get<Interaction.Commands.ProjectExperiment.ActivateVariableDescriptionCommand>(variables).GetCommandState(description).State,
+                Get<Interaction.Commands.ProjectExperiment.RemoveVariableDescriptionCommand>(variables).GetCommandState(description).State);
         }
 
         private static T Get<T>(VariablesManagementComponent variables) => ProgramStart.Get<T>(variables);
