@@ -322,6 +322,8 @@ namespace com.teldevel.cps.Runtime
 			_objectStart = 0;
 			_numVtables = 0;
 			_vectorNumElems = 0;
+			if (_sharedStringMap != null)
+				_sharedStringMap.Clear();
 		}
 		public void AddDouble(double value) { Prep(8, 0); PutDouble(value); }
 		public void SlotInt(int index, int value, int defaultValue) { if (ForceDefaults || value != defaultValue) { PrependOffset(value); TrackField(index); } }
