@@ -17,24 +17,24 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     {
 
         [XmlIgnore()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [XmlIgnore()]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [XmlIgnore()]
-        private Collection<HookParam> _hP;
+        private Collection<HookParam> _hP = new Collection<HookParam>();
 
         [XmlIgnore()]
         public bool HPSpecified
         {
-            get;
+            get { return this.HP != null && this.HP.Count != 0; }
         }
 
         [XmlIgnore()]
         public bool TPSpecified
         {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
 
         [XmlElement("HP")]
@@ -53,7 +53,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [XmlIgnore()]
         public bool SPSpecified
         {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
 
         [XmlElement("TP")]
