@@ -13,11 +13,11 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<BlockParamDefBlockTypeSpecificDef> _blockTypeSpecificDef;
+        private System.Collections.ObjectModel.Collection<BlockParamDefBlockTypeSpecificDef> _blockTypeSpecificDef = new System.Collections.ObjectModel.Collection<BlockParamDefBlockTypeSpecificDef>();
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BlockTypeSpecificDefSpecified { get; }
+        public bool BlockTypeSpecificDefSpecified { get { return (this._blockTypeSpecificDef != null && this._blockTypeSpecificDef.Count != 0); } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("BlockTypeSpecificDef")]
