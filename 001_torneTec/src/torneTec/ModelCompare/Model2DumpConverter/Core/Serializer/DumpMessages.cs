@@ -17,7 +17,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     {
 
         [XmlIgnore()]
-        private Collection<DumpMessage> _message;
+        private Collection<DumpMessage> _message = new Collection<DumpMessage>();
 
         [XmlElement("Message")]
         public Collection<DumpMessage> Message
@@ -35,7 +35,10 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [XmlIgnore()]
         public bool MessageSpecified
         {
-            get;
+            get
+            {
+                return (_message != null && _message.Count != 0);
+            }
         }
     }
 }
