@@ -13,10 +13,10 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class LineDef {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TP")]
@@ -31,7 +31,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified {
-            get;
+            get { return (this.TP != null) && (this.TP.Count != 0); }
         }
         
         /// <remarks/>
@@ -47,7 +47,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified {
-            get;
+            get { return (this.SP != null) && (this.SP.Count != 0); }
         }
     }
 }
