@@ -9,13 +9,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer;
 public class SfEMChart {
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<Param> _sP;
+    private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<Param> _tP;    
+    private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();    
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<SfData> _sfData;
+    private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
     
     [System.Xml.Serialization.XmlAttributeAttribute("SimID")]
     [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -60,7 +60,7 @@ public class SfEMChart {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool TPSpecified {
         get {
-            return 0 < this.TP.Count;
+            return this.TP != null && 0 < this.TP.Count;
         }
     }
     
@@ -73,7 +73,7 @@ public class SfEMChart {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool SPSpecified {
         get {
-            return 0 < this.SP.Count;
+            return this.SP != null && 0 < this.SP.Count;
         }
     }
     
@@ -90,7 +90,7 @@ public class SfEMChart {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool SfDataSpecified {
         get {
-            return 0 < this.SfData.Count;
+            return this.SfData != null && 0 < this.SfData.Count;
         }
     }
 }
