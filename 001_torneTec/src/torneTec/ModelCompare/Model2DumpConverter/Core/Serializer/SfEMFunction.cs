@@ -15,13 +15,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class SfEMFunction
     {
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<SfData> _sfData;
+        private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
 
         /// <remarks/>
         [XmlAttribute("Name")]
@@ -45,7 +45,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [XmlIgnore]
-        public bool TPSpecified { get; }
+        public bool TPSpecified { get { return (this.TP != null && this.TP.Count != 0); } }
         
         /// <remarks/>
         [XmlAttribute("SimID")]
@@ -60,7 +60,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [XmlIgnore]
-        public bool SPSpecified { get; }
+        public bool SPSpecified { get { return (this.SP != null && this.SP.Count != 0); } }
 
         /// <remarks/>
         [XmlElement("SfData")]
@@ -72,6 +72,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [XmlIgnore]
-        public bool SfDataSpecified { get; }
+        public bool SfDataSpecified { get { return (this.SfData != null && this.SfData.Count != 0); } }
     }
 }
