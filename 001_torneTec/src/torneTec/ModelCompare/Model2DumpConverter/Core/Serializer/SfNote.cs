@@ -12,11 +12,11 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class SfNote
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SPSpecified { get; }
+        public bool SPSpecified => (this.SP != null && this.SP.Count != 0);
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SP")]
