@@ -12,13 +12,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class SfSimulinkBasedState
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfData> _sfData;
+        private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TP")]
@@ -36,7 +36,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfDataSpecified { get; }
+        public bool SfDataSpecified { get { return (this._sfData != null && this._sfData.Count != 0); } }
 
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -50,11 +50,11 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TPSpecified { get; }
+        public bool TPSpecified { get { return (this._tP != null && this._tP.Count != 0); } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SPSpecified { get; }
+        public bool SPSpecified { get { return (this._sP != null && this._sP.Count != 0); } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfData")]
