@@ -16,7 +16,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class SfTransition {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SP")]
@@ -31,7 +31,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified {
-            get;
+            get { return this._sP != null && this._sP.Count != 0; }
         }
         
         /// <remarks/>
