@@ -9,7 +9,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer;
 public class SlUsedHooks {
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<SlHook> _hook;
+    private System.Collections.ObjectModel.Collection<SlHook> _hook = new System.Collections.ObjectModel.Collection<SlHook>();
     
     [System.Xml.Serialization.XmlElementAttribute("Hook")]
     public System.Collections.ObjectModel.Collection<SlHook> Hook {
