@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.ValidationRulesBase
 				// Linear search per instance, so grouping is quadratic in the number of distinct
 				// modules.
 				var info = moduleInfo.FirstOrDefault(m =>
-					m.DefinitionReference == moduleInstance.ModuleConfiguration.DefinitionReference());
+					m.DefinitionReference == (moduleInstance.ModuleConfiguration.DefinitionReference() ?? string.Empty));
 
 				if (info == null)
 				{
