@@ -118,6 +118,7 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
             // extension.
             this.signalAccessIndexIncoming = 0;
             this.signalAccessIndexOutgoing = 0;
+            CleanUp();
 
             SimulatorExtension = simulatorExtension;
            
@@ -133,7 +134,7 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
             // bring the extension into the application and to link buses, and it is committed only
             // when all of that has succeeded.
             using (ITransaction transaction = ModelController.ServiceFactory.GetTransaction(executableApplication,
-                                                                                             readOnly: true,
+                                                                                             readOnly: false,
                                                                                              description: "Simulator Extension Import",
                                                                                              withMementoChanges: false))
             {
@@ -144,8 +145,8 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
             // skips both the message and CleanUp.
             VeosMessageForwarder.Default.Submit(new SimulatorExtensionImportSuccessful());
             // The bus dictionaries are cleared after each import so that connectors from one file
-            // are never linked during the next import. They are not cleared when an exception is
-            // thrown.
+            // are never linked during the next import. After an exception they are cleared at the
+            // start of the next import.
             CleanUp();
         }
 
@@ -223,7 +224,7 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
         /// </remarks>
         /// <param name="sei">Item or Root from serialized simulator extension.</param>
         /// <param name="existingTransaction"> The transaction is owned by the
-        /// calling method and cannot be used to save any changes.</param>
+        /// calling method, which commits it.</param>
         private void CreateSimulatorExtension(Root sei, ITransaction existingTransaction)
         {
             #region Create SimulatorExtension and set its data
