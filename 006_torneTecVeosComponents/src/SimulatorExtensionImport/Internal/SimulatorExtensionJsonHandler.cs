@@ -214,6 +214,7 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
                     // list or dictionary becomes empty rather than null. This relies on the
                     // property type having a public parameterless constructor.
                     property.DefaultValue = Activator.CreateInstance(property.PropertyType);
+                    property.ValueProvider = new FreshDefaultValueProvider(property.ValueProvider, property.DefaultValue, property.PropertyType);
                 }
                 // Populate writes the default into the object when the key is absent from the
                 // JSON.
@@ -234,6 +235,33 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
             }
 
             private static readonly Type Coll = typeof(ICollection<>);
+
+            /// <summary>
+            /// Gives each object its own empty collection when the shared default would be written.
+            /// </summary>
+            private class FreshDefaultValueProvider : IValueProvider
+            {
+                private readonly IValueProvider inner;
+                private readonly object defaultValue;
+                private readonly Type valueType;
+
+                public FreshDefaultValueProvider(IValueProvider inner, object defaultValue, Type valueType)
+                {
+                    this.inner = inner;
+                    this.defaultValue = defaultValue;
+                    this.valueType = valueType;
+                }
+
+                public void SetValue(object target, object value)
+                {
+                    inner.SetValue(target, ReferenceEquals(value, defaultValue) ? Activator.CreateInstance(valueType) : value);
+                }
+
+                public object GetValue(object target)
+                {
+                    return inner.GetValue(target);
+                }
+            }
         }
     }
 }
