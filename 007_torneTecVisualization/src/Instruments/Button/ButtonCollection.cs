@@ -188,9 +188,8 @@ namespace torneTec.Visualization.Instruments.Button
 
         public void CopyTo(Array array, int index)
         {
-            // Elements of the array that are not ButtonElements are dropped first, so the copy
-            // starts from a filtered snapshot of the given array.
-            CopyTo(array.OfType<ButtonElement>().ToArray(), index);
+            // The buttons are copied straight into the given array, starting at index.
+            ((ICollection)buttons).CopyTo(array, index);
         }
 
         public IEnumerator<ButtonElement> GetEnumerator()
@@ -224,10 +223,15 @@ namespace torneTec.Visualization.Instruments.Button
 
         public void Insert(int index, ButtonElement item)
         {
-            // The XML node is moved before the list insert so that both use the same index. The
-            // list itself is not cleared of any earlier entry of the item.
+            // The XML node is moved before the list insert so that both use the same index. An
+            // earlier entry of the item is taken out of the list first.
+            int oldIndex = buttons.IndexOf(item);
             MoveXElement(index, item);
-            buttons.Insert(index, item);
+            if (oldIndex >= 0)
+            {
+                buttons.RemoveAt(oldIndex);
+            }
+            buttons.Insert(Math.Min(index, buttons.Count), item);
             OnListChanged();
         }
 
@@ -286,12 +290,12 @@ namespace torneTec.Visualization.Instruments.Button
 
         public void RemoveAt(int index)
         {
-            // Same one-button minimum as Remove, but this path does not update the synchronized
-            // layout document.
+            // Same one-button minimum as Remove.
             if (Count <= 1)
             {
                 return;
             }
+            Synchronizer?.RemoveButton(buttons[index]);
             buttons.RemoveAt(index);
             SetModified();
             OnListChanged();
@@ -300,7 +304,7 @@ namespace torneTec.Visualization.Instruments.Button
         void IButtonsInternal.Clear()
         {
             // remove all ButtonElements
-            while (Count != 1)
+            while (Count > 1)
             {
                 Remove(0);
             }
@@ -527,16 +531,22 @@ namespace torneTec.Visualization.Instruments.Button
                 // get index of current XElement
                 int removedButton = buttonElements.IndexOf(item.Synchronizer.Element);
 
-                // The stored layout element is moved one step only, towards the target index.
-                // Inserting more than one position away from the current place therefore moves the
-                // XML node by a single sibling.
+                // The stored layout element is moved step by step until it reaches the target
+                // index.
+                XElement movedElement = buttonElements[removedButton];
                 if (index < removedButton)
                 {
-                    MoveXElementUp(buttonElements[removedButton]);
+                    for (int i = removedButton; i > index; i--)
+                    {
+                        MoveXElementUp(movedElement);
+                    }
                 }
                 else
                 {
-                    MoveXElementDown(buttonElements[removedButton]);
+                    for (int i = removedButton; i < index; i++)
+                    {
+                        MoveXElementDown(movedElement);
+                    }
                 }
             }
         }
