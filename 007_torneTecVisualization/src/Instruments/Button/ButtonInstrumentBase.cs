@@ -480,7 +480,7 @@ public abstract class ButtonInstrumentBase : SingleConnectionInstrumentAdditiona
 
     private void ButtonsContextMenu_Click( object sender, System.EventArgs e )
     {
-        ConfigurationDialog dlg =
+        using ConfigurationDialog dlg =
             new ConfigurationDialog( Instruments.Button.Properties.Resources.ButtonsDisplayName )
             { Items = new ButtonConfigurationDescriptor( this.OperatingElement.Buttons ) };
 
