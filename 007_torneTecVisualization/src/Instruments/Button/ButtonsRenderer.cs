@@ -77,7 +77,7 @@ public static partial class ButtonsRenderer
                           Boolean isWordWrapEnabled, Boolean isDisabled, InstrumentColorProvider colorProvider, StringAlignment alignment )
     {
         // setting up the string format
-        StringFormat format = new StringFormat {Alignment = alignment, LineAlignment = StringAlignment.Center};
+        using StringFormat format = new StringFormat {Alignment = alignment, LineAlignment = StringAlignment.Center};
         // Word trimming is used in both cases; only the no-wrap flag differs.
         if( !isWordWrapEnabled )
         {
@@ -152,7 +152,7 @@ public static partial class ButtonsRenderer
                                                 new float[] {0, 0, 0, backgroundColor.A / 255f, 0},
                                                 new float[] {0, 0, 0, 0, 1}
                                             });
-                ImageAttributes imageAttributes = new ImageAttributes();
+                using ImageAttributes imageAttributes = new ImageAttributes();
                 imageAttributes.SetColorMatrix(colorMatrix, ColorMatrixFlag.Default, 
                                                  ColorAdjustType.Bitmap);
                 e.Graphics.DrawImage(bitmap, bounds, 0, 0, bounds.Width, bounds.Height, GraphicsUnit.Pixel, 
