@@ -68,11 +68,12 @@ public sealed class OnOffButtonOpElt : OnOffPushButtonOpElt
         if (version == 2) {
             this.OffValue = info.GetValue<SourceConvertedValuePair2>("OffValue");
         }
-        // Unlike the main constructor, this path wires no SourceValueChanged or
-        // ConversionModeChanged handlers, so changes after loading are not sent to the
-        // synchronizer.
+        // As in the main constructor, source value and conversion mode changes after loading
+        // are sent to the synchronizer.
         this.OffValue.VariableManager = this.VariableManager;
         this.OffValue.PropertyChanged += (_, _) => this.OnPropertyChanged(nameof(this.OffValue));
+        this.OffValue.SourceValueChanged += this.OffValue_SourceValueChanged;
+        this.OffValue.ConversionModeChanged += this.OffValue_ConversionModeChanged;
     }
 
     #endregion
