@@ -312,7 +312,7 @@ public class OnOffPushButtonBase : ButtonElement
     {
         // The caller's clip is saved so it can be restored after drawing is clipped to this
         // button's bounds.
-        Region ownClip = e.Graphics.Clip;
+        using Region ownClip = e.Graphics.Clip;
         e.Graphics.IntersectClip( Bounds);
         // Despite its name, this flag is true when the button must be drawn as disabled.
         bool isDefaultEnabled = IsDisabled || IsReadOnly || !IsActive;
