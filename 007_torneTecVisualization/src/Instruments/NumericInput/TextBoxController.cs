@@ -314,6 +314,11 @@ namespace torneTec.Visualization.Instruments.NumericInput
         {
             // After disposal TextFontInternal is null. Font access or a later update would then
             // throw.
+            numericInputOpElt.Instrument.GlobalProperties.UseCustomFontsChanged -= GlobalProperties_UseCustomFontsChanged;
+            numericInputOpElt.Instrument.GlobalProperties.UseCustomColorsChanged -= GlobalProperties_UseCustomColorsChanged;
+            numericInputOpElt.Instrument.GlobalProperties.GlobalNumericOutputFontChanged -= GlobalProperties_GlobalNumericOutputFontChanged;
+            numericInputOpElt.VariableManager.VariableChanged -= VariableManager_VariableChanged;
+            TextFontInternal.FontChanged -= TextFont_FontChanged;
             TextFontInternal.Dispose();
             TextFontInternal = null;
         }
@@ -436,8 +441,7 @@ namespace torneTec.Visualization.Instruments.NumericInput
         /// </summary>
         private void Init()
         {
-            // These handlers are never unsubscribed, including in Dispose, so the global
-            // properties keep this controller reachable.
+            // These handlers are unsubscribed in Dispose.
             numericInputOpElt.Instrument.GlobalProperties.UseCustomFontsChanged += GlobalProperties_UseCustomFontsChanged;
             numericInputOpElt.Instrument.GlobalProperties.UseCustomColorsChanged += GlobalProperties_UseCustomColorsChanged;
             numericInputOpElt.Instrument.GlobalProperties.GlobalNumericOutputFontChanged += GlobalProperties_GlobalNumericOutputFontChanged;
@@ -447,7 +451,15 @@ namespace torneTec.Visualization.Instruments.NumericInput
 
             TextFontInternal.FontChanged += TextFont_FontChanged;
             // Any variable change redraws the renderer with the current settings.
-            numericInputOpElt.VariableManager.VariableChanged += (_, _) => UpdateControlRenderer();
+            numericInputOpElt.VariableManager.VariableChanged += VariableManager_VariableChanged;
+        }
+
+        /// <summary>
+        /// Redraws the renderer when a variable changes.
+        /// </summary>
+        private void VariableManager_VariableChanged(object sender, EventArgs e)
+        {
+            UpdateControlRenderer();
         }
 
         /// <summary>
