@@ -116,6 +116,7 @@ namespace torneTec.Visualization.Instruments
             }
 
             e.Graphics.Clip = oldClip;
+            oldClip.Dispose();
         }
 
         protected abstract void DrawContent(PaintEventArgs e);
