@@ -528,6 +528,15 @@ namespace torneTec.Visualization.Instruments
         {
             Minimum = new SourceConvertedValuePair2(minSource, minConverted, convertedValueIsMaster);
             Maximum = new SourceConvertedValuePair2(maxSource, maxConverted, convertedValueIsMaster);
+            ForwardEndChanges();
+        }
+
+        /// <summary>The ends' handlers are not serialized, so a loaded range attaches them again.</summary>
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context) => ForwardEndChanges();
+
+        private void ForwardEndChanges()
+        {
             Minimum.SourceValueChanged += v => MinimumSourceValueChanged?.Invoke(v);
             Minimum.ConvertedValueChanged += v => MinimumConvertedValueChanged?.Invoke(v);
             Maximum.SourceValueChanged += v => MaximumSourceValueChanged?.Invoke(v);

@@ -493,6 +493,9 @@ namespace torneTec.Visualization.Instruments
 			// InitRangeCheckObject attaches the variable manager.
 			variableRangeMinimum = new SourceConvertedValuePair2(-1e300, SyncProperty.MinWeak);
 			variableRangeMaximum = new SourceConvertedValuePair2(1e300, SyncProperty.MaxWeak);
+
+			customRange.MaximumSourceValueChanged += CustomRange_MaximumSourceValueChanged;
+			customRange.MinimumSourceValueChanged += CustomRange_MinimumSourceValueChanged;
 		}
 		#endregion
 
