@@ -208,6 +208,7 @@ public class Device : IDisposable, ISerializable, IDeserializationCallback
       catch (Exception exception)
       {
          // Make sure that a possibly created source voice is set to null when an error occurred.
+         sourceVoice?.Dispose();
          sourceVoice = null;
 
          Console.WriteLine(exception);
@@ -431,7 +432,14 @@ public class Device : IDisposable, ISerializable, IDeserializationCallback
       // engine.
       if (isError)
       {
+         var failedMasteringVoice = masteringVoice;
+         var failedAudioDevice = audioDevice;
+         masteringVoice = null;
+
          OnCriticalDeviceError();
+
+         failedMasteringVoice?.Dispose();
+         failedAudioDevice?.Dispose();
       }
 
       // Register or unregister Timer.Tick event. Otherwise this method will be
@@ -476,7 +484,10 @@ public class Device : IDisposable, ISerializable, IDeserializationCallback
             continue;
          }
 
-         dllHandle = Kernel32.LoadLibrary(file);
+         if (dllHandle == IntPtr.Zero)
+         {
+            dllHandle = Kernel32.LoadLibrary(file);
+         }
 
          return;
       }
@@ -495,6 +506,7 @@ public class Device : IDisposable, ISerializable, IDeserializationCallback
          // References are only dropped, not disposed; the finally block repeats the reset so the
          // state is cleared even when a sound throws.
          audioDevice = null;
+         Kernel32.FreeLibrary(dllHandle);
          dllHandle = IntPtr.Zero;
       }
       catch (Exception exception)
@@ -509,6 +521,7 @@ public class Device : IDisposable, ISerializable, IDeserializationCallback
 
          deviceCount--;
 
+         Kernel32.FreeLibrary(dllHandle);
          dllHandle = IntPtr.Zero;
       }
    }
