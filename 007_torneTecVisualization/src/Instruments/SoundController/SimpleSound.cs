@@ -337,8 +337,8 @@ public class SimpleSound : Sound
    // Is called when one buffer has finished playing.
    private void SourceVoiceBufferEnd(nint obj)
    {
-      // Invoke blocks the audio thread until the UI thread has run the decrement.
-      Control.Invoke(DecrementRunningVoicesCount);
+      // BeginInvoke queues the decrement on the UI thread without blocking the audio thread.
+      Control.BeginInvoke(new Action(DecrementRunningVoicesCount));
    }
    #endregion
 }
