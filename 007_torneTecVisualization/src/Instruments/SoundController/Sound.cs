@@ -270,12 +270,14 @@ public abstract class Sound : INotifyPropertyChanged, IDisposable, ISerializable
          }
          finally
          {
-            // After any failure the sound is marked uninitialized, so the next start rebuilds its
-            // voices; the submix voice is only dropped here, not disposed.
+            // After any failure the sound is marked uninitialized and stopped before its voices are
+            // destroyed, so DestroyVoices does not repeat the failed stop; the next start rebuilds
+            // its voices.
             if (isError)
             {
                Initialized = false;
                playing = false;
+               DestroyVoices();
                SubmixVoice = null;
             }
          }
@@ -474,8 +476,8 @@ public abstract class Sound : INotifyPropertyChanged, IDisposable, ISerializable
    {
       // The notifications are raised after the voices are gone so bound controls show the stopped
       // state.
-      OnPropertyChanged(nameof(Playing), true);
-      OnPropertyChanged(nameof(PlayingPossible), true);
+      OnPropertyChanged(nameof(Playing), false);
+      OnPropertyChanged(nameof(PlayingPossible), false);
    }
 
    protected internal void ConnectVoices(IXAudio2Voice inputVoice, IXAudio2Voice outputVoice)
