@@ -31,9 +31,8 @@ namespace torneTec.Visualization.XMLSerialization
                 }
 
                 System.Xml.Linq.XElement valueElement = element.Element("Value");
-                // This parse uses the current culture, unlike the invariant parse used for the
-                // font size.
-                if (valueElement != null && double.TryParse(valueElement.Value, out double sourceValue))
+                // This parse uses the invariant culture, like the parse used for the font size.
+                if (valueElement != null && double.TryParse(valueElement.Value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double sourceValue))
                 {
                     buttonCollection.Value.SourceValue = sourceValue;
                 }
