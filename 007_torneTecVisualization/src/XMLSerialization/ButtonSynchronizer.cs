@@ -36,7 +36,7 @@ namespace torneTec.Visualization.XMLSerialization
             // Initialize the XML in the constructor
             Element = new XElement(
                 "Button",
-                new XElement("Text", button.Text),
+                new XElement("Text", SerializationHelper.EscapeSpecialCharacters(button.Text)),
                 new XElement("Value", button.Value.SourceValue),
                 new XElement("ValueConversionMode", button.Value.ConversionMode)
             );
@@ -120,7 +120,7 @@ namespace torneTec.Visualization.XMLSerialization
             var textElement = Element.Element("Text");
             if (textElement != null)
             {
-                // The text is escaped on update but written raw by the constructor. The loader
+                // The text is escaped on update, as it is by the constructor. The loader
                 // unescapes captions, so text passed here must not already be escaped.
                 textElement.Value = SerializationHelper.EscapeSpecialCharacters(text);
             }
