@@ -44,7 +44,7 @@ public class CaptionAndOperatingElementSynchronizer : ICaptionAndOperatingElemen
                 // "#FFFF0000".
                 var colorString = $"#{caption.Color.A:X2}{caption.Color.R:X2}{caption.Color.G:X2}{caption.Color.B:X2}";
                 var captionXml = new XElement("Caption",
-                    new XElement("Text", caption.Text),
+                    new XElement("Text", SerializationHelper.EscapeSpecialCharacters(caption.Text)),
                     new XElement("AutomaticSizing", caption.AutoSize),
                     new XElement("Alignment", caption.Alignment),
                     new XElement("Color", colorString),
@@ -80,10 +80,9 @@ public class CaptionAndOperatingElementSynchronizer : ICaptionAndOperatingElemen
                             opElt.Height));
                     opEltXml.Add(opElt.PositionSynchronizer.Element);
 
-                    // An operating element is attached only after the last caption. With no
-                    // captions, LastOrDefault gives null and the element never enters the XML,
-                    // although opElt.XElement is still set.
-                    Element.Elements("Caption").LastOrDefault()?.AddAfterSelf(opEltXml);
+                    // An operating element is appended after all captions, in collection order,
+                    // whether or not any captions exist.
+                    Element.Add(opEltXml);
                     opElt.XElement = opEltXml;
                 }
             }
@@ -161,7 +160,7 @@ public class CaptionAndOperatingElementSynchronizer : ICaptionAndOperatingElemen
     {
         var colorString = $"#{caption.Color.A:X2}{caption.Color.R:X2}{caption.Color.G:X2}{caption.Color.B:X2}";
         var element = new XElement("Caption",
-            new XElement("Text", caption.Text),
+            new XElement("Text", SerializationHelper.EscapeSpecialCharacters(caption.Text)),
             new XElement("AutomaticSizing", caption.AutoSize),
             new XElement("Alignment", caption.Alignment),
             new XElement("Color", colorString),
