@@ -51,7 +51,7 @@ namespace torneTec.Visualization.XMLSerialization
       this.Instrument.CheckButtonOpElt.InitializeButtonStyleSettings();
       CheckButtonStateStyleSettings onStateSettings = this.Instrument.CheckButtonOpElt.ButtonStyleSettings.OnStateSettings;
       XElement onStateElement = new XElement("OnStateSettings");
-      onStateElement.Add((object) new XElement("Text", (object) onStateSettings.Text));
+      onStateElement.Add((object) new XElement("Text", (object) SerializationHelper.EscapeSpecialCharacters(onStateSettings.Text)));
       onStateElement.Add((object) new XElement("Color", (object) SerializationHelper.FormatColor(onStateSettings.ButtonColor)));
       onStateElement.Add((object) new XElement("TextColor", (object) SerializationHelper.FormatColor(onStateSettings.TextColor)));
       PictureSynchronizer onPictureSynchronizer = new PictureSynchronizer(onStateSettings.ButtonPicture);
@@ -59,7 +59,7 @@ namespace torneTec.Visualization.XMLSerialization
       ((Picture) onStateSettings.ButtonPicture).Synchronizer = (IBaseSynchronizer) onPictureSynchronizer;
       CheckButtonStateStyleSettings offStateSettings = this.Instrument.CheckButtonOpElt.ButtonStyleSettings.OffStateSettings;
       XElement offStateElement = new XElement("OffStateSettings");
-      offStateElement.Add((object) new XElement("Text", (object) offStateSettings.Text));
+      offStateElement.Add((object) new XElement("Text", (object) SerializationHelper.EscapeSpecialCharacters(offStateSettings.Text)));
       offStateElement.Add((object) new XElement("Color", (object) SerializationHelper.FormatColor(offStateSettings.ButtonColor)));
       offStateElement.Add((object) new XElement("TextColor", (object) SerializationHelper.FormatColor(offStateSettings.TextColor)));
       PictureSynchronizer offPictureSynchronizer = new PictureSynchronizer(offStateSettings.ButtonPicture);
@@ -67,7 +67,7 @@ namespace torneTec.Visualization.XMLSerialization
       ((Picture) offStateSettings.ButtonPicture).Synchronizer = (IBaseSynchronizer) offPictureSynchronizer;
       CheckButtonStateStyleSettings undefinedStateSettings = this.Instrument.CheckButtonOpElt.ButtonStyleSettings.UndefinedStateSettings;
       XElement undefinedStateElement = new XElement("UndefinedStateSettings");
-      undefinedStateElement.Add((object) new XElement("Text", (object) undefinedStateSettings.Text));
+      undefinedStateElement.Add((object) new XElement("Text", (object) SerializationHelper.EscapeSpecialCharacters(undefinedStateSettings.Text)));
       undefinedStateElement.Add((object) new XElement("Color", (object) SerializationHelper.FormatColor(undefinedStateSettings.ButtonColor)));
       undefinedStateElement.Add((object) new XElement("TextColor", (object) SerializationHelper.FormatColor(undefinedStateSettings.TextColor)));
       PictureSynchronizer undefinedPictureSynchronizer = new PictureSynchronizer(undefinedStateSettings.ButtonPicture);
@@ -83,7 +83,7 @@ namespace torneTec.Visualization.XMLSerialization
       sizeAndPositionElement.AddAfterSelf((object) new XElement("Font", (object) new XElement("Name", (object) this.Instrument.CheckButtonOpElt.FontWrapper.CustomFont.Name), (object) new XElement("Size", (object) this.Instrument.CheckButtonOpElt.FontWrapper.CustomFont.Size), (object) new XElement("Style", (object) this.Instrument.CheckButtonOpElt.FontWrapper.CustomFont.Style)));
       sizeAndPositionElement.AddAfterSelf((object) new XElement("Color", (object) SerializationHelper.FormatColor(this.Instrument.CheckButtonOpElt.TextColor)));
       sizeAndPositionElement.AddAfterSelf((object) new XElement("WordWrap", (object) this.Instrument.CheckButtonOpElt.WordWrap));
-      sizeAndPositionElement.AddAfterSelf((object) new XElement("Text", (object) this.Instrument.CheckButtonOpElt.Text));
+      sizeAndPositionElement.AddAfterSelf((object) new XElement("Text", (object) SerializationHelper.EscapeSpecialCharacters(this.Instrument.CheckButtonOpElt.Text)));
       sizeAndPositionElement.AddAfterSelf((object) new XElement("DisplayValue", (object) this.Instrument.CheckButtonOpElt.DisplayValue));
       sizeAndPositionElement.AddAfterSelf((object) new XElement("OffValue", (object) this.Instrument.CheckButtonOpElt.OffValue));
       sizeAndPositionElement.AddAfterSelf((object) new XElement("OnValue", (object) this.Instrument.CheckButtonOpElt.OnValue));
@@ -182,9 +182,9 @@ namespace torneTec.Visualization.XMLSerialization
       XElement textElement = this.Element.XPathSelectElement($"./ButtonStyleSettings/{style}StateSettings/Text");
       if (textElement == null)
         return;
-      // Unlike UpdateText, state texts are written unescaped, while the serializer unescapes them
+      // Like UpdateText, state texts are escaped to match the unescape in the serializer
       // on load.
-      textElement.Value = text ?? string.Empty;
+      textElement.Value = SerializationHelper.EscapeSpecialCharacters(text ?? string.Empty);
     }
 
     public void UpdateButtonStateStyleSettingsColor(
