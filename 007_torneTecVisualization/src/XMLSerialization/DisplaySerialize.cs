@@ -8,6 +8,7 @@ using torneTec.Visualization.Instruments.Display;
 // SYSTEM ////////////////////////////////////////////////////////////////////
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 
 namespace torneTec.Visualization.XMLSerialization
@@ -78,10 +79,9 @@ namespace torneTec.Visualization.XMLSerialization
                         // a partial Font block keeps the current font.
                         if (fontNameOp != null && fontSizeOp != null && fontStyleOp != null)
                         {
-                            // float.Parse uses the current culture, so a size written as "9.75"
-                            // may parse differently on a machine that uses a comma as the decimal
-                            // separator.
-                            Instrument.DisplayOpElt.NumericDisplay.Font = new Font(fontNameOp.Value, float.Parse(fontSizeOp.Value), (FontStyle)Enum.Parse(typeof(FontStyle), fontStyleOp.Value));
+                            // The size is parsed with the invariant culture, matching how it is
+                            // written, so "9.75" reads the same on every machine.
+                            Instrument.DisplayOpElt.NumericDisplay.Font = new Font(fontNameOp.Value, float.Parse(fontSizeOp.Value, CultureInfo.InvariantCulture), (FontStyle)Enum.Parse(typeof(FontStyle), fontStyleOp.Value));
                         }
                     }
 
@@ -239,8 +239,8 @@ namespace torneTec.Visualization.XMLSerialization
             if (nameElt != null && sizeElt != null && styleElt != null)
             {
                 nameElt.SetValue(font.Name);
-                // The size is written with XML invariant formatting, while the loader parses it
-                // with the current culture.
+                // The size is written with XML invariant formatting, and the loader parses it
+                // with the invariant culture.
                 sizeElt.SetValue(font.Size);
                 styleElt.SetValue(font.Style);
             }
