@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using torneTec.Visualization.Instruments;
 using System.Xml.Linq;
 using torneTec.Visualization.Instruments.NumericInput;
@@ -66,12 +67,12 @@ namespace torneTec.Visualization.XMLSerialization
                 switch (custom.SmallIncrement.ConversionMode)
                 {
                     case ValueConversionMode.Source:
-                        // double.Parse uses the current culture, so "0.5" may parse differently,
-                        // or throw, depending on the machine's decimal separator.
-                        custom.SmallIncrement.SourceValue = double.Parse(smallIncrementElement.Value);
+                        // Values are parsed with the invariant culture, independent of the
+                        // machine's decimal separator.
+                        custom.SmallIncrement.SourceValue = double.Parse(smallIncrementElement.Value, CultureInfo.InvariantCulture);
                         break;
                     case ValueConversionMode.Converted:
-                        custom.SmallIncrement.ConvertedValue = double.Parse(smallIncrementElement.Value);
+                        custom.SmallIncrement.ConvertedValue = double.Parse(smallIncrementElement.Value, CultureInfo.InvariantCulture);
                         break;
                 }
             }
@@ -82,10 +83,10 @@ namespace torneTec.Visualization.XMLSerialization
                 switch (custom.BigIncrement.ConversionMode)
                 {
                     case ValueConversionMode.Source:
-                        custom.BigIncrement.SourceValue = double.Parse(bigIncrementElement.Value);
+                        custom.BigIncrement.SourceValue = double.Parse(bigIncrementElement.Value, CultureInfo.InvariantCulture);
                         break;
                     case ValueConversionMode.Converted:
-                        custom.BigIncrement.ConvertedValue = double.Parse(bigIncrementElement.Value);
+                        custom.BigIncrement.ConvertedValue = double.Parse(bigIncrementElement.Value, CultureInfo.InvariantCulture);
                         break;
                 }
             }
@@ -102,11 +103,11 @@ namespace torneTec.Visualization.XMLSerialization
 
             var smallIncrementElement = multiplyingPercentageElement.Element("SmallIncrement");
             if (smallIncrementElement != null)
-                multi.SmallIncrement = double.Parse(smallIncrementElement.Value);
+                multi.SmallIncrement = double.Parse(smallIncrementElement.Value, CultureInfo.InvariantCulture);
 
             var bigIncrementElement = multiplyingPercentageElement.Element("BigIncrement");
             if (bigIncrementElement != null)
-                multi.BigIncrement = double.Parse(bigIncrementElement.Value);
+                multi.BigIncrement = double.Parse(bigIncrementElement.Value, CultureInfo.InvariantCulture);
         }
 
         private void DeserializeAdditivePercentage(XElement parent, IncrementSettings add)
@@ -117,11 +118,11 @@ namespace torneTec.Visualization.XMLSerialization
 
             var smallIncrementElement = additivePercentageElement.Element("SmallIncrement");
             if (smallIncrementElement != null)
-                add.SmallIncrement = double.Parse(smallIncrementElement.Value);
+                add.SmallIncrement = double.Parse(smallIncrementElement.Value, CultureInfo.InvariantCulture);
 
             var bigIncrementElement = additivePercentageElement.Element("BigIncrement");
             if (bigIncrementElement != null)
-                add.BigIncrement = double.Parse(bigIncrementElement.Value);
+                add.BigIncrement = double.Parse(bigIncrementElement.Value, CultureInfo.InvariantCulture);
         }
 
         private void DeserializeMultiplyingFix(XElement parent, IncrementSettings multi)
@@ -132,11 +133,11 @@ namespace torneTec.Visualization.XMLSerialization
 
             var smallIncrementElement = multiplyingFixElement.Element("SmallIncrement");
             if (smallIncrementElement != null)
-                multi.SmallIncrement = double.Parse(smallIncrementElement.Value);
+                multi.SmallIncrement = double.Parse(smallIncrementElement.Value, CultureInfo.InvariantCulture);
 
             var bigIncrementElement = multiplyingFixElement.Element("BigIncrement");
             if (bigIncrementElement != null)
-                multi.BigIncrement = double.Parse(bigIncrementElement.Value);
+                multi.BigIncrement = double.Parse(bigIncrementElement.Value, CultureInfo.InvariantCulture);
         }
     }
 }
