@@ -42,7 +42,7 @@ namespace torneTec.Visualization.XMLSerialization
             lastXmlElement.AddBeforeSelf(Instrument.NumericInputOpElt.TextBoxController.Synchronizer.Element);
 
             // The increments element goes right after DisplayFormats and not under Connections.
-            // SelectIncrementElement handles both places.
+            // CreateFromElementOnEndCreating looks in both places.
             Instrument.NumericInputValueAdjustmentAccessor.IncrementController.Synchronizer = new IncrementSynchronizer(Instrument.NumericInputValueAdjustmentAccessor.IncrementController);
             var incrLastXmlElement = Element.Descendants("DisplayFormats").First();
             incrLastXmlElement.AddAfterSelf(Instrument.NumericInputValueAdjustmentAccessor.IncrementController.Synchronizer.Element);
@@ -78,12 +78,12 @@ namespace torneTec.Visualization.XMLSerialization
         public override void CreateFromElementOnEndCreating()
         {
             // Runs at the end of creation, presumably once the connections that own the increment
-            // controller exist. A missing Connections/Increments or RangeCheck element passes null
+            // controller exist. A missing Increments or RangeCheck element passes null
             // on to the serializers.
             base.CreateFromElementOnEndCreating();
 
             var increments = new IncrementSerializer();
-            var incrementsElement = Element.XPathSelectElement("./Connections/Increments");
+            var incrementsElement = Element.XPathSelectElement("./Connections/Increments") ?? Element.XPathSelectElement("./Increments");
             increments.CreateFromElement(incrementsElement, Instrument.NumericInputValueAdjustmentAccessor.IncrementController);
 
             var rangeCheckSerializer = new RangeCheckSerializer();
