@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Drawing;
 using System.Xml.XPath;
@@ -71,7 +72,7 @@ namespace torneTec.Visualization.XMLSerialization
                 {
                     // The value always goes to SourceValue, whatever conversion mode was read, and
                     // text that does not parse is skipped.
-                    if (double.TryParse(onValueElement.Value, out double onValue))
+                    if (double.TryParse(onValueElement.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double onValue))
                         ((OnOffButtonOpElt)Instrument.OperatingElement).OffValue.SourceValue = onValue;
                 }
             }
