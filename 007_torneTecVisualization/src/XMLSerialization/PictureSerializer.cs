@@ -36,7 +36,7 @@ namespace torneTec.Visualization.XMLSerialization
                 XElement? pathElement = element.XPathSelectElement("./Path");
                 if (pathElement != null)
                 {
-                    if (picture.Owner?.InstrumentContainer != null)
+                    if (picture.Owner?.InstrumentContainer != null && !string.IsNullOrEmpty(pathElement.Value))
                     {
                         // When the layout directory has changed, relative paths are resolved
                         // against the old directory, where the stored files still are.
