@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 using torneTec.Common.Automation.Enums;
@@ -39,9 +40,9 @@ namespace torneTec.Visualization.XMLSerialization
                 }
 
                 var min = element.Element("Min")?.Value;
-                // Parsed with the current culture, so the text must use that culture's decimal
+                // Parsed with the invariant culture, so the text must use '.' as the decimal
                 // separator.
-                if (double.TryParse(min, out double minDouble))
+                if (double.TryParse(min, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double minDouble))
                 {
                     rangeCheckObject.CustomRange.Minimum.SourceValue = minDouble;
                 }
@@ -53,7 +54,7 @@ namespace torneTec.Visualization.XMLSerialization
                 }
 
                 var max = element.Element("Max")?.Value;
-                if (double.TryParse(max, out double maxDouble))
+                if (double.TryParse(max, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double maxDouble))
                 {
                     rangeCheckObject.CustomRange.Maximum.SourceValue = maxDouble;
                 }
