@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Xml.XPath;
 
@@ -72,9 +73,9 @@ namespace torneTec.Visualization.XMLSerialization
             // keeps the current one.
             if (textFontNameElement != null && textFontSizeElement != null && textFontStyleElement != null)
             {
-                // float.Parse uses the current culture, so "8.25" may fail or misread where the
-                // decimal separator is a comma.
-                Instrument.TextFont = new Font(textFontNameElement.Value, float.Parse(textFontSizeElement.Value), (FontStyle)Enum.Parse(typeof(FontStyle), textFontStyleElement.Value));
+                // The size is parsed with the invariant culture, so "8.25" reads the same on every
+                // machine.
+                Instrument.TextFont = new Font(textFontNameElement.Value, float.Parse(textFontSizeElement.Value, CultureInfo.InvariantCulture), (FontStyle)Enum.Parse(typeof(FontStyle), textFontStyleElement.Value));
             }
 
             var valueElement = element.XPathSelectElement("./Value");
