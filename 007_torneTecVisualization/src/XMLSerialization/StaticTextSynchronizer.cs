@@ -35,14 +35,13 @@ namespace torneTec.Visualization.XMLSerialization
             string hexColor = $"#{color.A:X2}{color.R:X2}{color.G:X2}{color.B:X2}";
             // Element names written here are the paths the Update methods select later; renaming
             // one makes its Update method silently do nothing.
-            this.Element.Add(new XElement("Value", this.Instrument.Value ?? string.Empty));
+            this.Element.Add(new XElement("Value", SerializationHelper.EscapeSpecialCharacters(this.Instrument.Value ?? string.Empty)));
             this.Element.Add(new XElement("QuickInputEnabled", this.Instrument.QuickInputEnabled ? "true" : "false"));
             this.Element.Add(new XElement("AutomaticSizing", this.Instrument.AutoSizeEnabled ? "true" : "false"));
             this.Element.Add(new XElement("WordWrap", this.Instrument.WordWrapEnabled ? "true" : "false"));
             this.Element.Add(new XElement("TextAlignment", this.Instrument.TextAlignment));
             this.Element.Add(new XElement("TextColor", hexColor));
-            // Size is written with the current culture's ToString, so a culture using a decimal
-            // comma stores "8,25" rather than "8.25".
+            // XElement writes the size in invariant form ("8.25"), as the serializer reads it.
             this.Element.Add(new XElement("TextFont", new XElement("Name", this.Instrument.TextFont.Name), new XElement("Size", this.Instrument.TextFont.Size), new XElement("Style", this.Instrument.TextFont.Style)));
             this.Element.Add(new XElement("TextAngle", this.Instrument.TextAngle));
         }
@@ -115,7 +114,7 @@ namespace torneTec.Visualization.XMLSerialization
         /// <param name="text">The new text.</param>
         public void UpdateValue(string text)
         {
-            // Unlike the constructor, the text passes through EscapeSpecialCharacters here, so
+            // As in the constructor, the text passes through EscapeSpecialCharacters here, so
             // values set later are stored in escaped form.
             this.Element?.XPathSelectElement("./Value")?.SetValue(SerializationHelper.EscapeSpecialCharacters(text));
         }
