@@ -32,10 +32,10 @@ namespace torneTec.Visualization.XMLSerialization
             if (connectionElement == null)
             {
                 connectionElement = new XElement("Connections");
-                // The new Connections element goes after the last SizeAndPosition descendant so
+                // The new Connections element goes after the last SizeAndPosition child so
                 // the layout keeps geometry before connection data; without one it is appended at
                 // the end.
-                var insertAfter = element.Descendants("SizeAndPosition").LastOrDefault();
+                var insertAfter = element.Elements("SizeAndPosition").LastOrDefault();
                 if (insertAfter != null)
                 {
                     insertAfter.AddAfterSelf(connectionElement);
