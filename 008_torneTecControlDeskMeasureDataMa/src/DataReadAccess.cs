@@ -571,7 +571,11 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
             // pending.
             if (mf4Return != MF4ReturnCode.OperationCanceled && !cancellationToken.IsCancellationRequested)
             {
-                mf4Return = ReRead(ref mf4Errors, cancellationToken);
+                MF4ReturnCode reReadReturn = ReRead(ref mf4Errors, cancellationToken);
+                if (reReadReturn != MF4ReturnCode.OK)
+                {
+                    mf4Return = reReadReturn;
+                }
             }
             return mf4Return;
         }
