@@ -282,13 +282,15 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
             if (file is MeasurementFileMf4 fileMf4)
             {
                 var cancellationToken = cancellationDispatcher.CombinedToken;
-                // Unlike the other range requests, this task does not dispose the cancellation
-                // dispatcher.
+                // Like the other range requests, this task disposes the cancellation
+                // dispatcher after the handler has run.
                 return new Task<IRequestResultWithTimestamps[]>(() =>
                 {
-                    return new RangeRequestHandlerDownsampledTimeBased(fileMf4, platformName, masterAxisName,
+                    var results = new RangeRequestHandlerDownsampledTimeBased(fileMf4, platformName, masterAxisName,
                         variables.ToArray(), beginTimestamp, endTimestamp, includeSurroundingIntervals, intervalLength, tolerance,
                         downsamplingMode).Run(cancellationToken);
+                    cancellationDispatcher.Dispose();
+                    return results;
                 });
             }
             throw new ArgumentException("Wrong file type for request.");
@@ -386,11 +388,16 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
                 {
                     List<MF4Event> eventList = new List<MF4Event>();
                     EventAccess.CreateMf4EventsForBookmarks(eventList, options.File);
-                    hr = MF4FileAccess.UpdateBookmarks(fileMf4.Content, eventList, "bookmarks modified", out List<MF4Error> errorList);
-                    // If both properties and bookmarks were modified, this replaces the property
-                    // messages, and the result reflects only the bookmark update.
-                    lMessages = MessageHelper.RetrieveMessages(hr, errorList);
-                    FileHistoryAccess.CreateLastFileHistoryEntry(hr, fileMf4.Content, options.File);
+                    MF4ReturnCode bookmarkHr = MF4FileAccess.UpdateBookmarks(fileMf4.Content, eventList, "bookmarks modified", out List<MF4Error> errorList);
+                    // If both properties and bookmarks were modified, the bookmark messages are
+                    // appended to the property messages, and a property failure is kept.
+                    List<BaseMessage> bookmarkMessages = MessageHelper.RetrieveMessages(bookmarkHr, errorList);
+                    lMessages = lMessages == null ? bookmarkMessages : lMessages.Concat(bookmarkMessages).ToList();
+                    FileHistoryAccess.CreateLastFileHistoryEntry(bookmarkHr, fileMf4.Content, options.File);
+                    if (hr != MF4ReturnCode.MF4_FAILED)
+                    {
+                        hr = bookmarkHr;
+                    }
                 }
             }
 
