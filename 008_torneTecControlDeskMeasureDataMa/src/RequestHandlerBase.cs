@@ -100,21 +100,22 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
       if (requestedSignals.Any() && requestResults == null)
       {
         MF4ReadUnit mf4ReadUnit = this.CreateReadUnit(requestedSignals.ToArray());
-        DataReadAccess dataReadAccess = new DataReadAccess(this.File, mf4ReadUnit);
-
-        // Cancellation sets the read unit's abort flag so that a read already in progress can
-        // stop.
-        cancellationToken.Register(() => mf4ReadUnit.Abort = 1);
-
-        MF4ReturnCode mf4ReturnCode = dataReadAccess.Read(out List<MF4Error> mf4Errors, cancellationToken);
         // The read unit is disposed even when the request was cancelled, and after cancellation no
         // results are created.
         using (mf4ReadUnit)
         {
-          if (!cancellationToken.IsCancellationRequested)
+          DataReadAccess dataReadAccess = new DataReadAccess(this.File, mf4ReadUnit);
+
+          // Cancellation sets the read unit's abort flag so that a read already in progress can
+          // stop.
+          using (cancellationToken.Register(() => mf4ReadUnit.Abort = 1))
           {
-            RequestSuccessType successType = CreateMessages(mf4ReturnCode, mf4Errors, out List<IMessage> messages);
-            requestResults = successType == RequestSuccessType.Ok ? this.CreateResults(requestedSignals.ToArray(), mf4ReadUnit, messages) : this.CreateErrorResults(successType, messages);
+            MF4ReturnCode mf4ReturnCode = dataReadAccess.Read(out List<MF4Error> mf4Errors, cancellationToken);
+            if (!cancellationToken.IsCancellationRequested)
+            {
+              RequestSuccessType successType = CreateMessages(mf4ReturnCode, mf4Errors, out List<IMessage> messages);
+              requestResults = successType == RequestSuccessType.Ok ? this.CreateResults(requestedSignals.ToArray(), mf4ReadUnit, messages) : this.CreateErrorResults(successType, messages);
+            }
           }
         }
       }
