@@ -63,7 +63,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
         internal IScaling GetScaling(MF4Content mf4Content, int index, MeasurementFile file, List<BaseMessage> messages, bool enforceScaling = false)
         {
             // First look if we already have a scaling for this index
-            if (!this.scalings.TryGetValue(index, out IScaling scaling))
+            if (!this.scalings.TryGetValue(index, out IScaling scaling)
+                || (scaling == null && enforceScaling
+                    && (mf4Content.Scalings[index].Mf4ScType == MF4ScalingType.Mf4ScNone || mf4Content.Scalings[index].Mf4ScType == MF4ScalingType.MF4ScNoCompuRef)))
             {
                 // A scaling that refers back to itself while it is being created cannot be resolved
                 if (!this.scalingsInCreation.Add(index))
@@ -89,7 +91,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
             }
 
             // A cached null is a valid result. The dictionary stores null for one to one
-            // conversions and for faulty scalings, so they are not created or reported again.
+            // conversions and for faulty scalings, so they are not created or reported again; only
+            // a one to one conversion that is later enforced is created then.
             return scaling;
         }
 
