@@ -269,7 +269,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
                 var existingScalarSignal = (ScalarSignal)existingSignal;
                 // Reuses the existing variable; only the calculated flag comes from this
                 // recording.
-                signal = masterAxis.Signals.CreateScalarSignal(existingScalarSignal.ScalarVariable, mf4Signal.CalculatedFlag);
+                signal = masterAxis.Signals.CreateScalarSignal(existingScalarSignal.ScalarVariable, mf4Signal.CalculatedFlag && mf4Signal.VirtualFlag);
             }
 
             return signal;
