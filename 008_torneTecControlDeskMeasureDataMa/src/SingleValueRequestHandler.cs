@@ -131,13 +131,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
 
         // Setting Abort on the read unit is how the MF4 library sees a cancellation while it is
         // reading.
-        cancellationToken.Register(() => { mf4ReadUnit.Abort = 1; });
-        var code = dataReadAccess.Read(out var errors, cancellationToken);
-
         // The read unit is disposed even when cancellation skips the results, in which case Run
         // returns null.
         using (mf4ReadUnit)
+        using (cancellationToken.Register(() => { mf4ReadUnit.Abort = 1; }))
         {
+          var code = dataReadAccess.Read(out var errors, cancellationToken);
+
           if (!cancellationToken.IsCancellationRequested)
           {
             var error = CreateMessages(code, errors, out var messages);
@@ -486,9 +486,12 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
       mf4ReadUnit.SignalDataUnits.Add(signalReadUnit);
       
       // create read units for the axis signals, if there are any
-      CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim1, mf4ReadUnit);
-      CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim2, mf4ReadUnit);
-      CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim3, mf4ReadUnit);
+      if (mf4Signal.LookUp)
+      {
+        CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim1, mf4ReadUnit);
+        CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim2, mf4ReadUnit);
+        CreateSignalDataUnitForAxisPoints(mf4Signal.AxisPointsDim3, mf4ReadUnit);
+      }
     }
 
     private void CreateSignalDataUnitForAxisPoints(MF4AxisPoints mf4AxisPoints, MF4ReadUnit mf4ReadUnit)
