@@ -240,7 +240,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                     }
                     break;
                 // On Reset the old items are not reported, so handlers are taken off whatever the
-                // sender holds now and every VM is dropped, including VMs from other providers.
+                // sender holds now and VMs whose list model no provider still holds are dropped.
                 case NotifyCollectionChangedAction.Reset:
                     // remove all existing
                     var dataAdapter = sender as AliasProviderModel;
@@ -254,6 +254,12 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                     // Runs whether or not the sender is an AliasProviderModel.
                     for (var i = AliasListVMs.Count - 1; i >= 0; i--)
                     {
+                        var vm = AliasListVMs[i];
+                        if (AliasProviderAdapter.Instance.AliasProviderModels.Any (p =>
+                            p != null && p.AliasListModels.Any (m => vm.ContainsModel (m))))
+                        {
+                            continue;
+                        }
                         AliasListVMs[i].PropertyChanged -= VM_AliasList_OnPropertyChanged;
                         AliasListVMs[i].Dispose ();
                         AliasListVMs.RemoveAt (i);
@@ -267,13 +273,14 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
         }
 
         /// <summary>
-        /// Add is left out: the command state is only requeried when the list count may drop, since
-        /// all three CanExecute checks depend only on the count being above zero.
+        /// The command state is requeried on every change of the list count, since all three
+        /// CanExecute checks depend only on the count being above zero.
         /// </summary>
         private void AliasListVMsOnCollectionChanged (object sender, NotifyCollectionChangedEventArgs e)
         {
             switch (e.Action)
             {
+                case NotifyCollectionChangedAction.Add:
                 case NotifyCollectionChangedAction.Remove:
                 case NotifyCollectionChangedAction.Replace:
                 case NotifyCollectionChangedAction.Move:
