@@ -310,10 +310,10 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
 
 
                 grid.ExpandMasterRow(rh);
-                // Returns from the whole method, not just this row, when the expanded row yields
-                // no GridControl detail; rows after it at this level are then left unexpanded.
+                // Skips only this row when the expanded row yields no GridControl detail;
+                // rows after it at this level are still expanded.
                 // Recursion depth follows the nesting: lists, then variables, then references.
-                if (!(grid.GetDetail(rh) is GridControl detail)) return;
+                if (!(grid.GetDetail(rh) is GridControl detail)) continue;
                 ExpandAllDetails(detail);
             }
         }
