@@ -2530,7 +2530,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Internal.EventMappin
             {
                 // The event to cut is chosen by ordinal name comparison, so the choice does not
                 // depend on where the cycle starts.
-                if (cutName == null || string.CompareOrdinal(events[item].Name, cutName) == -1)
+                if (cutName == null || string.CompareOrdinal(events[item].Name, cutName) < 0)
                 {
                     cutName = events[item].Name;
                     cutIndex = item;
