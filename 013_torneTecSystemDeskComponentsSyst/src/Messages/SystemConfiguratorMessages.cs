@@ -1061,13 +1061,14 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Messages
         }
 
         /// <summary>
-        /// The event is linked for {0}. The parent type is plain text for {1}, and the parent is
-        /// linked for {2}. The string sits between the two elements, so the add order must stay
-        /// event, type, parent.
+        /// The event's type is plain text for {0} and the event is linked for {1}. The parent type
+        /// is plain text for {2}, and the parent is linked for {3}. The add order must stay event
+        /// type, event, parent type, parent.
         /// </summary>
         internal static RawMessage NotStartedEntityWarningMessage(IBaseElement evt, string parentType, IBaseElement parent)
         {
             RawMessage rawMessage = SystemConfiguratorMessages.CreateNotStartedEntityWarningMessage();
+            rawMessage.AddParameter(ParameterLinkItem.Create(LinkType.None, evt.GetType().Name));
             ElementNameHelper.GetMessageInfos(evt, out string messageText, out string messageLink);
             rawMessage.AddParameter(LinkType.Entity, evt, messageText);
             // The parent type is a caller-supplied word placed between the two entity names. It is
