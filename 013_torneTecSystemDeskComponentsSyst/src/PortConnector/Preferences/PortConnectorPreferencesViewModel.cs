@@ -341,7 +341,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
             set
             {
                 targetExpressionList = value;
-                OnPropertyChanged(() => TargetExpression);
+                OnPropertyChanged(() => TargetExpressionList);
             }
         }
 
@@ -698,6 +698,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
         /// </summary>
         private void ExecuteInterfaceTypeLibraryCommand(object obj)
         {
+            InitializeInterfaceSelection();
             // Keyed by row, so two rows that resolve to the same interface are tracked separately.
             Dictionary<PortConnectorInterface, IPortInterface> _tmpSelectedPortInterfaces = new Dictionary<PortConnectorInterface, IPortInterface>();
             selectedPortInterfaces.Clear();
@@ -751,7 +752,8 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
                 interfaceCollection.Add(new PortConnectorInterface(intf.AUTOSARPathName));
             }
 
-            OnPropertyChanged(() => interfaceCollection);
+            OnPropertyChanged(() => InterfaceCollection);
+            NotifyChange();
         }
 
         /// <summary>
@@ -823,8 +825,8 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
         }
 
         /// <summary>
-        /// Clears every error and adds back only the name errors. Expression errors are only added
-        /// again when those setters run.
+        /// Clears every error and adds back the name and expression errors of the selected
+        /// configuration.
         /// </summary>
         private void Validate()
         {
@@ -849,6 +851,18 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
                 {
                     AddError("SelectedConfigName", Properties.Resources.PortConnectorPrefNameNotUniqueError, Severity.Error);
                 }
+
+                if (selectedConfiguration.SourceExpression != null &&
+                    !PortConnector.Wizard.PortConnectorWizardConfigurationViewModel.IsValidRegex(selectedConfiguration.SourceExpression))
+                {
+                    AddError("SourceExpression", selectedConfiguration.SourceExpression + " is not a valid regular expression", Severity.Error);
+                }
+
+                if (selectedConfiguration.TargetExpression != null &&
+                    !PortConnector.Wizard.PortConnectorWizardConfigurationViewModel.IsValidRegex(selectedConfiguration.TargetExpression))
+                {
+                    AddError("TargetExpression", selectedConfiguration.TargetExpression + " is not a valid regular expression", Severity.Error);
+                }
             }
         }
 
@@ -863,7 +877,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
 
         /// <summary>
         /// Adds changed, non-empty expressions to the recently used lists, keeping the latest 10,
-        /// and saves the settings. Each early return also skips the rest, including the save.
+        /// and saves the settings. An early return for a list never read also skips the save.
         /// </summary>
         internal void SafeRegularExpressions()
         {
@@ -879,14 +893,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
                 return;
             }
 
-            if (selectedConfiguration != null &&
-                selectedConfiguration.SourceExpression == sourceExpression)
-            {
-                return;
-            }
-
             // Check if source expression has changed and is not empty
-            if (SourceExpression != string.Empty &&
+            if ((selectedConfiguration == null ||
+                 selectedConfiguration.SourceExpression != sourceExpression) &&
+                SourceExpression != string.Empty &&
                 !sourceExpressionList.Contains(SourceExpression))
             {
                 sourceExpressionList.Add(SourceExpression);
@@ -916,13 +926,9 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
                 return;
             }
 
-            if (selectedConfiguration != null &&
-                selectedConfiguration.TargetExpression == targetExpression)
-            {
-                return;
-            }
-
-            if (TargetExpression != string.Empty &&
+            if ((selectedConfiguration == null ||
+                 selectedConfiguration.TargetExpression != targetExpression) &&
+                TargetExpression != string.Empty &&
                 !targetExpressionList.Contains(TargetExpression))
             {
                 targetExpressionList.Add(TargetExpression);
@@ -946,6 +952,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
             // The selected name is read before the list is cleared, so the same configuration can
             // be selected again after reloading.
             var selConfigName = SelectedConfiguration != null ? SelectedConfiguration.Name : string.Empty;
+            DeleteError(null);
 
             SelectedConfiguration = null;
             portConnectorConfigurations.Clear();
@@ -981,8 +988,8 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
         }
 
         /// <summary>
-        /// Does nothing while errors exist. Otherwise the configurations themselves, not copies,
-        /// are written to settings.
+        /// Does nothing while errors exist. Otherwise copies of the configurations are written to
+        /// settings.
         /// </summary>
         public void Apply()
         {
@@ -996,7 +1003,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Prefer
 
             foreach (var config in portConnectorConfigurations)
             {
-                configs.Configurations.Add(config);
+                configs.Configurations.Add(new PortConnectorConfiguration(config));
             }
 
             Properties.Settings.Default.PortConnectorConfigurations = configs;
