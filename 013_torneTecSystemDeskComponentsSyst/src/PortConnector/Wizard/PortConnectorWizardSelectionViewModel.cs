@@ -521,8 +521,11 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
         public override bool OnPrevious() //previous button
         {
             // Clearing IsModified lets the first page recompute its warning on return.
-            previousPage.IsModified = false; //due to warning update.
-            previousPage.UpdateWarning();
+            if (previousPage != null)
+            {
+                previousPage.IsModified = false; //due to warning update.
+                previousPage.UpdateWarning();
+            }
 
             return base.OnPrevious();
         }
