@@ -813,19 +813,24 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
 
       IAdaptiveVEcu outputElement = null;
 
-      string exceptionMessage;
-      // This adaptive path opens no transaction of its own. The non-interactive wizard call does
-      // the creation directly under the caller's transaction, if there is one.
-      if (!CheckCreateAdaptiveVEcu(adaptiveSoftwareComponent, out exceptionMessage))
+      using (UserTransaction transaction = UserTransactionManager.CreateTransaction(
+        "CreateAdaptiveVEcu_Automation(SystemConfigurator)",
+        Resources.TransactionCreateVEcuApplication, UserTransactionType.Normal))
       {
-        throw new SystemConfiguratorException(exceptionMessage);
-      }
+        string exceptionMessage;
+        // This adaptive path opens its own transaction. The non-interactive wizard call does
+        // the creation inside it as one undoable user step.
+        if (!CheckCreateAdaptiveVEcu(adaptiveSoftwareComponent, out exceptionMessage))
+        {
+          throw new SystemConfiguratorException(exceptionMessage);
+        }
 
-      var veCuOptions = options as AdaptiveVEcuOptions;
-      if (veCuOptions != null)
-      {
-        // interactive: false skips the dialog and runs creation directly with the options' model.
-        outputElement = OpenCreateAdaptiveVEcuWizard(veCuOptions.SystemModel, interactive: false);
+        var veCuOptions = options as AdaptiveVEcuOptions;
+        if (veCuOptions != null)
+        {
+          // interactive: false skips the dialog and runs creation directly with the options' model.
+          outputElement = OpenCreateAdaptiveVEcuWizard(veCuOptions.SystemModel, interactive: false);
+        }
       }
 
       return outputElement;
@@ -973,7 +978,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
             finally
             {
               ServiceProvider.TryGetService<IMessageForwarder>().RemoveContext();
-              ProgressDialogManager.ReportProgress(progressBarSet, Resources.ProgressPreconfiguredSystemIsCreated);
+              ProgressDialogManager.ReportProgress(progressBarSet, Resources.ProgressPreconfiguredEcuConfigurationIsCreated);
               ProgressDialogManager.ReportProgress(progressBarSet, 100);
               ProgressDialogManager.CloseProgressBar(progressBarSet);
             }
