@@ -146,7 +146,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateAdaptiv
                 }
                 else
                 {
-                    foreach (var component in Components.Where(component => component.SwComponentInstance.Type?.IsAdaptive() ?? false))
+                    foreach (var component in Components.Where(component => component.SwComponentInstance?.Type?.IsAdaptive() ?? false))
                     {
                         MapSwComponentPrototypeToMachineDesign(system, newMachineDesign, component.SwComponentInstance.Path);
                     }
@@ -216,10 +216,9 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateAdaptiv
 
                 vEcu = project.AdaptiveVEcus.AddNew();
                 VEcuManagerComponentAccess.VEcuManager.AddTmcModuleConfiguration(vEcu);
-                // The first machine configuration of the design is used, which may be an older one
-                // instead of the configuration created above when an existing design already had
-                // some.
-                vEcu.MachineConfiguration.Set(newMachineDesign.MachineConfigurations.First());
+                // The machine configuration created above is used, even when an existing design
+                // already had some.
+                vEcu.MachineConfiguration.Set(machineConfiguration);
                 VEcuManagerComponentAccess.VEcuManager.Locate(vEcu, vEcu);
 
                 if (CreateArchiveForEachExecutable)
