@@ -160,13 +160,13 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateVEcuWiz
                     }
                 }
 
-                // When components are not created, or the run was cancelled, only component
-                // instances that already exist are remapped to the ECU by their instance path.
+                // When components are not created, only component instances that already exist
+                // are remapped to the ECU by their instance path.
                 if (!ProgressDialogManager.IsCanceled && createComponents)
                 {
                     this.CreateAndMapSwComponentPrototypes(system, ecuInstance);
                 }
-                else
+                else if (!ProgressDialogManager.IsCanceled)
                 {
                     foreach (ModelingComponent component in this.Components.Where(component =>
                                  component.SwComponentInstance != null))
