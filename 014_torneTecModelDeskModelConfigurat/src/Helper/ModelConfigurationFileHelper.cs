@@ -85,13 +85,19 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Helper
                 {
                     IDSSerialize xmlSerialize = this.prettyPrintFactory.Create();
                     xmlSerialize.OpenStream(StreamMode.DS_STREAM_READ, filePath);
-                    var topSectionName = ModelConfigurationFileRootTagName;
-                    xmlSerialize.OpenSection(ref topSectionName);
-                    // The result is whatever the XML helper reports, so a readable file whose
-                    // content is rejected still yields false.
-                    success = xmlHelper.Import(xmlSerialize);
-                    xmlSerialize.CloseSection();
-                    xmlSerialize.CloseStream();
+                    try
+                    {
+                        var topSectionName = ModelConfigurationFileRootTagName;
+                        xmlSerialize.OpenSection(ref topSectionName);
+                        // The result is whatever the XML helper reports, so a readable file whose
+                        // content is rejected still yields false.
+                        success = xmlHelper.Import(xmlSerialize);
+                        xmlSerialize.CloseSection();
+                    }
+                    finally
+                    {
+                        xmlSerialize.CloseStream();
+                    }
                 }
                 catch
                 {
