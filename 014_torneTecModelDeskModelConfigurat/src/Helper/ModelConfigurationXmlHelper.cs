@@ -9,6 +9,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 
 namespace torneTec.ModelDesk.ModelConfigurationMD.Helper
 {
@@ -148,10 +149,10 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Helper
                 double version;
                 if (versionObj != null)
                 {
-                    // Parsing uses the current culture, so a comma decimal separator in the
-                    // culture can misread a value such as "1.2". A parse failure falls into the
+                    // Parsing uses the invariant culture, so a value such as "1.2" is read the
+                    // same on every machine. A parse failure falls into the
                     // catch below and is reported as an invalid format.
-                    version = double.Parse(versionObj.ToString());
+                    version = Convert.ToDouble(versionObj, CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -339,9 +340,15 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Helper
                     stream.ReadData(ref nodeName, out var maxLaneBoundaryPointDistance);
                     if (maxLaneBoundaryPointDistance != null)
                     {
-                        // Bad text yields 0.0 without a report, which replaces the 1.0 default.
-                        double.TryParse(maxLaneBoundaryPointDistance.ToString(), out var maxLaneBoundaryPointDistanceValue);
-                        data.RoadConfiguration.MaxLaneBoundaryPointDistance = maxLaneBoundaryPointDistanceValue;
+                        // Bad text is reported, and the 1.0 default is kept.
+                        if (double.TryParse(maxLaneBoundaryPointDistance.ToString(), out var maxLaneBoundaryPointDistanceValue))
+                        {
+                            data.RoadConfiguration.MaxLaneBoundaryPointDistance = maxLaneBoundaryPointDistanceValue;
+                        }
+                        else
+                        {
+                            MessageManagerAdapter.Instance.Submit(new DATA_IMPORT_NODE_INVALID_FORMAT(nodeName), DialogResultCode.DialogNone, null);
+                        }
                     }
                     else
                     {
