@@ -110,9 +110,21 @@ namespace torneTec.ModelDesk.ModelConfigurationMD
         /// </remarks>
         public void SetSite(IFrameComponentSite site)
         {
-            // Site is stored and used without a null check, so a null site would throw on the
-            // subscription line that follows.
+            // Handlers on a previous site are removed before the new site is stored; a null site
+            // releases the component and subscribes nothing.
+            if (this.componentSite != null)
+            {
+                this.componentSite.CreateUserInterface -= this.ComponentSite_CreateUserInterface;
+                this.componentSite.ConnectToOtherComponents -= this.ComponentSiteOnConnectToOtherComponents;
+                this.componentSite.StartupCompleted -= this.ComponentSite_StartupCompleted;
+            }
+
             this.componentSite = site;
+            if (this.componentSite == null)
+            {
+                return;
+            }
+
             // These three frame events drive the startup order: the user interface binds the
             // command, connecting registers with the project experiment support, and startup
             // completion registers the data service and project events.
