@@ -662,8 +662,8 @@ public sealed class PythonInterpreterComponent : IFrameComponent, IPythonInterpr
     void IInterpreterSite.OpenScriptFile(string fileName) => this.Documents.OpenScriptDocument(fileName, false);
 
     /// <summary>
-    /// A path is returned only for an active, titled document that had unsaved changes and saved
-    /// successfully. Saving preserves the modified state. An unmodified document, a failed save, no
+    /// A path is returned for an active, titled document that is unmodified, or that had unsaved
+    /// changes and saved successfully. Saving preserves the modified state. A failed save, no
     /// title or no active document all give null.
     /// </summary>
     string? IInterpreterSite.GetScriptFileToRun()
@@ -683,7 +683,7 @@ public sealed class PythonInterpreterComponent : IFrameComponent, IPythonInterpr
             }
             else
             {
-                return null;
+                return document.ScriptFileName;
             }
         }
 
