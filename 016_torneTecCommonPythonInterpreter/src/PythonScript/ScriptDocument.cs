@@ -132,7 +132,7 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
           this.ScriptFileName = fileName;
           // Set after ScriptFileName, because that setter may already have forced read-only for a
           // locked project script and this line then applies the file attribute on top.
-          this.IsReadOnly = IsReadOnlyFile(fileName);
+          this.IsReadOnly = IsReadOnlyFile(fileName) || !this.MayEditProjectScript();
           result = true;
         }
         else
