@@ -359,6 +359,13 @@ namespace LanguagePackInstaller
 	            catch
 	            {
 	            }
+	            finally
+	            {
+	                if (rk != null)
+	                {
+	                    rk.Close();
+	                }
+	            }
             }
 	        return guid;
 		}
@@ -613,6 +620,7 @@ namespace LanguagePackInstaller
 	                {
                         // Search in the LanguagePack-string for our specified language
 	                    string[] valueArray = value.ToString().Split(';');
+	                    var found = false;
 	                    foreach (string langVersion in valueArray)
 	                    {
 	                        // The match is by prefix, so a language whose name starts with the
@@ -622,12 +630,17 @@ namespace LanguagePackInstaller
 	                        {
                                 // We found our language. We need to update the version number
                                 newValue = newValue + language + "=" + version + ";";
+	                            found = true;
 	                        }
 	                        else if (langVersion != null && langVersion != string.Empty)
 	                        {
                                 // Otherwise we simply keep the language-version pair unchanged
 	                            newValue = newValue + langVersion + ";";
 	                        }
+	                    }
+	                    if (!found)
+	                    {
+	                        newValue = newValue + language + "=" + version + ";";
 	                    }
 	                }
 	                else
@@ -644,6 +657,13 @@ namespace LanguagePackInstaller
 	        catch
 	        {
 	            return exists;
+	        }
+	        finally
+	        {
+	            if (rk != null)
+	            {
+	                rk.Close();
+	            }
 	        }
 
 	        return exists;
@@ -925,14 +945,14 @@ namespace LanguagePackInstaller
                                 processstartinfo.RedirectStandardOutput = true;
                                 processstartinfo.RedirectStandardError = true;
                                 processstartinfo.UseShellExecute = false;
-                                // Standard output and error are read only after the process has
-                                // exited. If an installer writes more than the pipe buffer holds,
-                                // it blocks on the write and WaitForExit never returns.
+                                // Standard error is read in the background while standard output
+                                // is read, so neither pipe can fill up before the process exits.
                                 var process = Process.Start(processstartinfo);
-                                process.WaitForExit();
+                                var errorTask = process.StandardError.ReadToEndAsync();
                                 var p = process.StandardOutput.ReadToEnd();
+                                process.WaitForExit();
                                 Tornetec.SetupGen.Logging.Logger.Instance.LogTraceMessage(p);
-                                var e = process.StandardError.ReadToEnd();
+                                var e = errorTask.Result;
                                 Tornetec.SetupGen.Logging.Logger.Instance.LogTraceMessage(e);
                                 // Exit codes are summed, so any non-zero code counts as an error.
                                 // A sum can come to exactly int.MaxValue, which callers would read
@@ -946,10 +966,8 @@ namespace LanguagePackInstaller
                             {
                                 Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("Error: " + ex.Message);
                                 Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage(ex.StackTrace);
-                                // An exception sets int.MaxValue, which callers report as "nothing
-                                // to install" rather than as an error. Later additions to that
-                                // value can overflow into negative numbers.
-                                retValue = int.MaxValue;
+                                // An exception counts as one error.
+                                retValue = retValue + 1;
                             }
                         }
                     }
@@ -1169,9 +1187,8 @@ namespace LanguagePackInstaller
                 extractDir = Path.Combine(sessionDir, "GlobalRoot");
                 if (Directory.Exists(extractDir))
                 {
-                    // This assigns rather than adds, so the result of an earlier CopyDirectory in
-                    // this block is replaced by this one.
-                    retValue = CopyDirectory(extractDir, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86), "torneTec"), logger);
+                    // This adds to the result of any earlier CopyDirectory in this block.
+                    retValue = retValue + CopyDirectory(extractDir, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86), "torneTec"), logger);
                     try
                     {
                         // remove current directory
@@ -1192,7 +1209,7 @@ namespace LanguagePackInstaller
 			    extractDir = Path.Combine(sessionDir, "GlobalRoot64");
                 if (Directory.Exists(extractDir))
                 {
-                    retValue = CopyDirectory(extractDir, Path.Combine(Environment.GetEnvironmentVariable("CommonProgramW6432"), "torneTec"), logger);
+                    retValue = retValue + CopyDirectory(extractDir, Path.Combine(Environment.GetEnvironmentVariable("CommonProgramW6432"), "torneTec"), logger);
                     try
                     {
                         // remove current directory
@@ -1237,7 +1254,7 @@ namespace LanguagePackInstaller
 			    }
 
                 //Copy language specific files only
-                retValue = CopyDirectory(sessionDir, targetDir, logger);
+                retValue = retValue + CopyDirectory(sessionDir, targetDir, logger);
 			}
 			// The language and version go into the uninstall entry only when every step above
 			// returned 0.
@@ -1336,7 +1353,7 @@ namespace LanguagePackInstaller
 
 	    /// <summary>
 	    /// Runs every RealTimeTesting*.exe with /sr and returns the exit code of the last one. A
-	    /// failed start is ignored. Returns int.MaxValue when there is nothing to run.
+	    /// failed start gives 1. Returns int.MaxValue when there is nothing to run.
 	    /// </summary>
 	    public static int InstallRTT(string path, Logger logger)
 	    {
@@ -1358,8 +1375,11 @@ namespace LanguagePackInstaller
                             process.WaitForExit();
                             retValue = process.ExitCode;
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("Error: " + ex.Message);
+                            Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage(ex.StackTrace);
+                            retValue = 1;
                         }
                     }
                 }
@@ -1538,7 +1558,7 @@ namespace LanguagePackInstaller
 							{
 								// The location map is written only when its key already exists. A
 								// missing key is skipped without an error.
-								subKeyRk.SetValue(ECUFlashGUID, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86), "torneTec", "Help 2019-A", "Online_JPN"), RegistryValueKind.String);
+								subKeyRk.SetValue(ECUFlashGUID, Path.Combine(value.ToString(), "torneTec", "Help 2019-A", "Online_JPN"), RegistryValueKind.String);
 							}
 						}
 						catch (Exception ex)
@@ -1583,9 +1603,9 @@ namespace LanguagePackInstaller
                     returns = InstallPatch(productdata[1], productdata[2], logger, unpackedHelpsets, unpackedPrints, verbose);
 					if (returns == 0)
 					{
-						// The HelpDeskCore name is compared exactly, so the master help set is
-						// imported only for a product whose folder name matches it.
-						if (productdata[1].Equals("HelpDeskCore", StringComparison.OrdinalIgnoreCase))
+						// The master help set is imported for any product whose folder name
+						// starts with HelpDeskCore.
+						if (productdata[1].StartsWith("HelpDeskCore", StringComparison.OrdinalIgnoreCase))
 						{
 							// Launch HelpInstaller to import master helpset
 							var masterFile = Path.Combine(new[] { value.ToString(), "torneTec", "Help 2019-A", "Main", "torneTecHelp.cobmz" });
@@ -1627,6 +1647,8 @@ namespace LanguagePackInstaller
 				globalRet = globalRet + returns;
                 Tornetec.SetupGen.Logging.Logger.Instance.LogTraceMessage("globalRet=" + globalRet);
 			}
+
+			returns = 0;
 
 			// Walk through the helpset-collection first
             var sFilePath = Path.Combine(new[] { value.ToString(), "torneTec", "Help 2019-A", "HelpSets_JPN" });
@@ -1703,8 +1725,7 @@ namespace LanguagePackInstaller
                     Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("ERROR");
                 }
             }
-		    // This adds whatever returns holds last. When neither import block ran, that is the
-		    // result of the final product, which was already added inside the loop.
+		    // This adds whatever returns holds last. When neither import block ran, that is 0.
 		    globalRet = globalRet + returns;
             Tornetec.SetupGen.Logging.Logger.Instance.LogTraceMessage("globalRet=" + globalRet);
 
