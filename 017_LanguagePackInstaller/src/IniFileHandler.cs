@@ -104,11 +104,17 @@ namespace LanguagePackInstaller
                         //ist es eine Sektion
                         if (line.StartsWith("["))
                         {
+                            if (!line.EndsWith("]"))
+                            {
+                                Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("Error in line " + lineCounter + ": section header not closed by ']'.");
+                                result = false;
+                                break;
+                            }
                             //"[]" weg, Inhalt extrahieren
                             m_strSectionName = line.Substring(1, line.Length - 2);
-                            // The last character is dropped without checking that it is "]".
-                            // "[GUI]" gives "GUI", but "[GUI" gives "GU". A lone "[" makes
-                            // Substring throw, and that exception reaches the catch below.
+                            // The last character, checked above to be "]", is dropped.
+                            // "[GUI]" gives "GUI"; a header that does not end with "]" is
+                            // rejected as a bad line.
                             m_strSectionName = m_strSectionName.Trim();
 
                             if (0 < m_strSectionName.Length)
