@@ -76,9 +76,7 @@ namespace LanguagePackInstaller
                                     "No Administrator Rights", MessageBoxButtons.OK);
                 }
                 Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("To install this application, you need administrator rights on your computer. torneTec Language Pack installer aborts now.");
-                // A missing administrator right exits with code 1, but a pending restart exits
-                // with 0. Callers can't tell a pending restart from a user cancel by the exit
-                // code.
+                // A missing administrator right exits with code 1, as does a pending restart.
                 Environment.Exit(1);
             }
 
@@ -96,7 +94,7 @@ namespace LanguagePackInstaller
                                         "Pending Restart", MessageBoxButtons.OK);
                     }
                     Tornetec.SetupGen.Logging.Logger.Instance.LogErrorMessage("A restart is pending. To continue you must first restart your PC. torneTec Language Pack installer aborts now.");
-                    Environment.Exit(0);
+                    Environment.Exit(1);
                 }
 
                 //check running processes
