@@ -37,7 +37,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
         private static void OnTextChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
             var tagControl = (KeyTipControl)obj;
-            tagControl.Text = (string)args.NewValue;
+            tagControl.SetCurrentValue(TextProperty, args.NewValue);
         }
     }
 }
