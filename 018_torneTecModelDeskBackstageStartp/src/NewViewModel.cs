@@ -217,21 +217,21 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
     /// <param name="key">The key.</param>
     protected override void OnKeyTipPressed(Key key)
     {
-      // A key tip calls the execute method directly. The CanExecute predicate is not consulted on
-      // this path.
+      // A key tip calls the execute method directly, but only when the CanExecute predicate
+      // allows it.
       switch (key)
       {
         case Key.P:
-          ExecuteNewProjectExperimentCommand(null);
+          if (CanExecuteNewProjectExperimentCommand(null)) ExecuteNewProjectExperimentCommand(null);
           break;
         case Key.A:
-          ExecuteNewASMProjectCommand(null);
+          if (CanExecuteNewASMProjectCommand(null)) ExecuteNewASMProjectCommand(null);
           break;
         case Key.Y:
-          ExecuteNewPythonFileCommand(null);
+          if (CanExecuteNewPythonFileCommand(null)) ExecuteNewPythonFileCommand(null);
           break;
         case Key.O:
-          ExecuteNewOdicFileCommand(null);
+          if (CanExecuteNewOdicFileCommand(null)) ExecuteNewOdicFileCommand(null);
           break;
         default:
           break;
