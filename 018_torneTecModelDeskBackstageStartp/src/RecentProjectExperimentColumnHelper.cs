@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
@@ -7,7 +8,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
 {
     public class RecentProjectExperimentColumnHelper : ViewModelBase
     {
-        private static List<RecentProjectExperimentColumnHelper> instanceList = new List<RecentProjectExperimentColumnHelper>();
+        private static List<WeakReference<RecentProjectExperimentColumnHelper>> liveInstances = new List<WeakReference<RecentProjectExperimentColumnHelper>>();
         private static ListSortDirection? projectSortDirection = null;
         private static ListSortDirection? modifiedSortDirection = null;
         private static ListSortDirection? experimentsVersionDirection = null;
@@ -29,7 +30,25 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
 
         public RecentProjectExperimentColumnHelper()
         {
-            instanceList.Add(this);
+            liveInstances.Add(new WeakReference<RecentProjectExperimentColumnHelper>(this));
+        }
+
+        private static List<RecentProjectExperimentColumnHelper> GetLiveInstances()
+        {
+            var result = new List<RecentProjectExperimentColumnHelper>();
+            var alive = new List<WeakReference<RecentProjectExperimentColumnHelper>>();
+            foreach (var reference in liveInstances)
+            {
+                RecentProjectExperimentColumnHelper target;
+                if (reference.TryGetTarget(out target))
+                {
+                    result.Add(target);
+                    alive.Add(reference);
+                }
+            }
+
+            liveInstances = alive;
+            return result;
         }
 
         public int ProjectStartPageDisplayIndex
@@ -42,7 +61,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 projectStartPageDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ProjectStartPageDisplayIndex");
                 }
@@ -59,7 +78,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentStartPageDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentStartPageDisplayIndex");
                 }
@@ -76,7 +95,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 projectDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ProjectDisplayIndex");
                 }
@@ -93,7 +112,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentDisplayIndex");
                 }
@@ -110,7 +129,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 pathDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("PathDisplayIndex");
                 }
@@ -127,7 +146,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 openedDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("OpenedDisplayIndex");
                 }
@@ -144,7 +163,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 modifiedDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ModifiedDisplayIndex");
                 }
@@ -161,7 +180,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentsVersionDisplayIndex = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentsVersionDisplayIndex");
                 }
@@ -178,7 +197,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 pathColumnVisibility = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("PathColumnVisibility");
                 }
@@ -195,7 +214,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 openedColumnVisibility = value;
-                foreach (var helper in instanceList)
+                foreach (var helper in GetLiveInstances())
                 {
                     helper.OnPropertyChanged("OpenedColumnVisibility");
                 }
@@ -212,7 +231,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 modifiedColumnVisibity = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ModifiedColumnVisibility");
                 }
@@ -228,7 +247,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentsVersionColumnVisibility = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentsVersionColumnVisibility");
                 }
@@ -245,7 +264,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 projectSortDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ProjectSortDirection");
                 }
@@ -262,7 +281,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentSortDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentSortDirection");
                 }
@@ -279,7 +298,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 pathSortDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("PathSortDirection");
                 }
@@ -296,7 +315,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 openSortDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("OpenSortDirection");
                 }
@@ -313,7 +332,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 modifiedSortDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ModifiedSortDirection");
                 }
@@ -330,7 +349,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             set
             {
                 experimentsVersionDirection = value;
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     instance.OnPropertyChanged("ExperimentsVersionDirection");
                 }
@@ -343,7 +362,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
             if (collectionView != null && collectionView.SortDescriptions.Count > 0)
             {
                 collectionView.SortDescriptions.Clear();
-                foreach (var instance in instanceList)
+                foreach (var instance in GetLiveInstances())
                 {
                     projectSortDirection = null;
                     experimentSortDirection = null;
