@@ -212,6 +212,13 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
                 return false;
             }
 
+            var badAxisIndex = Array.FindIndex(valueNodeArray, n => n.Type != ValueTreeNodeType.Number);
+            if (badAxisIndex >= 0)
+            {
+                messages.Add(new VariableValue_TypeMismatch(valueNodeArray[badAxisIndex].ToString(), valueNodeArray[badAxisIndex].Type.ToString(), "Scalar", lineNumber));
+                return false;
+            }
+
             axis.InitialValues.AddRange(valueNodeArray.Select(n => SanitizeScalarValue(n.Number!.Value, axis.TypeInfo.AxisPointTypeInfo.NumberFormat, axis.TypeInfo.AxisPointTypeInfo.SizeInBytes!.Value)));
             return true;
         }
@@ -238,6 +245,13 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
             if (elementNodes.Length != elementCount)
             {
                 messages.Add(new VariableValue_ArrayLengthMismatch(node.ToString(), lineNumber));
+                return false;
+            }
+
+            var badElementIndex = Array.FindIndex(elementNodes, n => n.Type != ValueTreeNodeType.Number);
+            if (badElementIndex >= 0)
+            {
+                messages.Add(new VariableValue_TypeMismatch(elementNodes[badElementIndex].ToString(), elementNodes[badElementIndex].Type.ToString(), "Scalar", lineNumber));
                 return false;
             }
 
@@ -340,6 +354,11 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
         /// </summary>
         private IEnumerable<ValueTreeNode> FlattenMultiDimensionalValues(int dimensionCount, ValueTreeNode node, int dim = 0)
         {
+            if (node.SubNodes == null)
+            {
+                yield return node;
+                yield break;
+            }
             if (dim < dimensionCount - 1)
             {
                 foreach (var subNode in node.SubNodes!)
