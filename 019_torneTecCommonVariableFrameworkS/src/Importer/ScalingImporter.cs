@@ -68,7 +68,7 @@ internal partial class ScalingImporter
         // with the enum table. Otherwise a plain verbal table is built.
         bool isStatusString = polynomialScaling != null;
 
-        string scalingName = isStatusString ? GetStatusStringScalingName(enumName) : GetVerbalTableScalingName(enumName);
+        string scalingName = isStatusString ? $"{GetStatusStringScalingName(enumName)}:{GetPolynomialScalingName(trcScale!.Value)}" : GetVerbalTableScalingName(enumName);
 
         if (containerPart.Scalings.TryGetValue(scalingName, out IScaling? existingScaling))
         {
