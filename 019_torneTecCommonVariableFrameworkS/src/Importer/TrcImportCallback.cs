@@ -147,8 +147,8 @@ internal class TrcImportCallback : TrcParserCallback
             _ => GroupBlockType.None
         };
 
-        // EnterLookupGroup is called even when lookup detection is disabled, but then
-        // ExitLookupGroup is not called in OnGroupEnd.
+        // EnterLookupGroup is called even when lookup detection is disabled, because references in
+        // a lookup group still go to the lookup; ExitLookupGroup is then called in OnGroupEnd.
         if (this.blockTypeOfCurrentGroup != GroupBlockType.None)
         {
             this.variableImporter.EnterLookupGroup(dsModelGroup);
@@ -157,9 +157,10 @@ internal class TrcImportCallback : TrcParserCallback
 
     public override void OnGroupEnd()
     {
-        if (this.blockTypeOfCurrentGroup != GroupBlockType.None && !this.importOptions.DisableLookupDetection)
+        if (this.blockTypeOfCurrentGroup != GroupBlockType.None)
         {
-            this.variableImporter.ExitLookupGroup();
+            // With detection disabled a lookup without references holds nothing to build.
+            this.variableImporter.ExitLookupGroup(processWithoutReferences: !this.importOptions.DisableLookupDetection);
         }
 
         this.groupStack.Pop();
