@@ -453,9 +453,9 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
 
         /// <summary>
         /// A lookup with any reference is deferred, because its targets may appear later in the
-        /// file. All others are built right away.
+        /// file. All others are built right away, unless processWithoutReferences is false.
         /// </summary>
-        internal void ExitLookupGroup()
+        internal void ExitLookupGroup(bool processWithoutReferences = true)
         {
             var lookup = this.currentLookup;
             this.currentLookup = null;
@@ -463,7 +463,7 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
             {
                 this.lookupsWithReferences.Add(lookup);
             }
-            else
+            else if (processWithoutReferences)
             {
                 this.ProcessLookupData(lookup);
             }
@@ -823,12 +823,12 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
         private void ProcessArrayRangeScalarVariable(Group group, ref Variable trcVariable)
         {
             // The bounds are inclusive. Each index creates its own scalar named "name[i]", and its
-            // address offset is set to the raw index rather than a byte offset.
+            // address offset is the index times the element size in bytes.
             for (int index = trcVariable.ArrayRangeLower!.Value; index <= trcVariable.ArrayRangeUpper!.Value; index++)
             {
                 var scalarVariable = this.CreateScalarVariable(ref trcVariable);
                 scalarVariable.Name = $"{scalarVariable.Name}[{index}]";
-                ((AddressInfo)scalarVariable.AddressInfo).AddressOffset = (uint)index;
+                ((AddressInfo)scalarVariable.AddressInfo).AddressOffset = (ulong)index * scalarVariable.TypeInfo.SizeInBytes!.Value;
                 group.Variables.Add(scalarVariable);
             }
         }
