@@ -31,11 +31,12 @@ namespace torneTec.ModelDesk.BaseLibraries.PluginHost
             else
                 return false;
 
-            saveFileDialog = new SaveFileDialog { Filter = filterTemp };
-
-            // A cancelled dialog counts as success. FilterIndex is 1-based, so index 1 selects
-            // canExportList[0].
-            return (saveFileDialog.ShowDialog() != DialogResult.OK) || canExportList[saveFileDialog.FilterIndex - 1].ExportFile(sourceFilePath, saveFileDialog.FileName);
+            using (saveFileDialog = new SaveFileDialog { Filter = filterTemp })
+            {
+                // A cancelled dialog counts as success. FilterIndex is 1-based, so index 1 selects
+                // canExportList[0].
+                return (saveFileDialog.ShowDialog() != DialogResult.OK) || canExportList[saveFileDialog.FilterIndex - 1].ExportFile(sourceFilePath, saveFileDialog.FileName);
+            }
         }
 
         /// <summary>
