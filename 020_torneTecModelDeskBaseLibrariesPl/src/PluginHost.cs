@@ -140,7 +140,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PluginHost
                 if (plugin.Data == pluginToUnload.Data)
                 {
                     plugin.Dispose();
-                    availablePlugins.Remove(pluginToUnload);
+                    availablePlugins.Remove(plugin);
                 }
             }
 
