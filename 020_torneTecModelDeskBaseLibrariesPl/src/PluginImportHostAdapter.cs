@@ -190,7 +190,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PluginHost
                         break;
                 }
                 // Copy file to target location
-                File.Copy(tempFilePathSource2, targetFilePath, true);
+                File.Copy(tempFilePathSource1, targetFilePath, true);
                 CompleteMigration(targetFilePath);
             }
             catch

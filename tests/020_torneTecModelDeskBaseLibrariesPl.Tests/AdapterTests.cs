@@ -106,9 +106,26 @@ namespace PluginHostTests
             using (var product = new ProductFolder())
             {
                 var adapter = new VersionImportAdapter(new ImportHost());
+                string target = Path.Combine(product.Root, "odd2.txt");
 
-                Assert.False(adapter.ConvertFile(product.File("odd.txt", "version=7"), Path.Combine(product.Root, "odd2.txt")));
-                Assert.Empty(adapter.Completed);
+                Assert.False(adapter.ConvertFile(product.File("odd.txt", "version=7"), target));
+                Assert.Equal("version=7", File.ReadAllText(target));
+                Assert.Equal(new[] { target }, adapter.Completed);
+            }
+        }
+
+        [Fact]
+        public void ImportAdapter_MigrationOfAFileAlreadyCurrent_CopiesItToTheTarget()
+        {
+            using (var product = new ProductFolder())
+            {
+                var adapter = new VersionImportAdapter(new ImportHost());
+                string target = Path.Combine(product.Root, "current2.txt");
+
+                Assert.True(adapter.ConvertFile(product.File("current.txt", "version=3"), target));
+
+                Assert.Equal("version=3", File.ReadAllText(target));
+                Assert.Equal(new[] { target }, adapter.Completed);
             }
         }
 
