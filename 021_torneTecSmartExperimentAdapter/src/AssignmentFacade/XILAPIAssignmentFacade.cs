@@ -182,7 +182,7 @@ namespace torneTec.SmartExperimentAdapter.AssignmentFacade
             {
                 xilApiInfo = value;
                 // Refreshes the assignment properties before notifying, so listeners already see
-                // the new values. A null value leaves the old properties in place.
+                // the new values. A null value removes the old properties.
                 this.UpdateAssignmentInfo();
                 OnPropertyChanged();
             }
@@ -424,14 +424,20 @@ namespace torneTec.SmartExperimentAdapter.AssignmentFacade
         /// </summary>
         private void UpdateAssignmentInfo()
         {
-            // When there is no implementation, the existing XILAPI* properties are left unchanged
-            // rather than removed.
+            // When there is no implementation, the existing XILAPI* properties are removed.
             if (this.xilApiInfo != null)
             {
                 this.UpdateAssignmentProperty("XILAPIProductName", this.xilApiInfo.MAPortIdentifier.ProductName);
                 this.UpdateAssignmentProperty("XILAPIProductVersion", this.xilApiInfo.MAPortIdentifier.ProductVersion);
                 this.UpdateAssignmentProperty("XILAPIVendorName", this.xilApiInfo.MAPortIdentifier.VendorName);
                 this.UpdateAssignmentProperty("XILAPIVersion", this.xilApiInfo.MAPortIdentifier.Version);
+            }
+            else
+            {
+                this.RemoveAssignmentProperty("XILAPIProductName");
+                this.RemoveAssignmentProperty("XILAPIProductVersion");
+                this.RemoveAssignmentProperty("XILAPIVendorName");
+                this.RemoveAssignmentProperty("XILAPIVersion");
             }
 
             OnPropertyChanged();
