@@ -38,7 +38,7 @@ namespace torneTec.SmartExperimentAdapter
         /// <summary>
         /// The descriptions match only when the full identifiers are equal. A differing product
         /// version is only let through when the API allows descriptions from other product
-        /// versions, and even then the full identifier must still be equal.
+        /// versions, and then all other parts of the identifier must still be equal.
         /// </summary>
         public bool IsVariableDescriptionCompatible(IApiInfo apiInfo)
         {
@@ -46,7 +46,11 @@ namespace torneTec.SmartExperimentAdapter
             if (apiInfo.UseVariableDescriptionFromOtherProductVersion ||
                 (apiInfo.MAPortIdentifier.ProductVersion == this.maPortIdentifier.ProductVersion))
             {
-                isCompatible = apiInfo.MAPortIdentifier.Equals(this.maPortIdentifier);
+                isCompatible = apiInfo.MAPortIdentifier.ProductVersion == this.maPortIdentifier.ProductVersion
+                    ? apiInfo.MAPortIdentifier.Equals(this.maPortIdentifier)
+                    : Equals(apiInfo.MAPortIdentifier.VendorName, this.maPortIdentifier.VendorName) &&
+                      Equals(apiInfo.MAPortIdentifier.ProductName, this.maPortIdentifier.ProductName) &&
+                      Equals(apiInfo.MAPortIdentifier.Version, this.maPortIdentifier.Version);
             }
 
             return isCompatible;
