@@ -55,8 +55,7 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
         private readonly Dictionary<string, torneTec.Common.MeasurementConfiguration.ICaptureStateMaster> captureStateMasters = new Dictionary<string, torneTec.Common.MeasurementConfiguration.ICaptureStateMaster>();
         /// <summary>
         /// Guards captureStateMasters, which is also read from the background task in
-        /// DeativateCaptureActiveMaster; PreStartMeasurement changes the dictionary without taking
-        /// this lock.
+        /// DeativateCaptureActiveMaster; every change to the dictionary takes this lock.
         /// </summary>
         private readonly CriticalSection captureStateMastersCriticalSeciton = new CriticalSection();
 
@@ -136,7 +135,7 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
             if (stopTrigger is ISampleCountTrigger)
             {
                 ISampleCountTrigger sampleCountTrigger = stopTrigger as ISampleCountTrigger;
-                if (startTrigger.Enabled)
+                if (startTrigger != null && startTrigger.Enabled)
                 {
                     duration = startTrigger.Delay + sampleCountTrigger.SampleCount;
                 }
@@ -148,7 +147,7 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
             else if (stopTrigger is IDurationTrigger)
             {
                 var durationTrigger = (stopTrigger as IDurationTrigger);
-                if (startTrigger.Enabled)
+                if (startTrigger != null && startTrigger.Enabled)
                 {
                     duration = startTrigger.Delay + durationTrigger.Duration;
                 }
@@ -167,7 +166,7 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
         private TriggerInfo CreateTriggerInfo(torneTec.Common.MeasurementConfiguration.ITrigger trigger, double duration)
         {
             TriggerInfo triggerInfo = null;
-            if (trigger.Enabled)
+            if (trigger != null && trigger.Enabled)
             {
                 if (trigger is torneTec.Common.MeasurementConfiguration.IPlatformTrigger platformTrigger)
                 {
@@ -640,18 +639,23 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
             if (rasterName == string.Empty)
             {
                 this.rasterEventManager.RemoveRasterEvents();
-                // Unlike StopMeasurement, this clears the dictionary without taking the critical
-                // section.
-                this.captureStateMasters.Clear();
+                // Like StopMeasurement, this clears the dictionary inside the critical section.
+                using (new LockHandler(this.captureStateMastersCriticalSeciton))
+                {
+                    this.captureStateMasters.Clear();
+                }
 
                 this.xilapiAccess.Measurement.PreStartMeasurement();
             }
             else
             {
                 this.rasterEventManager.RemoveRasterEvents(rasterName);
-                if (this.captureStateMasters.ContainsKey(rasterName))
+                using (new LockHandler(this.captureStateMastersCriticalSeciton))
                 {
-                    this.captureStateMasters.Remove(rasterName);
+                    if (this.captureStateMasters.ContainsKey(rasterName))
+                    {
+                        this.captureStateMasters.Remove(rasterName);
+                    }
                 }
                 this.xilapiAccess.Measurement.PreStartMeasurement(rasterName);
             }
