@@ -149,8 +149,8 @@ namespace torneTec.SmartExperimentAdapter
         /// </summary>
         [Browsable(true)]
         [LocalizableCategory(nameof(CommonResources.IDS_CATEGORY_GENERAL_SETTINGS), "torneTec.PlatformObjects.Common.Resources.CommonResources", "torneTec.PlatformBase", -10000)]
-        [LocalizableDescription(nameof(Resources.PROPERTY_FORCE_START_SIMULATION_NAME), "torneTec.SmartExperimentAdapter.Properties.Resources", "torneTec.XILAPIExperimentAdapter")]
-        [LocalizableDisplayName(nameof(Resources.PROPERTY_FORCE_START_SIMULATION_DESCRIPTION), "torneTec.SmartExperimentAdapter.Properties.Resources", "torneTec.XILAPIExperimentAdapter")]
+        [LocalizableDescription(nameof(Resources.PROPERTY_FORCE_START_SIMULATION_DESCRIPTION), "torneTec.SmartExperimentAdapter.Properties.Resources", "torneTec.XILAPIExperimentAdapter")]
+        [LocalizableDisplayName(nameof(Resources.PROPERTY_FORCE_START_SIMULATION_NAME), "torneTec.SmartExperimentAdapter.Properties.Resources", "torneTec.XILAPIExperimentAdapter")]
         [DependencyInvokeBinding(nameof(GeneralSettingsModeEditable), true)]
         [SortOrder(-10250)]
         [HelpID(50491840)]
@@ -212,7 +212,7 @@ namespace torneTec.SmartExperimentAdapter
         /// </summary>
         [Browsable(false)]
         public bool ResumeOnlineCalibrationBehaviorEnabled =>
-            Parent.ConnectionState == PlatformManagement.Automation.ConnectionState.Connected &&
+            Parent?.ConnectionState == PlatformManagement.Automation.ConnectionState.Connected &&
             AutomaticReconnectBehavior != AutomaticReconnectBehavior.Connected;
 
         /// <summary>
@@ -233,13 +233,13 @@ namespace torneTec.SmartExperimentAdapter
         public override GeneralSettings CreateCopyGeneralSettings()
         {
             // The copy gets no parent, so its setters never reach the adapter.
-            // enableSynchronization and ModelIsExecutedInRealTime are not copied and keep their
-            // defaults.
+            // ModelIsExecutedInRealTime is not copied and keeps its default.
             var generalSettings = new XILAPIGeneralSettings(IsDisconnected,
                 IsAutomated,
                 null)
             {
                 enforceStartingSimulation = enforceStartingSimulation,
+                enableSynchronization = enableSynchronization,
                 StartOnlineCalibrationBehavior = StartOnlineCalibrationBehavior,
                 EnablePlatform = EnablePlatform,
                 EnableResynchronizePlatform = EnableResynchronizePlatformInternal,
