@@ -236,6 +236,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Automation
         /// </summary>
         protected override void DisableElement()
         {
+            encapsulatedObject.CollectionChanged -= new NotifyCollectionChangedEventHandler(Items_CollectionChanged);
             // Disabling the collection also invalidates every element wrapper, so scripts that
             // still hold single elements fail too.
             foreach (ListElementAutomation mal in items)
