@@ -40,7 +40,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Automation
                 this.items.Add(new ListElementAutomation(item));
             }
             this.encapsulatedObject = items;
-            // The subscription keeps the mirror in step with the data list. DisableElement never
+            // The subscription keeps the mirror in step with the data list. DisableElement
             // removes the handler.
             items.CollectionChanged += Items_CollectionChanged;
         }
@@ -375,6 +375,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Automation
 
         protected override void DisableElement()
         {
+            this.encapsulatedObject.CollectionChanged -= Items_CollectionChanged;
             foreach (ListElementAutomation item in items)
                 item.IsValid = false;
         }
