@@ -244,7 +244,7 @@ public class ScenarioConfigurationAutomation : ValidElement, IMAScenarioConfigur
             // below.
             if (value != this.encapsulatedObject.FellowCount)
             {
-                // oldValue is captured here but no code in this setter reads it again.
+                // oldValue is captured here so it can be restored if the value is not accepted.
                 int oldValue = this.encapsulatedObject.FellowCount;
 
                 // The wrapped object may adjust or reject the value instead of throwing, so it has
@@ -254,6 +254,7 @@ public class ScenarioConfigurationAutomation : ValidElement, IMAScenarioConfigur
                 // Check backward transformation for invalid values.
                 if (this.encapsulatedObject.FellowCount != value)
                 {
+                    this.encapsulatedObject.FellowCount = oldValue;
                     throw new ArgumentOutOfRangeException();
                 }
             }
