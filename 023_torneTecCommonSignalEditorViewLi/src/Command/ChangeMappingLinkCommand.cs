@@ -163,7 +163,6 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
                     // generator ends up without them.
                     DSSignalGenerator.RemoveAllMappingOptions(this.generator);
                 }
-                ViewController.Instance.Adapter.SignalMapping.EndMapping(this.generator);
             }
             catch (Exception e)
             {
