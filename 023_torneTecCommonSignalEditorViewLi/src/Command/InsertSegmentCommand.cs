@@ -45,11 +45,12 @@ public class InsertSegmentCommand : CommandObject
         {
             this.Succeeded = true;
             // Reverse order at a fixed position keeps the array order, as in InsertSignalCommand.
+            bool append = position < 0 || position > this.Count(container);
             for (int i = segments.Length - 1; i >= 0; i--)
             {
-                if (position < 0 || position > this.Count(container))
+                if (append)
                 {
-                    Succeeded &= this.Add(container, segments[i]);
+                    Succeeded &= this.Add(container, segments[segments.Length - 1 - i]);
                 }
                 else
                 {
