@@ -33,6 +33,7 @@ public class InsertSignalCommand : CommandObject
         try
         {
             this.Succeeded = true;
+            int position = (this.insertPosition < 0 || this.insertPosition > (int)this.signalSet.Count) ? (int)this.signalSet.Count : this.insertPosition;
             // Runs in reverse order with a fixed position, so every signal lands at that position
             // and the array keeps its order. For [A,B,C] at 2, C goes in first, then B, then A,
             // giving A,B,C from index 2.
@@ -51,15 +52,15 @@ public class InsertSignalCommand : CommandObject
                     CmnSignalEditorXILAPIAdapter.DSSignalDescription.SetAction(this.signals[i], CmnSignalEditorXILAPIAdapter.Action.DoNothing);
                 }
 
-                // A negative position or one past the count appends instead. The count grows with
-                // each insert, so the check is made again for every signal.
-                if (insertPosition < 0 || insertPosition > (int)this.signalSet.Count)
+                // A negative position or one past the count was set to the count above, so
+                // appended signals also keep the array order.
+                if (position < 0 || position > (int)this.signalSet.Count)
                 {
                     Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallAdd(this.signalSet, this.signals[i]);
                 }
                 else
                 {
-                    Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallInsert(this.signalSet, this.signals[i], this.insertPosition);
+                    Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallInsert(this.signalSet, this.signals[i], position);
                 }
             }
         }
