@@ -13,6 +13,7 @@ public class InsertTimeTagCommand : CommandObject
     private string timeTagId;
     private CmnSignalEditorXILAPIAdapter.TimeTag timeTag;
     private string successorId;
+    private string successorFormerPredecessor;
 
     public InsertTimeTagCommand(ISignalDescriptionSet signalSet, string timeTagID, CmnSignalEditorXILAPIAdapter.TimeTag value)
     {
@@ -51,6 +52,7 @@ public class InsertTimeTagCommand : CommandObject
             {
                 // Relinking happens after the new tag exists so the successor never points to a
                 // missing id.
+                this.successorFormerPredecessor = CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.GetTimeTagIDValue(signalSet, this.successorId)?.Predecessor;
                 Succeeded &= this.SetSuccessor(timeTagId);
             }
         }
@@ -66,11 +68,11 @@ public class InsertTimeTagCommand : CommandObject
     {
         try
         {
-            // The successor is unlinked before the tag is removed. Its predecessor becomes null,
-            // not whatever it referred to before.
+            // The successor is unlinked before the tag is removed. Its predecessor is restored to
+            // whatever it referred to before.
             if (!string.IsNullOrEmpty(successorId))
             {
-                this.SetSuccessor(null);
+                this.SetSuccessor(this.successorFormerPredecessor);
             }
             // Undo leaves Succeeded unchanged.
             CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.RemoveTimeTag(signalSet, timeTagId);
