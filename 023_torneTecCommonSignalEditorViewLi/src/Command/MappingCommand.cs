@@ -52,6 +52,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
              // A copy is taken, so that the catch block can put back the exact previous assignment
              // set.
              IDictionary< string, string > oldAssignments = new Dictionary< string, string >( generator.Assignments );
+             string oldPlatformName = DSSignalGenerator.GetPlatformName( generator );
 
             // The following code is required by TRACE3-10192. It applies the new mappings in a fault tolerant way
             // the old mappings are maintained in the case of an exception in at least one mapping.
@@ -130,6 +131,12 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
                 // let's restore the old assignments
                 generator.Assignments = oldAssignments;
                 oldAssignments = null;
+                // a platform bound during this batch is dropped again
+                if (string.IsNullOrEmpty( oldPlatformName ) && !string.IsNullOrEmpty( DSSignalGenerator.GetPlatformName( generator )))
+                {
+                     DSSignalGenerator.RemoveAllMappingOptions( generator );
+                     DSSignalGenerator.SetPlatformName( generator, string.Empty );
+                }
                 return false;
             }
             finally
