@@ -115,9 +115,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
                 else if (container is ILoopSegment)
                 {
                     ILoopSegment ls = (ILoopSegment)container;
-                    // In a loop segment the insert index is the original's own index, with no + 1,
-                    // unlike the signal description branch; Undo removes at this same index.
-                    rightIndex = DSLoopSegment.IndexOf(ls, this.segment);
+                    // In a loop segment the new segment also goes directly after the original;
+                    // Undo removes at this same index.
+                    rightIndex = DSLoopSegment.IndexOf(ls, this.segment) + 1;
                     this.Succeeded = DSLoopSegment.CallInsert(ls, newSegment, rightIndex);
                 }
                 else
