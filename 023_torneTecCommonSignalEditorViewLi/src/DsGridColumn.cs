@@ -119,11 +119,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             if (!string.IsNullOrEmpty(settings))
             {
                 char[] chSep = { ';' };
-                // Empty entries are dropped, so an empty header shifts every later field one slot
-                // to the left and the parses below then read the wrong field; a header or
-                // description containing ';' splits the same way. bool.Parse and int.Parse throw
-                // on a value that does not match the field.
-                string[] arrSettings = settings.Split(chSep, System.StringSplitOptions.RemoveEmptyEntries);
+                // Empty entries are kept, so an empty header keeps every later field in its slot,
+                // and the split stops at eight fields, so a description keeps any ';' it contains.
+                // bool.Parse and int.Parse throw on a value that does not match the field.
+                string[] arrSettings = settings.Split(chSep, 8, System.StringSplitOptions.None);
 
                 if (arrSettings != null)
                 {
