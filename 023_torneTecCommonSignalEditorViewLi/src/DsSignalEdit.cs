@@ -62,7 +62,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 {
                     using (Graphics graphics = CreateGraphics())
                     {
-                        pane.ReSize(graphics, Bounds);
+                        pane.ReSize(graphics, ClientRectangle);
                         this.BackColor = Color.Transparent;
                     }
                 }
