@@ -102,7 +102,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 // border
                 Rectangle borderRect = Rectangle.Round(e.Graphics.ClipBounds);
                 borderRect.Inflate(-1, -1);
-                e.Graphics.DrawRectangle(new Pen(ViewInfo.Appearance.BorderColor, 1), borderRect);
+                using (Pen borderPen = new Pen(ViewInfo.Appearance.BorderColor, 1))
+                {
+                    e.Graphics.DrawRectangle(borderPen, borderRect);
+                }
             }
         }
 
@@ -159,9 +162,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 if (selStart < oldText.Length)
                 {
                     Text = oldText.Insert(selStart, "\r\n");
-                    // The caret goes one past the insert point inside the text but two past at the
-                    // end.
-                    SelectionStart = selStart + 1;
+                    // The caret goes two past the insert point, after the whole line break, as at
+                    // the end.
+                    SelectionStart = selStart + 2;
                 }
                 else
                 {
