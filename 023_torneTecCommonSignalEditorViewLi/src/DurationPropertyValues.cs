@@ -184,7 +184,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 				if (value is IConstSymbol)
 				{
 					duration = (IConstSymbol)value;
-					ISignalDescriptionSet set = DSSignalSegment.GetParent(segment).GetParent();
+					AdaptedDuration = duration.Value;
+					ISignalDescriptionSet set = DSSignalSegment.GetParent(segment)?.GetParent();
 					if (set != null)
 					{
 						try
