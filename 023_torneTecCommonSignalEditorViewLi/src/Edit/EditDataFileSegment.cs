@@ -117,9 +117,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                         // working directory later.
                         var fullPath = Path.GetFullPath(filepath);
                         var ext = Path.GetExtension(fullPath); 
-                        // The extension check is case-sensitive, so ".MF4" is rejected; any other
+                        // The extension check ignores case, so ".MF4" is accepted; any other
                         // extension is ignored silently.
-                        if (ext == ".mf4" || ext == ".mdf")
+                        if (string.Equals(ext, ".mf4", StringComparison.OrdinalIgnoreCase) || string.Equals(ext, ".mdf", StringComparison.OrdinalIgnoreCase))
                         {
                             DSDataFileSegment.SetFileName(this.DataFileSegment, fullPath);
                         }
