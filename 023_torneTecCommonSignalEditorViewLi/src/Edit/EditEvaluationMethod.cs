@@ -181,7 +181,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     [LocalizableDisplayName("IDS_Display_Name_Evaluation_Reference", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [LocalizableDescription("IDS_Description_Evaluation_Reference", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [SortOrder(12)]
-    [Editor(typeof(UIReferenceSignalEditor), typeof(EditEvaluationMethod))]
+    [Editor(typeof(UIReferenceSignalEditor), typeof(UITypeEditor))]
     [UIAppearance(typeof(GlobalPropertyAppearance), UIAppearanceTarget.FontColor | UIAppearanceTarget.BackgroundColor)]
     [HelpID(553648183)]
     public string Reference
@@ -269,7 +269,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     [LocalizableDisplayName("IDS_Display_Name_Evaluation_UpperBound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [LocalizableDescription("IDS_Description_Evaluation_UpperBound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [SortOrder(11)]
-    [Editor(typeof(UIReferenceSignalEditor), typeof(EditEvaluationMethod))]
+    [Editor(typeof(UIReferenceSignalEditor), typeof(UITypeEditor))]
     [UIAppearance(typeof(GlobalPropertyAppearance), UIAppearanceTarget.FontColor | UIAppearanceTarget.BackgroundColor)]
     [HelpID(553648184)]
     public string UpperBound
@@ -337,7 +337,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     [LocalizableDisplayName("IDS_Display_Name_Evaluation_LowerBound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [LocalizableDescription("IDS_Description_Evaluation_LowerBound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [SortOrder(10)]
-    [Editor(typeof(UIReferenceSignalEditor), typeof(EditEvaluationMethod))]
+    [Editor(typeof(UIReferenceSignalEditor), typeof(UITypeEditor))]
     [UIAppearance(typeof(GlobalPropertyAppearance), UIAppearanceTarget.FontColor | UIAppearanceTarget.BackgroundColor)]
     [HelpID(553648185)]
     public string LowerBound
@@ -406,7 +406,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     [LocalizableDisplayName("IDS_Display_Name_Evaluation_Bound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [LocalizableDescription("IDS_Description_Evaluation_Bound", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
     [SortOrder(9)]
-    [Editor(typeof(UIReferenceSignalEditor), typeof(EditEvaluationMethod))]
+    [Editor(typeof(UIReferenceSignalEditor), typeof(UITypeEditor))]
     [UIAppearance(typeof(GlobalPropertyAppearance), UIAppearanceTarget.FontColor | UIAppearanceTarget.BackgroundColor)]
     [HelpID(553648186)]
     public string Bound
