@@ -337,7 +337,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         /// Gets or sets the value.
         /// </summary>
         [torneTec.Visualization.PropertyGrid.SortOrder(0)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditISymbol))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Value
         {
             get
@@ -376,7 +376,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         /// Gets or sets the signal.
         /// </summary>
         [torneTec.Visualization.PropertyGrid.SortOrder(0)]
-        [Editor(typeof(UISignalSignalEditor), typeof(EditISymbol))]
+        [Editor(typeof(UISignalSignalEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Signal
         {
             get
@@ -409,7 +409,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         /// Gets or sets the alias.
         /// </summary>
         [torneTec.Visualization.PropertyGrid.SortOrder(0)]
-        [Editor(typeof(StringSymbolTypeEditor), typeof(EditISymbol))]
+        [Editor(typeof(StringSymbolTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Alias
         {
             get
@@ -592,6 +592,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                     // the stimulus access or the command reach the catch.
                     this.CheckExpression(value);
                 }
+                else
+                {
+                    this.errorValue = null;
+                    this.errorMessage = string.Empty;
+                }
 
                 IConstSymbol symbol = ViewController.Instance.StimulusAccess.CreateConstSymbol(value);
                 this.EditSegment.ExecuteSymbolCommand(this.PropertyName, symbol);
@@ -630,6 +635,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                     ISignalDescription signalDescription = DSSignalDescription.GetParent(DSSignalSegment.GetParent(this.EditSegment.DataSegment)).GetByName(signal);
                     ISignalSymbol symbol = ViewController.Instance.StimulusAccess.CreateSignalSymbol(signalDescription);
                     this.EditSegment.ExecuteSymbolCommand(this.PropertyName, symbol);
+                    this.errorValue = null;
+                    this.errorMessage = string.Empty;
                 }
                 catch (Exception ex)
                 {
