@@ -90,7 +90,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [SortOrder(0)]
         [LocalizableDescription("IDS_Description_InfConstSymbol_Start", @"torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [HelpID(0)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditInfIConstSymbol))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string StartInf
         {
             get { return this.GetIConstSymbol(); }
@@ -101,7 +101,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [SortOrder(0)]
         [LocalizableDescription("IDS_Description_InfConstSymbol_Duration", @"torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [HelpID(0)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditInfIConstSymbol))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string DurationInf
         {
             get { return this.GetIConstSymbol(); }
@@ -111,7 +111,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [SortOrder(0)]
         [LocalizableDescription("IDS_Description_Segment_Duration", @"torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [HelpID(0)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditInfIConstSymbol))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Duration
         {
             get { return this.GetIConstSymbol(); }
@@ -121,7 +121,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [SortOrder(0)]
         [LocalizableDescription("IDS_Description_Segment_Seed", @"torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [HelpID(0)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditInfIConstSymbol))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Seed
         {
             get { return this.GetIConstSymbol(); }
@@ -267,6 +267,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                 // Infinity symbols are normalized to "INF"/"-INF" so the stored expression always
                 // uses that form.
                 expression = expression == nfi.NegativeInfinitySymbol ? "-INF" : expression == nfi.PositiveInfinitySymbol ? "INF" : expression;
+                this.errorMessage = string.Empty;
+                this.errorValue = null;
             }
             else
             {
