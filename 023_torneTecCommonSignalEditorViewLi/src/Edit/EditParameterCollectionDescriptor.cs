@@ -208,11 +208,15 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         {
             if (this.Count > 0)
             {
-                // Copies only into an EditSignalDescriptionParameter array; any other array type
-                // is left untouched.
+                // An EditSignalDescriptionParameter array is copied with the typed overload; any
+                // other array type goes through the non-generic collection copy.
                 if(array is EditSignalDescriptionParameter[])
                 {
                     this.EditParameter.Items.CopyTo(array as EditSignalDescriptionParameter[], index);
+                }
+                else
+                {
+                    ((ICollection)this.EditParameter.Items).CopyTo(array, index);
                 }
             }
         }
@@ -255,8 +259,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
             {
                 return EditParameter.Items.GetEnumerator();
             }
-            // Returns null, not an empty enumerator, when the list is empty.
-            return null;
+            // Returns an empty enumerator when the list is empty.
+            return new EditSignalDescriptionParameter[0].GetEnumerator();
         }
 
         /// <summary>
