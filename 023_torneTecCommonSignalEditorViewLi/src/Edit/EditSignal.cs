@@ -157,7 +157,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [HelpID(553648204)]
         public string Name
         {
-            get => DataSignal.Name;
+            get => DataSignal?.Name;
 
             set => 
                 ExecuteSignalPropertyCommand("Name", value);
