@@ -66,7 +66,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                     errorMessage = Resources.IDS_Warning_Parameters_EmptyName;
                     // The last valid name is remembered so that typing it back in restores it
                     // without issuing a command.
-                    oldName = name;
+                    if (string.IsNullOrEmpty(oldName))
+                        oldName = name;
                     name = value;
                 }
                 else if (IsInfinity(value))
@@ -74,7 +75,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                     // A name equal to the invariant infinity symbol or "INF" is flagged the same
                     // way as an empty name.
                     errorMessage = Resources.IDS_Warning_Parameter_Infinity;
-                    oldName = name;
+                    if (string.IsNullOrEmpty(oldName))
+                        oldName = name;
                     name = value;
                 }
                 else if (value.Equals(oldName))
@@ -93,9 +95,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                     ISignalDescriptionParameter signalSetParameter = ViewController.Instance.StimulusAccess.CreateParameter(renamedString, Description, Value);                    
                     // The command is keyed by the old name and replaces that parameter with the
                     // renamed one.
-                    ChangeParameterCommand command = new ChangeParameterCommand(editParameter.DataSignalSet, name, signalSetParameter);
+                    ChangeParameterCommand command = new ChangeParameterCommand(editParameter.DataSignalSet, string.IsNullOrEmpty(oldName) ? name : oldName, signalSetParameter);
                     ViewController.Instance.ActiveView.HandleSignalSetCommand(command);
                     name = renamedString;
+                    oldName = string.Empty;
                     editParameter.SuppressUpdate = false;
                 }                
             }
@@ -115,9 +118,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
             }
             set
             {
-                // The change is ignored while the name is empty, because the command locates the
+                // The change is ignored while the name is empty or invalid, because the command locates the
                 // parameter by name.
-                if (description != value && editParameter != null && !string.IsNullOrEmpty(name))
+                if (description != value && editParameter != null && !string.IsNullOrWhiteSpace(name) && !IsInfinity(name))
                 {
                     editParameter.SuppressUpdate = true;
                     ISignalDescriptionParameter signalSetParameter = ViewController.Instance.StimulusAccess.CreateParameter(name, value, Value);                    
@@ -144,7 +147,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
             {
                 // Comparing with the getter means that setting the same value issues no command
                 // and adds no undo step.
-                if (Value != value && editParameter != null && !string.IsNullOrEmpty(name))
+                if (Value != value && editParameter != null && !string.IsNullOrWhiteSpace(name) && !IsInfinity(name))
                 {
                     editParameter.SuppressUpdate = true;
                     ISignalDescriptionParameter signalSetParameter = ViewController.Instance.StimulusAccess.CreateParameter(name, Description, value);
