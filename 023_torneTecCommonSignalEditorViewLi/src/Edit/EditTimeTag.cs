@@ -146,7 +146,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [LocalizableDisplayName("IDS_Display_Name_TimeTag_Condition", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [LocalizableDescription("IDS_Description_TimeTag_Condition", "torneTec.Common.SignalEditor.ViewLibrary.Resources", "torneTec.Common.SignalEditor.ViewLibraryNX")]
         [SortOrder(6)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditTimeTag))]
+        [Editor(typeof(ConditionTypeEditor), typeof(UITypeEditor))]
         [HelpID(553648301)]
         public string Condition
         {
