@@ -38,7 +38,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
       this.timeVectorValid       = false;
       this.vectorNameDict        = new Dictionary<string, MatVector>();
 
-      this.toolTip               = new ToolTip();
+      this.components            = new Container();
+      this.toolTip               = new ToolTip(this.components);
       this.statePicture.Visible  = false;
     }
 
@@ -180,6 +181,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         this.timeVectorComboBox.SelectedIndex = 0;
       if(this.dataVectorComboBox.Items.Contains(this.dataVectorName)) 
         this.dataVectorComboBox.SelectedIndex = this.dataVectorComboBox.Items.IndexOf(this.dataVectorName);
+      this.CheckTimeVector();
       this.UpdateStatus();
     }
 
