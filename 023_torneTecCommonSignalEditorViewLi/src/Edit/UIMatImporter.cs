@@ -69,7 +69,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
             {
                 try
                 {
-                    SelectFilePage selectFile = new SelectFilePage();
+                    using (SelectFilePage selectFile = new SelectFilePage())
                     if (this.editorService.ShowDialog(selectFile) == DialogResult.OK)
                     {
                         //Initialize the file info by creating the ISignalValue 
