@@ -65,6 +65,7 @@ public abstract class UISymbolEditor : UITypeEditor
         {
             // Without the editor service no drop-down can be shown, so the value is returned
             // unchanged.
+            this.content.Clear();
             return value;
         }
 
@@ -118,6 +119,10 @@ public abstract class UISymbolEditor : UITypeEditor
             newValue = this.content[selectionPerformed];
             selectionPerformed = -1;
         }
+
+        // Contents are filled anew before each drop-down, so they are emptied once it closes.
+        this.content.Clear();
+        listview.VirtualListSize = 0;
 
         // The result is always the string form of the chosen or original value, never the item
         // object.
