@@ -48,11 +48,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         internal void SetValues(EvaluationMethod evalMethod, ISignalDescription dataSignal, XValueClip clipBounds, double resolution)
         {
             this.resolution = resolution;
-            SetLineItemValues(this.evalSignal, evalMethod.Signal, dataSignal, clipBounds);
             // Resets the error text to empty across the whole clip range before any signal is
             // evaluated. A failure in GetSignalValue further down then writes its message over
             // this, so only the latest evaluation's error is shown.
             this.errorText.SetValues(clipBounds.FirstXValue, clipBounds.LastXValue - clipBounds.FirstXValue, string.Empty);
+            SetLineItemValues(this.evalSignal, evalMethod.Signal, dataSignal, clipBounds);
             switch (evalMethod.Method)
             {
                 case EvaluationMethods.IsAboveBound:
@@ -195,7 +195,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     this.lowerBound.Points = new PointPairList(xValues, yValues);
                     this.lowerBound.IsVisible = true;
                 }
-                else if (tolerance == 0)
+                else
                 {
                     this.upperBound.Points = new PointPairList(xValues, yValues);
                     this.upperBound.IsVisible = true;
@@ -376,8 +376,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     ASAM.XIL.Interfaces.Testbench.Common.Signal.ISegmentSignalDescription seg = signal as ASAM.XIL.Interfaces.Testbench.Common.Signal.ISegmentSignalDescription;
                     DurationPropertyValues[] tmp = new DurationPropertyValues[(seg.Count)];
                     PrepareSignal(seg, ref tmp);
-                    value = DSSignalDescription.CallCreateSignalValue(signal, this.resolution);
-                    ResetSignal(seg, ref tmp);
+                    try
+                    {
+                        value = DSSignalDescription.CallCreateSignalValue(signal, this.resolution);
+                    }
+                    finally
+                    {
+                        ResetSignal(seg, ref tmp);
+                    }
                     tmp = null;
                 }
             }
