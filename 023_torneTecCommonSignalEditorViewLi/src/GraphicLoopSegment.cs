@@ -707,7 +707,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             {
                 foreach (ISegmentSelectable sel in ViewController.Instance.Selection)
                 {
-                    logicalPosition = Math.Min(logicalPosition, DSLoopSegment.IndexOf(loopSegment, sel.GetDataObject()));
+                    int index = DSLoopSegment.IndexOf(loopSegment, sel.GetDataObject());
+                    if (index >= 0)
+                    {
+                        logicalPosition = Math.Min(logicalPosition, index);
+                    }
                 }
             }
             return logicalPosition;
