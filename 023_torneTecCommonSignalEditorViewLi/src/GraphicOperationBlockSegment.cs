@@ -25,6 +25,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         private Font font;
 
         /// <summary>
+        /// Measuring font created once and shared by all operation block segments.
+        /// </summary>
+        private static readonly Font MeasureFont = new Font("Arial", 8f);
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="GraphicOperationBlockSegment"/> class.
         /// </summary>
         /// <param name="dataSegment">Underlying data segment.</param>
@@ -33,7 +38,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             : base(dataSegment)
         {
             this.signal = signal;
-            this.font = new Font("Arial", 8f);
+            this.font = MeasureFont;
         }
 
         /// <summary>
