@@ -446,9 +446,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 int digits = SignalPane.GetDigits(step);
                 IWatcher watcher = null;
                 IConstSymbol duration;
-                // Collects the stop trigger and the duration symbol per segment type. Ramp and
-                // other types fall to default with neither, so only the Duration symbol command
-                // below is issued for them.
+                // Collects the stop trigger and the duration symbol per segment type. Ramp has a
+                // duration but no stop trigger. Other types fall to default with neither, so only
+                // the Duration symbol command below is issued for them.
                 switch (this.DataSegment.Type)
                 {
                     case SegmentTypes.Const:
@@ -470,6 +470,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     case SegmentTypes.Pulse:
                         watcher = ((IPulseSegment)this.DataSegment).StopTrigger;
                         duration = ((IPulseSegment)this.DataSegment).Duration;
+                        break;
+                    case SegmentTypes.Ramp:
+                        duration = ((IRampSegment)this.DataSegment).Duration;
                         break;
                     case SegmentTypes.RampSlope:
                         watcher = ((IRampSlopeSegment)this.DataSegment).StopTrigger;
