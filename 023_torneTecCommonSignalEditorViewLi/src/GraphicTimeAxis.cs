@@ -499,6 +499,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
                         Cursor.Current = ViewController.Instance.Settings.TimeTagCursorM;
                         this.Parent.DoDragDrop(dragData, DragDropEffects.Move | DragDropEffects.Copy);
+                        this.Parent.GiveFeedback -= new GiveFeedbackEventHandler(OnGiveFeedback);
                     }
                 }
             }
