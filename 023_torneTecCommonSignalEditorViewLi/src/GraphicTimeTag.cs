@@ -213,7 +213,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 {
                     verdictColor = Color.Red;
                 }
-                g.FillPolygon(new SolidBrush(verdictColor), verdict);
+                using (var verdictBrush = new SolidBrush(verdictColor))
+                {
+                    g.FillPolygon(verdictBrush, verdict);
+                }
             }
         }
 
