@@ -84,7 +84,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 // the loop begins outside the view.
                 float x = pane is GraphPane ? Math.Max(((GraphPane)pane).Chart.Rect.X,rect.X) : rect.X;
                 // The marker is three highlight widths wide at the left edge of the box.
-                g.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor), x, rect.Y, highlightWidth, rect.Height);
+                using (SolidBrush brush = new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+                {
+                    g.FillRectangle(brush, x, rect.Y, highlightWidth, rect.Height);
+                }
             }
         }
 
