@@ -84,7 +84,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 rect = Location.TransformRect(pane);
                 float highlightWidth = 3 * ViewController.Instance.Settings.HighlightWidth;
                 float x = pane is GraphPane ? Math.Max(((GraphPane)pane).Chart.Rect.X, rect.X) : rect.X;
-                g.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor), x, rect.Y, highlightWidth, rect.Height);
+                using (SolidBrush brush = new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+                {
+                    g.FillRectangle(brush, x, rect.Y, highlightWidth, rect.Height);
+                }
             }
         }
 
