@@ -91,13 +91,16 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
             // draw the symbol
             g.DrawPolygon(loopDiamondPen, stripePoints);
-            Pen linePen = new Pen(loopLinePen.Color, loopLinePen.Width);
-            g.FillPolygon(new SolidBrush(linePen.Color), arrowPoints);
+            using (Pen linePen = new Pen(loopLinePen.Color, loopLinePen.Width))
+            using (SolidBrush arrowBrush = new SolidBrush(linePen.Color))
+            {
+                g.FillPolygon(arrowBrush, arrowPoints);
 
-            // A line runs from the diamond to the right edge and then down to the top of the box,
-            // marking the loop's extent.
-            g.DrawLine (linePen, stripePoints[2].X, stripePoints[2].Y, rect.Right , stripePoints[2].Y);
-            g.DrawLine (linePen, rect.Right , stripePoints[2].Y, rect.Right, rect.Y);
+                // A line runs from the diamond to the right edge and then down to the top of the box,
+                // marking the loop's extent.
+                g.DrawLine (linePen, stripePoints[2].X, stripePoints[2].Y, rect.Right , stripePoints[2].Y);
+                g.DrawLine (linePen, rect.Right , stripePoints[2].Y, rect.Right, rect.Y);
+            }
 
         }
 
