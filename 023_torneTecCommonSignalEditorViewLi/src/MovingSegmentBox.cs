@@ -19,11 +19,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             this.Border.Color = ViewController.Instance.Settings.SelectionLineColor;
             this.Border.Width = 3f;
 
-            // X is in scale units while Y is a chart fraction, so Y 0 with bottom alignment
-            // anchors the box to the chart floor.
+            // X is in scale units while Y is a chart fraction, so Y 0 with top alignment
+            // anchors the box to the chart top and it extends downward.
             this.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
             this.Location.AlignH = AlignH.Left;
-            this.Location.AlignV = AlignV.Bottom;
+            this.Location.AlignV = AlignV.Top;
 
             this.label = new TextObj();
             this.label.FontSpec.Size = ViewController.Instance.Settings.ChartLegendFontsize;
