@@ -50,7 +50,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
                 // Selection is drawn as a translucent overlay with alpha 54 on top of the normal
                 // fill.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(54, ViewController.Instance.Settings.SelectionBorder.Color)), Rectangle.Round(rect));
+                using (var brush = new SolidBrush(Color.FromArgb(54, ViewController.Instance.Settings.SelectionBorder.Color)))
+                {
+                    g.FillRectangle(brush, Rectangle.Round(rect));
+                }
             }
 
             if (this.graphicSegment.IsHighlight)
@@ -59,7 +62,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 rect = Location.TransformRect(pane);
 
                 // The highlight colour is drawn last, over any selection overlay.
-                g.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor), Rectangle.Round(rect));
+                using (var brush = new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+                {
+                    g.FillRectangle(brush, Rectangle.Round(rect));
+                }
             }
         }
 
