@@ -8,7 +8,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
     /// <summary>
     /// Provides access to the customized repository editor object's functionality and properties at design time.
     /// </summary>
-    [UserRepositoryItem("RegisterDsTextEdit")]
+    [UserRepositoryItem("RegisterTextEdit")]
     public class RepositoryItemDsTextEdit : RepositoryItemMemoEdit
     {
 
