@@ -30,7 +30,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
       // however the y scale is zoomed.
       Location.CoordinateFrame=CoordType.XScaleYChartFraction;
       Location.AlignH=AlignH.Left;
-      Location.AlignV=AlignV.Bottom;
+      Location.AlignV=AlignV.Top;
       Border.Color=ViewController.Instance.Settings.ChartColor;
     }
 
@@ -109,7 +109,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         loc=this.Location.TransformRect(pane);
         // A translucent overlay (alpha 54 of 255) marks selection while the fill below stays
         // visible.
-        g.FillRectangle(new SolidBrush(Color.FromArgb(54,ViewController.Instance.Settings.SelectionBorder.Color)),Rectangle.Round(loc));
+        using (var selectionBrush=new SolidBrush(Color.FromArgb(54,ViewController.Instance.Settings.SelectionBorder.Color)))
+        {
+          g.FillRectangle(selectionBrush,Rectangle.Round(loc));
+        }
       }
       if (this.graphicSegment.IsHighlight && !this.SuppressHighlight)
       {
@@ -126,12 +129,15 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         }
         else if (this.graphicSegment.InsertionPoint==InsertionPoint.Right)
         {
-          // The Right bar uses the same left x as the Left one, so the bar is drawn at the box's
-          // left side in both cases.
+          // The Right bar ends at the box's right side, clamped to the chart's right edge so a
+          // segment scrolled partly off-screen still shows its bar.
           wd=(this.graphicSegment is GraphicChildSegment)?3*ViewController.Instance.Settings.HighlightWidth:ViewController.Instance.Settings.HighlightWidth;
-          x=(pane is GraphPane)?Math.Max(((GraphPane)pane).Chart.Rect.X,loc.X):loc.X;
+          x=(pane is GraphPane)?Math.Min(((GraphPane)pane).Chart.Rect.Right,loc.Right)-wd:loc.Right-wd;
         }
-        g.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor),x,loc.Y,wd,loc.Height);
+        using (var highlightBrush=new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+        {
+          g.FillRectangle(highlightBrush,x,loc.Y,wd,loc.Height);
+        }
       }
 
       if(pane is SignalPane)
