@@ -112,10 +112,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         var end=Points[Points.Count-1].X;
 
         // Outside the first and last x the lookup fails. A single point with x equal to it gives
-        // end-start of zero, and xscale becomes NaN.
+        // end-start of zero, so xscale is taken as zero.
         if (x>=Points[0].X && x<=Points[Points.Count-1].X)
         {
-          double xscale=(x-start)/(end-start);
+          double xscale=end>start?(x-start)/(end-start):0.0;
           // This assumes the points are spread evenly in x and searches five indexes either side
           // of the estimate. Example: 1000 points over 0..10 and x=2.5 give index 250, so 245..255
           // is scanned.
