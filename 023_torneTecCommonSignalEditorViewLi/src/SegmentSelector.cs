@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Forms;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;
@@ -52,11 +54,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             SignalEditorNode segNode = new SignalEditorNode(Resources.IDS_Tool_SegmentSignal, toolsNode);
             Bitmap imgSeg = Resources.IMG_SegmentSignal;
             // Each node gets an icon built from the resource bitmap's handle.
-            segNode.SetIcon(Icon.FromHandle(imgSeg.GetHicon()));
+            segNode.SetIcon(ToOwnedIcon(imgSeg));
 
             SignalEditorNode operNode = new SignalEditorNode(Resources.IDS_Tool_OperationSignal, toolsNode);
             imgSeg = Resources.IMG_OperationSignal;
-            operNode.SetIcon(Icon.FromHandle(imgSeg.GetHicon()));
+            operNode.SetIcon(ToOwnedIcon(imgSeg));
 
             ToolBoxNode segmentTypes = new SignalEditorNode(Resources.IDS_Tool_SegmentTypes, toolBox.RootNode);
 
@@ -89,14 +91,31 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             // the others are still added.
             try
             {
-                SignalEditorNode node = new SignalEditorNode(
-                    Resources.ResourceManager.GetString(string.Format("IDS_Segment_{0}", actType)), parentNode);
                 Bitmap bmp = Resources.ResourceManager.GetObject(
                     string.Format("IMG_{0}", actType), Resources.Culture) as Bitmap;
-                node.SetIcon(Icon.FromHandle(bmp.GetHicon()));
+                Icon icon = ToOwnedIcon(bmp);
+                SignalEditorNode node = new SignalEditorNode(
+                    Resources.ResourceManager.GetString(string.Format("IDS_Segment_{0}", actType)), parentNode);
+                node.SetIcon(icon);
             }
             catch
             {}
         }
+
+        private static Icon ToOwnedIcon(Bitmap bmp)
+        {
+            IntPtr hIcon = bmp.GetHicon();
+            try
+            {
+                return (Icon)Icon.FromHandle(hIcon).Clone();
+            }
+            finally
+            {
+                DestroyIcon(hIcon);
+            }
+        }
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
     }
 }
