@@ -137,12 +137,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                             {
                                 errorMessage.AppendFormat("{0}.{1}: {2} The old value {3} is used.", segmentSetting, propertySetting.Name, ex.Message, propertySetting.Value);
                                 errorMessage.AppendLine();
-                                // On a parse failure both the pending string and the visible
-                                // control are rolled back to the last good value. The control text
-                                // is rewritten even when it currently shows a different segment
-                                // type.
+                                // On a parse failure the pending string is rolled back to the last
+                                // good value. The control text is rewritten only when it currently
+                                // shows this segment type.
                                 propertyValues[segmentSetting.SegmentType] = propertySetting.ValueToString();
-                                this.segmentPropertyValues[propertySetting.Name].Text = propertySetting.ValueToString();
+                                if (this.listBoxSegments.SelectedItem == (object)segmentSetting)
+                                {
+                                    this.segmentPropertyValues[propertySetting.Name].Text = propertySetting.ValueToString();
+                                }
                             }
                         }
                     }
@@ -194,6 +196,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             this.currentTop += this.textDisplayRange.Height + 12;
 
             bool isLeftColumn = true;
+            int checkboxHeight = 0;
 
             foreach (PropertySetting propertySetting in ViewController.Instance.Settings.DisplaySettings.Values)
             {
@@ -213,6 +216,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     // Check boxes alternate between the two columns. Only after a right-column box
                     // does the row advance, so the boxes fill row by row.
                     this.currentTop = !isLeftColumn ? this.currentTop + checkbox.Size.Height + 4 : this.currentTop;
+                    checkboxHeight = checkbox.Size.Height;
                     isLeftColumn = !isLeftColumn;
                     this.Controls.Add(checkbox);
                     this.displaySettings.Add(checkbox);
@@ -220,6 +224,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 // The tab index grows even for skipped non-bool settings, which leaves gaps in the
                 // tab order but keeps it increasing.
                 this.tabIndex++;
+            }
+
+            if (!isLeftColumn)
+            {
+                this.currentTop += checkboxHeight + 4;
             }
         }
 
@@ -283,14 +292,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
         private void SettingsView_Paint(object sender, PaintEventArgs e)
         {
-            Pen pen = new Pen(SystemColors.ActiveBorder);
+            Pen pen = SystemPens.ActiveBorder;
             int offset = this.labelDisplay.Height / 2;
             e.Graphics.DrawLine(pen, this.labelDisplay.Bounds.Right + 4, this.labelDisplay.Bounds.Top + offset, this.ClientRectangle.Right - 12, this.labelDisplay.Bounds.Top + offset);
             e.Graphics.DrawLine(pen, this.labelSegments.Bounds.Right + 4, this.labelSegments.Bounds.Top + offset, this.ClientRectangle.Right - 12, this.labelSegments.Bounds.Top + offset);
             // The unit "s" is painted beside both duration boxes, rather than shown as a label
             // control.
-            e.Graphics.DrawString("s", this.Font, new SolidBrush(SystemColors.ControlText), new Point(this.textDisplayRange.Bounds.Right + 2, this.textDisplayRange.Bounds.Top + 2));
-            e.Graphics.DrawString("s", this.Font, new SolidBrush(SystemColors.ControlText), new Point(this.textDefaultSegLength.Bounds.Right + 2, this.textDefaultSegLength.Bounds.Top + 2));
+            e.Graphics.DrawString("s", this.Font, SystemBrushes.ControlText, new Point(this.textDisplayRange.Bounds.Right + 2, this.textDisplayRange.Bounds.Top + 2));
+            e.Graphics.DrawString("s", this.Font, SystemBrushes.ControlText, new Point(this.textDefaultSegLength.Bounds.Right + 2, this.textDefaultSegLength.Bounds.Top + 2));
         }
 
         #endregion
@@ -353,7 +362,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
             try
             {
-                if (e.KeyChar != '\b')
+                if (!char.IsControl(e.KeyChar) || e.KeyChar == 22)
                 {
                     var textbox = (TextBox)sender;
                     string text = textbox.Text;
@@ -494,7 +503,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     {
                         // The first visit to a type seeds its pending value from the current
                         // setting, so Save parses it back unchanged unless the user edits it.
-                        propertyValues.Add(segmentSetting.SegmentType, propertySetting.Value.ToString());
+                        propertyValues.Add(segmentSetting.SegmentType, propertySetting.ValueToString());
                     }
                     if (propertySetting.Value is Enum)
                     {
