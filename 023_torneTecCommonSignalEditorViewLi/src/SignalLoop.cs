@@ -20,7 +20,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
 
             this.loopbackground = new BoxObj();
             // Full chart height; only X and width change later.
-            this.loopbackground.Location = new Location(0, 0, 1, 1, CoordType.XScaleYChartFraction, AlignH.Left, AlignV.Bottom);
+            this.loopbackground.Location = new Location(0, 0, 1, 1, CoordType.XScaleYChartFraction, AlignH.Left, AlignV.Top);
             this.loopbackground.Fill = new Fill(ViewController.Instance.Settings.SignalLoopBackgroundColor);
             // Behind the grid, so the shading does not hide grid lines or signal curves.
             this.loopbackground.ZOrder = ZOrder.F_BehindGrid;
