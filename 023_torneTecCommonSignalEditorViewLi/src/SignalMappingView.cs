@@ -1087,6 +1087,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         // symbol.
         CommandObject commandObject = new ChangeMappingLinkCommand(SignalGenerator, symbolString, null);
         ViewController.Instance.ActiveView.HandleSignalSetCommand(commandObject);
+        if (this.mappingListView.Items.ContainsKey(symbolString) && this.mappingListView.Items[symbolString].SubItems[1].Text == Resources.IDS_Mapping_Type_Free)
+        {
+          this.mappingListView.Items.RemoveByKey(symbolString);
+          this.tempMappingSet.Remove(symbolString);
+        }
 
         // false keeps existing rows and only refreshes their platform and variable columns, so a
         // symbol that still exists keeps its row and the saved index stays valid.
@@ -1418,6 +1423,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
       if (succeededMappingsResetTimer == null)
       {
         succeededMappingsResetTimer = new System.Timers.Timer();
+        succeededMappingsResetTimer.SynchronizingObject = this;
         // Removing before adding makes sure the handler is attached only once.
         succeededMappingsResetTimer.Elapsed -= OnSucceededMappingResetTimerElapsed;
         succeededMappingsResetTimer.Elapsed += OnSucceededMappingResetTimerElapsed;
@@ -1445,8 +1451,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
       }
     }
     /// <summary>
-    /// System.Timers.Timer raises Elapsed on a thread pool thread, not the UI thread; the refresh
-    /// runs from there and any exception, for example after disposal, is swallowed.
+    /// System.Timers.Timer raises Elapsed on the UI thread through its SynchronizingObject; any
+    /// exception from the refresh, for example after disposal, is swallowed.
     /// </summary>
     private void OnSucceededMappingResetTimerElapsed(object sender, System.Timers.ElapsedEventArgs e)
     {
@@ -1471,6 +1477,17 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
       if (disposing && (components != null))
       {
         components.Dispose();
+      }
+      if (disposing)
+      {
+        ViewController.Instance.Selection.SelectionChanged -= new EventHandler(this.SignalSelection_SelectionChanged);
+        ViewController.Instance.StimulusEvents.OnAddSignal -= new SignalEventHandler<SignalEventArgs>(StimulusEvents_OnAddSignal);
+        ViewController.Instance.StimulusEvents.OnDeleteSignal -= new SignalEventHandler<SignalEventArgs>(StimulusEvents_OnDeleteSignal);
+        ViewController.Instance.StimulusEvents.OnAddSegment -= new SignalEventHandler<SegmentEventArgs>(StimulusEvents_OnAddDeleteSegment);
+        ViewController.Instance.StimulusEvents.OnDeleteSegment -= new SignalEventHandler<SegmentEventArgs>(StimulusEvents_OnAddDeleteSegment);
+        ViewController.Instance.StimulusEvents.OnPropertyChanged -= new PropertyChangedEventHandler(StimulusEvents_OnPropertyChanged);
+        ViewController.Instance.StimulusEvents.OnSignalSetBeforeSave -= new SignalEventHandler<EventArgs>(StimulusEvents_OnSignalSetBeforeSave);
+        ViewController.Instance.StimulusEvents.OnSignalGeneratorLoaded -= new SignalEventHandler<EventArgs>(StimulusEvents_OnSignalGeneratorLoaded);
       }
       // The timer is destroyed whether or not disposing is true, so no Elapsed event reaches a
       // disposed list view.
