@@ -129,7 +129,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 PointF start = Location.Transform(this, this.incorrectLengthStart, 0, CoordType.XScaleYChartFraction);
                 RectangleF rect = new RectangleF(start.X, this.Chart.Rect.Bottom, this.Chart.Rect.Right - start.X, xSize);
                 // Alpha 100 keeps the axis labels readable under the band.
-                g.FillRectangle(new SolidBrush(Color.FromArgb(100, Color.OrangeRed)), rect);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(100, Color.OrangeRed)))
+                {
+                    g.FillRectangle(brush, rect);
+                }
             }
             if (this.GraphicSignal != null && this.GraphicSignal.ShowGrid && !this.GraphicSignal.ShowXAxis)
             {
@@ -150,6 +153,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     PointF pos = this.GeneralTransform(step, 0, CoordType.XScaleYChartFraction);
                     g.DrawLine(majorPen, pos.X, this.Chart.Rect.Top, pos.X, this.Chart.Rect.Bottom);
                 }
+                majorPen.Dispose();
                 #endregion
             }
             if (this.GraphicSignal != null && this.GraphicSignal.IsHighlight)
@@ -170,7 +174,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 {
                     rect = new RectangleF(this.Chart.Rect.Right, this.Chart.Rect.Y, Rect.Right - Chart.Rect.Right, this.Chart.Rect.Height);
                 }
-                g.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor), rect);
+                using (SolidBrush brush = new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+                {
+                    g.FillRectangle(brush, rect);
+                }
             }
             // zoomRect is set by UpdateGraphicZoom and reset by Clear.
             if (this.zoomRect != Rectangle.Empty)
