@@ -259,7 +259,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 DSSignalDescriptionSet.SetCustomAttribute(
                     this.SignalDescriptionSet,
                     "ViewPeriod",
-                    this.DisplayRange.ToString());
+                    this.DisplayRange.ToString(CultureInfo.InvariantCulture));
             }
 
             if (zoomV)
@@ -325,7 +325,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             DSSignalDescriptionSet.SetCustomAttribute(
                 this.SignalDescriptionSet,
                 "ViewPeriod",
-                this.DisplayRange.ToString());
+                this.DisplayRange.ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 DSSignalDescriptionSet.SetCustomAttribute(
                     this.SignalDescriptionSet,
                     "ViewPeriod",
-                    this.DisplayRange.ToString());
+                    this.DisplayRange.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -2004,7 +2004,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                         signal.Signal.Rect.Y - 1.0f + offset,
                         this.gridControl.Bounds.Width,
                         3.0f);
-                    e.Graphics.FillRectangle(new SolidBrush(ViewController.Instance.Settings.HighlightColor), markRect);
+                    using (SolidBrush brush = new SolidBrush(ViewController.Instance.Settings.HighlightColor))
+                    {
+                        e.Graphics.FillRectangle(brush, markRect);
+                    }
                 }
             }
         }
@@ -2382,6 +2385,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     && e.Position < this.children.Count
                     && this.children[e.Position].DataSignal == e.Signal)
                 {
+                    GraphicSignal removed = this.children[e.Position];
+                    removed.UnregisterEvents();
+                    removed.ClearSignal();
                     this.children.RemoveAt(e.Position);
                     this.SetScrollRangeFromData(0, true);
                     this.SetVerticalScrollRange();
