@@ -1209,11 +1209,16 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     ViewController.Instance.StimulusAccess.SaveSignalGenerator(this.SignalGenerator, filePath, out failures);
                 else
                     ViewController.Instance.StimulusAccess.SaveSignalDescriptionSet(this.SignalDescriptionSet, filePath, out failures);
+
+                if (failures == null || failures.Count == 0)
+                    this.IsModified = false;
+                else
+                    foreach (string failure in failures)
+                        ViewController.Instance.LogError(failure);
             }
             catch (Exception ex)
             {
-                // Save errors are only logged; IsModified is not changed here, and the failures
-                // list is not read.
+                // Save errors are only logged; IsModified is not changed here.
                 ViewController.Instance.LogError(ex.ToString());
             }
         }
