@@ -68,9 +68,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 }
                 else
                 { 
-                    // Moving back from the first child stays at index 0, so the first child is
-                    // returned as its own previous sibling.
-                    if (count > 0) 
+                    // Moving back from the first child gives index -1, so no previous sibling
+                    // is returned.
+                    if (count >= 0) 
                     { 
                         count--; 
                     }
