@@ -464,11 +464,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 }
                 else
                 {
-                    // Going back from the first entry stays at index 0, so the first sibling
-                    // returns itself rather than null.
+                    // Going back from the first entry yields null.
                     if (thisIndex > 0)
                     {
                         thisIndex--;
+                    }
+                    else
+                    {
+                        return null;
                     }
                 }
 
@@ -605,7 +608,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 System.Windows.Rect rect = GetRoot().GetRect();
                 // Offsets the pane points by the root rectangle to give screen coordinates; the
                 // height comes from the y axis values 0 and 1, not the signal's value range.
-                return new System.Windows.Rect(rect.X + pt0.X, rect.Y + pt0.Y, pt1.X - pt0.X, pt1.Y - pt0.Y);
+                return new System.Windows.Rect(rect.X + pt0.X, rect.Y + Math.Min(pt0.Y, pt1.Y), pt1.X - pt0.X, Math.Abs(pt1.Y - pt0.Y));
             }
 
             // Segments that are not graphic have no position and give an empty rectangle.
