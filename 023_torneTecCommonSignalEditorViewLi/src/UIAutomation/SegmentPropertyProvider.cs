@@ -105,9 +105,8 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 }
                 else
                 {
-                    // Moving back from the first property stays at index 0 and returns that same
-                    // property.
-                    if (count > 0)
+                    // Moving back from the first property gives index -1, so null is returned.
+                    if (count >= 0)
                     {
                         count--;
                     }
