@@ -41,10 +41,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
 
         internal override Rect GetRect()
         {
-            // Bounds is given in the coordinates of the parent control. Converting it with the
+            // ClientRectangle is given in the toolbox's own client coordinates. Converting it with the
             // toolbox's own RectangleToScreen gives the screen rectangle used as the origin for
             // node bounds.
-            System.Drawing.Rectangle rect = this.Signaltoolbox.RectangleToScreen(this.Signaltoolbox.Bounds);
+            System.Drawing.Rectangle rect = this.Signaltoolbox.RectangleToScreen(this.Signaltoolbox.ClientRectangle);
             return new Rect(rect.Location.X, rect.Location.Y, rect.Size.Width, rect.Size.Height);
         }
 
