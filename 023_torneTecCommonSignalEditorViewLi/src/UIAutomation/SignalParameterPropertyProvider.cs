@@ -32,9 +32,9 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 }
                 else
                 {
-                    // Moving back from the first property stays at index 0 and returns that same
-                    // property.
-                    if (count > 0)
+                    // Moving back from the first property yields index -1, so no sibling is
+                    // returned.
+                    if (count > -1)
                     { 
                         count--; 
                     }
