@@ -159,14 +159,18 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
             }
             else
             {
-                // The count is unsigned, so going back from 0 wraps to the maximum value. The
-                // check below then always passes, and the cast to int gives -1.
+                // The count is unsigned, so there is no previous sibling before index 0.
+                if (count == 0)
+                {
+                    return null;
+                }
                 count--;
             }
 
             if (count >= 0)
             {
-                return GetParent().GetChild((int)count);
+                // Child 0 of the set is the time axis, so signal i is child i + 1.
+                return GetParent().GetChild((int)count + 1);
             }
             return null; 
         }
