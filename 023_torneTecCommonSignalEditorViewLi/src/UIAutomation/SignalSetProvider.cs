@@ -62,7 +62,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
 
         internal override Rect GetRect()
         {
-            System.Drawing.Rectangle rect = this.View.RectangleToScreen(this.View.Bounds);
+            System.Drawing.Rectangle rect = this.View.RectangleToScreen(this.View.ClientRectangle);
             return new Rect(rect.Location.X, rect.Location.Y, rect.Size.Width, rect.Size.Height);
         }
 
@@ -78,11 +78,10 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
             {
                 if (index > 0)
                 {
-                    // The view is queried with the unshifted index, even though the bounds check
-                    // uses index - 1.
+                    // The view is queried with index - 1, matching the bounds check.
                     if ((ulong)(index - 1) < View.SignalDescriptionSet.Count)
                     {
-                        GraphicSignal? first = View.GetAt(index);
+                        GraphicSignal? first = View.GetAt(index - 1);
                         if (first != null)
                         {
                             return first.UIAutomationProvider;
