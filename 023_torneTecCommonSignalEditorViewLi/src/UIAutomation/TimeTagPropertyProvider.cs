@@ -55,14 +55,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
       var list = this.parentProvider?.TimeTagProperties;
       if (list != null)
       {
-        // Moving back from index 0 keeps 0, so the first property returns itself as its previous
+        // Moving back from index 0 gives -1, so the first property has no previous
         // sibling.
         var index = list.IndexOf(this);
         if (next)
         {
           index++;
         }
-        else if (index > 0)
+        else
         {
           index--;
         }
