@@ -171,6 +171,11 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             views.Clear();
             activeView = null;
 
+            if (this.StimulusEvents != null)
+            {
+                this.StimulusEvents.OnSignalSetOpened -= OnSignalSetOpen;
+                this.StimulusEvents.OnSignalSetClosing -= OnSignalSetClosing;
+            }
             this.StimulusAccess = null;
             this.StimulusEvents = null;
         }
