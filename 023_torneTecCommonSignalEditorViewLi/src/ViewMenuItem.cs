@@ -11,6 +11,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
     /// </summary>
     public class ViewMenuItem
     {
+        private static ContextMenuStrip lastShownMenu;
         private List<ViewMenuItem> subitems;
         private EventHandler executed;
 
@@ -141,7 +142,12 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
             // items.
             if (this.subitems != null && this.subitems.Count > 0)
             {
+                if (lastShownMenu != null)
+                {
+                    lastShownMenu.Dispose();
+                }
                 ContextMenuStrip menu = new ContextMenuStrip();
+                lastShownMenu = menu;
                 foreach (ViewMenuItem item in this.subitems)
                 {
                     this.CretateMenuItem(item, menu);
