@@ -339,11 +339,12 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 this.TimeTagCursorM = new Cursor(bmp.GetHicon());
                 // A small cross centred at 40,32 turns the first cursor into the variant C; it is
                 // drawn on top of the bitmap already used for M.
-                gx.DrawLine(new Pen(Color.Black, 1), 38, 32, 42, 32);
-                gx.DrawLine(new Pen(Color.Black, 1), 40, 30, 40, 34);
+                gx.DrawLine(Pens.Black, 38, 32, 42, 32);
+                gx.DrawLine(Pens.Black, 40, 30, 40, 34);
                 this.TimeTagCursorC = new Cursor(bmp.GetHicon());
             }
             // Zoom cursors use a fresh 24 x 24 bitmap; the icon is placed at 8,8 with size 16.
+            bmp.Dispose();
             bmp = new Bitmap(24, 24);
             using (Graphics gx = Graphics.FromImage(bmp))
             {
@@ -363,6 +364,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                 gx.DrawLine(Pens.Black, 11, 13, 15, 13);
                 this.ZoomOutCursor = new Cursor(bmp.GetHicon());
             }
+            bmp.Dispose();
             this.DefaultFont = new Font(SystemFonts.DialogFont, FontStyle.Regular);
             // The bold font is derived from the dialog font so both share family and size.
             this.BoldFont = new Font(this.DefaultFont, FontStyle.Bold);
