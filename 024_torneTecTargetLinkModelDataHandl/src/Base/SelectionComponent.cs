@@ -146,7 +146,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.B
                     // In case the important side of rectangle is not found, check if we find it        
                     if (RectangleStartOrEnd(visibleItem))
                     {
-                        hishlightRectangleCorner = true;
+                        hishlightRectangleCorner = !dataGridVm.LastCurrentItem.Equals(dataGridVm.CurrentItem);
                         rectangleElements.Add(visibleItem);
                     }
                 }
@@ -158,8 +158,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.B
                     // When side complete, stop adding
                     if (RectangleStartOrEnd(visibleItem))
                     {
-                        // When both corners are the same row, the flag is set at that row and the
-                        // next one, so rows after it can join the range.
+                        // When both corners are the same row, the flag is never set, so only that
+                        // row joins the range.
                         hishlightRectangleCorner = false;
                     }
                 }
@@ -172,7 +172,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.B
             }
             else // we add variables
             {
-                rectangleElements.ForEach(row => SelectedItems.Add(row));
+                rectangleElements.Where(row => !SelectedItems.Contains(row)).ToList().ForEach(row => SelectedItems.Add(row));
             }
         }
 
