@@ -49,12 +49,13 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 		public ExtendedColumnChooserControlEx()
 		{
 			this.Loaded += ExtendedColumnChooserControlEx_Loaded;
-            // The hook is added only if a window source already exists when the control is
-            // initialized. Otherwise the help key is not handled.
-            Initialized += (sender, args) =>
+            // The hook is added once the control is loaded into a window source, so the help key
+            // is handled. It is added at most once per source.
+            Loaded += (sender, args) =>
 			{
-				(PresentationSource.FromVisual(this) as HwndSource)?
-					.AddHook(WndProc);
+				HwndSource source = PresentationSource.FromVisual(this) as HwndSource;
+				source?.RemoveHook(WndProc);
+				source?.AddHook(WndProc);
 			};
 		}
 
@@ -123,6 +124,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 			{
 				// The filter reads the current property values on every refresh, so it has to be
 				// attached before the first refresh.
+				control.View.CustomNodeFilter -= View_CustomNodeFilter;
 				control.View.CustomNodeFilter += View_CustomNodeFilter;
 
 				control.RefreshData();
@@ -178,11 +180,13 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 
 			if (keywordSearch)
 			{
-				sb.Append(string.Join(string.Empty, columnViewModel.KeyWords ?? Enumerable.Empty<string>()));
+				sb.Append('\n');
+				sb.Append(string.Join("\n", columnViewModel.KeyWords ?? Enumerable.Empty<string>()));
 			}
 
 			if (tooltipSearch)
 			{
+				sb.Append('\n');
 				sb.Append(columnViewModel.HeaderToolTip);
 			}
 
