@@ -394,7 +394,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 					frontColumn = propertyColumn;
 					break;
 				}
-				if (mappedPropertyColumn.Visible)
+				if (mappedPropertyColumn?.Visible == true)
 				{
 					frontColumn = mappedPropertyColumn;
 					break;
@@ -416,7 +416,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 			{
 				GridColumn propertyColumn = propertiesGrid.Columns.GetColumnByName(modelElementProperty.Name);
 				GridColumn mappedPropertyColumn = propertiesGrid.Columns.GetColumnByName(modelElementProperty.MappedPropertyName);
-				var column = propertyColumn.Visible ? propertyColumn : mappedPropertyColumn;
+				var column = propertyColumn.Visible ? propertyColumn : mappedPropertyColumn ?? propertyColumn;
 
 				if (!column.Visible)
 				{
@@ -921,6 +921,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 									// Export failures are reported to the message service instead
 									// of being thrown to the caller.
 									propertiesTableView.ExportToCsv(filename, new CsvExportOptionsEx(exportOptions.CsvSeparator, exportOptions.CsvEncoding, exportOptions.ExportValueAsIs ? TextExportMode.Value : TextExportMode.Text, exportOptions.CsvSkipEmtpyRows, exportOptions.CsvSkipEmptyCols));
+									exportOptions.Success = true;
 								}
 								catch (Exception exc)
 								{
@@ -936,7 +937,6 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 							break;
 					}
 
-					exportOptions.Success = true;
 				}
 				finally
 				{
