@@ -253,12 +253,12 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
         }
 
         /// <summary>
-        /// True for an empty string too. ReInitialize sets ReferencePath to string.Empty, so only a
-        /// null path counts as "nothing selected".
+        /// False for an empty string too. ReInitialize sets ReferencePath to string.Empty, so a null
+        /// or empty path counts as "nothing selected".
         /// </summary>
         public bool IsElementIsSelectedInModelNavigator
         {
-            get => ReferencePath != null;
+            get => !string.IsNullOrEmpty(ReferencePath);
         }
 
         /// <summary>
@@ -1820,8 +1820,11 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
             }
 
             IModelElementPropertyVm cellProperty = CurrentItem[propertyName];
-            // The current row is assumed to have a cell for the current column. A null cell throws
-            // here.
+            // The current row may have no cell for the current column. Null is returned then.
+            if (cellProperty == null)
+            {
+                return null;
+            }
             return new PropertyValuePair(propertyName, cellProperty.Value, CurrentItem);
         }
 
