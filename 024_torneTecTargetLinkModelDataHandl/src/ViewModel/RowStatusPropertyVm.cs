@@ -42,11 +42,26 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.V
 			modelElementVariable = row.ModelElementVariable;
             // Both containers are subscribed so a change in either one refreshes the status cell.
             // The variable container is optional and every later use of it is null-guarded.
-            this.modelElement.PropertyChanged += new PropertyChangedEventHandler(this.HookOnPropertyChangedDispatcher);
+            SubscribeWeakly(this.modelElement, this);
             if (this.modelElementVariable != null)
             {
-                modelElementVariable.PropertyChanged += new PropertyChangedEventHandler(this.HookOnPropertyChangedDispatcher);
+                SubscribeWeakly(modelElementVariable, this);
             }
+        }
+
+        private static void SubscribeWeakly(IModelElementPropertyContainer source, RowStatusPropertyVm target)
+        {
+            WeakReference<RowStatusPropertyVm> weakTarget = new WeakReference<RowStatusPropertyVm>(target);
+            PropertyChangedEventHandler handler = null;
+            handler = (sender, e) =>
+            {
+                RowStatusPropertyVm vm;
+                if (weakTarget.TryGetTarget(out vm))
+                    vm.HookOnPropertyChangedDispatcher(sender, e);
+                else
+                    source.PropertyChanged -= handler;
+            };
+            source.PropertyChanged += handler;
         }
 		#endregion //constructors
 
