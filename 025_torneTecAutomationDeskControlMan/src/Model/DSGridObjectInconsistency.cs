@@ -40,10 +40,10 @@ namespace torneTec.AutomationDesk.ControlManager.Model
 
             if (isEqual)
             {
-                // The pattern tests for DSGridObjectFound, so FoundIn is compared only when the
+                // The pattern tests for DSGridObjectInconsistency, so FoundIn is compared only when the
                 // other object is of that type; for any other type the base result stands.
                 if (
-                        other is DSGridObjectFound inconsistency
+                        other is DSGridObjectInconsistency inconsistency
                     )
                 {
                     isEqual = string.Compare(this.FoundIn, inconsistency.FoundIn, StringComparison.InvariantCulture) == 0;
