@@ -140,6 +140,7 @@ namespace torneTec.AutomationDesk.ControlManager.Model
                     // A zero delta falls here too and counts as zooming out.
                     Zoom(-1); //decrement font size
                 }
+                e.Handled = true;
             }
         }
     }
