@@ -44,14 +44,16 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 		/// <param name="e">A <see cref="PaintEventArgs" /> that contains the event data.</param>
 		public void Draw(PaintEventArgs e)
 		{
-			// Draw creates a new format, font and brush on every paint and does not dispose them.
-			var formatFlag = new StringFormat();
-			formatFlag.LineAlignment = StringAlignment.Center;
+			// Draw creates a new format, font and brush on every paint and disposes them afterwards.
+			using (var formatFlag = new StringFormat())
 			// The help text is underlined and coloured to look like a web link.
-			var linkFont = new Font(Cell.Font, FontStyle.Underline);
-			var brush = new SolidBrush(Color.FromArgb(0, 102, 204));
-			e.Graphics.DrawString(
-				Properties.Resources.xgridContentHelpId, linkFont, brush, Cell.Bounds, formatFlag);
+			using (var linkFont = new Font(Cell.Font, FontStyle.Underline))
+			using (var brush = new SolidBrush(Color.FromArgb(0, 102, 204)))
+			{
+				formatFlag.LineAlignment = StringAlignment.Center;
+				e.Graphics.DrawString(
+					Properties.Resources.xgridContentHelpId, linkFont, brush, Cell.Bounds, formatFlag);
+			}
 		}
 
 		/// <summary>
