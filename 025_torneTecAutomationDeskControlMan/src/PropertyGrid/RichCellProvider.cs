@@ -85,7 +85,12 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 			set
 			{
 				cell = value;
-				// A new underlined font is built each time a cell is assigned; only the latest one
+				if (this.linkFont != null)
+				{
+					this.linkFont.Dispose();
+				}
+
+				// A new underlined font is built each time a cell is assigned; the previous one
 				// is disposed.
 				this.linkFont = new Font(this.cell.Font, FontStyle.Underline);
 			}
@@ -118,10 +123,19 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 			{
 				if (propertyHolder != value)
 				{
+					if (propertyHolder != null)
+					{
+						propertyHolder.PropertyValueChanged -= PropertyHolder_PropertyValueChanged;
+					}
+
 					propertyHolder = value;
+					this.linkPositionChanged = true;
 					// The handler marks link positions stale after an edit; a previous holder's
-					// subscription is not removed.
-					propertyHolder.PropertyValueChanged += PropertyHolder_PropertyValueChanged;
+					// subscription is removed.
+					if (propertyHolder != null)
+					{
+						propertyHolder.PropertyValueChanged += PropertyHolder_PropertyValueChanged;
+					}
 				}
 			}
 		}
@@ -182,9 +196,12 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 					{
 						// Each link area is first filled with the background to hide the
 						// plain-text rendering, then redrawn as a link.
-						var brush = new SolidBrush(this.Cell.BackgroundColor);
 						var location = new Rectangle(new Point(pair.Key.Location.X + translation.X, pair.Key.Location.Y + translation.Y), pair.Key.Size);
-						e.Graphics.FillRectangle(brush, location);
+						using (var brush = new SolidBrush(this.Cell.BackgroundColor))
+						{
+							e.Graphics.FillRectangle(brush, location);
+						}
+
 						TextRenderer.DrawText(
 							e.Graphics, pair.Value, this.linkFont, location.Location, this.linkColor, this.textFormat);
 					}
@@ -414,6 +431,11 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 
 			if (disposing)
 			{
+				if (this.propertyHolder != null)
+				{
+					this.propertyHolder.PropertyValueChanged -= PropertyHolder_PropertyValueChanged;
+				}
+
 				if (this.linkFont != null)
 				{
 					this.linkFont.Dispose();
