@@ -73,8 +73,9 @@ namespace torneTec.AutomationDesk.ControlManager.PropertyGrid
 			this.Font = this.gridContainer.Font;
 			this.Dock = DockStyle.None;
 
-			// Only a writable property can switch the editor to read-only; ReadOnly is otherwise
-			// left as it was.
+			// A read-only property locks the editor; a writable one takes the descriptor's editor
+			// setting when it has one.
+			this.ReadOnly = this.propertyHolder.IsReadOnly;
 			if (!this.propertyHolder.IsReadOnly && this.propertyHolder.PropertyDescriptor is DynamicPropertyDescriptor)
 			{
 				var copy = this.propertyHolder.PropertyDescriptor as DynamicPropertyDescriptor;
