@@ -9,13 +9,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer;
 public class ModelDef {
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<Param> _sP;
+    private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<Param> _tP;
+    private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<HookParam> _hP;
+    private System.Collections.ObjectModel.Collection<HookParam> _hP = new System.Collections.ObjectModel.Collection<HookParam>();
     
     [System.Xml.Serialization.XmlElementAttribute("HP")]
     public System.Collections.ObjectModel.Collection<HookParam> HP {

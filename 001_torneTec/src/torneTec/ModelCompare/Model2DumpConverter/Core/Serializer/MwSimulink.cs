@@ -13,7 +13,7 @@ public partial class MwSimulink {
     private System.Collections.ObjectModel.Collection<SlHook> _mocHooks;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private System.Collections.ObjectModel.Collection<MwSimulinkSlModel> _slModel;
+    private System.Collections.ObjectModel.Collection<MwSimulinkSlModel> _slModel = new System.Collections.ObjectModel.Collection<MwSimulinkSlModel>();
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     private System.Collections.ObjectModel.Collection<DumpMessage> _messages;

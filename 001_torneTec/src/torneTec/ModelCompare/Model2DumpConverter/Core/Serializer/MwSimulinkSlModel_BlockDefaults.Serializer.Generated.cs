@@ -16,13 +16,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class BlockParamDefBlockTypeSpecificDef
     {
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<HookParam> _hP;
+        private System.Collections.ObjectModel.Collection<HookParam> _hP = new System.Collections.ObjectModel.Collection<HookParam>();
 
         [Required]
         [XmlAttribute("BlockType")]
@@ -36,7 +36,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         }
 
         [XmlIgnore]
-        public bool TPSpecified { get; }
+        public bool TPSpecified { get { return this.TP != null && this.TP.Count != 0; } }
 
         [XmlElement("TP")]
         public System.Collections.ObjectModel.Collection<Param> TP
@@ -46,7 +46,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         }
 
         [XmlIgnore]
-        public bool SPSpecified { get; }
+        public bool SPSpecified { get { return this.SP != null && this.SP.Count != 0; } }
 
         [XmlElement("SP")]
         public System.Collections.ObjectModel.Collection<Param> SP
@@ -56,6 +56,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         }
 
         [XmlIgnore]
-        public bool HPSpecified { get; }
+        public bool HPSpecified { get { return this.HP != null && this.HP.Count != 0; } }
     }
 }

@@ -20,7 +20,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class StateflowDef
     {
         [XmlIgnore]
-        private System.Collections.ObjectModel.Collection<ClassSpecificDef> _classSpecificDef;
+        private System.Collections.ObjectModel.Collection<ClassSpecificDef> _classSpecificDef = new System.Collections.ObjectModel.Collection<ClassSpecificDef>();
 
         [XmlElement("ClassSpecificDef")]
         public System.Collections.ObjectModel.Collection<ClassSpecificDef> ClassSpecificDef
@@ -30,6 +30,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         }
 
         [XmlIgnore]
-        public bool ClassSpecificDefSpecified { get; }
+        public bool ClassSpecificDefSpecified { get { return this.ClassSpecificDef != null && this.ClassSpecificDef.Count != 0; } }
     }
 }

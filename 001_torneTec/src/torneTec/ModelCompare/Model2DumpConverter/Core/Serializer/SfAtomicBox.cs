@@ -14,43 +14,43 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class SfAtomicBox
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfBox> _sfBox;
+        private System.Collections.ObjectModel.Collection<SfBox> _sfBox = new System.Collections.ObjectModel.Collection<SfBox>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfData> _sfData;
+        private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfEMFunction> _sfEMFunction;
+        private System.Collections.ObjectModel.Collection<SfEMFunction> _sfEMFunction = new System.Collections.ObjectModel.Collection<SfEMFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfSLFunction> _sfSLFunction;
+        private System.Collections.ObjectModel.Collection<SfSLFunction> _sfSLFunction = new System.Collections.ObjectModel.Collection<SfSLFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfEvent> _sfEvent;
+        private System.Collections.ObjectModel.Collection<SfEvent> _sfEvent = new System.Collections.ObjectModel.Collection<SfEvent>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfFunction> _sfFunction;
+        private System.Collections.ObjectModel.Collection<SfFunction> _sfFunction = new System.Collections.ObjectModel.Collection<SfFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction;
+        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction = new System.Collections.ObjectModel.Collection<SfJunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfNote> _sfNote;
+        private System.Collections.ObjectModel.Collection<SfNote> _sfNote = new System.Collections.ObjectModel.Collection<SfNote>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition;
+        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition = new System.Collections.ObjectModel.Collection<SfTransition>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfTruthTable> _sfTruthTable;
+        private System.Collections.ObjectModel.Collection<SfTruthTable> _sfTruthTable = new System.Collections.ObjectModel.Collection<SfTruthTable>();
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfEventSpecified { get; }
+        public bool SfEventSpecified { get { return this.SfEvent != null && this.SfEvent.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SP")]
@@ -82,7 +82,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfFunctionSpecified { get; }
+        public bool SfFunctionSpecified { get { return this.SfFunction != null && this.SfFunction.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfSLFunction")]
@@ -100,15 +100,15 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfJunctionSpecified { get; }
+        public bool SfJunctionSpecified { get { return this.SfJunction != null && this.SfJunction.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfDataSpecified { get; }
+        public bool SfDataSpecified { get { return this.SfData != null && this.SfData.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfTransitionSpecified { get; }
+        public bool SfTransitionSpecified { get { return this.SfTransition != null && this.SfTransition.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfJunction")]
@@ -140,7 +140,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfBoxSpecified { get; }
+        public bool SfBoxSpecified { get { return this.SfBox != null && this.SfBox.Count != 0; } }
 
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -149,11 +149,11 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfTruthTableSpecified { get; }
+        public bool SfTruthTableSpecified { get { return this.SfTruthTable != null && this.SfTruthTable.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TPSpecified { get; }
+        public bool TPSpecified { get { return this.TP != null && this.TP.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TP")]
@@ -185,7 +185,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfSLFunctionSpecified { get; }
+        public bool SfSLFunctionSpecified { get { return this.SfSLFunction != null && this.SfSLFunction.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfEvent")]
@@ -203,7 +203,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfNoteSpecified { get; }
+        public bool SfNoteSpecified { get { return this.SfNote != null && this.SfNote.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfTransition")]
@@ -249,7 +249,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SfEMFunctionSpecified { get; }
+        public bool SfEMFunctionSpecified { get { return this.SfEMFunction != null && this.SfEMFunction.Count != 0; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfFunction")]
@@ -272,6 +272,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SPSpecified { get; }
+        public bool SPSpecified { get { return this.SP != null && this.SP.Count != 0; } }
     }
 }

@@ -17,84 +17,84 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfBox> _sfBox;
+        private Collection<SfBox> _sfBox = new Collection<SfBox>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfData> _sfData;
+        private Collection<SfData> _sfData = new Collection<SfData>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfEMFunction> _sfEMFunction;
+        private Collection<SfEMFunction> _sfEMFunction = new Collection<SfEMFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfSLFunction> _sfSLFunction;
+        private Collection<SfSLFunction> _sfSLFunction = new Collection<SfSLFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfEvent> _sfEvent;
+        private Collection<SfEvent> _sfEvent = new Collection<SfEvent>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfFunction> _sfFunction;
+        private Collection<SfFunction> _sfFunction = new Collection<SfFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfJunction> _sfJunction;
+        private Collection<SfJunction> _sfJunction = new Collection<SfJunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfNote> _sfNote;
+        private Collection<SfNote> _sfNote = new Collection<SfNote>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfState> _sfState;
+        private Collection<SfState> _sfState = new Collection<SfState>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfTransition> _sfTransition;
+        private Collection<SfTransition> _sfTransition = new Collection<SfTransition>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfTruthTable> _sfTruthTable;
+        private Collection<SfTruthTable> _sfTruthTable = new Collection<SfTruthTable>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfAtomicSubchart> _sfAtomicSubchartProperty;
+        private Collection<SfAtomicSubchart> _sfAtomicSubchartProperty = new Collection<SfAtomicSubchart>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfAtomicBox> _sfAtomicBox;
+        private Collection<SfAtomicBox> _sfAtomicBox = new Collection<SfAtomicBox>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfStateSpecified
         {
-            get;
+            get { return this.SfState != null && this.SfState.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfTransitionSpecified
         {
-            get;
+            get { return this.SfTransition != null && this.SfTransition.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfNoteSpecified
         {
-            get;
+            get { return this.SfNote != null && this.SfNote.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified
         {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfJunctionSpecified
         {
-            get;
+            get { return this.SfJunction != null && this.SfJunction.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfSLFunctionSpecified
         {
-            get;
+            get { return this.SfSLFunction != null && this.SfSLFunction.Count != 0; }
         }
 
         [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -108,7 +108,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfAtomicBoxSpecified
         {
-            get;
+            get { return this.SfAtomicBox != null && this.SfAtomicBox.Count != 0; }
         }
 
         [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -164,7 +164,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfTruthTableSpecified
         {
-            get;
+            get { return this.SfTruthTable != null && this.SfTruthTable.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SfJunction")]
@@ -198,7 +198,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEventSpecified
         {
-            get;
+            get { return this.SfEvent != null && this.SfEvent.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SfBox")]
@@ -218,7 +218,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnore]
         public bool SfAtomicSubchartPropertySpecified
         {
-            get;
+            get { return this.SfAtomicSubchartProperty != null && this.SfAtomicSubchartProperty.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SfNote")]
@@ -294,7 +294,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfBoxSpecified
         {
-            get;
+            get { return this.SfBox != null && this.SfBox.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SfAtomicBox")]
@@ -314,13 +314,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEMFunctionSpecified
         {
-            get;
+            get { return this.SfEMFunction != null && this.SfEMFunction.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified
         {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SfEvent")]
@@ -354,13 +354,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfFunctionSpecified
         {
-            get;
+            get { return this.SfFunction != null && this.SfFunction.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfDataSpecified
         {
-            get;
+            get { return this.SfData != null && this.SfData.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SP")]

@@ -17,46 +17,46 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class SfBox
     {
         [XmlIgnore]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
  
         [XmlIgnore]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
  
         [XmlIgnore]
-        private Collection<SfBox> _sfBoxProperty;
+        private Collection<SfBox> _sfBoxProperty = new Collection<SfBox>();
  
         [XmlIgnore]
-        private Collection<SfData> _sfData;
+        private Collection<SfData> _sfData = new Collection<SfData>();
  
         [XmlIgnore]
-        private Collection<SfEMFunction> _sfEMFunction;
+        private Collection<SfEMFunction> _sfEMFunction = new Collection<SfEMFunction>();
  
         [XmlIgnore]
-        private Collection<SfEvent> _sfEvent;
+        private Collection<SfEvent> _sfEvent = new Collection<SfEvent>();
  
         [XmlIgnore]
-        private Collection<SfFunction> _sfFunction;
+        private Collection<SfFunction> _sfFunction = new Collection<SfFunction>();
  
         [XmlIgnore]
-        private Collection<SfJunction> _sfJunction;
+        private Collection<SfJunction> _sfJunction = new Collection<SfJunction>();
  
         [XmlIgnore]
-        private Collection<SfNote> _sfNote;
+        private Collection<SfNote> _sfNote = new Collection<SfNote>();
  
         [XmlIgnore]
-        private Collection<SfState> _sfState;
+        private Collection<SfState> _sfState = new Collection<SfState>();
  
         [XmlIgnore]
-        private Collection<SfTransition> _sfTransition;
+        private Collection<SfTransition> _sfTransition = new Collection<SfTransition>();
  
         [XmlIgnore]
-        private Collection<SfTruthTable> _sfTruthTable;
+        private Collection<SfTruthTable> _sfTruthTable = new Collection<SfTruthTable>();
  
         [XmlIgnore]
-        private Collection<SfAtomicSubchart> _sfAtomicSubchart;
+        private Collection<SfAtomicSubchart> _sfAtomicSubchart = new Collection<SfAtomicSubchart>();
  
         [XmlIgnore]
-        private Collection<SfAtomicBox> _sfAtomicBox;
+        private Collection<SfAtomicBox> _sfAtomicBox = new Collection<SfAtomicBox>();
  
         [XmlAttribute("SimID")]
         [Required]

@@ -27,7 +27,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SPSpecified { get { return _sP != null && this._sP.Count > 0; } }
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [XmlElement("TP")]
         public Collection<Param> TP
@@ -38,7 +38,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool TPSpecified { get { return _tP != null && this._tP.Count > 0; } }
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [XmlElement("SfBox")]
         public Collection<SfBox> SfBox
@@ -49,7 +49,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfBoxSpecified { get { return _sfBox != null && this._sfBox.Count > 0; } }
-        private Collection<SfBox> _sfBox;
+        private Collection<SfBox> _sfBox = new Collection<SfBox>();
 
         [XmlElement("SfData")]
         public Collection<SfData> SfData
@@ -60,7 +60,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfDataSpecified { get { return _sfData != null && this._sfData.Count > 0; } }
-        private Collection<SfData> _sfData;
+        private Collection<SfData> _sfData = new Collection<SfData>();
 
         [XmlElement("SfEMFunction")]
         public Collection<SfEMFunction> SfEMFunction
@@ -71,7 +71,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfEMFunctionSpecified { get { return _sfEMFunction != null && this._sfEMFunction.Count > 0; } }
-        private Collection<SfEMFunction> _sfEMFunction;
+        private Collection<SfEMFunction> _sfEMFunction = new Collection<SfEMFunction>();
 
         [XmlElement("SfSLFunction")]
         public Collection<SfSLFunction> SfSLFunction
@@ -82,7 +82,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfSLFunctionSpecified { get { return _sfSLFunction != null && this._sfSLFunction.Count > 0; } }
-        private Collection<SfSLFunction> _sfSLFunction;
+        private Collection<SfSLFunction> _sfSLFunction = new Collection<SfSLFunction>();
 
         [XmlElement("SfEvent")]
         public Collection<SfEvent> SfEvent
@@ -93,7 +93,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfEventSpecified { get { return _sfEvent != null && this._sfEvent.Count > 0; } }
-        private Collection<SfEvent> _sfEvent;
+        private Collection<SfEvent> _sfEvent = new Collection<SfEvent>();
 
         [XmlElement("SfFunction")]
         public Collection<SfFunction> SfFunction
@@ -104,7 +104,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfFunctionSpecified { get { return _sfFunction != null && this._sfFunction.Count > 0; } }
-        private Collection<SfFunction> _sfFunction;
+        private Collection<SfFunction> _sfFunction = new Collection<SfFunction>();
 
         [XmlElement("SfJunction")]
         public Collection<SfJunction> SfJunction
@@ -115,7 +115,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfJunctionSpecified { get { return _sfJunction != null && this._sfJunction.Count > 0; } }
-        private Collection<SfJunction> _sfJunction;
+        private Collection<SfJunction> _sfJunction = new Collection<SfJunction>();
 
         [XmlElement("SfNote")]
         public Collection<SfNote> SfNote
@@ -126,7 +126,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfNoteSpecified { get { return _sfNote != null && this._sfNote.Count > 0; } }
-        private Collection<SfNote> _sfNote;
+        private Collection<SfNote> _sfNote = new Collection<SfNote>();
 
         [XmlElement("SfState")]
         public Collection<SfState> SfState
@@ -137,7 +137,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfStateSpecified { get { return _sfState != null && this._sfState.Count > 0; } }
-        private Collection<SfState> _sfState;
+        private Collection<SfState> _sfState = new Collection<SfState>();
 
         [XmlElement("SfTransition")]
         public Collection<SfTransition> SfTransition
@@ -148,7 +148,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfTransitionSpecified { get { return _sfTransition != null && this._sfTransition.Count > 0; } }
-        private Collection<SfTransition> _sfTransition;
+        private Collection<SfTransition> _sfTransition = new Collection<SfTransition>();
 
         [XmlElement("SfTruthTable")]
         public Collection<SfTruthTable> SfTruthTable
@@ -159,7 +159,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfTruthTableSpecified { get { return _sfTruthTable != null && this._sfTruthTable.Count > 0; } }
-        private Collection<SfTruthTable> _sfTruthTable;
+        private Collection<SfTruthTable> _sfTruthTable = new Collection<SfTruthTable>();
 
         [XmlElement("SfAtomicSubchart")]
         public Collection<SfAtomicSubchart> SfAtomicSubchart
@@ -170,7 +170,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfAtomicSubchartSpecified { get { return _sfAtomicSubchart != null && this._sfAtomicSubchart.Count > 0; } }
-        private Collection<SfAtomicSubchart> _sfAtomicSubchart;
+        private Collection<SfAtomicSubchart> _sfAtomicSubchart = new Collection<SfAtomicSubchart>();
 
         [XmlElement("SfAtomicBox")]
         public Collection<SfAtomicBox> SfAtomicBox
@@ -181,7 +181,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfAtomicBoxSpecified { get { return _sfAtomicBox != null && this._sfAtomicBox.Count > 0; } }
-        private Collection<SfAtomicBox> _sfAtomicBox;
+        private Collection<SfAtomicBox> _sfAtomicBox = new Collection<SfAtomicBox>();
 
         [XmlElement("SfSimulinkBasedState")]
         public Collection<SfSimulinkBasedState> SfSimulinkBasedState
@@ -192,7 +192,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         [XmlIgnore()]
         public bool SfSimulinkBasedStateSpecified { get { return _sfSimulinkBasedState != null && this._sfSimulinkBasedState.Count > 0; } }
-        private Collection<SfSimulinkBasedState> _sfSimulinkBasedState;
+        private Collection<SfSimulinkBasedState> _sfSimulinkBasedState = new Collection<SfSimulinkBasedState>();
 
         [XmlAttribute("IsTL")]
         public bool IsTL { get; set; }
@@ -226,6 +226,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         
         [XmlIgnore()]
         public bool SPSpecified { get { return _sP != null && this._sP.Count > 0; } }
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
     }
 }

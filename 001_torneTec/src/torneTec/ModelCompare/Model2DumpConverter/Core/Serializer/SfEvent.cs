@@ -92,10 +92,10 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         #region Private fields
 
         [XmlIgnore]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [XmlIgnore]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         #endregion
     }

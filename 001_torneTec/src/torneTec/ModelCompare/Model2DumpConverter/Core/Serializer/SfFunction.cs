@@ -19,50 +19,50 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public class SfFunction
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfBox> _sfBox;
+        private System.Collections.ObjectModel.Collection<SfBox> _sfBox = new System.Collections.ObjectModel.Collection<SfBox>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfData> _sfData;
+        private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfEMFunction> _sfEMFunction;
+        private System.Collections.ObjectModel.Collection<SfEMFunction> _sfEMFunction = new System.Collections.ObjectModel.Collection<SfEMFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfEvent> _sfEvent;
+        private System.Collections.ObjectModel.Collection<SfEvent> _sfEvent = new System.Collections.ObjectModel.Collection<SfEvent>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfFunction> _sfFunctionProperty;
+        private System.Collections.ObjectModel.Collection<SfFunction> _sfFunctionProperty = new System.Collections.ObjectModel.Collection<SfFunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction;
+        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction = new System.Collections.ObjectModel.Collection<SfJunction>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfNote> _sfNote;
+        private System.Collections.ObjectModel.Collection<SfNote> _sfNote = new System.Collections.ObjectModel.Collection<SfNote>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition;
+        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition = new System.Collections.ObjectModel.Collection<SfTransition>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfTruthTable> _sfTruthTable;
+        private System.Collections.ObjectModel.Collection<SfTruthTable> _sfTruthTable = new System.Collections.ObjectModel.Collection<SfTruthTable>();
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfTruthTableSpecified
         {
-            get;
+            get { return this.SfTruthTable != null && this.SfTruthTable.Count != 0; }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEventSpecified
         {
-            get;
+            get { return this.SfEvent != null && this.SfEvent.Count != 0; }
         }
 
         /// <remarks/>
@@ -83,7 +83,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfJunctionSpecified
         {
-            get;
+            get { return this.SfJunction != null && this.SfJunction.Count != 0; }
         }
 
         /// <remarks/>
@@ -118,7 +118,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified
         {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
 
         /// <remarks/>
@@ -130,14 +130,14 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfNoteSpecified
         {
-            get;
+            get { return this.SfNote != null && this.SfNote.Count != 0; }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfFunctionPropertySpecified
         {
-            get;
+            get { return this.SfFunctionProperty != null && this.SfFunctionProperty.Count != 0; }
         }
 
         /// <remarks/>
@@ -172,7 +172,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfTransitionSpecified
         {
-            get;
+            get { return this.SfTransition != null && this.SfTransition.Count != 0; }
         }
 
         /// <remarks/>
@@ -193,7 +193,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified
         {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
 
         /// <remarks/>
@@ -219,7 +219,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfBoxSpecified
         {
-            get;
+            get { return this.SfBox != null && this.SfBox.Count != 0; }
         }
 
         /// <remarks/>
@@ -240,7 +240,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfDataSpecified
         {
-            get;
+            get { return this.SfData != null && this.SfData.Count != 0; }
         }
 
         /// <remarks/>
@@ -261,7 +261,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEMFunctionSpecified
         {
-            get;
+            get { return this.SfEMFunction != null && this.SfEMFunction.Count != 0; }
         }
 
         /// <remarks/>

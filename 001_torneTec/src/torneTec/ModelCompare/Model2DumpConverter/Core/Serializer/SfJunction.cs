@@ -57,7 +57,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         #region Private fields
 
         [XmlIgnore]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         #endregion
     }

@@ -17,7 +17,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
   public class SfLinkChart
   {
     [XmlIgnore]
-    private Collection<Param> _sP;
+    private Collection<Param> _sP = new Collection<Param>();
 
     [XmlElement("SP")]
     public Collection<Param> SP
@@ -33,6 +33,6 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
     public string SimID { get; set; }
 
     [XmlIgnore]
-    public bool SPSpecified { get; }
+    public bool SPSpecified { get { return this.SP != null && this.SP.Count != 0; } }
   }
 }

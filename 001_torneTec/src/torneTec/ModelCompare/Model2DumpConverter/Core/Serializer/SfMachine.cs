@@ -17,25 +17,25 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class SfMachine {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfChart> _sfChart;
+        private Collection<SfChart> _sfChart = new Collection<SfChart>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfData> _sfData;
+        private Collection<SfData> _sfData = new Collection<SfData>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfEMChart> _sfEMChart;
+        private Collection<SfEMChart> _sfEMChart = new Collection<SfEMChart>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfEvent> _sfEvent;
+        private Collection<SfEvent> _sfEvent = new Collection<SfEvent>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfLinkChart> _sfLinkChart;
+        private Collection<SfLinkChart> _sfLinkChart = new Collection<SfLinkChart>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SfTarget> _sfTarget;
+        private Collection<SfTarget> _sfTarget = new Collection<SfTarget>();
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SfTarget")]
@@ -50,7 +50,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfTargetSpecified {
-            get;
+            get { return this.SfTarget != null && this.SfTarget.Count != 0; }
         }
         
         /// <remarks/>
@@ -66,7 +66,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEventSpecified {
-            get;
+            get { return this.SfEvent != null && this.SfEvent.Count != 0; }
         }
         
         /// <remarks/>
@@ -82,7 +82,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfEMChartSpecified {
-            get;
+            get { return this.SfEMChart != null && this.SfEMChart.Count != 0; }
         }
         
         /// <remarks/>
@@ -98,7 +98,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
         
         /// <remarks/>
@@ -114,7 +114,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfLinkChartSpecified {
-            get;
+            get { return this.SfLinkChart != null && this.SfLinkChart.Count != 0; }
         }
         
         /// <remarks/>
@@ -130,7 +130,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfDataSpecified {
-            get;
+            get { return this.SfData != null && this.SfData.Count != 0; }
         }
         
         /// <remarks/>
@@ -146,7 +146,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SfChartSpecified {
-            get;
+            get { return this.SfChart != null && this.SfChart.Count != 0; }
         }
         
         /// <remarks/>

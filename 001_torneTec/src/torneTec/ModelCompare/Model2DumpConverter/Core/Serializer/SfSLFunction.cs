@@ -113,13 +113,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
         #region Private fields
 
         [XmlIgnore]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [XmlIgnore]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [XmlIgnore]
-        private Collection<SfData> _sfData;
+        private Collection<SfData> _sfData = new Collection<SfData>();
 
         #endregion
     }

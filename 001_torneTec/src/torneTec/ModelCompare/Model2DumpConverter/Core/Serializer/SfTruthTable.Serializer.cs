@@ -18,16 +18,16 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfData> _sfData;
+        private System.Collections.ObjectModel.Collection<SfData> _sfData = new System.Collections.ObjectModel.Collection<SfData>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction;
+        private System.Collections.ObjectModel.Collection<SfJunction> _sfJunction = new System.Collections.ObjectModel.Collection<SfJunction>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition;
+        private System.Collections.ObjectModel.Collection<SfTransition> _sfTransition = new System.Collections.ObjectModel.Collection<SfTransition>();
 
         [System.Xml.Serialization.XmlElementAttribute("SfTransition")]
         public System.Collections.ObjectModel.Collection<SfTransition> SfTransition

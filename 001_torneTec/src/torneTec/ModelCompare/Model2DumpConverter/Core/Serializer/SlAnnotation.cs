@@ -21,7 +21,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class SlAnnotation {
         
         [System.Xml.Serialization.XmlIgnore()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
         
         [System.Xml.Serialization.XmlElement("SP")]
         public Collection<Param> SP {

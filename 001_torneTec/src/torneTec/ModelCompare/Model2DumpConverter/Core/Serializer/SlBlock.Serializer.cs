@@ -22,16 +22,16 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer
 
         
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<SlBlockHI> _hI;
+        private System.Collections.ObjectModel.Collection<SlBlockHI> _hI = new System.Collections.ObjectModel.Collection<SlBlockHI>();
 
         [XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<HookParam> _hP;
+        private System.Collections.ObjectModel.Collection<HookParam> _hP = new System.Collections.ObjectModel.Collection<HookParam>();
 
         public void Sort()
         {

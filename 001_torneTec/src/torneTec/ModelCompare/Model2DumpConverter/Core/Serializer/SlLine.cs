@@ -19,10 +19,10 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public class SlLine
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _sP;
+        private System.Collections.ObjectModel.Collection<Param> _sP = new System.Collections.ObjectModel.Collection<Param>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.ObjectModel.Collection<Param> _tP;
+        private System.Collections.ObjectModel.Collection<Param> _tP = new System.Collections.ObjectModel.Collection<Param>();
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TP")]
@@ -42,7 +42,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified
         {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
         
         /// <remarks/>
@@ -63,7 +63,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified
         {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
         
         /// <remarks/>

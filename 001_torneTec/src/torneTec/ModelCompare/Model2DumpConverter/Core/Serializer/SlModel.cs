@@ -24,13 +24,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<HookParam> _hP;
+        private Collection<HookParam> _hP = new Collection<HookParam>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         private Collection<Param> _tLGlobalOptions;
@@ -40,13 +40,13 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified
         {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TLPropertiesSpecified
         {
-            get;
+            get { return this.TLProperties != null && this.TLProperties.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("TP")]
@@ -96,7 +96,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool HPSpecified
         {
-            get;
+            get { return this.HP != null && this.HP.Count != 0; }
         }
 
         [System.ComponentModel.DataAnnotations.RequiredAttribute()]
@@ -110,7 +110,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified
         {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
 
         [System.Xml.Serialization.XmlArrayAttribute("TLProperties")]
@@ -159,7 +159,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TLGlobalOptionsSpecified
         {
-            get;
+            get { return this.TLGlobalOptions != null && this.TLGlobalOptions.Count != 0; }
         }
     }
 }

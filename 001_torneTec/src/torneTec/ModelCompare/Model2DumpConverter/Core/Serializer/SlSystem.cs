@@ -17,28 +17,28 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     public partial class SlSystem : IPropertyContainer, IDumpSystem, IModelElement {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<HookIndex> _hI;
+        private Collection<HookIndex> _hI = new Collection<HookIndex>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<HookParam> _hP;
+        private Collection<HookParam> _hP = new Collection<HookParam>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _sP;
+        private Collection<Param> _sP = new Collection<Param>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<Param> _tP;
+        private Collection<Param> _tP = new Collection<Param>();
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SlAnnotation> _annotation;
+        private Collection<SlAnnotation> _annotation = new Collection<SlAnnotation>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SlBlock> _block;
+        private Collection<SlBlock> _block = new Collection<SlBlock>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SlLine> _line;
+        private Collection<SlLine> _line = new Collection<SlLine>();
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private Collection<SlSystem> _system;
+        private Collection<SlSystem> _system = new Collection<SlSystem>();
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Annotation")]
@@ -85,7 +85,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool HISpecified {
-            get;
+            get { return this.HI != null && this.HI.Count != 0; }
         }
         
         /// <remarks/>
@@ -101,7 +101,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool HPSpecified {
-            get;
+            get { return this.HP != null && this.HP.Count != 0; }
         }
         
         /// <remarks/>
@@ -133,7 +133,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SPSpecified {
-            get;
+            get { return this.SP != null && this.SP.Count != 0; }
         }
         
         /// <remarks/>
@@ -165,7 +165,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TPSpecified {
-            get;
+            get { return this.TP != null && this.TP.Count != 0; }
         }
         
         /// <remarks/>
