@@ -309,7 +309,7 @@ namespace torneTec.Visualization.Instruments
 
         protected override void DrawContent(PaintEventArgs e)
         {
-            var format = new StringFormat
+            using var format = new StringFormat
             {
                 Alignment = (StringAlignment)((int)alignment % 3),
                 LineAlignment = (StringAlignment)((int)alignment / 3),
