@@ -226,24 +226,24 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
     {
       // The base class gets the key first; the switch below then maps the page's own keys.
       base.OnKeyTipPressed(key);
-      // Keys go straight to the execute methods. The CanExecute predicates are not checked on this
-      // path.
+      // Keys go straight to the execute methods, but only when the CanExecute predicate allows
+      // it.
       switch (key)
       {
         case Key.P:
-          ExecuteOpenProjectExperimentCommand(null);
+          if (CanExecuteOpenProjectExperimentCommand(null)) ExecuteOpenProjectExperimentCommand(null);
           break;
         case Key.B:
-          ExecuteOpenBackupCommand(null);
+          if (CanExecuteOpenBackupCommand(null)) ExecuteOpenBackupCommand(null);
           break;
         case Key.I:
-          ExecuteImportExperimentCommand(null);
+          if (CanExecuteImportExperimentCommand(null)) ExecuteImportExperimentCommand(null);
           break;
         case Key.F:
-          ExecuteOpenFileCommand(null);
+          if (CanExecuteOpenFileCommand(null)) ExecuteOpenFileCommand(null);
           break;
         case Key.M:
-          ExecuteManageProjectsCommand(null);
+          if (CanExecuteManageProjectsCommand(null)) ExecuteManageProjectsCommand(null);
           break;
         default:
           break;

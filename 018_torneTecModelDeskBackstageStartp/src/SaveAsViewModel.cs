@@ -61,7 +61,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
 
         protected override void OnKeyTipPressed(Key key)
         {
-            if (key == Key.A)
+            if (key == Key.A && CanExecuteSaveProjectAsCommand(null))
             {
                 ExecuteSaveProjectAsCommand(null);
             }
