@@ -164,14 +164,15 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.Automation
             set
             {
                 // The value is written first and compared afterwards. A value the data layer
-                // clamps or rejects can therefore leave a changed state behind while the caller
-                // still gets an exception.
+                // clamps or rejects is undone to the old value before the caller gets an exception.
+                double oldValue = this.encapsulatedObject.MaxLaneBoundaryPointDistance;
                 this.encapsulatedObject.MaxLaneBoundaryPointDistance = value;
                 // The comparison uses a tolerance, so a small rounding change by the data layer is
                 // accepted. For a tolerance of 1e-9, a stored 0.5000000001 against a requested 0.5
                 // still passes.
                 if (Math.Abs(this.encapsulatedObject.MaxLaneBoundaryPointDistance - value) > DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                 {
+                    this.encapsulatedObject.MaxLaneBoundaryPointDistance = oldValue;
                     throw new ArgumentOutOfRangeException();
                 }
             }
