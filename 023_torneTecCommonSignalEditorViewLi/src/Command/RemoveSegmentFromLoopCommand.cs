@@ -56,6 +56,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
             }
             catch (Exception ex)
             {
+                this.Succeeded = false;
                 ViewController.Instance.LogError(ex.ToString());
             }
         }

@@ -151,7 +151,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         /// Gets or sets the condition.
         /// </summary>
         [torneTec.Visualization.PropertyGrid.SortOrder(2)]
-        [Editor(typeof(ConditionTypeEditor), typeof(EditIWatcher))]
+        [Editor(typeof(ConditionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Condition
         {
             get
