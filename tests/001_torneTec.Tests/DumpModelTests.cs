@@ -93,6 +93,34 @@ public class DumpModelTests : IDisposable
         Assert.IsType<TransitionType>(children.Items[1]);
     }
 
+    private static string ReadAndWrite<T>(string xml)
+    {
+        var serializer = new XmlSerializer(typeof(T));
+        var written = new StringWriter();
+        serializer.Serialize(written, serializer.Deserialize(new StringReader(xml)));
+        return written.ToString();
+    }
+
+    [Fact]
+    public void DumpXml_ParametersAndStateChildrenSurviveAReadAndWrite()
+    {
+        Assert.Contains("<SP Name=\"Label\">a</SP>", ReadAndWrite<SfTransition>("<SfTransition><SP Name=\"Label\">a</SP></SfTransition>"));
+        string block = ReadAndWrite<BlockDef>("<BlockDef><TP Name=\"T\">1</TP><SP Name=\"S\">2</SP></BlockDef>");
+        Assert.Contains("<TP Name=\"T\">1</TP>", block);
+        Assert.Contains("<SP Name=\"S\">2</SP>", block);
+        string state = ReadAndWrite<torneTec.ModelCompare.Model2DumpConverter.Core.Model.Stateflow.SfState>("<SfState><States><SfState><SSID>2</SSID></SfState></States></SfState>");
+        Assert.Contains("<SSID>2</SSID>", state);
+    }
+
+    [Fact]
+    public void DumpXml_HooksAndModelDefinitionWithoutEntriesAreWritten()
+    {
+        var written = new StringWriter();
+        new XmlSerializer(typeof(SlUsedHooks)).Serialize(written, new SlUsedHooks());
+        new XmlSerializer(typeof(ModelDef)).Serialize(written, new ModelDef());
+        Assert.Contains("<ModelDef", written.ToString());
+    }
+
     [Fact]
     public void ModelTree_ChildrenGetTheirParentPathAndLoseItWhenRemoved()
     {

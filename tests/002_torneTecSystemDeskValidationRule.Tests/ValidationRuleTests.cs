@@ -133,6 +133,18 @@ namespace ValidationRuleTests
         }
 
         [Fact]
+        public void ModuleInfoGroupsModulesWithoutDefinitionUnderOneEntry()
+        {
+            var ecu = new EcuConfiguration("Ecu1");
+            ecu.AddModule("A", (string)null);
+            ecu.AddModule("B", (string)null);
+
+            var infos = ModuleInfo.CreateModuleInfo(ecu, new ValidationRuleResult(), null);
+
+            Assert.Equal(2, infos.Single(i => i.DefinitionReference == string.Empty).Count);
+        }
+
+        [Fact]
         public void ResultCountsAndFindsMessagesThroughTheHierarchy()
         {
             var parent = RawMessage.CreateMessage("Test", 1, 2, 3, Severity.Error, DialogFormat.None);

@@ -101,6 +101,16 @@ public class SimulatorExtensionImportTests : IDisposable
     }
 
     [Fact]
+    public void TheImportIsCommittedAsAChangeOfTheApplication()
+    {
+        var application = modelController.EntityFactory.CreateExecutableApplication();
+
+        StartComponent().ImportOrReplace(application, Write("engine.json", Engine));
+
+        Assert.Contains("Simulator Extension Import", modelController.ServiceFactory.GetTransactionManager(application).GetUndoStackDescriptions(true));
+    }
+
+    [Fact]
     public void ImportingAgainReplacesTheExtension()
     {
         var file = Write("engine.json", Engine);

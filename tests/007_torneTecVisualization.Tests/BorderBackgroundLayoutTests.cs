@@ -70,4 +70,16 @@ public class BorderBackgroundLayoutTests
         Assert.Equal("true", element.Element("Picture").Element("Embedded").Value);
         Assert.Equal("#80010203", element.Element("Color").Value);
     }
+
+    [Fact]
+    public void LoadLayout_BackgroundWithoutPictureKeepsAnEmptyPicturePath()
+    {
+        var saved = new BackgroundTransparent(new Layout()) { Color = Color.Red };
+        var element = XElement.Parse(new BackgroundSynchronizer(saved).Element.ToString());
+
+        var loaded = new BackgroundTransparent(new Layout { LayoutDirectory = "/layouts/new", OldLayoutDirectory = "/layouts/new" });
+        new BackgroundSerializer().CreateFromElement(element, loaded);
+
+        Assert.Equal(string.Empty, loaded.Picture.PicturePath ?? string.Empty);
+    }
 }

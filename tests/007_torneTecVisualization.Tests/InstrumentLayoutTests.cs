@@ -72,4 +72,60 @@ public class InstrumentLayoutTests
         entry.Check(loaded);
         Assert.NotNull(loaded.Synchronizer);
     }
+
+    [Fact]
+    public void SaveAndLoadLayout_FractionalNumbersReadBackUnderACommaDecimalCulture()
+    {
+        var services = new Starter(new IStartup[] { new StartUp() }).RegisterServices().GetServices<IVisualizationSerializer>().ToList();
+        T RoundTrip<T>(T saved, IBaseSynchronizer synchronizer, T loaded) where T : InstrumentCore
+        {
+            XElement layout = XElement.Parse(synchronizer.Element.ToString());
+            services.Single(s => s.ElementName == layout.Name.LocalName).CreateFromElement(layout, loaded);
+            return loaded;
+        }
+
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            var pushButton = new PushButtonInstrument();
+            pushButton.OperatingElement.Buttons[0].Value.SourceValue = 2.5;
+            Assert.Equal(2.5, RoundTrip(pushButton, new PushButtonSynchronizer(pushButton), new PushButtonInstrument()).OperatingElement.Buttons[0].Value.SourceValue);
+
+            var onOffButton = new OnOffButtonInstrument();
+            ((OnOffButtonOpElt)onOffButton.OperatingElement).OffValue.SourceValue = -0.25;
+            var loadedOnOff = RoundTrip(onOffButton, new OnOffButtonSynchronizer(onOffButton), new OnOffButtonInstrument());
+            Assert.Equal(-0.25, ((OnOffButtonOpElt)loadedOnOff.OperatingElement).OffValue.SourceValue);
+
+            var staticText = new StaticTextInstrument { TextFont = new Font(FontFamily.GenericSansSerif, 9.75f) };
+            Assert.Equal(9.75f, RoundTrip(staticText, new StaticTextSynchronizer(staticText), new StaticTextInstrument()).TextFont.Size);
+
+            var display = new DisplayInstrument();
+            display.DisplayOpElt.NumericDisplay.Font = new Font(FontFamily.GenericSansSerif, 8.25f);
+            Assert.Equal(8.25f, RoundTrip(display, new DisplaySynchronizer(display), new DisplayInstrument()).DisplayOpElt.NumericDisplay.Font.Size);
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public void SaveAndLoadLayout_OperatingElementOfAnInstrumentWithoutCaptionsKeepsItsPlace()
+    {
+        var saved = new PushButtonInstrument();
+        saved.CaptionCollection.Clear();
+        OpElt operatingElement = saved.OperatingElement;
+        operatingElement.Width = 500;
+        operatingElement.Height = 400;
+        operatingElement.X = 100;
+        operatingElement.Y = 200;
+
+        XElement layout = XElement.Parse(new PushButtonSynchronizer(saved).Element.ToString());
+        var loaded = new PushButtonInstrument();
+        new PushButtonSerializer().CreateFromElement(layout, loaded);
+
+        OpElt loadedElement = loaded.OperatingElement;
+        Assert.Equal(new[] { 100, 200, 500, 400 }, new[] { loadedElement.X, loadedElement.Y, loadedElement.Width, loadedElement.Height });
+    }
 }

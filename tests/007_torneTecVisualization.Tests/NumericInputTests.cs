@@ -90,4 +90,38 @@ public class NumericInputTests
         steps.DecrementSmall();
         Assert.Equal(down, instrument.VariableManagerInternal.Value);
     }
+
+    [Fact]
+    public void LoadLayout_FractionalRangeAndIncrementsStepTheVariableUnderACommaDecimalCulture()
+    {
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            var instrument = Load(layout =>
+            {
+                XElement range = layout.Descendants("RangeCheck").Single();
+                range.Element("CheckMode").Value = "RangeCheckEnabled";
+                range.Element("UseVariableRange").Value = "false";
+                range.Element("Min").Value = "0.5";
+                range.Element("Max").Value = "2.5";
+                XElement increments = layout.Descendants("Increments").Single();
+                increments.Element("Mode").Value = "Custom";
+                increments.Element("AdditiveFix").Element("SmallIncrement").Value = "0.75";
+            });
+            instrument.VariableManagerInternal.WriteValue(double.NaN, 1);
+            var steps = (INumericInputIncrementsInternal)instrument.NumericInputValueAdjustmentAccessor.IncrementController;
+
+            steps.IncrementSmall();
+            Assert.Equal(1.75, instrument.VariableManagerInternal.Value);
+            steps.IncrementSmall();
+            Assert.Equal(2.5, instrument.VariableManagerInternal.Value);
+            Assert.True(instrument.NumericInputOpElt.Enter("0,25"));
+            Assert.Equal(0.5, instrument.VariableManagerInternal.Value);
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
 }

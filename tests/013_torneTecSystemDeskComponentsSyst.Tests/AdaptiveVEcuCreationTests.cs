@@ -3,6 +3,8 @@ using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.Components.MachineConfigurationManager;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateAdaptiveVEcuWizard.AutomationOptions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
@@ -61,6 +63,48 @@ namespace SystemConfiguratorTests
             Assert.Equal("SensorSys", deployment.System.ShortName.Value);
             Assert.Same(machine, Assert.Single(deployment.Machines));
             Assert.Equal("ComDeployment.py", deployment.ScriptFile);
+        }
+
+        // With an existing machine design picked that already has a machine, the V-ECU gets the machine made in this run, the
+        // one with the processes and the communication deployment.
+        [Fact]
+        public void CreateAdaptiveVEcu_ForAnExistingMachineDesignWithAMachine_UsesTheNewMachine()
+        {
+            var store = new ModelStore();
+            var project = store.Create<IProject>("Project");
+            var root = store.Create<IAutosar>("AUTOSAR");
+            project.RootAUTOSAR.Set(root);
+            var swcs = root.ArPackages.AddNew();
+            swcs.ShortName.Set("Swcs");
+            var sensors = store.Create<ICompositionSwComponentType>("Sensors", swcs);
+            swcs.Elements.Add(sensors);
+            var type = store.Create<IAdaptiveApplicationSwComponentType>("Radar", swcs);
+            swcs.Elements.Add(type);
+            var component = sensors.Components.AddNew();
+            component.ShortName.Set("Radar_1");
+            component.TypeTref.Set(type);
+            var design = store.Create<IMachineDesign>("SensorDesign", swcs);
+            swcs.Elements.Add(design);
+            var oldMachine = store.Create<IMachine>("OldMachine", swcs);
+            swcs.Elements.Add(oldMachine);
+            oldMachine.MachineDesignRef.Set(design);
+
+            new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            new VEcuManagerComponent().Load();
+            new torneTec.SystemDesk.Components.SystemView.SystemViewStandInComponent().Load();
+            var machines = new MachineConfigurationManagerStandInComponent();
+            machines.Load();
+            var options = (AdaptiveVEcuOptions)LoadSystemConfigurator().GetNewCreateAdaptiveVEcuOptions(sensors);
+            options.SystemName = "SensorSys";
+            options.SystemModel.ModelingMachineDesign.MachineDesign.ExistingElement = design;
+
+            var vEcu = options.SystemModel.CreateConfiguredWizardElements(null, false);
+
+            var machine = vEcu.MachineConfiguration.Value;
+            Assert.NotSame(oldMachine, machine);
+            Assert.Same(machines.LocatedMachine, machine);
+            Assert.Same(machine, Assert.Single(Assert.Single(machines.ComDeployments).Machines));
         }
     }
 }

@@ -80,5 +80,55 @@ namespace SystemConfiguratorTests
             Assert.Equal(new[] { connector, added }, flatView.Connectors);
             Assert.NotEqual(connector.ShortName.Value, added.ShortName.Value);
         }
+
+        // Apply stores the edited configurations; a later edit that is cancelled is discarded, and the applied edit stays.
+        [Fact]
+        public void PortConnectorPreferences_CancelAfterApply_DiscardsOnlyTheLaterEdit()
+        {
+            var stored = torneTec.SystemDesk.Components.SystemConfigurator.Properties.Settings.Default.PortConnectorConfigurations;
+            try
+            {
+                new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
+                var page = new torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Preferences.PortConnectorPreferencesViewModel();
+                page.SelectedConfigDescription = "applied";
+                page.Apply();
+
+                page.SelectedConfigDescription = "not applied";
+                page.Cancel();
+
+                Assert.Equal("applied", page.SelectedConfigDescription);
+                // An edit that leaves the page in error (an empty name) is discarded too.
+                var name = page.SelectedConfigName;
+                page.SelectedConfigName = string.Empty;
+                page.Cancel();
+                Assert.Equal(name, page.SelectedConfigName);
+                Assert.True(page.CanApply());
+            }
+            finally
+            {
+                torneTec.SystemDesk.Components.SystemConfigurator.Properties.Settings.Default.PortConnectorConfigurations = stored;
+            }
+        }
+
+        // A pattern that is no regular expression stays an error when the page validates again, so it cannot be applied.
+        [Fact]
+        public void PortConnectorPreferences_InvalidSourcePattern_CannotBeApplied()
+        {
+            var stored = torneTec.SystemDesk.Components.SystemConfigurator.Properties.Settings.Default.PortConnectorConfigurations;
+            try
+            {
+                new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
+                var page = new torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Preferences.PortConnectorPreferencesViewModel();
+
+                page.SourceExpression = "Speed(";
+
+                Assert.NotNull(page.SelectedConfiguration);
+                Assert.False(page.CanApply());
+            }
+            finally
+            {
+                torneTec.SystemDesk.Components.SystemConfigurator.Properties.Settings.Default.PortConnectorConfigurations = stored;
+            }
+        }
     }
 }

@@ -89,5 +89,43 @@ namespace SystemConfiguratorTests
             var calibration = modules[1].Containers.SelectMany(c => c.ParameterValues).OfType<IEcucTextualParamValue>().Single(p => p.DefinitionName() == "RteCalibrationSupport");
             Assert.Equal("OFFLINE", calibration.Value.Value);
         }
+
+        // A second run of the wizard on the system of a V-ECU that the user cancels leaves the components mapped to their ECU.
+        [Fact]
+        public void CreateEcuInstance_CancelledOnAnExistingSystem_KeepsTheComponentsMappedToTheirEcu()
+        {
+            var wiper = Wiper(out var project);
+            new torneTec.SystemDesk.Components.HostServices.HostServicesStandInComponent().Load();
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+            var predefined = new EcuDefaultConfiguration("Os and Rte");
+            predefined.Modules.Add(new ModuleDefinition("Os", "<InstallationDir>/Bsw/ModuleDefs/ViVa.arxml", "/torneTec_Sim/Os", "http://autosar.org/schema/r4.0", false, true, null));
+            var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
+            preferences.Clear();
+            preferences.Add(predefined);
+            new VEcuManagerComponent().Load();
+            new torneTec.SystemDesk.Components.SystemView.SystemViewStandInComponent().Load();
+            var options = (VEcuOptions)LoadSystemConfigurator().GetNewCreateVEcuOptions(wiper);
+            options.SystemName = "WiperSys";
+            options.Ecu = "/VEcus/WiperEcu";
+            options.PredefinedEcuConfiguration = "Os and Rte";
+            var ecu = options.SystemModel.CreateAutosarElements(null, true).EcuConfiguration.Value.EcuInstanceRef.Value;
+            var system = project.ClassicVEcus.Single().EcuConfiguration.Value.EcuExtractSystemRef.Value;
+            var again = new torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateVEcuWizard.Model.ModelingEcuInstance(project, system);
+
+            torneTec.SystemDesk.Core.Progress.ProgressDialogManager.IsCanceled = true;
+            try
+            {
+                again.CreateAutosarElements(null, false, system, false, out _);
+            }
+            finally
+            {
+                torneTec.SystemDesk.Core.Progress.ProgressDialogManager.IsCanceled = false;
+            }
+
+            var mapping = Assert.Single(Assert.Single(system.Mappings).SwMappings);
+            Assert.Same(ecu, mapping.EcuInstanceRef.Value);
+            Assert.Same(system.GetRootSoftwareCompositionTref().Components.Single(), Assert.Single(mapping.ComponentIrefs).TargetRef.Value);
+        }
     }
 }

@@ -136,6 +136,38 @@ public class ModelConfigurationComponentTests : IClassFixture<LoadedFrame>, IDis
     }
 
     [Fact]
+    public void ImportReadsTheFileVersionAlikeInACultureWithADecimalComma()
+    {
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            foreach (var versionType in new[] { "System.Double", "System.String" })
+            {
+                var data = new ModelConfigurationData();
+                var files = new ModelConfigurationFileHelper(new ModelConfigurationXmlHelper(data), new XmlSerializePrettyPrintFactory());
+                string path = Path.Combine(this.dir, "v11.xml");
+                new XElement("ModelConfigurationMD",
+                    new XElement("Version", new XAttribute("type", versionType), "1.1"),
+                    new XElement("ManeuverConfiguration", new XElement("Triggers"), new XElement("UserSignals")),
+                    new XElement("ScenarioConfiguration", new XElement("FellowCount", new XAttribute("type", "System.Int32"), "2"),
+                        new XElement("FellowUserSignals"), new XElement("GlobalUserSignals"), new XElement("Triggers")),
+                    new XElement("TestingConfiguration",
+                        new XElement("ManeuverStateSignalPath", new XAttribute("type", "System.String"), "Model/State"),
+                        new XElement("ManeuverTimeSignalPath", new XAttribute("type", "System.String"), "Model/Time"))).Save(path);
+
+                Assert.True(files.Import(path));
+
+                Assert.Equal(("Model/State", "Simulation Model"), (data.TestingConfiguration.ManeuverStateSignalPath, data.TestingConfiguration.ManeuverStatePlotCollector));
+            }
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
     public void ExportAndImportRefuseOtherFilesAndForeignContent()
     {
         var files = new ModelConfigurationFileHelper(new ModelConfigurationXmlHelper(new ModelConfigurationData()), new XmlSerializePrettyPrintFactory());

@@ -76,6 +76,19 @@ public class ScriptDocumentTests : IDisposable
     }
 
     [Fact]
+    public void AProjectScriptOpensReadOnlyWhileProjectScriptsMayNotBeEdited()
+    {
+        string file = Path.Combine(this.folder, "project.py");
+        File.WriteAllText(file, "x = 1\n");
+        this.host.Features.SetFeatureManager(new LockedProjectScripts());
+        this.host.Documents.SetScriptProjectManager(new LockedProjectScripts());
+
+        this.Automation.Open(file);
+
+        Assert.True(this.frame.DocumentWindows.Single().IsReadOnly);
+    }
+
+    [Fact]
     public void OpeningAMissingScriptFailsWithTheReadErrorAndLeavesNoWindow()
     {
         string missing = Path.Combine(this.folder, "missing.py");
@@ -92,7 +105,9 @@ public class ScriptDocumentTests : IDisposable
     {
         private IDocumentType type;
 
-        public Host() => this.Documents = new ScriptDocuments(this, this, new InterpreterFeatures());
+        public Host() => this.Documents = new ScriptDocuments(this, this, this.Features);
+
+        public InterpreterFeatures Features { get; } = new InterpreterFeatures();
 
         public ScriptDocuments Documents { get; }
 
@@ -139,6 +154,36 @@ public class ScriptDocumentTests : IDisposable
             this.Events.Add("saved as " + Path.GetFileName(document.ScriptFileName) + " from " + Path.GetFileName(oldFileName));
 
         public void OnWindowDestroying(ScriptDocument document) => this.Events.Add("closing");
+    }
+
+    /// <summary>A project whose every script is a project script, with editing project scripts switched off.</summary>
+    private sealed class LockedProjectScripts : torneTec.Common.FeatureManager.IDSFeatureManager, IPythonScriptProjectManager, IPythonScriptProjectItem
+    {
+        public bool IsFeatureEnabled(string featureName) => featureName != "PythonInterpreter.MayEditProjectScripts";
+
+        public object GetFeatureValue(string featureName) => this.IsFeatureEnabled(featureName);
+
+        public IPythonScriptProjectItem OnOpenPythonScript(string fileName) => this;
+
+        public string DocumentKey => "project.py";
+
+        public string DocumentPlacement => null;
+
+        public void OnDocumentOpened(IPythonScriptDocument document)
+        {
+        }
+
+        public void OnDocumentClosed()
+        {
+        }
+
+        public void OnIsModifiedChanged()
+        {
+        }
+
+        public void OnIsReadOnlyChanged()
+        {
+        }
     }
 
     /// <summary>A script window that holds the editor's text (the framework's) and answers questions as queued.</summary>

@@ -117,9 +117,15 @@ public class LanguagePackInstallerTests : IDisposable, IClassFixture<LanguagePac
         start.EnvironmentVariables["TMPDIR"] = dir;
         using (var process = Process.Start(start))
         {
-            var output = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(60000));
-            return (process.ExitCode, output);
+            var output = process.StandardOutput.ReadToEndAsync();
+            var exited = process.WaitForExit(60000);
+            if (!exited)
+            {
+                process.Kill();
+            }
+
+            Assert.True(exited, "The installer did not finish.");
+            return (process.ExitCode, output.Result);
         }
     }
 
@@ -169,6 +175,44 @@ public class LanguagePackInstallerTests : IDisposable, IClassFixture<LanguagePac
         Assert.Equal("ja", File.ReadAllText(Path.Combine(common, "torneTec", "Help 2019-A", "ControlDesk", "Doc", "Help_JPN.txt")));
         Assert.Equal("font", File.ReadAllText(Path.Combine(common, "torneTec", "Fonts", "jp.txt")));
         Assert.Equal("JPN=1.0;", LanguagePackMark());
+    }
+
+    [Fact]
+    public void Program_NoGui_AddsTheLanguageBesideTheLanguagesAlreadyInTheUninstallEntry()
+    {
+        InstallControlDesk();
+        using (var entry = Registry.LocalMachine.OpenSubKey(Uninstall + @"\{" + ControlDesk + "}", true)) entry.SetValue("LanguagePack", "DEU=2.0;");
+        ControlDeskPatch(("ControlDesk/Doc/Help_JPN.txt", "ja"));
+
+        var (exitCode, output) = RunInstaller("--nogui --ignorependingreboot");
+
+        Assert.True(exitCode == 0, output);
+        Assert.Equal("DEU=2.0;JPN=1.0;", LanguagePackMark());
+    }
+
+    [Fact]
+    public void Program_NoGui_RunsAPatchInstallerThatWritesMuchToItsErrorOutput()
+    {
+        InstallControlDesk();
+        ControlDeskPatch();
+        var installer = Path.Combine(app, "ControlDesk", "DS_Patch.exe");
+        File.WriteAllText(installer, "#!/bin/sh\nhead -c 300000 /dev/zero | tr '\\0' e >&2\nexit 0\n");
+        Process.Start("chmod", "+x \"" + installer + "\"").WaitForExit();
+
+        var (exitCode, output) = RunInstaller("--nogui --ignorependingreboot");
+
+        Assert.True(exitCode == 0, output);
+    }
+
+    [Fact]
+    public void Program_NoGui_PendingRestartAbortsWithAnErrorCode()
+    {
+        InstallControlDesk();
+        Key(@"Software\torneTec\_PendingReboot").Close();
+
+        var (exitCode, output) = RunInstaller("--nogui");
+
+        Assert.True(exitCode == 1, output);
     }
 
     [Fact]

@@ -266,6 +266,20 @@ namespace torneTec.SmartExperimentAdapter.Tests
         }
 
         [Fact]
+        public void A_triggered_raster_without_a_start_trigger_is_measured_until_its_stop_trigger()
+        {
+            var raster = new TriggeredRaster(Raster, null, new SampleCountTrigger(true, 2));
+            this.Port.CreateRasterInfo(Raster, new PortRaster(Raster, 1, 0.001), raster);
+            this.Port.CreateSignalInfo(Raster, "speed", this.speed);
+
+            raster.RequestStart();
+            CaptureResult data = this.Port.GetRasterDataFromHw(Raster);
+
+            Assert.Equal(new[] { 1.5, 2.5 }, new[] { 0, 8 }.Select(offset => BitConverter.ToDouble(data.Result, offset)));
+            Assert.True(data.CaptureStateFinished);
+        }
+
+        [Fact]
         public void Changing_the_stop_trigger_of_a_finished_capture_restarts_it_with_the_new_trigger()
         {
             var stop = new SampleCountTrigger(true, 2);

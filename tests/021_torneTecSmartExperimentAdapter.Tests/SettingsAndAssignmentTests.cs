@@ -120,6 +120,19 @@ namespace torneTec.SmartExperimentAdapter.Tests
         }
 
         [Fact]
+        public void Settings_restored_from_their_copy_keep_synchronization_switched_off()
+        {
+            var settings = (XILAPIGeneralSettings)new XILAPIExperimentAdapter().GeneralSettings;
+            settings.EnableSynchronization = false;
+
+            var copy = (XILAPIGeneralSettings)settings.CreateCopyGeneralSettings();
+            settings.RestoreGeneralSettingsFromCopy(copy);
+
+            Assert.False(copy.EnableSynchronization);
+            Assert.False(settings.EnableSynchronization);
+        }
+
+        [Fact]
         public void The_assignment_mode_is_chosen_by_the_text_its_converter_offers()
         {
             var assignment = (XILAPIAssignmentFacade)new XILAPIExperimentAdapter().AssignmentFacade;

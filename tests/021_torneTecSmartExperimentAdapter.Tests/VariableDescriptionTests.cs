@@ -98,5 +98,17 @@ namespace torneTec.SmartExperimentAdapter.Tests
             Assert.NotNull(setpoint.InitialValue);
             Assert.True(part.HasInitialValues);
         }
+
+        [Fact]
+        public void A_description_of_another_product_version_fits_when_the_implementation_allows_it()
+        {
+            var saved = new VariableDescriptionInfo(new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "2.1", Version = "2.2.0" }, "Bench");
+            var newer = new MAPortIdentifier { VendorName = "Vendor", ProductName = "Sim", ProductVersion = "2.2", Version = "2.2.0" };
+            var otherProduct = new MAPortIdentifier { VendorName = "Vendor", ProductName = "Rig", ProductVersion = "2.2", Version = "2.2.0" };
+
+            Assert.True(saved.IsVariableDescriptionCompatible(new ApiInfo(newer) { UseVariableDescriptionFromOtherProductVersion = true }));
+            Assert.False(saved.IsVariableDescriptionCompatible(new ApiInfo(newer)));
+            Assert.False(saved.IsVariableDescriptionCompatible(new ApiInfo(otherProduct) { UseVariableDescriptionFromOtherProductVersion = true }));
+        }
     }
 }

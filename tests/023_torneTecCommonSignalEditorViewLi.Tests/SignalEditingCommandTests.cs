@@ -96,6 +96,41 @@ namespace SignalEditorViewLibrary.Tests
         }
 
         [Fact]
+        public void SegmentsAndSignalsPastedAtTheEndKeepTheirOrder()
+        {
+            var (set, signal) = NewSignal();
+            ISignalSegment[] segments = { DataController.Instance.CreateConstSegment(1, 1), DataController.Instance.CreateConstSegment(2, 2), DataController.Instance.CreateConstSegment(3, 3) };
+            var insertSegments = new InsertSegmentCommand(signal, segments, -1);
+            insertSegments.Redo();
+            Assert.True(insertSegments.Succeeded);
+            Assert.Equal(segments, signal.ToArray());
+
+            this.scope.Controller.Adapter = Fake.Of<torneTec.Common.SignalEditorInterfaces.ISignalEditorAdapter>();
+            ISignalDescription[] signals = { DataController.Instance.CreateSegmentSignal("A"), DataController.Instance.CreateSegmentSignal("B"), DataController.Instance.CreateSegmentSignal("C") };
+            var insertSignals = new InsertSignalCommand(set, signals, -1);
+            insertSignals.Redo();
+            Assert.True(insertSignals.Succeeded);
+            Assert.Equal(new[] { "Signal", "A", "B", "C" }, set.Select(s => s.Name).ToArray());
+        }
+
+        [Fact]
+        public void UndoingATimeTagInsertedBeforeAnotherLinksThatOneBackToItsFormerPredecessor()
+        {
+            var (set, _) = NewSignal();
+            Assert.True(DSSignalDescriptionSet.AddTimeTag(set, "T1", new TimeTag { Name = "Start", Duration = 1 }));
+            Assert.True(DSSignalDescriptionSet.AddTimeTag(set, "T3", new TimeTag { Name = "End", Predecessor = "T1", Duration = 4 }));
+
+            var insert = new InsertTimeTagCommand(set, "T2", "Middle", "T1", "T3", 2);
+            insert.Redo();
+            Assert.True(insert.Succeeded);
+            Assert.Equal("T2", DSSignalDescriptionSet.GetTimeTagIDValue(set, "T3").Predecessor);
+
+            insert.Undo();
+            Assert.False(DSSignalDescriptionSet.HasTimeTagIDValue(set, "T2"));
+            Assert.Equal("T1", DSSignalDescriptionSet.GetTimeTagIDValue(set, "T3").Predecessor);
+        }
+
+        [Fact]
         public void SettingASegmentValueIsUndoable()
         {
             var (_, signal) = NewSignal();

@@ -146,9 +146,9 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
 
         public void ModifyPropertyValue(PropertyValuePair modificationRequest) => Requests.Add(modificationRequest);
 
-        public GridRowVm LastCurrentItem => null;
+        public GridRowVm LastCurrentItem { get; set; }
 
-        public GridRowVm CurrentItem => null;
+        public GridRowVm CurrentItem { get; set; }
     }
 
     public class WorkingPaneTests : IDisposable
@@ -240,6 +240,26 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
             selection.RestoreRowSelection();
 
             Assert.Same(refilled[1], Assert.Single(selection.SelectedItems));
+        }
+
+        [Fact]
+        public void ShiftArrowSelectsTheRowsBetweenTheTwoCornersOnce()
+        {
+            var element = new Element { Name = "Gain1", PrimaryKey = 7 };
+            var rows = Enumerable.Range(8, 4).Select(key => Row(element, new Container { PrimaryKey = key })).ToArray();
+            var selection = new SelectionComponent(page);
+
+            // Both corners on one row: only that row is selected.
+            page.LastCurrentItem = rows[1];
+            page.CurrentItem = rows[1];
+            selection.SelectRange(rows);
+            Assert.Equal(new[] { rows[1] }, selection.SelectedItems);
+
+            // A range over a selected row adds the other rows, each once.
+            page.LastCurrentItem = rows[0];
+            page.CurrentItem = rows[2];
+            selection.SelectRange(rows);
+            Assert.Equal(new[] { rows[1], rows[0], rows[2] }, selection.SelectedItems);
         }
     }
 }
