@@ -53,15 +53,8 @@ public class InsertSignalCommand : CommandObject
                 }
 
                 // A negative position or one past the count was set to the count above, so
-                // appended signals also keep the array order.
-                if (position < 0 || position > (int)this.signalSet.Count)
-                {
-                    Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallAdd(this.signalSet, this.signals[i]);
-                }
-                else
-                {
-                    Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallInsert(this.signalSet, this.signals[i], position);
-                }
+                // appended signals are inserted there too and keep the array order.
+                Succeeded &= CmnSignalEditorXILAPIAdapter.DSSignalDescriptionSet.CallInsert(this.signalSet, this.signals[i], position);
             }
         }
         catch (Exception ex)
