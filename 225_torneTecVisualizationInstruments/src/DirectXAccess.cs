@@ -108,12 +108,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// HRESULT returned by a present or a test present when the device is lost.
         /// RenderWithSimpleInvalidation compares against it.
         /// </summary>
-        private const int DeviceLostCode = unchecked((int)0x88760868);
+        private const int DeviceLostCode = unchecked((int)0x887A0005);
         /// <summary>
         /// HRESULT returned when the device still exists but has not been reset. It leads to a
         /// ResetDevice call instead of a reported failure.
         /// </summary>
-        private const int DeviceNotResetCode = unchecked((int)0x88760869);
+        private const int DeviceNotResetCode = unchecked((int)0x887A0007);
         private FillMode fillMode = FillMode.Solid;
         private float nearPlane = 0.1f;
         private float farPlane = 100.0f;
@@ -462,8 +462,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (this.fillMode != value)
                 {
                     this.fillMode = value;
-                    // rasterizerDesc still carries the fill mode captured at construction, because
-                    // it is not updated from this.fillMode before this call.
+                    // rasterizerDesc takes the new fill mode before the states are recreated.
+                    this.rasterizerDesc.FillMode = value;
                     this.SetInitialRenderStates();
                     this.InvalidateAllRenderWindows();
                 }
@@ -643,6 +643,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (multiSampleEnabled != value)
                 {
                     multiSampleEnabled = value;
+                    this.rasterizerDesc.AntialiasedLineEnable = value;
                     // Before the device exists there are no states to rebuild. The new value is
                     // picked up when the device is initialized.
                     if (device != null)
@@ -1740,7 +1741,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (updateReason != UpdateReason.None)
                 {
                     // Only a small part of the instrument has to change
-                    if (useRegionInvalidate)
+                    if (useRegionInvalidate && !rect.IsEmpty)
                     {
                         // Restricts output to the invalidated rectangle so that pixels outside it
                         // keep the last frame's content.
@@ -2650,13 +2651,22 @@ namespace torneTec.Visualization.Instruments.PlotChart
         ////////////////////////////////////////////////////////////
         private void RecreateSwapChainInfos()
         {
-            foreach (DXSwapChainInfo currentInfo in SwapChainInfos)
+            DXSwapChainInfo ownInfo = this.SwapChainInfo;
+            try
             {
-                if (!currentInfo.SaveResourceMode)
+                foreach (DXSwapChainInfo currentInfo in SwapChainInfos)
                 {
-                    this.CreateSwapChainAndRenderTargets((uint)currentInfo.RenderWindow.ClientRectangle.Width, (uint)currentInfo.RenderWindow.ClientRectangle.Height, currentInfo.RenderWindow.Handle);
-                    this.GetProjectionViewMatrix(currentInfo.RenderWindow, out currentInfo.ViewMatrix, out currentInfo.ProjectionMatrix);
+                    if (!currentInfo.SaveResourceMode)
+                    {
+                        this.SwapChainInfo = currentInfo;
+                        this.CreateSwapChainAndRenderTargets((uint)currentInfo.RenderWindow.ClientRectangle.Width, (uint)currentInfo.RenderWindow.ClientRectangle.Height, currentInfo.RenderWindow.Handle);
+                        this.GetProjectionViewMatrix(currentInfo.RenderWindow, out currentInfo.ViewMatrix, out currentInfo.ProjectionMatrix);
+                    }
                 }
+            }
+            finally
+            {
+                this.SwapChainInfo = ownInfo;
             }
         }
 
