@@ -164,9 +164,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             using (IDWriteFactory factory = DWrite.DWriteCreateFactory<IDWriteFactory>(Vortice.DirectWrite.FactoryType.Shared))
             {
-                // Regular fonts map to the thin weight, not the normal one; only bold fonts get a
+                // Regular fonts map to the normal weight; only bold fonts get a
                 // heavier weight.
-                FontWeight weight = formsFont.Bold ? FontWeight.Bold : FontWeight.Thin;
+                FontWeight weight = formsFont.Bold ? FontWeight.Bold : FontWeight.Normal;
                 Vortice.DirectWrite.FontStyle style = (formsFont.Style & System.Drawing.FontStyle.Italic) != 0 ? Vortice.DirectWrite.FontStyle.Italic : Vortice.DirectWrite.FontStyle.Normal;
                 // Attention when changing the font the size factor 1.33 needs to be readjusted as well
                 float size = formsFont.Size + (formsFont.Size * 0.33f);
