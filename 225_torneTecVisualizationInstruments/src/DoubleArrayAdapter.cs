@@ -98,6 +98,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public void SetSourceBuffer(IDoubleArraySourceBuffer newSourceBufferAccess)
         {
+            if (sourceBufferAccess != null)
+            {
+                sourceBufferAccess.OnValueChanged -= SourceBufferAccess_OnValueChanged;
+            }
             sourceBufferAccess = newSourceBufferAccess;
             sourceBufferAccess.OnValueChanged += SourceBufferAccess_OnValueChanged;
             xData = newSourceBufferAccess.XBuffer;
@@ -1471,7 +1475,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (yData[bufferIndex] > maxValue)
                 {
                     maxValue = yData[bufferIndex];
-                    valueIndexList[1] = bufferIndex;
+                    if (valueIndexList.Length > 1)
+                    {
+                        valueIndexList[1] = bufferIndex;
+                    }
                 }
                 if (yData[bufferIndex] < minValue)
                 {
@@ -1684,7 +1691,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (checkLastValuesTimerInterval != value)
                 {
                     checkLastValuesTimerInterval = value;
-                    checkLastValuesTimer.Interval = value;
+                    if (checkLastValuesTimer != null)
+                    {
+                        checkLastValuesTimer.Interval = value;
+                    }
                 }
             }
         }
@@ -1698,7 +1708,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
             set
             {
                 timerInterval = value;
-                timer.Interval = value;
+                if (timer != null)
+                {
+                    timer.Interval = value;
+                }
             }
         }
 
