@@ -325,8 +325,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                                                               CpuAccessFlags.Write);
                 VertexBufferPositionColor.DebugName = nameof(DrawingDirectX) + "." + nameof(CreateVertexBufferPositionColor) + "." + nameof(VertexBufferPositionColor);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Resources.Error("CreateVertexBufferPositionColor: " + ex.Message);
             }
         }
 
@@ -349,8 +350,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                                                                      CpuAccessFlags.Write);
                 VertexBufferPositionColorTexture.DebugName = nameof(DrawingDirectX) + "." + nameof(CreateVertexBufferPositionColorTexture) + "." + nameof(VertexBufferPositionColorTexture);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Resources.Error("CreateVertexBufferPositionColorTexture: " + ex.Message);
             }
         }
 
@@ -488,7 +490,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             // The number of vertices written must not exceed the buffer size. Subclasses that add
             // vertices must raise VertexBufferCountPositionColor to match.
-            DirectXAccess.Map(VertexBufferPositionColor, lColoredVertices, MapMode.WriteNoOverwrite);
+            DirectXAccess.Map(VertexBufferPositionColor, lColoredVertices, MapMode.WriteDiscard);
         }
 
         /// <summary>
@@ -587,7 +589,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // --------------------------------------
             }
 
-            DirectXAccess.Map(VertexBufferPositionColorTexture, lColoredVertices, MapMode.WriteNoOverwrite);
+            DirectXAccess.Map(VertexBufferPositionColorTexture, lColoredVertices, MapMode.WriteDiscard);
         }
 
         /// <summary>
@@ -1075,6 +1077,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                        bitmap.Height,
                                        GraphicsUnit.Pixel,
                                        colorImageAttributes);
+                    colorImageAttributes.Dispose();
                 }
                 else
                 {
@@ -1157,6 +1160,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                        visualizationStateImage.Height,
                                        GraphicsUnit.Pixel,
                                        colorImageAttributes);
+                    colorImageAttributes.Dispose();
                     // Disposed here because GetVisualizationStateBitmap returns a new bitmap for
                     // each request.
                     visualizationStateImage.Dispose();
