@@ -317,7 +317,7 @@ public class DrawingBufferSettings : ISerializable, IDisposable
                 double newMinSamplingRate = signal.Statistics.CalculateMinSamplingRate();
                 // A negative result from the statistics leaves the rate unknown and the size
                 // unchanged, so the next post-check tries again.
-                if (newMinSamplingRate >= 0)
+                if (newMinSamplingRate > 0)
                 {
                     // Example: timeRange 10 and rate 0.01 give 10 / 0.01 * 1.05 = 1050 slots.
                     newBufferSize = (int) (timeRange / newMinSamplingRate * (1 + AnimationModeExactBufferSizeReserveFactor));
