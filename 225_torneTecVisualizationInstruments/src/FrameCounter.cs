@@ -38,8 +38,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         /// <summary>
-        /// The stream does not restore the Windows Forms timer's enabled state. Only the stored
-        /// fields are read back before the shared setup runs.
+        /// The stored fields are read back before the shared setup runs; the Windows Forms timer is
+        /// enabled again when the stored counter showed the frame rate.
         /// </summary>
         protected FrameCounter(SerializationInfo info, StreamingContext context)
         {
@@ -49,6 +49,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             showFrameRate = info.GetBoolean("ShowFrameRate");
 
             CommonInitializations();
+            formsTimer.Enabled = showFrameRate && textElement != null;
         }
 
         public void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -106,6 +107,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     {
                         formsTimer.Enabled = false;
                         textElement.Dispose();
+                        textElement = null;
                     }
                 }
             }
@@ -141,6 +143,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 else
                 {
                     textElement.Text = "Framerate: ---";
+                    return;
                 }
                 // The cast truncates, so 0.0199 is shown as 19.
                 int framerate = (int)(avarageFrameTime * 1000);
