@@ -103,6 +103,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     signalB = value;
                     if (signalB != null)
                         signalB.SignalDataChanged += SignalBDataChanged;
+                    if (signalB != null && !useSignalB)
+                    {
+                        useSignalB = true;
+                        frequencySignalB = new ChartSignal(PostProcessingContainer, xAxis, yAxis);
+                        frequencySignalB.Color = Color.Red;
+                        frequencySignalB.PointStyle = SignalPointStyle.None;
+
+                        var signalBAdapter = new DoubleArrayAdapter(frequencySignalB, frequencyAnalyserB);
+                    }
                 }
             }
         }
@@ -261,13 +270,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
             calculateSamplingRateA = yData.Length;
 
             var buffer = calculateSamplingRateA / (1 / OriginalSampligRateA); // Number of seconds of the buffer
-            var ncycles = frequencyAnalyserA.FFT.FundamentalFrequency; // frequency in [Hz]
-
-            var BaseFrequency = ncycles / buffer;
 
             // The second argument is the sample interval, 1 / rate. For example, 100 Hz gives 0.01
             // s. A rate of 0 gives an infinite double, not an exception.
             frequencyAnalyserA.AnalyseData(yData, 1/OriginalSampligRateA);
+
+            var ncycles = frequencyAnalyserA.FFT.FundamentalFrequency; // frequency in [Hz]
+
+            var BaseFrequency = ncycles / buffer;
 
             // The base frequency is shown with three decimals, for example 2.5 as "2.500".
             infoView.Text = "nCycles: " + ncycles.ToString() + "\nBaseFrequency: " + BaseFrequency.ToString("f3");
