@@ -334,7 +334,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             this.currentVerticesCount = (uint)vertices.Count;
             // Vertex count must come from the list, not numberOfLines, since the reserved bounding
             // line vertices may be unused.
-            directXAccess.Map(this.vertexBuffer, vertices, MapMode.WriteNoOverwrite);
+            directXAccess.Map(this.vertexBuffer, vertices, MapMode.WriteDiscard);
         }
 
         /// <summary>
