@@ -396,10 +396,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 this.Lock();
                 // On a log scale the step is applied in decades: MinValue is multiplied and
                 // MaxValue divided by powers of ten. A positive speed narrows the range and a
-                // negative one widens it. This branch pushes no zoom-stack entry.
+                // negative one widens it.
                 this.MinValue *= Math.Pow(10.0, num2 * num);
                 this.MaxValue /= Math.Pow(10.0, num2 * (1.0 - num));
                 this.Unlock(true);
+                this.PushZoomStack(ZoomTypes.ScrollWheelZoom);
                 return true;
             }
             else
