@@ -753,9 +753,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                   int help = GetPreviousPositoningElementIndex(newIndex);
                   if (help >= 0)
                   {
-                     // This walk lacks the not-found fallback of the left search. If the distance
-                     // keeps shrinking to index 0, newIndex stays at the direct previous
-                     // neighbour.
+                     // If the distance keeps shrinking to index 0, the first positioning element
+                     // is taken, as in the left search.
+                     bool neValueNotFound = false;
                      for (int i = help; i >= 0; i--)
                      {
                         BaseElement v = VisualElements[i] as BaseElement;
@@ -766,10 +766,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
                            if (difValue2 > difValueNext)
                            {
                               newIndex = GetNextPositoningElementIndex(i);
+                              neValueNotFound = true;
                               break;
                            }
                            difValueNext = difValue2;
                         }
+                     }
+                     if (neValueNotFound == false)
+                     {
+                        newIndex = GetFirstPositoningElementIndex();
                      }
                   }
                }
@@ -1036,9 +1041,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
          {
             int endXAllElements = -1;
             int startXFirstElement = ((IPosition)VisualElements[0]).Position.Left;
-            // The last entry is never examined, because the loop stops one short of
-            // VisualElements.Count.
-            for (int i = 0; i < VisualElements.Count-1; i++)
+            // Every entry, including the last one, is examined.
+            for (int i = 0; i < VisualElements.Count; i++)
             {
                BaseElement be = VisualElements[i] as BaseElement;
                if (be != null && be.AllowContainerPositioning == true)
