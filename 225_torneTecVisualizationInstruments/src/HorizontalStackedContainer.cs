@@ -131,7 +131,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
 			// Up to this many of the first element loop indexes add one extra pixel after their
 			// element.
-			int restPixels = 3;
+			int restPixels = 0;
 			this.PositionCalculationInProgress = true;
 
 			if (this.StackedViewMode == StackedViewMode.AllMaximumSize)
@@ -158,8 +158,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 				externalStackedSize = (pc.Width - totalMargin) / visCount;
 
 				int totalSize = totalMargin + (externalStackedSize * visCount);
-				// The remainder here is taken from the height, not the width.
-				int diff = (int)(pc.Height - totalSize);
+				// The remainder here is taken from the width.
+				int diff = (int)(pc.Width - totalSize);
 				if (diff > 0)
 				{
 					restPixels = diff;
