@@ -108,10 +108,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			{
 				foreach (IconRegion iconRegion in iconRegions)
 				{
-					// Regions hold absolute points built from Position. Shifting the point by
-					// Position before the test looks like a coordinate mismatch; a change here
-					// must match what SizeChanged gets.
-					if (iconRegion.IsMouseOver(new Point(point.X - Position.X, point.Y - Position.Y)) == HitResult.Hit && iconRegion != activeRegion)
+					// Regions hold absolute points built from Position, so the point is tested
+					// unshifted; a change here must match what SizeChanged gets.
+					if (iconRegion.IsMouseOver(point) == HitResult.Hit && iconRegion != activeRegion)
 				    {
 					    // Takes the first hit region that differs from the current one and redraws
 					    // once. If regions overlap, list order decides which one wins.
@@ -142,9 +141,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 		public override void PositionChanged(Rectangle newPosition, Rectangle oldPosition, Point mousePoint)
 		{
 			base.PositionChanged(newPosition, oldPosition, mousePoint);
-			// Only a change of size rebuilds the regions. A pure move leaves their stored position
-			// and polygon as they were.
-			if (newPosition.Size != oldPosition.Size)
+			// Any change of size or location rebuilds the regions, so their stored position
+			// and polygon follow the element.
+			if (newPosition != oldPosition)
 			{
 				foreach (IconRegion iconRegion in iconRegions)
 				{
