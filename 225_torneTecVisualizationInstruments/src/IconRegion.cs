@@ -122,10 +122,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
 					AbsoluteSensitiveRegionPoints[i].Y = (int)(relativeSensitiveRegionPoints[i].Y * newPosition.Height) + newPosition.Y;
 				}
 
-				GraphicsPath path = new GraphicsPath();
-				path.AddPolygon(AbsoluteSensitiveRegionPoints);
-				path.CloseFigure();
-				SensitiveRegion = new Region(path);
+				using (GraphicsPath path = new GraphicsPath())
+				{
+					path.AddPolygon(AbsoluteSensitiveRegionPoints);
+					path.CloseFigure();
+					Region oldRegion = SensitiveRegion;
+					SensitiveRegion = new Region(path);
+					if (oldRegion != null)
+					{
+						oldRegion.Dispose();
+					}
+				}
 			}
 		}
 
