@@ -66,7 +66,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			// Refreshes the text size from the current font and container Graphics on every
 			// initialize, before the base runs. For this reason, ChartContainer.Graphics has to
 			// exist by then.
-			BufferedTextHeight = font.Height;
+			BufferedTextHeight = (int)Math.Ceiling(ChartContainer.Graphics.MeasureString(text, font).Height);
 			bufferedTextWidth = (int)ChartContainer.Graphics.MeasureString(text, font).Width + Limits.MeasureLabelOffset;
 			base.InitializeElement(reason);
 		}
