@@ -52,26 +52,26 @@ namespace torneTec.Visualization.Instruments.PlotChart
             RectangleF rectangleMargined = Utils.ToRectangleF(
                 Utils.AddInflate(iconTextElement.Position,
                 -iconTextElement.Margin));
-            // The brush is disposed at the end, but the StringFormat is never disposed.
-            SolidBrush brush = new SolidBrush(iconTextElement.TextColor);
-            StringFormat stringFormat = new StringFormat();
-
-            // Vertical alignment is not set, so text keeps the StringFormat default at the top.
-            switch (iconTextElement.TextAlignmentHorizontal)
+            // The brush and the StringFormat are disposed at the end.
+            using (SolidBrush brush = new SolidBrush(iconTextElement.TextColor))
+            using (StringFormat stringFormat = new StringFormat())
             {
-                case AlignmentHorizontal.Left:
-                    stringFormat.Alignment = StringAlignment.Near;
-                    break;
-                case AlignmentHorizontal.Center:
-                    stringFormat.Alignment = StringAlignment.Center;
-                    break;
-                case AlignmentHorizontal.Right:
-                    stringFormat.Alignment = StringAlignment.Far;
-                    break;
+                // Vertical alignment is not set, so text keeps the StringFormat default at the top.
+                switch (iconTextElement.TextAlignmentHorizontal)
+                {
+                    case AlignmentHorizontal.Left:
+                        stringFormat.Alignment = StringAlignment.Near;
+                        break;
+                    case AlignmentHorizontal.Center:
+                        stringFormat.Alignment = StringAlignment.Center;
+                        break;
+                    case AlignmentHorizontal.Right:
+                        stringFormat.Alignment = StringAlignment.Far;
+                        break;
+                }
+                graphics.DrawString(iconTextElement.Text,
+                    iconTextElement.Font, brush, rectangleMargined, stringFormat);
             }
-            graphics.DrawString(iconTextElement.Text,
-                iconTextElement.Font, brush, rectangleMargined, stringFormat);
-            brush.Dispose();
         }
 
         #endregion
