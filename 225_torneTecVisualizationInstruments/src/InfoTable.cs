@@ -160,6 +160,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // setter throws.
                 if (!this.textFont.Equals(value))
                 {
+                    var oldFont = this.textFont;
                     this.textFont = value;
                     foreach (IVisualElement element in this.EmbeddedContainer.VisualElements)
                     {
@@ -169,6 +170,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             textElement.Font = this.textFont;
                         }
                     }
+                    oldFont.Dispose();
                 }
             }
         }
@@ -237,13 +239,16 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public InfoTableElements AddRow(string rowName, string iconResourceIdentifier, string caption, string value, string stateResourceIdentifier)
         {
             InfoTableElements infoTableElements = new InfoTableElements();
-            // The show flags are set again from each row's arguments, but the columns are built
-            // only from the first row. A later row with a different set of non-empty values uses
-            // column indices that do not match that layout.
-            this.showIcon = !string.IsNullOrEmpty(iconResourceIdentifier);
-            this.showCaption = !string.IsNullOrEmpty(caption);
-            this.showValue = !string.IsNullOrEmpty(value);
-            this.showState = !string.IsNullOrEmpty(stateResourceIdentifier);
+            // The show flags are set from the first row's arguments, and the columns are built
+            // from them. A later row fills only the columns of that layout for its non-empty
+            // values.
+            if (this.EmbeddedContainer.RowCount == 0)
+            {
+                this.showIcon = !string.IsNullOrEmpty(iconResourceIdentifier);
+                this.showCaption = !string.IsNullOrEmpty(caption);
+                this.showValue = !string.IsNullOrEmpty(value);
+                this.showState = !string.IsNullOrEmpty(stateResourceIdentifier);
+            }
 
             // The row is added first so that the new row index is RowCount - 1.
             this.EmbeddedContainer.RowCount += 1;
@@ -256,22 +261,22 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 InitializeColumns();
             }
 
-            if (showIcon)
+            if (showIcon && !string.IsNullOrEmpty(iconResourceIdentifier))
             {
                 infoTableElements.Icon = this.CreateIconCell(iconResourceIdentifier);
                 this.EmbeddedContainer.AddCell(infoTableElements.Icon, rowIndex, IconColumnIndex);
             }
-            if (showCaption)
+            if (showCaption && !string.IsNullOrEmpty(caption))
             {
                 infoTableElements.Caption = this.CreateValueCell(caption, AlignmentHorizontal.Left);
                 this.EmbeddedContainer.AddCell(infoTableElements.Caption, rowIndex, DescriptionColumnIndex);
             }
-            if (showValue)
+            if (showValue && !string.IsNullOrEmpty(value))
             {
                 infoTableElements.Value = this.CreateValueCell(value, AlignmentHorizontal.Left);
                 this.EmbeddedContainer.AddCell(infoTableElements.Value, rowIndex, ValueColumnIndex);
             }
-            if (showState)
+            if (showState && !string.IsNullOrEmpty(stateResourceIdentifier))
             {
                 infoTableElements.State = this.CreateIconCell(stateResourceIdentifier);
                 this.EmbeddedContainer.AddCell(infoTableElements.State, rowIndex, StateColumnIndex);
