@@ -25,6 +25,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public LabelFormatter() : base()
         {
+            UpdateDecimalString();
             UpdateFormatString();
         }
 
@@ -93,10 +94,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (labelFormat != value)
                 {
                     labelFormat = value;
-                    // Any format other than Standard turns on exponential mode. Exponent
+                    // Any format other than Standard or Hours turns on exponential mode. Exponent
                     // parameters are then recomputed, which also resets the decimal places to
                     // zero.
-                    exponentialModeEnabled = labelFormat != LabelFormat.Standard;
+                    exponentialModeEnabled = labelFormat != LabelFormat.Standard && labelFormat != LabelFormat.Hours;
                     if (!useCustomFormatString)
                     {
                         // Order matters: the decimal string is built before
@@ -210,7 +211,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 string timeValue = new TimeSpan(0, 0, 0, (int)roundedValue).ToString();
                 // The fraction is formatted as "0.5…", and the leading "0." is stripped to get the
                 // sub-second digits. Output of two characters or fewer adds nothing.
-                string millis = string.Format(formatString, (roundedValue - (int)roundedValue));
+                string millis = string.Format(formatString, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                     timeValue += "." + millis.Remove(0, 2);
                 return new AxisLabel(timeValue, false);
@@ -237,7 +238,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 var roundedValue = Math.Round(value, 10);
                 string timeValue = new TimeSpan(0, 0, 0, (int)roundedValue).ToString();
-                string millis = string.Format(formatString, (roundedValue - (int)roundedValue));
+                string millis = string.Format(formatString, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                     timeValue += "." + millis.Remove(0, 2);
                 return timeValue;
@@ -274,7 +275,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     decimalPlaces = 0;
                 // Exponent string and suffix are appended, then cut along with "0." by Remove(0,
                 // 2). This means they may still show after the digits.
-                string millis = string.Format("{0:f" + decimalPlaces.ToString() + "}" + exponentString + suffix, (roundedValue - (int)roundedValue));
+                string millis = string.Format("{0:f" + decimalPlaces.ToString() + "}" + exponentString + suffix, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                 {
                     timeValue += "." + millis.Remove(0, 2);
@@ -311,7 +312,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 var roundedValue = Math.Round(value, 10);
                 string timeValue = new TimeSpan(0, 0, 0, (int)roundedValue).ToString();
-                string millis = string.Format(formatString, (roundedValue - (int)roundedValue));
+                string millis = string.Format(formatString, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                     timeValue += "." + millis.Remove(0, 2);
                 return timeValue;
@@ -376,7 +377,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 var roundedValue = Math.Round(value, 10);
                 string timeValue = new TimeSpan(0, 0, 0, (int)roundedValue).ToString();
-                string millis = string.Format(formatString, (roundedValue - (int)roundedValue));
+                string millis = string.Format(formatString, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                     timeValue += "." + millis.Remove(0, 2);
                 return timeValue;
@@ -406,7 +407,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 var roundedValue = Math.Round(value, 10);
                 string timeValue = new TimeSpan(0, 0, 0, (int)roundedValue).ToString();
-                string millis = string.Format(formatString, (roundedValue - (int)roundedValue));
+                string millis = string.Format(formatString, Math.Abs(roundedValue - (int)roundedValue));
                 if (millis.Length > 2)
                     timeValue += "." + millis.Remove(0, 2);
                 return timeValue;
