@@ -195,7 +195,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
 			if (!this.LayoutLocked)
 			{
-				this.CalculateRowColumnCount();
+				if (this.autoRowColumnCalculationEnabled)
+				{
+					this.CalculateRowColumnCount();
+				}
 				this.RefreshAlignment();
 			}
 		}
@@ -366,9 +369,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 									break;
 								}
 
-								// An element that is not positionable is skipped without advancing
-								// the element index, so the inner loop moves to the next column
-								// with the same element.
+								// An element that is not positionable is skipped and the same
+								// column is used for the next element.
 								if (this.VisualElements[elementIndex] is IPosition container && container.AllowContainerPositioning)
 								{
 									if (columnIndex > 0)
@@ -391,6 +393,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 									container.Position = currentElementPos;
 
 									elementIndex++;
+								}
+								else
+								{
+									elementIndex++;
+									columnIndex--;
 								}
 							}
 						}
