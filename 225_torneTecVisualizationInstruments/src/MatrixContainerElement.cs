@@ -271,6 +271,19 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (columnIndex >= 0 && columnIndex <= columnCount)
             {
                 columnCount++;
+                CellSettings[] insertedSettings = new CellSettings[columnCount];
+                for (int i = 0; i < columnCount; i++)
+                {
+                    if (i < columnIndex)
+                    {
+                        insertedSettings[i] = columnSizeSettings[i];
+                    }
+                    else if (i > columnIndex)
+                    {
+                        insertedSettings[i] = columnSizeSettings[i - 1];
+                    }
+                }
+                columnSizeSettings = insertedSettings;
                 // update the element positions
                 if (columnIndex < columnCount)
                 {
@@ -308,6 +321,19 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (rowIndex >= 0 && rowIndex <= rowCount)
             {
                 rowCount++;
+                CellSettings[] insertedSettings = new CellSettings[rowCount];
+                for (int i = 0; i < rowCount; i++)
+                {
+                    if (i < rowIndex)
+                    {
+                        insertedSettings[i] = rowSizeSettings[i];
+                    }
+                    else if (i > rowIndex)
+                    {
+                        insertedSettings[i] = rowSizeSettings[i - 1];
+                    }
+                }
+                rowSizeSettings = insertedSettings;
                 // update the element positions
                 if (rowIndex < rowCount)
                 {
@@ -366,6 +392,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     elementPositions.Remove(element);
                 }
                 elementPositions = newDict;
+                for (int i = columnIndex; i < columnCount - 1; i++)
+                {
+                    columnSizeSettings[i] = columnSizeSettings[i + 1];
+                }
                 // Uses the property setter, so the column settings array is trimmed to the new
                 // count.
                 ColumnCount--;
@@ -405,6 +435,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     elementPositions.Remove(element);
                 }
                 elementPositions = newDict;
+                for (int i = rowIndex; i < rowCount - 1; i++)
+                {
+                    rowSizeSettings[i] = rowSizeSettings[i + 1];
+                }
                 // Goes through the property setter, which trims the row settings and starts a
                 // layout pass.
                 RowCount--;
