@@ -166,12 +166,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
       int width = Math.Max(Position.Width, 1);
       int height = Math.Max(Position.Height, 1);
       Bitmap bitmap = new Bitmap(width, height);
-      // The Graphics object and the brush are created without using blocks; only the Graphics is
-      // disposed here.
+      // The Graphics object and the brush are created without using blocks; both are disposed
+      // explicitly here.
       Graphics g = Graphics.FromImage(bitmap);
       SolidBrush brush = new SolidBrush(Color.FromArgb(100, Color.Red));
       g.FillRectangle(brush, new Rectangle(0, 0, width, height));
       g.Dispose();
+      brush.Dispose();
       return bitmap;
     }
 
@@ -206,7 +207,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       }
 
       // oberer farbverlauf
-      double verlaufTmpObenStepWith = (60 / halbe_hohe);
+      double verlaufTmpObenStepWith = (60 / Math.Max(halbe_hohe, 1));
 
       double colorHelper = 180;
       for (int i = 2; i <= halbe_hohe - 1; i++)
@@ -303,7 +304,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         // verlauf oben von hell nach mitte
-        double verlaufTmpObenStepWith = 30 / (halbehoehe - 2);
+        double verlaufTmpObenStepWith = 30 / Math.Max(halbehoehe - 2, 1);
 
         double colorHelper = 180;
 
@@ -320,7 +321,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         // verlauf unten von mitte nach weiÃŸ Ã¼bergang
-        verlaufTmpObenStepWith = 15 / (halbehoehe - 2);
+        verlaufTmpObenStepWith = 15 / Math.Max(halbehoehe - 2, 1);
         colorHelper = 125;
 
         for (int i = halbehoehe + (1); i <= gesamtY - (1); i++)
@@ -382,7 +383,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       }
 
       // verlauf links von hell nach mitte
-      double verlaufTmpLinksStepWith = 30 / (halbehoehe - 2);
+      double verlaufTmpLinksStepWith = 30 / Math.Max(halbehoehe - 2, 1);
 
       double colorHelper = 180;
 
@@ -397,7 +398,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       }
 
       // verlauf rechts von mitte nach weiÃŸ Ã¼bergang
-      verlaufTmpLinksStepWith = 15 / (halbehoehe - 2);
+      verlaufTmpLinksStepWith = 15 / Math.Max(halbehoehe - 2, 1);
       colorHelper = 125;
 
       for (int i = halbehoehe + (1); i <= gesamtX - (1); i++)
@@ -425,7 +426,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       int gesamtX = position.Width;
       int gesamtY = position.Height;
 
-      // A width of 1 or 2 gives halbebreite 0, and the division just below then throws.
+      // A width of 1 or 2 gives halbebreite 0; the division just below then uses 1 instead.
       int halbebreite = (gesamtX - 1) / 2;
 
       // seitenrand
@@ -441,7 +442,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       }
 
       // linker verlauf
-      double verlaufTmpObenStepWith = (60 / halbebreite);
+      double verlaufTmpObenStepWith = (60 / Math.Max(halbebreite, 1));
 
       double colorHelper = 180;
       for (int i = 2; i <= halbebreite - 1; i++)
