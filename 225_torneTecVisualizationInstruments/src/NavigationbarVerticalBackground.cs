@@ -42,9 +42,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         var clickPoint = point;
 
-        // The center is computed from the click's X coordinate even though the span above is
-        // vertical.
-        var newCenter = ((clickPoint.X - verticalNavigationBarChart.CurrentSideThumbWidth) / pixelPerValue) + dRangeMin;
+        // The center is computed from the click's Y coordinate along the vertical span above.
+        var newCenter = ((clickPoint.Y - verticalNavigationBarChart.CurrentSideThumbWidth) / pixelPerValue) + dRangeMin;
 
         verticalNavigationBarChart.CenterPositionInternal = newCenter;
         verticalNavigationBarChart.OnScrollPositionChanged(NavigationbarActions.ThumbMove);
