@@ -21,6 +21,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
       {
          foreach (PartitionElement element in PartitionElements)
          {
+            if (element.StartPartition == null || element.StopPartition == null)
+            {
+               continue;
+            }
             System.Drawing.Rectangle newElementArea = element.BaseElement.Position;
             newElementArea.X = element.StartPartition.StartPosition;
             // Width spans from the start column's left edge to the stop column's right edge, so an

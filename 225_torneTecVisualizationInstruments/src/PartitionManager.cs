@@ -165,8 +165,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
       /// </summary>
       public void ContainerPositionChanged(Rectangle newPosition, Rectangle oldPosition)
       {
-         // Only a width change triggers relayout; a height change or a move alone is ignored.
-         if (locked || newPosition.Width == oldPosition.Width)
+         // Only a size change triggers relayout; a move alone is ignored.
+         if (locked || newPosition.Size == oldPosition.Size)
          {
             return;
          }
@@ -241,7 +241,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                // Only elements that sit in a single Auto partition measure it; spanning elements
                // are not counted.
-               if (partitionElement.StartPartition == partitionElement.StopPartition && partitionElement.StartPartition.SizeSettings == CellSizeSettings.Auto)
+               if (partitionElement.StartPartition != null && partitionElement.StartPartition == partitionElement.StopPartition && partitionElement.StartPartition.SizeSettings == CellSizeSettings.Auto)
                {
                   partitionElement.StartPartition.Size = System.Math.Max(partitionElement.StartPartition.Size, GetNeededElementSize(partitionElement));
                }
@@ -267,7 +267,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // Example: container 300, Fixed and Auto total 100, two Default partitions gives 100
             // each.
             columnWidth = ContainerSize - restSize;
-            // A negative remainder is not divided and is given whole to every Default partition.
+            // A negative remainder leaves no room; every Default partition then gets zero.
+            if (columnWidth < 0)
+            {
+               columnWidth = 0;
+            }
             if (columnWidth > 0 && cellCount > 1)
             {
                columnWidth /= cellCount;

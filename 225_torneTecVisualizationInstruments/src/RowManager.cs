@@ -24,6 +24,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
       {
          foreach (PartitionElement element in PartitionElements)
          {
+            if (element.StartPartition == null || element.StopPartition == null)
+            {
+               continue;
+            }
             System.Drawing.Rectangle newElementArea = element.BaseElement.Position;
             newElementArea.Y = element.StartPartition.StartPosition;
             // Height spans from the start row's top to the stop row's bottom, including gaps
