@@ -606,7 +606,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public void SetValue(double value, int hitCount)
         {
-            valueCell.Text = $@"{value * 100.0,6:n1} %  [{hitCount,3}] .";
+            valueCell.Text = $@"{value * 100.0,6:n1} %  [{hitCount,3}]";
             // Only the width and height change. X and Y are kept, so the position set by the
             // matrix layout is preserved.
             barCell.Position = new Rectangle(barCell.Position.X, barCell.Position.Y, (int)(profilerView.BarWidth * value), profilerView.BarHeight);
@@ -712,7 +712,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         /// <summary>
-        /// Only releases the matrix and drops the container reference. It does not detach from
+        /// Only releases the matrix and the font and drops the container reference. It does not detach from
         /// Profiler.ProfileView.
         /// </summary>
         public void Dispose()
@@ -723,6 +723,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 MatrixContainer = null;
             }
 
+            textFont.Dispose();
             ChartContainer = null;
         }
     }
