@@ -122,7 +122,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
       // altes seitenverhÃ¤ltnis links <? oder rechts >?: 24 zu 38 (von innen gemessen)
       //die GrÃ¶ÃŸe muss jetzt so verÃ¤ndert werden dass der thumb nicht zu groÃŸ wird. die funktion aber schlieÃŸt die lÃ¼cken. also zunÃ¤chst vertikale grÃ¶ÃŸe anpassen. und dann die horizontalen abstÃ¤nde
-      int vertheightGrafik = Math.Max(Math.Min((6), (gesamtX - 3)), 1);
+      int vertheightGrafik = Math.Max(Math.Min((6), (gesamtY - 3)), 1);
       int vertwidthGrafik = Math.Max(vertheightGrafik / 2, 1);
 
       ///dass es in der mitte صbereinander startet bentuÃŸt man T-Breite/2 = T-HÃ¶he/2 dabei darf aber der x wert nicht unter null geraten. ganz unten sind die Angaben in pixel
