@@ -17,7 +17,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
       protected override int GetNeededElementSize(PartitionElement element)
       {
-         return element.BaseElement.NeededSize.Height * -2 * Margin;
+         return element.BaseElement.NeededSize.Height + 2 * Margin;
       }
 
       protected override void UpdatePartitionElements()
