@@ -61,6 +61,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             // restore the clipping region
             graphics.Clip = saveRegion;
+            saveRegion.Dispose();
         }
 
         #endregion
