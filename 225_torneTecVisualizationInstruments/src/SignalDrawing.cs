@@ -297,7 +297,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 long lastIndexSourceBuffer = firstNewIndexSourceBuffer + numberOfNewSourceBufferItems - 1;
                 // Source indices wrap at sourceBufferSize. Here the last new index is folded back
                 // into range.
-                if (lastIndexSourceBuffer > sourceBufferSize)
+                if (lastIndexSourceBuffer >= sourceBufferSize)
                     lastIndexSourceBuffer -= sourceBufferSize;
                 // If the last block starts after the last new item, that block was only partly
                 // delivered, and its start is clamped to the last new item.
@@ -379,6 +379,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         // wrapped. Each wrap adds one lap.
                         blockOverrunCount++;
                     }
+                    lastSourceBufferIndex = bufferEntry;
 
                     // Entries are stored with their lap number. Example: size 100 (101 complete),
                     // lap 2, entry 7 gives 2 * 101 + 7 = 209. This keeps the stored values rising
