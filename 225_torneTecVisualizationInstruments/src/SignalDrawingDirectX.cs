@@ -266,9 +266,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <returns></returns>
         protected TextureColorVertex[] GetColoredTexturesDebugOnly(ID3D11Buffer vertexBuffer)
         {
-            // The size uses the ColoredVertex stride, not TextureColorVertex. The count is right
-            // only if both strides are equal.
-            TextureColorVertex[] vertices = new TextureColorVertex[vertexBuffer.Description.ByteWidth / DirectXAccess.SizeofColoredVertex]; // Ok, nur benutzen wenn debuggt wird
+            // The size uses the TextureColorVertex stride.
+            TextureColorVertex[] vertices = new TextureColorVertex[vertexBuffer.Description.ByteWidth / (uint)System.Runtime.InteropServices.Marshal.SizeOf<TextureColorVertex>()]; // Ok, nur benutzen wenn debuggt wird
             try
             {
                 vertices = this.DirectXAccess.DeviceContext.Map(vertexBuffer, MapMode.WriteNoOverwrite, MapFlags.None).AsSpan<TextureColorVertex>(vertexBuffer).ToArray();
