@@ -88,7 +88,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             // This must run before buffer offsets are computed. Both the vertex offset and the
             // per-column loop scale by arrayLength.
-            arrayLength = yBuffer.Length;
+            if (arrayLength != yBuffer.Length)
+            {
+                arrayLength = yBuffer.Length;
+                this.CreateVertexBuffer(BufferSizeSignal);
+                if (this.vertexBuffer == null || this.indexBuffer == null)
+                {
+                    return SetDataResult.BreakOnNotInitialized;
+                }
+            }
 
             SetDataResult ret = SetDataResult.OK;
 
@@ -123,10 +131,20 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     mapMode,
                     firstIndexSignalBuffer * arrayLength);
 
-                DirectXAccess.Map(
-                   indexBuffer,
-                   indexStream,
-                   mapMode);
+                // The new indices go behind those of the earlier columns: the pair of columns k - 1
+                // and k starts at index (k - 1) * (arrayLength - 1) * 6.
+                try
+                {
+                    var indices = DirectXAccess.DeviceContext.Map(indexBuffer, mapMode).AsSpan<int>(indexBuffer);
+                    new Span<int>(indexStream.ToArray()).CopyTo(indices.Slice((int)(Math.Max(firstIndexSignalBuffer - 1, 0) * (arrayLength - 1) * 6)));
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    DirectXAccess.DeviceContext?.Unmap(indexBuffer);
+                }
             }
 
             return ret;
@@ -184,7 +202,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 // When the source index passes the end of the ring buffer, it wraps to the front.
                 // The first and last bounds shift by the same amount, so the loop range and the
-                // srcIdx > first check stay consistent.
+                // signal index stay consistent.
                 if (srcIdx >= xBufferLength)
                 {
                     // wrap around
@@ -222,11 +240,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // create indexes
                 // in direct mode, create the indexes for connected lines: The line is drawed normaly and with inverted color to get all points over the curve highlighted
                 // in point mode, try to create adapted indexes... not supported yet
-                if (srcIdx > firstIndexSourceBuffer)
+                long signalIdx = firstIndexSignalBuffer + (srcIdx - firstIndexSourceBuffer);
+                if (signalIdx > 0)
                 {
-                    // These index values are relative to the source index, while the vertices are
-                    // written starting at this batch's offset.
-                    int startIndex = (int)((srcIdx - 1)*arrayLength);
+                    // These index values use the signal index, matching where the vertices are
+                    // written.
+                    int startIndex = (int)((signalIdx - 1)*arrayLength);
                     int upperStartIndex = (int)(startIndex + arrayLength);
 
                     // Two triangles are made per pair of neighbor rows, which is 6 indices times
@@ -263,6 +282,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (this.pointTexture != null)
             {
                 DirectXAccess.TextureManager.UnRegisterTexture(this.pointTexture);
+                this.pointTexture = null;
             }
 
             if (pointStyle != SignalPointStyle.None)
@@ -279,7 +299,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (pointStyle == SignalPointStyle.UserDefined)
                 {
                     // A user-defined style with no image path leaves pointTexture unset. It was
-                    // unregistered above but not cleared.
+                    // unregistered and cleared above.
                     if (Signal.PointImagePath != null)
                     {
                         this.pointTexture = DirectXAccess.TextureManager.RegisterTexture(Signal.ChartContainer.ResourceCallback, Signal.PointImagePath);
@@ -327,14 +347,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             try
             {
-                // Only debug mode uses Dynamic usage. The debug readers map this buffer from the
-                // CPU.
-                var vertexBufferUsage = Signal.DebugModeEnabled ? ResourceUsage.Dynamic : ResourceUsage.Staging;
+                // Dynamic usage lets the CPU map and write this buffer.
+                var vertexBufferUsage = ResourceUsage.Dynamic;
                 this.vertexBuffer = DirectXAccess.Device.CreateBuffer(
                     (uint)budferLengthWithArrayLength * DirectXAccess.SizeofColoredVertex,
                     BindFlags.VertexBuffer,
                     vertexBufferUsage,
-                    CpuAccessFlags.None);
+                    CpuAccessFlags.Write);
 
 
                 this.vertexBuffer.DebugName = "SignalDrawingDirectXArrayLine.CreateVertexBuffer.vertexBuffer";
@@ -345,8 +364,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 this.indexBuffer = DirectXAccess.Device.CreateBuffer(
                     (uint)indexCount * sizeof(int),
                     BindFlags.IndexBuffer,
-                    ResourceUsage.Staging,
-                    CpuAccessFlags.None);
+                    ResourceUsage.Dynamic,
+                    CpuAccessFlags.Write);
 
                 this.indexBuffer.DebugName = "SignalDrawingDirectXArrayLine.CreateVertexBuffer.indexBuffer";
             }
@@ -365,16 +384,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // release old buffer
             base.DisposeVertexBuffer();
 
-            // The fields are not set to null after disposal, so later null checks still see the
-            // old objects.
+            // The fields are set to null after disposal, so later null checks see no buffer.
             if (this.vertexBuffer != null)
             {
                 this.vertexBuffer.Dispose();
+                this.vertexBuffer = null;
             }
 
             if (this.indexBuffer != null)
             {
                 this.indexBuffer.Dispose();
+                this.indexBuffer = null;
             }
         }
 
@@ -473,18 +493,18 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 long numberOfDrawingItems = (arrayLength - 1) * 6; // six points per item
                 uint verticesPerItem = (uint)arrayLength;
 
-                // The first argument of DrawIndexed is the index count, computed here as items
-                // times arrayLength.
-                long numberOfDrawingIndizes = (numberOfItems) * verticesPerItem;
-                long drawingStartIndexVertices = (startIndex) * verticesPerItem;
+                // The first argument of DrawIndexed is the index count, six per row pair for each
+                // column pair.
+                long numberOfDrawingIndizes = (numberOfItems - 1) * numberOfDrawingItems;
+                long drawingStartIndexVertices = (startIndex) * numberOfDrawingItems;
 
-                // R16_UInt reads 16-bit indices from a buffer filled with 32-bit ints.
-                DirectXAccess.SetIndexBuffer(indexBuffer, Format.R16_UInt);
+                // R32_UInt reads the 32-bit indices the buffer is filled with.
+                DirectXAccess.SetIndexBuffer(indexBuffer, Format.R32_UInt);
 
                 DirectXAccess.SetPrimitiveTopology(Vortice.Direct3D.PrimitiveTopology.TriangleList);
 
                 // Draw the first triangle
-                DirectXAccess.DrawIndexed((uint)numberOfDrawingIndizes, (uint)numberOfDrawingItems, (int)drawingStartIndexVertices);
+                DirectXAccess.DrawIndexed((uint)numberOfDrawingIndizes, (uint)drawingStartIndexVertices, 0);
 
 
                 // Draw an additional line for every point to highlight the connection
@@ -493,7 +513,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // The same indices are drawn again as lines with the blend above, so the edges are
                 // drawn on top of the surface.
                 DirectXAccess.SetPrimitiveTopology(Vortice.Direct3D.PrimitiveTopology.LineList);
-                DirectXAccess.DrawIndexed((uint)numberOfDrawingIndizes, (uint)numberOfDrawingItems, (int)drawingStartIndexVertices);
+                DirectXAccess.DrawIndexed((uint)numberOfDrawingIndizes, (uint)drawingStartIndexVertices, 0);
 
                 // NonPremultiplied is set afterward rather than the previous blend state. Later
                 // draws see this state.
