@@ -103,6 +103,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         UpdatePointsVertexBuffer(textureColoredVertices, coloredVertices, startIndex: 0);
                         DirectXAccess.Map(pointsVertexBuffer, textureColoredVertices, mapMode, firstIndexSignalBuffer, "UpdateDrawingBuffer");
                     }
+                    coloredVertices.Clear();
+                    textureColoredVertices.Clear();
                 }
 
                 // write higher index block
@@ -114,8 +116,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     xBuffer, yBuffer, zBuffer, color, firstIndexSignalBuffer: 0, firstIndexSourceBuffer + numberOfVerticesPointsAdded,
                     numberOfNewVerticesToWrite - 1, writeZeroIndex: true, drawingBufferEndReached: false, changedReason);
 
-                // coloredVertices still holds the lower block too, and Map writes the whole list
-                // starting at index zero.
+                // coloredVertices holds only the higher block, which Map writes from index zero.
                 DirectXAccess.Map(vertexBuffer, coloredVertices, mapMode, firstIndexSignalBuffer: 0, "UpdateDrawingBuffer");
 
                 if (updatePointVertexBuffer)
@@ -381,9 +382,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     pointsVertexBuffer = null;
                 }
 
-                // The buffers are written by the CPU every update. Debug mode uses Dynamic so that
-                // DataLogAddDrawingBuffer can map them and read them back.
-                ResourceUsage resourceUsageMode = Signal.DebugModeEnabled ? ResourceUsage.Dynamic : ResourceUsage.Staging;
+                // The buffers are written by the CPU every update. Dynamic usage lets them be bound
+                // as vertex buffers and mapped for writing.
+                ResourceUsage resourceUsageMode = ResourceUsage.Dynamic;
 
                 // Create dynamic vertex buffer
                 var bufferSizeSourceBuffer = bufferSize + NumberOfDrawingBufferOverrunItems;
@@ -546,8 +547,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             ColoredVertex[] allVertsArray = new ColoredVertex[bufferSizeVertexBuffer];
             try
             {
-                allVertsArray = DirectXAccess.DeviceContext.Map(vertexBuffer, MapMode.WriteNoOverwrite).AsSpan<ColoredVertex>(vertexBuffer).ToArray();
-                DirectXAccess.DeviceContext.Unmap(vertexBuffer);
+                using var stagingBuffer = DirectXAccess.Device.CreateBuffer(vertexBuffer.Description.ByteWidth,
+                    BindFlags.None, ResourceUsage.Staging, CpuAccessFlags.Read, ResourceOptionFlags.None, 0);
+                DirectXAccess.DeviceContext.CopyResource(stagingBuffer, vertexBuffer);
+                allVertsArray = DirectXAccess.DeviceContext.Map(stagingBuffer, MapMode.Read).AsSpan<ColoredVertex>(stagingBuffer).ToArray();
+                DirectXAccess.DeviceContext.Unmap(stagingBuffer);
             }
             catch (Exception)
             {
@@ -631,6 +635,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     // Block entries are absolute sample indexes. The modulo by the full buffer
                     // size maps them to vertex slots.
                     xBlockPositions[i] = allXPositions[BlockBuffer[firstBlockIndex] % BufferSizeSignalComplete];
+                    yBlockPositions[i] = allYPositions[BlockBuffer[firstBlockIndex] % BufferSizeSignalComplete];
                     firstBlockIndex += 1;
                 }
                 dataLog.AddTextInfo("NumberOfLines:", numberOfBlockLines);
@@ -963,9 +968,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     // draw line till buffer end and ignore blocks
                     DirectXAccess.SetPrimitiveTopology(PrimitiveTopology.LineStrip, "DrawLines");
-                    // This passes endIndex − start, which is one vertex fewer than the inclusive
+                    // This passes the inclusive count from start to endIndex, the same as the
                     // strip drawn further down.
-                    DirectXAccess.Draw((uint)(endIndex - lineBlockStartIndex), (uint)lineBlockStartIndex, "DrawLines");
+                    DirectXAccess.Draw((uint)(endIndex - lineBlockStartIndex + 1), (uint)lineBlockStartIndex, "DrawLines");
                     Log.LineDrawing.Debug($"Drawing line block limited to buffer end: {startIndex} ... {endIndex}");
                     return 0;
                 }
