@@ -76,7 +76,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
           numberOfNewSourceBufferItems1 = this.BufferSizeSignal - firstIndexSignalBuffer + 1;
 
           // Update buffer on normal end of data range.
-          result = this.UpdatePointBuffer(xBuffer,
+          setDataResult = this.UpdatePointBuffer(xBuffer,
                                           yBuffer,
                                           zBuffer,
                                           color,
@@ -922,6 +922,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             graphics.DrawImage(pointImage, rect, 0, 0, pointImage.Width, pointImage.Height,
                                GraphicsUnit.Pixel, ia);
             pointImage.Dispose();
+            ia.Dispose();
 
             graphics.Dispose();
           }
