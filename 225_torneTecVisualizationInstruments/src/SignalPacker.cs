@@ -21,7 +21,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			{
 				// Unwraps the range so the loop can run upward, e.g. length 100, start 90, stop 10
 				// becomes 90..110.
-				startIndex += xData.Length;
+				stopIndex += xData.Length;
 			}
 			for (int i = startIndex; i <= stopIndex; i++)
 			{
