@@ -142,6 +142,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			ID3D11Texture2D result = DXUtils.TextureFromBitmap(device, bitmap);
 			bitmap.Dispose();
 			pen.Dispose();
+			graphics.Dispose();
 			return result;
 		}
 	}
