@@ -232,10 +232,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 if (margin != value)
                 {
-                    // The margin is not remeasured here, so with auto sizing it takes effect in
-                    // Position only on the next text or font change. NeededSize reflects it
-                    // immediately.
+                    // With auto sizing, Position is resized at once to include the new margin.
+                    // NeededSize reflects it immediately.
                     margin = value;
+                    if (autoSizeEnabled)
+                        AutoUpdateExtent(true);
                     Invalidate();
                 }
             }
