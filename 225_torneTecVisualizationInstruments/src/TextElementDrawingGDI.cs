@@ -105,6 +105,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 graphics.DrawString(textElement.Text, textElement.Font, brush, rectangleMargined, stringFormat);
             }
             brush.Dispose();
+            stringFormat.Dispose();
 
             // restore the clipping region
             if (!tempClip.IsEmpty)
