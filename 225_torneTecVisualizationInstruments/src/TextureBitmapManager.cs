@@ -63,7 +63,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // The bitmap is 2 pixels smaller than the requested size in each direction. Each side
             // must be at least 3, or the Bitmap constructor throws.
             Bitmap bitmap = new Bitmap(size.Width - 2, size.Height - 2);
-            Graphics g = Graphics.FromImage(bitmap);
+            using Graphics g = Graphics.FromImage(bitmap);
             Rectangle rectangle = new Rectangle(0, 0, size.Width - 2, size.Height - 2);
 
             // The state must match exactly. Any other flag combination leaves the renderer null
@@ -96,7 +96,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // This overload always draws with the hover renderer, whatever state is passed. If
             // that renderer is null, it returns an empty bitmap.
             Bitmap bitmap = new Bitmap(size.Width, size.Height);
-            Graphics g = Graphics.FromImage(bitmap);
+            using Graphics g = Graphics.FromImage(bitmap);
             Rectangle rectangle = new Rectangle(0, 0, size.Width, size.Height);
 
             hoverRenderer?.DrawImage(g, rectangle, image);
