@@ -40,7 +40,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
       var graphics = BaseElement.ChartContainer.Graphics;
       // Stretches the bitmap to Position, which undoes any MinSizeBitmap enlargement. The bitmap
       // is null before the first Render or after SaveResources.
-      graphics?.DrawImage(bitmap, BaseElement.Position);
+      if (bitmap != null)
+      {
+        graphics?.DrawImage(bitmap, BaseElement.Position);
+      }
     }
 
     public override void SaveResources()
