@@ -100,8 +100,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
       var overButton = MouseOver;
       int gesamtX = position.Width;
-      // The height comes from Position, while the width comes from the rectangle parameter.
-      int gesamtY = Position.Height;
+      // Both the height and the width come from the rectangle parameter.
+      int gesamtY = position.Height;
 
       //clickhelper
       int clickHelperval = 0;
