@@ -356,10 +356,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (analysisTimer == null)
             {
                 analysisTimer = new Timer();
+                analysisTimer.Tick += new EventHandler(AnalysisTimer_Tick);
             }
             analysisTimer.Interval = analysisTime;
             analysisTimer.Enabled = true;
-            analysisTimer.Tick += new EventHandler(AnalysisTimer_Tick);
         }
         /// <summary>
         /// Runs once per analysis round. The timer is disposed here and a fresh one is created by
@@ -394,7 +394,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             }
             // Slider changes are suppressed for the whole tick, so positions set by
             // ApplyNewTriggerSettings do not fire triggerConditionChanged back to the caller.
-            ignoreSliderChangedEvents = false;
+            // While a retry is running, they stay suppressed until that retry ends.
+            if (analysisTimer == null)
+            {
+                ignoreSliderChangedEvents = false;
+            }
         }
 
         //--------------------------------------------------------------------------------
@@ -497,12 +501,16 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
 
                 }
+                else
+                {
+                    fundamentalFrequencyMeanValue = 0;
+                }
                 triggerSettingsInfo.MinValue = yMinValue;
                 triggerSettingsInfo.MaxValue = yMaxValue;
                 // Converts the bin number into a frequency using the captured time span (sample
                 // count times mean sampling period). For example, bin 5 over 1000 samples at 0.001
-                // gives 5 / 1.0 = 5. This value is still written when the fundamental is 0, and
-                // ApplyNewTriggerSettings then divides by it.
+                // gives 5 / 1.0 = 5. This value is still written when the fundamental is 0; the
+                // mean value is then reset to 0, so the tick does not apply it.
                 triggerSettingsInfo.FundamentalFrequency = fft.FundamentalFrequency / maxFrequencyRange;
             }
             return result;
@@ -589,6 +597,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             extremePos = (lastExtremePos + currentPos) * relativPointBetweenTwoExtremePoints;
                         }
                     }
+                    lastExtremePos = currentPos;
                 }
                 isPosEdge = currentEdge;
                 lastValue = currentValue;
