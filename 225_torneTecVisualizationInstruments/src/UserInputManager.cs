@@ -305,6 +305,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         // The negated container offset maps control coordinates into the new
                         // layer's space for later moves.
                         capturedMouseOffset = new Point(-offset.X, -offset.Y);
+                        capturedElement = newCapturedElement;
                         newCapturedElement.SetCapture(point, point);
                         found = true;
                         break;
@@ -707,7 +708,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                     // ownHandling holds the result of the most recent hit test. An element that
                     // answered OwnHandling also receives the raw message.
-                    if (ownHandling)
+                    if (ownHandling && userInputLayers[index].HitElement != null)
                         userInputLayers[index].HitElement.OnMessage(m.Msg, mousePos);
 
                     if (captureChanged && CaptureChanged != null)
