@@ -100,8 +100,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <returns>normalized clip rectangle</returns>
         public static Rectangle NormalizeClipRectangle(this Rectangle clipRectangle)
         {
-            // X, Width and Height are clamped to at least 0, and Y to at least 1.
-            return new Rectangle(Math.Max(0, clipRectangle.X), Math.Max(1, clipRectangle.Y), Math.Max(0, clipRectangle.Width), Math.Max(0, clipRectangle.Height));
+            // X, Y, Width and Height are clamped to at least 0.
+            return new Rectangle(Math.Max(0, clipRectangle.X), Math.Max(0, clipRectangle.Y), Math.Max(0, clipRectangle.Width), Math.Max(0, clipRectangle.Height));
         }
 
         /// <summary>
@@ -291,15 +291,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
             * is rendered in negative coords */
             if (rectBaseOrigin.X < 0)
             {
-                // The size grows by the amount X was negative. For example, X=-5 with Width=20
-                // becomes X=0 with Width=25.
-                rectBaseOrigin.Width -= rectBaseOrigin.X;
+                // The size shrinks by the amount X was negative. For example, X=-5 with Width=20
+                // becomes X=0 with Width=15.
+                rectBaseOrigin.Width += rectBaseOrigin.X;
                 rectBaseOrigin.X = 0;
             }
 
             if (rectBaseOrigin.Y < 0)
             {
-                rectBaseOrigin.Height -= rectBaseOrigin.Y;
+                rectBaseOrigin.Height += rectBaseOrigin.Y;
                 rectBaseOrigin.Y = 0;
             }
 
