@@ -556,7 +556,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                 {
                                     if (LogarithmicScale)
                                     {
-                                        MaxValue = MinValue * Math.Pow(10, valueAxisPositionDifference);
+                                        MaxValue = MaxValue * Math.Pow(10, valueAxisPositionDifference);
                                     }
                                     else
                                     {
