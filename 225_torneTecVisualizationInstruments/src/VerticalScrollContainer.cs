@@ -353,7 +353,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 						e.MaxPosition = yPos + height;					}
 				}
 			}
-			else if (e.NavigationbarAction == NavigationbarActions.None || e.NavigationbarAction == NavigationbarActions.IncrementButtonSingleClick || e.NavigationbarAction == NavigationbarActions.ScrollUp)
+			else if (e.NavigationbarAction == NavigationbarActions.IncrementButtonPressed || e.NavigationbarAction == NavigationbarActions.IncrementButtonSingleClick || e.NavigationbarAction == NavigationbarActions.ScrollUp)
 			{
 				if (SnappedPosition == ScrollContainerSnappedPosition.Top || SnappedPosition == ScrollContainerSnappedPosition.Bottom)
 				{
@@ -530,6 +530,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 								else
 								{
 									diff = currentDiff;
+									elementIndex = i;
 								}
 							}
 						}
@@ -551,6 +552,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 								else
 								{
 									diffLast = currentDiff;
+									elementIndex = i;
 								}
 							}
 						}
@@ -634,6 +636,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 								else
 								{
 									diff = currentDiff;
+									elementIndex = i;
 								}
 							}
 						}
@@ -654,6 +657,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 								else
 								{
 									diffLast = currentDiff;
+									elementIndex = i;
 								}
 							}
 						}
