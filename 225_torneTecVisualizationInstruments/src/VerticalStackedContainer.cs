@@ -155,7 +155,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         }
                         else
                         {
-                            int neededHeight = (overall + stackedSize) * cellsPerSide;
+                            int neededHeight = overall + stackedSize * cellsPerSide;
                             int overheight = position.Height - YOffsetChildren - neededHeight;
 
                             if (overheight > 0)
@@ -203,7 +203,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                             if (StackedViewMode == StackedViewMode.AllFitInside)
                             {
-                                if (cell.X < Position.Height)
+                                if (cell.Y < Position.Height)
                                 {
                                     positionElement.Position = cell;
                                 }
