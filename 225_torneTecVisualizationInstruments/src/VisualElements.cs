@@ -377,9 +377,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
       // GetListIndex returns 0 for an element that is not in the list, so an unknown element is
       // treated as the first one.
       int elementIndex = this.GetListIndex(element);
-      // An element already at the end, or inside the fixed top block, stays where it is. For
-      // example, with Count 6 and FixedTopCount 2, index 4 or higher is not moved.
-      if (elementIndex >= this.Count - 1 || elementIndex >= this.Count - this.fixedTopCount)
+      // An element already at the end, inside the fixed top block, or just below it stays where it
+      // is. For example, with Count 6 and FixedTopCount 2, index 3 or higher is not moved.
+      if (elementIndex >= this.Count - 1 || elementIndex >= this.Count - this.fixedTopCount - 1)
         return;
 
       this.Remove(element);
@@ -466,11 +466,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public void InsertBefore(IVisualElement sourceElement, IVisualElement insertElement)
     {
-      int sourceElementIndex = this.GetListIndex(sourceElement);
-      // The element is inserted at sourceIndex - 1, which places it before the entry just ahead of
-      // the source element. A source element at index 0, or one not in the list, adds nothing.
-      if (sourceElementIndex >= 1)
-        this.Insert(sourceElementIndex - 1, insertElement);
+      int sourceElementIndex = this.IndexOf(sourceElement);
+      // The element is inserted at the source index, which places it just before the source
+      // element. A source element not in the list adds nothing.
+      if (sourceElementIndex >= 0)
+        this.Insert(sourceElementIndex, insertElement);
     }
 
     public void InsertAfter(IVisualElement sourceElement, IVisualElement insertElement)
@@ -678,8 +678,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public void Insert(int index, IVisualElement item)
     {
-      // An index past the last match maps to 0, so such an insert goes to the front of the
-      // underlying list.
+      // An index equal to Count adds the item after the view; an index further past the last
+      // match maps to 0, so such an insert goes to the front of the underlying list.
+      if (index == this.Count)
+      {
+        this.Add(item);
+        return;
+      }
       int pos = this.GetListIndexFromIndexInternal(index);
       this.visualElements.Insert(pos, item);
     }
@@ -787,11 +792,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
     }
 
     /// <summary>
-    /// The whole underlying list is copied, not only the filtered elements.
+    /// Only the filtered elements are copied, not the whole underlying list.
     /// </summary>
     public void CopyTo(IVisualElement[] array, int arrayIndex)
     {
-      this.visualElements.CopyTo(array, arrayIndex);
+      foreach (var visualElement in this)
+      {
+        array[arrayIndex++] = visualElement;
+      }
     }
 
     public int Count
@@ -975,8 +983,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     #endregion
 
     /// <summary>
-    /// Unlike the condition view, an item that is not found returns the count of T elements instead
-    /// of -1.
+    /// Like the condition view, an item that is not found returns -1.
     /// </summary>
     public int IndexOf(IVisualElement item)
     {
@@ -988,26 +995,31 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
           if (visualElement == item)
           {
-            break;
+            return pos;
           }
 
           pos++;
         }
       }
-      return pos;
+      return -1;
     }
 
     public void Insert(int index, IVisualElement item)
     {
+      if (index == this.Count)
+      {
+        this.Add(item);
+        return;
+      }
       int pos = this.GetListIndexFromIndexInternal(index);
       this.visualElements.Insert(pos, item);
     }
 
     public void RemoveAt(int index)
     {
-      // The index is used directly on the whole underlying list and is not converted from a
-      // filtered index.
-      this.visualElements.RemoveAt(index);
+      // The filtered index is converted to an index in the whole underlying list.
+      int pos = this.GetListIndexFromIndexInternal(index);
+      this.visualElements.RemoveAt(pos);
     }
 
     public IVisualElement this[int index]
@@ -1080,12 +1092,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public bool Contains(IVisualElement item)
     {
-      return this.visualElements.Contains(item);
+      return item is T && this.visualElements.Contains(item);
     }
 
     public void CopyTo(IVisualElement[] array, int arrayIndex)
     {
-      this.visualElements.CopyTo(array, arrayIndex);
+      foreach (var visualElement in this)
+      {
+        array[arrayIndex++] = visualElement;
+      }
     }
 
     public int Count
