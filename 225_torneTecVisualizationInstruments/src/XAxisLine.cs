@@ -107,6 +107,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (this.XAxis.LogarithmicScale)
             {
+                // On a log axis the cursor's share of the range is measured in decades.
+                relPos = Math.Log10(this.XAxisPosition / this.XAxis.MinValue) /
+                         Math.Log10(this.XAxis.MaxValue / this.XAxis.MinValue);
                 // On a log axis the step acts in decades: min grows and max shrinks by
                 // 10^(newRange × share). Range 1..1000 with newRange 0.3 and relPos 0.5 gives
                 // about 1.41..708.
