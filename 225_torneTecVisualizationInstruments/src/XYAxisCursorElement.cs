@@ -302,6 +302,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (XAxis.LogarithmicScale)
             {
+                // On a log axis the cursor's share of the range is measured in decades.
+                PositionInPercentRelativeToViewSize = Math.Log10(XAxisPosition / XAxis.MinValue) / Math.Log10(XAxis.MaxValue / XAxis.MinValue);
                 // On a logarithmic axis the step acts as a power of ten on the bounds, so Min is
                 // multiplied and Max is divided instead of moved.
                 double newMinValue = XAxis.MinValue * Math.Pow(10, scaleStep * PositionInPercentRelativeToViewSize);
@@ -352,12 +354,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (YAxis.LogarithmicScale)
             {
+                PositionInPercentRelativeToViewSizeY = Math.Log10(YAxisPosition / YAxis.MinValue) / Math.Log10(YAxis.MaxValue / YAxis.MinValue);
                 double newMinValue = YAxis.MinValue * Math.Pow(10, scaleStepY * PositionInPercentRelativeToViewSizeY);
                 double newMaxValue = YAxis.MaxValue / Math.Pow(10, scaleStepY * (1 - PositionInPercentRelativeToViewSizeY));
 
-                // Unlike the x-axis branch, auto scaling on the y-axis is left on here.
+                // As in the x-axis branch, auto scaling is switched off before the manual range is set.
                 if ((YAxisPosition >= newMinValue) && (YAxisPosition <= newMaxValue))
                 {
+                    if (YAxis.AutoScalingModeEnabled)
+                    {
+                        YAxis.AutoScalingModeEnabled = false;
+                    }
                     YAxis.Lock();
                     YAxis.MinValue = newMinValue;
                     YAxis.MaxValue = newMaxValue;
@@ -371,6 +378,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                 if ((YAxisPosition >= newMinValue) && (YAxisPosition <= newMaxValue))
                 {
+                    if (YAxis.AutoScalingModeEnabled)
+                    {
+                        YAxis.AutoScalingModeEnabled = false;
+                    }
                     YAxis.Lock();
                     YAxis.MinValue = newMinValue;
                     YAxis.MaxValue = newMaxValue;
@@ -505,9 +516,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             get
             {
-                // This getter reads the cursor's own image flag while the setter writes only the
-                // lines, so the value set is not what is read back.
-                return this.BaseStyle.Image.ImageDrawingEnabled;
+                // This getter reads the x line's image flag, which the setter writes together with
+                // the y line.
+                return this.xAxisLine.BaseStyle.Image.ImageDrawingEnabled;
             }
             set
             {
