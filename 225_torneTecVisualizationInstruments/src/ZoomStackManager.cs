@@ -123,9 +123,6 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public void ClearZoomStack(bool mofifyFirstStackEntryIfNotBlocked = true,
             ZoomStackChangeReason stackChangedReason = ZoomStackChangeReason.None)
         {
-            // Stored before the block check so events raised by the push carry this reason; it is
-            // reset to None at the end.
-            this.zoomStackChangedReason = stackChangedReason;
             if (this.blockClearStack)
             {
                 return;
@@ -135,6 +132,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 return;
             }
+
+            // Stored here so events raised by the push carry this reason; it is reset to None at
+            // the end.
+            this.zoomStackChangedReason = stackChangedReason;
 
             // Set to -1 so the following Push increments it to 0.
             this.stackPosition = -1;
@@ -258,6 +259,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 push = true;
                 this.lastSender = sender;
                 this.lastZoomType = zoomAction;
+                this.nextValidTime = ChartContainer.ChartTime + ZoomStackManager.timeSpan;
             }
             else
             {
