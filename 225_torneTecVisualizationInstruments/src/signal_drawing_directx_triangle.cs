@@ -192,9 +192,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // UpdateDrawingBuffer then do nothing and report not initialized.
                 try
                 {
-                    // Dynamic usage is used only in debug mode, where DataLogAddDrawingBuffer maps
-                    // the buffer for reading back.
-                    ResourceUsage resourceUsage = (Signal.DebugModeEnabled) ? ResourceUsage.Dynamic : ResourceUsage.Staging;
+                    // Dynamic usage lets the buffer be mapped for writing with discard or
+                    // no-overwrite.
+                    ResourceUsage resourceUsage = ResourceUsage.Dynamic;
 
                     // Two vertices per signal item, plus room for the overrun items that carry the
                     // last vertex pair across a wrap.
@@ -299,9 +299,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     // number of lines in drawingbuffer overrun region
                     drawingBufferOverrun = true;
-                    // When the written range wraps, the vertex count is added so the item count
-                    // stays positive.
-                    numberOfNewLines += numberOfLineVerts;
+                    // When the written range wraps, the item count of the buffer (half the vertex
+                    // count) is added so the item count stays positive.
+                    numberOfNewLines += numberOfLineVerts / 2;
                 }
 
                 bool drawingBufferOverrun2 = false;
@@ -310,7 +310,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     // number of lines in drawingbuffer overrun region
                     drawingBufferOverrun2 = true;
-                    numberOfNewLines2 += numberOfLineVerts;
+                    numberOfNewLines2 += numberOfLineVerts / 2;
                 }
 
                 numberOfNewLines *= 2;
@@ -333,12 +333,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 ColoredVertex[] verts = new ColoredVertex[numberOfLineVerts];
                 try
                 {
-                    // The vertex buffer is read back on the CPU for logging only; it is unmapped
-                    // in both the success and the failure path.
-                    MappedSubresource mappedVert = DirectXAccess.DeviceContext.Map(VertexBufferLine, MapMode.WriteNoOverwrite, MapFlags.None); // Lock buffer, get pointer to buffer in video memory
-                    Span<ColoredVertex> span = mappedVert.AsSpan<ColoredVertex>(VertexBufferLine); // Copy vertex data to be stored (local store)
+                    // The vertex buffer is read back on the CPU for logging only, through a staging
+                    // copy, because the CPU cannot read a dynamic buffer.
+                    using var stagingBuffer = DirectXAccess.Device.CreateBuffer(VertexBufferLine.Description.ByteWidth,
+                        BindFlags.None, ResourceUsage.Staging, CpuAccessFlags.Read, ResourceOptionFlags.None, 0);
+                    DirectXAccess.DeviceContext.CopyResource(stagingBuffer, VertexBufferLine);
+                    MappedSubresource mappedVert = DirectXAccess.DeviceContext.Map(stagingBuffer, MapMode.Read, MapFlags.None); // Lock buffer, get pointer to buffer in video memory
+                    Span<ColoredVertex> span = mappedVert.AsSpan<ColoredVertex>(stagingBuffer); // Copy vertex data to be stored (local store)
                     verts = span.ToArray();
-                    DirectXAccess.DeviceContext.Unmap(VertexBufferLine);
+                    DirectXAccess.DeviceContext.Unmap(stagingBuffer);
                     // Unlock buffer
                 }
                 catch (Exception) { 
@@ -397,7 +400,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         }
                         else
                         {
-                            if (i >= FirstNewIndexDrawingBuffer && i <= LastIndexDrawingBuffer)
+                            if (i >= locationOfFirstNew && i <= location)
                             {
                                 xNewData2[j2] = xData[i];
                                 yNewData2![j2++] = yData[i];
@@ -532,6 +535,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     // Written before the second part, so the tail of the drawing buffer is
                     // finished before writing starts again at vertex zero.
                     DirectXAccess.Map(VertexBufferLine, vertsStream, mapMode, firstIndexSignalBuffer * 2);
+                    vertsStream.Clear();
                 }
 
                 // ... then from the beginning of drawing buffer to the end of signal buffer: update the visible buffer                
