@@ -85,7 +85,7 @@ internal class RttSequence : IRttSequence
     /// <summary>
     /// Writes the serialized union of old and new error sets to the trigger variable, then sets the
     /// update flag. Returns a new wrapper over the same sequence, which subscribes its handler
-    /// again while this instance stays subscribed.
+    /// in place of this instance, whose handler is unsubscribed.
     /// </summary>
     public IRttSequence Update (IReadOnlyList<IFiuErrorSet> errorSets)
     {
@@ -98,8 +98,10 @@ internal class RttSequence : IRttSequence
                           softwareTriggerUpdateVariable!.DynamicValue = 1;
                       }, nameof(Update));
 
-        return new RttSequence(totalErrorSets, watcherSerializer, exceptionFactory, fiuSystemInternal, sequence, serverCollection,
+        var updatedSequence = new RttSequence(totalErrorSets, watcherSerializer, exceptionFactory, fiuSystemInternal, sequence, serverCollection,
                                bcgFileGenerator);
+        UnsubscribeMessageEvent();
+        return updatedSequence;
     }
 
 
