@@ -28,6 +28,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT
         private readonly IFiuExceptionFactory exceptionFactory;
         private readonly IFiuSystemInternal fiuSystemInternal;
         private readonly object locker = new object();
+        private bool dynamicVariablesAvailable;
         private readonly IScalexioFsxSettings settings;
         private readonly IBoardAddressCreator boardAddressCreator;
         private readonly IWatcherSerializer watcherSerializer;
@@ -64,11 +65,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT
                 // This also subscribes to board events, so the finally block must unsubscribe on
                 // every path after this point.
                 var (board, serverCollection) = AccessBoard();
-                var bcg = bcgFileGenerator.GenerateBcgFile();
-                if (bcg == null)
-                    throw exceptionFactory.Create(ExceptionId.CreateRttSequenceFailed, nameof(IBcgFileGenerator.GenerateBcgFile));
                 try
                 {
+                    var bcg = bcgFileGenerator.GenerateBcgFile();
+                    if (bcg == null)
+                        throw exceptionFactory.Create(ExceptionId.CreateRttSequenceFailed, nameof(IBcgFileGenerator.GenerateBcgFile));
                     var serializedErrorSets = watcherSerializer.Serialize(errorSets);
                     // The error sets must be serialized before encoding, because the watcher
                     // serializer throws on hardware-triggered sets.
@@ -122,6 +123,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT
         {
             lock (locker)
             {
+                dynamicVariablesAvailable = true;
                 Monitor.PulseAll(locker);
             }
         }
@@ -134,6 +136,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT
 
         private void SubscribeBoardEvents(ServerCollection serverCollection)
         {
+            lock (locker)
+            {
+                dynamicVariablesAvailable = false;
+            }
             serverCollection.BoardChangedEvent += ServerCollectionBoardChangedEvent;
         }
 
@@ -143,14 +149,14 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT
         }
 
         /// <summary>
-        /// Monitor.Wait is not re-checked in a loop. A pulse that arrives before the wait begins is
-        /// missed, and the call then times out.
+        /// Monitor.Wait is not re-checked in a loop. A notification that arrives before the wait
+        /// begins is remembered, and the call then returns at once.
         /// </summary>
         private void WaitForDynamicVariablesAvailable()
         {
             lock (locker)
             {
-                if (!Monitor.Wait(locker, new TimeSpan(0, 0, 30)))
+                if (!dynamicVariablesAvailable && !Monitor.Wait(locker, new TimeSpan(0, 0, 30)))
                     throw exceptionFactory.Create(ExceptionId.VariableAccessTimeout);
             }
         }
