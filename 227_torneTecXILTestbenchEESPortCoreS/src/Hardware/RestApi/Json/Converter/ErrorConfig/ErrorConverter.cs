@@ -71,12 +71,13 @@ internal class ErrorConverter
     }
 
     /// <summary>
-    /// Base is not handled here, so a Base error throws even though ConvertErrorType maps it.
+    /// Base adds no parameters, like Simple; an unknown type throws.
     /// </summary>
     private static void GetParameterForErrorType(IFiuError fiuError, Dictionary<Parameter, JsonValue> parameter)
     {
         switch (fiuError.ErrorType)
         {
+            case FiuErrorType.Base:
             case FiuErrorType.Simple:
                 break;
             case FiuErrorType.Dynamic:
