@@ -134,7 +134,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.ScalexioFSXAc
             this.errorSets.AddRange(unloadedErrorSets);
             // Appended sets are walked the same way, so non-manual sets added while active advance
             // the index immediately.
-            GoToNextManualTrigger();
+            if (state == OfflineEESPortState.Activated)
+            {
+                GoToNextManualTrigger();
+            }
         }
 
         private List<IFiuErrorSet> GetUnloadedErrorSets(IFiuErrorConfiguration errorConfiguration)
