@@ -19,8 +19,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel
         /// </summary>
         public static bool HasDevicesOrLoads(this SignalList signalList)
         {
-            bool hasDevices = (signalList.DevicesAndLoads.Devices?.Count() ?? 0) > 0;
-            bool hasLoads = (signalList.DevicesAndLoads.Loads?.Count() ?? 0) > 0;
+            bool hasDevices = (signalList.DevicesAndLoads?.Devices?.Count() ?? 0) > 0;
+            bool hasLoads = (signalList.DevicesAndLoads?.Loads?.Count() ?? 0) > 0;
             return hasDevices || hasLoads;
         }
 
@@ -30,9 +30,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel
         /// </summary>
         public static bool HasHilSystem(this SignalList signalList)
         {
-            bool hasFiuBoards = (signalList.HilSystem.HilSignalGroups?.Count() ?? 0) > 0;
-            bool hasPotentials = (signalList.HilSystem.Potentials?.Count() ?? 0) > 0;
-            bool hasSignalGroups = (signalList.HilSystem.FiuBoards?.Count() ?? 0) > 0;
+            bool hasFiuBoards = (signalList.HilSystem?.HilSignalGroups?.Count() ?? 0) > 0;
+            bool hasPotentials = (signalList.HilSystem?.Potentials?.Count() ?? 0) > 0;
+            bool hasSignalGroups = (signalList.HilSystem?.FiuBoards?.Count() ?? 0) > 0;
             // Order does not matter here; the result is a plain OR of the three counts.
             return hasFiuBoards || hasPotentials || hasSignalGroups;
         }
@@ -43,14 +43,14 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel
         /// </summary>
         public static bool HasHilMappingsGroups(this SignalList signalList)
         {
-            return signalList.HilMappingGroups.Any(mappingGroup =>
+            return signalList.HilMappingGroups?.Any(mappingGroup =>
             {
                 // Null mapping arrays inside a group count as empty rather than stopping the
                 // search.
                 bool hasHilMappings = (mappingGroup.HilMappings?.Count() ?? 0) > 0;
                 bool hasPotentialMappings = (mappingGroup.PotentialMappings?.Count() ?? 0) > 0;
                 return hasHilMappings || hasPotentialMappings;
-            });
+            }) ?? false;
         }
 
         /// <summary>
