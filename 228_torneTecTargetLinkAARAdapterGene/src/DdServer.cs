@@ -25,6 +25,9 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
 
     internal static void Shutdown()
     {
+      if (singleInstance?.actualDictionary != null) {
+        singleInstance.dataDictionary.Close(singleInstance.actualOptions.DdPath, DDAPI.CloseSaveEnum.DoNotSave);
+      }
       singleInstance = null;
     }
 
