@@ -364,7 +364,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
 
                     // Integration modules are looked up only when the Autosar config asks for
                     // integration files.
-                    if (smEnvironment.CodeGenInfos.GenerateAdaptiveAutosarPlatformIntegrationFiles)
+                    if (smEnvironment.CodeGenInfos.GenerateAdaptiveAutosarPlatformIntegrationFiles && smProvidePort.InterfaceRef != null)
                     {
                         smProvidePort.SkeltonImplModule = GetAdaptivePlatformIntegrationModule(
                             smProvidePort.Name, smProvidePort.InterfaceRef.Name, false, srcObj);
@@ -410,17 +410,23 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                         // TranslateDiagnosticInterface.
                         if (diagnosticProvidePort.HasProperty("DiagnosticDataIdentifierInterfaceRef"))
                         {
-                            smDiagnosticProvidePort.DataIdentiferIntfImplModule =
-                                GetAdaptivePlatformIntegrationModule(
-                                    smDiagnosticProvidePort.Name,
-                                    smDiagnosticProvidePort.DiagnosticDataIdentifierInterfaceRef.Name, false, srcObj); 
+                            if (smDiagnosticProvidePort.DiagnosticDataIdentifierInterfaceRef != null)
+                            {
+                                smDiagnosticProvidePort.DataIdentiferIntfImplModule =
+                                    GetAdaptivePlatformIntegrationModule(
+                                        smDiagnosticProvidePort.Name,
+                                        smDiagnosticProvidePort.DiagnosticDataIdentifierInterfaceRef.Name, false, srcObj);
+                            }
                         }
                         else if (diagnosticProvidePort.HasProperty("DiagnosticRoutineInterfaceRef"))
                         {
-                            smDiagnosticProvidePort.RoutineIntfImplModule =
-                                GetAdaptivePlatformIntegrationModule(
-                                    smDiagnosticProvidePort.Name,
-                                    smDiagnosticProvidePort.DiagnosticRoutineInterfaceRef.Name, false, srcObj);
+                            if (smDiagnosticProvidePort.DiagnosticRoutineInterfaceRef != null)
+                            {
+                                smDiagnosticProvidePort.RoutineIntfImplModule =
+                                    GetAdaptivePlatformIntegrationModule(
+                                        smDiagnosticProvidePort.Name,
+                                        smDiagnosticProvidePort.DiagnosticRoutineInterfaceRef.Name, false, srcObj);
+                            }
                         }
                     } 
 
@@ -1923,7 +1929,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     ddReturnValue = tIdl.GetName(ref varName);
                 }
 
-                if (ddReturnValue == 0 && varName != null)
+                if (ddReturnValue == 0 && ddRefObject != NotDdHandle && varName != null)
                 {
                     modelPath = varName;
                 }
@@ -1956,7 +1962,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     ddReturnValue = tIdl.GetName(ref varName);
                 }
 
-                if (ddReturnValue == 0 && varName != null)
+                if (ddReturnValue == 0 && ddRefObject != NotDdHandle && varName != null)
                 {
                     modelPath = varName;
                 }
@@ -2941,6 +2947,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                             "The DD Subsystem has no or not the right AdaptivePlatformIntegration module.");
                         messageService.AddMessage(new MessageContainer(msgDataSsError,
                             MsgObjectKindEnum.Unspecified, dsddSubsystem.Path));
+                        return null;
                     }
                 }
                 else
@@ -2950,8 +2957,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                 }
             }
 
-            // This runs even when both port lookups failed, so DemandModule receives a module that
-            // was never connected.
+            // This runs only after one of the lookups connected the module.
             return LocalSmObjectDatabase.DemandModule(ddModule);
         }
 
