@@ -50,7 +50,9 @@ namespace torneTec.SetupGen.RFAMCConfigurator
             foreach (String txt in arguments)
             {
                 // Split parameter by switch.
-                String[] tmp = splitMatcher.Split(txt, 3);
+                String[] tmp = (currentParameter != null && !txt.StartsWith("-") && !txt.StartsWith("/"))
+                    ? new String[] { txt }
+                    : splitMatcher.Split(txt, 3);
 
                 // The split count of 3 keeps colons inside the value. "-cfg:C:\dir" gives "",
                 // "cfg", "C:\dir", so the name is at index 1. "-h" gives two elements and a bare
@@ -85,10 +87,10 @@ namespace torneTec.SetupGen.RFAMCConfigurator
                             {
                                 // Store old parameter, values.
                                 parameters.Add(currentParameter, parameterValues);
-
-                                // Reset the current values.
-                                parameterValues = new ArrayList();
                             }
+
+                            // Reset the current values.
+                            parameterValues = new ArrayList();
                         }
 
                         // And store the new one.
@@ -107,9 +109,9 @@ namespace torneTec.SetupGen.RFAMCConfigurator
                             {
                                 // Store the parameter and values.
                                 parameters.Add(currentParameter, parameterValues);
-                                // Reset the current values.
-                                parameterValues = new ArrayList();
                             }
+                            // Reset the current values.
+                            parameterValues = new ArrayList();
                         }
 
                         // Store the parameter.
