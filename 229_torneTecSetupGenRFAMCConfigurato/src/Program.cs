@@ -131,8 +131,8 @@ namespace torneTec.SetupGen.RFAMCConfigurator
 
         /// <summary>
         /// The list is read and written as UTF-16 (Encoding.Unicode), and all access must use that
-        /// same encoding. The match is a case-insensitive prefix test: if "C:\a\b.dll" is listed,
-        /// inserting "C:\a\b" counts as already present.
+        /// same encoding. The match is a case-insensitive whole-line test: if "C:\a\b.dll" is listed,
+        /// inserting "C:\a\b" still adds it.
         /// </summary>
         private static void InsertIntoTextFile(string configFile, string fileName)
         {
@@ -141,7 +141,7 @@ namespace torneTec.SetupGen.RFAMCConfigurator
             {
                 // check whether the file name already exists in the config file.
                 bool exists = File.ReadLines(configFile, System.Text.Encoding.Unicode)
-                    .Any(line => line.StartsWith(fileName, true, System.Globalization.CultureInfo.CurrentCulture));
+                    .Any(line => string.Equals(line, fileName, StringComparison.CurrentCultureIgnoreCase));
 
                 // Any stops the lazy ReadLines and closes its reader, so the file is free before
                 // the appending writer opens it.
@@ -176,10 +176,10 @@ namespace torneTec.SetupGen.RFAMCConfigurator
             string temp = Path.GetTempFileName();
 
             // ReadLines is lazy, so the config file stays open until WriteAllLines has enumerated
-            // it, and delete and move must come after. Every line starting with fileName, ignoring
-            // case, is dropped: removing "C:\a\b" also drops "C:\a\bc.dll".
+            // it, and delete and move must come after. Every line equal to fileName, ignoring
+            // case, is dropped: removing "C:\a\b" keeps "C:\a\bc.dll".
             IEnumerable<string> lines = File.ReadLines(configFile, System.Text.Encoding.Unicode)
-                .Where(l => !l.StartsWith(fileName, true, System.Globalization.CultureInfo.CurrentCulture));
+                .Where(l => !string.Equals(l, fileName, StringComparison.CurrentCultureIgnoreCase));
 
             File.WriteAllLines(temp, lines, System.Text.Encoding.Unicode);
 
