@@ -64,9 +64,11 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
         /// <returns>Boolean value determining if the interface is registered.</returns>
         public bool Exists<T>() where T : class
         {
-            // This read takes no lock, so the result can be stale by the time the caller acts on
-            // it.
-            return this.interfaceCollection.ContainsKey(typeof(T));
+            // The result can be stale by the time the caller acts on it.
+            lock (syncRoot)
+            {
+                return this.interfaceCollection.ContainsKey(typeof(T));
+            }
         }
 
         /// <summary>Registers the service under its own (static) type, as the panes call it.</summary>
@@ -169,10 +171,13 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
         void ITestInterfaceServiceProvider.ClearServices()
         {
             // Reverse copies the entries first, so removing items while looping does not break
-            // enumeration. This method does not take the lock.
-            foreach (var interfaceInfo in this.interfaceCollection.Reverse())
+            // enumeration. This method takes the lock for the whole clear.
+            lock (syncRoot)
             {
-                this.RemoveService((Type)interfaceInfo.Key);
+                foreach (var interfaceInfo in this.interfaceCollection.Reverse())
+                {
+                    this.RemoveService((Type)interfaceInfo.Key);
+                }
             }
         }
         // To unregister service.
