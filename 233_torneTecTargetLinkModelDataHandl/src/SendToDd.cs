@@ -130,7 +130,7 @@ public class SendToDd : ISendToDd
         {
             ChanelEnum = ChanelEnum.ToModif,
             Command = nameof(this.GetDdTreeData),
-            TsId = ++this.nextTsId,
+            TsId = tsId,
             NumberOfPublishedDataPackages = 0
         };
         simpleCommand.Parameters.Add(new CommandParameter { Property = "ObjectKind", PropertyValue = objectKind });
