@@ -206,10 +206,14 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     {
                         long maxSum = 0;
                         // Takes the largest conversion-plus-sample time among the group's
-                        // channels; the cast assumes every reference resolves to a channel.
+                        // channels; references that do not resolve to a channel are skipped.
                         foreach (string channelReference in group1.AdcGroupDefinition)
                         {
-                            IAdcChannel channel = (IAdcChannel)adcModule.GetReferenceTarget(channelReference);
+                            IAdcChannel channel = adcModule.GetReferenceTarget(channelReference) as IAdcChannel;
+                            if (channel == null)
+                            {
+                                continue;
+                            }
                             if (maxSum < (channel.AdcChannelConvTime + channel.AdcChannelSampTime))
                             {
                                 maxSum = (channel.AdcChannelConvTime + channel.AdcChannelSampTime);
