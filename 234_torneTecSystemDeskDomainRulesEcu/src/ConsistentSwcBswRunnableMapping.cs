@@ -127,8 +127,8 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     var bswEntitySwAddrMethod = bswEntity.SwAddrMethodRef.Value;
                     // Two references to the same SwAddrMethod cannot disagree, so the
                     // field-by-field comparison below is skipped; a missing method on the BSW side
-                    // is not guarded before its fields are read.
-                    if (!ReferenceEquals(runnableSwAddrMethod, bswEntitySwAddrMethod))
+                    // has no fields to compare, so the comparison is skipped as well.
+                    if (bswEntitySwAddrMethod != null && !ReferenceEquals(runnableSwAddrMethod, bswEntitySwAddrMethod))
                     {
                         if (runnableSwAddrMethod.MemoryAllocationKeywordPolicy.Value != bswEntitySwAddrMethod.MemoryAllocationKeywordPolicy.Value)
                         {
