@@ -248,6 +248,10 @@ public class DioValidConfiguration : ValidationRuleNormalBase
 				// The reference is resolved through the module manager shared with the wrappers
 				// created above.
 				IDapSignal dapSignal = (IDapSignal)(object)moduleManager.GetReferenceTarget(channel.DioRefDapSignal);
+				if (dapSignal == null)
+				{
+					continue;
+				}
 				// Only UBYTE signals are accepted for a channel.
 				if (dapSignal.DapBaseType != EnumDapBaseType.UBYTE)
 				{
