@@ -69,9 +69,9 @@ public class DapFunctionNames : ValidationRuleNormalBase
         {
             foreach (IDapGroup dapGroup in dapContext.DapGroup)
             {
-                // Entry and exit names use IsNullOrEmpty, so a whitespace-only name is not
-                // reported missing and is collected as a key. Signal names use IsNullOrWhiteSpace.
-                if (string.IsNullOrEmpty(dapGroup.DapEntryFunctionName))
+                // Entry, exit and signal names all use IsNullOrWhiteSpace, so a whitespace-only
+                // name is reported missing.
+                if (string.IsNullOrWhiteSpace(dapGroup.DapEntryFunctionName))
                 {
                     validationRuleResult.AddMessage(DomainRulesEcuConfigurationMessages.DapFunctionNamesEntryFunctionNameMissing(ecucModuleConfigurationValues, dapGroup), new ResultInfo(ecucModuleConfigurationValues, this));
                 }
@@ -79,7 +79,7 @@ public class DapFunctionNames : ValidationRuleNormalBase
                 {
                     CollectionHelper.Add(dictionary, dapGroup.DapEntryFunctionName, new FunctionNameParameter("DapEntryFunctionName", dapGroup, dapContext));
                 }
-                if (string.IsNullOrEmpty(dapGroup.DapExitFunctionName))
+                if (string.IsNullOrWhiteSpace(dapGroup.DapExitFunctionName))
                 {
                     validationRuleResult.AddMessage(DomainRulesEcuConfigurationMessages.DapFunctionNamesExitFunctionNameMissing(ecucModuleConfigurationValues, dapGroup), new ResultInfo(ecucModuleConfigurationValues, this));
                 }
