@@ -121,8 +121,8 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 {
                     // The \1 backreference makes all five separators match the first one.
                     // "01:23:45:67:89:ab" passes, but "01:23-45:67:89:ab" fails. The pattern is
-                    // anchored at the end of the string only.
-                    if (!Regex.Match(ethCtrl.EthCtrlPhyAddress, "[0-9a-fA-F]{2}([-:])[0-9a-fA-F]{2}(\\1[0-9a-fA-F]{2}){4}$").Success)
+                    // anchored at both ends of the string.
+                    if (!Regex.Match(ethCtrl.EthCtrlPhyAddress, "^[0-9a-fA-F]{2}([-:])[0-9a-fA-F]{2}(\\1[0-9a-fA-F]{2}){4}$").Success)
                     {
                         if (macAddressParentMessage == null)
                         {
