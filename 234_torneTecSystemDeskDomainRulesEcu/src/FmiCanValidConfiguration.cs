@@ -205,7 +205,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                                 new ResultInfo(element, this));
                         }
                     }
-                    else if (hrhBasic.CanIdType == EnumCanIdType.MIXED)
+                    else if (!hrhBasic.CanHwFilter.Any() && hrhBasic.CanIdType == EnumCanIdType.MIXED)
                     {
                         validationRuleResult.AddMessage(
                             DomainRulesEcuConfigurationMessages.HrhFilterRequiredMessage(hrhBasic),
