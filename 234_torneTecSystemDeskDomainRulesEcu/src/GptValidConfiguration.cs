@@ -134,8 +134,8 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 {
                     var gptChannel = wrapper.GptChannelConfigSet.GptChannelConfiguration[i];
                     var otherGptChannel = wrapper.GptChannelConfigSet.GptChannelConfiguration[j];
-                    // Null notifications are skipped, but two empty strings count as equal here.
-                    if (gptChannel?.GptNotification is not null && otherGptChannel?.GptNotification is not null && gptChannel.GptNotification.Equals(otherGptChannel.GptNotification, System.StringComparison.InvariantCulture))
+                    // Null and empty notifications are skipped.
+                    if (!string.IsNullOrEmpty(gptChannel?.GptNotification) && !string.IsNullOrEmpty(otherGptChannel?.GptNotification) && gptChannel.GptNotification.Equals(otherGptChannel.GptNotification, System.StringComparison.InvariantCulture))
                     {
                         retVal.AddMessage(DomainRulesEcuConfigurationMessages.GptDriverChannelNotificationNameNotUniqueMessage(
                             wrapper.GptChannelConfigSet.GptChannelConfiguration[i],
