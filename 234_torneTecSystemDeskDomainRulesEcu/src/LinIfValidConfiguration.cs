@@ -217,9 +217,21 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             // Infinity equals its own rounding, so it passes silently, while NaN never equals
             // itself and is flagged. A zero period is already reported separately.
             double delayMainFuncRation = delay / mainFunctionPeriod;
-            // Exact double equality is used with no tolerance, so a ratio that is only almost
-            // whole after binary rounding is still reported.
-            if (!delayMainFuncRation.Equals(Math.Round(delayMainFuncRation, 0)))
+            // A ratio that is only almost whole after binary rounding is checked again with the
+            // decimal values of delay and period.
+            bool isWholeMultiple = delayMainFuncRation.Equals(Math.Round(delayMainFuncRation, 0));
+            if (!isWholeMultiple && !double.IsNaN(delayMainFuncRation))
+            {
+                try
+                {
+                    decimal decimalRatio = (decimal)delay / (decimal)mainFunctionPeriod;
+                    isWholeMultiple = decimalRatio == Math.Round(decimalRatio, 0);
+                }
+                catch (ArithmeticException)
+                {
+                }
+            }
+            if (!isWholeMultiple)
             {
                 ruleResult.AddMessage(DomainRulesEcuConfigurationMessages.LinIfScheduleTableEntryWrongDelay(linIfModule, linIfChannel, linIfScheduleTable, linIfEntry, mainFunctionPeriod, delay),
                         new ResultInfo(moduleConfiguration, this));
