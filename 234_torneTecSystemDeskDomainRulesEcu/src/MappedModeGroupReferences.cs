@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             foreach (var p in atomicSwc.Ports.OfType<IAbstractProvidedPortPrototype>())
             {
                 if (p.GetInterface() is IModeSwitchInterface modeSwitchInterface &&
-                    modeSwitchInterface.ModeGroup.Value.ShortName.Value.Equals(modeGroupName, StringComparison.InvariantCulture))
+                    modeSwitchInterface.ModeGroup.Value?.ShortName.Value.Equals(modeGroupName, StringComparison.InvariantCulture) == true)
                 {
                     port = p;
                     modeGroup = modeSwitchInterface.ModeGroup.Value;
