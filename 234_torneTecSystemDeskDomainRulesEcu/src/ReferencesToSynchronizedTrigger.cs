@@ -77,7 +77,8 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 {
                     // Matching needs both the context port and the target trigger to be equal,
                     // because the same trigger can be reached through different ports.
-                    if (trigger.TriggerIref.Value.ContextPPortRef.Value == triggerMapping.SwcTriggerIref.Value.ContextPPortRef.Value
+                    if (trigger.TriggerIref.Value != null
+                        && trigger.TriggerIref.Value.ContextPPortRef.Value == triggerMapping.SwcTriggerIref.Value.ContextPPortRef.Value
                         && trigger.TriggerIref.Value.TargetTriggerRef.Value == triggerMapping.SwcTriggerIref.Value.TargetTriggerRef.Value)
                     {
                         pTriggers.Add(trigger);
@@ -106,9 +107,12 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             if (wrongReferences)
             {
                 RawMessage wrongReferencesInfo = DomainRulesEcuConfigurationMessages.WrongSynchronizedTriggerReferencesMessage(triggerMapping);
-                // The direct-access child names the BSW behavior, and it is added whenever a
-                // conflict is found, even when no direct implementation matched.
-                wrongReferencesInfo.AddChild(DomainRulesEcuConfigurationMessages.DirectTriggerAccessMessage(mapping.BswBehaviorRef.Value));
+                // The direct-access child names the BSW behavior, and it is added only when a
+                // direct implementation matched.
+                if (directTriggerAccesses.Count > 0)
+                {
+                    wrongReferencesInfo.AddChild(DomainRulesEcuConfigurationMessages.DirectTriggerAccessMessage(mapping.BswBehaviorRef.Value));
+                }
                 foreach (var issuingEntity in issuingTriggerEntities)
                 {
                     wrongReferencesInfo.AddChild(DomainRulesEcuConfigurationMessages.IssuedTriggerDefinedMessage(issuingEntity));
