@@ -177,9 +177,9 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     result.AddMessage(DomainRulesEcuConfigurationMessages.SfcSignalSpecifiedBitSizeToLargeMessage(sfcWrapper, sfcSignal), new ResultInfo(ecucModuleConfig, this));
                 }
 
-                // The check is exact equality, so only a value of exactly zero is reported and
-                // negative values pass.
-                if (sfcSignal.SfcLsb == 0)
+                // The check reports zero and negative values, so only a value greater than zero
+                // passes.
+                if (sfcSignal.SfcLsb <= 0)
                 {
                     result.AddMessage(DomainRulesEcuConfigurationMessages.SfcLsbShallBeGreaterZeroMessage(sfcWrapper, sfcSignal), new ResultInfo(ecucModuleConfig, this));
                 }
