@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
         {
             // The file name must match exactly and case-sensitively; the false argument is passed
             // through unchanged to GetAllFiles.
-            if (!classicVEcu.VEcuImplementation.Value.GetAllFiles<ICodeFile>(false).Any(x => x.Name.Value == WdgIfTypesFileName))
+            if (classicVEcu.VEcuImplementation?.Value?.GetAllFiles<ICodeFile>(false).Any(x => x.Name.Value == WdgIfTypesFileName) != true)
             {
                 ruleResult.AddMessage(DomainRulesEcuConfigurationMessages.WdgIfTypesFileNotExistMessage(wdgModule), new ResultInfo(moduleConfiguration, this));
             }
