@@ -52,9 +52,9 @@ namespace torneTec.CommonOperationsImplementations.DataTransformation
                 xmlDocument = null;
                 dataSetXmlTransformation = null;
 
-                // The counter continues from the converted set, e.g. if its next id would be 8,
-                // currentId becomes 7 so the following id here is 8.
-                currentId = ((IReadOnlyDataSet)dataSetImplementation).GetNextId() - 1;
+                // The counter continues from the converted set without moving back, e.g. if its next id
+                // would be 8 and no higher id was given out here, currentId becomes 7 so the following id here is 8.
+                currentId = Math.Max(currentId, ((IReadOnlyDataSet)dataSetImplementation).GetNextId() - 1);
                 rootElements = dataSetImplementation.RootElements;
                 return rootElements;
             }
