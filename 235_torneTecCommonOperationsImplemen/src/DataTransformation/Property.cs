@@ -37,9 +37,9 @@ namespace torneTec.CommonOperationsImplementations.DataTransformation
         #region Overrides
         public override string ToString()
         {
-            // For a collection property this throws NotSupportedException, because Value refuses
+            // For a collection property the values are listed, because Value refuses
             // to be read.
-            return $"P({Name}:{Identifying}:{Value})";
+            return $"P({Name}:{Identifying}:{(values != null ? string.Join(",", values) : value)})";
         }
         #endregion
 
