@@ -77,8 +77,14 @@ public sealed class Container : IContainerModuleSupport, IContainerTokenSupport,
     {
         // Injection factories are not disposed; only type and per-token configurations that
         // implement IDisposable are.
-        DisposeConfigurations(typeConfigurations);
-        DisposeConfigurations(tokenConfigurations);
+        try
+        {
+            DisposeConfigurations(typeConfigurations);
+        }
+        finally
+        {
+            DisposeConfigurations(tokenConfigurations);
+        }
     }
 
     public void Seal()
