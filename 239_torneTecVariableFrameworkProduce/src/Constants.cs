@@ -79,7 +79,7 @@ internal static class Constants
     /// Size limit for buffers the parser may place on the stack; larger requests fall back to heap
     /// or pooled memory, so raising it risks stack overflow.
     /// </summary>
-    public const int StackAllocThreshold = 1_000_000;
+    public const int StackAllocThreshold = 256;
 
     /// <summary>
     /// A line comment starts with two dashes; a single Minus is still a sign or operator.
