@@ -193,8 +193,8 @@ public sealed class MultiDimensionalCollection<T> : IEnumerable<T>
 
         for (var dimensionIndex = 0; dimensionIndex < indices.Length; dimensionIndex++)
         {
-            // Only the upper bound is tested here.
-            if (indices[dimensionIndex] >= DimensionSizes[dimensionIndex])
+            // Both the lower and the upper bound are tested here.
+            if (indices[dimensionIndex] < 0 || indices[dimensionIndex] >= DimensionSizes[dimensionIndex])
             {
                 return false;
             }
