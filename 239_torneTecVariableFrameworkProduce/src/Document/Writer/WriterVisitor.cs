@@ -25,12 +25,14 @@ namespace torneTec.VariableFramework.Producer.TrcParser.Document.Writer
 
         public override void VisitTrcDocument(TrcDocument trcDocument)
         {
+            HashSet<string> visitingTypedefs = [];
+
             void WriteHeader(TrcDocument document)
             {
                 if (document.Header != null)
                 {
                     // Simply add line-comments with "-- " to make sure that the folder is still parseable by other means.
-                    foreach (string line in document.Header.Split(Environment.NewLine))
+                    foreach (string line in document.Header.Split(new[] { "\r\n", "\n", "\r" }, StringSplitOptions.None))
                     {
                         this.writer.Write("-- ");
                         this.writer.WriteLine(line);
@@ -114,6 +116,11 @@ namespace torneTec.VariableFramework.Producer.TrcParser.Document.Writer
                 if (writtenTypedefs.Contains(typedef.Name))
                 {
                     return;
+                }
+
+                if (!visitingTypedefs.Add(typedef.Name))
+                {
+                    throw new InvalidOperationException($"Circular reference of typedef {typedef.Name} detected.");
                 }
 
                 foreach (TrcTypedef requiredTypedef in typedef.Accept(TypedefDependencyFinder.Instance))
