@@ -710,7 +710,11 @@ internal ref struct Aggregator
 		// and variables inside groups still work.
 		if (!options.CallOnGroup)
 		{
-			if (lexer.CurrentToken == Token.GroupPropertiesBegin)
+			if (lexer.CurrentToken == Token.Group)
+			{
+				groupDepth++;
+			}
+			else if (lexer.CurrentToken == Token.GroupPropertiesBegin)
 			{
 				ActiveRule = ParserRule.GroupProperties;
 			}
@@ -1638,16 +1642,19 @@ internal ref struct Aggregator
 		else if (variable.RefGroup is null && variable.RefVar is not null)
 		{
 			AbortWithRecovery(new Reference_RefGroupMissing(lexer.LineNumber), parserRule: ParserRule.Global);
+			variable.Reset();
 			return;
 		}
 		else if (variable.RefGroup is not null && variable.RefVar is null)
 		{
 			AbortWithRecovery(new Reference_RefVarMissing(lexer.LineNumber), parserRule: ParserRule.Global);
+			variable.Reset();
 			return;
 		}
 		else
 		{
 			AbortWithRecovery(new Variable_TypeMissing(lexer.LineNumber), parserRule: ParserRule.Global);
+			variable.Reset();
 			return;
 		}
 
