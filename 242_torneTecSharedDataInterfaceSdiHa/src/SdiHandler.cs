@@ -159,6 +159,7 @@ namespace torneTec.SharedDataInterface.SdiHandler
             // Removing a request makes the earlier merge result and messages stale, so both are
             // discarded. Callers must analyze and merge again.
             sdiResult.Clear();
+            arrayLayout = ArrayLayout.Default;
             ClearMessages();
 
             return true;
@@ -602,7 +603,8 @@ namespace torneTec.SharedDataInterface.SdiHandler
                 }
 
                 // The handler layout is only assigned here. If no request sets a layout, or the
-                // layouts conflict, it keeps its previous value, which Clear resets to Default.
+                // layouts conflict, it keeps its previous value, which Clear and RemoveSdiRequest
+                // reset to Default.
                 // GetDataTypeDefinitions later reads this field.
                 if (filled.Any() && filled.Values.Distinct().Count() == 1)
                 {
