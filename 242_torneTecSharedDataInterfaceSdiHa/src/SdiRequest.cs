@@ -494,6 +494,7 @@ namespace torneTec.SharedDataInterface.SdiHandler
                     AddMessage(new SdiMessage(MessageIds.ERROR_SDIREQUEST_STRUCTTYPE_NAME_IS_BASETYPE, Originator,
                      string.Format(Res.Messages.ERROR_SDIREQUEST_STRUCTTYPE_NAME_IS_BASETYPE,kvp.Value.Name),
                      Severity.SEVERITY_ERROR));
+                    allStructTypesAreOK = false;
                 }
 
                 // Struct fields must all have a non empty name
