@@ -154,13 +154,12 @@ namespace torneTec.SharedDataInterface.SdiHandler
             {
                 IList<uint> dims;
                 // The lock owner's own dimensions take priority. Otherwise the merged signal path
-                // dimensions are used. The product of [2 3] is 6. An empty list makes Aggregate
-                // throw.
+                // dimensions are used. The product of [2 3] is 6. An empty list gives 1.
                 if (accessVariableDimensions.TryGetValue(new Tuple<string, string>(lockOriginator, lockAccessVariableName), out dims))
                 {
-                    return dims.Aggregate((prod, element) => prod * element);
+                    return dims.Aggregate(1u, (prod, element) => prod * element);
                 }
-                return signalPathDimensions.Aggregate((prod, element) => prod * element);
+                return signalPathDimensions.Aggregate(1u, (prod, element) => prod * element);
             }
         }
 
@@ -730,9 +729,16 @@ namespace torneTec.SharedDataInterface.SdiHandler
             {
                 numElementsString.Append($" {curNumElements}");
             }
-            // Removes the space after "[". An empty Dimension would remove "]"-less text and
-            // throw, so a dimension list is expected here.
-            numElementsString.Remove(1, 1);
+            // Removes the space after "[". An empty Dimension leaves only "[" and stands for one
+            // element, as everywhere else.
+            if (numElementsString.Length > 1)
+            {
+                numElementsString.Remove(1, 1);
+            }
+            else
+            {
+                numElementsString.Append("1");
+            }
             numElementsString.Append("]");
             retVal.Append("'dimensions',").Append(numElementsString).Append(",");
 
