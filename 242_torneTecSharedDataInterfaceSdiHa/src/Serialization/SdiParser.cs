@@ -126,9 +126,9 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
                 return dim;
             }
 
-            // The pattern is anchored only at the start, so text after the closing bracket still
-            // matches, and the Substring below then cuts off the last character whatever it is.
-            Regex re = new Regex(@"^\[\s*([1-9][0-9]*)\s*((,|\s)\s*([1-9][0-9]*)\s*)*\]");
+            // The pattern is anchored at both ends, so no text may follow the closing bracket, and
+            // the Substring below cuts off that bracket.
+            Regex re = new Regex(@"^\[\s*([1-9][0-9]*)\s*((,|\s)\s*([1-9][0-9]*)\s*)*\]\z");
 
             if (!re.IsMatch(dimensionStr))
             {
@@ -188,11 +188,11 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
         /// <returns>True, if list1 fits in list2.</returns>
         internal static bool DimensionsFitIn(this IList<uint> list1, IList<uint> list2)
         {
-            // Lists of different length never fit. The loop stops before the last index, so the
-            // last dimension is never compared; for example, [2 5] fits in [3 1].
+            // Lists of different length never fit. Every dimension is compared; for example,
+            // [2 5] does not fit in [3 1].
             if (list1.Count == list2.Count)
             {
-                for (int i = 0; i < (list1.Count - 1); i++)
+                for (int i = 0; i < list1.Count; i++)
                 {
                     if (list1[i] > list2[i])
                     {
@@ -339,8 +339,12 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
                 case 2:
                     return "third";
                 default:
-                    // Any index of 3 or more gets "th", so 3 becomes "4th" and 20 becomes "21th".
-                    return (index + 1).ToString() + "th";
+                    // Any index of 3 or more gets the English ordinal suffix, so 3 becomes "4th"
+                    // and 20 becomes "21st".
+                    uint n = index + 1;
+                    string suffix = (n % 100 >= 11 && n % 100 <= 13) ? "th"
+                        : (n % 10 == 1 ? "st" : n % 10 == 2 ? "nd" : n % 10 == 3 ? "rd" : "th");
+                    return n.ToString() + suffix;
             }
         }
     }
