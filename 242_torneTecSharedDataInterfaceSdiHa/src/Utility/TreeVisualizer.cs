@@ -254,6 +254,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Utility
                     lineLeft = prefixLeft + leftResults.element.SignalName;
                     maxLeftLength = Math.Max(maxLeftLength, lineLeft.Length);
                     lineDiffMarker = " → " + MissingTag;
+                    maxDetailsLength = Math.Max(maxDetailsLength, MissingTag.Length);
 
                     List<ISdiTreeElement> leftChildren = leftResults.element.ChildrenList;
 
@@ -278,6 +279,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Utility
 
                     lineRight = prefixRight + rightResults.element.SignalName;
                     lineDiffMarker = MissingTag + " ← ";
+                    maxDetailsLength = Math.Max(maxDetailsLength, MissingTag.Length);
 
                     List<ISdiTreeElement> rightChildren = rightResults.element.ChildrenList;
 
@@ -359,9 +361,12 @@ namespace torneTec.SharedDataInterface.SdiHandler.Utility
                     dims.Append(dimension.ToString() + " ");
                 }
 
-                // Removes the trailing space added after the last dimension; this assumes
-                // Dimension holds at least one entry.
-                dims.Remove(dims.Length - 1, 1);
+                // Removes the trailing space added after the last dimension, if there is any
+                // dimension at all.
+                if (dims.Length > 0)
+                {
+                    dims.Remove(dims.Length - 1, 1);
+                }
 
                 details.Append($"Dimensions: [{dims}]   ");
             }
