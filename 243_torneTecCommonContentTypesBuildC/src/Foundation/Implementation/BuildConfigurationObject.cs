@@ -275,10 +275,10 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
                 // HandleUnexpectedXmlNode to move it.
                 ReadElementsFromXml(xmlReader);  // Call the derived object to read the Xml element content.
 
-                // Also stops on a child element sharing the outer element's name, so such children
-                // end the read early.
+                // A child element sharing the outer element's name only stops the loop at the
+                // outer element's depth.
                 if (xmlReader.NodeType == XmlNodeType.EndElement 
-                    ||  xmlReader.LocalName == elementName
+                    ||  (xmlReader.LocalName == elementName && xmlReader.Depth == elementDepth)
                     || xmlReader.Depth <= elementDepth)
                 {
                     // Leave the loop if we are on: 
