@@ -315,14 +315,14 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
             if (objectToBeDeleted == null)
             {
                 // Delete all children.                
-                IEnumerator<TChoice> enumerator = ChoiceCollection.GetEnumerator();
+                IEnumerator<TSub> enumerator = this.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
                     TChoice obj = enumerator.Current;
                     obj.DeleteChild(null);
                     obj.IsDeleted = true;
                 }
-                // Clear then removes only the TSub elements; deleted elements of other types stay
+                // Clear then removes only the TSub elements; elements of other types stay
                 // in the choice collection.
                 this.Clear();
                 return;
@@ -334,7 +334,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
                 objectToBeDeleted.IsDeleted = true;
                 return;
             }
-            throw new ArgumentOutOfRangeException("The object to be deleted is not a contained in this collection.");
+            throw new ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a contained in this collection.");
         }
     }
 }
