@@ -216,8 +216,8 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
                 objectToBeDeleted.IsDeleted = true;
                 return;
             }
-            // The message text is passed as the parameter name of the exception.
-            throw new ArgumentOutOfRangeException("The object to be deleted is not a contained in this collection.");
+            // The parameter name and the message text are passed to the exception.
+            throw new ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a contained in this collection.");
         }
     }
 }
