@@ -419,8 +419,12 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
           xmlReader.Dispose();
         }
       }
-      // Messages and counts affect the result only when a log file is given; without one, only an
-      // exception makes it false.
+      // Errors and warnings make the result false; messages are written only when a log file is
+      // given.
+      if (Validator.NumOfErrors + Validator.NumOfWarnings > 0)
+      {
+        valid = false;
+      }
       if (!string.IsNullOrEmpty(validationLogFile))
       {
         if (Validator.NumOfErrors + Validator.NumOfWarnings > 0)
@@ -430,12 +434,15 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
           string validationMessages = Validator.GetValidationMessages();
           File.WriteAllText(validationLogFile, validationMessages);
         }
-        // The exception text is appended only to a log that already exists, so an exception with
-        // no messages leaves none written.
+        // The exception text is appended to a log that already exists, or written to a new one.
         if (File.Exists(validationLogFile) && !string.IsNullOrEmpty(exceptionMessage))
         {
           string validationMessages = File.ReadAllText(validationLogFile);
           File.WriteAllText(validationLogFile, validationMessages + Environment.NewLine + Environment.NewLine + exceptionMessage);
+        }
+        else if (!string.IsNullOrEmpty(exceptionMessage))
+        {
+          File.WriteAllText(validationLogFile, exceptionMessage);
         }
       }
       return valid;
@@ -464,6 +471,9 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
       string xmlNamespacePrefix = string.Empty;
       string xmlSchemaFile = string.Empty;
       string xmlStandalone = string.Empty;
+
+      Comments.Clear();
+      ProcessingInstructions.Clear();
 
       try
       {
@@ -513,7 +523,6 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
         // not.
         while ((!xmlReader.EOF) && (xmlReader.NodeType != XmlNodeType.Element))
         {
-          xmlReader.Read();
           if (xmlReader.NodeType == XmlNodeType.Comment)
           {
             Comments.Add(xmlReader.Value);
@@ -522,6 +531,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
           {
             ProcessingInstructions.Add(xmlReader.Name, xmlReader.Value);
           }
+          xmlReader.Read();
         }
         if ((!xmlReader.EOF) && (xmlReader.NodeType == XmlNodeType.Element))
         {
@@ -639,6 +649,8 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
       BuildConfigurationXmlDocument targetBuildConfigurationXmlDocument_ = targetBuildConfigurationXmlDocument as BuildConfigurationXmlDocument;
       if (targetBuildConfigurationXmlDocument_ != null)
       {
+        targetBuildConfigurationXmlDocument_.Comments.Clear();
+        targetBuildConfigurationXmlDocument_.ProcessingInstructions.Clear();
         foreach (string comment in Comments)
         {
           targetBuildConfigurationXmlDocument_.Comments.Add(comment);
