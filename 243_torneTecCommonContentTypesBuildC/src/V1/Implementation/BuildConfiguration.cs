@@ -338,13 +338,14 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                     ISpecialDataGroup collectionItem = collectionEnum.Current;
                     this.SpecialDataGroups.Add(collectionItem);
                 }
+                return true;
             }
             return false;
         }
 
         /// <summary>
-        /// A null argument deletes every child: the first three branches each clear a child and
-        /// return, so only BuildOptions is removed per call. A non-null argument is first told to
+        /// A null argument deletes every child, each one in turn as if it had been passed on its
+        /// own. A non-null argument is first told to
         /// delete its own children and then flagged deleted, and this happens even if it turns out
         /// not to be a child here, in which case the method throws afterwards.
         /// </summary>
@@ -352,6 +353,19 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
             if ((objectToBeDeleted != null)) {
                 objectToBeDeleted.DeleteChild(null);
                 objectToBeDeleted.IsDeleted = true;
+            }
+            if ((objectToBeDeleted == null)) {
+                if ((this.BuildOptions != null)) {
+                    this.DeleteChild(this.BuildOptions);
+                }
+                if ((this.XcpConfiguration != null)) {
+                    this.DeleteChild(this.XcpConfiguration);
+                }
+                if ((this.HypervisorConfiguration != null)) {
+                    this.DeleteChild(this.HypervisorConfiguration);
+                }
+                this.SpecialDataGroups.DeleteChild(null);
+                return;
             }
             if (((objectToBeDeleted == null) 
                         || (object.ReferenceEquals(this.BuildOptions, objectToBeDeleted) == true))) {
