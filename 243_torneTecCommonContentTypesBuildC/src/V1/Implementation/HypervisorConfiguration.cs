@@ -209,7 +209,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
          while(collection.MoveNext()){
           var child = collection.Current;
           SpecialDataGroups.Add(child);
-         }; break; }
+         }; return true; }
       }
       return false;
     }
