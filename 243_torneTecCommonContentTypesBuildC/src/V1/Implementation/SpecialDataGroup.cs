@@ -166,9 +166,12 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
                     this.Items.Clear();
                     // A value that is not an enumerable of items becomes null here.
                     var valueCollForItems = value as System.Collections.Generic.IEnumerable<ISpecialDataGroup_Item>;
-                    foreach (var itemInItems in valueCollForItems)
+                    if (valueCollForItems != null)
                     {
-                        this.Items.Add(itemInItems);
+                        foreach (var itemInItems in valueCollForItems)
+                        {
+                            this.Items.Add(itemInItems);
+                        }
                     }
                     return true;
             }
