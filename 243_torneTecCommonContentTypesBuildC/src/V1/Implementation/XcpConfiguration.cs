@@ -432,9 +432,9 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                 while (childEnumerator.MoveNext()) {
                    SpecialDataGroups.Add(childEnumerator.Current);
                 }
+                return true;
             }
-            // This branch also reaches false after replacing the groups, so a false result does
-            // not mean nothing was changed.
+            // Only a property name that is not known here reaches false.
             return false;
         }
         
