@@ -25,6 +25,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryService
                 if (System.OperatingSystem.IsWindows() && EventWaitHandle.TryOpenExisting(eventName, out var namedEvent))
                 {
                     namedEvent.Set();
+                    namedEvent.Dispose();
                 }
             }
             // Run comes last so the readiness signal is not held back by it.
