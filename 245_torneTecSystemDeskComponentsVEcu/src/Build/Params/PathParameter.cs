@@ -16,7 +16,12 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Build.Params
         {
             // Example: "C:\out\" becomes "C:\out". A trailing backslash before a closing quote
             // would escape that quote in the generated script.
-            get => base.Value?.TrimEnd('\\');
+            // A drive root such as "C:\" becomes "C:\." so it still names the root directory.
+            get
+            {
+                var trimmed = base.Value?.TrimEnd('\\');
+                return trimmed != null && trimmed != base.Value && trimmed.EndsWith(":") ? trimmed + "\\." : trimmed;
+            }
             set => base.Value = value;
         }
     }
