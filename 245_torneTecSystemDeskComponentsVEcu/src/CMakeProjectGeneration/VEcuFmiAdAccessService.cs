@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration
                 // XPathEvaluate returns an object; for a node-set it is enumerable, and only
                 // attribute nodes are kept.
                 return ((System.Collections.IEnumerable)XDocument.Load(modelDescriptionFile.FullName).XPathEvaluate(expression))
-                    .OfType<XAttribute>().Select(attribute => attribute.Value).Single();
+                    .OfType<XAttribute>().Select(attribute => attribute.Value).Distinct().Single();
             }
             catch (UnauthorizedAccessException e)
             {
@@ -80,7 +80,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration
         protected static string GetModelIdentifierFromModelDescription(FileInfo modelDescriptionFile)
         {
             // Selects the modelIdentifier attribute of every element anywhere in the document;
-            // exactly one occurrence is required.
+            // exactly one distinct value is required.
             return GetExpressionFromModelDescription(modelDescriptionFile, "//*[@modelIdentifier]/@modelIdentifier");
         }
 
