@@ -33,9 +33,8 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Commands
 				// never checked here.
 				if (string.IsNullOrEmpty(vEcu.BuildScript.Value))
 				{
-					// Value is null or empty here, so an empty string is kept and the default file
-					// is used only when Value is null.
-					string file = vEcu.BuildScript.Value ?? vEcu.DefaultBuildScriptFile;
+					// Value is null or empty here, so the default build script file is used.
+					string file = string.IsNullOrEmpty(vEcu.BuildScript.Value) ? vEcu.DefaultBuildScriptFile : vEcu.BuildScript.Value;
 					if (!ServiceProvider.TryGetService<IFileManagementService>().CheckOverwriteAndDeleteExistingFile(file))
 					{
 						// Declining the overwrite leaves the transaction without building.
