@@ -207,8 +207,8 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport
         return null;
       }
 
-      // Unlike IsXmlFile, this check is case-sensitive, so "X.XML" gives null here.
-      if (filename.EndsWith(".xml"))
+      // Like IsXmlFile, this check ignores case, so "X.XML" is read as well.
+      if (IsXmlFile(filename))
       {
         var doc = new XmlDocument();
         // Load errors are not caught here and reach the caller.
