@@ -125,6 +125,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
             List<string> args = new List<string> { "--artifactDirectory", artifactDir, "--exportConfigurations" };
             args.AddRange(FmuPlatforms.Select(p => p.Name));
             System.Diagnostics.Process buildProcess;
+            int exitCode = -1;
             // Automation stays unlocked only while the build process is started and awaited.
             using (AutomationFacadeComponentAccess.AutomationFacade.UnlockAutomation())
             {
@@ -136,12 +137,16 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
                 }
                 if (buildProcess != null)
                 {
-                    await buildProcess.WaitForExitAsync();
+                    using (buildProcess)
+                    {
+                        await buildProcess.WaitForExitAsync();
+                        exitCode = buildProcess.ExitCode;
+                    }
                 }
             }
             // A process killed or failing on any step reports a non-zero code here and stops the
             // export.
-            if (buildProcess == null || buildProcess.ExitCode != 0)
+            if (buildProcess == null || exitCode != 0)
             {
                 VEcuManagerMessages.VEcuBuildFailed(VEcu, "The build script exited with a non-zero exit code.").Submit();
                 throw new FmuExportException(Properties.FmuExportResources.Error_SeeMessageBrowserForDetails);
