@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
 				{
 					// A platform description part must be compatible with at least one requested
 					// platform; with an empty platform collection every such part is dropped.
-					if (!platforms.Any(platformDescriptionContainerPart.IsCompatible))
+					if (platforms != null && !platforms.Any(platformDescriptionContainerPart.IsCompatible))
 					{
 						// filter out non-compatible platforms
 						return false;
