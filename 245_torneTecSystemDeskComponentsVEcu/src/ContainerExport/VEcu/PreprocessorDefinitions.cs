@@ -57,7 +57,8 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.VEcu
         PackageManagementApiFactory.CreateSoftwareDescriptionContentAccessor();
       ((Messages.IMessageLoggerReceiver)accessor).MessageEventHandler +=
         ContentAccessor_MessageEventHandler;
-      using (FileStream s = File.Open(path, FileMode.Open))
+      using (FileStream s = File.Open(path, FileMode.Open, System.IO.FileAccess.Read,
+        System.IO.FileShare.ReadWrite))
       {
         accessor.PreLoad(s);
         // PreLoad consumes the stream, so it is rewound before the real Load reads it from the
