@@ -451,9 +451,9 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.VEcu
         /// <returns>The consolidated export path.</returns>
         public static string ConsolidateExportPaths(IVEcu vEcu, string exportPath)
         {
-            // Only a non-null path is changed; the extension test is case-sensitive, so "a.VECU"
-            // against ".vecu" would be treated as a folder.
-            if (exportPath is not null && !exportPath.EndsWith(Resources.VEcuContainerFileExtension))
+            // Only a non-null path is changed; the extension test ignores letter case, so "a.VECU"
+            // against ".vecu" is treated as a file.
+            if (exportPath is not null && !exportPath.EndsWith(Resources.VEcuContainerFileExtension, StringComparison.OrdinalIgnoreCase))
             {
                 // For example, "C:\out" and a unit named "Ecu1" give "C:\out\Ecu1" followed by the
                 // container extension.
