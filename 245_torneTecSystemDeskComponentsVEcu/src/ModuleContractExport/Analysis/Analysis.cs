@@ -133,7 +133,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ModuleContractExport.Analys
                     return null;
                 }
 
-                using (var moduleContractFileStream = new FileInfo(xmlFile).Open(FileMode.Open))
+                using (var moduleContractFileStream = new FileInfo(xmlFile).Open(FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     var xmlSerializer = new XmlSerializer(typeof(ModuleContractType));
                     var deserializedModuleContract = (ModuleContractType)xmlSerializer.Deserialize(moduleContractFileStream);
