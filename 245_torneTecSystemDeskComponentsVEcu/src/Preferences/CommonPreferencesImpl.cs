@@ -240,15 +240,15 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Preferences
         }
 
         /// <summary>
-        /// A non-empty path is returned as given, even when it points to a file rather than a
-        /// folder.
+        /// A non-empty path is resolved against the working directory and its containing folder
+        /// is returned.
         /// </summary>
         internal static string GetInitialCompilerToolChainDirectory(string compilerFilePath)
         {
             var initialDirectory = compilerFilePath;
-            // This branch runs only for an empty path, so it resolves an empty string; the
-            // build-tools folder is the final fallback.
-            if (string.IsNullOrEmpty(initialDirectory))
+            // A non-empty path is resolved and reduced to its folder; the build-tools folder is
+            // the final fallback.
+            if (!string.IsNullOrEmpty(initialDirectory))
             {
                 var workDirMan = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
                 var absoluteWorkDirPath =
