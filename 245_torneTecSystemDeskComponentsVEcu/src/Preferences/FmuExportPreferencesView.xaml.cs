@@ -60,6 +60,7 @@ public partial class FmuExportPreferencesView : PreferenceControlBase {
     /// <param name="sender">sender of the event</param>
     /// <param name="e">event information</param>
     private void SfcDataTransferTextEditMacroButton_OnEditValueChanged(object sender, EditValueChangedEventArgs e) {
+        if (e.NewValue == null) return;
         // The reset entry is recognised by its display text, so a macro key with the same text
         // would reset the template instead of inserting that macro.
         if (e.NewValue.ToString().Equals(XamlResources.ButtonText_ResetToDefault)) {
@@ -87,6 +88,7 @@ public partial class FmuExportPreferencesView : PreferenceControlBase {
     /// <param name="sender">sender of the event</param>
     /// <param name="e">event information</param>
     private void SfcSyncManagementTextEditMacroButton_OnEditValueChanged(object sender, EditValueChangedEventArgs e) {
+        if (e.NewValue == null) return;
         if (e.NewValue.ToString().Equals(XamlResources.ButtonText_ResetToDefault)) {
             SfcSyncManagementTextEdit.ClearError();
             SfcSyncManagementTextEdit.Text = FmuExportSettings.Default.Properties["SfcSyncManagement"]?.DefaultValue as string;
@@ -104,6 +106,7 @@ public partial class FmuExportPreferencesView : PreferenceControlBase {
     /// <param name="sender">sender of the event</param>
     /// <param name="e">event information</param>
     private void SfcPduUpdateManagementTextEditMacroButton_OnEditValueChanged(object sender, EditValueChangedEventArgs e) {
+        if (e.NewValue == null) return;
         if (e.NewValue.ToString().Equals(XamlResources.ButtonText_ResetToDefault)) {
             SfcPduUpdateManagementTextEdit.ClearError();
             SfcPduUpdateManagementTextEdit.Text = FmuExportSettings.Default.Properties["SfcPduUpdateManagement"]?.DefaultValue as string;
@@ -121,6 +124,7 @@ public partial class FmuExportPreferencesView : PreferenceControlBase {
     /// <param name="sender">sender of the event</param>
     /// <param name="e">event information</param>
     private void SfcSignalUpdateManagementTextEditMacroButton_OnEditValueChanged(object sender, EditValueChangedEventArgs e) {
+        if (e.NewValue == null) return;
         if (e.NewValue.ToString().Equals(XamlResources.ButtonText_ResetToDefault)) {
             SfcSignalUpdateManagementTextEdit.ClearError();
             SfcSignalUpdateManagementTextEdit.Text = FmuExportSettings.Default.Properties["SfcSignalUpdateManagement"]?.DefaultValue as string;
