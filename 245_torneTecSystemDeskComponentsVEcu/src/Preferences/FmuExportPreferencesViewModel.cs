@@ -795,12 +795,12 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Preferences
             FmuExportConfigurations fmuExportConfigurations = new FmuExportConfigurations();
             foreach (FmuExportConfiguration configuration in FmuExportConfigurations)
             {
-                FmuExportConfiguration item = configuration;
+                FmuExportConfiguration item = new FmuExportConfiguration((IFmuExportConfiguration)configuration);
                 fmuExportConfigurations.Configurations.Add(item);
             }
 
             // This is -1 when no setup is selected.
-            fmuExportConfigurations.SelectedConfiguration = fmuExportConfigurations.Configurations.IndexOf(SelectedFmuExportConfiguration);
+            fmuExportConfigurations.SelectedConfiguration = FmuExportConfigurations.IndexOf(SelectedFmuExportConfiguration);
             FmuExportSettings.Default.Configuration_FmuExportConfigurations = fmuExportConfigurations;
         }
 
