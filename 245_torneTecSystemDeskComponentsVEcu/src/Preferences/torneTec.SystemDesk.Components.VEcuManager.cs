@@ -466,6 +466,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Preferences
             this.AdaptiveTargetResourceFile = ReadFileClassificationFromSettings(settings.FileClassificationAdaptive_TargetResourceFiles);
 
             var prevSelectedConfig = this.SelectedImplementation != null ? this.SelectedImplementation.Name : string.Empty;
+            this.DeleteError(null);
             this.SelectedImplementation = null;
             this.VEcuImplementations.Clear();
             foreach (var dto in (settings.EcuDefaultConfigurations ?? settings.torneTecDefault).Configurations) {
