@@ -195,10 +195,9 @@ namespace torneTec.SystemDesk.Components.VEcuManager {
             foreach (var child in node.Children)
             {
                 // The recursion runs before the child's own name is checked, so matching
-                // grandchildren are expanded even when the child matches too. Only the result for
-                // the last child is kept, so a match deeper in an earlier sibling can be
-                // overwritten by a later one.
-                hasChildrenWithUnknownName = HasChildrenWithName(child, searchString.ToUpper(System.Globalization.CultureInfo.CurrentCulture));
+                // grandchildren are expanded even when the child matches too. A match found deeper
+                // in any earlier sibling is kept, even when later siblings have none.
+                hasChildrenWithUnknownName |= HasChildrenWithName(child, searchString.ToUpper(System.Globalization.CultureInfo.CurrentCulture));
                 if (child.DisplayName.ToUpper(System.Globalization.CultureInfo.CurrentCulture).Contains(searchString.ToUpper(System.Globalization.CultureInfo.CurrentCulture)))
                 {
                     child.IsExpanded = true;
