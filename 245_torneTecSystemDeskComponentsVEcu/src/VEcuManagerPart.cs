@@ -718,8 +718,8 @@ namespace torneTec.SystemDesk.Components.VEcuManager
                         if (newMcalFile != null)
                         {
                             UpdateVendorSpecificData(newMcalFile.ModuleConfig.Value, moduleEntry);
+                            result.Add(newMcalFile);
                         }
-                        result.Add(newMcalFile);
                     }
                 }
             }
@@ -1115,7 +1115,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
             // Both sides are compared as resolved paths, ignoring case. If no file matches,
             // nothing is deleted.
             var documentToDelete = GetA2lFiles(vEcuImplementation).FirstOrDefault(file =>
-                file.FilePathResolved.Value.Equals(vEcuImplementation.VEcu.ResolvePath(fileName), StringComparison.OrdinalIgnoreCase));
+                file.FilePathResolved.Value != null && file.FilePathResolved.Value.Equals(vEcuImplementation.VEcu.ResolvePath(fileName), StringComparison.OrdinalIgnoreCase));
             documentToDelete?.Delete();
         }
 
