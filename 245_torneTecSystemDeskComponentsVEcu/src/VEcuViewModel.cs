@@ -249,7 +249,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
         /// </summary>
         public void SortAction()
         {
-            if (VEcu.VEcu is IAdaptiveVEcu)
+            if (VEcu is IAdaptiveVEcu)
             {
                 // Only the first selected folder node is sorted. If no folder node is selected,
                 // nothing happens.
