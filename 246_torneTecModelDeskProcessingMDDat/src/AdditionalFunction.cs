@@ -280,13 +280,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 {
                     if (!AdditionalFunctionPI.LastFunctionRun.Never)
                     {
-                        // A zero in any field is treated as "not run", because the "Never" setter
-                        // zeroes all five. A real run at hour 0 or minute 0 also reads as empty.
+                        // A zero in any date field is treated as "not run", because the "Never" setter
+                        // zeroes all five. A real run at hour 0 or minute 0 is still shown.
                         if (AdditionalFunctionPI.LastFunctionRun.Year != 0 &&
                             AdditionalFunctionPI.LastFunctionRun.Month != 0 &&
-                            AdditionalFunctionPI.LastFunctionRun.Day != 0 &&
-                            AdditionalFunctionPI.LastFunctionRun.Hour != 0 &&
-                            AdditionalFunctionPI.LastFunctionRun.Minute != 0)
+                            AdditionalFunctionPI.LastFunctionRun.Day != 0)
                         {
                             // Formats as "yyyy-MM-dd HH:mm", for example 2024, 3, 7, 9, 5 becomes
                             // "2024-03-07 09:05".
