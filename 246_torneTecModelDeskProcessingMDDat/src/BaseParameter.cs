@@ -118,7 +118,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             command.Append(structName + ".Parameter." + this.ParameterAddressWithInstanceId);
             command.Append("', ");
             command.Append("'Comment', '");
-            command.Append(this.Description);
+            command.Append(this.Description?.Replace("'", "''"));
             command.Append("', ");
             command.Append("'TypeName', '");
             command.Append(this.TypeName);
@@ -1285,7 +1285,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
         {
             if (!_disposedValue)
             {
-                // Disposing only sets the flag; event registration is not touched here.
+                // Disposing releases the event registration and sets the flag.
+                UnregisterFromEvents();
                 _disposedValue = true;
             }
         }
