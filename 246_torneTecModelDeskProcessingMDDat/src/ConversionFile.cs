@@ -420,23 +420,24 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                     // flag is cleared at the end after a successful write.
                     DataToSerialize.LastModified = DateTime.Now;
                 }
+                // Serialize XmlFile to a temporary file first, so an existing file is only
+                // replaced after the new content was written completely.
+                string tempPath = DocumentPath + ".tmp";
+                XmlDataContractSerializer serializer = new XmlDataContractSerializer();
+                serializer.Serialize(tempPath, DataToSerialize);
                 if (File.Exists(DocumentPath))
                 {
                     try
                     {
-                        // The file is deleted before it is written. If serialization then fails,
-                        // the old file is gone and false is returned.
                         File.Delete(DocumentPath);
                     }
                     catch
                     {
+                        File.Delete(tempPath);
                         return false;
                     }
                 }
-
-                // Serialize XmlFile
-                XmlDataContractSerializer serializer = new XmlDataContractSerializer();
-                serializer.Serialize(DocumentPath, DataToSerialize);
+                File.Move(tempPath, DocumentPath);
             }
             catch
             {
