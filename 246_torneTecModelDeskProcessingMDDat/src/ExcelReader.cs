@@ -77,7 +77,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                                     return null;
                                 }
 
-                                var countCol = worksheet.Dimension.Columns;
+                                var countCol = worksheet.Dimension.End.Column;
                                 var countRow = worksheet.Dimension.Rows;
                                 // The read runs past the last used row by (dataRow - 3) rows, so a
                                 // data start below row 3 still covers the same number of rows as
