@@ -448,9 +448,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             try
             {
 
-                // The result of SetValue is ignored, so a null value from MATLAB or a failed write
-                // still returns true here; false comes only from an exception.
-                this.SetValue(this.GetCurrentValueFromMatlab());
+                // The result of SetValue is returned, so a null value from MATLAB or a failed write
+                // gives false here, as does an exception.
+                retVal = this.SetValue(this.GetCurrentValueFromMatlab());
             }
             catch
             {
