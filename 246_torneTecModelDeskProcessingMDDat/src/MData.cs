@@ -398,11 +398,19 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             get { return mappedVariables; }
             set
             {
-                // Replacing the collection does not move the CollectionChanged handler to the new
+                // Replacing the collection moves the CollectionChanged handler to the new
                 // collection.
                 if (value != mappedVariables)
                 {
+                    if (mappedVariables != null)
+                    {
+                        mappedVariables.CollectionChanged -= MappedVariables_CollectionChanged;
+                    }
                     mappedVariables = value;
+                    if (mappedVariables != null)
+                    {
+                        mappedVariables.CollectionChanged += MappedVariables_CollectionChanged;
+                    }
                     OnPropertyChanged("MappedVariables");
                 }
             }
@@ -576,11 +584,14 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                     DataToSerialize.LastModified = System.DateTime.Now;
                 }
 
-                // File.Delete does not throw if the file does not exist. An existing file is
-                // removed before the new one is written.
-                System.IO.File.Delete(DocumentPath);
+                // The data is written to a temporary file first. An existing file is replaced
+                // only after that write has succeeded.
+                string tempPath = System.IO.Path.GetTempFileName();
+                System.IO.File.Delete(tempPath);
 
-                new XmlDataContractSerializer().Serialize(DocumentPath, DataToSerialize);
+                new XmlDataContractSerializer().Serialize(tempPath, DataToSerialize);
+                System.IO.File.Copy(tempPath, DocumentPath, true);
+                System.IO.File.Delete(tempPath);
             }
             catch
             {
