@@ -54,6 +54,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             comment = string.Empty;
             measurementFunction = new MeasurementFunction();
             ConvRule = new ConversionRule(true);
+            logDefaultWriteWarning = true;
             // This class listens to its own notifications, so the names handled in
             // MDataVariable_PropertyChanged re-trigger DetermineDataType or dependent
             // notifications.
@@ -72,6 +73,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 // Forwards notifications such as "Status", "Function" and "CalculatedValue" from
                 // the function under the same names, so that MDataVariable_PropertyChanged can
                 // re-evaluate DataSource.
+                this.MeasurementFunction.PropertyChanged -= MeasurementFunction_PropertyChanged;
                 this.MeasurementFunction.PropertyChanged += new PropertyChangedEventHandler(MeasurementFunction_PropertyChanged);
             }
         }
@@ -180,7 +182,12 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 if (value == this.measurementFunction) return;
                 if (null != value)
                 {
+                    if (this.measurementFunction != null)
+                    {
+                        this.measurementFunction.PropertyChanged -= MeasurementFunction_PropertyChanged;
+                    }
                     this.measurementFunction = value;
+                    this.measurementFunction.PropertyChanged += MeasurementFunction_PropertyChanged;
                     OnPropertyChanged("MeasurementFunction");
                 }
             }
