@@ -321,9 +321,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
             try
             {
-                // The result of SetValue is ignored, so only an exception turns the result into
-                // false.
-                this.SetValue(this.GetCurrentValueFromMatlab());
+                // A failed SetValue or an exception turns the result into false.
+                retVal = this.SetValue(this.GetCurrentValueFromMatlab());
             }
             catch
             {
