@@ -231,9 +231,17 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             }
             set
             {
-                // The collection change handler is attached in OnDeserialized. During loading,
-                // this setter runs before that, so the handler ends up on the loaded collection.
+                // The collection change handler moves from the old collection to the new one.
+                // OnDeserialized removes it before attaching, so it is never attached twice.
+                if (values != null)
+                {
+                    values.CollectionChanged -= new NotifyCollectionChangedEventHandler(Values_CollectionChanged);
+                }
                 values = value;
+                if (values != null)
+                {
+                    values.CollectionChanged += new NotifyCollectionChangedEventHandler(Values_CollectionChanged);
+                }
                 OnPropertyChanged("CalculatedValues");
             }
         }
@@ -336,6 +344,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             this.PropertyChanged += new PropertyChangedEventHandler(MeasurementFunction_PropertyChanged);
             if (this.values != null)
             {
+                this.values.CollectionChanged -= new NotifyCollectionChangedEventHandler(Values_CollectionChanged);
                 this.values.CollectionChanged += new NotifyCollectionChangedEventHandler(Values_CollectionChanged);
             }
         }
