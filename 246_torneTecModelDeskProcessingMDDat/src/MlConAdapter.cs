@@ -173,8 +173,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             {
                 // The type names are matched case-sensitively and must be spelled exactly as
                 // listed. Any other TypeName is skipped without a message. The reading side
-                // compares against "LUT1D" and "LUT2D", which are spelled differently from the
-                // names here.
+                // compares against "LUT1D" and "LUT2D", and both spellings are accepted here.
                 switch (x.TypeName)
                 {
                     case "Scalar":
@@ -200,6 +199,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                         }
                         break;
                     case "Lut1D":
+                    case "LUT1D":
                         {
                             Stopwatch sw = new Stopwatch();
                             sw.Start();
@@ -221,6 +221,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                         }
                         break;
                     case "Lut2D":
+                    case "LUT2D":
                         {
                             Stopwatch sw = new Stopwatch();
                             sw.Start();
@@ -287,6 +288,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                         catch
                         {
                             MessageManagerAdapter.Instance.Submit(new DATA_READ_MEASUREMENT_INFO_FAILED());
+                            ok = false;
                             measHelper = null;
                             return ok;
                         }
@@ -296,6 +298,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             catch
             {
                 MessageManagerAdapter.Instance.Submit(new DATA_READ_MEASUREMENT_INFO_FAILED());
+                ok = false;
                 measHelper = null;
                 return ok;
             }
@@ -565,9 +568,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             try
             {
                 MatFileReader mat = new MatFileReader(FilePath);
-                // Every variable in the file is visited. Each one not named FunctionMapping sets
-                // NO_PARAMETER_LIST_FOUND, and later variables overwrite the state left by earlier
-                // ones.
+                // Every variable in the file is visited. When the file has no FunctionMapping
+                // variable, each other variable sets NO_PARAMETER_LIST_FOUND.
                 foreach (KeyValuePair<string, torneTec.CSMatIO.Types.MLArray> entry in mat.Content)
                 {
                     if (entry.Key.Equals("FunctionMapping"))
@@ -883,7 +885,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                             importState = FunctionMappingImportState.NO_PARAMETER_LIST_FOUND;
                         }
                     }
-                    else
+                    else if (!mat.Content.ContainsKey("FunctionMapping"))
                     {
                         importState = FunctionMappingImportState.NO_PARAMETER_LIST_FOUND;
                     }
