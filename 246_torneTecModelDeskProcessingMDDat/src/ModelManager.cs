@@ -91,10 +91,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             foreach(ParameterRecordModel parameterRecordModel in _parameterRecordModels)
             {
                 parameterRecordModel.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(ParameterRecordModel_PropertyChanged);
+                parameterRecordModel.Dispose();
             }
             // The same collection instance is emptied and refilled, so bindings on
             // ParameterRecordModels see Clear and Add notifications without a property change.
-            // These models are only unsubscribed here, not disposed.
+            // These models are unsubscribed and disposed here.
             _parameterRecordModels.Clear();
             // This method empties ParameterModels but does not refill it.
             Instance.ParameterModels.Clear();
