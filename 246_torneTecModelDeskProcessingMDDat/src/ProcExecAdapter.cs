@@ -808,10 +808,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
                             foreach (string file in existingFiles)
                             {
-                                // Comparison is case-sensitive and ordinal to the culture, so a
-                                // path differing only in letter case is not treated as the same
-                                // file.
-                                if (string.Compare(file, filepath) == 0)
+                                // Comparison is ordinal and ignores letter case, so a path
+                                // differing only in letter case is treated as the same file.
+                                if (string.Compare(file, filepath, StringComparison.OrdinalIgnoreCase) == 0)
                                 {
                                     if (DialogResultCode.Yes == (DialogResultCode)MessageManagerAdapter.Instance.Submit(new VIEW_OVERWRITE_TEMPLATE_FILE_WARNING()))
                                     {
@@ -1349,21 +1348,41 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             PIPAdapter.Instance.GetAllActiveMData();           
             Dictionary<string, MData> mDataInstances = new Dictionary<string, MData>();
             
-            foreach (string mTypePath in ProcExecAdapter.Instance.MTypeContainer)
+            try
             {
-                string mDataName = PIPAdapter.Instance.GetActiveMData(mTypePath);
-               
-                if (!String.IsNullOrEmpty(mDataName))
+                foreach (string mTypePath in ProcExecAdapter.Instance.MTypeContainer)
                 {
-                    // Keys are file names without extension, so two type paths with the same file
-                    // name would make Add throw; the run then ends in the catch with Error.
-                    mDataInstances.Add(Path.GetFileNameWithoutExtension(mTypePath), MDataFileManager.Instance.GetFileInstance(ProjectExperimentAdapter.GetMeasurementDataPath(mTypePath, mDataName), MDataHostType.ModelDesk));
+                    string mDataName = PIPAdapter.Instance.GetActiveMData(mTypePath);
+
+                    if (!String.IsNullOrEmpty(mDataName))
+                    {
+                        // Keys are file names without extension, so two type paths with the same file
+                        // name would make Add throw; the run then ends in the catch with Error.
+                        var mData = MDataFileManager.Instance.GetFileInstance(ProjectExperimentAdapter.GetMeasurementDataPath(mTypePath, mDataName), MDataHostType.ModelDesk);
+                        try
+                        {
+                            mDataInstances.Add(Path.GetFileNameWithoutExtension(mTypePath), mData);
+                        }
+                        catch
+                        {
+                            if (mData != null)
+                            {
+                                MDataFileManager.Instance.ReturnFileInstance(mData, MDataHostType.ModelDesk);
+                            }
+                            throw;
+                        }
+                    }
+                    else
+                    {
+                        MessageManagerAdapter.Instance.Submit(new DATA_EXECUTION_MTYPE_CONTAINER_EMPTY(mTypePath));
+                        Instance.ProcessingSucceeded = ProcessingState.Warning;
+                    }
                 }
-                else
-                {
-                    MessageManagerAdapter.Instance.Submit(new DATA_EXECUTION_MTYPE_CONTAINER_EMPTY(mTypePath));
-                    Instance.ProcessingSucceeded = ProcessingState.Warning;
-                }
+            }
+            catch
+            {
+                Instance.ReturnMDataInstances(mDataInstances);
+                throw;
             }
 
             return mDataInstances;            
