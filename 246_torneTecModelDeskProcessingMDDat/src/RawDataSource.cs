@@ -88,15 +88,14 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             ////Copy sheets from rawData
             Filename = rawData.Filename;
 
-            /// file name doesn't exist,sheets source null
-            if (rawData.Sheets == null)
+            /// the clone starts without a sheet list, so one is created here
+            if (Sheets == null)
             {
                 // The setter ignores null and equal values.
                 Sheets = new ObservableCollection<string>();
             }
-            // This line still reads rawData.Sheets, so a null source list throws here even after
-            // the branch above.
-            if (rawData.Sheets.Count > 0)
+            // A null source list is treated like an empty one.
+            if (rawData.Sheets != null && rawData.Sheets.Count > 0)
             {
                 Sheets = rawData.Sheets;
             }
@@ -130,7 +129,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 DataRow = rawDataSource.DataRow;
                 Measurements = rawDataSource.Measurements;
                 // Clear raises a reset event without old items, so handlers on the removed
-                // variables are not detached.
+                // variables are detached beforehand.
+                foreach (RawDataVariable variable in RawDataVars)
+                    variable.PropertyChanged -= RawDataVariable_PropertyChanged;
                 RawDataVars.Clear();
                 foreach (RawDataVariable variable in rawDataSource.RawDataVars)
                 {
@@ -309,11 +310,20 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 if (value == this.variables)
                     return;
 
-                // Assigning a new collection does not move the change handler, so items of the new
-                // collection are not tracked.
+                // Assigning a new collection moves the change handlers from the old collection
+                // and its items to the new collection and its items.
                 if (value != null)
                 {
+                    if (this.variables != null)
+                    {
+                        this.variables.CollectionChanged -= RawDataVars_CollectionChanged;
+                        foreach (RawDataVariable variable in this.variables)
+                            variable.PropertyChanged -= RawDataVariable_PropertyChanged;
+                    }
                     this.variables = value;
+                    this.variables.CollectionChanged += RawDataVars_CollectionChanged;
+                    foreach (RawDataVariable variable in this.variables)
+                        variable.PropertyChanged += RawDataVariable_PropertyChanged;
                     OnPropertyChanged("RawDataVars");
                 }
             }
@@ -339,6 +349,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
             if (rawDataVariables == null) return false;
 
+            foreach (RawDataVariable variable in this.RawDataVars)
+                variable.PropertyChanged -= RawDataVariable_PropertyChanged;
             this.RawDataVars.Clear();
             foreach (RawDataVariable rawDataVariable in rawDataVariables)
             {
