@@ -307,8 +307,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
             try
             {
-                // The result of SetValue is ignored, so only an exception makes the result false.
-                this.SetValue(this.GetCurrentValueFromMatlab());
+                // A failed write of the value or an exception makes the result false.
+                retVal = this.SetValue(this.GetCurrentValueFromMatlab());
             }
             catch
             {
