@@ -248,8 +248,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             try
             {
                 // A null from GetCurrentValueFromMatlab makes SetValue fail quietly, so this
-                // method still returns true then.
-                SetValue(GetCurrentValueFromMatlab());
+                // method returns false then.
+                result = SetValue(GetCurrentValueFromMatlab());
             }
             catch
             {
