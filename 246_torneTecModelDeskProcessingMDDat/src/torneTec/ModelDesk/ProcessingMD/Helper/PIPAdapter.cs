@@ -711,6 +711,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
                             // After active MData has been changed.
                             OnMDataActivationActionEvent(new ActivationEventArgs(mtype, mdata, ActivationAction.AfterActivationAdd));
                         }
+                        else
+                        {
+                            // Return error code because activation removal has been disabled.
+                            return -2;
+                        }
                     }
                 }
 
