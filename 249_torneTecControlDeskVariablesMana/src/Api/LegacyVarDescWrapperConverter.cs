@@ -94,6 +94,11 @@ internal class LegacyVarDescWrapperConverter : ILegacyVarDescWrapperConverter
     {
         var varDescName = legacy.VariableDescription.Information.Name;
 
+        if (model.ActiveExperiment == null)
+        {
+            throw new InvalidOperationException("No active experiment found.");
+        }
+
         foreach (var platform in model.ActiveExperiment.Platforms.Values)
         {
             if (platform.VariableDescriptions.TryGetValue(varDescName, out var varDesc))
