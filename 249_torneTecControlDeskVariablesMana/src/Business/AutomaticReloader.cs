@@ -82,7 +82,7 @@ internal class AutomaticReloader : IAutomaticReloader
         if (!result)
         {
             var errorMessage = new ErrorAutomaticReloadFailed(variableDescription.Name);
-            var subMessage = messageSubmitter.Submit(errorMessage);
+            var subMessage = messageSubmitter.Submit(errorMessage, rootMessage);
             // In unattended mode no dialog is shown on failure, since nobody asked for the reload;
             // only the submitted error remains.
             if (options.RebuildVariableDescriptionAction != RebuildVariableDescriptionAction.ReloadVariableDescription)
