@@ -22,7 +22,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
          }
 
          // Duplicates are checked on the trimmed name. The reserved names below are matched on the
-         // untrimmed input, ignoring case.
+         // trimmed input, ignoring case.
          if (variableBrowserFilterManager.DoesFilterExistWithName(value.Trim()))
          {
             return Strings.VariableFilterNameAlreadyExists;
@@ -32,7 +32,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
          // empty name.
          if (new[] { "No Filter", "Standard Filter", "Wildcard Filter", "Combined Filter" }.Any(
             filterName =>
-            String.Compare(filterName, value, StringComparison.OrdinalIgnoreCase) == 0))
+            String.Compare(filterName, value.Trim(), StringComparison.OrdinalIgnoreCase) == 0))
          {
             return Strings.VariableFilterProvideName;
          }
