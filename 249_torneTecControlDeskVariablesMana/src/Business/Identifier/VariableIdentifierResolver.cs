@@ -20,6 +20,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
         private readonly IIdentifierResolver resolver;
         private readonly ISignalIdentifierReader signalIdentifierReader;
         private readonly IVariableDescriptionFinder variableDescriptionFinder;
+        private readonly HashSet<string> mappingsInResolution = new HashSet<string>();
 
         public VariableIdentifierResolver(VariablesManagementModel model, IIdentifierFactory factory, IIdentifierResolver resolver, ISignalIdentifierReader signalIdentifierReader, IVariableDescriptionFinder variableDescriptionFinder)
         {
@@ -56,7 +57,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
 
                     if (vmIdentifier.VariableIdentifier.VariableMappingName != null)
                     {
-                        if (!TryResolveToVariableMapping(vmIdentifier.VariableIdentifier, out _))
+                        if (!TryResolveToVariableMapping(vmIdentifier.VariableIdentifier, out _) ||
+                            mappingsInResolution.Contains(vmIdentifier.VariableIdentifier.VariableMappingName))
                         {
                             vmIdentifier = SignalIdentifier.Invalid;
                         }
@@ -65,7 +67,21 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
 
                 // When the target is itself a mapping, this call resolves it through TryResolve,
                 // which follows the target mapping in turn.
-                if (TryResolve(vmIdentifier.VariableIdentifier, out variable))
+                var added = mappingsInResolution.Add(identifier.VariableMappingName);
+                bool resolved;
+                try
+                {
+                    resolved = TryResolve(vmIdentifier.VariableIdentifier, out variable);
+                }
+                finally
+                {
+                    if (added)
+                    {
+                        mappingsInResolution.Remove(identifier.VariableMappingName);
+                    }
+                }
+
+                if (resolved)
                 {
                     return 1;
                 }
