@@ -62,9 +62,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Mapping
                 // On failure the navigator item is unchecked and the error is shown in a dialog.
                 projectExperimentAdapter.MarkXilMappingNavigatorItemAsChecked(mappingFile.NavigatorItemId, false);
                 messageSubmitter.ShowDialog(result.Message, "VariablesManagement", DialogResultCode.Ok);
-                // Failure still returns success: true, carrying the runner's message instead of a
+                // Failure returns success: false, carrying the runner's message instead of a
                 // submitted one.
-                return new Result<ISubmittedMessage>(success: true, result.Message);
+                return new Result<ISubmittedMessage>(success: false, result.Message);
             }
         }
     }
