@@ -65,6 +65,6 @@ internal class MappingFileDeactivator : IMappingFileDeactivator
 
         //All messages are handled by SequenceRunner
         projectExperimentAdapter.MarkXilMappingNavigatorItemAsChecked(mappingFile.NavigatorItemId, true);
-        return new Result<ISubmittedMessage>(true, null);
+        return new Result<ISubmittedMessage>(false, null);
     }
 }
