@@ -332,10 +332,9 @@ internal class VariableDescriptionAdder : IVariableDescriptionAdder
             return true;
         }
 
-        // A contains match, not an equality test, decides whether an extension counts as
-        // supported.
+        // A case-insensitive equality test decides whether an extension counts as supported.
         if (supportedFileExtensions.Any(s =>
-                variableDescriptionFileExtension.Contains(s, StringComparison.OrdinalIgnoreCase)))
+                string.Equals(variableDescriptionFileExtension, s, StringComparison.OrdinalIgnoreCase)))
         {
             // correct file extension for current platform
             return true;
