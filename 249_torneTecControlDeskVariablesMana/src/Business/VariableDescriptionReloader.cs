@@ -353,9 +353,14 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
                 return new Result<ISubmittedMessage, IVariableDescriptionContainer>(false);
             }
 
-            // Errors and warnings are only submitted and the import counts as done; any other
-            // severity is wrapped in an import failed error and returned as failure.
-            if (result.Message.Severity is Severity.Error or Severity.Warning)
+            if (result.Message == null)
+            {
+                return new Result<ISubmittedMessage, IVariableDescriptionContainer>(result.Value);
+            }
+
+            // Messages of a successful import are only submitted and the import counts as done; the
+            // message of a failed import is wrapped in an import failed error and returned as failure.
+            if (result.Success)
             {
                 this.messageSubmitter.Submit(result.Message);
             }
