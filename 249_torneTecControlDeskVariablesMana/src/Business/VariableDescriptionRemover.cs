@@ -69,9 +69,13 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
                 foreach (SubVariableDescription subVariableDescription in variableDescriptionToRemove
                              .SubVariableDescriptions)
                 {
-                    // Uses the saved flag of the parent description, and Value throws when a
-                    // sub-description has no navigator item, unlike the reloader, which skips
-                    // those.
+                    // Uses the saved flag of the parent description; sub-descriptions without a
+                    // navigator item are skipped, like the reloader does.
+                    if (!subVariableDescription.NavigatorItemId.HasValue)
+                    {
+                        continue;
+                    }
+
                     this.projectExperimentAdapter.MarkNavigatorItemAsToBeDeleted(
                         subVariableDescription.NavigatorItemId.Value,
                         ignoreNavigatorItemErrors || !variableDescriptionToRemove.IsNavigatorItemSaved);
