@@ -33,7 +33,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Common.Utility
 
                 // Skips names that already carry the prefix, so the prefix is never added twice.
                 // This check is case-sensitive.
-                if (!uniqueName.StartsWith(tagPrefix))
+                if (!uniqueName.StartsWith(tagPrefix + "/"))
                 {
                     uniqueName = $"{tagPrefix}/{uniqueName}";
                 }
