@@ -345,8 +345,8 @@ internal class GlobalSearchAdapter : IGlobalSearchAdapter
                 throw;
             }
         }
-        // The source is cancelled again here, not disposed, before the reference is dropped.
-        model.ActiveExperiment.AddToGlobalSearchIndexCancellationTokenSource?.Cancel();
+        // The source is disposed here before the reference is dropped.
+        model.ActiveExperiment.AddToGlobalSearchIndexCancellationTokenSource?.Dispose();
         model.ActiveExperiment.AddToGlobalSearchIndexCancellationTokenSource = null;
         model.ActiveExperiment.AddToGlobalSearchIndexTask?.Dispose();
         model.ActiveExperiment.AddToGlobalSearchIndexTask = null;
