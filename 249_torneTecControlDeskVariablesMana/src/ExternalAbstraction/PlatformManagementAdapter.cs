@@ -99,7 +99,7 @@ internal class PlatformManagementAdapter : IPlatformManagementAdapter, IPlatform
         var platform = experimentPlatformAccess.GetPlatform(platformId);
         // The cast throws if the platform does not implement the navigator-item provider.
         return ((IVariableDescriptionNavigatorItemProvider)platform)
-                .GetParentNavigatorItemForVariableDescription(variableDescription);
+                ?.GetParentNavigatorItemForVariableDescription(variableDescription);
     }
 
     /// <summary>
@@ -396,10 +396,10 @@ internal class PlatformManagementAdapter : IPlatformManagementAdapter, IPlatform
     public IReadOnlyList<string> GetSupportedVariableDescriptionFileExtensions(string platformId)
     {
         // Each "|"-separated filter entry loses leading "*" and "." characters; e.g. "*.a2l|*.sdf"
-        // gives "a2l" and "sdf". A missing property makes the Split throw NullReferenceException.
-        return GetDevicePropertyValueString(platformId, "DeviceFileFilter").Split('|')
+        // gives "a2l" and "sdf". A missing property gives an empty list.
+        return GetDevicePropertyValueString(platformId, "DeviceFileFilter")?.Split('|')
             .Select(s => s.TrimStart('*').TrimStart('.'))
-            .ToArray();
+            .ToArray() ?? Array.Empty<string>();
     }
 
     /// <summary>
