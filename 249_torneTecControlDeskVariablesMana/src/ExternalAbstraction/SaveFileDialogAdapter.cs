@@ -21,7 +21,7 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         public bool ShowDialog(string fileFilter, string dialogTitle, string initialDirectory, string helpId,
             out string selectedFile, string defaultExtension = "")
         {
-            using (var saveFileDialog = new SaveFileDialog { Filter = fileFilter, InitialDirectory = initialDirectory, Title = dialogTitle, DefaultExt = defaultExtension })
+            using (var saveFileDialog = new SaveFileDialog { Filter = fileFilter, InitialDirectory = initialDirectory, Title = dialogTitle, DefaultExt = defaultExtension, ShowHelp = !string.IsNullOrEmpty(helpId) })
             {
                 // The handler is attached only for the modal call and detached right after, so the
                 // dialog's help button opens the topic given by helpId.
