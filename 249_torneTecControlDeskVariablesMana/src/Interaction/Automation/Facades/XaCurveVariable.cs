@@ -642,8 +642,8 @@ public class XaCurveVariable : XaVariableBaseReadOnly, IXaCurveVariable, IXaCurv
 
     /// <summary>
     /// Converts a script's two-row table into the internal layout: row 0 holds the axis points and
-    /// row 1 the function values, one column per point. Only an object[,] with more than one
-    /// element is accepted; anything else, including a one-element table, raises a COMException
+    /// row 1 the function values, one column per point. Only an object[,] with two rows and more
+    /// than one element is accepted; anything else, including a one-element table, raises a COMException
     /// with the incorrect-data-format message.
     /// </summary>
     private protected override object BeforeWriteValue(object value)
@@ -656,12 +656,11 @@ public class XaCurveVariable : XaVariableBaseReadOnly, IXaCurveVariable, IXaCurv
         // result gets a third element holding the column count.
         var valuesCount = Variable.TypeInfo.Components.Any(c => c is INumberOfAxisPointsComponent) ? 3 : 2;
 
-        if (value is object[,] twoDimensionalArray && twoDimensionalArray.Length > 1)
+        if (value is object[,] twoDimensionalArray && twoDimensionalArray.GetLength(0) == 2 && twoDimensionalArray.Length > 1)
         {
             // Total length halved gives the column count for a two-row table. Example: a 2x5 table
-            // has Length 10, so 5 columns. The row count is never checked, so a table with more
-            // than two rows is read only in its first two rows, and columns may then exceed the
-            // real width.
+            // has Length 10, so 5 columns. The condition above admits only tables with exactly two
+            // rows.
             int columns = twoDimensionalArray.Length / 2;
             var axisValues = new object[columns];
             var functionValues = new object[columns];
