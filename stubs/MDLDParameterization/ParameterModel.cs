@@ -233,7 +233,8 @@ namespace MDLDParameterization.Stub
 
         public string Description => string.Empty;
 
-        public PITime ModificationTime => null;
+        /// <summary>When the vector's values were last written, to the minute.</summary>
+        public PITime ModificationTime => ((VectorValue)this.V).Modified;
 
         /// <summary>The parameter's path in the real-time application, as given.</summary>
         public string RealTimePath { get; set; } = string.Empty;
@@ -281,6 +282,8 @@ namespace MDLDParameterization.Stub
 
         private sealed class VectorValue : PIVectorValue
         {
+            private object value;
+
             public VectorValue(string name, double[] values)
             {
                 this.Name = name;
@@ -296,7 +299,17 @@ namespace MDLDParameterization.Stub
 
             public int MaxSize { get; }
 
-            public object Value { get; set; }
+            public Time Modified { get; } = new Time();
+
+            public object Value
+            {
+                get => this.value;
+                set
+                {
+                    this.value = value;
+                    this.Modified.Stamp();
+                }
+            }
         }
 
         private sealed class Processing : PIParameterProcessingInfo
@@ -309,7 +322,33 @@ namespace MDLDParameterization.Stub
 
             public int Status { get; set; }
 
-            public PITime LastFunctionRun { get; set; }
+            public PITime LastFunctionRun { get; set; } = new Time();
+        }
+
+        /// <summary>A point in time as the component stores it; all zero (never) until stamped.</summary>
+        private sealed class Time : PITime
+        {
+            public int Year { get; set; }
+
+            public int Month { get; set; }
+
+            public int Day { get; set; }
+
+            public int Hour { get; set; }
+
+            public int Minute { get; set; }
+
+            public bool Never { get; set; }
+
+            public void Stamp()
+            {
+                var now = System.DateTime.Now;
+                this.Year = now.Year;
+                this.Month = now.Month;
+                this.Day = now.Day;
+                this.Hour = now.Hour;
+                this.Minute = now.Minute;
+            }
         }
     }
 }

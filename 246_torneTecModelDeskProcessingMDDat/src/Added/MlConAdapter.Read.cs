@@ -85,6 +85,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
             bool ok = true;
             foreach (BaseParameter parameter in ModelManager.Instance.ParameterModels.Values)
             {
+                // The parameter reads its fields (v, x, y) from its own entry of the struct that the run wrote.
+                parameter.CurrentMatlabBaseCommand = "dsProcTemp = MdlDProcessing.Parameter." + parameter.ParameterAddressWithInstanceId + ".";
                 if (parameter.Status && !string.IsNullOrEmpty(parameter.Function) && !parameter.ReadMatlabData())
                 {
                     ok = false;
