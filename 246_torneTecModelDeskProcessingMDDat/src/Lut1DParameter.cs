@@ -122,9 +122,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
             try
             {
-                // Only an exception makes this method return false; the boolean result of SetValue
-                // is not checked.
-                SetValue(GetCurrentValueFromMatlab());
+                // A failed SetValue or an exception makes this method return false.
+                result = SetValue(GetCurrentValueFromMatlab());
             }
             catch
             {

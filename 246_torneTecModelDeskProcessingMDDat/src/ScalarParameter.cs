@@ -281,8 +281,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
 
             try
             {
-                // The result of SetValue is ignored; only an exception makes the result false.
-                this.SetValue(this.GetCurrentValueFromMatlab());
+                // A failed SetValue or an exception makes the result false.
+                retVal = this.SetValue(this.GetCurrentValueFromMatlab());
             }
             catch
             {
