@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Build
 
             // Values are computed lazily, so later changes to the VECU or other parameters are
             // reflected when read.
-            TargetFile = new ResolvablePathParameter(vEcu, "targetFile", () => vEcu.BuildScript.Value ?? vEcu.DefaultBuildScriptFile);
+            TargetFile = new ResolvablePathParameter(vEcu, "targetFile", () => string.IsNullOrEmpty(vEcu.BuildScript.Value) ? vEcu.DefaultBuildScriptFile : vEcu.BuildScript.Value);
             TemplateFile = new ResolvablePathParameter(vEcu, "templateFile", () => IsFmu.Value ? wdm.VEcuFmuBuildScriptTemplate : wdm.VEcuBuildScriptTemplate);
             // Relative paths are based on the target script file.
             ContainerFile = new RelativePathParameter(GetBasePath, vEcu, "containerFile", () => IsFmu.Value ? wdm.VEcuFmuContainerFile : wdm.VEcuContainerFile);
