@@ -517,11 +517,11 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Preferences
 
             var configurations = new EcuDefaultConfigurations();
             foreach (var ecuDefaultConfiguration in this.VEcuImplementations) {
-                configurations.Configurations.Add(ecuDefaultConfiguration);
+                configurations.Configurations.Add(new EcuDefaultConfiguration((IEcuDefaultConfiguration)ecuDefaultConfiguration));
             }
 
             // IndexOf gives -1 when nothing is selected.
-            configurations.SelectedConfiguration = configurations.Configurations.IndexOf(this.SelectedImplementation);
+            configurations.SelectedConfiguration = this.VEcuImplementations.IndexOf(this.SelectedImplementation);
             settings.EcuDefaultConfigurations = configurations;
             SettingsManager.TrySave(settings);
         }
