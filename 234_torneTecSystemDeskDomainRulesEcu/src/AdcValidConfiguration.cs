@@ -189,15 +189,15 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 {
                     validationResult.AddMessage(cInMessage, new ResultInfo(module, this));
                 }
-                // A zero prescaler skips the continuous-group check for this unit only, since the
-                // clock below would divide by zero.
-                if (hwUnit.AdcPrescale == 0)
+                // A zero or negative prescaler skips the continuous-group check for this unit only,
+                // since the clock below would divide by zero or be negative.
+                if (hwUnit.AdcPrescale <= 0)
                 {
                     validationResult.AddMessage(DomainRulesEcuConfigurationMessages.AdcHwUnitPrescaleShallBeGreaterThanZero(hwUnit),
                         new ResultInfo(module, this));
                     continue;
                 }
-                // Prescale is known non-zero here; integer division truncates, e.g. 8000001 / 2
+                // Prescale is known positive here; integer division truncates, e.g. 8000001 / 2
                 // gives 4000000.
                 long curClk = hwUnit.AdcClockFrequency / hwUnit.AdcPrescale;
                 foreach (IAdcGroup group1 in hwUnit.AdcGroup)

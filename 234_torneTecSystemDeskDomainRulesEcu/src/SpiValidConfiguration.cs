@@ -97,8 +97,8 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             // SPI Baudrate shall not be zero.
             foreach (var externalDevice in spi.SpiDriver.SpiExternalDevice)
             {
-                // Only an exact 0.0 is reported. A negative baudrate is not flagged by this check.
-                if (externalDevice.SpiBaudrate == 0.0)
+                // Zero and negative baudrates are reported.
+                if (externalDevice.SpiBaudrate <= 0.0)
                 {
                     result.AddMessage(DomainRulesEcuConfigurationMessages.ExternalDevicesBaudRateShallBeGreaterThanZeroMessage(spi.SpiDriver, externalDevice), new ResultInfo(mcv, this));
                 }
