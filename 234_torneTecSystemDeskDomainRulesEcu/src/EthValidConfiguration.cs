@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             ushort iIndexFoundUniqueId = 0;
             ushort iIndexFoundUniqueShortName = 0;
 
-            byte[] existingUniqueIds = new byte[element.EthConfigSet.EthCtrlConfig.Count];
+            long[] existingUniqueIds = new long[element.EthConfigSet.EthCtrlConfig.Count];
             string[] existingShortNames = new string[element.EthConfigSet.EthCtrlConfig.Count];
 
             // Parent messages are created only when their first problem is found. Each one gathers
@@ -93,7 +93,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 // A repeated id is not stored again, which keeps the recorded ids distinct.
                 if (!uniqueIdFound)
                 {
-                    existingUniqueIds[iIndexFoundUniqueId++] = (byte)ethCtrl.EthCtrlIdx;
+                    existingUniqueIds[iIndexFoundUniqueId++] = ethCtrl.EthCtrlIdx;
                 }
 
                 // Short names follow the same rule: the first occurrence is kept and later repeats

@@ -99,7 +99,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
 
                 // Both arrays are sized to the channel count, which bounds how many distinct
                 // values can be stored, so the write index never overruns.
-                byte[] channelIdCollection = new byte[currentIcu.IcuConfigSet.IcuChannel.Count];
+                long[] channelIdCollection = new long[currentIcu.IcuConfigSet.IcuChannel.Count];
                 string[] channelShortNameCollection = new string[currentIcu.IcuConfigSet.IcuChannel.Count];
                 RawMessage parentIdMessage = null;
                 RawMessage parentShortMessage = null;
@@ -126,8 +126,6 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     //Check if IcuChannelId is unique
                     for (UInt16 j_Id = 0; j_Id < collectionChannelIdLength; j_Id++)
                     {
-                        // Channel IDs are stored as bytes, so an ID above 255 is truncated when
-                        // stored and could match a different ID on later comparisons.
                         if (currentIcuChannel.IcuChannelId == channelIdCollection[j_Id])
                         {
                             repeatedChannelId = true;
@@ -147,7 +145,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     }
                     if (!repeatedChannelId)
                     {
-                        channelIdCollection[collectionChannelIdLength] = (byte)currentIcuChannel.IcuChannelId;
+                        channelIdCollection[collectionChannelIdLength] = currentIcuChannel.IcuChannelId;
                         collectionChannelIdLength++;
                     }
 
