@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                                 result.AddMessage(DomainRulesEcuConfigurationMessages.HrhFilterRequiredMessage(canHardwareObject), new ResultInfo(moduleConfigVal, this));
                             }
                         }
-                        else if(canHardwareObject.CanIdType == EnumCanIdType.MIXED)
+                        else if(!canHardwareObject.CanHwFilter.Any() && canHardwareObject.CanIdType == EnumCanIdType.MIXED)
                         {
                             result.AddMessage(DomainRulesEcuConfigurationMessages.HrhFilterRequiredMessage(canHardwareObject), new ResultInfo(moduleConfigVal, this));
                         }
