@@ -166,13 +166,12 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 }
 
                 // (==>) FmiAdDisplayUnitRefDoesnotBelongToFmiAdUnitRef
-                if (variable.FmiAdUnitRef != null && variable.FmiAdDisplayUnitRef != null)
+                if (variable.FmiAdUnitRef != null && variable.FmiAdDisplayUnitRef != null && Fmi3FmiAd.GetReferenceTarget(variable.FmiAdUnitRef) is IFmiAdUnit unitRef)
                 {
-                    // Both references are resolved through the module and cast directly; the
-                    // membership test compares display-unit objects by equality against the
-                    // referenced unit's own display units.
-                    IFmiAdUnit unitRef = (IFmiAdUnit)Fmi3FmiAd.GetReferenceTarget(variable.FmiAdUnitRef);
-                    IFmiAdDisplayUnit displayUnitRef = (IFmiAdDisplayUnit)Fmi3FmiAd.GetReferenceTarget(variable.FmiAdDisplayUnitRef);
+                    // Both references are resolved through the module; a unit reference that does
+                    // not resolve to a unit is skipped. The membership test compares display-unit
+                    // objects by equality against the referenced unit's own display units.
+                    IFmiAdDisplayUnit displayUnitRef = Fmi3FmiAd.GetReferenceTarget(variable.FmiAdDisplayUnitRef) as IFmiAdDisplayUnit;
                     bool retVal = false;
                     foreach (var unit in unitRef.FmiAdDisplayUnit)
                     {
