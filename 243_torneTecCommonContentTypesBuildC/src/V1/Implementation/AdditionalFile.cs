@@ -196,10 +196,9 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
 			}
 			if(propertyName == "SpecialDataGroups")
 			{
-				// Replaces the whole collection; a null or non-enumerable value throws after the
-				// clear, leaving it empty.
+				// Replaces the whole collection; a null or non-enumerable value leaves it empty.
 				SpecialDataGroups.Clear();
-				IEnumerator<ISpecialDataGroup> enumSpecialDataGroups = (value as IEnumerable<ISpecialDataGroup>).GetEnumerator();
+				IEnumerator<ISpecialDataGroup> enumSpecialDataGroups = (value as IEnumerable<ISpecialDataGroup> ?? new ISpecialDataGroup[0]).GetEnumerator();
 				while(enumSpecialDataGroups.MoveNext())
 				{
 					ISpecialDataGroup item = enumSpecialDataGroups.Current;
@@ -226,7 +225,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
 				return;
 			}
 			// Anything not held in this file's groups is rejected.
-			throw new System.ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent.");
+			throw new System.ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent.");
 		}
 
 		public override void WriteElementsAsXml(XmlWriter xmlWriter)

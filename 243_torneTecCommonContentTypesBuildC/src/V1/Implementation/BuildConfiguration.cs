@@ -328,10 +328,9 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
             }
             if ((propertyName == "SpecialDataGroups")) {
                 // The existing groups are cleared before the new items are added. A null or
-                // non-enumerable value fails only after the clear, which leaves the collection
-                // empty.
+                // non-enumerable value leaves the collection empty.
                 this.SpecialDataGroups.Clear();
-                System.Collections.Generic.IEnumerator<ISpecialDataGroup> collectionEnum = (value as System.Collections.Generic.IEnumerable<ISpecialDataGroup>).GetEnumerator();
+                System.Collections.Generic.IEnumerator<ISpecialDataGroup> collectionEnum = (value as System.Collections.Generic.IEnumerable<ISpecialDataGroup> ?? new ISpecialDataGroup[0]).GetEnumerator();
                 for (
                 ; collectionEnum.MoveNext(); 
                 ) {
@@ -387,7 +386,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                 this.SpecialDataGroups.DeleteChild(objectToBeDeleted);
                 return;
             }
-            throw new System.ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent.");
+            throw new System.ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent.");
         }
 
         /// <summary>

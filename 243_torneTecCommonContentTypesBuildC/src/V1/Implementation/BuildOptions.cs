@@ -218,7 +218,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
         // This replaces the whole content: the groups are cleared, then each given item is added
         // in its given order.
         case "SpecialDataGroups": {SpecialDataGroups.Clear();
-         var collection = (value as IEnumerable<ISpecialDataGroup>).GetEnumerator();
+         var collection = (value as IEnumerable<ISpecialDataGroup> ?? new ISpecialDataGroup[0]).GetEnumerator();
          while(collection.MoveNext()){
           var child = collection.Current;
           SpecialDataGroups.Add(child);
@@ -240,7 +240,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
       // An object that is not in the special data groups causes ArgumentOutOfRangeException.
       if (objectToBeDeleted == null || SpecialDataGroups.Contains(objectToBeDeleted as ISpecialDataGroup))
       { SpecialDataGroups.DeleteChild(objectToBeDeleted); }
-      else { throw new ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent."); }
+      else { throw new ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent."); }
     }
     #endregion
     #region Public Methods - WriteElementsAsXml

@@ -205,7 +205,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
         case "ConnectionType": { if (value == null) { HasConnectionType = false; } else { ConnectionType = (ConnectionTypeEnum)value; }; return true; }
         // The given groups replace all existing groups, and they are added in their given order.
         case "SpecialDataGroups": {SpecialDataGroups.Clear();
-         var collection = (value as IEnumerable<ISpecialDataGroup>).GetEnumerator();
+         var collection = (value as IEnumerable<ISpecialDataGroup> ?? new ISpecialDataGroup[0]).GetEnumerator();
          while(collection.MoveNext()){
           var child = collection.Current;
           SpecialDataGroups.Add(child);
@@ -225,7 +225,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
       if (objectToBeDeleted != null) { objectToBeDeleted.DeleteChild(null); objectToBeDeleted.IsDeleted = true; }
       if (objectToBeDeleted == null || SpecialDataGroups.Contains(objectToBeDeleted as ISpecialDataGroup))
       { SpecialDataGroups.DeleteChild(objectToBeDeleted); }
-      else { throw new ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent."); }
+      else { throw new ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent."); }
     }
     #endregion
     #region Public Methods - WriteElementsAsXml

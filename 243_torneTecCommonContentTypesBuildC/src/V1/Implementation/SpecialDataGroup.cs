@@ -197,7 +197,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation
                 Items.DeleteChild(objectToBeDeleted);
                 return;
             }
-            throw new ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent.");
+            throw new ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent.");
         }
 
         /// <summary>Writes all elements as XML

@@ -425,9 +425,8 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                 // The existing groups are cleared before the new ones are added, so this call
                 // replaces the contents rather than appending.
                 SpecialDataGroups.Clear();
-                // If value is not an IEnumerable of ISpecialDataGroup, childEnum is null and
-                // GetEnumerator throws, after the groups have already been cleared.
-                IEnumerable<ISpecialDataGroup> childEnum = value as IEnumerable<ISpecialDataGroup>;
+                // A value that is not an IEnumerable of ISpecialDataGroup leaves the groups empty.
+                IEnumerable<ISpecialDataGroup> childEnum = value as IEnumerable<ISpecialDataGroup> ?? new ISpecialDataGroup[0];
                 IEnumerator<ISpecialDataGroup> childEnumerator = childEnum.GetEnumerator();
                 while (childEnumerator.MoveNext()) {
                    SpecialDataGroups.Add(childEnumerator.Current);
@@ -459,7 +458,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                 SpecialDataGroups.DeleteChild(objectToBeDeleted);
                 return;
             }
-            throw new System.ArgumentOutOfRangeException("The object to be deleted is not a child of the given parent.");
+            throw new System.ArgumentOutOfRangeException("objectToBeDeleted", "The object to be deleted is not a child of the given parent.");
         }
         
         /// <summary>
