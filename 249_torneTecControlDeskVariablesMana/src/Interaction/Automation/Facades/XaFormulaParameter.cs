@@ -199,9 +199,10 @@ public class XaFormulaParameter : IXaFormulaParameter, IXaFormulaParameterIntern
 
     /// <summary>
     /// The conditions short-circuit in order: first the model must be alive, then the formula must
-    /// be valid, and only then is the parameter looked up in its list.
+    /// still exist and be valid, and only then is the parameter looked up in its list.
     /// </summary>
     private bool IsValid => this.calculatedVariablesModel.IsAlive()
+           && this.ContainerPart.CalculatedVariableFormulas.Any(f => f.Name == this.formulaName)
            && this.validator.IsFormulaValid(this.calculatedVariablesModel.GetTarget()!, this.formulaName, this.VdmFormula.Formula)
            && this.VdmFormula.FormulaParameters.Contains(this.parameter);
 }

@@ -208,10 +208,11 @@ public class XaFormulaParameters : IXaFormulaParameters, IXaFormulaParametersInt
     private void Edit(Action<CalculatedVariableFormula> action) => ContainerPart.Model.EditModel(e => e.EditEntity(VdmFormula, action));
 
     /// <summary>
-    /// IsValid reads VdmFormula, so a formula that was renamed or removed makes the lookup by the
-    /// stored name happen during the validity check itself.
+    /// A formula that was renamed or removed makes IsValid false before VdmFormula is looked up by
+    /// the stored name.
     /// </summary>
     private bool IsValid =>
         calculatedVariablesModel.IsAlive() &&
+        ContainerPart.CalculatedVariableFormulas.Any(f => f.Name == formulaName) &&
         validator.IsFormulaValid(calculatedVariablesModel.GetTarget(), formulaName, VdmFormula.Formula);
 }
