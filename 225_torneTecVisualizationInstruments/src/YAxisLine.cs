@@ -100,6 +100,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (this.YAxis.LogarithmicScale)
             {
+                // On a log axis the cursor's share of the range is measured in decades.
+                relPos = Math.Log10(this.YAxisPosition / this.YAxis.MinValue) /
+                         Math.Log10(this.YAxis.MaxValue / this.YAxis.MinValue);
                 double newMin = this.YAxis.MinValue * Math.Pow(10.0, newRange * relPos);
                 double newMax = this.YAxis.MaxValue / Math.Pow(10.0, newRange * (1 - relPos));
                 // A step that would move the cursor outside the new range is skipped.
