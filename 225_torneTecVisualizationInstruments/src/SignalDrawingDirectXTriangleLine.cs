@@ -79,6 +79,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                 // The second part starts with the vertices stored at the end of the first part, so
                 // the strip stays continuous from the buffer start.
+                vertsStream.Clear();
                 vertsStream.Add(LastVertexTopDrawingBuffer);
                 vertsStream.Add(LastVertexBottomDrawingBuffer);
                 result |= UpdateVertexBuffer(vertsStream, xBuffer, yBuffer, zBuffer, color,
