@@ -179,6 +179,8 @@ public class AxisDrawingGDI : DrawingGDI
 
                 }
             }
+            brush.Dispose();
+            f.Dispose();
         }
 
         if (axis.AxisStyle.DrawAnnotation)
@@ -205,6 +207,7 @@ public class AxisDrawingGDI : DrawingGDI
             var brushAnotation = new SolidBrush(axis.AxisStyle.AnnotationColor);
             graphics.DrawString(axis.AxisStyle.AnnotationText, axis.AxisStyle.AnnotationFont, brushAnotation, annotationRect, annotationFormat);
             brushAnotation.Dispose();
+            annotationFormat.Dispose();
 
             if (state != null)
             {

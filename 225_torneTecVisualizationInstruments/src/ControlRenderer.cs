@@ -198,6 +198,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // same size do not show through where the control draws nothing.
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(transColor);
+            g.Dispose();
             cb.DrawToBitmap(bitmap, new Rectangle(0, 0, cb.Width, cb.Height));
 
             return bitmap;
@@ -242,6 +243,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             Color transColor = Color.Transparent;
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(transColor);
+            g.Dispose();
             cb.DrawToBitmap(bitmap, new Rectangle(0, 0, cb.Width, cb.Height));
 
             return bitmap;
@@ -337,6 +339,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             Color transColor = Color.Transparent;
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(transColor);
+            g.Dispose();
             lbl.DrawToBitmap(bitmap, new Rectangle(0, 0, lbl.Width, height));
 
             return bitmap;
@@ -382,6 +385,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             Color transColor = Color.Transparent;
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(transColor);
+            g.Dispose();
             tb.DrawToBitmap(bitmap, new Rectangle(0, 0, tb.Width, height));
 
             return bitmap;
