@@ -169,9 +169,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
             int hoverOffset = 0;
             if (mouseOver)
                 hoverOffset = 30;
-            // Unlike the transparent style, the arrow height here is limited by the thumb width,
-            // not its height.
-            int mitte = Math.Max(Math.Min(6, width - 3), 1);
+            // As in the transparent style, the arrow height is limited by the thumb height.
+            int mitte = Math.Max(Math.Min(6, height - 3), 1);
             int mitteB = Math.Max(mitte / 2, 1);
             int mittelX = Math.Max((width) / 2 - (mitteB / 2), 0);
             int mittelY = Math.Max((height) / 2 - (mitte / 2), 0);
