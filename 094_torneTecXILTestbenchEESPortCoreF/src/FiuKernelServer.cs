@@ -156,6 +156,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                 if (exists)
                 {
                     waitHandle.Set();
+                    waitHandle.Dispose();
                 }
             }
         }
