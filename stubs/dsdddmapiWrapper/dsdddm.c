@@ -294,6 +294,20 @@ uint16_t DataDictionaryClearWrapper(void *p, uint8_t reInit)
     return DD_OK;
 }
 
+/* Close: saves first when asked to (closeSave 1), then empties the tree and forgets its file. */
+uint16_t DataDictionaryCloseWrapper(void *p, const wch *file, int closeSave)
+{
+    int tree = (int)((Wrap *)p)->h;
+    if (closeSave == 1) {
+        uint16_t err = DataDictionarySaveWrapper(p, file, 0);
+        if (err) return err;
+    }
+    DataDictionaryClearWrapper(p, 0);
+    free(fileNames[tree]);
+    fileNames[tree] = NULL;
+    return DD_OK;
+}
+
 uint32_t DataDictionaryGetRootObjectWrapper(void *p) { return root((int)((Wrap *)p)->h)->h; }
 
 wch *DataDictionaryGetFileNameWrapper(void *p)
