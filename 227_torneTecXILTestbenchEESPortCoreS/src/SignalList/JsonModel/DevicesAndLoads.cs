@@ -4,7 +4,7 @@ using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel.Load;
 namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel
 {
     /// <summary>
-    /// Either array can be null after parsing, and the merger's Concat throws on null.
+    /// Either array can be null after parsing; the merger counts a null array as empty.
     /// </summary>
     internal class DevicesAndLoads : JsonModelBase
     {

@@ -22,10 +22,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Merger
             var fetchedElement = locator.Fetch<JsonModel.DevicesAndLoads>();
             foreach (var devicesAndLoads in fetchedElement)
             {
-                // Concat throws if the target arrays or a source's arrays are null, so the target
-                // must start with both arrays set.
-                target.DevicesAndLoads.Devices = target.DevicesAndLoads.Devices.Concat(devicesAndLoads.Value.Devices).ToArray();
-                target.DevicesAndLoads.Loads = target.DevicesAndLoads.Loads.Concat(devicesAndLoads.Value.Loads).ToArray();
+                // An absent section or array, in the target or in a source, counts as empty.
+                target.DevicesAndLoads ??= new JsonModel.DevicesAndLoads();
+                target.DevicesAndLoads.Devices = (target.DevicesAndLoads.Devices ?? []).Concat(devicesAndLoads.Value.Devices ?? []).ToArray();
+                target.DevicesAndLoads.Loads = (target.DevicesAndLoads.Loads ?? []).Concat(devicesAndLoads.Value.Loads ?? []).ToArray();
             }
         }
     }
