@@ -82,12 +82,24 @@ namespace torneTec.ConfigurationDesk.Pandora.Configurations
             lock (this.lockObject)
             {
                 // Disposes instances for all live tokens; the discarded set is kept, so those
-                // tokens stay blocked.
+                // tokens stay blocked. One instance failing does not keep the others undisposed.
+                List<Exception> exceptions = new();
                 foreach (var singleton in this.singletons.Values)
                 {
-                    singleton.Dispose();
+                    try
+                    {
+                        singleton.Dispose();
+                    }
+                    catch (Exception e)
+                    {
+                        exceptions.Add(e);
+                    }
                 }
                 this.singletons.Clear();
+                if (exceptions.Count > 0)
+                {
+                    throw new AggregateException(exceptions);
+                }
             }
         }
     }
