@@ -29,7 +29,7 @@ namespace torneTec.Visualization.Instruments.XChart
 			// loop reaches the end.
 			if(startIndex > stopIndex)
 			{
-			    startIndex += xData.Length;
+			    stopIndex += xData.Length;
 			}
 
 			for(int i=startIndex ; i<=stopIndex ; i++)
