@@ -374,9 +374,14 @@ namespace torneTec.Visualization.Instruments.XChart
                 return;
             }
             
-            // Goes through the ColumnCount property so columnSizeSettings is resized; the new slot
-            // is appended at the end, so settings are not shifted along with the elements.
+            // Goes through the ColumnCount property so columnSizeSettings is resized; the settings
+            // from columnIndex on are shifted along with the elements, leaving the new slot empty.
             ColumnCount++;
+            for (int i = columnCount - 1; i > columnIndex; i--)
+            {
+                columnSizeSettings[i] = columnSizeSettings[i - 1];
+            }
+            columnSizeSettings[columnIndex] = null;
 
             // Always true after the increment, since columnIndex was at most the old count;
             // elements at or after the insert position move one column right.
@@ -416,9 +421,22 @@ namespace torneTec.Visualization.Instruments.XChart
                 return;
             }
             
-            // Only the field is incremented here, so rowSizeSettings keeps its old length and the
-            // layout is not recalculated.
+            // Only the field is incremented here, so the layout is not recalculated; the row
+            // settings get an empty slot at rowIndex and the later ones are shifted.
             rowCount++;
+            CellSettings[] insertedSettings = new CellSettings[rowCount];
+            for (int i = 0; i < rowCount; i++)
+            {
+                if (i < rowIndex)
+                {
+                    insertedSettings[i] = rowSizeSettings[i];
+                }
+                else if (i > rowIndex)
+                {
+                    insertedSettings[i] = rowSizeSettings[i - 1];
+                }
+            }
+            rowSizeSettings = insertedSettings;
 
             // Always true after the increment; elements at or after rowIndex move one row down.
             if (rowIndex < rowCount)
@@ -740,8 +758,12 @@ namespace torneTec.Visualization.Instruments.XChart
             }
 
             elementPositions = newElementPositions;
-            // Called after the remap so the setter trims columnSizeSettings; it drops the last
-            // slot, not the one at columnIndex.
+            for (int i = columnIndex; i < columnCount - 1; i++)
+            {
+                columnSizeSettings[i] = columnSizeSettings[i + 1];
+            }
+            // Called after the remap and the settings shift, so the setter trims the last slot,
+            // which is no longer needed.
             ColumnCount--;
         }
 
@@ -784,6 +806,10 @@ namespace torneTec.Visualization.Instruments.XChart
             }
 
             elementPositions = newElementPositions;
+            for (int i = rowIndex; i < rowCount - 1; i++)
+            {
+                rowSizeSettings[i] = rowSizeSettings[i + 1];
+            }
             // The RowCount setter trims the last row setting and triggers a relayout with the new
             // mapping.
             RowCount--;

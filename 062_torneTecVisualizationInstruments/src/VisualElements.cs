@@ -132,10 +132,9 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="insertElement">To be added.</param>
         public void InsertBefore(IVisualElement sourceElement, IVisualElement insertElement)
         {
-            int listIndex = GetListIndex(sourceElement);
-            // Does nothing when the source is first, or when it is missing (because a missing
-            // element also gives index 0).
-            if (listIndex >= 1)
+            int listIndex = IndexOf(sourceElement);
+            // Does nothing when the source is missing.
+            if (listIndex >= 0)
             {
                 Insert(listIndex, insertElement);
             }

@@ -119,8 +119,8 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="item">To be added.</param>
         public bool Contains(IVisualElement item)
         {
-            // Looks through the whole parent list, not only the T elements.
-            return visualElements.Contains(item);
+            // Only T elements count as contained.
+            return item is T && visualElements.Contains(item);
         }
 
         /// <summary>To be added.</summary>
@@ -128,8 +128,11 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="arrayIndex">To be added.</param>
         public void CopyTo(IVisualElement[] array, int arrayIndex)
         {
-            // Copies every element of the parent list, not only the T elements.
-            visualElements.CopyTo(array, arrayIndex);
+            // Copies only the T elements.
+            foreach (IVisualElement visualElement in this)
+            {
+                array[arrayIndex++] = visualElement;
+            }
         }
 
         /// <returns>To be added.</returns>
@@ -157,7 +160,7 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="item">To be added.</param>
         public int IndexOf(IVisualElement item)
         {
-            // Returns the count of T elements when the item is not found, never -1.
+            // Returns -1 when the item is not found.
             int index = 0;
             foreach (IVisualElement element in visualElements)
             {
@@ -165,14 +168,14 @@ namespace torneTec.Visualization.Instruments.XChart
                 { 
                     if (element == item)
                     {
-                        break;
+                        return index;
                     }
 
                     index++;
                 }
             }
 
-            return index;
+            return -1;
         }
 
         /// <summary>To be added.</summary>
@@ -180,8 +183,13 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="item">To be added.</param>
         public void Insert(int index, IVisualElement item)
         {
-            // An index past the last T element maps to 0, so such an item is inserted at the front
-            // of the parent list.
+            // An index equal to Count adds the item after the T elements; an index further past the
+            // last T element maps to 0, so such an item is inserted at the front of the parent list.
+            if (index == Count)
+            {
+                Add(item);
+                return;
+            }
             int listIndex = GetListIndexIndexFromIndexInternal(index);
             visualElements.Insert(listIndex, item);
         }
@@ -226,9 +234,9 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="index">To be added.</param>
         public void RemoveAt(int index)
         {
-            // Here the index is a position in the parent list, not among the T elements, unlike
+            // The index among the T elements is converted to a position in the parent list, as in
             // the indexer and Insert.
-            visualElements.RemoveAt(index);
+            visualElements.RemoveAt(GetListIndexIndexFromIndexInternal(index));
         }
 
         /// <summary>To be added.</summary>
