@@ -425,8 +425,12 @@ namespace torneTec.Visualization.Instruments.XChart
 
 		public override void SetSourceBufferYT(IDoubleArraySourceBuffer sourceBufferAccess)
 		{
-			// The handler is added every time this runs and is never removed here. Calling it
-			// twice on one buffer fires the update twice.
+			// The handler is moved from the previous buffer to the new one, so only the current
+			// buffer drives the updates.
+			if (this.sourceBufferAccess != null)
+			{
+				this.sourceBufferAccess.OnValueChanged -= new OnValueChangedDelegate(SourceBufferAccess_OnValueChanged);
+			}
 			this.sourceBufferAccess = sourceBufferAccess;
 			this.sourceBufferAccess.OnValueChanged += new OnValueChangedDelegate(SourceBufferAccess_OnValueChanged);
 			xData = sourceBufferAccess.XBuffer;

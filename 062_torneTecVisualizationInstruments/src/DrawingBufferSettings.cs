@@ -232,9 +232,9 @@ namespace torneTec.Visualization.Instruments.XChart
                 {
                     // calculate appropriate sampling rate from stored data
                     double minSamplingRate = this.signal.Statistics.CalculateMinSamplingRate();
-                    // A rate of exactly 0 passes this check and divides by zero; the double result
-                    // is infinite and its cast to int is not a usable size.
-                    if (minSamplingRate >= 0)
+                    // A rate of 0 or below leaves the rate unknown and the size unchanged, so the
+                    // next call tries again.
+                    if (minSamplingRate > 0)
                     {
                         // Example: timeRange 10 s and rate 0.01 s give 1000 * 1.05 = 1050 items;
                         // the derived rate is kept so later calls take the growth branch below.

@@ -41,8 +41,8 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="context">A <see cref="StreamingContext"/> structure containing the source and destination of the serialized stream associated with the IChartContainer.</param>
         protected FrameCounter(SerializationInfo info, StreamingContext context)
         {
-            // Restoring the field skips the ShowFrameRate setter, so no text element is created
-            // and the timer is not started here.
+            // Restoring the field skips the ShowFrameRate setter, so no text element is created;
+            // the timer is started below when the stored counter showed the frame rate.
             this.chartContainer = Utils.GetValue<ChartContainer>(info, "ChartContainer");
             samplingPeriod = info.GetInt32("SamplingPeriod");
             TextElement = Utils.GetValue<IconTextElement>(info, "TextElement");
@@ -51,6 +51,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // Runs after samplingPeriod is read, so the timer interval uses the restored period
             // rather than the 1000 ms default.
             CommonInitializations();
+            formsTimer.Enabled = showFrameRate && TextElement != null;
         }
 
         /// <summary>
@@ -98,6 +99,7 @@ namespace torneTec.Visualization.Instruments.XChart
                     {
                         formsTimer.Enabled = false;
                         TextElement.Dispose();
+                        TextElement = null;
                     }
                 }
             }
@@ -212,6 +214,7 @@ namespace torneTec.Visualization.Instruments.XChart
                 else
                 {
                     TextElement.Text = "Framerate: ---";
+                    return;
                 }
                 TextElement.Text = "Framerate: " + ((int)(avarageFrameTime * 1000.0f)) + " [ms]";
             }

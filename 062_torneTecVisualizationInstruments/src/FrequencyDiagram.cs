@@ -248,14 +248,6 @@ namespace torneTec.Visualization.Instruments.XChart
             // OriginalSampligRateA = 0.001 gives 1000 * 0.001 = 1.
             double calculatSampRate = calculateSamplingRateA / (1 / OriginalSampligRateA);
 
-            // This is read before AnalyseData runs below, so it holds the fundamental frequency of
-            // the previous call. On the first call it holds whatever the analyser starts with.
-            double fundaFreq = frequencyAnalyserA.FFT.Fundamental_frequency;
-
-            // For example, a fundamental of 50 divided by 1 gives 50. When calculatSampRate is
-            // zero, double division yields infinity or NaN rather than throwing.
-            double corF = fundaFreq / calculatSampRate;
-
             if (maxFrequency <= 0)
             {
                 maxFrequency = (uint)(1 / OriginalSampligRateA) / 2;
@@ -264,6 +256,13 @@ namespace torneTec.Visualization.Instruments.XChart
             // The analyser receives the reciprocal of OriginalSampligRateA. A value of 0.001
             // therefore passes 1000. A value of zero passes positive infinity.
             frequencyAnalyserA.AnalyseData(yData, 1 / OriginalSampligRateA);
+
+            double fundaFreq = frequencyAnalyserA.FFT.Fundamental_frequency;
+
+            // For example, a fundamental of 50 divided by 1 gives 50. When calculatSampRate is
+            // zero, double division yields infinity or NaN rather than throwing.
+            double corF = fundaFreq / calculatSampRate;
+
             // The first line shows the fundamental frequency and the second shows it divided by
             // calculatSampRate. Both are formatted with the current culture.
             infoView.Text = fundaFreq.ToString() + '\n' + corF.ToString();

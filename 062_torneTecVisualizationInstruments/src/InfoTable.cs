@@ -150,6 +150,7 @@ namespace torneTec.Visualization.Instruments.XChart
         // the old instance is kept.
         if (!textFont.Equals(value))
         {
+          Font oldFont = textFont;
           textFont = value;
 
           //Update
@@ -162,6 +163,7 @@ namespace torneTec.Visualization.Instruments.XChart
               __element.Font = textFont;
             }
           }
+          oldFont.Dispose();
         }
       }
     }
@@ -190,7 +192,7 @@ namespace torneTec.Visualization.Instruments.XChart
     }
 
     /// <summary>
-    /// Depends on the show flags left by the most recent AddRow call.
+    /// Depends on the show flags set by the first AddRow call.
     /// </summary>
     private int ColumnCount
     {
@@ -254,19 +256,22 @@ namespace torneTec.Visualization.Instruments.XChart
 
     #region Methods
     /// <summary>
-    /// Each call resets the show flags from its own arguments, and a null or empty argument hides
-    /// that part. Columns are laid out only for the first row. Later rows must fill the same parts
-    /// so their cells land in matching columns.
+    /// The first call sets the show flags from its arguments, and a null or empty argument hides
+    /// that part; the columns are laid out from them. A later row fills only the columns of that
+    /// layout for its non-empty parts.
     /// </summary>
     public InfoTableElements AddRow(string rowName, string iconResourceIdentifier, string caption,
                                     string value, string stateResourceIdentifier = null)
     {
       InfoTableElements elements = new InfoTableElements();
 
-      showIcon = !string.IsNullOrEmpty (iconResourceIdentifier);
-      showCaption = !string.IsNullOrEmpty (caption);
-      showValue = !string.IsNullOrEmpty (value);
-      showState = !string.IsNullOrEmpty (stateResourceIdentifier);
+      if (EmbeddedContainer.RowCount == 0)
+      {
+        showIcon = !string.IsNullOrEmpty (iconResourceIdentifier);
+        showCaption = !string.IsNullOrEmpty (caption);
+        showValue = !string.IsNullOrEmpty (value);
+        showState = !string.IsNullOrEmpty (stateResourceIdentifier);
+      }
 
       EmbeddedContainer.RowCount += 1;
       int __newRowIndex = EmbeddedContainer.RowCount - 1;
@@ -278,25 +283,25 @@ namespace torneTec.Visualization.Instruments.XChart
       // Runs after the flags are set from this row, so the first row decides the column layout.
       if (EmbeddedContainer.RowCount == 1) InitializeColumns();
 
-      if (showIcon)
+      if (showIcon && !string.IsNullOrEmpty (iconResourceIdentifier))
       {
         elements.Icon = CreateIconCell (iconResourceIdentifier);
         EmbeddedContainer.AddCell (elements.Icon, __newRowIndex, IconColumnIndex);
       }
 
-      if (showCaption)
+      if (showCaption && !string.IsNullOrEmpty (caption))
       {
         elements.Caption = CreateValueCell (caption, AlignmentHorizontal.Left);
         EmbeddedContainer.AddCell (elements.Caption, __newRowIndex, DescriptionColumnIndex);
       }
 
-      if (showValue)
+      if (showValue && !string.IsNullOrEmpty (value))
       {
         elements.Value = CreateValueCell (value, AlignmentHorizontal.Left);
         EmbeddedContainer.AddCell (elements.Value, __newRowIndex, ValueColumnIndex);
       }
 
-      if (showState)
+      if (showState && !string.IsNullOrEmpty (stateResourceIdentifier))
       {
         elements.State = CreateIconCell (stateResourceIdentifier);
         EmbeddedContainer.AddCell (elements.State, __newRowIndex, StateColumnIndex);

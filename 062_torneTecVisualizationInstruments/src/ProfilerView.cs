@@ -60,6 +60,7 @@ namespace torneTec.Visualization.Instruments.XChart
                 MatrixContainer.Dispose();
                 MatrixContainer = null!;
             }
+            textFont.Dispose();
             ChartContainer = null!;
         }
 

@@ -110,6 +110,7 @@ namespace torneTec.Visualization.Instruments.XChart
 
                             gr.DrawImage(img, new Rectangle(0, 0, size, size), 0, 0, img.Width,
                                          img.Height, GraphicsUnit.Pixel, imgAttributes);
+                            imgAttributes.Dispose();
                         }
                         gr.Dispose();
 
@@ -257,7 +258,7 @@ namespace torneTec.Visualization.Instruments.XChart
                     numberOfItemsBeforeOverrun = BufferSizeSignal - firstIndexSignalBuffer + 1;
 
                     //Update Buffer until end of buffer is reached
-                    updateResult = UpdatePointBuffer(xBuffer, yBuffer, firstIndexSignalBuffer, firstIndexSourceBuffer,
+                    xYUpdateResult = UpdatePointBuffer(xBuffer, yBuffer, firstIndexSignalBuffer, firstIndexSourceBuffer,
                                                      numberOfItemsBeforeOverrun, false, true);
                 }
 

@@ -133,6 +133,11 @@ namespace torneTec.Visualization.Instruments.XChart
                 if (margin != value)
                 {
                     margin = value;
+                    // With auto sizing, Position is resized at once to include the new margin.
+                    if (autoSizeEnabled)
+                    {
+                        Position = new Rectangle(Position.Location, NeededSize);
+                    }
                     Invalidate();
                 }
             }

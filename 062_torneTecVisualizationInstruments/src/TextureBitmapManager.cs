@@ -53,7 +53,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // The bitmap is two pixels smaller than the requested size in each direction; sizes of
             // 2 or less make the Bitmap constructor throw.
             var bitmap = new Bitmap(size.Width - 2, size.Height - 2);
-            var graphics = Graphics.FromImage(bitmap);
+            using var graphics = Graphics.FromImage(bitmap);
             var bitmapRectangle = new Rectangle(0, 0, size.Width - 2, size.Height - 2);
             VisualStyleRenderer renderer = null;
 
@@ -80,8 +80,8 @@ namespace torneTec.Visualization.Instruments.XChart
         public Bitmap GetVisualizationStateBitmap(Image image, Size size, VisualizationState state)
         {
             var bitmap = new Bitmap(size.Width, size.Height);
-            // The Graphics object is not disposed here, and the caller owns the returned bitmap.
-            var graphics = Graphics.FromImage(bitmap);
+            // The caller owns the returned bitmap.
+            using var graphics = Graphics.FromImage(bitmap);
             var bitmapRectangle = new Rectangle(0, 0, size.Width, size.Height);
 
             hoverRenderer?.DrawImage(graphics, bitmapRectangle, image);

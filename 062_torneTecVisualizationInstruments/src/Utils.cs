@@ -314,9 +314,8 @@ public static class Utils
    /// <returns>An intersection of a rectangle with x=0, y=0 and the passed clipping rectangle</returns>
    public static Rectangle NormalizeClipRectangle(this Rectangle clipRectangle)
    {
-      // X, width and height are clamped to at least 0, while Y is clamped to at least 1. A clip
-      // rectangle at Y = 0 therefore moves down one pixel.
-      return new Rectangle(Math.Max(0, clipRectangle.X), Math.Max(1, clipRectangle.Y), Math.Max(0, clipRectangle.Width), Math.Max(0, clipRectangle.Height));
+      // X, Y, width and height are clamped to at least 0.
+      return new Rectangle(Math.Max(0, clipRectangle.X), Math.Max(0, clipRectangle.Y), Math.Max(0, clipRectangle.Width), Math.Max(0, clipRectangle.Height));
    }
 
    /// <summary>
