@@ -858,8 +858,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             public override long[] GetDownsamplingValuesForInterval(double intervalStartTime,
                 double intervalEndTime, DownSamplingDisplayMode displayMode)
             {
-                // The array has two slots only in ShowExtremeValue mode. The loop below always
-                // writes slot 1, so other modes throw once a value is found.
+                // The array has two slots only in ShowExtremeValue mode. The loop below writes
+                // slot 1 only where it exists.
                 long[] downsamplingValueIndices = new long[displayMode == DownSamplingDisplayMode.ShowExtremeValue ? 2 : 1];
                 long bufferIndex = 0;
 
@@ -886,7 +886,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                     if (data.YData[bufferIndex] > minYValue) // maximum for this display interval
                     {
                         minYValue = data.YData[bufferIndex];
-                        downsamplingValueIndices[1] = bufferIndex;
+                        if (downsamplingValueIndices.Length > 1)
+                        {
+                            downsamplingValueIndices[1] = bufferIndex;
+                        }
                     }
 
                     if (data.YData[bufferIndex] < maxYValue)

@@ -394,15 +394,14 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         private void AnalysisTimer_Tick(object sender, EventArgs e)
         {
-            // Set before the timer is torn down and cleared only on exit, so slider moves made by
-            // ApplyNewTriggerSettings or by the axis range changes below do not raise
-            // triggerConditionChanged back to the device.
+            // Set before the timer is torn down and cleared on exit unless a retry is running, so
+            // slider moves made by ApplyNewTriggerSettings, by the axis range changes below or
+            // during the retry do not raise triggerConditionChanged back to the device.
             ignoreSliderChangedEvents = true;
             if(analysisTimer!=null)
             { 
-                // The handler is removed before disposal because StartAnalysis adds a new Tick
-                // subscription on every call; a reused timer would otherwise fire this method once
-                // per earlier subscription.
+                // The handler is removed before disposal; StartAnalysis subscribes each new timer
+                // once.
                 analysisTimer.Tick -= new System.EventHandler(this.AnalysisTimer_Tick);
                 analysisTimer.Dispose();
                 analysisTimer = null;
@@ -426,7 +425,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                 daqManager.PlotStopTrigger.Duration = analysisCount * 1000;
                 StartAnalysis(1000);
             }
-            ignoreSliderChangedEvents = false;
+            if (analysisTimer == null)
+            {
+                ignoreSliderChangedEvents = false;
+            }
         }
 
         /// <summary>
@@ -444,10 +446,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             if (analysisTimer == null)
             {
                 analysisTimer = new Timer();
+                analysisTimer.Tick += new EventHandler(AnalysisTimer_Tick);
             }
             analysisTimer.Interval = analysisTime;
             analysisTimer.Enabled = true;
-            analysisTimer.Tick += new EventHandler(AnalysisTimer_Tick);
         }
 
         /// <summary>
@@ -551,7 +553,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 OnValueChanged?.Invoke(SignalUpdateMode.FullUpdate);
 
                 // FundamentalFrequency is used as a bin index; 0 means no fundamental was found,
-                // and the mean value then stays as it was.
+                // and the mean value is then reset to 0, so the tick does not apply it.
                 if (fft.FundamentalFrequency > 0)
                 {
                     fundamentalFrequencyMeanValue = dataBufferY[fft.FundamentalFrequency];
@@ -559,6 +561,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                     {
                         automaticTriggerFinished = true;
                     }
+                }
+                else
+                {
+                    fundamentalFrequencyMeanValue = 0;
                 }
 
                 triggerSettingsInfo.MinValue = minY;
@@ -645,14 +651,13 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (slope1 != slope0)
                 {
                     double extHi = yBuffer[i - 1];
-                    // extLo is never updated in the loop and stays 0, so this difference is the
-                    // height of each extreme above zero.
+                    // extLo is the previous extreme, so this difference is the swing between the two.
                     double xTriggerLevel = (extHi - extLo);
 
                     if (posEdge)
                     {
-                        // For rising edges the largest difference wins; the result is that extreme
-                        // times the factor, e.g. an extreme of 4.0 with 0.5 gives 2.0.
+                        // For rising edges the largest difference wins; the result is the sum of both
+                        // extremes times the factor, e.g. -2.0 and 4.0 with 0.5 give 1.0.
                         if (xTriggerLevel > maxEdge)
                         {
                             maxEdge = xTriggerLevel;
@@ -664,6 +669,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         maxEdge = xTriggerLevel;
                         triggerPoint1 = (extLo + extHi) * relativPointBetweenTwoExtremePoints;
                     }
+                    extLo = extHi;
                 }
 
                 slope0 = slope1;
