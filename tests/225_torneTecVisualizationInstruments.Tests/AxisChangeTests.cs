@@ -66,5 +66,47 @@ namespace PlotChart.Tests
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void WheelZoomOnALogarithmicAxis_IsUndoneThroughTheZoomStack()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Container.Lock();
+                var plot = new ContainerElementPostProcessing(chart.Container, new System.Drawing.Rectangle(0, 0, 400, 300));
+                var x = new HorizontalAxis(plot, int.MaxValue) { Position = new System.Drawing.Rectangle(0, 250, 400, 50) };
+                x.MinValue = 1;
+                x.MaxValue = 1000;
+                x.LogarithmicScale = true;
+                plot.ActiveXAxis = x;
+                chart.Container.Unlock(true);
+                plot.ZoomStackManager.ClearZoomStack(true);     // the first entry, as 175's BasePlot starts its stack
+
+                x.OnMouseWheel(new System.Drawing.Point(200, 260), 10);
+                Assert.True(x.MinValue > 1 && x.MaxValue < 1000, $"{x.MinValue} .. {x.MaxValue}");
+
+                plot.ZoomStackManager.Undo();
+                Assert.Equal(1, x.MinValue, 6);
+                Assert.Equal(1000, x.MaxValue, 6);
+            }
+        }
+
+        [Fact]
+        public void HoursAxisLabelsNegativeTimesWithTheirFraction()
+        {
+            using (var chart = new ChartFixture())
+            {
+                ChartAxis x = chart.Plot.XAxis;
+                x.AxisStyle.LabelFormat = LabelFormat.Hours;
+                x.MinValue = -2;
+                x.MaxValue = -1;
+
+                chart.Draw();
+
+                string[] labels = x.ScalingHelper.DrawingList.Where(item => item.HasLabel).Select(item => item.Label).ToArray();
+                Assert.Contains(labels, label => System.Text.RegularExpressions.Regex.IsMatch(label, @"^-00:00:01\.[0-9]+$"));
+                Assert.DoesNotContain(labels, label => label.Contains(".."));
+            }
+        }
     }
 }

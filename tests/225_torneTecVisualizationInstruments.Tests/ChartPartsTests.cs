@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using torneTec.Visualization.Instruments.PlotChart;
@@ -106,6 +107,100 @@ namespace PlotChart.Tests
                 Assert.InRange(chart.Signal.Statistics.NumberOfDataPoints, 2, 4 * pixels);
                 Assert.Equal(5, chart.Signal.Statistics.YMax, 6);
                 Assert.Equal(-1, chart.Signal.Statistics.YMin, 3);
+            }
+        }
+
+        [Fact]
+        public void StackFittedInsideItsContainer_SharesTheLeftoverPixelsAndFillsTheHeight()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Container.Lock();
+                var stack = new VerticalStackedContainer(chart.Container, new Rectangle(0, 0, 100, 100)) { Margin = 2 };
+                BaseElement[] cells = { new BaseElement(stack), new BaseElement(stack), new BaseElement(stack) };
+                chart.Container.Unlock();
+                stack.Position = new Rectangle(0, 0, 100, 100);     // again, after the chart's layout has placed it
+
+                // 100 - 4 margins = 92 pixels for three cells: 31, 31 and 30 with their one-pixel gaps.
+                stack.StackedViewMode = StackedViewMode.AllFitInside;
+
+                Assert.Equal(new[] { 30, 30, 29 }, cells.Select(c => c.Position.Height));
+                Assert.Equal(stack.Position.Height - stack.Margin - 1, cells[2].Position.Bottom);
+            }
+        }
+
+        [Fact]
+        public void SignalsViewOfAPlot_HoldsCopiesAndRemovesOnlyItsSignals()
+        {
+            using (var chart = new ChartFixture())
+            {
+                VisualElements elements = chart.Plot.Container.VisualElements;
+                int others = elements.Count - 1;
+                Assert.True(others > 0);
+
+                Assert.Equal(new IVisualElement[] { chart.Signal }, new List<IVisualElement>(elements.Signals));
+                Assert.Equal(-1, elements.Signals.IndexOf(chart.Plot.XAxis));
+                Assert.False(elements.Signals.Contains(chart.Plot.XAxis));
+
+                elements.Signals.RemoveAt(0);
+                Assert.Equal(others, elements.Count);
+                Assert.DoesNotContain(chart.Signal, elements);
+            }
+        }
+
+        [Fact]
+        public void WheelOverACursorLineOfLogAxes_ZoomsAroundTheCursorKeepingItOnItsPixel()
+        {
+            using (var chart = new ChartFixture())
+            {
+                ChartAxis x = chart.Plot.XAxis, y = chart.Plot.YAxis;
+                foreach (ChartAxis axis in new[] { x, y })
+                {
+                    axis.MinValue = 1;
+                    axis.MaxValue = 1000;
+                    axis.LogarithmicScale = true;
+                }
+                chart.Draw();
+                var xLine = new XAxisLine(chart.Plot.Container, x, y, 10, 10);
+                var yLine = new YAxisLine(chart.Plot.Container, x, y, 10, 10);
+                double xPixel = x.AxisPositionToPixelPosition(10), yPixel = y.AxisPositionToPixelPosition(10);
+
+                Assert.True(xLine.OnMouseWheel(Point.Empty, 0.1));
+                Assert.True(yLine.OnMouseWheel(Point.Empty, 0.1));
+
+                Assert.InRange(x.MaxValue, 10, 999);
+                Assert.InRange(y.MaxValue, 10, 999);
+                Assert.Equal(xPixel, x.AxisPositionToPixelPosition(10), 3);
+                Assert.Equal(yPixel, y.AxisPositionToPixelPosition(10), 3);
+            }
+        }
+
+        [Fact]
+        public void PackingAWrappedRingRange_KeepsTheExtremesOfEachGroup()
+        {
+            // A ring whose oldest samples are at 6 and 7 and whose newest run from 0 to 3.
+            double[] x = { 0, 1, 2, 3, 4, 5, 6, 7 };
+            double[] y = { 5, -5, 1, 2, 0, 0, 9, -9 };
+
+            SignalPacker.CompressWithDownsamplingMinMax(2, ref x, ref y, 6, 3);
+
+            Assert.Equal(new double[] { 9, 9, 5, -9, -5, 1 }, y);
+            Assert.Equal(new double[] { 6, 6, 0, 7, 1, 2 }, x);
+        }
+
+        [Fact]
+        public void AutoSizedTextElement_GrowsAtOnceByItsNewMargin()
+        {
+            using (var chart = new ChartFixture())
+            {
+                // As the time cursor's info text: auto sized to its text.
+                var text = new TextElement(chart.Container) { AutoSizeEnabled = true, Text = "12.5 s" };
+                Size before = text.Position.Size;
+
+                text.Margin = 4;
+
+                Assert.Equal(new Size(before.Width + 8, before.Height + 8), text.Position.Size);
+                Assert.Equal(text.NeededSize, text.Position.Size);
             }
         }
     }

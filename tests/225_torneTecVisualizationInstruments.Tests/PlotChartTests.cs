@@ -48,6 +48,24 @@ namespace PlotChart.Tests
         }
 
         [Fact]
+        public void FrequencyDiagramShowsTheFundamentalOfTheDataJustAnalysed()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Container.Lock();
+                var diagram = new FrequencyDiagram(chart.Container) { OriginalSampligRateA = 1 / 1024.0 };   // the sample period in seconds
+                chart.Container.Unlock(true);
+                // 1024 samples of a 50 Hz sine: 50 cycles in one second.
+                double[] samples = Enumerable.Range(0, 1024).Select(i => Math.Sin(2 * Math.PI * 50 * i / 1024.0)).ToArray();
+
+                diagram.AnalyseDataA(samples);
+
+                string info = diagram.PostProcessingContainer.VisualElements.OfType<TextElement>().Single().Text;
+                Assert.Equal("nCycles: 50\nBaseFrequency: " + 50.0.ToString("f3"), info);
+            }
+        }
+
+        [Fact]
         public void TimeCursorStandsAtItsTimeShowsItAndMovesALimitedAxisAlongKeepingItsWidth()
         {
             using (var chart = new ChartFixture())

@@ -79,5 +79,24 @@ namespace PlotChart.Tests
                 Assert.Equal(distance, hit.PixelDistanceToNextDataPoint, 6);
             }
         }
+
+        [Fact]
+        public void AWheelBurstOfOneSender_IsOneStepOnTheZoomStack()
+        {
+            using (var replay = new ReplayedChart(SineChart))
+            {
+                ContainerElementPostProcessing chart = replay.Chart;
+                ZoomStackManager zoom = chart.ZoomStackManager;
+                // The burst starts well after the chart's zoom stack was made.
+                System.Threading.Thread.Sleep(600);
+
+                zoom.Push(chart.ActiveXAxis, ZoomTypes.ScrollWheelZoom);
+                zoom.Push(chart.ActiveXAxis, ZoomTypes.ScrollWheelZoom);
+
+                Assert.True(zoom.UndoPossible);
+                zoom.Undo();
+                Assert.False(zoom.UndoPossible);
+            }
+        }
     }
 }

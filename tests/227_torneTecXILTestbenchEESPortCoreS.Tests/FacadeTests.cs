@@ -84,4 +84,34 @@ public class FacadeTests : IDisposable
         facade.Deactivate();
         facade.Unload();
     }
+
+    [Fact]
+    public void Facade_InitializesFromASignalListWhoseConfigurationNamesTheFilesThatHoldTheSignals()
+    {
+        // Each file that the configuration names holds one section of the list: the devices, the HIL system or
+        // the mapping groups.
+        var whole = System.Text.Json.Nodes.JsonNode.Parse(SignalListJson);
+        var files = new List<string>();
+        foreach (string section in new[] { "DevicesAndLoads", "HilSystem", "HilMappingGroups" })
+        {
+            string file = Path.Combine(this.folder, section + ".json");
+            File.WriteAllText(file, "{ \"SchemaVersion\": \"1.2.0\", \"" + section + "\": " + whole[section].ToJsonString() + " }");
+            files.Add("\"" + file + "\"");
+        }
+
+        File.WriteAllText(Path.Combine(this.folder, "main.json"),
+            "{ \"SchemaVersion\": \"1.2.0\", \"Version\": \"1\", \"Configurations\": [ { \"Configuration_Name\": \"Cfg\", \"HilMappingGroups\": [ \"MG\" ], \"Files\": [ " + string.Join(", ", files) + " ] } ] }");
+        var port = new FiuPortConfigWCF();
+        port.FilePath = Path.Combine(this.folder, "bench.portconfig");
+        port.OfflineMode = true;
+        var fsx = (IDSScalexioFSXConfiguration)port.Configurations.Add(ConfigurationType.SCALEXIOFSX);
+        fsx.PlatformName = "Scalexio1";
+        fsx.SignalListFilePath = "main.json";
+        fsx.ConfigurationName = "Cfg";
+
+        IFiuSystemFacade facade = FiuSystemFacadeFactory.CreateFiuSystemFacade(new LegacyLoggingConfigurationFacade(), new PlatformNames(), MessageHandler.Instance, new FiuSystemProbe());
+        facade.Initialize(port);
+
+        Assert.Equal("Ecu1\\Pins\\S1", Assert.Single(facade.GetSignals()).Name);
+    }
 }

@@ -4,6 +4,7 @@ using torneTec.XIL.Testbench.EESPort.Common.Enums;
 using torneTec.XIL.Testbench.EESPort.Common.Interfaces;
 using torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration;
 using torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Configuration;
 using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.ErrorConfiguration.Validator;
 using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Exception;
 using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.Controller.LoadedSignalList;
@@ -17,14 +18,21 @@ using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Version;
 using torneTec.XIL.Testbench.EESPort.Interfaces.Extended;
 using Xunit;
 using RestConverter = torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.Converter.ErrorConfig.SignalConverter;
+using RestErrorType = torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.Model.ErrorConfig.ErrorType;
 
 public class FsxDriverTests
 {
     private sealed class FiuSystemProbe : IFiuSystemInternal
     {
         public int WaitSignals;
+        public int Errors;
         public void SignalWaitForTriggerEvent() => this.WaitSignals++;
-        public void RaiseErrorEvent(Exception exception) { }
+        public void RaiseErrorEvent(Exception exception) => this.Errors++;
+    }
+
+    private sealed class NoApplications : torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RtApplication.IRtApplicationAccess
+    {
+        public IDictionary<string, IReadOnlyList<string>> GetApplications(string[] ips) => new Dictionary<string, IReadOnlyList<string>>();
     }
 
     private static SignalListReader CreateReader()
@@ -90,6 +98,22 @@ public class FsxDriverTests
     }
 
     [Fact]
+    public void ErrorConfiguration_WithABaseError_IsConvertedWithoutParameters()
+    {
+        var config = new FiuErrorConfiguration("Config");
+        FiuErrorSet set = config.CreateFiuErrorSet("Set0", FiuTriggerType.Manual, null);
+        set.AddFiuError(set.CreateFiuError(FiuErrorCategory.ShortCircuitGround, FiuErrorType.Base, new[] { "Sig1" },
+            new List<FiuLoadType> { FiuLoadType.WithLoad }, 0, 0, 0, 0, "", 0));
+        config.AddFiuErrorSet(set);
+
+        var rest = new ErrorConfigurationConverter(new ErrorSetConverter(new ErrorConverter(new RestConverter()))).Convert(config);
+
+        var error = Assert.Single(Assert.Single(rest.ErrorSets).Errors);
+        Assert.Equal(RestErrorType.eBASE, error.ErrorType);
+        Assert.Empty(error.Parameter);
+    }
+
+    [Fact]
     public void OfflineAccess_DownloadsActivatesAndTriggersTheErrorSetsInTurn()
     {
         var probe = new FiuSystemProbe();
@@ -111,6 +135,27 @@ public class FsxDriverTests
     }
 
     [Fact]
+    public void OfflineAccess_UpdateBeforeActivation_LeavesNoErrorSetActive()
+    {
+        var factory = new FiuExceptionFactory();
+        var access = new OfflineScalexioFSXAccess(factory, new ErrorConfigurationChecker(factory, new ErrorConfigurationValidator()), new FiuSystemProbe());
+        var config = new FiuErrorConfiguration("Config");
+        FiuErrorSet software = config.CreateFiuErrorSet("Soft", FiuTriggerType.Software, new FiuConditionWatcher("x > 1", 2.0, new Dictionary<string, string> { { "x", "Model/x" } }));
+        software.AddFiuError(software.CreateFiuError(FiuErrorCategory.ShortCircuitGround, FiuErrorType.Simple, new[] { "Sig1" },
+            new List<FiuLoadType> { FiuLoadType.WithLoad }, 0, 0, 0, 0, "", 0));
+        config.AddFiuErrorSet(software);
+
+        access.DownloadConfiguration("Platform", CreateSignalList("Sig1"), config);
+        access.UpdateConfiguration(CreateSignalList("Sig1"), CreateConfiguration("Sig1", 1));
+
+        Assert.Equal(-1, access.GetActiveErrorSetIndex());
+        access.ActivateConfiguration();
+        Assert.Equal(0, access.GetActiveErrorSetIndex());
+        access.ManualTrigger();
+        Assert.Equal(1, access.GetActiveErrorSetIndex());
+    }
+
+    [Fact]
     public void OfflineAccess_RefusesAnErrorOnASignalTheListLacks()
     {
         var factory = new FiuExceptionFactory();
@@ -118,6 +163,26 @@ public class FsxDriverTests
 
         var error = Assert.Throws<FiuSystemException>(() => access.DownloadConfiguration("Platform", CreateSignalList("Sig1"), CreateConfiguration("Other", 1)));
         Assert.Contains("Other", error.Message);
+    }
+
+    [Fact]
+    public void RttSequence_AfterAnUpdate_ReportsABoardErrorOnce()
+    {
+        var probe = new FiuSystemProbe();
+        var factory = new FiuExceptionFactory();
+        var creator = new RttSequenceCreator(new WatcherSerializer(), factory, probe, new ScalexioFsxSettings(false, false),
+            new BoardAddressCreator(new NoApplications()), new torneTec.XIL.Testbench.EESPort.BcgUtilities.Factory.BcgFileGeneratorFactory().CreateScalexioFsxBcgFileGenerator(null),
+            new[] { "Board" + Guid.NewGuid().ToString("N") });
+        var config = CreateConfiguration("Sig1", 0);
+        config.AddFiuErrorSet(config.CreateFiuErrorSet("Soft", FiuTriggerType.Software, new FiuConditionWatcher("x > 1", 2.0, new Dictionary<string, string> { { "x", "Model/x" } })));
+
+        IRttSequence updated = creator.CreateSequence(config.ErrorSets).Update(config.ErrorSets);
+        // The board logs an error when a sequence that is not running is stopped.
+        Assert.Throws<FiuSystemException>(() => updated.Stop());
+
+        Assert.Equal(1, probe.Errors);
+        updated.Remove();
+        updated.Dispose();
     }
 
     [Fact]

@@ -85,6 +85,55 @@ public sealed class DdToSmTranslationTests : IDisposable
         Assert.Equal(("SpeedChanged", "Speed", BaseTypeEnum.UInt16), (changed.Name, changed.TypedefRef.Name, changed.TypedefRef.BaseTypeEnum));
     }
 
+    /// <summary>
+    /// With integration files asked for, a port whose integration module or interface the DD lacks is reported and
+    /// translated without the module; the adapter class module is found.
+    /// </summary>
+    [Fact]
+    public void Translate_WithIntegrationFiles_ReportsMissingModulesAndInterfacesAndGoesOn()
+    {
+        const string S = "/Subsystems/Controller";
+        var ddFile = Path.Combine(this.dir, "model.dd");
+        File.WriteAllLines(ddFile, new[]
+        {
+            "/Subsystems\tGeneric",
+            S + "\tSubsystem",
+            S + "/SubsystemInfo\tGeneric",
+            S + "/SubsystemInfo/Info\tSubsystemInfo\tBlockPath=plant/Controller\tModel=plant",
+            S + "/SubsystemInfo/Info/CreatorOptions\tGeneric\tOutputRootFolder=out\tProductionCodeFolder=out/prod\tSimFrameCodeFolder=out/sim",
+            S + "/tl_adaptiveplatformtypes\tModule",
+            S + "/tl_adaptiveplatformtypes/ModuleInfo\tGeneric",
+            S + "/tl_adaptiveplatformtypes/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=tl_adaptiveplatformtypes.h",
+            S + "/ctrl_controller_adapter\tModule",
+            S + "/ctrl_controller_adapter/ModuleInfo\tGeneric",
+            S + "/ctrl_controller_adapter/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_controller_adapter.h",
+            S + "/Typedefs\tTypedefGroup",
+            S + "/Typedefs/ErrorCode\tTypedef\tBaseType=5",
+            S + "/Typedefs/Speed\tTypedef\tBaseType=4",
+            S + "/Interfaces\tGeneric",
+            S + "/Interfaces/SpeedService\tServiceInterface",
+            S + "/Autosar\tAutosar",
+            S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1",
+            S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
+            S + "/Autosar/SoftwareComponents/Ctrl\tSoftwareComponent\tComponentType=6",
+            S + "/Autosar/SoftwareComponents/Ctrl/Ports\tGeneric",
+            S + "/Autosar/SoftwareComponents/Ctrl/Ports/SpeedOut\tServiceProvidePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
+            S + "/Autosar/SoftwareComponents/Ctrl/Ports/Diag\tDiagnosticProvidePort\tDiagnosticDataIdentifierInterfaceRef=" + S + "/Interfaces/Missing",
+            S + "/Autosar/SoftwareComponents/Ctrl/Ports/Routine\tDiagnosticProvidePort\tDiagnosticRoutineInterfaceRef=" + S + "/Interfaces/Missing",
+        });
+
+        DdToSmTranslationControl.Boot();
+        DdToSmTranslationControl.GetTranslateDdToSmTranslation().Options.DdPath = ddFile;
+        DdToSmTranslationControl.Run("Controller");
+
+        var component = Assert.Single(Assert.Single(DdToSmTranslationControl.GetTranslateDdToSmTranslation().GetRoot().Subsystems).SoftwareComponents);
+        Assert.Equal("ctrl_controller_adapter", component.AdapterClassModule.Name);
+        Assert.Null(Assert.Single(component.ServiceProvidePorts).SkeltonImplModule);
+        Assert.Equal(2, component.DiagnosticProvidePorts.Count);
+        Assert.All(component.DiagnosticProvidePorts, port => Assert.Null(port.DataIdentiferIntfImplModule ?? port.RoutineIntfImplModule));
+        Assert.Equal(3, ServiceProvider.Instance.GetService<IMessageService>().Messages.Count);
+    }
+
     /// <summary>A DD without the tl_adaptiveplatformtypes module, without a creator option or without the creator options, is refused with the reason.</summary>
     [Theory]
     [InlineData("\tSimFrameCodeFolder=out/sim", true, "Could not get tl_adaptiveplatformtypes Module object in Subsystem")]

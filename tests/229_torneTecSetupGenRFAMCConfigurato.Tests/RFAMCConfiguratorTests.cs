@@ -15,10 +15,25 @@ public class RFAMCConfiguratorTests
         Program.Main(new[] { "-cfg:" + cfg, "-f:/opt/a/b.dll" });
         Program.Main(new[] { "-cfg:" + cfg, "-f:/opt/c.dll" });
         Program.Main(new[] { "-cfg:" + cfg, "-f:/OPT/A/B" });
-        Assert.Equal(new[] { "/opt/a/b.dll", "/opt/c.dll" }, File.ReadAllLines(list, Encoding.Unicode));
+        Assert.Equal(new[] { "/opt/a/b.dll", "/opt/c.dll", "/OPT/A/B" }, File.ReadAllLines(list, Encoding.Unicode));
 
         Program.Main(new[] { "-r", "-cfg:" + cfg, "-f:/opt/a" });
-        Assert.Equal(new[] { "/opt/c.dll" }, File.ReadAllLines(list, Encoding.Unicode));
+        Assert.Equal(new[] { "/opt/a/b.dll", "/opt/c.dll", "/OPT/A/B" }, File.ReadAllLines(list, Encoding.Unicode));
+    }
+
+    [Fact]
+    public void RegisteringAndUnregisteringAFile_LeavesTheFilesWhoseNamesStartWithIt()
+    {
+        string cfg = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "cfg");
+        string list = Path.Combine(cfg, "RFAMCCFG.dat");
+
+        Program.Main(new[] { "-cfg:" + cfg, "-f:/opt/a/b.dll.config" });
+        Program.Main(new[] { "-cfg:" + cfg, "-f:/opt/a/b.dll" });
+        Program.Main(new[] { "-cfg:" + cfg, "-f:/OPT/A/B.DLL" });
+        Assert.Equal(new[] { "/opt/a/b.dll.config", "/opt/a/b.dll" }, File.ReadAllLines(list, Encoding.Unicode));
+
+        Program.Main(new[] { "-del", "-cfg:" + cfg, "-f:/OPT/A/B.DLL" });
+        Assert.Equal(new[] { "/opt/a/b.dll.config" }, File.ReadAllLines(list, Encoding.Unicode));
     }
 
     [Fact]
@@ -46,5 +61,25 @@ public class RFAMCConfiguratorTests
         Assert.Equal("a b", args["del"][0]);
         Assert.Equal("x", args["f"][0]);
         Assert.Null(args["H"]);
+    }
+
+    [Fact]
+    public void ParserTakesAValueWithADriveColonFromTheTokenAfterTheSwitch()
+    {
+        var args = new CmdArgParser(new[] { "-cfg", "C:\\dir", "-f", "x=1.dll" });
+
+        Assert.Equal(new object[] { "C:\\dir" }, args["cfg"].ToArray());
+        Assert.Equal(new object[] { "x=1.dll" }, args["f"].ToArray());
+        Assert.Equal(2, args.Parameters.Count);
+    }
+
+    [Fact]
+    public void ParserKeepsTheValuesOfARepeatedSwitchFromTheNextSwitch()
+    {
+        var args = new CmdArgParser(new[] { "-f", "a", "-f", "b", "-cfg", "c", "-f", "d", "-r:e" });
+
+        Assert.Equal(new object[] { "a" }, args["f"].ToArray());
+        Assert.Equal(new object[] { "c" }, args["cfg"].ToArray());
+        Assert.Equal(new object[] { "e" }, args["r"].ToArray());
     }
 }

@@ -74,6 +74,21 @@ namespace DataDictionaryBridge.PropertyManagerProcess.Tests
         }
 
         [Fact]
+        public void GetDdTreeData_RunsUnderTheCallersId_SoCancellingThatIdStopsIt()
+        {
+            this.channel.Peer.DdTrees[TargetLinkIpcPeer.TargetLinkIpcPeer.Key("Variable", "/Pool")] = new[] { new byte[] { 4 } };
+
+            Assert.True(this.channel.SendToDd.Cancel(4712));
+            Assert.False(this.channel.SendToDd.GetDdTreeData("Variable", "/Pool", 0, ReferenceSelectionKeywords.None, 4712, out var refused));
+            Assert.Null(refused);
+
+            Assert.True(this.channel.SendToDd.ResetCancel(4712));
+            Assert.True(this.channel.SendToDd.GetDdTreeData("Variable", "/Pool", 0, ReferenceSelectionKeywords.None, 4712, out var answer));
+            Assert.Equal(new[] { new byte[] { 4 } }, answer);
+            Assert.Equal(4712, ((SimpleCommand)this.channel.Peer.WaitFor("GetDdTreeData")).TsId);
+        }
+
+        [Fact]
         public void CancelAndResetCancel_AreAcknowledgedByTheDd()
         {
             Assert.True(this.channel.SendToDd.Cancel(4711));

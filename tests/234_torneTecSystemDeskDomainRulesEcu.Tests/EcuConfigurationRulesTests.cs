@@ -137,7 +137,98 @@ namespace EcuConfigurationRulesTests
                 Assert.Equal(1, Count(rule.Execute(mapping)));
             }
         }
-    
+
+
+        [Fact]
+        public void ARunnableMemoryMapIsComparedOnlyWhereTheMappedBswEntityHasOne()
+        {
+            using (var host = Host())
+            {
+                var rule = Rule<ConsistentSwcBswRunnableMapping>(host);
+                var store = new ModelStore();
+                var runnable = store.Create<IRunnableEntity>("Run");
+                var entity = store.Create<IBswEntityRef>("E");
+                var mapping = store.Create<ISwcBswRunnableMapping>("Mapping");
+                mapping.SwcRunnableRef.Set(runnable);
+                mapping.BswEntityRef.Set(entity);
+                runnable.Symbol.Set("E");
+                var code = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwAddrMethod>("CODE");
+                code.MemoryAllocationKeywordPolicy.Set("ADDR-METHOD-SHORT-NAME");
+                runnable.SwAddrMethodRef.Set(code);
+
+                // The BSW entity states no memory map: nothing to compare.
+                Assert.Equal(0, Count(rule.Execute(mapping)));
+
+                var other = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwAddrMethod>("CODE_FAST");
+                other.MemoryAllocationKeywordPolicy.Set("ADDR-METHOD-SHORT-NAME-AND-ALIGNMENT");
+                entity.SwAddrMethodRef.Set(other);
+                Assert.Equal(1, Count(rule.Execute(mapping)));
+            }
+        }
+
+        [Fact]
+        public void ASynchronizedTriggerRaisedByABswEntityAndAnExternalTriggeringPointIsReportedWithBothAndOnlyThose()
+        {
+            using (var host = Host())
+            {
+                var rule = Rule<ReferencesToSynchronizedTrigger>(host);
+                var store = new ModelStore();
+                var bswTrigger = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration.ITrigger>("BswTrigger");
+                var swcTrigger = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration.ITrigger>("SwcTrigger");
+                var port = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PModeGroupInAtomicSwcInstanceRefSubtypes.IContextPPortRef>("PPort");
+                var bswBehavior = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.IBswInternalBehavior>("BswBehavior");
+                bswBehavior.Entitys.AddNew().IssuedTriggers.AddNew().TriggerRef.Set(bswTrigger);
+                var swcBehavior = store.Create<ISwcInternalBehavior>("SwcBehavior");
+                var runnable = swcBehavior.Runnables.AddNew();
+                // A triggering point still being edited: its trigger is not chosen yet.
+                runnable.ExternalTriggeringPoints.AddNew();
+                var triggering = runnable.ExternalTriggeringPoints.AddNew().TriggerIref.SetNew();
+                triggering.ContextPPortRef.Set(port);
+                triggering.TargetTriggerRef.Set(swcTrigger);
+
+                var mapping = store.Create<ISwcBswMapping>("Mapping");
+                mapping.BswBehaviorRef.Set(bswBehavior);
+                mapping.SwcBehaviorRef.Set(swcBehavior);
+                var synchronized = mapping.SynchronizedTriggers.AddNew();
+                synchronized.BswTriggerRef.Set(bswTrigger);
+                var iref = synchronized.SwcTriggerIref.SetNew();
+                iref.ContextPPortRef.Set(port);
+                iref.TargetTriggerRef.Set(swcTrigger);
+
+                var message = Assert.Single(rule.Execute(synchronized).GetResultsWithMetaInformation()).Message.Message;
+                // The issuing entity and the triggering point; no direct trigger access, as the BSW behavior has none.
+                Assert.Equal(2, message.ChildMessages.Count);
+            }
+        }
+
+        [Fact]
+        public void AMappedModeGroupWithoutItsSwcSideIsReportedWithAFixWhereAnSwcPortProvidesAModeGroupOfTheSameName()
+        {
+            using (var host = Host())
+            {
+                var rule = Rule<MappedModeGroupReferences>(host);
+                var store = new ModelStore();
+                var swc = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IApplicationSwComponentType>("Swc");
+                var swcBehavior = swc.InternalBehaviors.AddNew();
+                // A port whose mode switch interface has no mode group yet comes first.
+                var unfinished = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IModeSwitchInterface>("Unfinished");
+                swc.Ports.AddNewPPortPrototype(true).ProvidedInterfaceTref.Set(unfinished);
+                var modes = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IModeSwitchInterface>("Modes");
+                modes.ModeGroup.SetNew().ShortName.Set("EcuMode");
+                swc.Ports.AddNewPPortPrototype(true).ProvidedInterfaceTref.Set(modes);
+
+                var bswModeGroup = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclarationGroupPrototype>("EcuMode");
+                bswModeGroup.ShortName.Set("EcuMode");
+                var mapping = store.Create<ISwcBswMapping>("Mapping");
+                mapping.SwcBehaviorRef.Set(swcBehavior);
+                var synchronized = mapping.SynchronizedModeGroups.AddNew();
+                synchronized.BswModeGroupRef.Set(bswModeGroup);
+
+                var info = Assert.Single(rule.Execute(synchronized).GetResultsWithMetaInformation()).Info;
+                // Removing the mapping, and setting the SWC side to the port that provides "EcuMode".
+                Assert.Equal(2, info.Solutions.Count());
+            }
+        }    
 
         [Fact]
         public void DataConstraintLimitsOutsideTheBaseTypeRangeAreReported()

@@ -22,6 +22,17 @@ namespace torneTec.CommonOperationsImplementations.Tests
         }
     }
 
+    /// <summary>3.0 → 4.0: adds two new root elements "Port", one after the other.</summary>
+    public sealed class AddTwoPortsStep : IMigrationStep
+    {
+        public void Migrate(ref IDataSet source)
+        {
+            var first = source.CreateElement("Port");
+            source.RootElements.Add(first);
+            source.RootElements.Add(source.CreateElement("Port"));
+        }
+    }
+
     /// <summary>2.0 → 3.0 on the XML form: every entity gets a property "Origin" = "migrated".</summary>
     [ImportMigrationSteps]
     public static class XmlSteps
@@ -73,6 +84,22 @@ namespace torneTec.CommonOperationsImplementations.Tests
             Assert.False(properties.ContainsKey("Label"));
             var port = component.Relations.Single(r => r.Name == "Ports").Single();
             Assert.Equal("p1", port.Properties.Single(p => p.Name == "Name").Value);
+        }
+
+        [Fact]
+        public void Migrate_ObjectStepAfterAnXmlStep_GivesNewElementsIdsOfTheirOwn()
+        {
+            var migration = new Migration();
+            migration.AutoAddMigrationSteps(typeof(XmlSteps).Assembly);
+            migration.AddMigrationStep(3.0, 4.0, new AddTwoPortsStep());
+            IDataSet dataSet = NewDataSet(2.0, "ecu");
+
+            migration.Migrate(ref dataSet);
+
+            Assert.Equal(4.0, dataSet.Version);
+            var ids = dataSet.RootElements.Select(e => e.Id).ToList();
+            Assert.Equal(3, ids.Count);
+            Assert.Equal(ids.Count, ids.Distinct().Count());
         }
 
         [Fact]

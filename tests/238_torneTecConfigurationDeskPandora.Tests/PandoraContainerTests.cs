@@ -25,6 +25,10 @@ public sealed class Ambiguous : IAlarm
     public Ambiguous(IClock clock) { }
     public IClock Clock => null;
 }
+public sealed class BrokenWatch : IWatch, IDisposable
+{
+    public void Dispose() => throw new InvalidOperationException("broken");
+}
 public interface IPing { }
 public interface IPong { }
 public sealed class Ping : IPing { public Ping(IPong pong) { } }
@@ -109,5 +113,18 @@ public class PandoraContainerTests
         container.Seal();
         Assert.Throws<ContainerSealedException>(() => container.RegisterType<IClock>().AsSingleton<Clock>());
         Assert.Throws<ContainerSealedException>(() => modules.HandleModuleRegistration());
+    }
+
+    [Fact]
+    public void Dispose_DisposesPerTokenInstances_EvenWhenASingletonFailsToDispose()
+    {
+        var container = new Container(true);
+        container.RegisterType<IWatch>().AsSingleton(new BrokenWatch());
+        container.RegisterTypeForToken<IClock>().AsSingleton<Clock>();
+        var clock = (Clock)container.ResolvePerToken<IClock>(Guid.NewGuid());
+
+        Assert.Throws<AggregateException>(() => container.Dispose());
+
+        Assert.True(clock.Disposed);
     }
 }

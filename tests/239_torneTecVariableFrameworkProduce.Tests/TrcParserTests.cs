@@ -87,6 +87,36 @@ public class TrcParserTests
     }
 
     [Fact]
+    public void Parse_WithoutGroupCallbacks_StillReportsTheVariablesInsideGroups()
+    {
+        var recorder = new Recorder();
+
+        var ok = new TrcParser().Parse(new MemoryStream(Encoding.UTF8.GetBytes(TrcSerializerTests.Sample)), recorder,
+            new TrcParserOptions { CallOnGroup = false }, new Progress());
+
+        Assert.True(ok, string.Join("\n", recorder.Messages));
+        Assert.Contains("var Gain Float64 ", recorder.Events);
+        Assert.DoesNotContain(recorder.Events, e => e.StartsWith("group "));
+    }
+
+    private sealed class VariableFields : TrcParserCallback
+    {
+        public Dictionary<string, (ulong? Address, int ValueCount)> Of { get; } = new();
+        public override void OnVariable(in Variable variable) => Of[variable.Name] = (variable.Address, variable.Values.Count);
+    }
+
+    [Fact]
+    public void Parse_VariableWithoutType_LeavesNothingToTheNextVariable()
+    {
+        var fields = new VariableFields();
+
+        var ok = new TrcParser().Parse(new MemoryStream(Encoding.UTF8.GetBytes("lost\n{\n addr: 0x10\n value: 7\n}\nnext\n{\n type: uint(8)\n}\n")), fields, null, new Progress());
+
+        Assert.False(ok);
+        Assert.Equal((null, 0), fields.Of["next"]);
+    }
+
+    [Fact]
     public void Load_Version4WithBom_Succeeds()
     {
         var bytes = Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("_trc_version 4\nv\n{\n type: uint(16)\n}\n")).ToArray();

@@ -145,6 +145,14 @@ public class TrcSerializerTests
         Assert.Equal(6u, result.VariableCount);
     }
 
+    [Fact]
+    public void ArrayValue_IndexBelowZero_IsRejectedInsteadOfReadingAnotherElement()
+    {
+        var table = (TrcArrayValue)Load(Sample).Document.RootGroup.SubGroups["Model Root"].Variables["table"].InitialValue;
+
+        Assert.Throws<ArgumentOutOfRangeException>(() => table.Values[1, -1]);
+    }
+
     private sealed class ScalarReader : torneTec.VariableFramework.Producer.TrcParser.Document.Visitor.TrcResultVisitorBase<NumericVariant>
     {
         public override NumericVariant VisitTrcScalarValue(TrcScalarValue value) => value.Value;

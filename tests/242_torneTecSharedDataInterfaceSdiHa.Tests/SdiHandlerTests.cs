@@ -226,5 +226,98 @@ namespace SdiHandlerTests
             Assert.False(access.AddToPath("S(0)"));
             Assert.Equal(MessageIds.ERROR_SDIREQUEST_ACCESS_SIGNALPATH_ELEMENT_INVALID_INDEX, Assert.Single(request.Messages).MessageId);
         }
+
+        [Fact]
+        public void RemovingTheOnlyRowMajorRequest_GivesTheDefaultArrayLayoutAgain()
+        {
+            var handler = new SdiHandler();
+            var matrix = handler.CreateSdiRequest("Matrix");
+            matrix.ArrayLayout = ArrayLayout.RowMajor;
+            var access = Access(matrix, "gainTable", "Float64", SdiDirection.Write, "Bus", "GainTable");
+            access.Variable.SetDimension(2);
+            access.Variable.AddDimensions(new uint[] { 3 });
+            Access(handler.CreateSdiRequest("Scalar"), "speed", "Float64", SdiDirection.Write, "Bus", "Speed");
+            Assert.True(handler.AnalyzeAndGenerateData());
+            var before = new StringBuilder();
+            handler.GetDataTypeDefinitions(before, null);
+            Assert.Contains("Array layout: RowMajor", before.ToString());
+
+            Assert.True(handler.RemoveSdiRequest("Matrix"));
+            Assert.True(handler.AnalyzeAndGenerateData());
+
+            var after = new StringBuilder();
+            handler.GetDataTypeDefinitions(after, null);
+            Assert.Contains("Array layout: Default", after.ToString());
+        }
+
+        [Fact]
+        public void RequestFile_WithAStructTypeNamedLikeABaseType_FailsTheAnalysis()
+        {
+            string file = Path.Combine(dir, "struct.sdi.json");
+            File.WriteAllText(file, "{ \"accesses\": [ { \"name\": \"speed\", \"dataType\": \"Float64\", \"signalPath\": \"Vehicle.Speed\", \"direction\": \"Write\" } ], " +
+                "\"structTypes\": [ { \"name\": \"Float64\", \"fields\": [ { \"name\": \"a\", \"dataType\": \"Int8\" } ] } ], \"arrayLayout\": \"Default\" }");
+            var handler = new SdiHandler();
+            Assert.True(handler.AddSdiRequestFromFile("File", file));
+
+            Assert.False(handler.AnalyzeAndGenerateData());
+            Assert.Contains(handler.Messages, m => m.MessageId == MessageIds.ERROR_SDIREQUEST_STRUCTTYPE_NAME_IS_BASETYPE);
+        }
+
+        [Fact]
+        public void RequestFile_WithTextAfterTheDimensions_IsReportedAsInvalid()
+        {
+            string file = Path.Combine(dir, "dims.sdi.json");
+            File.WriteAllText(file, "{ \"accesses\": [ { \"name\": \"table\", \"dataType\": \"Float64\", \"signalPath\": \"Bus.Table\", \"dimensions\": \"[2 3] \", \"direction\": \"Write\" } ], \"arrayLayout\": \"Default\" }");
+            var handler = new SdiHandler();
+
+            Assert.False(handler.AddSdiRequestFromFile("File", file));
+            Assert.Contains(handler.Messages, m => m.MessageId == MessageIds.InvalidValueTypeDimension);
+        }
+
+        /// <summary>A struct type whose field has no dimension, written by one originator and read field-wise by another.</summary>
+        private static ISdiHandler StructFieldWithoutDimension()
+        {
+            var handler = new SdiHandler();
+            var owner = handler.CreateSdiRequest("Owner");
+            owner.CreateStructType("Point").CreateStructElement("x").DataType = "Float64";
+            Access(owner, "pos", "Point", SdiDirection.Write, "Car", "Pos");
+            Access(handler.CreateSdiRequest("Reader"), "posX", "Float64", SdiDirection.Read, "Car", "Pos", "x");
+            return handler;
+        }
+
+        [Fact]
+        public void StructFieldWithoutDimension_IsGeneratedAndExportedAsOneElement()
+        {
+            var handler = StructFieldWithoutDimension();
+
+            Assert.True(handler.AnalyzeAndGenerateData());
+
+            Assert.Contains(handler.ResultingModelVariables, v => v.Name == "posX");
+            Assert.Contains("'displayName','x','dataType','Float64','dimensions',[1]", handler.GetMTrees());
+        }
+
+        [Fact]
+        public void TreeVisualizer_ShowsTheDimensionsOfAStructFieldWithoutDimension()
+        {
+            var handler = StructFieldWithoutDimension();
+            Assert.True(handler.AnalyzeAndGenerateData());
+
+            string tree = TreeVisualizer.GetTree(handler.SdiResult.SdiTrees.Values.Single(), showDimensions: true);
+
+            Assert.Contains("Dimensions: []", tree);
+        }
+
+        [Fact]
+        public void Analyze_FailsWhenAPathIndexLiesBeyondTheArray()
+        {
+            var handler = new SdiHandler();
+            var owner = handler.CreateSdiRequest("Owner");
+            owner.CreateStructType("Point").CreateStructElement("x").DataType = "Float64";
+            Access(owner, "pos", "Point", SdiDirection.Write, "Car", "Pos").Variable.SetDimension(2);
+            Access(handler.CreateSdiRequest("Reader"), "posX", "Float64", SdiDirection.Read, "Car", "Pos(3)", "x");
+
+            Assert.False(handler.AnalyzeAndGenerateData());
+            Assert.Contains(handler.Messages, m => m.MessageId == MessageIds.SDI_MESSAGE_SDIX_ERROR_SDIACCESS_DIMENSION_MISMATCH);
+        }
     }
 }

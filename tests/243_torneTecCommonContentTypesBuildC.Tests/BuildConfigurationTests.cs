@@ -96,6 +96,83 @@ namespace BuildConfigurationTests
         }
 
         [Fact]
+        public void ValidateXmlFile_WithoutLogFile_RejectsAnotherRootElement()
+        {
+            string bad = Path.Combine(dir, "bad.bcfg");
+            File.WriteAllText(bad, "<?xml version=\"1.0\"?><Other xmlns=\"" + V1Namespace + "\" />");
+            var document = new BuildConfigurationXmlDocument(bad);
+            document.PreLoadXmlFile();
+
+            Assert.False(document.ValidateXmlFile(null));
+        }
+
+        [Fact]
+        public void PreLoad_KeepsTheCommentThatOpensAFileWithoutDeclaration()
+        {
+            string file = Path.Combine(dir, "comment.bcfg");
+            File.WriteAllText(file, "<!--written by hand--><BuildConfiguration xmlns=\"" + V1Namespace + "\"><CompilerFamily>gcc</CompilerFamily></BuildConfiguration>");
+
+            var document = Read(file);
+
+            Assert.Equal("written by hand", Assert.Single(document.Comments));
+        }
+
+        private string FileWithProlog()
+        {
+            string file = Path.Combine(dir, "prolog.bcfg");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><!--kept--><?build-tool v2?><BuildConfiguration xmlns=\"" + V1Namespace +
+                "\"><CompilerFamily>gcc</CompilerFamily></BuildConfiguration>");
+            return file;
+        }
+
+        [Fact]
+        public void PreLoad_Again_KeepsEachPrologNodeOnce()
+        {
+            var document = new BuildConfigurationXmlDocument(FileWithProlog());
+
+            document.PreLoadXmlFile();
+            document.PreLoadXmlFile();
+
+            Assert.Equal("kept", Assert.Single(document.Comments));
+            Assert.Equal("v2", Assert.Single(document.ProcessingInstructions).Value);
+        }
+
+        [Fact]
+        public void CopyTo_ALoadedDocument_ReplacesItsProlog()
+        {
+            string file = FileWithProlog();
+            var source = Read(file);
+            var target = Read(file);
+
+            source.CopyTo(target);
+
+            Assert.Equal("kept", Assert.Single(target.Comments));
+            Assert.Equal("build-tool", Assert.Single(target.ProcessingInstructions).Key);
+            Assert.Equal("gcc", ((IBuildConfiguration)target.RootElement).CompilerFamily);
+        }
+
+        [Fact]
+        public void DeleteChild_WithoutArgument_DeletesEveryChildOfTheConfiguration()
+        {
+            var root = NewConfiguration();
+            var options = root.BuildOptions;
+            var xcp = V1Main.Factory.CreateXcpConfiguration();
+            root.XcpConfiguration = xcp;
+            var hypervisor = V1Main.Factory.CreateHypervisorConfiguration();
+            root.HypervisorConfiguration = hypervisor;
+            var group = V1Main.Factory.CreateSpecialDataGroup("G");
+            root.SpecialDataGroups.Add(group);
+
+            root.DeleteChild(null);
+
+            Assert.Null(root.BuildOptions);
+            Assert.Null(root.XcpConfiguration);
+            Assert.Null(root.HypervisorConfiguration);
+            Assert.Empty(root.SpecialDataGroups);
+            Assert.True(options.IsDeleted && xcp.IsDeleted && hypervisor.IsDeleted && group.IsDeleted);
+        }
+
+        [Fact]
         public void Reading_AnUnknownEnumValue_IsReportedByTheValidator()
         {
             string file = Path.Combine(dir, "enum.bcfg");

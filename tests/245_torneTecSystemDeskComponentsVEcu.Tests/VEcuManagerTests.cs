@@ -158,6 +158,20 @@ public class VEcuManagerTests : IDisposable
         Assert.Equal("<ProjectDir>/BuildScripts/Brake_build.py", vEcu.BuildScript.Value);
     }
 
+    // A build script property left empty (not unset) takes the default script too.
+    [Fact]
+    public void GenerateBuildScript_OfAVEcuWithAnEmptyBuildScript_WritesTheDefaultScript()
+    {
+        WriteTemplate("vecu.py.st", "# <vEcuName>");
+        var vEcu = CreateVEcu(new ModelStore());
+        vEcu.BuildScript.Set(string.Empty);
+
+        Assert.True(GenerateBuildScript(vEcu));
+
+        Assert.Equal("# Brake", File.ReadAllText(Path.Combine(projectDir, "BuildScripts", "Brake_build.py")));
+        Assert.Equal("<ProjectDir>/BuildScripts/Brake_build.py", vEcu.BuildScript.Value);
+    }
+
     [Fact]
     public void GenerateBuildScript_TakesTheParametersTheCallerAdds()
     {
@@ -331,6 +345,49 @@ public class VEcuManagerTests : IDisposable
         Assert.Contains("<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Can</DEFINITION-REF>", entries["Brake.Bsw/Can.arxml"]);
         // The container VEOS's system builder reads in tests/075 is this export.
         Assert.Equal(EntriesOf(Path.Combine(AppContext.BaseDirectory, "Brake.vecu")), entries);
+    }
+
+    // A container file named with the extension in other letter case is the file to write, not a folder to write into.
+    [Fact]
+    public void ExportVEcuContainer_ToAFileWithAnUpperCaseExtension_WritesThatFile()
+    {
+        var vEcu = CodeVEcu(new ModelStore());
+        var container = Path.Combine(projectDir, "out", "Brake.VECU");
+        new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+        var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), ServiceProvider.TryGetService<IEnvironmentManager>(),
+            VariableDescriptionServicesComponentAccess.VariableDescriptionServices, AutosarSerializerComponentAccess.AutosarSerializer);
+        restore.Add(TemporaryExportPath.DeleteTemporaryExportPath);
+
+        using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, creator))
+        {
+            Assert.True(export.ExportVEcuContainer(container));
+            Assert.Equal(container, export.ExportTargetFilename);
+        }
+
+        Assert.Contains("Brake.App/app.c", EntriesOf(container).Keys);
+    }
+
+    // A package's own software description goes into the container under the name it gives, whatever the letter case of its
+    // file's extension.
+    [Fact]
+    public void ExportVEcuContainer_NamesAPackagesSoftwareDescriptionInAnUpperCaseXmlFileAfterTheDescription()
+    {
+        var vEcu = CodeVEcu(new ModelStore());
+        var description = Path.Combine(projectDir, "src", "APP_SW.XML");
+        File.WriteAllText(description, "<SoftwareDescription><Name>AppSw</Name></SoftwareDescription>");
+        vEcu.VEcuImplementation.Value.GetAllPackages().Single().Files.AddNewCodeFile("APP_SW.XML").FilePathResolved.Set(description);
+        var container = Path.Combine(projectDir, "out", "Brake.vecu");
+        new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+        var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), ServiceProvider.TryGetService<IEnvironmentManager>(),
+            VariableDescriptionServicesComponentAccess.VariableDescriptionServices, AutosarSerializerComponentAccess.AutosarSerializer);
+        restore.Add(TemporaryExportPath.DeleteTemporaryExportPath);
+
+        using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, creator))
+        {
+            Assert.True(export.ExportVEcuContainer(container));
+        }
+
+        Assert.Contains("<Name>AppSw</Name>", EntriesOf(container)["Brake.App/SoftwareDescription.AppSw.xml"]);
     }
 
     // The export validates the V-ECU first: a package whose files (added as the package's code files, read as its folder's

@@ -161,6 +161,19 @@ public class VEcuStoreJobsTests : IDisposable
         }
     }
 
+    // An FMU for model exchange and co-simulation names its model identifier once for each; the FMU export and the CMake project
+    // read it through the service the component registers at its start.
+    [Fact]
+    public void FmiModelIdentifier_OfAnFmuForModelExchangeAndCoSimulation_IsTheirCommonIdentifier()
+    {
+        Write("fmiad/modelDescription.xml", "<fmiModelDescription><ModelExchange modelIdentifier=\"Mirror\"/><CoSimulation modelIdentifier=\"Mirror\"/></fmiModelDescription>");
+        var ecu = new EcuConfiguration("MirrorEcu");
+        ecu.AddModule("FmiAd", "/torneTec_FMI2/FmiAd").WorkingDirectory.Set(Path.Combine(root, "fmiad"));
+        vEcu.EcuConfiguration.Set(ecu);
+
+        Assert.Equal("Mirror", ServiceProvider.TryGetService<torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration.IVEcuFmiAdAccessService>().GetFmiModelIdentifier(vEcu));
+    }
+
     // A V-ECU that is no FMU is refused by the part's FMU export, before anything is synchronized or written.
     [Fact]
     public void ExportFmuContainer_RefusesAVEcuThatIsNoFmu()
@@ -179,6 +192,22 @@ public class VEcuStoreJobsTests : IDisposable
         VEcuManagerComponentAccess.VEcuManager.ImportA2lFragments(fragments, implementation);
 
         Assert.Equal(fragments, VEcuManagerComponentAccess.VEcuManager.GetA2lFragments(implementation));
+    }
+
+    // The preprocessor defines of a software description are read while another program has the file open for reading.
+    [Fact]
+    public void ReadPreprocessorDefines_OfASoftwareDescriptionOpenInAnotherReader_GivesItsMacros()
+    {
+        var path = Write("src/App_SoftwareDescription.xml", "<SoftwareDescription><Name>App</Name><BuildConfiguration><PreprocessorMacros>"
+            + "<PreprocessorMacro><Symbol>DEBUG</Symbol><Value>1</Value></PreprocessorMacro><PreprocessorMacro><Symbol>TRACE</Symbol></PreprocessorMacro>"
+            + "</PreprocessorMacros></BuildConfiguration></SoftwareDescription>");
+        var file = package.Files.AddNewCodeFile("src/App_SoftwareDescription.xml");
+        file.FilePathResolved.Set(path);
+
+        using (File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+        {
+            Assert.Equal(new[] { "DEBUG=1", "TRACE" }, VEcuManagerComponentAccess.VEcuManager.ReadPreprocessorDefines(file));
+        }
     }
 
     // A catalog path relative to the V-ECU's project: the V-ECU resolves it in the project folder.

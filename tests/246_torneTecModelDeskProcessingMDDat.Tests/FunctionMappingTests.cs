@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using torneTec.CSMatIO.Io;
+using torneTec.CSMatIO.Types;
 using torneTec.ModelDesk.ProcessingMD.Data;
 using torneTec.ModelDesk.ProcessingMD.Helper;
 using Xunit;
@@ -55,6 +57,20 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             Assert.Equal(FunctionMappingImportState.PARAMETERS_OK, MlConAdapter.Instance.ImportFunctionMappingFromMat(file, ref imported));
             AssertMapping(imported);
             Assert.Equal(mapping[0].Name, imported[0].Name);
+        }
+
+        [Fact]
+        public void TheMappingOfAMatFileHoldingAnotherVariableBesideItIsImported()
+        {
+            string exported = Path.Combine(this.folder, "exported.mat");
+            List<ParameterHelper> mapping = Mapping();
+            Assert.True(MlConAdapter.Instance.ExportFunctionMappingAsMat(ref mapping, exported));
+            string file = Path.Combine(this.folder, "workspace.mat");
+            new MatFileWriter(file, new List<MLArray> { new MatFileReader(exported).Content["FunctionMapping"], new MLDouble("note", new[] { 1.0 }, 1) }, true);
+
+            var imported = new List<ParameterHelper>();
+            Assert.Equal(FunctionMappingImportState.PARAMETERS_OK, MlConAdapter.Instance.ImportFunctionMappingFromMat(file, ref imported));
+            AssertMapping(imported);
         }
 
         [Fact]

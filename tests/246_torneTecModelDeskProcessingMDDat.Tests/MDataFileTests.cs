@@ -44,5 +44,20 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             Assert.Equal(new[] { 36.0, 72.0 }, read.RawDataVarData.RawDataValues);
             Assert.True(read.IsMapped());
         }
+
+        [Fact]
+        public void AVariableAddedToLoadedMDataMarksItModified()
+        {
+            string file = Path.Combine(this.folder, "Run2.mdata");
+            var data = new MData { Description = "engine run" };
+            data.MappedVariables.Add(new MDataVariable(new MTypeVariable("speed", "m/s", "vehicle speed", 0, 0, 100)));
+            Assert.True(MData.SerializeMData(data, file, true));
+
+            MData loaded = MData.DeSerializeMData(file, false, false);
+            Assert.False(loaded.IsModified);
+            loaded.MappedVariables.Add(new MDataVariable(new MTypeVariable("torque", "Nm", "engine torque", 0, 0, 500)));
+
+            Assert.True(loaded.IsModified);
+        }
     }
 }

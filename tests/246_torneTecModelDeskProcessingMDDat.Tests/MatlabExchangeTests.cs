@@ -61,6 +61,29 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
         }
 
         [Fact]
+        public void ALookupTableWrittenToMatlabIsReadBackWithItsAxis()
+        {
+            var written = new ParameterHelper("Hsk1", "Usk1", "Curve", 1)
+            {
+                TypeName = "LUT1D",
+                VectorV = new[] { 10.0, 20.0, 40.0 },
+                VectorX = new[] { 0.0, 0.5, 1.0 },
+                StructAddressV = "MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.v = dsProcTemp;",
+                StructAddressX = "MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.x = dsProcTemp;",
+            };
+            MlConAdapter.Instance.WriteData(new List<ParameterHelper> { written });
+            Assert.True(MlConAdapter.Instance.Execute(
+                "MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.TypeName = 'LUT1D'; MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.Record = 'Engine'; " +
+                "MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.DimV = 3; MdlDProcessing.Parameter.Hsk1.Usk1.Curve.ID1.DimView = 1;"));
+
+            var calculated = new List<ParameterHelper> { new ParameterHelper("Hsk1", "Usk1", "Curve", 1) };
+            Assert.True(MlConAdapter.Instance.Read_CalculatedParameterValues(ref calculated));
+
+            Assert.Equal(new[] { 10.0, 20.0, 40.0 }, calculated[0].VectorV);
+            Assert.Equal(new[] { 0.0, 0.5, 1.0 }, calculated[0].VectorX);
+        }
+
+        [Fact]
         public void AParameterMatlabDidNotCalculateFailsTheRead()
         {
             var calculated = new List<ParameterHelper> { new ParameterHelper("Hsk1", "Usk1", "Missing", 2) };

@@ -99,6 +99,27 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
         }
 
         [Fact]
+        public void TheCalculatedValueOfAParameterWithAnActiveFunctionIsReadBackAndAMissingOneFailsTheRead()
+        {
+            var record = this.Parameterization.AddRecord("Engine", 1);
+            var vector = record.AddVector("Hsk1.Usk1.Gain", new[] { 1.5, 2.5 });
+            vector.AddProcessing();
+            vector.ProcessingInfo.Function = "Gain.m";
+            vector.ProcessingInfo.Status = 1;
+            ModelManager.Instance.ParameterModels["Hsk1.Usk1.Gain.ID1"] = new VectorParameter(record, vector);
+            ProcExecAdapter.Instance.Test_WriteMatlabStruct();
+            // The function of the parameter calculated new values.
+            MlConAdapter.Instance.Execute("MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.v = [3 5];");
+
+            Assert.True(MlConAdapter.Instance.ReadInMatlabCalculatedParameterToModelDesk());
+            Assert.Equal(new[] { 3.0, 5.0 }, (double[])vector.V.Value);
+
+            MlConAdapter.Instance.Execute("clear MdlDProcessing;");
+            Assert.False(MlConAdapter.Instance.ReadInMatlabCalculatedParameterToModelDesk());
+            Assert.Equal(new[] { 3.0, 5.0 }, (double[])vector.V.Value);
+        }
+
+        [Fact]
         public void TheCommonUtilsMatlabAdapterIsProcessingsAndConnectsToTheParameterizationsMatlab()
         {
             Assert.Same(MlConAdapter.Instance, torneTec.ModelDesk.BaseLibraries.CommonUtils.MlConAdapterBase.Instance);

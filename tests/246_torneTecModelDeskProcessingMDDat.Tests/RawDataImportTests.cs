@@ -63,6 +63,31 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
         }
 
         [Fact]
+        public void EveryColumnIsReadWhenTheSheetStartsWithABlankColumn()
+        {
+            string file = Path.Combine(this.folder, "indented.xlsx");
+            using (var package = new ExcelPackage(new FileInfo(file)))
+            {
+                ExcelWorksheet sheet = package.Workbook.Worksheets.Add("Run1");
+                sheet.Cells[1, 2].Value = "speed";
+                sheet.Cells[2, 2].Value = "km/h";
+                sheet.Cells[1, 3].Value = "torque";
+                sheet.Cells[2, 3].Value = "Nm";
+                sheet.Cells[3, 2].Value = 30.0;
+                sheet.Cells[3, 3].Value = 3.5;
+                sheet.Cells[4, 2].Value = 40.0;
+                sheet.Cells[4, 3].Value = 4.5;
+                package.Save();
+            }
+
+            List<RawDataVariable> variables = ExcelReader.GetRawDataRows(file, "Run1", 1, 2, 3);
+
+            Assert.Equal(new[] { "speed", "torque" }, variables.ConvertAll(v => v.Name));
+            Assert.Equal(new[] { 30.0, 40.0 }, variables[0].RawDataValues);
+            Assert.Equal(new[] { 3.5, 4.5 }, variables[1].RawDataValues);
+        }
+
+        [Fact]
         public void AMissingSheetOrAnotherFileTypeGivesNoVariables()
         {
             string file = this.Workbook();

@@ -104,6 +104,27 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void AFormulaRemovedFromTheModelIsReportedInvalidToTheScript()
+        {
+            OnSta(() =>
+            {
+                var configuration = (XaCalculatedVariablesConfiguration)this.provider.CalculatedVariablesConfiguration;
+                var formula = (IXaFormula)configuration.Formulas.Add("Twice");
+                formula.Formula = "2 * a";
+                var parameters = formula.FormulaParameters;
+                var parameter = parameters.Add("a");
+                IXaFormulaInstance instance = formula.CreateInstance();
+
+                formula.Remove();
+
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => instance.Formula).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => formula.Description).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => parameters.Count).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => parameter.Name).Message);
+            });
+        }
+
+        [Fact]
         public void UnknownNamesAndIndicesRaiseTheAutomationErrors()
         {
             OnSta(() =>

@@ -46,6 +46,22 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void AFailedMappingUpdateReportsTheActivationAndDeactivationAsFailed()
+        {
+            this.runner.Answers["RunUpdateMapping"] = _ => new Result<ISubmittedMessage>(false, null);
+            var inactive = new MappingFile("Mapping.xml", "/tmp/Mapping.xml", 7, null, false);
+            var active = new MappingFile("Active.xml", "/tmp/Active.xml", 8, null, true);
+
+            var activated = new MappingFileActivator(this.project.Object, this.messages.Object, this.collector.Object, this.runner.Object, this.state.Object).Activate(inactive);
+            var deactivated = new MappingFileDeactivator(this.project.Object, this.messages.Object, this.collector.Object, this.runner.Object, this.state.Object).Deactivate(active);
+
+            Assert.False(activated.Success);
+            Assert.False(inactive.IsActive);
+            Assert.False(deactivated.Success);
+            Assert.True(active.IsActive);
+        }
+
+        [Fact]
         public void RemovingMappingFilesRefusesUnknownNamesAndMarksTheRemovedItemsForDeletion()
         {
             var model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));

@@ -115,6 +115,17 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void APlatformWhoseDeviceNamesNoDescriptionFilesTakesNoneAndAnUnknownPlatformHasNoNavigatorItem()
+        {
+            var adapter = this.Adapter();
+            this.AddPlatform("MABX()", "MABX");
+
+            Assert.Empty(adapter.GetSupportedVariableDescriptionFileExtensions("MABX()"));
+            Assert.False(adapter.PlatformSupportsVariableDescriptionExtension("MABX()", "C:\\Work\\Engine.a2l"));
+            Assert.Null(adapter.GetNavItemForPlatform("Unknown()", null));
+        }
+
+        [Fact]
         public void TheDescriptionSupportOfAPlatformAndItsSystemAreAskedOfThePlatform()
         {
             var adapter = this.Adapter();

@@ -131,6 +131,28 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void DeletingAMultiCoreVariableDescriptionWhoseCoresHaveNoNavigatorItemsRemovesIt()
+        {
+            this.StartDeleteClient();
+            var variableModel = new VariableDescriptionModel();
+            var container = new VariableDescriptionContainer(variableModel, "Engine");
+            variableModel.Root = container;
+            container.VariableDescriptions.Add(new VariableDescriptionContainerPart(variableModel, "Core1"));
+            container.VariableDescriptions.Add(new VariableDescriptionContainerPart(variableModel, "Core2"));
+            this.platform.VariableDescriptions.Add("Engine", new VariableDescription(this.platform, "Engine", container, null) { NavigatorItemId = 5 });
+
+            Result<ISubmittedMessage> result;
+            using (this.automation.BeginAutomationScope())
+            {
+                result = this.runner.RunDeleteVariableDescription(this.platform.VariableDescriptions["Engine"]);
+            }
+
+            Assert.True(result.Success);
+            Assert.Empty(this.platform.VariableDescriptions);
+            Assert.Equal(5, Assert.Single(this.project.Calls, c => c.Name == "MarkNavigatorItemAsToBeDeleted").Args[0]);
+        }
+
+        [Fact]
         public void RemovingMappingFilesDropsThemFromTheExperimentAndMergesTheRest()
         {
             this.StartUpdateMappingClient(this.merger.Object);

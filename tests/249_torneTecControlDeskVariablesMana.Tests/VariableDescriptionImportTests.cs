@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.VariablesManagement.Business;
 using torneTec.ControlDesk.VariablesManagement.Business.Import;
 using torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
 using torneTec.ControlDesk.VariablesManagement.Interfaces;
@@ -62,6 +64,25 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Null(result.Value);
             Assert.IsType<ErrorVariableDescriptionFileIsNotSupportedByPlatform>(result.Message);
             Assert.Contains("Platform ds1006", result.Message.GetMessageText());
+        }
+
+        [Fact]
+        public void AReloadGoesOnWithTheContainerOfACleanImportAndStopsAtAFailedOne()
+        {
+            var importer = new Fake<IVariableDescriptionImporter>();
+            var messages = new Fake<IMessageSubmitter>();
+            var reloader = new VariableDescriptionReloader(null, null, null, null, null, messages.Object, null, importer.Object, null, null, null, null, null);
+
+            importer.Answers["Import"] = _ => Import(true, true, true);
+            var clean = reloader.ImportNewVariableDescription("ds1006", "Engine.a2l", null, false, null);
+            Assert.True(clean.Success);
+            Assert.Same(Imported, clean.Value);
+
+            importer.Answers["Import"] = _ => Import(false, true, true);
+            var failed = reloader.ImportNewVariableDescription("ds1006", "Engine.a2l", null, false, null);
+            Assert.False(failed.Success);
+            Assert.Null(failed.Value);
+            Assert.IsType<ErrorReloadVariableDescriptionImportFailed>(messages.Calls.Last().Args[0]);
         }
 
         private sealed class Host : IImportStrategy, IPlatformInformationProviderForImport, IProgressWindow

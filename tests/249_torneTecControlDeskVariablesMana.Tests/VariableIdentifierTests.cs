@@ -195,6 +195,20 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void AVariableMappingWhoseTargetLeadsBackToItselfResolvesToNoVariable()
+        {
+            var mappings = this.model.ActiveExperiment.MappingModel.VariableMappings;
+            mappings["Self"] = new Parser.VariableMapping { Name = "Self", VariableUri = "urn:tornetec:variable?VariableMapping=Self", PortId = "Port1" };
+            mappings["Ping"] = new Parser.VariableMapping { Name = "Ping", VariableUri = "urn:tornetec:variable?VariableMapping=Pong", PortId = "Port1" };
+            mappings["Pong"] = new Parser.VariableMapping { Name = "Pong", VariableUri = "urn:tornetec:variable?VariableMapping=Ping", PortId = "Port1" };
+
+            Assert.False(this.converter.TryResolve(VariableIdentifier.CreateForVariableMapping("Self"), out var variable));
+            Assert.Null(variable);
+            Assert.False(this.converter.TryResolve(VariableIdentifier.CreateForVariableMapping("Ping"), out variable));
+            Assert.Equal(0, this.converter.GetNumberOfResolvableVariablesForVariableMapping(VariableIdentifier.CreateForVariableMapping("Pong")));
+        }
+
+        [Fact]
         public void AVariableMappingWhosePathNamesGroupsResolvesToTheVariableOfThatGroup()
         {
             this.model.ActiveExperiment.MappingModel.VariableMappings["BodySpeed"] = new Parser.VariableMapping { Name = "BodySpeed", VariableUri = "Body/Speed", PortId = "Port1" };

@@ -117,6 +117,14 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void UniqueNameThatOnlyBeginsWithTheCoreNameGetsTheCorePrefix()
+        {
+            var urn = new VariableUrnParser { VariableName = "Core1Speed" }.CreateUrn();
+
+            Assert.Equal("Core1/Core1Speed", UniqueNameUtility.PathToUniqueName(new UrnUniqueNames(), urn, "Core1.trc", true));
+        }
+
+        [Fact]
         public void UniqueNameKeepsAnExistingPrefixAndSingleCoreNames()
         {
             var prefixed = new VariableUrnParser { VariableName = "v" };
