@@ -36,8 +36,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
         {
             // The selection is read again on Next, so a change made after CanNext was last
             // evaluated is still used.
-            SelectedComposition = CompositionSelectionTreeViewModel.GetSelectedElement<ICompositionSwComponentType>()
-                ?? CompositionSelectionTreeViewModel.SelectedElements.FirstOrDefault() as ICompositionSwComponentType;
+            SelectedComposition = CompositionSelectionTreeViewModel.GetSelectedElement<ICompositionSwComponentType>();
             // First() throws if no selection page is registered; the ?. only guards against a null
             // page, not a missing one.
             WizardViewModel.Pages.OfType<PortConnectorWizardSelectionViewModel>().First()?.Initialize(SelectedComposition);
