@@ -46,11 +46,9 @@ namespace torneTec.SmartExperimentAdapter
             if (apiInfo.UseVariableDescriptionFromOtherProductVersion ||
                 (apiInfo.MAPortIdentifier.ProductVersion == this.maPortIdentifier.ProductVersion))
             {
-                isCompatible = apiInfo.MAPortIdentifier.ProductVersion == this.maPortIdentifier.ProductVersion
-                    ? apiInfo.MAPortIdentifier.Equals(this.maPortIdentifier)
-                    : Equals(apiInfo.MAPortIdentifier.VendorName, this.maPortIdentifier.VendorName) &&
-                      Equals(apiInfo.MAPortIdentifier.ProductName, this.maPortIdentifier.ProductName) &&
-                      Equals(apiInfo.MAPortIdentifier.Version, this.maPortIdentifier.Version);
+                isCompatible = Equals(apiInfo.MAPortIdentifier.VendorName, this.maPortIdentifier.VendorName) &&
+                    Equals(apiInfo.MAPortIdentifier.ProductName, this.maPortIdentifier.ProductName) &&
+                    Equals(apiInfo.MAPortIdentifier.Version, this.maPortIdentifier.Version);
             }
 
             return isCompatible;
