@@ -34,7 +34,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Commands
 				if (string.IsNullOrEmpty(vEcu.BuildScript.Value))
 				{
 					// Value is null or empty here, so the default build script file is used.
-					string file = string.IsNullOrEmpty(vEcu.BuildScript.Value) ? vEcu.DefaultBuildScriptFile : vEcu.BuildScript.Value;
+					string file = vEcu.DefaultBuildScriptFile;
 					if (!ServiceProvider.TryGetService<IFileManagementService>().CheckOverwriteAndDeleteExistingFile(file))
 					{
 						// Declining the overwrite leaves the transaction without building.

@@ -85,7 +85,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
                     // checked.
                     if (string.IsNullOrEmpty(Settings.VEcu.BuildScript.Value))
                     {
-                        string scriptPath = string.IsNullOrEmpty(Settings.VEcu.BuildScript.Value) ? Settings.VEcu.DefaultBuildScriptFile : Settings.VEcu.BuildScript.Value;
+                        string scriptPath = Settings.VEcu.DefaultBuildScriptFile;
                         if (!ServiceProvider.TryGetService<IFileManagementService>().CheckOverwriteAndDeleteExistingFile(scriptPath))
                         {
                             return FinishCanceled();
