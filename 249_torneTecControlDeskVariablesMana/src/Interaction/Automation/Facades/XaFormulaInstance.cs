@@ -106,7 +106,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// </summary>
         private bool IsValid =>
             calculatedVariablesModel.IsAlive() &&
-            ContainerPart.CalculatedVariableFormulas.Any(f => f.Name == formulaName) &&
+            ContainerPart.CalculatedVariableFormulas.Contains(formulaName) &&
             validator.IsFormulaValid(calculatedVariablesModel.GetTarget(), formulaName, Formula.Formula);
     }
 }

@@ -202,7 +202,7 @@ public class XaFormulaParameter : IXaFormulaParameter, IXaFormulaParameterIntern
     /// still exist and be valid, and only then is the parameter looked up in its list.
     /// </summary>
     private bool IsValid => this.calculatedVariablesModel.IsAlive()
-           && this.ContainerPart.CalculatedVariableFormulas.Any(f => f.Name == this.formulaName)
+           && this.ContainerPart.CalculatedVariableFormulas.Contains(this.formulaName)
            && this.validator.IsFormulaValid(this.calculatedVariablesModel.GetTarget()!, this.formulaName, this.VdmFormula.Formula)
            && this.VdmFormula.FormulaParameters.Contains(this.parameter);
 }

@@ -213,6 +213,6 @@ public class XaFormulaParameters : IXaFormulaParameters, IXaFormulaParametersInt
     /// </summary>
     private bool IsValid =>
         calculatedVariablesModel.IsAlive() &&
-        ContainerPart.CalculatedVariableFormulas.Any(f => f.Name == formulaName) &&
+        ContainerPart.CalculatedVariableFormulas.Contains(formulaName) &&
         validator.IsFormulaValid(calculatedVariablesModel.GetTarget(), formulaName, VdmFormula.Formula);
 }
