@@ -491,7 +491,6 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (Signal.LineStyle == SignalLineStyle.Direct && numberOfItems > 1)
             {
                 long numberOfDrawingItems = (arrayLength - 1) * 6; // six points per item
-                uint verticesPerItem = (uint)arrayLength;
 
                 // The first argument of DrawIndexed is the index count, six per row pair for each
                 // column pair.

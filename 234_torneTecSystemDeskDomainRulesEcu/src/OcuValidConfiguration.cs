@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
             if (config == null) return result;
             // Each channel adds at most one entry, so numIds can never exceed the array length.
             // Example: channels with ids 1, 2, 1 leave ids holding 1 and 2 and numIds at 2.
-            decimal[] ids = new decimal[config.OcuConfigSet.OcuChannel.Count];
+            long[] ids = new long[config.OcuConfigSet.OcuChannel.Count];
             // Created only when the first repeated id is found. It collects every repeat as a
             // child and is added to the result once, at the end.
             RawMessage parentMessage = null;
@@ -101,7 +101,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                 // matches the first stored copy and is reported as well.
                 if (!alreadyExist)
                 {
-                    ids[numIds] = (decimal)ocuChannel.OcuChannelId;
+                    ids[numIds] = ocuChannel.OcuChannelId;
                     numIds++;
                 }
                 // These per-channel checks run for every channel, duplicates included.
