@@ -233,7 +233,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// The order matters. The platform must be alive before it is dereferenced, and the name
         /// must exist before SubVariableDescription indexes the dictionary.
         /// </summary>
-        private protected virtual bool IsValid => this.Platform.IsAlive() && this.Platform.GetTarget().VariableDescriptions.ContainsKey(this.variableDescriptionName) && this.validator.IsSubVariableDescriptionValid(this.SubVariableDescription);
+        private protected virtual bool IsValid => this.Platform.IsAlive() && this.Platform.GetTarget().VariableDescriptions.ContainsKey(this.variableDescriptionName) && this.Platform.GetTarget().VariableDescriptions[this.variableDescriptionName].SubVariableDescriptions.Any(s => s.MemberPlatformId == this.MemberPlatformId) && this.validator.IsSubVariableDescriptionValid(this.SubVariableDescription);
         #endregion
     }
 }
