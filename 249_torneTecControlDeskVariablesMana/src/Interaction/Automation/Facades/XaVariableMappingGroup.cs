@@ -167,11 +167,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
                 var currentVariableMappingGroupDictionary = this.model.ActiveExperiment.MappingModel.VariableMappingGroups;
                 foreach (var variableMappingGroupPathEntry in this.parentVariableMappingGroupPath)
                 {
-                    // When a path entry is missing, the walk stays at the current level and goes
-                    // on with the next entry instead of stopping, so the final lookup can succeed
-                    // at a shallower level.
+                    // When a path entry is missing, the walk stops and no group is resolved.
                     if (currentVariableMappingGroupDictionary.TryGetValue(variableMappingGroupPathEntry, out variableMappingGroup))
                         currentVariableMappingGroupDictionary = variableMappingGroup.SubGroups;
+                    else
+                        return null;
                 }
 
                 // A missing final name leaves the group null, which is what IsValid checks.
