@@ -92,13 +92,17 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 var variableMappingGroups = model.ActiveExperiment.MappingModel.VariableMappingGroups;
 
-                // A name that is not found is skipped and the walk stays at the current level. For
-                // example, path ["A", "X", "B"] with no X resolves to A's subgroup B.
+                // A name that is not found ends the walk with null. For example, path
+                // ["A", "X", "B"] with no X resolves to null.
                 foreach (var groupName in variableMappingGroupPath)
                 {
                     if (variableMappingGroups.TryGetValue(groupName, out var variableMappingGroup))
                     {
                         variableMappingGroups = variableMappingGroup.SubGroups;
+                    }
+                    else
+                    {
+                        return null;
                     }
                 }
 
@@ -107,9 +111,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         }
 
         /// <summary>
-        /// Only the active experiment is checked, since every lookup starts from it.
+        /// The active experiment and every group on the path are checked, since every lookup starts from them.
         /// </summary>
-        private bool IsValid => model.ActiveExperiment != null;
+        private bool IsValid => model.ActiveExperiment != null && ResolveVariableMappingGroups != null;
 
         #region automation interface
 
