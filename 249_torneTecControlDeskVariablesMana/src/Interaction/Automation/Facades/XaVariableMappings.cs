@@ -75,14 +75,17 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
                 var variableMappings = model.ActiveExperiment.MappingModel.VariableMappings;
                 var variableMappingGroups = model.ActiveExperiment.MappingModel.VariableMappingGroups;
 
-                // Names not found are skipped. The result is the mappings of the last group that
-                // was found, so ["A", "X"] with no X yields A's mappings.
+                // A name not found yields null, so ["A", "X"] with no X leaves the facade invalid.
                 foreach (var groupName in variableMappingGroupPath)
                 {
                     if (variableMappingGroups.TryGetValue(groupName, out var variableMappingGroup))
                     {
                         variableMappingGroups = variableMappingGroup.SubGroups;
                         variableMappings = variableMappingGroup.VariableMappings;
+                    }
+                    else
+                    {
+                        return null;
                     }
                 }
 
