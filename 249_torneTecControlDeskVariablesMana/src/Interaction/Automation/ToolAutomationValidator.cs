@@ -114,14 +114,14 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
         {
             // A null argument falls back to the active experiment's own calculated variables,
             // which then always pass the identity check when an experiment is active.
-            return IsCalculatedVariableDescriptionValid(calculatedVariables ?? model.ActiveExperiment!.CalculatedVariables!)
+            return IsExperimentActive() && IsCalculatedVariableDescriptionValid(calculatedVariables ?? model.ActiveExperiment!.CalculatedVariables!)
                    &&
                    identifierResolver.ResolveGroup(ref groupIdentifer, model.ActiveExperiment.CalculatedVariables.Container.Model) != null;
         }
 
         public bool IsCalculatedVariableValid(CalculatedVariables? calculatedVariables, VariableDescriptionContainerVariableIdentifier variableIdentifer)
         {
-            return IsCalculatedVariableDescriptionValid(calculatedVariables ?? model.ActiveExperiment!.CalculatedVariables!) 
+            return IsExperimentActive() && IsCalculatedVariableDescriptionValid(calculatedVariables ?? model.ActiveExperiment!.CalculatedVariables!) 
                    &&
                    identifierResolver.ResolveVariable(ref variableIdentifer, model.ActiveExperiment.CalculatedVariables.Container.Model) is ICalculatedVariable;
         }
