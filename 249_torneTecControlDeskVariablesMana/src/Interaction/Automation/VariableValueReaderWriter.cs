@@ -236,8 +236,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
             }
             catch (COMException)
             {
-                // The above call throws an exception when writing a value fails. We catch and ignore
-                // the exception to manually handle the different StatusFlags.
+                // The above call throws an exception when writing a value fails. If StatusFlags are
+                // set, we ignore the exception to manually handle the different StatusFlags.
+                if (statusFlags == 0) throw;
             }
             finally
             {
