@@ -107,17 +107,17 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
                 // URI may contain VariableUrn reference (, { FileIndex }.row=X;calibration={FileIndex}.column=Y)'
                 var uri = input.Uri;
                 // Only the identifier part of the URN is resolved. The full URI string, including
-                // any row or column parameters, is used in the comparisons below.
+                // any row or column parameters, is used in the last-checked comparison below.
                 var varId = variableUrnSerializer.Deserialize(uri).VariableIdentifier;
                 // ignore direct inputs
                 if (variableIdentifierConverter.TryResolve(ref varId, out var variable) &&
                     variable is ICalculatedVariable cv)
                 {
                     // Detect ring dependency. The first detected calculated variable to check (ring dependency) is stored in uri
-                    if (uri == uriOfVariableToFind)
+                    if (uri == uriOfVariableToFind || variableUrnSerializer.Serialize(varId) == uriOfVariableToFind)
                     {
-                        // The comparison is exact string equality, so a URI with different
-                        // parameters does not match the URI being searched for.
+                        // The identifier part is compared as well, so a URI with row or column
+                        // parameters still matches the URI being searched for.
                         return true;
                     }
 
