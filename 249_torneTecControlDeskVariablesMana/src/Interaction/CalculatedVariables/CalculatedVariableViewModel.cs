@@ -90,6 +90,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
 
     private string platform;
 
+    private readonly List<Formula> deletedFormulas = new List<Formula>();
+
     #endregion
 
     #region PROPS
@@ -634,10 +636,10 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
       this.Name = existingCalculatedVariable.Name;
       this.Description = existingCalculatedVariable.Description;
       this.ByteOrder = existingCalculatedVariable.ByteOrder ?? ByteOrder.LittleEndian;
-      // The "R" format with the invariant culture keeps the full double value through the string
-      // round trip.
-      this.MinWeak = existingCalculatedVariable.Limits.Weak?.LowerBound.Float.ToString("R", CultureInfo.InvariantCulture);
-      this.MaxWeak = existingCalculatedVariable.Limits.Weak?.UpperBound.Float.ToString("R", CultureInfo.InvariantCulture);
+      // The "R" format keeps the full double value through the string round trip; the current
+      // culture matches the culture used to parse the limits when saving.
+      this.MinWeak = existingCalculatedVariable.Limits.Weak?.LowerBound.Float.ToString("R", CultureInfo.CurrentCulture);
+      this.MaxWeak = existingCalculatedVariable.Limits.Weak?.UpperBound.Float.ToString("R", CultureInfo.CurrentCulture);
       this.TypeDefinition = this.MapTypeDefinition(existingCalculatedVariable.TypeInfo);
       this.Unit = existingCalculatedVariable.Unit;
       this.FormatString = existingCalculatedVariable.DisplayFormat == null ? "%g" : this.numericDisplayFormatFormatter.GetFormatString(existingCalculatedVariable.DisplayFormat.Value);
@@ -865,6 +867,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
           this.ExistingCalculatedVariable = renamedVariable;
           this.ParentGroup = this.ExistingCalculatedVariable.ParentGroup;
         }
+
+        foreach (var deletedFormula in this.deletedFormulas)
+        {
+          e.EditEntity(this.ParentGroup.ParentContainerPart, cp =>
+          {
+            cp.CalculatedVariableFormulas.Remove(deletedFormula.ExistingFormula);
+          });
+        }
+
+        this.deletedFormulas.Clear();
       });
 
       this.HasChanges = false;
@@ -879,10 +891,10 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
 
       cv.Description = this.Description;
       cv.ByteOrder = this.ByteOrder;
-      // Limits are only kept when MinWeak is set; MaxWeak is then parsed as well and must also
-      // hold a number. Parsing uses the current culture, while loading writes with the invariant
-      // culture. Hard limits are carried over from the variable as it was.
-      cv.Limits = this.MinWeak == null ? new LimitInfo() : new LimitInfo(ConversionType.None, new Range<NumericVariant>(double.Parse(this.MinWeak), double.Parse(this.MaxWeak), RangeClassification.Inclusive), cv.Limits.Hard);
+      // Limits are only kept when both MinWeak and MaxWeak are set, and both must hold a number.
+      // Parsing uses the current culture, as loading does when writing. Hard limits are carried
+      // over from the variable as it was.
+      cv.Limits = this.MinWeak == null || this.MaxWeak == null ? new LimitInfo() : new LimitInfo(ConversionType.None, new Range<NumericVariant>(double.Parse(this.MinWeak), double.Parse(this.MaxWeak), RangeClassification.Inclusive), cv.Limits.Hard);
       cv.TypeInfo = this.MapTypeDefinition(this.TypeDefinition);
       cv.Unit = this.Unit;
       cv.DisplayFormat = this.MapDisplayFormat(this.FormatString);
@@ -1081,7 +1093,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
           return;
         }
 
-        ((VariableDescriptionContainerPart)this.ParentGroup.ParentContainerPart).CalculatedVariableFormulas.Remove(this.SelectedFormula.ExistingFormula);
+        this.deletedFormulas.Add(this.SelectedFormula);
       }
 
       this.Formulas.Remove(this.SelectedFormula);
@@ -1094,7 +1106,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
       }
       else
       {
-        this.SelectedFormula = new Formula(this, null) { Name = this.GetUniqueFormulaName(FormulaNameDefault), HasChanges = false };
+        this.SelectedFormula = new Formula(this, null) { Name = this.GetUniqueFormulaName(FormulaNameDefault), HasChanges = true };
         this.Formulas.Add(this.SelectedFormula);
       }
     }
@@ -1182,12 +1194,12 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
 
     public string ValidateSignalParameter(Signal signal)
     {
-      // Parameter names must be unique among inputs; a duplicate returns before IsParameterValid
-      // is updated.
+      // Parameter names must be unique among inputs; a duplicate marks the parameter invalid.
       var duplicate = this.InputSignals.Any(s => s != signal && s.Parameter == signal.Parameter);
 
       if (duplicate)
       {
+        signal.IsParameterValid = false;
         return DialogStrings.ValidationSignalParameterDuplicate;
       }
 
