@@ -90,6 +90,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
                 OnPropertyChanged("Variable");
                 OnPropertyChanged("Platform");
                 OnPropertyChanged("Unit");
+                OnPropertyChanged("SignalValue");
             }
         }
 
