@@ -22,7 +22,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
             if (!regex.IsMatch(signalParamameterName))
             {
                 // Lists each offending character once, e.g. "a-b c" yields "- ".
-                string value = string.Join(string.Empty, signalParamameterName.Where((char c) => !regex.IsMatch(c.ToString())).Distinct());
+                string value = string.Join(string.Empty, signalParamameterName.Where((char c, int i) => i == 0 ? !regex.IsMatch(c.ToString()) : !(char.IsLetter(c) || char.IsDigit(c) || c == '_')).Distinct());
                 return DialogStrings.ValidationSignalParameterInvalidCharacters + " '" + value + "'";
             }
 
