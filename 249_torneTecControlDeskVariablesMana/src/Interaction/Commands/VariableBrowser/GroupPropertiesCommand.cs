@@ -73,7 +73,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
             IVariableDescriptionContainer container = vsck.SelectedVariableDescriptionContainers[0];
             // The variable description is found by matching the selected container against each
             // platform's active description; platforms with no active description are skipped.
-            VariableDescription variableDescription = this.model.ActiveExperiment.Platforms.Values
+            VariableDescription variableDescription = this.model.ActiveExperiment?.Platforms.Values
                 .Select(p => p.ActiveVariableDescription)
                 .Where(vd => vd != null)
                 .Where(v => v.Container == container)
