@@ -72,6 +72,13 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.Vi
             // moved along whenever the active experiment changes.
             this.model.PropertyChanged += OnVariablesManagementModelPropertyChanged;
 
+            activeExperiment = model.ActiveExperiment;
+            if (activeExperiment != null)
+            {
+                activeExperiment.MappingModelChanged += OnMappingModelChanged;
+                activeExperiment.VariableDescriptionStateChanged += OnVariableDescriptionStateChanged;
+            }
+
             RecreateGroupAndVariableMappingViewModels();
         }
 
