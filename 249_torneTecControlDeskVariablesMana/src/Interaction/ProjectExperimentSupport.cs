@@ -312,7 +312,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction
         /// </summary>
         public object GetService(ref Guid IID, IDSNavigatorItem Item)
         {
-            if (Item.Type == (int)DSElementTypeOptions.DSElementTypeFile && IID == typeof(IFileProvider).GUID)
+            if (Item.Type == (int)DSElementTypeOptions.DSElementTypeFile && IID == typeof(IFileProvider).GUID && model.ActiveExperiment != null)
             {
                 IDSNavigatorItem7 betterItem = (IDSNavigatorItem7)Item;
                 // Searches every platform of the active experiment for the description bound to
