@@ -20,7 +20,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Attr
         {
             // With multiple selection the instance is an object array, and only its first item is
             // used.
-            object[]? items = context?.Instance as object[];
+            object[]? items = context?.Instance as object[] ?? (context?.Instance != null ? new[] { context.Instance } : null);
             if (items != null && items.Length != 0 && context?.PropertyDescriptor != null)
             {
                 // Only objects that can supply a sub-property wrapper open the pop-up; otherwise
@@ -29,7 +29,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Attr
                 {
                     (string propertyTitle, IPropertyWrapper<T> propertyWrapper) = propertyWrapperProvider.GetPropertyWrapper(context.PropertyDescriptor.Name);
 
-                    PropertyGridPopUp<T> popUp = new PropertyGridPopUp<T>(propertyWrapper)
+                    using PropertyGridPopUp<T> popUp = new PropertyGridPopUp<T>(propertyWrapper)
                     {
                         ClientSize = new Size(784, 562),
                         Name = "PropertyGridPopUp",
@@ -46,9 +46,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Attr
                 }
             }
 
-            // Returning null in every case means this editor never hands a new value back to the
+            // Returning the incoming value in every case means this editor never hands a new value back to the
             // grid.
-            return null;
+            return value;
         }
 
         public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext? context)
