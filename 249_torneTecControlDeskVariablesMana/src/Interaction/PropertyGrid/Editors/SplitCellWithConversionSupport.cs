@@ -147,7 +147,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Edit
             // Convert.ToString returns an empty string for null, so both strings are non-null.
             string leftValue = Convert.ToString(descriptor.PropertyInfo.GetValue(wrappedData.WrappedObject))!;
             string rightValue = Convert.ToString(conversionSupport.GetRightValue(wrappedData.WrappedObject))!;
-            StringFormat format = new () { Trimming = StringTrimming.EllipsisCharacter };
+            using StringFormat format = new () { Trimming = StringTrimming.EllipsisCharacter };
 
             // The left text is centred vertically using its measured height.
             PointF textLocation = new PointF(rectangle.X + 2, rectangle.Y + (rectangle.Height - TextRenderer.MeasureText(leftValue, this.Cell.Font).Height) / 2);
