@@ -126,7 +126,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
             {
                 // Any name other than the X, Y or Z axis name ends up here, and so does an axis
                 // entry that is null.
-                throw new ArgumentException($"The property '{nameof(propertyName)}' could not be found.");
+                throw new ArgumentException($"The property '{propertyName}' could not be found.");
             }
         }
     }
