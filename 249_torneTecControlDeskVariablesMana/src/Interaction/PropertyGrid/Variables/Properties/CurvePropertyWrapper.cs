@@ -82,7 +82,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
         return (x.Name, this.wrapperFactory.CreatePropertyWrapper(x));
       }
 
-      throw new ArgumentException($"The property '{nameof(propertyName)}' could not be found.");
+      throw new ArgumentException($"The property '{propertyName}' could not be found.");
     }
   }
 }
