@@ -29,11 +29,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
         {
             if (variable is ICalculatedVariable computedVariable)
             {
-                // Input names are padded to the longest name so the arrows line up; Max throws
-                // when there are no inputs.
+                // Input names are padded to the longest name so the arrows line up; the width
+                // is zero when there are no inputs.
                 int maxInputCharacters = computedVariable.Inputs
                     .Select(i => i.Name)
-                    .Max(s => s.Length);
+                    .Select(s => s.Length).DefaultIfEmpty(0).Max();
 
                 var stringBuilder = new StringBuilder();
                 foreach (var input in computedVariable.Inputs)
