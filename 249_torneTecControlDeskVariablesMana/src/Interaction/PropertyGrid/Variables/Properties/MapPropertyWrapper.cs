@@ -97,7 +97,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
         return (axis.Name, this.wrapperFactory.CreatePropertyWrapper(axis));
       }
 
-      throw new ArgumentException($"The property '{nameof(propertyName)}' could not be found.");
+      throw new ArgumentException($"The property '{propertyName}' could not be found.");
     }
   }
 }
