@@ -91,6 +91,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
             this.variableVisualizationOptionsChangedEvents = variableVisualizationOptionsChangedEvents;
             Commands = frameCommandAdapter.GetVariableBrowserCommandBindings();
             model.Options.PropertyChanged += OnOptionChanged;
+            this.vsck.Options.RowColorAlternate = model.Options.AlternatingRowColor;
+            this.vsck.Options.CollectVariablesFromSubgroups = model.Options.CollectVariablesFromSubGroups;
+            this.vsck.Options.CollectVariablesFromSubgroupsInRoot = model.Options.CollectVariablesFromSubGroupsInRoot;
             variableVisualizationOptionsChangedEvents.UseDisplayIdentifierChanged += OnUseDisplayIdentifierChanged;
             // Applies the current setting once, since the event only reports later changes.
             OnUseDisplayIdentifierChanged(variableVisualizationOptionsChangedEvents.UseDisplayIdentifier);
@@ -185,7 +188,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
         private void OnOptionChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // Only these three options are mirrored to the control; other property names are
-            // ignored. The current values are not copied at construction, only on change.
+            // ignored. The current values are copied once at construction and again on change.
             switch (e.PropertyName)
             {
                 case nameof(VariablesManagementModel.Options.AlternatingRowColor):
