@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ControlDesk.VariablesManagement.Business.Identifier;
 using torneTec.ControlDesk.VariablesManagement.FeatureFlags;
@@ -47,7 +48,15 @@ namespace torneTec.ControlDesk.VariablesManagement
 
                 // MethodInfo.Invoke wraps any exception thrown by the target in a
                 // TargetInvocationException.
-                return targetMethod.Invoke(service, args);
+                try
+                {
+                    return targetMethod.Invoke(service, args);
+                }
+                catch (TargetInvocationException ex) when (ex.InnerException != null)
+                {
+                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                    throw;
+                }
             }
         }
     }
