@@ -227,8 +227,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
                     if (modelElementItem.RootPrimaryKey != modelElementRootPrimaryKey)
                     {
                         var modelRootItem = controller.GetModelElementItem(modelElementItem.RootPrimaryKey) as ModelRootItem;
-                        if (modelRootItem != null)
-                            parentModel = modelRootItem.ModelSpecificData;
+                        parentModel = modelRootItem?.ModelSpecificData;
 
                         modelElementRootPrimaryKey = modelElementItem.RootPrimaryKey;
                     }
