@@ -9,7 +9,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks.Handler
     /// </summary>
     internal class ModelElementDataDataHandler : BaseHandler<ModelElementDataAggEvent, ModelElementDataData>
     {
-        private readonly List<IModelElementDataTransferObject> modelElementDataList;
+        private readonly List<IModelElementDataTransferObject> modelElementDataList = new List<IModelElementDataTransferObject>();
         public IList<IModelElementDataTransferObject> ModelElementData
         {
             get
@@ -25,7 +25,6 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks.Handler
         public ModelElementDataDataHandler(int tsId)
             : base(tsId)
         {
-            modelElementDataList = new List<IModelElementDataTransferObject>();
         }
 
         protected override void Handler(ModelElementDataData data)
