@@ -12,7 +12,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks.Handler
     {
         private readonly ModelDataManagerController controller;
 
-        private readonly List<IModelElementItem> modelElementItemList;
+        private readonly List<IModelElementItem> modelElementItemList = new List<IModelElementItem>();
         public IList<IModelElementItem> ModelElementData
         {
             get
@@ -29,7 +29,6 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks.Handler
             : base(tsId)
         {
             this.controller = controller;
-            modelElementItemList = new List<IModelElementItem>();
         }
 
         protected override void Handler(ModelElementData data)
