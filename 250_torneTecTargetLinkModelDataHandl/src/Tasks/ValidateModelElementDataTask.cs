@@ -61,9 +61,8 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
     {
       var currentProgress = 0;
 
-      // The end value covers only the local list while progress continues through both loops, so
-      // the current value can run past it.
-      status.EndValue = modelElementPrimaryKeys.Count;
+      // The end value covers both lists, since progress continues through both loops.
+      status.EndValue = modelElementPrimaryKeys.Count + ModelElementPrimaryKeys.Count;
       foreach (var primaryKey in modelElementPrimaryKeys)
       {
         status.CurrentValue = ++currentProgress;
