@@ -147,6 +147,7 @@ namespace torneTec.SystemDesk.Components.BswAutomation.ComSupport
             catch (Exception e)
             {
                 WriteLogFile($"Register assembly failed: {e.Message}");
+                typelib = null;
             }
 
             // Stays null if export or registration threw, even when some type libraries were
@@ -180,7 +181,7 @@ namespace torneTec.SystemDesk.Components.BswAutomation.ComSupport
                 string key;
                 // Opened writable because subkeys are deleted; a missing TypeLib key means there
                 // is nothing to remove.
-                var typeLibKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("TypeLib", true);
+                using (var typeLibKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("TypeLib", true))
                 if (typeLibKey != null)
                 {
                     // NB: The order the keys are deleted counts!
