@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         /// parameter to false.<br/>
         /// <br/>
         /// </summary>
-        [OptionalParameter(false), DefinitionRef("/torneTec_FMI2/Platform/PlatformBaseTypes/float64/PlatformTypeAtomicAccess"), ParameterType(EnumParameterType.ChoiceParameterDef), ParameterDefaultValue("false")]
+        [OptionalParameter(false), DefinitionRef("/torneTec_FMI2/Platform/PlatformBaseTypes/float64/PlatformTypeAtomicAccess"), ParameterType(EnumParameterType.BooleanParameterDef), ParameterDefaultValue("false")]
         public bool PlatformTypeAtomicAccess
         {
             get
