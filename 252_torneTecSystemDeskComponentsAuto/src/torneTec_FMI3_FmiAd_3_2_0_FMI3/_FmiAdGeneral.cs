@@ -205,11 +205,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_FmiA
 		{
 			get
 			{
-				return FmiAdRestartSupport.ToString();
+				return GetEnumParameterString("/torneTec_FMI3/FmiAd/FmiAdGeneral/FmiAdRestartSupport");
 			}
 			set 
 			{
-				FmiAdRestartSupport = (FmiAdRestartSupport)Enum.Parse(typeof(FmiAdRestartSupport), value);
+				SetEnumParameter("/torneTec_FMI3/FmiAd/FmiAdGeneral/FmiAdRestartSupport", value);
 			}
 		}
   
