@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
         /// </summary>
         [OptionalParameter(false)]
         [DefinitionRef("/torneTec_FMI3/Os/OsResource/OsResourceProperty")]
-        [ParameterType(EnumParameterType.ECUC_STRING_PARAM_DEF)]
+        [ParameterType(EnumParameterType.ECUC_ENUMERATION_PARAM_DEF)]
         [ParameterDefaultValue("INTERNAL")]
         public OsResourceProperty OsResourceProperty
         {
