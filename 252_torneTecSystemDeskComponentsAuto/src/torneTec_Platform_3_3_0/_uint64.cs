@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
     [ComVisibleAttribute(true)]
     [ComDefaultInterface(typeof(Iuint64))]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [ContainerType(EnumContainerType.ECUC_CHOICE_CONTAINER_DEF)]
+    [ContainerType(EnumContainerType.ECUC_PARAM_CONF_CONTAINER_DEF)]
     [Guid("10bf8104-699c-591e-9be8-acc72a6c68ac")]
     [DefinitionRef("/torneTec/Platform/PlatformBaseTypes/uint64")]
     public class _uint64 : SubContainer, Iuint64
