@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
 	[ComVisible(true)]
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[RequiresIndex(false)]
-	[ContainerType(EnumContainerType.Parameter)]
+	[ContainerType(EnumContainerType.Multiple)]
 	[ContainerType(EnumContainerType.Normal)]
 	[DefinitionRef("/torneTec_Sim/Dio/DioConfig/DioPort/DioChannel")]
 	public class _DioChannels : SubContainers<_DioChannel, IDioChannel>, IDioChannels
