@@ -20,7 +20,7 @@ using System.Runtime.InteropServices;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_3_0
 {
 	[Guid("a9dc4403-b08c-5b2c-afe6-52db7027299c")]
-	[ContainerType(EnumContainerType.ContainerAttribute_Type__ECUC_CHOICE_CONTAINER)]
+	[ContainerType(EnumContainerType.ECUC_PARAM_CONF_CONTAINER_DEF)]
 	[DefinitionRef("/torneTec_Sim/EcuM/EcuMConfiguration/EcuMCommonConfiguration")]
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[ComVisible(true)]
