@@ -180,7 +180,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
         
         [OptionalParameter(true)]
         [DefinitionRef("/torneTec_Sim/EcuM/EcuMConfiguration/EcuMFixedConfiguration/EcuMDriverInitListTwo/EcuMDriverInitItem/EcuMInitItemName")]
-        [ParameterType(EnumParameterType.INTEGER)]
+        [ParameterType(EnumParameterType.STRING)]
         [ParameterDefaultValue("")]
         public string EcuMInitItemName
         {
