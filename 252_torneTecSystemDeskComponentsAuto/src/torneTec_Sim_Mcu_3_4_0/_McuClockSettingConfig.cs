@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Mcu_3
     [ComVisible(true)]
     [DefinitionRef("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig")]
     [ComDefaultInterface(typeof(IMcuClockSettingConfig))]
-    [ContainerType(EnumContainerType.ContainerType_ChoiceContainerDef)]
+    [ContainerType(EnumContainerType.ContainerType_PARAMCONF)]
     public class _McuClockSettingConfig : SubContainer, IMcuClockSettingConfig
     {
         private _McuClockReferencePoints ___McuClockReferencePoint;
