@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     /// </summary>
     /// <summary>Valid values:</summary>
     /// <remarks>
-    /// The string value must be one of the following (case insensitive):
+    /// The string value must be one of the following (case sensitive):
     /// <list type="bullet">
     /// <item> <description>"DO_NOT_CARE"  </description></item>
     /// <item> <description>"SYNCHRONOUS"  </description></item>
