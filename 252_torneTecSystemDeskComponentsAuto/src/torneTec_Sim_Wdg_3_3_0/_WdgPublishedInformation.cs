@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
     [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(IWdgPublishedInformation))]
     [global::System.Runtime.InteropServices.Guid("9f3c3d5e-7e9b-58aa-8394-3faa3d7c9ad5")]
     [Base.DefinitionRef("/torneTec_Sim/Wdg/WdgPublishedInformation")]
-    [Base.ContainerTypeAttribute( EnumContainerType.EnumChoiceContainerDef )]
+    [Base.ContainerTypeAttribute( EnumContainerType.ParamConfContainerDef )]
     public class _WdgPublishedInformation : Base.SubContainer, IWdgPublishedInformation
     {
         #region Interface properties
