@@ -223,11 +223,17 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component.Automation
             // RemoveExtended takes an integer flag: 1 also deletes files from disk, 0 does not.
             var eesPortItemVal = removeFromHardDisk ? 1 : 0;
             // The helper flag is set only around the removal and reset to false afterwards, so
-            // later removals do not delete files by default. If RemoveExtended throws, the reset
-            // is skipped and the flag stays set.
+            // later removals do not delete files by default. The reset also happens if
+            // RemoveExtended throws.
             ProjectExperimentHelper.Instance.RemoveEesPortFilesFromHardDisk = removeFromHardDisk;
-            eesPortItem.RemoveExtended(eesPortItemVal);
-            ProjectExperimentHelper.Instance.RemoveEesPortFilesFromHardDisk = false;
+            try
+            {
+                eesPortItem.RemoveExtended(eesPortItemVal);
+            }
+            finally
+            {
+                ProjectExperimentHelper.Instance.RemoveEesPortFilesFromHardDisk = false;
+            }
             // The removed wrapper is marked invalid before the list is rebuilt, so callers that
             // still hold it can tell it is gone.
             eesPort.IsValid = false;
