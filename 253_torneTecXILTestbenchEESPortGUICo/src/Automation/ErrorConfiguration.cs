@@ -178,13 +178,13 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component.Automation
             if (string.IsNullOrEmpty(fullPath))
                 throw new ArgumentException();
 
-            // The extension check is an exact, case-sensitive ordinal match: "cfg.xml" passes,
-            // while "cfg.XML" or "cfg.txt" throw, and "cfg" becomes "cfg.xml".
+            // The extension check is a case-insensitive ordinal match: "cfg.xml" and "cfg.XML" pass,
+            // while "cfg.txt" throws, and "cfg" becomes "cfg.xml".
             bool hasFileExtension = System.IO.Path.HasExtension(fullPath);
             if (hasFileExtension)
             {
                 string fileExtension = System.IO.Path.GetExtension(fullPath);
-                if (!fileExtension.Equals(".xml"))
+                if (!fileExtension.Equals(".xml", StringComparison.OrdinalIgnoreCase))
                 {
                     string exMessage = string.Format("File extension '{0}' is not supported for exporting error configurations. "
                            + "If a file extension is omitted the correct extension (.xml) is used automatically.", fileExtension);
