@@ -843,9 +843,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
                     EESPortModel? eesPort = errorConfiguration.ParentErrorConfigurationsModelCollection.ParentErrorConfigurationsModel.ParentEESPortModel;
                     if (eesPort == null)
                     {
-                        // A configuration without a port ends the whole loop rather than skipping
-                        // to the next entry. The finally block still clears the opening flag.
-                        return;
+                        // A configuration without a port is skipped, and the loop moves on to the
+                        // next entry. The finally block still clears the opening flag.
+                        continue;
                     }
                     // A failure to open the port is reported on its own. The IsOpen check that
                     // follows then skips that configuration.
@@ -904,9 +904,11 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
                 return;
             }
 
-            // This is enabled from the port selection, although the execute handler works on the
-            // selected configurations.
-            if (ProjectExperimentHelper.Instance.SelectedEesPort == null)
+            // This is enabled from the port selection or from the selected configurations, which
+            // the execute handler works on.
+            if (ProjectExperimentHelper.Instance.SelectedEesPort == null
+                && (ProjectExperimentHelper.Instance.SelectedErrorConfigurations == null
+                    || ProjectExperimentHelper.Instance.SelectedErrorConfigurations.Count < 1))
             {
                 return;
             }
