@@ -287,13 +287,21 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
             // to detach its own handlers.
             projectExperimentHelper = null;
 
-            // The handlers are removed without null checks. This relies on all three sequences
-            // having been found in the constructor.
-            seqCloseExperiment.CloseExperimentPreparation -= OnCloseExperimentPreparation;
-            seqCloseExperiment.PostCloseExperiment -= OnPostCloseExperiment;
-            seqLoadExperiment.LoadExperimentPreparation -= OnLoadExperimentPreparation;
-            seqLoadExperiment.PostLoadExperiment -= OnPostLoadExperiment;
-            seqSaveProject.SaveProject -= OnSaveProject;
+            // The handlers are removed only for the sequences that were found in the constructor.
+            if (seqCloseExperiment != null)
+            {
+                seqCloseExperiment.CloseExperimentPreparation -= OnCloseExperimentPreparation;
+                seqCloseExperiment.PostCloseExperiment -= OnPostCloseExperiment;
+            }
+            if (seqLoadExperiment != null)
+            {
+                seqLoadExperiment.LoadExperimentPreparation -= OnLoadExperimentPreparation;
+                seqLoadExperiment.PostLoadExperiment -= OnPostLoadExperiment;
+            }
+            if (seqSaveProject != null)
+            {
+                seqSaveProject.SaveProject -= OnSaveProject;
+            }
         }
 
         /// <summary>
@@ -1022,8 +1030,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
                         string signallistFileName = Path.GetFileName(absoluteSignallistFilePath);
                         // GetFullPath resolves segments like ".." in the relative path, so the
                         // storage path is the real directory. The item name keeps the relative
-                        // path as given, while the lookup above compares against the bare file
-                        // name.
+                        // path as given, and the lookup below compares against that same path.
                         string signallistPath = Path.GetDirectoryName(Path.GetFullPath(absoluteSignallistFilePath));
                         for (int i = 0; i < eesPortConfigFileItem.DependentItemsCount; i++)
                         {
@@ -1031,7 +1038,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
 
                             if (pitem != null)
                             {
-                                if (string.Equals(pitem.Name, signallistFileName, StringComparison.CurrentCultureIgnoreCase))
+                                if (string.Equals(pitem.Name, signallistRelativeFilePath, StringComparison.CurrentCultureIgnoreCase))
                                 {
                                     signallistItem = pitem;
                                     break;
