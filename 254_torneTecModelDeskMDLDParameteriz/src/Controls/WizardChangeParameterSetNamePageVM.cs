@@ -57,9 +57,8 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 					break;
 				case MDLDParameterizationInternalLib.PIRESULT.ERR_GENERAL_COM:
 					ImportStatusReport = Resources.ERR_GENERAL_COM;
-					// A COM error still reports the OK state here, so it does not block the page
-					// through the state.
-					ImportState = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.OK;
+					// A COM error leaves the name unverified, so it fails the page through the state.
+					ImportState = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.Failed;
 					break;
 				case MDLDParameterizationInternalLib.PIRESULT.ERR_FILENAME_CONFLICT:
 					ImportStatusReport = Resources
