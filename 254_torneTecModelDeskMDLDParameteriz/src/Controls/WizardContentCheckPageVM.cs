@@ -88,8 +88,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 				case MDLDParameterizationInternalLib.PIRESULT.WAR_MISSING_LIBRARY:
 					LibrariesStateText = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.Warning.ToString();
 					MainComponentsStateText = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.OK.ToString();
-					ImportStatusReport = Resources
-						.WizardContentCheckPage_WAR_MISSING_LIBRARY;
+					ImportStatusReport = string.Empty;
 
 					GetMissingLibraries();
 					break;
