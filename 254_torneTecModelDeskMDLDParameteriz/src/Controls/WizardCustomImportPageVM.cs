@@ -26,7 +26,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 			((ParameterSetImportStepBase)ImportStep).PropertyChangedCOM += ImportStep_PropertyChangedCOM;
 
 			StepTitle = parameterSetImportStep.Caption;
-			// Next availability is taken once from the step here and is not updated by the change
+			// Next availability is taken from the step here and updated by the change
 			// handler.
 			IsNextAllowed = parameterSetImportStep.CanContinue;
 		}
@@ -40,6 +40,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 			// Any step property change is reported as a change of the whole ImportStep, so
 			// bindings reread all of it.
 			FirePropertyChangedEvent("ImportStep");
+			IsNextAllowed = ImportStep.CanContinue;
 		}
 
 		public override void OpenHelp()
