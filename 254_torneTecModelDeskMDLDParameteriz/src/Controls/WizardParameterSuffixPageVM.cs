@@ -61,8 +61,8 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 				case MDLDParameterizationInternalLib.PIRESULT.ERR_GENERAL_COM:
 					ImportStatusReport = Resources.ERR_GENERAL_COM;
 
-					// A COM error still reports the OK state, as on the name page.
-					ImportState = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.OK;
+					// A COM error fails the page, as on the archive page.
+					ImportState = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.Failed;
 					break;
 				case MDLDParameterizationInternalLib.PIRESULT.ERR_FILENAME_CONFLICT:
 					ImportStatusReport = Resources.WizardParameterSuffixPage_ERR_FILENAME_CONFLICT;
@@ -77,8 +77,8 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
 						}
 					}
 
-					// A conflict is a warning; only an invalid suffix or an unknown result fails
-					// the page.
+					// A conflict is a warning; only an invalid suffix, a COM error or an unknown
+					// result fails the page.
 					ImportState = torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums.ParameterSetImportStates.Warning;
 					break;
 				case MDLDParameterizationInternalLib.PIRESULT.ERR_FILENAME_INVALID:
