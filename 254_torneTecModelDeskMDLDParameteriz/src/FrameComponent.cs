@@ -86,7 +86,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy
         /// <summary>
         /// Registers this proxy and the native drag-and-drop support under the component's name
         /// when project services are present. Any exception, including one from the native connect
-        /// step, is swallowed so startup continues.
+        /// step, is traced and then swallowed so startup continues.
         /// </summary>
         void ComponentSite_ConnectToOtherComponents(object sender, EventArgs e)
         {
@@ -101,8 +101,10 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy
 
                 loadParameterization.ConnectToOtherComponents(sender, e);
             }
-            catch (Exception)
-            {}
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.TraceError("MDLDParameterizationNXProxy: connecting to other components failed: {0}", ex);
+            }
         }
 
         void ComponentSite_FinalizeInitialization(object sender, EventArgs e) {}
