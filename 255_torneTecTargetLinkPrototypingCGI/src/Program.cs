@@ -52,8 +52,9 @@ namespace torneTec.TargetLink.PrototypingCGImporter
                 bool isValid = CheckArguments(appBaseDirectory, xmlPath, modelPathSubstitution, Options.GetOptions());
                 if (isValid == false)
                 {
-                    // An invalid argument returns with exit code 0. The reason is only written to
+                    // An invalid argument returns with exit code 1. The reason is only written to
                     // the trace.
+                    Environment.ExitCode = 1;
                     return;
                 }
                 try
