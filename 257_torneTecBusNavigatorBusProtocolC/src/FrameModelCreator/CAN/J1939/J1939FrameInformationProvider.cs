@@ -60,9 +60,9 @@ public class J1939FrameInformationProvider : IFrameInformationProvider
 
     var tpHandler = extractor.GetTpHandler(idFormat);
 
-    // Reads rawBytes[0] before the check, so an empty payload throws here; a null handler is left
+    // An empty payload is not a transport frame and goes to the fallback; a null handler is left
     // to the extractor to reject.
-    if (extractor.TryGetTpFrameType(id, tpHandler, rawBytes[0], out var frameType))
+    if (rawBytes.Length > 0 && extractor.TryGetTpFrameType(id, tpHandler, rawBytes[0], out var frameType))
     {
       if (frameType == TpFrameType.DataFrame)
       {
@@ -188,7 +188,7 @@ public class J1939FrameInformationProvider : IFrameInformationProvider
     var tpHandler = extractor.GetTpHandler(j1939FrameModel.CanIdFormat);
     // The sequence number is read for every transport frame type but is only used in the
     // data-frame name.
-    if (extractor.TryGetTpFrameType(j1939FrameModel.CanId, tpHandler, j1939FrameModel.RawBytes[0], out var tpFrameType))
+    if (j1939FrameModel.RawBytes.Length > 0 && extractor.TryGetTpFrameType(j1939FrameModel.CanId, tpHandler, j1939FrameModel.RawBytes[0], out var tpFrameType))
     {
       int sequenceNumber = extractor.GetDtSequenceNumber(tpHandler!, frameModel.RawBytes);
       tpFrameName = GetFrameNameForTransportFrame(tpFrameType, sequenceNumber);
