@@ -29,6 +29,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             // lookup or the parse throws.
             DefaultTerminationR1 = GetDefaultTermination(signalProperties["fiu_default_termination_r1"]);
             DefaultTerminationR2 = GetDefaultTermination(signalProperties["fiu_default_termination_r2"]);
+            // The use-resistor columns are optional; without them both stay false.
+            string useResistor;
+            UseR1 = signalProperties.TryGetValue("fiu_use_r1", out useResistor) && GetUseResistorValue(useResistor);
+            UseR2 = signalProperties.TryGetValue("fiu_use_r2", out useResistor) && GetUseResistorValue(useResistor);
             // Module ids are comma-separated hex without trimming, so "0A,0B" gives 10 and 11.
             foreach (var item in fiuModuleId.Split(','))
             {
