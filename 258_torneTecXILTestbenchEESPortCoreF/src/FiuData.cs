@@ -496,7 +496,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                     DriverBase driver = configDriver.Item2;
                     if (driver == null)
                     {
-                        FiuExceptionHandler.ThrowFiuSystemException(99, id, driver.Id, portConfigFilePath); 
+                        FiuExceptionHandler.ThrowFiuSystemException(99, id, string.Empty, portConfigFilePath); 
                     }
 
                     // Get absolute path of signal list path and create from it a new Uri.
@@ -836,6 +836,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 if (isUTF8BOM)
                 {
                     return Encoding.UTF8;
+                }
+                // Check UTF-32LE
+                bool isUTF32EL_BOM = allbytes[0] == 0xFF && allbytes[1] == 0xFE && allbytes[2] == 0x00 && allbytes[3] == 0x00;
+                if (isUTF32EL_BOM)
+                {
+                    return new UTF32Encoding(false, true);
                 }
                 // Check UTF-16LE
                 bool isUTF16EL_BOM = allbytes[0] == 0xFF && allbytes[1] == 0xFE;
