@@ -301,6 +301,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             if (this.DTApplication != null)
             {
                 this.DTApplication.deleteObject();
+                this.DTApplication = null;
             }
 
             if (this.SoftwareTriggerSequence != null)
@@ -614,10 +615,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 if (this.DTApplication != null)
                 {
                     this.DTApplication.deleteObject();
+                    this.DTApplication = null;
                 }
 
-                // After deleteObject, DTApplication still holds the deleted object. The
-                // ThrowFiuSystemException call is meant to end the method here.
+                // The ThrowFiuSystemException call is meant to end the method here.
                 FiuExceptionHandler.ThrowFiuSystemException(92, ex, new object[] {ex.Message});
             }
         }
@@ -670,8 +671,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 FiuExceptionHandler.ThrowFiuSystemException(212, new object[] { AccessBoardString });
             }
 
-            // Earlier references are dropped before a new collection and board are opened. They
-            // are cleared, not disposed.
+            // Earlier references are released before a new collection and board are opened. They
+            // are disposed and cleared.
+            this.SoftwareTriggerSequence?.Dispose();
+            this.Board?.Dispose();
+            this.ServerCollection?.Dispose();
+            this.Board = null;
             this.ServerCollection = null;
             this.SoftwareTriggerSequence = null;
 
