@@ -153,6 +153,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 {
                     // Throws when the type attribute is missing or is not an integer.
                     type = Convert.ToInt32(connectionNode.Attribute("type").Value);
+                    errorMessage = string.Empty;
                 }
             }
 
