@@ -113,9 +113,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
 
                 List<int> sclxIds = sclxMessage.ModuleIds[fiuModule];
 
-                // Each of this message's entries must occur in the other list; duplicates and
-                // order are not checked, so [1,1] matches [1,2].
-                if (msgIds.Except(sclxIds).Any())
+                // Both lists must hold the same distinct entries; duplicates and
+                // order are not checked, so [1,1] matches [1].
+                if (msgIds.Except(sclxIds).Any() || sclxIds.Except(msgIds).Any())
                     return false;
             }
 
@@ -129,7 +129,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
 
                 List<int> sclxChannels = sclxMessage.ModuleChannels[fiuModule];
 
-                if (msgChannels.Except(sclxChannels).Any())
+                if (msgChannels.Except(sclxChannels).Any() || sclxChannels.Except(msgChannels).Any())
                     return false;
             }
 
@@ -189,9 +189,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             parsingHelper.Append("]");
             messageFailureConfigValue = parsingHelper.ToString();
             parsingHelper.Clear();
-            // With exactly one entry, index 1 is out of range and this throws.
-            if (0 < this.TimingSequence.Count)
+            // With exactly one entry, only that value is listed.
+            if (1 < this.TimingSequence.Count)
                 parsingHelper.Append(string.Format("[{0}, {1}]", this.TimingSequence[0], this.TimingSequence[1]));
+            else if (0 < this.TimingSequence.Count)
+                parsingHelper.Append(string.Format("[{0}]", this.TimingSequence[0]));
             messageTS = parsingHelper.ToString();
             parsingHelper.Clear();
             // Dictionary values are listed in enumeration order, with a trailing comma inside each
