@@ -100,9 +100,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             // The index follows the dictionary's key enumeration order and is only used to name
             // the spreadsheet column in the error.
             var columnIndex = signalProperties.Keys.ToList().IndexOf($"faults_ecu({EcuVersion})");
-            // Each allowed entry is reduced to the number before any "(" and must be numeric,
+            // Each non-empty allowed entry is reduced to the number before any "(" and must be numeric,
             // otherwise ToInt32 throws before the check.
-            var invalidFC = AllowedFailureClasses.Select(x => Convert.ToInt32(x.Split('(')[0])).ToList()
+            var invalidFC = AllowedFailureClasses.Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => Convert.ToInt32(x.Split('(')[0])).ToList()
                             .Except(ParentSimulatorFailureClasses).ToList();
             if (invalidFC.Count > 0)
             {
