@@ -366,6 +366,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                     // detect the text encoding, and a fresh stream is then read from the start
                     // with that encoding.
                     Stream entryStream = signalentry.Open();
+                    using (entryStream)
                     using (MemoryStream ms = new MemoryStream())
                     {
                         entryStream.CopyTo(ms);
@@ -1345,6 +1346,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             for (int index = pinOffset; index < this.SignalListEndIndex; index++)
             {
                 List<string> signallistrow = this.SignalListLines[index].Take(this.Headers.Count).ToList();
+                while (signallistrow.Count < this.Headers.Count)
+                {
+                    signallistrow.Add(string.Empty);
+                }
+
                 allpins.Add(signallistrow);
             }
 
@@ -1795,8 +1801,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             bool status = true;
             string pinType = string.Empty;
             // When the row has no fiu_type, ds79x rows get "ds791" added to their properties.
-            // ds1450 and ds2510 rows are marked as failed without an error message, and processing
-            // continues.
+            // ds1450 and ds2510 rows are reported as invalid, and their module checks are skipped.
             if (!this.SignalProperties.TryGetValue("fiu_type", out pinType))
             {
                 Logging.Write("Header '{0}' not found in {1}.", "fiu_type", this.ActiveFile);
@@ -1807,6 +1812,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 else if ("ds1450" == this.BoardType || "ds2510" == this.BoardType)
                 {
                     status = false;
+                    this.AddError(string.Format(Resources.PIN_PARAMETER_INVALID, "fiu_type", string.Empty, this.SignalProperties["line_number"], GetColumnAlphabet(this.Headers.IndexOf("fiu_type"))));
+                    return status;
                 }
             }
 
@@ -1938,7 +1945,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 this.AddError(string.Format(Resources.FIU_MODULE_ID_CHANNEL_INVALIDCOUNT, totalModuleIdCount, totalModuleChannelCount, this.SignalProperties["line_number"], GetColumnAlphabet(this.Headers.IndexOf("fiu_module_channel"))));
             }
 
-            if (currentFiuModuleIds.Count > 0 && currentFiuModuleChannels.Count > 0)
+            if (currentFiuModuleIds.Count > 0 && currentFiuModuleChannels.Count > 0 && currentFiuModuleIds.Count == totalModuleIdCount && (totalModuleIdCount == 1 || currentFiuModuleChannels.Count == totalModuleIdCount))
             {
                 for (int i = 0; i < currentFiuModuleChannels.Count; i++)
                 {
