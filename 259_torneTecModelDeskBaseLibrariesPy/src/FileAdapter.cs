@@ -27,6 +27,10 @@ public class FileAdapter : IFileAdapter
         {
             File.WriteAllText(path, string.Empty);
         }
+        else
+        {
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
+        }
     }
 
     public byte[] ReadAllBytes(string path)
