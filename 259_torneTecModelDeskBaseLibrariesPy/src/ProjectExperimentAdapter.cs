@@ -63,6 +63,14 @@ public class ProjectExperimentAdapter : IProjectExperimentAdapter
         scriptFolderNavigatorItem.StoragePath = parent.StoragePath;
         scriptFolderNavigatorItem.Icon = 2;
         ConfigureFlagsScriptFolderNavigatorItem(scriptFolderNavigatorItem);
+        if (parent is IDSExperiment experiment)
+        {
+            experiment.AddItem(scriptFolderNavigatorItem, parent);
+        }
+        else
+        {
+            ActiveProject!.AddItem(scriptFolderNavigatorItem, parent);
+        }
         Directory.CreateDirectory(Path.Combine(
             scriptFolderNavigatorItem.StoragePath,
             "Python Scripts"));
