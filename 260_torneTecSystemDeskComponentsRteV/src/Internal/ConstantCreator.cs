@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
         {
             int[] index = new int[arrayDimensions.Length];
 
-            while (index[0] < arrayDimensions[0])
+            while (index.Length > 0 && index[0] < arrayDimensions[0])
             {
                 var returnedValue = new int[index.Length];
                 index.CopyTo(returnedValue, 0);
@@ -201,6 +201,11 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
         private static RteConstant CreateRteConstantForRecord(string name, IRecordValueSpecification constant, RteDataType rteDataType, DataTypeHelper dataTypeHelper, bool treatValueAsPhysical)
         {
             var constantRecord = new RteConstant(name, 0) { SystemDeskEntity = constant, IsPhysicalValue = false };
+
+            if (constant == null)
+            {
+                return constantRecord;
+            }
 
             // Components are read from the innermost refined type.
             while (rteDataType.RefinedDataType != null)
