@@ -259,9 +259,15 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                             {
                                 if (indirectlyConnectedObject.Element is DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype dataPrototype && dataPrototype.TypeTref.Value != null)
                                 {
-                                    applicationRecordElement = (DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationRecordElement)GetCorrespondingElement(dataPrototype.TypeTref.Value, indexes);
-                                    // This dereferences the result without a null check, so a path
-                                    // that does not resolve would throw here.
+                                    var correspondingElement = GetCorrespondingElement(dataPrototype.TypeTref.Value, indexes) as DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationRecordElement;
+                                    // A path that does not resolve to a record element skips this
+                                    // prototype.
+                                    if (correspondingElement == null)
+                                    {
+                                        continue;
+                                    }
+
+                                    applicationRecordElement = correspondingElement;
                                     index = ((DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationRecordDataType)applicationRecordElement.Owner).Elements.IndexOf(applicationRecordElement);
                                     if (index >= 0)
                                     {
