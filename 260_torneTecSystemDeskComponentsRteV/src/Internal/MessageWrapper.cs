@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
         {
             // Only IBaseElement entities have an owner; if the owner is missing or not
             // IReferrable, no message is submitted.
-            var owner = (entity as IBaseElement).Owner as IReferrable;
+            var owner = (entity as IBaseElement)?.Owner as IReferrable;
             if (owner is not null)
             {
                 Submit(RteViewMessages.PropertyNotSetUsingOwnerErrorMessage(propertyName, entity.ShortName.Value, owner));
