@@ -1090,8 +1090,9 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
       switch (defPropsHelper.SwCalibrationAccess)
       {
-        // ReadOnly is treated as not accessible in the RTE view, same as NotAccessible.
         case SwCalibrationAccessEnum.ReadOnly:
+          rteMeasurement.AccessType = RteMeasurementAccessType.ReadOnly;
+          break;
         case SwCalibrationAccessEnum.NotAccessible:
           rteMeasurement.AccessType = RteMeasurementAccessType.NotAccessible;
           break;
