@@ -592,7 +592,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 if (triggeringPoint.SwImplPolicy.Value == SwImplPolicyEnum.QueuedExplicit && !(queueLength > 0))
                 {
                     IRteSwComponentInstance swComponentInstance = SystemDeskToRteViewController.FindSwcInstance(parameters.RteConfiguration, componentInstance);
-                    MessageWrapper.Submit(RteViewMessages.InternalTriggerQueueLengthNotSpecifiedErrorMessage(triggeringPoint, "external", swComponentInstance), true);
+                    MessageWrapper.Submit(RteViewMessages.InternalTriggerQueueLengthNotSpecifiedErrorMessage(triggeringPoint, "internal", swComponentInstance), true);
                     throw new RteViewInternalException(String.Empty);
                 }
 
@@ -1199,7 +1199,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
                 // The constant is sized to the number of indexed mappings. A mapping whose system
                 // signal has no COM signal leaves its slot empty, because the counter advances
-                // only on a match.
+                // for every mapping.
                 initValue = new RteConstant(parentPort.Element.Name, indexedElements.Count());
                 initValue.IsPhysicalValue = false;
                 int counter = 0;
@@ -1208,8 +1208,10 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                     if (systemSignalToComSignalMapping.TryGetValue(mapping.SystemSignalRef.Value, out IEcucContainerValue comSignal))
                     {
                         AssignSignalToComPort(comSignal, parentPort);
-                        AddInitValueToConstant(initValue, comSignal, counter++);
+                        AddInitValueToConstant(initValue, comSignal, counter);
                     }
+
+                    counter++;
                 }
 
                 parentPort.SystemDeskEntity = elementHelper.ComSignal;
