@@ -121,6 +121,11 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                         throw new RteFeatureNotSupportedException(message.GetMessageText());
                 }
 
+                if (rteViewEvent == null)
+                {
+                    continue;
+                }
+
                 // These links are set after the switch so every event kind gets the same source
                 // entity and component, whichever helper built it.
                 rteViewEvent.SystemDeskEntity = rteEvent;
