@@ -143,8 +143,13 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
             // only in mode switch points, the modeIRef/mode must be used (see AUTOSAR documentation for mode switch point)
             foreach (var modeSwitchPoint in runnable.ModeSwitchPoints)
             {
-                // Unlike call and trigger points, ModeGroupIref.Value is not checked for null
-                // here, so a switch point without an instance reference throws.
+                // Like call and trigger points, a switch point without an instance reference
+                // is skipped.
+                if (modeSwitchPoint.ModeGroupIref.Value == null)
+                {
+                    continue;
+                }
+
                 var intanceElement = RteViewParameters.GetInstance(componentInstance, modeSwitchPoint.ModeGroupIref.Value.GetContextPort(), modeSwitchPoint.ModeGroupIref.Value.GetTargetModeGroup());
                 // A null instance means the port and mode group could not be matched to the
                 // component instance; such points are skipped.
@@ -164,6 +169,11 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
             // if a modeGroup isn't accessed in a mode switch point, it is associated in the ModeAccessPoint
             foreach (var modeAccessPoint in runnable.ModeAccessPoints)
             {
+                if (modeAccessPoint.ModeGroupIref.Value == null)
+                {
+                    continue;
+                }
+
                 var instance = RteViewParameters.GetInstance(componentInstance, modeAccessPoint.ModeGroupIref.Value.GetContextPort(), modeAccessPoint.ModeGroupIref.Value.GetTargetModeGroup());
                 if (instance != null)
                 {
