@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                     // entry count; when such a mapping exists the event is dropped and rteEvent
                     // stays null, so nothing further is configured for it.
                     var executableEntity = bswIb?.SwcBswMappings.FirstOrDefault(m => m.BswBehaviorRef.Value == bswIb)
-                        ?.RunnableMappings.FirstOrDefault(rm => rm.BswEntityRef.Value.ImplementedEntryRef.Value == operationInvokedEvent.EntryRef.Value.EncapsulatedEntryRef.Value);
+                        ?.RunnableMappings.FirstOrDefault(rm => operationInvokedEvent.EntryRef.Value?.EncapsulatedEntryRef.Value != null && rm.BswEntityRef.Value.ImplementedEntryRef.Value == operationInvokedEvent.EntryRef.Value.EncapsulatedEntryRef.Value);
                     if (executableEntity == null) //Event is ignored when it's triggered by a runnable, as it's configuration is not supported in RteView.
                     {
                         rteEvent = this.AddBswOperationInvokedEvent(bswImplementation, operationInvokedEvent, rteRunnable, moduleEntity);
