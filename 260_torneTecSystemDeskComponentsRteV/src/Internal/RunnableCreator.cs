@@ -132,11 +132,10 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 }
                 else if (eventMapping.Value.Select(ei => ei.ComponentInstance).Distinct().Count() == 1)
                 {
-                    // This counts one executable per event instance, not distinct executables, so
-                    // it is 1 only when exactly one event is in the list. Lists of that size were
-                    // already skipped above, so groups reaching this branch fall through to the
-                    // error below.
-                    var executables = eventMapping.Value.Select(ei => ei.Executable).ToList();
+                    // This counts distinct executables, so it is 1 only when all events of the
+                    // group trigger the same executable; other groups reaching this branch fall
+                    // through to the error below.
+                    var executables = eventMapping.Value.Select(ei => ei.Executable).Distinct().ToList();
                     if (executables.Count == 1)
                     {
                         if (eventMapping.Value.Count <= 0)
