@@ -71,6 +71,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                     // description and unit reference also match. Otherwise the two would differ in
                     // the properties that SetScalingProperties copies.
                     if (ReferenceEquals(scaling, referenceScaling) ||
+                        !scalingList.ContainsKey(referenceScaling) ||
                         !scaling.CheckIsCompatible(referenceScaling, null, false, false) ||
                         scaling.DisplayFormat?.Value != referenceScaling.DisplayFormat?.Value ||
                         scaling.SdDescription?.Value != referenceScaling.SdDescription?.Value ||
