@@ -183,6 +183,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                             // This draws a provided client/server end for each entry served
                             // through an operation-invoked event.
                             this.CreateConnectorForUnconnectedElements(rteBswModuleInstance, element, true);
+                            connectedElements.Add(element);
                         }
 
                         // create unconnected Elements for ModeSwitch - Ports
@@ -205,6 +206,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                             // This draws a required trigger end for each trigger that starts an
                             // external-trigger event.
                             this.CreateConnectorForUnconnectedElements(rteBswModuleInstance, element, false);
+                            connectedElements.Add(element);
                         }
 
                         // create unconnected Elements for Trigger - Ports
