@@ -275,8 +275,8 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
         /// <summary>
         /// Throws RteFeatureNotSupportedException, after submitting the message, for the first
-        /// system signal in the group that has an outgoing ISignalPort owned by an ECU instance. If
-        /// no such port exists, it returns without effect.
+        /// system signal in the group that has an outgoing ISignalPort owned by an ECU instance
+        /// that also carries the signal group. If no such port exists, it returns without effect.
         /// </summary>
         private void CheckStandAloneSignalAndThrowException(Dictionary<IARElement, List<IEcucContainerValue>> systemSignalToComSignalMappings, ISystemSignalGroup fibexSignalGroup)
         {
@@ -327,7 +327,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                                     currentElement = currentElement.Owner;
                                 }
 
-                                if (currentElement.Owner is IEcuInstance)
+                                if (currentElement.Owner is IEcuInstance sendingEcuInstance && listOfEcuInstances.Contains(sendingEcuInstance))
                                 {
                                     var x = RteViewMessages.SignalFanoutForStandAloneSignalIsNotSupported(fibexSignal, fibexSignalGroup);
                                     MessageWrapper.Submit(x, false);
