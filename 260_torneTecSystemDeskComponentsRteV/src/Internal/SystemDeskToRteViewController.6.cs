@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                     // Do not process elements of delegated ports since an element of a
                     // delegated port should not have direct connections.
 
-                    if (interfaceElementInstance.DirectlyConnectedElements.Any())
+                    if (!interfaceElementInstance.DirectlyConnectedElements.Any())
                     {
                         continue;
                     }
