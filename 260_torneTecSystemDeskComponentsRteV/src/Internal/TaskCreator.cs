@@ -116,9 +116,9 @@ internal class TaskCreator
             SystemDeskEntity = task
         };
 
-        // A missing schedule parameter makes GetParameter return null, and ToLower then throws
-        // NullReferenceException, not the RteViewInternalException below.
-        switch (GetParameter<string>(task, "OsTaskSchedule").ToLower())
+        // A missing schedule parameter makes GetParameter return null, which falls through to the
+        // RteViewInternalException below.
+        switch (GetParameter<string>(task, "OsTaskSchedule")?.ToLower())
         {
             case "full":
                 rteTask.IsPreemptive = true;
@@ -136,13 +136,12 @@ internal class TaskCreator
 
         if (rteGeneralConfig is not null)
         {
-            // The activation is matched by the task short name at the end of the reference path,
-            // so a task whose name is a suffix of another task's name can pick up that other
-            // task's activation if it comes first.
+            // The activation is matched by the task short name as the last segment of the
+            // reference path.
             rteUsedOsActivation = rteGeneralConfig.RteUsedOsActivation
             .FirstOrDefault(p =>
                 !string.IsNullOrEmpty(p.RteActivationOsTaskRef)
-                && p.RteActivationOsTaskRef.EndsWith(task.ShortName.Value));
+                && p.RteActivationOsTaskRef.EndsWith("/" + task.ShortName.Value));
         }   
 
         if (rteUsedOsActivation is not null)
