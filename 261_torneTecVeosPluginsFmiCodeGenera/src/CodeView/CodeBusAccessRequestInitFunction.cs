@@ -79,6 +79,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
         protected override CCodeFunctionDefinitionStatement CreateCodeElement()
         {
             base.CreateCodeElement();
+            this.busAccessRequestModelVariables.Clear();
 
             // requestIndex counts every request, while handleIndex counts only requests with
             // terminals. Both are needed because the frame request array and the handle and user
