@@ -151,7 +151,6 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // Compliance mode is turned on only for an FMI 2.0 API model that still has clocks.
             if (appFrmCodeView.ApiVersion == FmiDesiredApiVersionEnum.Fmi2_0 && appFrmCodeView.Clocks.Count > 0)
             {
-                Defines.Add(new CCodeDefineStatement(TargetCodeIdentifier.Macro_ComplianceMode, true));
                 Defines.Add(new CCodeDefineStatement(TargetCodeIdentifier.Macro_ComplianceMode, (CCodePrimitiveExpression)TargetCodeIdentifier.Result_True));
             }
 
