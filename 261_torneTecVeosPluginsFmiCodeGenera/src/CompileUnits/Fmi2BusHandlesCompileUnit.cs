@@ -72,12 +72,12 @@ internal class Fmi2BusHandlesCompileUnit : GeneratedSourceFile
         new CCodeVariableReferenceExpression(moduleHandleVariable),
         new CCodeVariableReferenceExpression(modelVariable));
 
-      // Emits &p_FmiAppFrm_VEOS_BusAccessRequest_<id> = ga_VEOS_BusAccessRequests[i]. i is
+      // Emits p_FmiAppFrm_VEOS_BusAccessRequest_<id>[0] = ga_VEOS_BusAccessRequests[i]. i is
       // incremented here, so this must run exactly once per request.
       var assign = new CCodeAssignStatement(
-        new CCodeUnaryOperatorExpression(
-          CCodeUnaryOperatorType.AddressOf,
-          new CCodeVariableReferenceExpression(appFrmVariable)),
+        new CCodeArrayIndexerExpression(
+          new CCodeVariableReferenceExpression(appFrmVariable),
+          0),
         CCodeAssignOperatorType.Assign,
         new CCodeArrayIndexerExpression(
           VeosFrameBusAccessRequestArray,
