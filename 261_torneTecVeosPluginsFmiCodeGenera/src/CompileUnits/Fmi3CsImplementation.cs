@@ -779,6 +779,14 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
             // offset count is the element count of every variable passed in.
             var taArrayLengthSigned = (uint)variables.Sum(v => (long)v.ArraySize);
 
+            // Number of variables that have TA entries, which is the length of the factor and
+            // offset arrays.
+            var taVariableCount = 0u;
+            for (var elements = 0u; taVariableCount < variables.Length && elements < taArrayLength; taVariableCount++)
+            {
+                elements += (uint)variables[taVariableCount].ArraySize;
+            }
+
             foreach (var variable in variables)
             {
                 var valuesArrayName = string.Format(GlobalValuesArrayName, arrayType, variableSignifier);
@@ -957,7 +965,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                     // the variable counter, not by the element index.
                     taFactorMeasurement.Offset.Add(new OffsetItem(taFactorMeasurement.DataType)
                     {
-                        Count = taArrayLength,
+                        Count = taVariableCount,
                         ArrayItemIndex = taVarIdx,
                     });
                     taFactorMeasurement.WriteAccess = VariableWriteAccess.Calibrate;
@@ -975,7 +983,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                     };
                     taOffsetMeasurement.Offset.Add(new OffsetItem(taOffsetMeasurement.DataType)
                     {
-                        Count = taArrayLength,
+                        Count = taVariableCount,
                         ArrayItemIndex = taVarIdx,
                     });
                     taOffsetMeasurement.WriteAccess = VariableWriteAccess.Calibrate;
