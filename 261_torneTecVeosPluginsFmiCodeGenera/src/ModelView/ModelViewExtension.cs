@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text;
 
 using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
 
@@ -215,9 +216,9 @@ static class ModelViewExtension
       case FmiTypeEnum.String:
         foreach (var value in ((IFmiModelVariable<string?>)variable).InitialValue)
         {
-          // Quotes are added without escaping, so any quote or backslash inside the value goes
-          // into the target code as it is.
-          yield return targetCode ? "\"" + value! + "\"" : value!;
+          // Quotes are added and the value is escaped, so it forms one valid literal in the target
+          // code.
+          yield return targetCode ? "\"" + EscapeForTargetCode(value) + "\"" : value!;
         }
 
         break;
@@ -389,5 +390,34 @@ static class ModelViewExtension
       default:
         break;
     }
+  }
+
+  private static string EscapeForTargetCode(string? value)
+  {
+    var builder = new StringBuilder();
+    foreach (var c in value ?? string.Empty)
+    {
+      switch (c)
+      {
+        case '\\': builder.Append("\\\\"); break;
+        case '"': builder.Append("\\\""); break;
+        case '\n': builder.Append("\\n"); break;
+        case '\r': builder.Append("\\r"); break;
+        case '\t': builder.Append("\\t"); break;
+        default:
+          if (c < ' ' || c == '\u007F')
+          {
+            builder.Append('\\').Append(Convert.ToString((int)c, 8).PadLeft(3, '0'));
+          }
+          else
+          {
+            builder.Append(c);
+          }
+
+          break;
+      }
+    }
+
+    return builder.ToString();
   }
 }
