@@ -751,7 +751,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             {
                 if (model.Value.ProjectID == projectID)
                 {
-                    ProxyElementModels.Remove(model.Key);
+                    CloseElementModel(model.Key);
                 }
             }
 
