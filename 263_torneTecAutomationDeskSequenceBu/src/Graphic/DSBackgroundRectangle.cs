@@ -135,8 +135,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 					{
 						//set transformation
 						g.TranslateTransform(bounds.X, bounds.Y);
-						var matrix = new Matrix(1, 0, 0, 1, -bounds.X, -bounds.Y);
-						path.Transform(matrix);
+						using (var matrix = new Matrix(1, 0, 0, 1, -bounds.X, -bounds.Y))
+							path.Transform(matrix);
 
 					    g.FillPath(this.myBrush, path);
                         g.DrawPath(this.Pen, path);
