@@ -1097,8 +1097,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
             if (BlockBackground != null)
             {
-                // This checks the current flag, which is only updated at the end of the method.
-                if (IsRootBlock) {
+                // This checks the requested mode, since the flag is only updated at the end of the method.
+                if (isRootblock) {
                     this.BlockBackground.Gradient = false;
                 }
                 this.BlockBackground.Visible = !isRootblock;
