@@ -131,9 +131,12 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         /// <returns>True if a child was added, otherwise false.</returns>
         public override bool AddChild(DSGraphicBlock child, int position)
         {
-            // The result of the base call is not used, and this override returns true whenever it
-            // completes.
-            base.AddChild(child, position);
+            // If the base call does not add the child, nothing else is changed and false is
+            // returned.
+            if (!base.AddChild(child, position))
+            {
+                return false;
+            }
             DSComplexBlock complexBlock = child as DSComplexBlock;
             if (complexBlock != null)
             {
@@ -513,6 +516,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
     {
         private GoView myView;
         private GoControl myControl;
+        private Font calculatedFont;
 
         /// <summary>
         /// Initializes a new instance of <see cref="DSSimpleTextEditControl"/>.
@@ -550,7 +554,26 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             Font localFont = font;
             // The TextBox lives in view pixels while the GoText font is in document units, so the
             // size is scaled by DocScale. For example, a 10 pt font at scale 1.5 becomes 15 pt.
-            this.Font = new Font(localFont.FontFamily, localFont.Size * scaleFactor, localFont.Style);
+            Font oldFont = calculatedFont;
+            calculatedFont = new Font(localFont.FontFamily, localFont.Size * scaleFactor, localFont.Style);
+            this.Font = calculatedFont;
+            if (oldFont != null)
+            {
+                oldFont.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// <inheritdoc />
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing && calculatedFont != null)
+            {
+                calculatedFont.Dispose();
+                calculatedFont = null;
+            }
         }
 
         /// <summary>
@@ -670,6 +693,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
     /// </summary>
     class DSTemplateDOBSlot : DSComplexBlock
     {
+        [NonSerialized]
+        private Pen borderPen;
+
         /// <summary>
         /// Initializes a new instance of <see cref="DSTemplateDOBSlot"/>.
         /// </summary>
@@ -704,7 +730,13 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             BlockBackground.Gradient = false;
             // A flat background with a 1-pixel container-colored border marks the slot, in place
             // of the base block-state look.
-            BlockBackground.Pen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
+            Pen oldPen = borderPen;
+            borderPen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
+            BlockBackground.Pen = borderPen;
+            if (oldPen != null)
+            {
+                oldPen.Dispose();
+            }
         }
 
     }
@@ -889,6 +921,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
         private string[] oldLines;
         private int oldLineCount = 1;
+        private Font calculatedFont;
 
         /// <summary>
         /// Initializes a new instance of <see cref="DSTextEditControl"/>.
@@ -922,16 +955,16 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             int lineCount = lines.Length;
 
             // Each change that alters the line count adjusts the height by one line (Font.Height +
-            // 1), up or down, whatever the size of the difference.
+            // 1) per added or removed line, up or down.
             if (oldLineCount != lineCount)
             {
                 if (lineCount < oldLineCount)
                 {
-                    this.Height -= this.Font.Height + 1;
+                    this.Height -= (oldLineCount - lineCount) * (this.Font.Height + 1);
                 }
                 else
                 {
-                    this.Height += this.Font.Height + 1;
+                    this.Height += (lineCount - oldLineCount) * (this.Font.Height + 1);
                 }
             }
 
@@ -1011,7 +1044,26 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             // Same scaling as the single-line editor: GoView must be set before GoControl.
             float scaleFactor = myView.DocScale;
             Font localFont = font;
-            this.Font = new Font(localFont.FontFamily, localFont.Size * scaleFactor, localFont.Style);
+            Font oldFont = calculatedFont;
+            calculatedFont = new Font(localFont.FontFamily, localFont.Size * scaleFactor, localFont.Style);
+            this.Font = calculatedFont;
+            if (oldFont != null)
+            {
+                oldFont.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// <inheritdoc />
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing && calculatedFont != null)
+            {
+                calculatedFont.Dispose();
+                calculatedFont = null;
+            }
         }
 
         #region IGoControlObject Members
