@@ -173,7 +173,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         /// <param name="dob">Dataobject.</param>
         public override void RemoveDataObject(DSDataObject dob)
         {
-            // When dobList is null, the Count check below throws.
+            // When dobList is null, there is nothing to remove.
             if (dobList != null)
             {
                 dob.ParentBlock = null;
@@ -181,7 +181,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             }
 
             // Remove Dataobject list if empty.
-            if (dobList.Count == 0)
+            if (dobList != null && dobList.Count == 0)
             {
                 dobList.Remove();
             }
@@ -348,8 +348,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         /// <param name="newState">The new state.</param>
         public void UpdateCollapseState(bool newState)
         {
-            // True removes the child list and false attaches it again; Add is called even when
-            // dobList is null.
+            // True removes the child list and false attaches it again, but only when it exists and
+            // holds entries.
             if (newState)
             {
                 if (dobList != null)
@@ -357,7 +357,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                     dobList.Remove();
                 }
             }
-            else
+            else if (dobList != null && dobList.Count > 0)
             {
                 Add(dobList);
             }
