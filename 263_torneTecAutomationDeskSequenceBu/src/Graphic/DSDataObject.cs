@@ -160,23 +160,25 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             }
             else
             {
-                BorderPen = new Pen(Color.Transparent);
+                BorderPen = Pens.Transparent;
             }
 
             // The dotted stub runs from the middle of the left margin to its end at half icon
-            // height, joining the vertical line drawn by the list; it reads Icon, which is null
-            // when there is no image.
-            if (ShowIndicator)
+            // height, joining the vertical line drawn by the list; it reads Icon, so it is skipped
+            // when there is no image and Icon is null.
+            if (ShowIndicator && Icon != null)
             {
                 PointF[] line = new PointF[2];
                 line[0] = new PointF(Location.X + TopLeftMargin.Width / 2, Location.Y + Icon.Height / 2);
                 line[1] = new PointF(Location.X + TopLeftMargin.Width, Location.Y + Icon.Height / 2);
 
-                Pen indicator = new Pen(Color.Black);
-                indicator.Width = 1;
-                indicator.DashStyle = DashStyle.Dot;
+                using (Pen indicator = new Pen(Color.Black))
+                {
+                    indicator.Width = 1;
+                    indicator.DashStyle = DashStyle.Dot;
 
-                g.DrawLines(indicator, line);
+                    g.DrawLines(indicator, line);
+                }
             }
         }
 
