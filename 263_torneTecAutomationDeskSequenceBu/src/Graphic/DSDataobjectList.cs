@@ -76,6 +76,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                     indicator.DashStyle = DashStyle.Dot;
 
                     g.DrawLine(indicator, start, end);
+                    indicator.Dispose();
                 }
             }
         }
@@ -306,6 +307,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                             result.Add(_end);
                         }
                     }    
+                }
+                else if(isStart & isEnd)
+                {
+                    result.Add(_start);
                 }
                 else if(isStart | isEnd)
                 {
