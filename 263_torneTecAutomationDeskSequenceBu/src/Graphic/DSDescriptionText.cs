@@ -73,7 +73,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                     // When the click that ended the edit lands on the usage description icon, the
                     // empty description is kept; ending by key removes it regardless.
                     System.Drawing.Point point = view.PointToClient(System.Windows.Forms.Cursor.Position);
-                    if (block.BlockIconListGroup.UsageDescriptionIcon.Bounds.Contains(point) == false || this.IsEndEditByKey == true)
+                    if (block.BlockIconListGroup.UsageDescriptionIcon.Bounds.Contains(view.ConvertViewToDoc(point)) == false || this.IsEndEditByKey == true)
                     {
                         this.IsEndEditByKey = false;
                         // remove the icon for usage description
