@@ -869,7 +869,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         /// list was never created, the data object is ignored.
         /// </summary>
         public void AddDataObject(DSDataObject dob, int position) {
-            if (ShowDataObjects && !Contains(DataObjectList)) {
+            if (ShowDataObjects && DataObjectList != null && !Contains(DataObjectList)) {
                 Add(DataObjectList);
             }
             if (DataObjectList != null) {
@@ -1086,6 +1086,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                 // lets handle the drop event
                 for (int i = 0; i < dragData.DataCount; i++ ) {
                     int id = dragData.DataIDArray[i];
+                    insertedElement = 0;
                     if (DSProxyHelper.Instance.IsDataObject(id)) {
                         // Data objects are dropped on the element itself at insertionPosition, not
                         // shifted by numberOfInsertedElements.
@@ -1109,8 +1110,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                             }
                         }
                     }
-                    // insertedElement is not reset between iterations. An id that is skipped can
-                    // therefore add the previous element's id to the result again.
+                    // insertedElement is reset for each id, so an id that is skipped adds nothing
+                    // to the result.
                     if (insertedElement != 0)
                         retVal.Add(insertedElement);
                 }
@@ -1488,7 +1489,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             this.BlockName.Font = ActiveLayoutProfile.NameFont.GetFont();
             UpdateName();
 
-            if (this.DataObjectList != null && this.CommentBlock != null) {
+            if (this.CommentBlock != null) {
                 this.CommentBlock.Brush = DSViewController.Instance.Layouts.ActiveColorScheme.CommentBackgroundColor.GetBrush();                
             }
         }
