@@ -425,14 +425,14 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                 float currentY = graphicSize.Y;
                 float currentYOrder = 1;                
 
-                // Because the comparison is <=, an edge that falls exactly on a tile boundary
-                // produces an extra tile of zero height or width.
-                while (currentY <= graphicSize.Y + graphicSize.Height)
+                // The comparison is strict, so an edge that falls exactly on a tile boundary
+                // produces no extra tile of zero height or width.
+                while (currentY < graphicSize.Y + graphicSize.Height)
                 {
                     float currentX = graphicSize.X;
                     float currentXOrder = 1;
 
-                    while (currentX <= graphicSize.X + graphicSize.Width)
+                    while (currentX < graphicSize.X + graphicSize.Width)
                     {
                         float tempWidth = Math.Min(graphicSize.Right - currentX, maxWidth);
                         float tempHeight = Math.Min(graphicSize.Bottom - currentY, maxHeight);
@@ -488,8 +488,14 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             image = GetMaxBitmapFromView(activeView, sectionRect, scalingFactor);
 
             FileStream theFile = File.Create(fileName);
-            image.Save(theFile, ImageFormat.Png);
-            theFile.Close();
+            try
+            {
+                image.Save(theFile, ImageFormat.Png);
+            }
+            finally
+            {
+                theFile.Close();
+            }
             image.Dispose();
             // Full-document bitmaps can be large, so a collection is forced after each tile to
             // release their memory before the next one.
