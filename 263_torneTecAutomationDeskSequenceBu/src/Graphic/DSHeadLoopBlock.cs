@@ -145,9 +145,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                         // Body - Section
                         backLinkPoints[0] = ElementBody.GetLastBlockBottomLinkCP();
                         backLinkPoints[1] = new PointF(backLinkPoints[0].X, backLinkPoints[0].Y + linkSpacing);
-                        backLinkPoints[2] = new PointF(ElementBody.Right + linkSpacing, backLinkPoints[1].Y);
-                        backLinkPoints[3] = new PointF(ElementBody.Right + linkSpacing, diamond.GetRightLinkCP().Y);
-                        backLinkPoints[4] = diamond.GetRightLinkCP();
+                        backLinkPoints[2] = new PointF(ElementBody.Left - linkSpacing, backLinkPoints[1].Y);
+                        backLinkPoints[3] = new PointF(ElementBody.Left - linkSpacing, diamond.GetLeftLinkCP().Y);
+                        backLinkPoints[4] = diamond.GetLeftLinkCP();
 
                         theLink.SetPoints(backLinkPoints);
                         theLink.Paint(g, view);
