@@ -197,7 +197,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
         public override bool RemoveChild(DSGraphicBlock child)
         {
-            base.RemoveChild(child);
+            bool removed = base.RemoveChild(child);
 
             // if the first (and therfore only) child of the if-then-else is deleted (corruption)
             // there is no insertion point to add the child again, so a new IP will be created again
@@ -217,8 +217,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                 }
             }
 
-            // This always reports success, whatever the base call returned.
-            return true;
+            // Reports whatever the base call returned.
+            return removed;
         }
 
         public override bool AddChild(DSGraphicBlock child, int position)
