@@ -155,7 +155,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             {
                 this.libContextName = values;
                 // This paints immediately through a new Graphics instead of invalidating.
-                OnPaint(new PaintEventArgs(this.CreateGraphics(), rectLibContext));
+                using (Graphics g = this.CreateGraphics())
+                {
+                    OnPaint(new PaintEventArgs(g, rectLibContext));
+                }
             }            
         }
         #endregion
