@@ -126,8 +126,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                     Color parentColor = IsParentFocused ? Color.Red : Color.Gray;
                     // This paints a gradient from transparent to red when the parent is focused,
                     // or to gray otherwise. The brush is created on each paint.
-                    Brush b = new LinearGradientBrush(gbegin, gend, Color.Transparent, parentColor);
-                    g.FillRectangle(b, CalculationBounds);
+                    using (Brush b = new LinearGradientBrush(gbegin, gend, Color.Transparent, parentColor))
+                    {
+                        g.FillRectangle(b, CalculationBounds);
+                    }
                 }
             }
             else
