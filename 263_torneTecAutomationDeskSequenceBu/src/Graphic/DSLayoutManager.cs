@@ -159,6 +159,14 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             {
                 DSViewController.Instance.Messages.SendInternalError(818, xmlEx.Message);
             }
+            catch (XmlSchemaException schemaEx)
+            {
+                DSViewController.Instance.Messages.SendInternalError(818, schemaEx.Message);
+            }
+            catch (InvalidOperationException opEx)
+            {
+                DSViewController.Instance.Messages.SendInternalError(818, opEx.InnerException != null ? opEx.InnerException.Message : opEx.Message);
+            }
             finally
             {
                 if (reader != null)
