@@ -28,6 +28,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         /// Initializes a new instance of the <see cref="DSLibraryElementColors">DSLibraryElementColors</see> class.
         /// </summary>
         protected DSLibraryElementColors(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
