@@ -85,8 +85,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
         public void DeleteInsertionPoints()
         {
             // Removes items from the list while looping over it.
-            foreach (GoObject obj in this)
+            for (int i = Count - 1; i >= 0; i--)
             {
+                GoObject obj = this[i] as GoObject;
                 if (obj is DSInsertionPoint)
                 {
                     obj.Remove();
@@ -379,7 +380,11 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                 }
                 else
                 {
-                    if (isFirst || isLast)
+                    if (isFirst && isLast)
+                    {
+                        result.Add(startActivatable);
+                    }
+                    else if (isFirst || isLast)
                     {
                         onRange = true;
                     }
