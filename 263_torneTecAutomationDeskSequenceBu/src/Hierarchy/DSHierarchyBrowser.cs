@@ -913,8 +913,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 						nodeBounds.Size = new Size(TextRenderer.MeasureText(tempNode.Text, tempNode.NodeFont).Width, nodeBounds.Height);
 					}
 
-					var bgBrush = new SolidBrush(tempNode.BackColor);
-					e.Graphics.FillRectangle(bgBrush, nodeBounds);
+					using (var bgBrush = new SolidBrush(tempNode.BackColor))
+					{
+						e.Graphics.FillRectangle(bgBrush, nodeBounds);
+					}
 
 					// Draw selecting rectangle for multi selection (On multi selection DrawLine(ForeColor, ...) goes wrong...)
 					if (this.SelectedNode == tempNode)
@@ -1165,7 +1167,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 					{
 						// In compaction mode the old item is redrawn first so its focus mark goes
 						// away, and then the new item gets the focus mark.
-						activeCompactionItem.RefreshNode();
+						if (activeCompactionItem != null)
+						{
+							activeCompactionItem.RefreshNode();
+						}
 						activeCompactionItem = selectionNode;
 						activeCompactionItem.RefreshControlFocused();
 					}
@@ -1200,7 +1205,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 					this.hoverTimer = null;
 				}
 
-				if (compactionSelectionBrush != null)
+				ActiveRootFont.Dispose();
+				DisabledFont.Dispose();
+
+				if (compactionSelectionBrush != null && compactionSelectionBrush != Brushes.Chartreuse)
 				{
 					this.compactionSelectionBrush.Dispose();
 					this.compactionSelectionBrush = null;
