@@ -441,9 +441,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 			{
 				if (this.Parent != null)
 				{
-					// The parent is called with stopAtCompactParent set to true, so every ancestor
-					// above this node stops at the compaction element.
-					builder.Append(((DSTreeNode)this.Parent).GetCustomIndexPath(true));
+					// The parent is called with stopAtCompactParent set to false, so every ancestor
+					// up to the root is included.
+					builder.Append(((DSTreeNode)this.Parent).GetCustomIndexPath(false));
 				}
 
 				builder.Append(this.CustomIndex.ToString("D2"));
