@@ -250,9 +250,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
 
                     if (testIndex < firstIndex)
                     {
-                        // Each item is inserted at position 0 in ascending order, so the result is
-                        // reversed; for example A..C before [D] gives [C,B,A,D].
-                        for (int i = testIndex; i < firstIndex; i++)
+                        // Each item is inserted at position 0 in descending order, so the result
+                        // keeps the parent order; for example A..C before [D] gives [A,B,C,D].
+                        for (int i = firstIndex - 1; i >= testIndex; i--)
                             this.Insert(0, parentChildList[i]);
 
                         return;
