@@ -461,6 +461,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
                 this.Associatedmodel.AssociatedDSView.AddRootElement(newBlock as DSComplexBlock);
             }
 
+            oldBlock.Dispose();         // Dispose Old Shape
+            oldBlock = null;
+
             // All load flags are cleared so CreateProxyChildren reloads children for the new mode.
             this.CompactChildsLoaded = false;
             this.ElementChildsLoaded = false;
