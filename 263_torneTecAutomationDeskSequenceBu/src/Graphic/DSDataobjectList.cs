@@ -66,7 +66,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
                     PointF end = start;
                     DSDataObject lastDob = this[Count - 2] as DSDataObject;
 
-                    if (lastDob != null)
+                    if (lastDob != null && lastDob.Icon != null)
                     {
                         end = new PointF(Location.X + indicatorWidth, lastDob.Location.Y + ((float)lastDob.Icon.Size.Height) / 2);
                     }
