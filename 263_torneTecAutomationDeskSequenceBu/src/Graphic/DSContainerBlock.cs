@@ -13,6 +13,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
     [System.Serializable]
     public class DSContainerBlock : DSComplexBlock
     {
+        [System.NonSerialized]
+        private Pen borderPen;
+
         #region constructor
 
         /// <summary>
@@ -70,7 +73,13 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
             // Overrides any base border with a one-pixel container border color, also for
             // compacted containers.
-            BlockBackground.Pen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
+            Pen oldPen = borderPen;
+            borderPen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
+            BlockBackground.Pen = borderPen;
+            if (oldPen != null)
+            {
+                oldPen.Dispose();
+            }
         }
 
         #endregion
