@@ -339,9 +339,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
 		{
 			get
 			{
-				// Both conditions must hold: the platform is alive and the validator still accepts
-				// this sub-description.
-				return Platform.IsAlive() && validator.IsActiveSubVariableDescriptionValid(SubVariableDescription);
+				// Both conditions must hold: the platform still holds this sub-description and the
+				// validator still accepts it as active.
+				return base.IsValid && validator.IsActiveSubVariableDescriptionValid(SubVariableDescription);
 			}
 		}
 	}
