@@ -279,6 +279,6 @@ internal class ProjectExperimentCommandAdapter
     {
         // Searches every platform's descriptions for the first one whose NavigatorItemId equals
         // the item's unique id. Returns null when none matches.
-        return model.ActiveExperiment!.Platforms.Values.SelectMany(p => p.VariableDescriptions.Values).FirstOrDefault(v => v.NavigatorItemId == item.UniqueID);
+        return model.ActiveExperiment?.Platforms.Values.SelectMany(p => p.VariableDescriptions.Values).FirstOrDefault(v => v.NavigatorItemId == item.UniqueID);
     }
 }
