@@ -82,6 +82,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
         {
             // Returns the generic IEcucParameterValue for the path rather than a ulong. Callers
             // set the number through the AdcGroupPriority property.
+            this.ClearAdcGroupPriority();
             return this.GetOrCreateParameter<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcGroup/AdcGroupPriority");
         }
 
@@ -137,6 +138,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
         {
             // Returns the generic parameter value object. The numeric value is read and written
             // through the AdcHwTrigTimer property.
+            this.ClearAdcHwTrigTimer();
             return this.GetOrCreateParameter<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcGroup/AdcHwTrigTimer");
         }
 
@@ -320,6 +322,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
         {
             // Returns a generic IEcucParameterValue. The enum value itself is set through
             // AdcGroupReplacement or AdcGroupReplacementString.
+            this.ClearAdcGroupReplacement();
             return this.GetOrCreateParameter<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcGroup/AdcGroupReplacement");
         }
 
@@ -454,6 +457,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
         {
             // Returns a generic value object. The edge setting is applied through the typed or
             // string property.
+            this.ClearAdcHwTrigSignal();
             return this.GetOrCreateParameter<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcGroup/AdcHwTrigSignal");
         }
 
@@ -585,6 +589,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
         {
             // Returns a generic value object. The function name text is set through the
             // AdcNotification property.
+            this.ClearAdcNotification();
             return this.GetOrCreateParameter<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcGroup/AdcNotification");
         }
 
