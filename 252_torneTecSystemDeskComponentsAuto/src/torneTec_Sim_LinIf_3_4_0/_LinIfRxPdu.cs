@@ -140,6 +140,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// </returns>
         public IEcucParameterValue SetNewLinIfRxTargetPduName()
         {
+            this.ClearLinIfRxTargetPduName();
             return this.GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection" +
                     "/LinIfRxPdu/LinIfRxTargetPduName");
         }
@@ -271,6 +272,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// </returns>
         public IEcucParameterValue SetNewLinIfRxIndicationUL()
         {
+            this.ClearLinIfRxIndicationUL();
             return this.GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection" +
                     "/LinIfRxPdu/LinIfRxIndicationUL");
         }
