@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
 	[Guid("b9502c59-02c2-5d2a-8c84-bc6511f1e989")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefinitionRef("/torneTec/Platform/PlatformBaseTypes/float32")]
-	[ContainerType(EnumContainerType.Choice)]
+	[ContainerType(EnumContainerType.ECUC_PARAM_CONF_CONTAINER_DEF)]
 	[ComDefaultInterface(typeof(Ifloat32))]
 	[ComVisible(true)]
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
