@@ -119,8 +119,8 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                             if (bswOrRteEvent.Event is IDataReceivedEvent dataReceivedEvent)
                             {
                                 component ??= bswOrRteEvent.ComponentInstance;
-                                dependentPort ??= dataReceivedEvent.DataIref.Value.ContextRPortRef.Value;
-                                dependentData ??= dataReceivedEvent.DataIref.Value.TargetDataElementRef.Value;
+                                dependentPort ??= dataReceivedEvent.DataIref.Value?.ContextRPortRef.Value;
+                                dependentData ??= dataReceivedEvent.DataIref.Value?.TargetDataElementRef.Value;
                             }
                         }
                     
