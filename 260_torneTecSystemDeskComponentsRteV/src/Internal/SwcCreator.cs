@@ -1041,16 +1041,16 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
             // Check if the mode port is accessed by any mode access point of the component internal behavior
             if (componentInstance.SwcInternalBehavior.Runnables.SelectMany(r => r.ModeAccessPoints).
-                   Any(map => map.ModeGroupIref.Value.GetTargetModeGroup() == modeDeclarationGroup.Element
-                   && map.ModeGroupIref.Value.GetContextPort() == modeDeclarationGroup.Interface.Port.Prototype))
+                   Any(map => map.ModeGroupIref.Value?.GetTargetModeGroup() == modeDeclarationGroup.Element
+                   && map.ModeGroupIref.Value?.GetContextPort() == modeDeclarationGroup.Interface.Port.Prototype))
             {
                 return true;
             }
 
             // Check if the mode port is accessed by any mode switch point of the component internal behavior
             if (componentInstance.SwcInternalBehavior.Runnables.SelectMany(r => r.ModeSwitchPoints).
-                Any(msp => msp.ModeGroupIref.Value.GetTargetModeGroup() == modeDeclarationGroup.Element
-                && msp.ModeGroupIref.Value.GetContextPort() == modeDeclarationGroup.Interface.Port.Prototype))
+                Any(msp => msp.ModeGroupIref.Value?.GetTargetModeGroup() == modeDeclarationGroup.Element
+                && msp.ModeGroupIref.Value?.GetContextPort() == modeDeclarationGroup.Interface.Port.Prototype))
             {
                 return true;
             }
