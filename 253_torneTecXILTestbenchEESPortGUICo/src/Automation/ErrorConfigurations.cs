@@ -247,13 +247,13 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component.Automation
         /// </summary>
         IXaErrorConfiguration IXaErrorConfigurationsInternal.Import(string fullPath, string newErrorConfigurationFileName)
         {
-            // The extension check is case-sensitive, so a file ending in ".XML" is rejected.
+            // The extension check ignores case, so a file ending in ".XML" is accepted.
             if (!File.Exists(fullPath))
             {
                 throw new COMException(string.Format("The file path '{0}' does not exist.", fullPath));
             }
 
-            if (Path.GetExtension(fullPath) != ".xml")
+            if (!string.Equals(Path.GetExtension(fullPath), ".xml", StringComparison.OrdinalIgnoreCase))
             {
                 throw new COMException(string.Format("The file path '{0}' is invalid. Only XML files are supported.", fullPath));
             }
