@@ -85,12 +85,13 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
                 // the very end of the wizard.
                 if (ReferenceEquals(pageToAdd, customPagesToAdd.Last()))
                 {
-                    WizardControl.Items.Add(new DevExpress.Xpf.Controls.CompletionWizardPage()
+                    var completionPage = new DevExpress.Xpf.Controls.CompletionWizardPage()
                     {
                         Title = pageToAdd.StepTitle,
-                        Content = new CustomImportWizardControl(pageToAdd),
-                        AllowFinish = pageToAdd.IsNextAllowed
-                    });
+                        Content = new CustomImportWizardControl(pageToAdd)
+                    };
+                    completionPage.SetBinding(DevExpress.Xpf.Controls.WizardPage.AllowFinishProperty, new System.Windows.Data.Binding("IsNextAllowed") { Source = pageToAdd });
+                    WizardControl.Items.Add(completionPage);
                     // Set only when the last page is added, so an empty list leaves the flag
                     // false.
                     areCustomPagesAdded = true;
@@ -98,14 +99,15 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy.Controls
                 else
                 {
 
-                    // AllowFinish and ShowNext are copied once at creation, so later changes to
-                    // the view model's IsNextAllowed do not reach these pages.
-                    WizardControl.Items.Add(new DevExpress.Xpf.Controls.WizardPage()
+                    // AllowFinish and ShowNext are bound to the view model's IsNextAllowed, so a
+                    // later change of the step reaches these pages.
+                    var wizardPage = new DevExpress.Xpf.Controls.WizardPage()
                     {
                         Title = pageToAdd.StepTitle,
-                        Content = new CustomImportWizardControl(pageToAdd),
-                        ShowNext = pageToAdd.IsNextAllowed
-                    });
+                        Content = new CustomImportWizardControl(pageToAdd)
+                    };
+                    wizardPage.SetBinding(DevExpress.Xpf.Controls.WizardPage.ShowNextProperty, new System.Windows.Data.Binding("IsNextAllowed") { Source = pageToAdd });
+                    WizardControl.Items.Add(wizardPage);
                 }
             }
         }
