@@ -83,7 +83,8 @@ public class J1939SessionsManager : ISessionsManager<ICanDatagram>
         // test if the TP handler is able to handle the specific Identifier
         IJ1939TpHandler? tpHandler = j1939Extractor.GetTpHandler(j1939Frame.IdFormat);
 
-        if (tpHandler != null)
+        // A frame without payload carries no session byte and is not added to a session.
+        if (tpHandler != null && j1939Frame.RawBytes.Length > 0)
         {
 
             var data = j1939Frame.RawBytes;
