@@ -140,6 +140,68 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             });
         }
 
+        [Fact]
+        public void ADescriptionPartWhoseMemberPlatformIsGoneIsReportedInvalidToTheScript()
+        {
+            OnSta(() =>
+            {
+                var description = this.platform.VariableDescriptions["Engine.a2l"];
+                description.SubVariableDescriptions[0].MemberPlatformId = "Core1";
+                var active = (IXaVariableDescription)this.provider.GetSubVariableDescription("Engine.a2l", "Engine.a2l");
+                description.IsActive = false;
+                var inactive = (IXaVariableDescription)this.provider.GetSubVariableDescription("Engine.a2l", "Engine.a2l");
+                Assert.Equal("Engine.a2l", inactive.Name);
+
+                // The description is loaded again with its part on another member platform.
+                var reloaded = new ModelDescription(this.platform, "Engine.a2l", description.Container, null) { IsActive = true };
+                reloaded.SubVariableDescriptions[0].MemberPlatformId = "Core2";
+                this.platform.VariableDescriptions["Engine.a2l"] = reloaded;
+
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => inactive.Name).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => active.Name).Message);
+            });
+        }
+
+        [Fact]
+        public void MappingGroupsUnderAGroupThatIsGoneAreReportedInvalidToTheScript()
+        {
+            OnSta(() =>
+            {
+                this.model.ActiveExperiment.MappingModel = MappingModel(withEngine: true);
+                var engineGroups = this.provider.GetMappings().VariableMappingGroups.Item("Engine").SubGroups;
+                var injection = engineGroups.Item("Injection");
+                var timings = injection.VariableMappings;
+                Assert.Equal(1, timings.Count);
+
+                // The mapping file is read again: Engine is gone, a top-level Injection group stands in its place.
+                this.model.ActiveExperiment.MappingModel = MappingModel(withEngine: false);
+
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => engineGroups.Count).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => injection.Name).Message);
+                Assert.Equal("Object is invalid.", Assert.Throws<System.Runtime.InteropServices.COMException>(() => timings.Count).Message);
+            });
+        }
+
+        private static torneTec.ControlDesk.XILMappingParser.Model.MappingModel MappingModel(bool withEngine)
+        {
+            var mappingModel = new torneTec.ControlDesk.XILMappingParser.Model.MappingModel();
+            var injection = new torneTec.ControlDesk.XILMappingParser.Model.VariableMappingGroup { Name = "Injection" };
+            injection.VariableMappings["Timing"] = new torneTec.ControlDesk.XILMappingParser.Model.VariableMapping { Name = "Timing" };
+            if (withEngine)
+            {
+                var engine = new torneTec.ControlDesk.XILMappingParser.Model.VariableMappingGroup { Name = "Engine" };
+                engine.SubGroups["Injection"] = injection;
+                mappingModel.VariableMappingGroups["Engine"] = engine;
+            }
+            else
+            {
+                injection.VariableMappings["Other"] = new torneTec.ControlDesk.XILMappingParser.Model.VariableMapping { Name = "Other" };
+                mappingModel.VariableMappingGroups["Injection"] = injection;
+            }
+
+            return mappingModel;
+        }
+
         private static IExperimentPlatform Platform(string id)
         {
             var fake = new Fake<IExperimentPlatform>();

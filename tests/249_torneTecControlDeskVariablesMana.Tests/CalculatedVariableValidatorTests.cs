@@ -50,6 +50,21 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(string.Empty, none);
         }
 
+        [Fact]
+        public void AnInputReadingOneCellOfTheCalculatedVariableIsRefused()
+        {
+            // An input that reads one cell of a variable carries the cell's row after the variable's URN.
+            var a = this.Calculated("A", "B;row=1");
+            var b = this.Calculated("B");
+            var urns = new Fake<IVariableUrnSerializer>();
+            urns.Answers["Serialize"] = args => "urn:" + ((VariableIdentifier)args[0]).VariableDescriptionContainerVariableIdentifier.VariableName;
+            urns.Answers["Deserialize"] = args => new SignalIdentifier(Id(((string)args[0]).Substring(4).Split(';')[0]), null);
+            var validator = new CalculatedVariableValidator(urns.Object, new Converter(this.variables));
+
+            Assert.False(validator.ValidateInputSignals(b, new[] { Id("A") }, out string ring));
+            Assert.Contains("ValidationSignalParameterRingDependencyDetected", ring);
+        }
+
         // The variables of the active experiment by name (the converter members the validator calls).
         private sealed class Converter : IVariableIdentifierConverter
         {

@@ -89,6 +89,20 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(2, converter.Asked);
         }
 
+        [Fact]
+        public void ABrowserOpenedWhileAnExperimentIsActiveFollowsItsChangedMappingModel()
+        {
+            var model = (VariablesManagementModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VariablesManagementModel));
+            var experiment = new Experiment { MappingModel = MappingModel() };
+            model.ActiveExperiment = experiment;
+            var viewModel = new MappingBrowserViewModel(model, null, new Converter(_ => 0));
+            Assert.Equal(new[] { "Gain" }, viewModel.RootVariableMappingGroupNode.VariableMappings.Select(m => m.Name));
+
+            experiment.MappingModel = new MappingModel();
+            experiment.RaiseMappingModelChanged();
+            Assert.Empty(viewModel.RootVariableMappingGroupNode.VariableMappings);
+        }
+
         // The variables a mapping reaches (the count the browser shows): the (in-parameter) converter member the browser calls.
         private sealed class Converter : IVariableIdentifierConverter
         {

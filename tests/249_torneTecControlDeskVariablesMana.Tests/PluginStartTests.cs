@@ -49,5 +49,22 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
                 ServiceAccess.UnregisterService<IVariablesManagement>();
             }
         }
+
+        [Fact]
+        public void VariablesManagementProxyPassesOnThePublishedServicesOwnError()
+        {
+            var proxy = Start().GetRequiredService<IVariablesManagement>();
+            var published = new Fake<IVariablesManagement>();
+            published.Answers["get_VariableUriSerializer"] = _ => throw new System.Collections.Generic.KeyNotFoundException();
+            ServiceAccess.RegisterService<IVariablesManagement>(published.Object);
+            try
+            {
+                Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => proxy.VariableUriSerializer);
+            }
+            finally
+            {
+                ServiceAccess.UnregisterService<IVariablesManagement>();
+            }
+        }
     }
 }

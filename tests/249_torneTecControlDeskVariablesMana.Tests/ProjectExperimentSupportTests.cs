@@ -132,6 +132,15 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             Assert.Equal(new[] { "Clear" }, this.propertyGrid.Calls.Select(c => c.Name));
         }
 
+        [Fact]
+        public void NoDescriptionFileIsOfferedWhileNoExperimentIsActive()
+        {
+            this.model.ActiveExperiment = null;
+
+            Guid fileProvider = typeof(IFileProvider).GUID;
+            Assert.Null(this.support.GetService(ref fileProvider, Item((int)DSElementTypeOptions.DSElementTypeFile, 7)));
+        }
+
         private static void OnSta(Action action)
         {
             Exception error = null;

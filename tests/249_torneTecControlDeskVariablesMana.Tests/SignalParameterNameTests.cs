@@ -19,6 +19,12 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void ABadNameListsOnlyItsBadCharactersNotItsDigits()
+        {
+            Assert.Equal(DialogStrings.ValidationSignalParameterInvalidCharacters + " '-'", "a1-b2".Validate(() => Enumerable.Empty<string>()));
+        }
+
+        [Fact]
         public void AnEmptyLeadingDigitOrUnusedParameterIsRefused()
         {
             bool asked = false;

@@ -122,6 +122,19 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void ACalculatedVariableWithoutInputsShowsAnEmptyInputList()
+        {
+            var constant = new CalculatedVariable(this.model, "one", this.UInt8())
+            {
+                Formula = new CalculatedVariableFormula(this.model, "One", "1", new string[0]),
+            };
+
+            var rows = this.wrappers.CreateCalculatedVariablePropertyWrapper(constant);
+
+            Assert.Equal(string.Empty, Row<InputSignalsPropertyInfo>(rows).GetValue(constant));
+        }
+
+        [Fact]
         public void ALimitCellWritesAValidValueAndRefusesTextValuesOutsideTheTypeAndAConflictNotConfirmed()
         {
             var gain = this.Gain(ConversionType.Raw, 10, 100);

@@ -40,6 +40,9 @@ internal sealed class Matlab : IPmSender
 
     public List<string> Requests { get; } = new List<string>();
 
+    /// <summary>The block type of a root other than a model ("library"), by root name.</summary>
+    public Dictionary<string, string> RootTypes { get; } = new Dictionary<string, string>();
+
     /// <summary>The TargetLink property values of the blocks, by block name and "struct.field".</summary>
     public Dictionary<string, Dictionary<string, string>> BlockValues { get; } = new Dictionary<string, Dictionary<string, string>>();
 
@@ -98,7 +101,7 @@ internal sealed class Matlab : IPmSender
         // A model MATLAB does not have open gives an empty package.
         if (this.Models.TryGetValue(modelName, out var model))
         {
-            list.AddModelElementTransferObject(model.Handle, 0, 0, modelName, "model", string.Empty, string.Empty, string.Empty, false, false, false);
+            list.AddModelElementTransferObject(model.Handle, 0, 0, modelName, this.RootTypes.TryGetValue(modelName, out string rootType) ? rootType : "model", string.Empty, string.Empty, string.Empty, false, false, false);
             foreach (var block in model.Blocks)
             {
                 list.AddModelElementTransferObject(block.Handle, block.Parent, 0, block.Name, block.Type, string.Empty, string.Empty, string.Empty, false, false, false);
@@ -486,6 +489,34 @@ public class ModelDataManagerTests : IClassFixture<PropertyManager>
 
         Assert.True(result.AnyError);
         Assert.True(((Element)this.controller.GetVmModelElement(outport)).WrongDdProjectFile);
+    }
+
+    [Fact]
+    public void LoadModelElementData_OfAModelBlockAndALibraryBlock_GivesTheModelsCodeGenerationModeToTheModelBlockOnly()
+    {
+        this.pm.Matlab.Models["cgmodel"] = (1200.5, new List<(double, double, string, string)>
+        {
+            (1201.5, 1200.5, "TargetLink Main Dialog", "TL_MainDialog"),
+            (1202.5, 1200.5, "out", "TL_Outport"),
+        });
+        this.pm.Matlab.Models["cglib"] = (1300.5, new List<(double, double, string, string)> { (1301.5, 1300.5, "libout", "TL_Outport") });
+        this.pm.Matlab.RootTypes["cglib"] = "library";
+        Await<ILoadModelTaskResult>(r => this.controller.LoadModel("cgmodel", 1200.5, false, x => r(x)));
+        Await<ILoadModelTaskResult>(r => this.controller.LoadModel("cglib", 1300.5, false, x => r(x)));
+        int dialog = this.controller.GetModelElementByPath("cgmodel/TargetLink Main Dialog").PrimaryKey;
+        int outport = this.controller.GetModelElementByPath("cgmodel/out").PrimaryKey;
+        int libraryOutport = this.controller.GetModelElementByPath("cglib/libout").PrimaryKey;
+        this.LoadElementData(dialog);
+        var mainDialog = (Element)this.controller.GetVmModelElement(dialog);
+        mainDialog.CurrentCodeGenerationMode = 2;
+        mainDialog.CodeGenerationTarget = "ECU";
+
+        this.LoadElementData(outport, libraryOutport);
+
+        Assert.Equal(2, this.controller.GetVmModelElement(outport).CurrentCodeGenerationMode);
+        Assert.Equal("ECU", this.controller.GetVmModelElement(outport).CodeGenerationTarget);
+        Assert.Equal(0, this.controller.GetVmModelElement(libraryOutport).CurrentCodeGenerationMode);
+        Assert.Null(this.controller.GetVmModelElement(libraryOutport).CodeGenerationTarget);
     }
 
     /// <summary>On the Property Manager's own data model (as 097 registers it) a reload takes MATLAB's values, and the element

@@ -7,7 +7,10 @@ using torneTec.SystemDesk.Components.BswAutomation.ComSupport;
 using torneTec.SystemDesk.Components.BswAutomation.ExportedTypes;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.ComSupport;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Model;
 using Xunit;
+using Cdd = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0;
 
 public class BswAutomationPartTests
 {
@@ -78,6 +81,7 @@ public class BswAutomationPartTests
             var result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Register = true, Unregister = true });
 
             Assert.True(result.Handled);
+            Assert.Equal(1, result.ResultCode);
             Assert.Contains(RawMessage.Log.ToList(), m => m.ToString().StartsWith("BswAutomation: Register assembly failed: ", System.StringComparison.Ordinal));
         }
         finally
@@ -85,5 +89,22 @@ public class BswAutomationPartTests
             Directory.Delete(AutomationTlb);
             File.Delete(ExportedTypesTlb);
         }
+    }
+
+    [Fact]
+    public void CddRxPdu_SetNewHandleIdReplacesTheConfiguredValue()
+    {
+        var stack = EcucModel.CreateModule("Cdd", "/torneTec_Sim/Cdd").Containers.AddNew("CddComStackContribution");
+        stack.SetDefinitionRefByPath("/torneTec_Sim/Cdd/CddComStackContribution", "ECUC-PARAM-CONF-CONTAINER-DEF");
+        var contribution = stack.SubContainers.AddNew("CddComIfUpperLayerContribution");
+        contribution.SetDefinitionRefByPath("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution", "ECUC-PARAM-CONF-CONTAINER-DEF");
+        var pdu = WrapperFactory.GetOrCreate<Cdd._CddComIfUpperLayerContribution>(contribution).CddComIfUpperLayerRxPdus.Add("Rx");
+        pdu.CddComIfHandleId = 5;
+
+        var value = pdu.SetNewCddComIfHandleId();
+
+        Assert.True(pdu.IsCddComIfHandleIdDefined);
+        Assert.Equal(0UL, pdu.CddComIfHandleId);
+        Assert.Same(value, pdu.ParameterValues.Elements.Single());
     }
 }

@@ -3,6 +3,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTem
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Model;
 using Xunit;
+using FmiAd = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_FmiAd_3_2_0_FMI3;
 using Gpt = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_2_0;
 
 public class EcucWrapperTests
@@ -126,5 +127,18 @@ public class EcucWrapperTests
         var channelId = NewChannel("Ch").DefinitionInfo.GptChannelId;
         Assert.Equal(Channel + "/GptChannelId", channelId.DefinitionPath);
         Assert.Equal("ECUC-INTEGER-PARAM-DEF", channelId.Type);
+    }
+
+    [Fact]
+    public void EnumerationParameterString_KeepsALiteralThatTheEnumerationDoesNotName()
+    {
+        var general = new FmiAd.FmiAd(EcucModel.CreateModule("FmiAd", "/torneTec_FMI3/FmiAd")).FmiAdGeneral;
+
+        general.FmiAdRestartSupportString = "DumpFile";
+        Assert.Equal(FmiAd.FmiAdRestartSupport.DumpFile, general.FmiAdRestartSupport);
+
+        // A literal that a newer module definition adds is stored and read back as it is.
+        general.FmiAdRestartSupportString = "SnapshotFile";
+        Assert.Equal("SnapshotFile", general.FmiAdRestartSupportString);
     }
 }

@@ -25,7 +25,6 @@ public class ComponentTests : IDisposable
         ServiceAccess.UnregisterService<ISequenceController>();
         ServiceAccess.UnregisterService<IDSProjectManager>();
         MessageHelper.Instance.Terminate();
-        // ProjectExperimentHelper stays: its Terminate detaches from three sequences (71 events to stand in for) this host has not.
         Directory.Delete(this.root, true);
     }
 
@@ -56,6 +55,15 @@ public class ComponentTests : IDisposable
         Assert.Equal(1, projectManager.DefaultIcons[74]);
         // The component offers its object model to outside callers.
         Assert.Same(component, ServiceAccess.GetService<IXILAPIEESPort>());
+    }
+
+    [Fact]
+    public void TheProjectHelperTerminatesOnAHostWithoutExperimentSequences()
+    {
+        ServiceAccess.RegisterService<IDSProjectManager>(new ProjectManager(this.root));
+        ServiceAccess.RegisterService<ISequenceController>(new SequenceController());
+
+        ProjectExperimentHelper.Instance.Terminate();
     }
 
     [Fact]

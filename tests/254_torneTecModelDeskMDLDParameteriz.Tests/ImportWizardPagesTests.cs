@@ -118,6 +118,20 @@ namespace MDLDParameterizationNXProxy.Tests
         }
 
         [Fact]
+        public void ContentCheckPage_OnlyALibraryMissing_ListsItOnceUnderTheLibraryMessage()
+        {
+            var support = Support("Vehicle");
+            new WizardWelcomePageVM(support);
+            Open(new WizardSelectArchivePageVM(support), Archive("SetF", new[] { "Vehicle" }, new[] { "TyreLib" }, new string[0]));
+
+            var content = new WizardContentCheckPageVM(support);
+
+            Assert.Equal("OK", content.MainComponentsStateText);
+            Assert.Equal("Warning", content.LibrariesStateText);
+            Assert.Equal(Resources.WizardContentCheckPage_WAR_MISSING_LIBRARY + "TyreLib\r\n", content.ImportStatusReport);
+        }
+
+        [Fact]
         public void ContentCheckPage_NoMainComponentOfTheSetInTheModel_Fails()
         {
             var support = Support("Vehicle");

@@ -68,6 +68,22 @@ public sealed class ImportTests : IDisposable
         return File.ReadAllLines(ddFile);
     }
 
+    [Fact]
+    public void Import_OfAMissingDescription_EndsWithExitCodeOne()
+    {
+        var importer = typeof(torneTec.TargetLink.PrototypingCGImporter.Program).Assembly.Location;
+        try
+        {
+            new AssemblyCaller().CallPrototypingCGImporter(Path.GetDirectoryName(importer), Path.GetFileName(importer), Path.Combine(this.dir, "missing.xml"), "");
+
+            Assert.Equal(1, Environment.ExitCode);
+        }
+        finally
+        {
+            Environment.ExitCode = 0;
+        }
+    }
+
     private static string Line(string[] lines, string path)
     {
         return lines.SingleOrDefault(l => l.StartsWith(path + "\t", StringComparison.Ordinal));

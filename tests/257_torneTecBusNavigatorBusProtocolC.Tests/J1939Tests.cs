@@ -187,6 +187,24 @@ public class J1939Tests
     }
 
     [Fact]
+    public void DescribeJ1939Frame_WithoutPayload_GetsDirectFrameSummary()
+    {
+        var provider = new J1939FrameInformationProvider(Extractor,
+            new Matrices(new Matrix("Body", new Node(new NodeInfo("Engine", "Body", 0x01)))));
+        var creator = new J1939FrameModelCreator(new NoDecoder(), Extractor, new PduModelBuilder(), provider);
+
+        var model = creator.CreateFrameModel(Frame(0x18FECA01u));
+
+        Assert.Equal("Engine -> Broadcast, PGN 0x0FECA", model.FrameSummary);
+    }
+
+    [Fact]
+    public void ReassembleJ1939_TransportFrameWithoutPayload_AssemblesNothing()
+    {
+        Assert.Empty(Feed(Analyzer(), Frame(0x1CECFF00)));
+    }
+
+    [Fact]
     public void DecodeCanFrame_WithoutBusDescription_KeepsRawFrameData()
     {
         var creator = new CanFrameModelCreator(new NoDecoder(), new PduModelBuilder());

@@ -76,6 +76,76 @@ public class FiuDataLifecycleTests
     }
 }
 
+public class SignalListReadingTests
+{
+    private sealed class NoSystem : IFiuSystemInternal
+    {
+        public void SignalWaitForTriggerEvent() { }
+        public void RaiseErrorEvent(Exception exception) { }
+    }
+
+    private static readonly string[] Ds1450Format = { "BoardType;ds1450", "Potential0;GND", "Potential1;UBAT", "Potential2;none" };
+
+    [Fact]
+    public void Initialize_ReadsTheUseResistorSettingsOfDs1450Pins()
+    {
+        using var bench = new FiuBench(
+            Ds1450Format,
+            "ecu_name(1);pin_name(1);faults_ecu(1);fiu_type;fiu_module_id;fiu_module_channel;fiu_default_termination_r1;fiu_default_termination_r2;fiu_use_r1;fiu_use_r2",
+            new[] { "Ecu1;CanHigh;100,110,200;ds1450high;1;1;120;inf;yes;no", "Ecu1;CanLow;100,110,200;ds1450low;1;1;120;inf;no;Yes" });
+        var fiuData = new FiuData();
+        fiuData.Initialize(bench.LoadPortConfig(), new NoSystem());
+
+        var signals = fiuData.HardwareConfigurations.Single().SignalList.Signals.Cast<Ds1450Signal>().ToDictionary(s => s.Name);
+        Assert.True(signals["CanHigh"].UseR1);
+        Assert.False(signals["CanHigh"].UseR2);
+        Assert.False(signals["CanLow"].UseR1);
+        Assert.True(signals["CanLow"].UseR2);
+    }
+
+    [Fact]
+    public void Initialize_ReadsPinRowsThatEndBeforeTheLastColumn()
+    {
+        // The second row leaves out its last (comment) cell, as spreadsheet exports do with empty trailing cells.
+        using var bench = new FiuBench(
+            new[] { "BoardType;custom" },
+            "ecu_name(1);pin_name(1);faults_ecu(1);fiu_type;fiu_module_id;fiu_module_channel;user_specific_columns",
+            new[] { "Ecu1;PinA;100,110;system;1A;1;front connector", "Ecu1;PinB;200;system;1A;2" });
+        var fiuData = new FiuData();
+        fiuData.Initialize(bench.LoadPortConfig(), new NoSystem());
+
+        Assert.Equal(new[] { "Ecu1_PinA", "Ecu1_PinB" }, fiuData.HardwareConfigurations.Mapping.GetSignals().Select(s => s.Name).OrderBy(n => n));
+    }
+
+    [Fact]
+    public void Initialize_ReportsADs1450PinWithoutFiuTypeAsInvalid()
+    {
+        using var bench = new FiuBench(
+            Ds1450Format,
+            "ecu_name(1);pin_name(1);faults_ecu(1);fiu_module_id;fiu_module_channel;fiu_default_termination_r1;fiu_default_termination_r2",
+            new[] { "Ecu1;CanHigh;100,110,200;1;1;120;inf" });
+        var fiuData = new FiuData();
+
+        var ex = Assert.Throws<torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule.FiuSystemException>(() => fiuData.Initialize(bench.LoadPortConfig(), new NoSystem()));
+        Assert.StartsWith("Message 91: ", ex.Message);
+        Assert.Contains("The fiu_type value '' is not valid (line 6, column )", ex.Message);
+    }
+
+    [Fact]
+    public void Initialize_ReportsMoreModuleChannelsThanModuleIds()
+    {
+        using var bench = new FiuBench(
+            new[] { "BoardType;custom" },
+            "ecu_name(1);pin_name(1);faults_ecu(1);fiu_type;fiu_module_id;fiu_module_channel",
+            new[] { "Ecu1;PinA;100,110;system;1A,1B;1,2,3" });
+        var fiuData = new FiuData();
+
+        var ex = Assert.Throws<torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule.FiuSystemException>(() => fiuData.Initialize(bench.LoadPortConfig(), new NoSystem()));
+        Assert.StartsWith("Message 91: ", ex.Message);
+        Assert.Contains("2 module ids but 3 module channels (line 6, column G)", ex.Message);
+    }
+}
+
 public class FiuDataHelperTests
 {
     [Fact]

@@ -558,5 +558,159 @@ namespace RteViewTests
             Assert.Equal("No RTE configuration available.", error.Message);
             Assert.Contains(RawMessage.Log.Skip(before), m => m.GetMessageText().Contains("Ecu1"));
         }
+
+        [Fact]
+        public void ADataReceivedEventWithoutData_IsLeftOutAndTheRunnableKeepsItsOtherEvents()
+        {
+            var model = new EcuWithOneComponent();
+            var received = model.Store.Create<IDataReceivedEvent>("SpeedReceived", model.Behavior);
+            received.StartOnEventRef.Set(model.Behavior.Runnables.First());
+            model.Behavior.Events.Add(received);
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var runnable = Assert.Single(Assert.Single(view.Ecu.SoftwareComponents).Runnables);
+            Assert.Equal(new[] { "Timing10ms" }, runnable.RteViewEvents.Select(e => e.Name));
+        }
+
+        [Fact]
+        public void AModeSwitchPointWithoutModeGroup_IsLeftOutAndTheRunnableGetsNoModePort()
+        {
+            var model = new EcuWithOneComponent();
+            model.Behavior.Runnables.First().ModeSwitchPoints.AddNew().ShortName.Set("SwitchMode");
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var runnable = Assert.Single(Assert.Single(view.Ecu.SoftwareComponents).Runnables);
+            Assert.Empty(runnable.ProvideModePorts);
+        }
+
+        [Fact]
+        public void AReadOnlySentElement_IsMeasurableWithItsFlatInstanceNameAndDisplayFormat()
+        {
+            var model = new EcuWithOneComponent();
+            var speed = model.AddSpeedSender();
+            var props = model.UInt8.SwDataDefProps.Value.SwDataDefPropsVariants.AddNew();
+            props.SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadOnly);
+            props.DisplayFormat.Set("%3d");
+            // The flat instance of the sent element in the flat map of the root composition: root, component, port, element.
+            var root = model.Ecu.EcuExtractSystemRef.Value.RootSoftwareCompositions.First();
+            var flatInstance = root.FlatMapRef.Value.Instances.AddNew();
+            flatInstance.ShortName.Set("Ctrl_SpeedOut_Speed");
+            var iref = flatInstance.EcuExtractReferenceIref.SetNew();
+            iref.ContextElementRef.Add(root);
+            iref.ContextElementRef.Add(model.Prototype);
+            iref.ContextElementRef.Add(model.SpeedOut);
+            iref.TargetRef.Set(speed);
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var port = Assert.Single(Assert.Single(Assert.Single(view.Ecu.SoftwareComponents).Runnables).ProvideSenderReceiverPorts);
+            var measurement = ((RteDataElementBaseWithInitValues)port.Element).MeasurementInfo;
+            Assert.Equal(RteMeasurementAccessType.ReadOnly, measurement.AccessType);
+            Assert.Equal("Ctrl_SpeedOut_Speed", measurement.UniqueName);
+            Assert.Equal("%3d", measurement.DisplayFormat);
+        }
+
+        [Fact]
+        public void TwoCompuMethodsOfOneNameWithoutConversion_GiveTheirDataTypesNoScaling()
+        {
+            var model = new EcuWithOneComponent();
+            model.AddSpeedSender();
+            // A second implementation data type whose compu method has the name of the first type's; neither converts.
+            var limitType = model.Store.Create<IImplementationDataType>("UInt8Limit", model.Package);
+            limitType.Category.Set("VALUE");
+            limitType.SwDataDefProps.SetNew();
+            foreach (var type in new[] { model.UInt8, limitType })
+            {
+                var compuMethod = model.Store.Create<ICompuMethod>("Speed_kmh", model.Package);
+                compuMethod.Category.Set("LINEAR");
+                type.SwDataDefProps.Value.SwDataDefPropsVariants.AddNew().CompuMethodRef.Set(compuMethod);
+            }
+
+            var limit = model.SpeedInterface.DataElements.AddNew();
+            limit.ShortName.Set("Limit");
+            limit.TypeTref.Set(limitType);
+            var send = model.Behavior.Runnables.First().DataSendPoints.AddNew();
+            send.ShortName.Set("SendLimit");
+            var iref = send.AccessedVariable.SetNew().AutosarVariableIref.SetNew();
+            iref.PortPrototypeRef.Set(model.SpeedOut);
+            iref.TargetDataPrototypeRef.Set(limit);
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var ports = Assert.Single(Assert.Single(view.Ecu.SoftwareComponents).Runnables).ProvideSenderReceiverPorts;
+            var dataTypes = ports.Select(p => ((RteDataElementBase)p.Element).DataType).ToList();
+            Assert.Equal(new[] { "UInt8", "UInt8Limit" }, dataTypes.Select(t => t.Name).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.All(dataTypes, t => Assert.Empty(t.Scalings));
+        }
+
+        [Fact]
+        public void EventsOfOneRunnableSharingAnOsEvent_AreAcceptedWithoutActivationReasons()
+        {
+            var model = new EcuWithOneComponent();
+            var runnable = model.Behavior.Runnables.First();
+            var init = model.Store.Create<IInitEvent>("Init", model.Behavior);
+            init.StartOnEventRef.Set(runnable);
+            model.Behavior.Events.Add(init);
+            var os = model.AddOs();
+            var task = os.AddContainer("Task10ms", "OsTask");
+            task.AddParameter("OsTaskPriority", 5);
+            task.AddParameter("OsTaskSchedule", "FULL");
+            var osEvent = os.AddContainer("CtrlEvent", "OsEvent");
+            // Both events of the runnable mapped to the task with the same OS event.
+            var instance = model.Rte.AddContainer("CtrlInstance", "RteSwComponentInstance");
+            instance.AddParameter("RteSoftwareComponentInstanceRef", model.Prototype);
+            var position = 0;
+            foreach (var rteEvent in new IRTEEvent[] { model.Timing, init })
+            {
+                var mapping = instance.AddContainer(rteEvent.ShortName.Value + "Mapping", "RteEventToTaskMapping");
+                mapping.AddParameter("RteEventRef", rteEvent);
+                mapping.AddParameter("RteMappedToTaskRef", task);
+                mapping.AddParameter("RtePositionInTask", position++);
+                mapping.AddParameter("RteUsedOsEventRef", osEvent);
+            }
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var rteRunnable = Assert.Single(Assert.Single(view.Ecu.SoftwareComponents).Runnables);
+            Assert.All(rteRunnable.RteViewEvents, e => Assert.Equal("CtrlEvent", e.OsEventName));
+        }
+
+        [Fact]
+        public void AnOsTaskWithoutScheduling_StopsTheRteViewAsAnUnknownScheduling()
+        {
+            var model = new EcuWithOneComponent();
+            model.AddOs().AddContainer("Task1", "OsTask").AddParameter("OsTaskPriority", 1);
+
+            var error = Assert.Throws<RteViewInternalException>(() => RteView().Run(model.Ecu, false));
+            Assert.Equal("Unhandled schedule type of a task.", error.Message);
+        }
+
+        [Fact]
+        public void AnOsTask_TakesOnlyItsOwnActivationNotThatOfATaskWhoseNameEndsLikeIt()
+        {
+            var model = new EcuWithOneComponent();
+            var os = model.AddOs();
+            var mainTask = os.AddContainer("MainTask10ms", "OsTask");
+            mainTask.AddParameter("OsTaskPriority", 3);
+            mainTask.AddParameter("OsTaskSchedule", "FULL");
+            var task = os.AddContainer("Task10ms", "OsTask");
+            task.AddParameter("OsTaskPriority", 7);
+            task.AddParameter("OsTaskSchedule", "FULL");
+            // Only MainTask10ms is activated by the RTE: an extended task of 5 ms ticks.
+            var activation = model.Rte.AddContainer("OsInteraction", "RteOsInteraction").AddContainer("MainTaskActivation", "RteUsedOsActivation");
+            activation.AddParameter("RteActivationOsTaskRef", mainTask);
+            activation.AddParameter("RteExpectedTaskType", "EXTENDED");
+            activation.AddParameter("RteExpectedTickDuration", 0.005);
+
+            var view = RteView().Run(model.Ecu, false);
+
+            var tasks = view.Ecu.Tasks.ToDictionary(t => t.Name);
+            Assert.Equal(RteTaskType.Extended, tasks["MainTask10ms"].TaskType);
+            Assert.Equal(0.005, tasks["MainTask10ms"].SampleTime);
+            Assert.Equal(RteTaskType.Base, tasks["Task10ms"].TaskType);
+            Assert.Equal(-1, tasks["Task10ms"].SampleTime);
+        }
     }
 }

@@ -189,6 +189,81 @@ int main(void)
 
             Assert.Equal("in=1.5 out=4.5 refs=1,2", output.Trim());
         }
+
+        /// <summary>An FMI 2.0 co-simulation FMU whose model asks for a CAN bus: the frame binds the model's request
+        /// variable to its slot of the VEOS bus access requests.</summary>
+        [Fact]
+        public void FmiGlueCodeOfAnFmi2FmuBindsTheModelsBusAccessRequest()
+        {
+            var directory = this.directory;
+            var fmu = new Fmi2Configuration { BusAccessRequests = new IFmiBusAccessRequest[] { new CanBusAccessRequest { DisplayName = "Can1", HandleId = 3 } } };
+            var configuration = new CodeGeneratorConfiguration();
+            configuration.AddTargetSoftwareConfiguration(fmu);
+            configuration.AddTargetSoftwareConfiguration(new ImportParameters());
+            configuration.AddStaticImplementationHelper(new VeosFrameCodeGenerator().StaticImplementationHelper);
+            var generator = CodeGeneratorLoader.CreateGenerators(typeof(torneTec.Veos.Plugins.FmiCodeGenerator.FmiCodeGenerator).Assembly, configuration).Single();
+            generator.CreateModuleView();
+            Assert.True(generator.Validate(new Platform()));
+
+            var files = generator.StartCodeGeneration(new Platform(), directory);
+
+            Assert.Contains("FmiAppFrm_Bus.c", files.Select(f => f.Name));
+            File.WriteAllText(Path.Combine(directory, "VEOS.h"), "extern void *ga_VEOS_BusAccessRequests[];\n");
+            File.WriteAllText(Path.Combine(directory, "FmiAppFrm_PlatformDef.h"), @"extern void *gp_fmiModule;
+extern void **p_FmiAppFrm_VEOS_BusAccessRequest_3;
+#define FMIAPPFRM_INIT_POINTER_VARIABLE(module, variable) (p_FmiAppFrm_##variable = &variable)
+");
+            File.WriteAllText(Path.Combine(directory, "main.c"), @"#include <stdio.h>
+void *gp_fmiModule, *ga_VEOS_BusAccessRequests[1], **p_FmiAppFrm_VEOS_BusAccessRequest_3;
+void *VEOS_BusAccessRequest_3;
+void FmiAppFrm_InitializeBusInterfaceHandles(void);
+int main(void)
+{
+    static int request;
+    ga_VEOS_BusAccessRequests[0] = &request;
+    FmiAppFrm_InitializeBusInterfaceHandles();
+    printf(""bound=%d\n"", VEOS_BusAccessRequest_3 == &request);
+    return 0;
+}
+");
+            Run("gcc", "-std=c99 -Wall -o bus main.c FmiAppFrm_Bus.c", directory);
+            var output = Run(Path.Combine(directory, "bus"), string.Empty, directory);
+
+            Assert.Equal("bound=1", output.Trim());
+        }
+
+        /// <summary>An FMI 2.0 FMU whose string input starts with a Windows path in quotes: the frame sets the same text.</summary>
+        [Fact]
+        public void FmiGlueCodeOfAnFmi2FmuSetsAStringStartValueAsGiven()
+        {
+            var directory = this.directory;
+            var fmu = new Fmi2Configuration();
+            fmu.VariableList.Add(new Variable<string> { Name = "File", ValueReference = 5, Type = FmiTypeEnum.String, Causality = FmiCausalityEnum.Input, InitialValue = new[] { @"""C:\temp\data.csv""" } });
+            var configuration = new CodeGeneratorConfiguration();
+            configuration.AddTargetSoftwareConfiguration(fmu);
+            configuration.AddTargetSoftwareConfiguration(new ImportParameters());
+            configuration.AddStaticImplementationHelper(new VeosFrameCodeGenerator().StaticImplementationHelper);
+            var generator = CodeGeneratorLoader.CreateGenerators(typeof(torneTec.Veos.Plugins.FmiCodeGenerator.FmiCodeGenerator).Assembly, configuration).Single();
+            generator.CreateModuleView();
+            Assert.True(generator.Validate(new Platform()));
+
+            generator.StartCodeGeneration(new Platform(), directory);
+
+            File.WriteAllText(Path.Combine(directory, "VEOS.h"), "#include <stdint.h>\ntypedef uint32_t VEOS_UInt32; typedef char VEOS_Char;\n");
+            File.WriteAllText(Path.Combine(directory, "main.c"), @"#include <stdio.h>
+#include ""FmiAppFrm.h""
+int main(void)
+{
+    FMI2_Initialize();
+    printf(""%s\n"", ga_StringInValues[0]);
+    return 0;
+}
+");
+            Run("gcc", "-std=c99 -Wall -o fmu2 main.c FmiAppFrm.c", directory);
+            var output = Run(Path.Combine(directory, "fmu2"), string.Empty, directory);
+
+            Assert.Equal(@"""C:\temp\data.csv""", output.Trim());
+        }
     
         /// <summary>An FMI 3.0 co-simulation FMU with a float32 input and output on ports.</summary>
         [Fact]

@@ -116,10 +116,28 @@ namespace FmiCodeGenerator.Tests
         public List<IFmiModelVariable> VariableList { get; } = new List<IFmiModelVariable>();
         public IEnumerable<IFmiModelVariable> Variables => VariableList;
         public IEnumerable<IFmiOsiVariable> OsiNotionalBinaryVariables => new IFmiOsiVariable[0];
-        public IReadOnlyList<IFmiBusAccessRequest> BusAccessRequests { get; } = new IFmiBusAccessRequest[0];
+        public IReadOnlyList<IFmiBusAccessRequest> BusAccessRequests { get; set; } = new IFmiBusAccessRequest[0];
         public Handles HandleList { get; } = new Handles();
         public ICodeObjectHandleCollection Handles => HandleList;
         public bool Contains(FmiContainerContentEnum content) => content == FmiContainerContentEnum.Linux64Binary;
+    }
+
+    /// <summary>A CAN bus access request of the FMU's own model (no terminal of the frame).</summary>
+    internal sealed class CanBusAccessRequest : IFmiCanBusAccessRequest
+    {
+        public string DisplayName { get; set; }
+        public string UniqueId => DisplayName;
+        public uint HandleId { get; set; }
+        public uint Bitrate => 500000;
+        public string BusConfigurationName => string.Empty;
+        public string BusConfigurationPart => string.Empty;
+        public string ComMatrixContentHash => string.Empty;
+        public string ComMatrixName => string.Empty;
+        public string ComMatrixChannelName => string.Empty;
+        public string ComMatrixClusterName => string.Empty;
+        public IFmiBusTerminal Terminal => null;
+        public bool IsCanFd => false;
+        public IFmiCanFdSettings CanFdSettings => null;
     }
 
     internal sealed class Parameter<T> : IImportParameter<T>
