@@ -658,10 +658,9 @@ namespace torneTec.Visualization.Instruments.XChart
             // The buffered sizes are not serialized, so they are seeded here before the base
             // initialization runs. The width is truncated here but rounded up in AutoUpdateExtent,
             // so the first auto update can differ by a pixel and trigger a resize.
-            BufferedTextHeight = (int)Math.Ceiling(ChartContainer.Graphics.MeasureString(text, font).Height);
-            bufferedTextWidth =
-              (int)
-              ChartContainer.Graphics.MeasureString(text, font).Width;
+            SizeF textSize = ChartContainer.Graphics.MeasureString(text, font);
+            BufferedTextHeight = (int)Math.Ceiling(textSize.Height);
+            bufferedTextWidth = (int)textSize.Width;
             base.InitializeElement(reason);
         }
 

@@ -66,8 +66,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			// Refreshes the text size from the current font and container Graphics on every
 			// initialize, before the base runs. For this reason, ChartContainer.Graphics has to
 			// exist by then.
-			BufferedTextHeight = (int)Math.Ceiling(ChartContainer.Graphics.MeasureString(text, font).Height);
-			bufferedTextWidth = (int)ChartContainer.Graphics.MeasureString(text, font).Width + Limits.MeasureLabelOffset;
+			SizeF textSize = ChartContainer.Graphics.MeasureString(text, font);
+			BufferedTextHeight = (int)Math.Ceiling(textSize.Height);
+			bufferedTextWidth = (int)textSize.Width + Limits.MeasureLabelOffset;
 			base.InitializeElement(reason);
 		}
 
