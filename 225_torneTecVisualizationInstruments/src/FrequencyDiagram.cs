@@ -106,14 +106,19 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     if (signalB != null && !useSignalB)
                     {
                         useSignalB = true;
-                        frequencySignalB = new ChartSignal(PostProcessingContainer, xAxis, yAxis);
-                        frequencySignalB.Color = Color.Red;
-                        frequencySignalB.PointStyle = SignalPointStyle.None;
-
-                        var signalBAdapter = new DoubleArrayAdapter(frequencySignalB, frequencyAnalyserB);
+                        CreateFrequencySignalB();
                     }
                 }
             }
+        }
+
+        private void CreateFrequencySignalB()
+        {
+            frequencySignalB = new ChartSignal(PostProcessingContainer, xAxis, yAxis);
+            frequencySignalB.Color = Color.Red;
+            frequencySignalB.PointStyle = SignalPointStyle.None;
+
+            var signalBAdapter = new DoubleArrayAdapter(frequencySignalB, frequencyAnalyserB);
         }
 
         private void CreateBaseLayout()
@@ -188,11 +193,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (useSignalB)
             {
-                frequencySignalB = new ChartSignal(PostProcessingContainer, xAxis, yAxis);
-                frequencySignalB.Color = Color.Red;
-                frequencySignalB.PointStyle = SignalPointStyle.None;
-
-                var signalBAdapter = new DoubleArrayAdapter(frequencySignalB, frequencyAnalyserB);
+                CreateFrequencySignalB();
             }
 
 
