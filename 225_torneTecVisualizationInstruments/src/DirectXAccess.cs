@@ -1487,16 +1487,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <param name="indexBuffer">ID3D11Buffer.</param>
         /// <param name="indices">IntArray.</param>
         /// <param name="mapMode">Map mode.</param>
+        /// <param name="offset">Index in the buffer where the first of the indices goes.</param>
         /// <param name="caller">In Debug this text will be shown.</param>
         /// <param name="lineNumber">In Debug this text will be shown.</param>
         ////////////////////////////////////////////////////////////
-        public void Map(ID3D11Buffer indexBuffer, List<int> indices, MapMode mapMode = MapMode.WriteNoOverwrite, [CallerMemberName] string caller = null, [CallerLineNumber] int lineNumber = 0)
+        public void Map(ID3D11Buffer indexBuffer, List<int> indices, MapMode mapMode = MapMode.WriteNoOverwrite, long offset = 0, [CallerMemberName] string caller = null, [CallerLineNumber] int lineNumber = 0)
         {
             try
             {
                 var mappedSubresourceResource = DeviceContext.Map(indexBuffer, mapMode, Vortice.Direct3D11.MapFlags.None);
                 var resource = mappedSubresourceResource.AsSpan<int>(indexBuffer);
-                new Span<int>(indices.ToArray()).CopyTo(resource);
+                new Span<int>(indices.ToArray()).CopyTo(resource.Slice((int)offset));
             }
             catch (Exception)
             {

@@ -267,7 +267,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         protected TextureColorVertex[] GetColoredTexturesDebugOnly(ID3D11Buffer vertexBuffer)
         {
             // The size uses the TextureColorVertex stride.
-            TextureColorVertex[] vertices = new TextureColorVertex[vertexBuffer.Description.ByteWidth / (uint)System.Runtime.InteropServices.Marshal.SizeOf<TextureColorVertex>()]; // Ok, nur benutzen wenn debuggt wird
+            TextureColorVertex[] vertices = new TextureColorVertex[vertexBuffer.Description.ByteWidth / DirectXAccess.SizeofColoredTexturedVertex]; // Ok, nur benutzen wenn debuggt wird
             try
             {
                 vertices = this.DirectXAccess.DeviceContext.Map(vertexBuffer, MapMode.WriteNoOverwrite, MapFlags.None).AsSpan<TextureColorVertex>(vertexBuffer).ToArray();

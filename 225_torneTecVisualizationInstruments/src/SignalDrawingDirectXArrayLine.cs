@@ -133,18 +133,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                 // The new indices go behind those of the earlier columns: the pair of columns k - 1
                 // and k starts at index (k - 1) * (arrayLength - 1) * 6.
-                try
-                {
-                    var indices = DirectXAccess.DeviceContext.Map(indexBuffer, mapMode).AsSpan<int>(indexBuffer);
-                    new Span<int>(indexStream.ToArray()).CopyTo(indices.Slice((int)(Math.Max(firstIndexSignalBuffer - 1, 0) * (arrayLength - 1) * 6)));
-                }
-                catch (Exception)
-                {
-                }
-                finally
-                {
-                    DirectXAccess.DeviceContext?.Unmap(indexBuffer);
-                }
+                DirectXAccess.Map(
+                   indexBuffer,
+                   indexStream,
+                   mapMode,
+                   Math.Max(firstIndexSignalBuffer - 1, 0) * (arrayLength - 1) * 6);
             }
 
             return ret;
