@@ -570,7 +570,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                 MatFileReader mat = new MatFileReader(FilePath);
                 // Every variable in the file is visited. When the file has no FunctionMapping
                 // variable, each other variable sets NO_PARAMETER_LIST_FOUND.
-                foreach (KeyValuePair<string, torneTec.CSMatIO.Types.MLArray> entry in mat.Content)
+                var content = mat.Content;
+                bool hasMapping = content.ContainsKey("FunctionMapping");
+                foreach (KeyValuePair<string, torneTec.CSMatIO.Types.MLArray> entry in content)
                 {
                     if (entry.Key.Equals("FunctionMapping"))
                     {
@@ -885,7 +887,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Data
                             importState = FunctionMappingImportState.NO_PARAMETER_LIST_FOUND;
                         }
                     }
-                    else if (!mat.Content.ContainsKey("FunctionMapping"))
+                    else if (!hasMapping)
                     {
                         importState = FunctionMappingImportState.NO_PARAMETER_LIST_FOUND;
                     }

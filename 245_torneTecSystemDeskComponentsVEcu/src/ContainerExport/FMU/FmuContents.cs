@@ -135,18 +135,15 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
                     VEcuManagerMessages.VEcuBuildFailed(VEcu, "The build script could not be executed.").Submit();
                     throw new FmuExportException(Properties.FmuExportResources.Error_SeeMessageBrowserForDetails);
                 }
-                if (buildProcess != null)
+                using (buildProcess)
                 {
-                    using (buildProcess)
-                    {
-                        await buildProcess.WaitForExitAsync();
-                        exitCode = buildProcess.ExitCode;
-                    }
+                    await buildProcess.WaitForExitAsync();
+                    exitCode = buildProcess.ExitCode;
                 }
             }
             // A process killed or failing on any step reports a non-zero code here and stops the
             // export.
-            if (buildProcess == null || exitCode != 0)
+            if (exitCode != 0)
             {
                 VEcuManagerMessages.VEcuBuildFailed(VEcu, "The build script exited with a non-zero exit code.").Submit();
                 throw new FmuExportException(Properties.FmuExportResources.Error_SeeMessageBrowserForDetails);
