@@ -153,12 +153,10 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.OptionsPage
                 // The toggle below assumes the flag only ever flips between two states. If setting
                 // the same value also reached the toggle, RestartPending would invert without any
                 // real change.
-                bool xilMappingChanged = this.useXilMappingFilesRelatedToVariableDescriptionsEnabled != value;
-                this.ChangeProperty(ref this.useXilMappingFilesRelatedToVariableDescriptionsEnabled, value);
                 // The restart flag inverts on each change, so switching the setting back to its
                 // starting value clears it. Example: starting at false/false, setting true gives
                 // RestartPending true, and setting false again gives false.
-                if (xilMappingChanged)
+                if (this.ChangeProperty(ref this.useXilMappingFilesRelatedToVariableDescriptionsEnabled, value))
                 {
                     this.RestartPending = !this.RestartPending;
                 }

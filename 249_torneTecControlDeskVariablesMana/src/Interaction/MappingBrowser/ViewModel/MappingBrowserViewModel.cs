@@ -72,6 +72,27 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.Vi
             // moved along whenever the active experiment changes.
             this.model.PropertyChanged += OnVariablesManagementModelPropertyChanged;
 
+            AttachToActiveExperiment();
+        }
+
+        private void OnVariablesManagementModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(model.ActiveExperiment))
+            {
+                AttachToActiveExperiment();
+            }
+        }
+
+        private void AttachToActiveExperiment()
+        {
+            // Unsubscribe from the previous experiment first so it no longer rebuilds this
+            // tree.
+            if (activeExperiment != null)
+            {
+                activeExperiment.MappingModelChanged -= OnMappingModelChanged;
+                activeExperiment.VariableDescriptionStateChanged -= OnVariableDescriptionStateChanged;
+            }
+
             activeExperiment = model.ActiveExperiment;
             if (activeExperiment != null)
             {
@@ -80,29 +101,6 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.Vi
             }
 
             RecreateGroupAndVariableMappingViewModels();
-        }
-
-        private void OnVariablesManagementModelPropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            if (e.PropertyName == nameof(model.ActiveExperiment))
-            {
-                // Unsubscribe from the previous experiment first so it no longer rebuilds this
-                // tree.
-                if (activeExperiment != null)
-                {
-                    activeExperiment.MappingModelChanged -= OnMappingModelChanged;
-                    activeExperiment.VariableDescriptionStateChanged -= OnVariableDescriptionStateChanged;
-                }
-
-                activeExperiment = model.ActiveExperiment;
-                if (activeExperiment != null)
-                {
-                    activeExperiment.MappingModelChanged += OnMappingModelChanged;
-                    activeExperiment.VariableDescriptionStateChanged += OnVariableDescriptionStateChanged;
-                }
-
-                RecreateGroupAndVariableMappingViewModels();
-            }
         }
 
         /// <summary>
