@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
 		{
 			// This goes through GetOrCreateParameter with the handle ID path. The returned wrapper
 			// is typed as the generic IEcucParameterValue, not as ulong.
-			base.ClearParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerRxPdu/CddComIfHandleId");
+			this.ClearCddComIfHandleId();
 			return base.GetOrCreateParameter<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerRxPdu/CddComIfHandleId");
 		}
 

@@ -191,7 +191,6 @@ namespace torneTec.SystemDesk.Components.BswAutomation.ComSupport
                     typeLibKey.DeleteSubKeyTree(key, false);
                     key = GetGuidFromAssemblyInfo(GetAutomationAssembly());
                     typeLibKey.DeleteSubKeyTree(key, false);
-                    typeLibKey.Close();
                 }
             }
             catch (Exception e)
