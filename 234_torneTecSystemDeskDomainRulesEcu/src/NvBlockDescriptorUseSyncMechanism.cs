@@ -133,24 +133,27 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration
                     // walking Parent twice reaches the instance.
                     var nvramAllocRef = ((IContainerSource)(nvRamAlloc as ContainerBase).Parent).Parent as IRteSwComponentInstance;
                     var swcProto = nvramAllocRef == null ? null : moduleManager.GetRefTargetObject(nvramAllocRef.RteSoftwareComponentInstanceRef) as ISwComponentPrototype;
-                    // The expected callback suffix joins prototype and descriptor short names,
-                    // e.g. "Swc1" and "Desc" give "Swc1_Desc", so the callbacks
-                    // "Rte_GetMirror_Swc1_Desc" and "Rte_SetMirror_Swc1_Desc".
-                    var id = swcProto?.ShortName.Value + "_" + nvBlockDescriptorRef?.ShortName.Value;
-                    // The NvM write callback must fetch the RTE mirror, because NvM copies RAM to
-                    // non-volatile memory through it.
-                    if (swcProto != null && nvBlockDescriptorRef != null && nvmBlockDescriptorRef != null && !nvmBlockDescriptorRef.NvMWriteRamBlockToNvCallback.Equals($"Rte_GetMirror_{id}"))
+                    if (swcProto != null && nvBlockDescriptorRef != null && nvmBlockDescriptorRef != null)
                     {
-                        var messageCallbackRead = DomainRulesEcuConfigurationMessages.NvBlockDescriptorUseSyncMechanismNvMWriteRamBlockToNvCallbackErrorMessage(nvmBlockDescriptorRef, swcProto.ShortName.Value, nvBlockDescriptorRef.ShortName.Value, nvmBlockDescriptorRef.NvMWriteRamBlockToNvCallback);
-                        messageContainer.AddChild(messageCallbackRead);
-                    }
+                        // The expected callback suffix joins prototype and descriptor short names,
+                        // e.g. "Swc1" and "Desc" give "Swc1_Desc", so the callbacks
+                        // "Rte_GetMirror_Swc1_Desc" and "Rte_SetMirror_Swc1_Desc".
+                        var id = swcProto.ShortName.Value + "_" + nvBlockDescriptorRef.ShortName.Value;
+                        // The NvM write callback must fetch the RTE mirror, because NvM copies RAM to
+                        // non-volatile memory through it.
+                        if (!nvmBlockDescriptorRef.NvMWriteRamBlockToNvCallback.Equals($"Rte_GetMirror_{id}"))
+                        {
+                            var messageCallbackRead = DomainRulesEcuConfigurationMessages.NvBlockDescriptorUseSyncMechanismNvMWriteRamBlockToNvCallbackErrorMessage(nvmBlockDescriptorRef, swcProto.ShortName.Value, nvBlockDescriptorRef.ShortName.Value, nvmBlockDescriptorRef.NvMWriteRamBlockToNvCallback);
+                            messageContainer.AddChild(messageCallbackRead);
+                        }
 
-                    // The NvM read callback must set the RTE mirror, filling it after a read from
-                    // non-volatile memory.
-                    if (swcProto != null && nvBlockDescriptorRef != null && nvmBlockDescriptorRef != null && !nvmBlockDescriptorRef.NvMReadRamBlockFromNvCallback.Equals($"Rte_SetMirror_{id}"))
-                    {
-                        var messageCallbackWrite = DomainRulesEcuConfigurationMessages.NvBlockDescriptorUseSyncMechanismNvMReadRamBlockFromNvCallbackErrorMessage(nvmBlockDescriptorRef, swcProto.ShortName.Value, nvBlockDescriptorRef.ShortName.Value, nvmBlockDescriptorRef.NvMReadRamBlockFromNvCallback);
-                        messageContainer.AddChild(messageCallbackWrite);
+                        // The NvM read callback must set the RTE mirror, filling it after a read from
+                        // non-volatile memory.
+                        if (!nvmBlockDescriptorRef.NvMReadRamBlockFromNvCallback.Equals($"Rte_SetMirror_{id}"))
+                        {
+                            var messageCallbackWrite = DomainRulesEcuConfigurationMessages.NvBlockDescriptorUseSyncMechanismNvMReadRamBlockFromNvCallbackErrorMessage(nvmBlockDescriptorRef, swcProto.ShortName.Value, nvBlockDescriptorRef.ShortName.Value, nvmBlockDescriptorRef.NvMReadRamBlockFromNvCallback);
+                            messageContainer.AddChild(messageCallbackWrite);
+                        }
                     }
                     if (messageContainer.ChildMessages.Any())
                     {
