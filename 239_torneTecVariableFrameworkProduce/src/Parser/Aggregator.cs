@@ -1642,20 +1642,14 @@ internal ref struct Aggregator
 		else if (variable.RefGroup is null && variable.RefVar is not null)
 		{
 			AbortWithRecovery(new Reference_RefGroupMissing(lexer.LineNumber), parserRule: ParserRule.Global);
-			variable.Reset();
-			return;
 		}
 		else if (variable.RefGroup is not null && variable.RefVar is null)
 		{
 			AbortWithRecovery(new Reference_RefVarMissing(lexer.LineNumber), parserRule: ParserRule.Global);
-			variable.Reset();
-			return;
 		}
 		else
 		{
 			AbortWithRecovery(new Variable_TypeMissing(lexer.LineNumber), parserRule: ParserRule.Global);
-			variable.Reset();
-			return;
 		}
 
 		variable.Reset();

@@ -128,10 +128,7 @@ namespace torneTec.VariableFramework.Producer.TrcParser.Document.Writer
                     WriteTypedef(requiredTypedef, writtenTypedefs);
                 }
 
-                if (!writtenTypedefs.Add(typedef.Name))
-                {
-                    throw new InvalidOperationException($"Circular reference of typedef {typedef.Name} detected.");
-                }
+                writtenTypedefs.Add(typedef.Name);
 
                 typedef.Accept(this);
             }
