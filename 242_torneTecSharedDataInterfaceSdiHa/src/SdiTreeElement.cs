@@ -152,14 +152,10 @@ namespace torneTec.SharedDataInterface.SdiHandler
         {
             get
             {
-                IList<uint> dims;
-                // The lock owner's own dimensions take priority. Otherwise the merged signal path
-                // dimensions are used. The product of [2 3] is 6. An empty list gives 1.
-                if (accessVariableDimensions.TryGetValue(new Tuple<string, string>(lockOriginator, lockAccessVariableName), out dims))
-                {
-                    return dims.Aggregate(1u, (prod, element) => prod * element);
-                }
-                return signalPathDimensions.Aggregate(1u, (prod, element) => prod * element);
+                // The product of the implementation dimensions: the lock owner's own dimensions
+                // if recorded, otherwise the merged signal path dimensions. The product of [2 3]
+                // is 6. An empty list gives 1.
+                return ImplementationDimensions.Aggregate(1u, (prod, element) => prod * element);
             }
         }
 
@@ -723,24 +719,8 @@ namespace torneTec.SharedDataInterface.SdiHandler
                 }
             }
             retVal.Append("'dataType','").Append(curDataType).Append("',");
-            StringBuilder numElementsString = new StringBuilder();
-            numElementsString.Append("[");
-            foreach (var curNumElements in Dimension)
-            {
-                numElementsString.Append($" {curNumElements}");
-            }
-            // Removes the space after "[". An empty Dimension leaves only "[" and stands for one
-            // element, as everywhere else.
-            if (numElementsString.Length > 1)
-            {
-                numElementsString.Remove(1, 1);
-            }
-            else
-            {
-                numElementsString.Append("1");
-            }
-            numElementsString.Append("]");
-            retVal.Append("'dimensions',").Append(numElementsString).Append(",");
+            // An empty Dimension is written as "[1]" and stands for one element, as everywhere else.
+            retVal.Append("'dimensions',").Append(SdiParser.DimensionsToString(Dimension)).Append(",");
 
             var dir = GetDirection();
             // The direction is mirrored for the tree export. Input becomes Output and Output

@@ -354,21 +354,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Utility
             //Dimensions
             if (showDimensions)
             {
-                StringBuilder dims = new StringBuilder();
-
-                foreach (uint dimension in element.Dimension)
-                {
-                    dims.Append(dimension.ToString() + " ");
-                }
-
-                // Removes the trailing space added after the last dimension, if there is any
-                // dimension at all.
-                if (dims.Length > 0)
-                {
-                    dims.Remove(dims.Length - 1, 1);
-                }
-
-                details.Append($"Dimensions: [{dims}]   ");
+                details.Append($"Dimensions: [{string.Join(" ", element.Dimension)}]   ");
             }
 
             //Number of children
