@@ -275,10 +275,9 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
                 // HandleUnexpectedXmlNode to move it.
                 ReadElementsFromXml(xmlReader);  // Call the derived object to read the Xml element content.
 
-                // A child element sharing the outer element's name only stops the loop at the
-                // outer element's depth.
+                // The name is not compared: a child element sharing the outer element's name only
+                // stops the loop at the outer element's depth, which the depth check covers.
                 if (xmlReader.NodeType == XmlNodeType.EndElement 
-                    ||  (xmlReader.LocalName == elementName && xmlReader.Depth == elementDepth)
                     || xmlReader.Depth <= elementDepth)
                 {
                     // Leave the loop if we are on: 

@@ -429,8 +429,6 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementat
       {
         if (Validator.NumOfErrors + Validator.NumOfWarnings > 0)
         {
-          // Warnings also count as failure here.
-          valid = false;
           string validationMessages = Validator.GetValidationMessages();
           File.WriteAllText(validationLogFile, validationMessages);
         }

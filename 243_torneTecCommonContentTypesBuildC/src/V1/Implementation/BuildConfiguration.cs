@@ -366,23 +366,19 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
                 this.SpecialDataGroups.DeleteChild(null);
                 return;
             }
-            if (((objectToBeDeleted == null) 
-                        || (object.ReferenceEquals(this.BuildOptions, objectToBeDeleted) == true))) {
+            if ((object.ReferenceEquals(this.BuildOptions, objectToBeDeleted) == true)) {
                 this.BuildOptions = null;
                 return;
             }
-            if (((objectToBeDeleted == null) 
-                        || (object.ReferenceEquals(this.XcpConfiguration, objectToBeDeleted) == true))) {
+            if ((object.ReferenceEquals(this.XcpConfiguration, objectToBeDeleted) == true)) {
                 this.XcpConfiguration = null;
                 return;
             }
-            if (((objectToBeDeleted == null) 
-                        || (object.ReferenceEquals(this.HypervisorConfiguration, objectToBeDeleted) == true))) {
+            if ((object.ReferenceEquals(this.HypervisorConfiguration, objectToBeDeleted) == true)) {
                 this.HypervisorConfiguration = null;
                 return;
             }
-            if (((objectToBeDeleted == null) 
-                        || (this.SpecialDataGroups.Contains((objectToBeDeleted as ISpecialDataGroup)) == true))) {
+            if ((this.SpecialDataGroups.Contains((objectToBeDeleted as ISpecialDataGroup)) == true)) {
                 this.SpecialDataGroups.DeleteChild(objectToBeDeleted);
                 return;
             }
