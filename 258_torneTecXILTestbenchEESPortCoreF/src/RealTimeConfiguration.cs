@@ -304,23 +304,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 this.DTApplication = null;
             }
 
-            if (this.SoftwareTriggerSequence != null)
-            {
-                this.SoftwareTriggerSequence.Dispose();
-                this.SoftwareTriggerSequence = null;
-            }
-
-            if (this.Board != null)
-            {
-                this.Board.Dispose();
-                this.Board = null;
-            }
-
-            if (this.ServerCollection != null)
-            {
-                this.ServerCollection.Dispose();
-                this.ServerCollection = null;
-            }
+            this.ReleaseBoard();
         }
 
         /// <summary>
@@ -664,6 +648,27 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             return accessBoardName;
         }
 
+        private void ReleaseBoard()
+        {
+            if (this.SoftwareTriggerSequence != null)
+            {
+                this.SoftwareTriggerSequence.Dispose();
+                this.SoftwareTriggerSequence = null;
+            }
+
+            if (this.Board != null)
+            {
+                this.Board.Dispose();
+                this.Board = null;
+            }
+
+            if (this.ServerCollection != null)
+            {
+                this.ServerCollection.Dispose();
+                this.ServerCollection = null;
+            }
+        }
+
         private void AccessBoard()
         {
             if (string.IsNullOrEmpty(this.AccessBoardString))
@@ -673,12 +678,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
 
             // Earlier references are released before a new collection and board are opened. They
             // are disposed and cleared.
-            this.SoftwareTriggerSequence?.Dispose();
-            this.Board?.Dispose();
-            this.ServerCollection?.Dispose();
-            this.Board = null;
-            this.ServerCollection = null;
-            this.SoftwareTriggerSequence = null;
+            this.ReleaseBoard();
 
             try
             {
@@ -964,23 +964,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
             // disposed, because it needs Board.
             this.RemoveSequences(true);
 
-            if (this.SoftwareTriggerSequence != null)
-            {
-                this.SoftwareTriggerSequence.Dispose();
-                this.SoftwareTriggerSequence = null;
-            }
-
-            if (this.Board != null)
-            {
-                this.Board.Dispose();
-                this.Board = null;
-            }
-
-            if (this.ServerCollection != null)
-            {
-                this.ServerCollection.Dispose();
-                this.ServerCollection = null;
-            }
+            this.ReleaseBoard();
 
             bcgFileControl.Dispose();
             bcgFile = null;
