@@ -23,6 +23,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
         private bool isExpanded;
         private GoCollapsibleHandle elementCollapsibleHandle;
+        [System.NonSerialized]
+        private Pen containerBorderPen;
 
         #endregion
 
@@ -58,6 +60,21 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             this.IsRootBlock = false;
         }
         #endregion
+
+        /// <summary>
+        /// Gives the background a one-pixel border in the container color and disposes the pen
+        /// that it replaces.
+        /// </summary>
+        protected void SetContainerBorderPen()
+        {
+            Pen oldPen = containerBorderPen;
+            containerBorderPen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
+            BlockBackground.Pen = containerBorderPen;
+            if (oldPen != null)
+            {
+                oldPen.Dispose();
+            }
+        }
 
         #region properties
 

@@ -693,9 +693,6 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
     /// </summary>
     class DSTemplateDOBSlot : DSComplexBlock
     {
-        [NonSerialized]
-        private Pen borderPen;
-
         /// <summary>
         /// Initializes a new instance of <see cref="DSTemplateDOBSlot"/>.
         /// </summary>
@@ -730,13 +727,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             BlockBackground.Gradient = false;
             // A flat background with a 1-pixel container-colored border marks the slot, in place
             // of the base block-state look.
-            Pen oldPen = borderPen;
-            borderPen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
-            BlockBackground.Pen = borderPen;
-            if (oldPen != null)
-            {
-                oldPen.Dispose();
-            }
+            SetContainerBorderPen();
         }
 
     }

@@ -13,9 +13,6 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
     [System.Serializable]
     public class DSContainerBlock : DSComplexBlock
     {
-        [System.NonSerialized]
-        private Pen borderPen;
-
         #region constructor
 
         /// <summary>
@@ -73,13 +70,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
 
             // Overrides any base border with a one-pixel container border color, also for
             // compacted containers.
-            Pen oldPen = borderPen;
-            borderPen = new Pen(ActiveColorScheme.ContainerBorderColor.GetColor(), 1);
-            BlockBackground.Pen = borderPen;
-            if (oldPen != null)
-            {
-                oldPen.Dispose();
-            }
+            SetContainerBorderPen();
         }
 
         #endregion
