@@ -82,7 +82,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
         {
             base.Initialize();// end of initializing of DSProxyBaseElement parameters
 			// The value text is read before the graphic is built, so the label can show it.
-			DobValue = GetDOBValueRepresentation();
+			DobValue = ProxyTAMAccess != null ? GetDOBValueRepresentation() : string.Empty;
 
             if (ProxyTAMAccess != null)
             {
