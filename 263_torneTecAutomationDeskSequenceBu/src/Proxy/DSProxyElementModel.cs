@@ -134,7 +134,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
             foreach (DSProxyBaseElement child in complexElement.ChildList)
             {
                 if (child.IsCompacted)
-                    CreateCompactChildEntry(child.BlockID, child.BlockID);
+                    CreateCompactChildEntry(child.BlockID, complexElement.BlockID);
                 AddChildren(child);
             }
         }
