@@ -415,12 +415,13 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
             try
             {
                 tamInterpreter.SetCompactedChildList(id, IDString);
+                return true;
             }
             catch (System.Exception ex)
             {
                 DSMessageAdapter.Instance.SendInternalError(497, string.Format("SetCompactedChildList for ID {0}: {1}", id.ToString(), ex.ToString()));
             }
-            // This always returns false, even when the call succeeds.
+            // This returns false only when the call fails.
             return false;
         }
 
