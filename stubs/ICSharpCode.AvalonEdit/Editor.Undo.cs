@@ -1,6 +1,6 @@
 // Stand-in for ICSharpCode.AvalonEdit: the document's undo stack (replacements undone and redone; an update group is one
-// step), the editor's undo commands and text change event, search strategies, segment rectangles and the position under
-// a point.
+// step), the editor's undo commands and text change event, search strategies (an invalid pattern throws), segment
+// rectangles and the position under a point.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -141,6 +141,12 @@ namespace ICSharpCode.AvalonEdit.Search
         ISearchResult FindNext(ITextSource document, int offset, int length);
     }
 
+    /// <summary>The search pattern is no valid regular expression.</summary>
+    public class SearchPatternException : Exception
+    {
+        public SearchPatternException(string message, Exception innerException) : base(message, innerException) { }
+    }
+
     public static class SearchStrategyFactory
     {
         public static ISearchStrategy Create(string searchPattern, bool ignoreCase, bool matchWholeWords, SearchMode mode)
@@ -148,7 +154,14 @@ namespace ICSharpCode.AvalonEdit.Search
             string pattern = mode == SearchMode.RegEx ? searchPattern
                 : mode == SearchMode.Wildcard ? Regex.Escape(searchPattern).Replace("\\*", ".*").Replace("\\?", ".") : Regex.Escape(searchPattern);
             if (matchWholeWords) pattern = "\\b" + pattern + "\\b";
-            return new RegexStrategy(new Regex(pattern, ignoreCase ? RegexOptions.IgnoreCase : RegexOptions.None));
+            try
+            {
+                return new RegexStrategy(new Regex(pattern, ignoreCase ? RegexOptions.IgnoreCase : RegexOptions.None));
+            }
+            catch (ArgumentException ex)
+            {
+                throw new SearchPatternException(ex.Message, ex);
+            }
         }
 
         private sealed class Result : ISearchResult

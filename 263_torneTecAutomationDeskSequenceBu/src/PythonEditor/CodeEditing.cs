@@ -704,7 +704,16 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
 				int selectionEndOffset = textArea.Document.GetOffset(textArea.Selection.EndPosition.Location);
 
 				SearchMode searchMode = searchPanel.UseRegex ? SearchMode.RegEx : SearchMode.Normal;
-				ISearchStrategy searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
+				ISearchStrategy searchStrategy;
+				try
+				{
+					searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
+				}
+				catch (SearchPatternException ex)
+				{
+					MessageBox.Show(ex.Message);
+					return;
+				}
 				ISearchResult result = searchStrategy.FindNext(textArea.Document, selectionStartOffset, textArea.Selection.Length);
 
 				// A match reaching past the selection is not replaced, though the search still
@@ -732,7 +741,16 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
 					string content = (string)parameter;
 
 					SearchMode searchMode = searchPanel.UseRegex ? SearchMode.RegEx : SearchMode.Normal;
-					ISearchStrategy searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
+					ISearchStrategy searchStrategy;
+					try
+					{
+						searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
+					}
+					catch (SearchPatternException ex)
+					{
+						MessageBox.Show(ex.Message);
+						return;
+					}
 
 					// Replaces from the end backwards so earlier match offsets stay valid; all of
 					// it is one undo step.
