@@ -530,6 +530,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
                 {
                     Zoom(-1);
                 }
+
+                e.Handled = true;
             }
         }
     }
