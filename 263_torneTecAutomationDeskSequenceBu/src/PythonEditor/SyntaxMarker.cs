@@ -81,7 +81,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
                     end = TextUtilities.GetNextCaretPosition(document, offset + 1, System.Windows.Documents.LogicalDirection.Forward, CaretPositioningMode.WordBorderOrSymbol);
                 }
                 // Without a further word border the marker runs to the end of the document.
-                if (end < 0)
+                if (end < 0 || end > document.TextLength)
                     end = document.TextLength;
 
                 int length = end - start;
