@@ -259,7 +259,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
                     }
                     else if (e.AttributeName == "Command")
                     {
-                        IDocumentItem document = openDocuments[e.TAMElementId];
+                        IDocumentItem document = openDocuments[documentItem];
                         (document as View.DorvoRoEditorDocument)?.UpdateContent();
                     }
                 }
@@ -477,7 +477,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder
                         }
                     }
 
-                    IDocumentItem doc = openDocuments[e.TAMElementId];
+                    IDocumentItem doc;
+                    openDocuments.TryGetValue(e.TAMElementId, out doc);
                     if (doc != null)
                     {
                         ((View.DorvoRoEditorDocument)doc).Goto(line, isEnabled);
