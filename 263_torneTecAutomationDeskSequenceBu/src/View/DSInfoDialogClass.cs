@@ -16,11 +16,12 @@ namespace torneTec.AutomationDesk.SequenceBuilder.View
         public static bool IsFinished = false;
 
         /// <summary>
-        /// IsFinished is not reset here, so after an earlier End call the dialog is never shown;
-        /// the thread is also not a background thread.
+        /// IsFinished is reset here so the dialog can be shown again after an earlier End call;
+        /// the thread is not a background thread.
         /// </summary>
         public static void BeginGenerateGraphicDialog()
         {
+            IsFinished = false;
             infoThread = new System.Threading.Thread(new System.Threading.ThreadStart(ShowGenerateGraphicDialog));
             infoThread.Start();
         }
@@ -54,6 +55,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.View
                 
                 if(!IsFinished)
                     infoDlg.ShowDialog();
+                infoDlg.Dispose();
             }
             catch(Exception exc)
             {
@@ -73,6 +75,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.View
                 
                 if(!IsFinished)
                     infoDlg.ShowDialog();
+                infoDlg.Dispose();
             }
             catch(Exception exc)
             {
