@@ -380,9 +380,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.View
 			// UnRegister DocumentWindow with StateMachine/Sircle and notify AD to close the window
 			windowSite.DestroyWindow();
 
-			// The entry is removed under RootId even when Init did not add this instance, for
-			// example when another document for the same root was registered first.
-			if (OpenDocuments != null && OpenDocuments.ContainsKey(RootId))
+			// The entry under RootId is removed only when it refers to this instance, so a
+			// document for the same root that was registered first keeps its entry.
+			if (OpenDocuments != null && OpenDocuments.ContainsKey(RootId) && ReferenceEquals(OpenDocuments[RootId], this))
 			{
 				OpenDocuments.Remove(RootId);
 			}
