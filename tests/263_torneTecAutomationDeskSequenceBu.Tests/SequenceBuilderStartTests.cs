@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using torneTec.AutomationDesk.SequenceBuilder;
 using torneTec.AutomationDesk.SequenceBuilder.View;
+using torneTec.AutomationDesk.TAMUpdate;
 using torneTec.Common.FrameComponent;
 using Xunit;
 
@@ -17,7 +18,7 @@ public sealed class SequenceBuilderStartTests : IDisposable
     public void Dispose() => Directory.Delete(folder, true);
 
     [Fact]
-    public void TheFrameKeepsTheSequenceBuildersDocumentTypes_AndTheStartGoesOnToItsToolWindows()
+    public void TheFrameKeepsTheSequenceBuildersDocumentTypes_AndTheStartGoesOnToItsToolWindowsAndTheInterpretersGoToRequests()
     {
         var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
 
@@ -30,5 +31,8 @@ public sealed class SequenceBuilderStartTests : IDisposable
         Assert.Equal(typeof(DorvoRoEditorDocument), frame.DocumentTypes["AutomationDesk.SequenceBuilder.PytonEditorDocument"].DocumentWindowType);
         Assert.Contains("AutomationDesk.SequenceBuilder.ToolWindow.HierarchyView", frame.UserInterfaces.Single().ToolWindows.Keys);
         Assert.True(frame.IsRunning);
+
+        // A go-to request for an element with no open editor is passed over.
+        Assert.Null(Record.Exception(() => DSTAMUpdate.Instance.NotifyShowView(ViewType.PYTHON_VIEW, UpdateAction.GOTO_DETAIL, 9601, null)));
     }
 }
