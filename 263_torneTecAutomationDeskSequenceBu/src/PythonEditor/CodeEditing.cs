@@ -689,6 +689,24 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
 			return !string.IsNullOrEmpty(searchPanel.SearchPattern);
 		}
 
+		/// <summary>
+		/// The search strategy for the search panel's pattern and options; null, after the reason
+		/// is shown, when the pattern is no valid regular expression.
+		/// </summary>
+		private ISearchStrategy CreateSearchStrategy()
+		{
+			SearchMode searchMode = searchPanel.UseRegex ? SearchMode.RegEx : SearchMode.Normal;
+			try
+			{
+				return SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
+			}
+			catch (SearchPatternException ex)
+			{
+				MessageBox.Show(ex.Message);
+				return null;
+			}
+		}
+
 		private void ReplaceNext(object parameter)
 		{
 			if (this.editor.IsReadOnly)
@@ -703,15 +721,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
 				int selectionStartOffset = textArea.Document.GetOffset(textArea.Selection.StartPosition.Location);
 				int selectionEndOffset = textArea.Document.GetOffset(textArea.Selection.EndPosition.Location);
 
-				SearchMode searchMode = searchPanel.UseRegex ? SearchMode.RegEx : SearchMode.Normal;
-				ISearchStrategy searchStrategy;
-				try
+				ISearchStrategy searchStrategy = CreateSearchStrategy();
+				if (searchStrategy == null)
 				{
-					searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
-				}
-				catch (SearchPatternException ex)
-				{
-					MessageBox.Show(ex.Message);
 					return;
 				}
 				ISearchResult result = searchStrategy.FindNext(textArea.Document, selectionStartOffset, textArea.Selection.Length);
@@ -740,15 +752,9 @@ namespace torneTec.AutomationDesk.SequenceBuilder.PythonEditor
 				{
 					string content = (string)parameter;
 
-					SearchMode searchMode = searchPanel.UseRegex ? SearchMode.RegEx : SearchMode.Normal;
-					ISearchStrategy searchStrategy;
-					try
+					ISearchStrategy searchStrategy = CreateSearchStrategy();
+					if (searchStrategy == null)
 					{
-						searchStrategy = SearchStrategyFactory.Create(searchPanel.SearchPattern, !searchPanel.MatchCase, searchPanel.WholeWords, searchMode);
-					}
-					catch (SearchPatternException ex)
-					{
-						MessageBox.Show(ex.Message);
 						return;
 					}
 
