@@ -31,8 +31,17 @@ namespace torneTec.AutomationDesk.ControlManager.View
             // The same registration runs in the DSTextEditSettings static constructor, so the
             // editor is registered whichever type is touched first.
             EditorSettingsProvider.Default.RegisterUserEditor(typeof(DSTextEdit), typeof(DSTextEditSettings), () => { return new DSTextEdit(); }, () => { return new DSTextEditSettings(); });
-            EmphasizedStartProperty = DependencyProperty.Register("EmphasizedStart", typeof(int), typeof(DSTextEdit));
-            EmphasizedEndProperty = DependencyProperty.Register("EmphasizedEnd", typeof(int), typeof(DSTextEdit));
+            EmphasizedStartProperty = DependencyProperty.Register("EmphasizedStart", typeof(int), typeof(DSTextEdit), new PropertyMetadata(0, OnEmphasizedChanged));
+            EmphasizedEndProperty = DependencyProperty.Register("EmphasizedEnd", typeof(int), typeof(DSTextEdit), new PropertyMetadata(0, OnEmphasizedChanged));
+        }
+
+        private static void OnEmphasizedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            if (d is DSTextEdit edit)
+            {
+                edit.UpdateEmphasized();
+                edit.InvalidateVisual();
+            }
         }
 
         public DSTextEdit() : base()
@@ -110,9 +119,10 @@ namespace torneTec.AutomationDesk.ControlManager.View
                     {
                         var drawingOrigin = new Point(0, 2);
                         FormattedText formattedText = new FormattedText(tb.Text, CultureInfo.CurrentCulture, this.FlowDirection, fontface, FontSize, Foreground, 1);
-                        // Centers the measured text horizontally. For example, ActualWidth 200 and
-                        // text width 120 give X = 40.
-                        drawingOrigin.X = (ActualWidth - formattedText.Width) / 2;
+                        // Places the measured text horizontally by the content alignment. For example,
+                        // centered with ActualWidth 200 and text width 120 gives X = 40.
+                        drawingOrigin.X = HorizontalContentAlignment == HorizontalAlignment.Right ? ActualWidth - formattedText.Width
+                            : HorizontalContentAlignment == HorizontalAlignment.Center ? (ActualWidth - formattedText.Width) / 2 : 0;
                         // Uses the display indices, which trimming shifts, not the raw
                         // EmphasizedStart and EmphasizedEnd.
                         this.emphasizedGeom = formattedText.BuildHighlightGeometry(drawingOrigin, emphasizedStartDisplay, emphasizedEndDisplay - emphasizedStartDisplay);
@@ -128,7 +138,10 @@ namespace torneTec.AutomationDesk.ControlManager.View
         {
             try
             {
-                string displayValue = EditValue.ToString();
+                string displayValue = EditValue?.ToString() ?? string.Empty;
+                // The measured full text is the basis for the character-per-pixel estimate used
+                // when trimming.
+                displayValueFormat = new FormattedText(displayValue, CultureInfo.CurrentCulture, this.FlowDirection, fontface, FontSize, Foreground, 1);
 
                 // are emphasized indices set?
                 this.emphasizedStartDisplay = this.EmphasizedStart;
@@ -148,9 +161,6 @@ namespace torneTec.AutomationDesk.ControlManager.View
                         this.emphasizedText = displayValue.Substring(EmphasizedStart, EmphasizedEnd - EmphasizedStart);
                     }
                 }
-                // The measured full text is the basis for the character-per-pixel estimate used
-                // when trimming.
-                displayValueFormat = new FormattedText(displayValue, CultureInfo.CurrentCulture, this.FlowDirection, fontface, FontSize, Foreground, 1);
             }
             catch (Exception)
             {
