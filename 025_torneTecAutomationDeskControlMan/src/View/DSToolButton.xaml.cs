@@ -55,6 +55,7 @@ namespace torneTec.AutomationDesk.ControlManager.View
             }
             MemoryStream ms = new MemoryStream();
             image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            ms.Position = 0;
 
             return BitmapFrame.Create(ms);
         }
