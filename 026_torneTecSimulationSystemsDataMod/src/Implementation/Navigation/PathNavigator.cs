@@ -93,10 +93,10 @@ internal class PathNavigator : IPathNavigator
             attributeToIdentifyXElement = GetNameOrIndex(current, xPathTargetXElement);
 
             string part = string.Empty;
-            string possibleNamespacePrefix = current.GetPrefixOfNamespace(current.Name.Namespace);
+            string possibleNamespacePrefix = GetRoot(current).GetPrefixOfNamespace(current.Name.Namespace);
             if (current.Name.NamespaceName != string.Empty)
             {
-                // A namespace with no prefix in scope is matched by local name and URI, so the
+                // A namespace with no prefix declared on the root is matched by local name and URI, so the
                 // path resolves without a namespace manager.
                 if (possibleNamespacePrefix == null)
                     part = $"*[local-name()='{current.Name.LocalName}' and namespace-uri()='{current.Name.NamespaceName}']";
