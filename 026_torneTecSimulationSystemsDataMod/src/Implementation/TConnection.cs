@@ -70,13 +70,13 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
 
         /// <summary>
         /// With no element name the connection refers to its own system two levels up. Otherwise it
-        /// matches a sibling Component by name, with namespace-uri() pinning the Ssd namespace
+        /// matches a sibling Component or System by name, with namespace-uri() pinning the Ssd namespace
         /// whatever prefix is used.
         /// </summary>
         private IResult<ISystemDataElementWithConnectors?> GetConnectorParent(string? elementName)
         {
             var path = string.IsNullOrWhiteSpace(elementName) ? "../.." : $"../../*[local-name()='Elements' and namespace-uri()='{NamespaceRegistry.Ssd.Uri}']/"
-             + $"*[local-name()='Component' and namespace-uri()='{NamespaceRegistry.Ssd.Uri}'][@name={ToXPathLiteral(elementName)}]";
+             + $"*[(local-name()='Component' or local-name()='System') and namespace-uri()='{NamespaceRegistry.Ssd.Uri}'][@name={ToXPathLiteral(elementName)}]";
 
             return PathNavigator.ResolvePath<ISystemDataElementWithConnectors>(this, path);
         }
