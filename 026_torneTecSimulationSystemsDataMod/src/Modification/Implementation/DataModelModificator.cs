@@ -218,8 +218,8 @@ namespace torneTec.SimulationSystems.DataModel.Modification.Implementation
 			}
 			Result<Connector> startConnectorResult = ReadConnector(startConnector);
 			Result<Connector> endConnectorResult = ReadConnector(endConnector);
-			ElementBase? startElementResult = startElement != null ? ReadElement(startElement).Value : null;
-			ElementBase? endElementResult = endElement != null ? ReadElement(endElement).Value : null;
+			ElementBase? startElementResult = startElement != null ? ReadElement(startElement).ValueOrDefault : null;
+			ElementBase? endElementResult = endElement != null ? ReadElement(endElement).ValueOrDefault : null;
 			// Both connectors are looked up before either is checked, and the connection is
 			// created only when both were found.
 			if (startConnectorResult.ValueOrDefault == null)
@@ -229,6 +229,14 @@ namespace torneTec.SimulationSystems.DataModel.Modification.Implementation
 			if (endConnectorResult.ValueOrDefault == null)
 			{
 				return Result.Fail("End Connector not found.");
+			}
+			if (startElement != null && startElementResult == null)
+			{
+				return Result.Fail("Start Element not found.");
+			}
+			if (endElement != null && endElementResult == null)
+			{
+				return Result.Fail("End Element not found.");
 			}
 			Connection connection = new Connection(Guid.NewGuid()) { StartConnector = startConnectorResult.Value, EndConnector = endConnectorResult.Value, StartElement = startElementResult, EndElement = endElementResult, ModifyState = ModifyState.Added };
 			((System)parentResult.Value).AddConnection(connection);
