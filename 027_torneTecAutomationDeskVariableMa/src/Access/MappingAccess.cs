@@ -270,7 +270,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Access
         public void SetMappingFromString(string mapping)
         {
             var map = ObjectConversions.GetMappingFromString(mapping);
-            if (mapping != null)
+            if (map != null)
             {
                 SetMapping(map);
             }
@@ -933,14 +933,17 @@ namespace torneTec.AutomationDesk.VariableMapping.Access
         private void RenamePort(MappingItem oldItem, string newPortId)
         {
             // This runs in the preview stage, so Port still holds the old value. The label is
-            // moved, not copied, from the old port list to the new one. That old list is dropped
-            // when it becomes empty.
+            // added to the new port list and removed from the old one unless another row on the
+            // old port still uses it. That old list is dropped when it becomes empty.
             var oldPortLabels = Mapping.TestbenchLabelList.Find(x => x.PortId == oldItem.Port);
             var oldLabel = oldPortLabels.TestbenchLabels.Find(x => x.Id == oldItem.Identifier);
-            oldPortLabels.TestbenchLabels.Remove(oldLabel);
-            if (oldPortLabels.TestbenchLabels.Count == 0)
+            if (!MappingItems.Any(x => x != oldItem && x.Port == oldItem.Port && x.Identifier == oldItem.Identifier))
             {
-                Mapping.TestbenchLabelList.Remove(oldPortLabels);
+                oldPortLabels.TestbenchLabels.Remove(oldLabel);
+                if (oldPortLabels.TestbenchLabels.Count == 0)
+                {
+                    Mapping.TestbenchLabelList.Remove(oldPortLabels);
+                }
             }
  
             var newPortLabels = ObjectConversions.EnsureTestbenchLabelList(newPortId, Mapping);
