@@ -39,6 +39,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
             FrameworkLabelList = new List<FrameworkLabelList>();
             TestbenchLabelList = new List<TestbenchLabelList>();
             MappingTable = new List<MappingTable>();
+            UnitList = new List<UnitList>();
             ConversionTableList = new List<ConversionTableList>();
             ComputationTableList = new List<ComputationTableList>();
         }
