@@ -820,8 +820,8 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// <summary>
         /// Changes the mapping passed in. Groups are removed, empty string, raster and label lists
         /// are set to null, and conversion references with an empty id are dropped, so they are not
-        /// written. Every list must be non-null when the call starts, and lists nulled here make a
-        /// second call throw.
+        /// written. MappingTable must be non-null, and lists already null are left as they are, so a
+        /// second call works.
         /// </summary>
         public static void SerializeMappingToXml(this Mapping mapping, string filepath)
         {
@@ -830,17 +830,17 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
 
             foreach (var mapTable in mapping.MappingTable)
             {
-                if (mapTable.StringMappingList.Count == 0)
+                if (mapTable.StringMappingList?.Count == 0)
                 {
                     mapTable.StringMappingList = null;
                 }
 
-                if (mapTable.RasterMappingList.Count == 0)
+                if (mapTable.RasterMappingList?.Count == 0)
                 {
                     mapTable.RasterMappingList = null;
                 }
 
-                if (mapTable.LabelMappingList.Count > 0)
+                if (mapTable.LabelMappingList?.Count > 0)
                 {
                     foreach (var map in mapTable.LabelMappingList)
                     {
@@ -1004,12 +1004,16 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// <returns></returns>
         private static int GetUniqueNumber(HashSet<int> numbers)
         {
-            // Returns the lowest number of at least 1 that is absent from the set. The range
-            // reaches Max+2, so at least one free number always exists. For {0,1,2} the range is
-            // 1..4, and the answer is 3. For {0} the range is 1..2, and the answer is 1. A set
-            // with no elements would make Max throw. Callers only reach this when the value was
-            // found in the list, so the set holds at least that entry.
-            return new HashSet<int>(Enumerable.Range(1, numbers.Max() + 2)).Except(numbers).Min();
+            // Returns the lowest number of at least 1 that is absent from the set. Counting up
+            // from 1 finds a free number within Count+1 steps. For {0,1,2} the answer is 3. For
+            // {0} the answer is 1. A set with no elements gives 1. Callers only reach this when
+            // the value was found in the list, so the set holds at least that entry.
+            var number = 1;
+            while (numbers.Contains(number))
+            {
+                number++;
+            }
+            return number;
         }
 
         /// <summary>
