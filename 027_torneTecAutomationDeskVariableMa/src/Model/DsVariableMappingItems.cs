@@ -337,9 +337,12 @@ namespace torneTec.AutomationDesk.VariableMapping.Model
         /// </summary>
         public void OverwriteVariable(IDataObject data, int Index)
         {
-            // Configuration and its GetDropData result are used without a null check here, unlike
-            // in SetDropData.
-            List<IMappingItem> varList = (Configuration.GetDropData(data)).ToList();
+            // Configuration is used without a null check here, unlike in SetDropData.
+            List<IMappingItem> varList = (Configuration.GetDropData(data))?.ToList();
+            if (varList == null || varList.Count < 1)
+            {
+                varList = GetDefaultDropData(data)?.ToList();
+            }
             if (varList != null && varList.Count > 0)
             {
                 if (varList[0] is MappingItem varItem)
@@ -377,9 +380,9 @@ namespace torneTec.AutomationDesk.VariableMapping.Model
                 this.Access.PropertyChanged -= Access_PropertyChanged;
             }
             MappingAccess accessObj = (configuration != null) ? configuration.Access as MappingAccess : null;
+            this.Access = accessObj;
             if (accessObj != null)
             {
-                this.Access = accessObj;
                 this.Access.BeginUpdate += Access_BeginUpdate;
                 this.Access.EndUpdate += Access_EndUpdate;
                 this.Access.ResetMapping += Access_ResetMapping;
@@ -741,6 +744,10 @@ namespace torneTec.AutomationDesk.VariableMapping.Model
                                 }
                                 insertList.Add(miv);
                             }
+                            else
+                            {
+                                reassembledLine = newLine;
+                            }
                         }
                         else
                         {
@@ -811,7 +818,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Model
                 // This is a cheap check: the text only has to contain the alias and identifier
                 // headers and one delimiter anywhere, not a well-formed header line. The actual
                 // parse may still produce no rows.
-                if (tmp.Contains(Properties.Resources.columnHeaderAlias) && tmp.Contains(Properties.Resources.columnHeaderIdentifier) && tmp.Contains(';'))
+                if (tmp != null && tmp.Contains(Properties.Resources.columnHeaderAlias) && tmp.Contains(Properties.Resources.columnHeaderIdentifier) && tmp.Contains(';'))
                 {
                     return true;
                 }
