@@ -587,10 +587,10 @@ namespace torneTec.AutomationDesk.VariableMapping.Model
         /// <returns>If contains data list of map model variables, otherwise <c>null</c></returns>
         public IEnumerable<IMappingItem> GetDropData(IDataObject data)
         {
-            // This reads the backing field rather than IsEditingAllowed, so a null Access does not
-            // block the drop here. Returning null, rather than an empty list, means drops are
-            // refused entirely while editing is off.
-            if (!isEditingAllowed)
+            // This reads IsEditingAllowed, so a null Access also blocks the drop here. Returning
+            // null, rather than an empty list, means drops are refused entirely while editing is
+            // off.
+            if (!IsEditingAllowed)
             {
                 return null;
             }
