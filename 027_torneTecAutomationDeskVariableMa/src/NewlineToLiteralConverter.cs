@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Text;
 using System.Windows.Data;
 using static System.Environment;
 
@@ -14,9 +15,9 @@ namespace torneTec.AutomationDesk.VariableMapping
         {
             if (value is string s)
             {
-                // The platform newline is replaced first so that "\r\n" becomes one literal, not a
-                // stray "\r" plus a literal.
-                return s.Replace(NewLine, "\\n").Replace("\n", "\\n");
+                // Backslashes are doubled first so that text already holding a backslash-n stays
+                // apart from a real line break, and "\r" is kept as its own literal.
+                return s.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n");
             }
             return value;
         }
@@ -25,9 +26,22 @@ namespace torneTec.AutomationDesk.VariableMapping
         {
             if (value is string s)
             {
-                // Gives back plain "\n" only, so an original "\r\n" does not come back unchanged,
-                // and a literal backslash-n typed by the user turns into a real line break.
-                return s.Replace("\\n", "\n");
+                // Turns the literals made by Convert back into "\n", "\r" and "\"; a literal
+                // backslash-n typed by the user turns into a real line break.
+                var sb = new StringBuilder(s.Length);
+                for (int i = 0; i < s.Length; i++)
+                {
+                    char c = s[i];
+                    if (c == '\\' && i + 1 < s.Length)
+                    {
+                        char next = s[i + 1];
+                        if (next == 'n') { sb.Append('\n'); i++; continue; }
+                        if (next == 'r') { sb.Append('\r'); i++; continue; }
+                        if (next == '\\') { sb.Append('\\'); i++; continue; }
+                    }
+                    sb.Append(c);
+                }
+                return sb.ToString();
             }
             return value;
         }
