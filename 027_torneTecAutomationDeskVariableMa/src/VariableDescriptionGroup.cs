@@ -106,8 +106,11 @@ namespace torneTec.AutomationDesk.VariableMapping
 
         internal string AddVariableDescription(IVariableDescriptionContainer container, string key)
         {
-            // Adding with an existing key replaces the dictionary entry, but the old tree node
-            // stays in subgroups.
+            // Adding with an existing key replaces the dictionary entry and its old tree node.
+            if (this.containers.TryGetValue(key, out var previous))
+            {
+                this.subgroups.RemoveFirstItem(item => item.Source == previous);
+            }
             this.containers[key] = container;
             this.subgroups.Add(new VariableDescriptionGroup(container));
             // The flat list is built lazily and rebuilt in full once it exists or is being shown,
@@ -129,10 +132,18 @@ namespace torneTec.AutomationDesk.VariableMapping
             {
                 var container = this.containers[key];
                 this.subgroups.RemoveFirstItem(item => item.Source == container);
-                // The flat list is cleared instead of trimmed. It is rebuilt on the next switch to
-                // VARIABLES or on the next add, but not while VARIABLES is already showing.
+                // The flat list is cleared instead of trimmed. It is rebuilt at once while VARIABLES
+                // is showing, otherwise on the next switch to VARIABLES or on the next add.
                 this.variables?.Clear();
-                return this.containers.Remove(key);
+                var removed = this.containers.Remove(key);
+                if (this.mode == DisplayMode.VARIABLES)
+                {
+                    foreach (var variable in this.containers.Values.SelectMany(c => c.VariableDescriptions).SelectMany(part => part.GetAllVariables()))
+                    {
+                        this.variables.Add(new VariableDisplayItem(variable));
+                    }
+                }
+                return removed;
             }
             return false;
         }
