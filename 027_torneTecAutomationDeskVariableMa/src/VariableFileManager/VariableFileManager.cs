@@ -150,9 +150,9 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
             if (match.Success)
             {
                 var key = match.Groups["key"].Value;
-                // An unknown key makes GetVariable run on a null container.
+                // An unknown key gives a null container and no variable.
                 var container = GetVariableDescription(key);
-                return GetVariable(container, match.Groups["variablePath"].Value);
+                return container == null ? null : GetVariable(container, match.Groups["variablePath"].Value);
             }
 
             return null;
@@ -364,6 +364,7 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
                 if (modelPath[i].Equals('\\'))
                 {
                     _ = buffer.Append(modelPath[j..i]);
+                    j = i;
                     if (i < modelPathLength - 1)
                     {
                         var followingChar = modelPath[i + 1];
