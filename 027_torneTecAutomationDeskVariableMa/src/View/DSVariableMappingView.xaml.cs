@@ -292,13 +292,17 @@ namespace torneTec.AutomationDesk.VariableMapping.View
                                 // start a second drag until the button is pressed again over a
                                 // row.
                                 this.initialOverRow = false;
-                                // The handler unsubscribes itself once no key or mouse button is
-                                // held. This keeps handlers from piling up over repeated drags.
+                                // The handler is removed again once the drag ends. This keeps
+                                // handlers from piling up over repeated drags.
                                 this.QueryContinueDrag += DSVariablePoolTableView_QueryContinueDrag;
                                 DragDrop.DoDragDrop(this, dragData, DragDropEffects.Move | DragDropEffects.Copy | DragDropEffects.Link);
                             }
                             catch (Exception)
                             {
+                            }
+                            finally
+                            {
+                                this.QueryContinueDrag -= DSVariablePoolTableView_QueryContinueDrag;
                             }
                         }
                     }
