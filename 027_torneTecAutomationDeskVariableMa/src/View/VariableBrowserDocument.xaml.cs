@@ -193,6 +193,8 @@ namespace torneTec.AutomationDesk.VariableMapping.View
                 catch (PyWrapperException e)
                 {
                     ReportPythonError(e);
+                    this.Close();
+                    return;
                 }
             }
             this.windowSite.AddIcon(new Bitmap(ResourceCreatorLib.DSResourceCreator.ResourceCreatorInstance.GetTAMImage(iconId)));
@@ -468,13 +470,13 @@ namespace torneTec.AutomationDesk.VariableMapping.View
 
         private void LoadFileIntoVariableControl(string filename)
         {
-            // The path is lower-cased so it can serve as the VariableFileManager key regardless of
-            // case.
-            this.sdfPath = filename.ToLower();
-
             // The description previously loaded by this document is dropped before importing, so
             // only one is registered per document.
             this.RemoveVariableDescription();
+
+            // The path is lower-cased so it can serve as the VariableFileManager key regardless of
+            // case.
+            this.sdfPath = filename.ToLower();
 
             try
             {                
