@@ -232,12 +232,12 @@ namespace torneTec.AutomationDesk.VariableMapping.View
 
         private void expandAll_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            this.VariableTree.CurrentNode.ExpandAll();
+            this.VariableTree.CurrentNode?.ExpandAll();
         }
 
         private void collapseAll_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            this.VariableTree.CurrentNode.CollapseAll();
+            this.VariableTree.CurrentNode?.CollapseAll();
         }
     }
 
