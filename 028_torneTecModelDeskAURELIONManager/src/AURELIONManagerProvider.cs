@@ -204,7 +204,7 @@ namespace torneTec.ModelDesk.AURELIONManagerProvider
 
                     // Not awaited; the call only registers the wait and does not block this
                     // method.
-                    process.WaitForExitAsync();
+                    process.WaitForExitAsync().ContinueWith(t => process.Dispose());
                     result = WaitForRESTAPIToBeReady();
                 }
                 else
@@ -212,7 +212,7 @@ namespace torneTec.ModelDesk.AURELIONManagerProvider
                     // In this branch the project is opened via REST, and that method reports its
                     // own errors, so the message block below is skipped.
                     result = WaitForRESTAPIToBeReady();
-                    if (result)
+                    if (result && !string.IsNullOrEmpty(pathToProject))
                         return OpenAURELIONMangerProject(pathToProject);
                 }
             }
