@@ -68,8 +68,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 		/// <inheritdoc />
 		public bool ShowDialog()
 		{
-			// The handler is attached on every call, so calling ShowDialog more than once on the
-			// same instance raises FileOk more than once.
+			// The handler is removed before it is attached, so it stays attached once however
+			// often ShowDialog is called on the same instance.
+			this.dialog.FileOk -= this.FileOkHandler;
 			this.dialog.FileOk += this.FileOkHandler;
 			// A null result, which means the dialog was closed without a choice, counts as false.
 			return this.dialog.ShowDialog().GetValueOrDefault();
