@@ -70,9 +70,8 @@ namespace torneTec.Hestia.CommandManagement.Requirements.Cnf
             var literals = new List<Literal>();
             void AddLiteral(Literal literal)
             {
-                // Only the requirement is inspected, so a negated substitute is flattened as if
-                // not negated.
-                if(literal.requirement is LiteralSubstitute.RequirementsConjunction conj)
+                // Only a substitute that is not negated is flattened; a negated one is kept whole.
+                if(!literal.negate && literal.requirement is LiteralSubstitute.RequirementsConjunction conj)
                 {
                     literals.AddRange(conj.Literals);
                 }
