@@ -64,19 +64,18 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     public bool ContainsValue(T value)
     {
       // Matching is by reference identity, not Equals, so an equal but distinct instance is not
-      // found. The lookup through this[kvp.Key] can throw if another thread removes the key during
-      // the scan.
-      return this.Any(kvp => (ReferenceEquals(this[kvp.Key], value)));
+      // found. Each pair's own value is compared, so no further lookup by key is made during the
+      // scan.
+      return this.Any(kvp => (ReferenceEquals(kvp.Value, value)));
     }
 
     IEnumerator<System.Collections.Generic.KeyValuePair<System.Guid, object>>
       IGuidDictionary.GetEnumerator()
     {
-      foreach (System.Guid key in this.Keys)
+      foreach (System.Collections.Generic.KeyValuePair<System.Guid, T> kvp in this)
       {
-        // A key removed by another thread between reading Keys and this lookup makes the indexer
-        // throw KeyNotFoundException.
-        yield return new System.Collections.Generic.KeyValuePair<System.Guid, object>(key, this[key]);
+        // Each pair carries its own value, so no lookup by key is made during the enumeration.
+        yield return new System.Collections.Generic.KeyValuePair<System.Guid, object>(kvp.Key, kvp.Value);
       }
     }
 
