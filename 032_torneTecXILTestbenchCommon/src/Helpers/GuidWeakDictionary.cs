@@ -115,28 +115,28 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     public bool ContainsValue(T value)
     {
       // Entries whose target has been collected never match, even when value is null.
-      return this.Any(kvp => (this[kvp.Key].TryGetTarget(out T target) && ReferenceEquals(target, value)));
+      return this.Any(kvp => (kvp.Value.TryGetTarget(out T target) && ReferenceEquals(target, value)));
     }
 
     IEnumerator<System.Collections.Generic.KeyValuePair<System.Guid, T>>
       IGuidDictionary<T>.GetEnumerator()
     {
-      foreach (System.Guid key in this.Keys)
+      foreach (System.Collections.Generic.KeyValuePair<System.Guid, System.WeakReference<T>> pair in this)
       {
         // For a collected target the pair is still yielded with a null value, unlike Values, which
         // skips such entries.
-        this[key].TryGetTarget(out T internalValue);
-        yield return new System.Collections.Generic.KeyValuePair<System.Guid, T>(key, internalValue);
+        pair.Value.TryGetTarget(out T internalValue);
+        yield return new System.Collections.Generic.KeyValuePair<System.Guid, T>(pair.Key, internalValue);
       }
     }
 
     IEnumerator<System.Collections.Generic.KeyValuePair<System.Guid, object>>
       IGuidDictionary.GetEnumerator()
     {
-      foreach (System.Guid key in this.Keys)
+      foreach (System.Collections.Generic.KeyValuePair<System.Guid, System.WeakReference<T>> pair in this)
       {
-        this[key].TryGetTarget(out T internalValue);
-        yield return new System.Collections.Generic.KeyValuePair<System.Guid, object>(key, internalValue);
+        pair.Value.TryGetTarget(out T internalValue);
+        yield return new System.Collections.Generic.KeyValuePair<System.Guid, object>(pair.Key, internalValue);
       }
     }
 
