@@ -27,8 +27,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
             else if (listErrorSignalModel != null)
             {
                 // A single error signal goes through SelectedObject instead of a one-element
-                // array; the list must not be empty, since index 0 is read here.
-                if (listErrorSignalModel.Count > 1)
+                // array; an empty list is passed on as an empty array.
+                if (listErrorSignalModel.Count != 1)
                     PropertyViewPropertyGridControl.SelectedObjects = listErrorSignalModel.ToArray();
                 else
                     PropertyViewPropertyGridControl.SelectedObject = listErrorSignalModel[0];
