@@ -18,13 +18,6 @@ namespace torneTec.Common.VariableFramework.AddressCalculator
                 throw new ArgumentNullException(nameof(variable));
             }
 
-            // A variable with neither its own address info nor a parent has nothing to derive an
-            // address from, so it fails without visiting.
-            if (variable.AddressInfo == null && variable.ParentVariable == null)
-            {
-                return AddressCalculationResult.Failed;
-            }
-
             // A null internal result, such as an axis without lookup variables, also maps to
             // Failed.
             return this.internalCalculator.Calculate(variable, axisPointsProvider)
