@@ -238,8 +238,8 @@ namespace torneTec.Common.VariableFramework.AddressCalculator.Internal
                 // Fixed axes can only have a static component size
                 if (axis is IFixedAxis a)
                 {
-                    // A fixed axis stores no axis points in this layout, so it adds no bytes.
-                    return 0;
+                    // A fixed axis keeps its declared size regardless of the current point counts.
+                    return CalculateStaticComponentSize(variable, component);
                 }
 
                 var axisPointCount = GetCurrentNumberOfAxisPoints((ICalibratableAxis)axis, axisPointsProvider, axisPointsCountAddresses, axisPoint.AxisIndex);
