@@ -34,10 +34,10 @@ namespace torneTec.Common.VariableFramework.AddressCalculator.Internal
             // In some cases, even if an *offset-based struct* defines a struct field, an actual field *variable* can still point to
             // a direct addressable reference. In this case, the field variable address is calculated in the same way as the struct field
             // with indirect addressing.
-            if (fieldVariable.Accept(addressModeVisitor) == AddressMode.Indirect)
+            else if (fieldVariable.Accept(addressModeVisitor) == AddressMode.Indirect)
             {
-                // The field and the variable each add their own level, so both being indirect
-                // gives two dereference levels.
+                // The field and the variable describe the same level, so both being indirect
+                // gives one dereference level.
                 result.AddOffset(0);
             }
         }
