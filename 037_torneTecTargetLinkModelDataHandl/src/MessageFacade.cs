@@ -111,11 +111,17 @@ namespace torneTec.TargetLink.ModelDataHandling.MessageService
         public void SubmitToLogFile(IMessageData rootMsgData)
         {
             // The previous flag is restored afterwards so that a nested call keeps the caller's
-            // setting. If Submit throws, the restore is skipped and the flag stays true.
+            // setting. The flag is restored even if Submit throws.
             var oldWriteToLogFile = writeToLogfile;
             writeToLogfile = true;
-            this.Submit(rootMsgData);
-            writeToLogfile = oldWriteToLogFile;
+            try
+            {
+                this.Submit(rootMsgData);
+            }
+            finally
+            {
+                writeToLogfile = oldWriteToLogFile;
+            }
         }
 
         /// <summary>
