@@ -25,7 +25,7 @@ namespace torneTec.TargetLink.ModelDataHandling.MessageService
             MainModuleNumber = mainModuleNumber;
             SubModuleNumber = msgData.SubModuleNumber;
             var severity = msgData.MessageType;
-            // Types map onto severities many-to-one. Information maps to Error, and any unlisted
+            // Types map onto severities many-to-one. Information and Debug both map to Information, and any unlisted
             // type falls back to Warning, the same as the base constructor.
             switch (severity)
             {
@@ -46,7 +46,7 @@ namespace torneTec.TargetLink.ModelDataHandling.MessageService
                     break;
                 case MessageType.Information:
                     {
-                        Severity = Severity.Error;
+                        Severity = Severity.Information;
                     }
                     break;
                 case MessageType.Hint:
