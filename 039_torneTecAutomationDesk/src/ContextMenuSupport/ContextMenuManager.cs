@@ -119,8 +119,15 @@ namespace torneTec.AutomationDesk.ContextMenuSupport
                     dynamic element = DorvoRoHelper.GetElement(elementId); //Used instead of "elementId" to make it possible to call the "Release" function later on.
                     menu = contextMenuService.CreateMenu();
                     int index = 0;
-                    dynamic macros = element.GetContextMenuMacros();
-                    element.Release();
+                    dynamic macros;
+                    try
+                    {
+                        macros = element.GetContextMenuMacros();
+                    }
+                    finally
+                    {
+                        element.Release();
+                    }
                     element = null;
                     // Macros are read and the element released before iterating, so the loop below
                     // never touches the element.
