@@ -446,9 +446,9 @@ namespace torneTec.AutomationDesk.DSTooltip
     {
       base.OnPaint(e);
       // Width and height minus one keep the right and bottom edges inside the area.
-      Rectangle rect = new Rectangle(e.ClipRectangle.X, e.ClipRectangle.Y,
-        e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
-      e.Graphics.DrawRectangle(new Pen(SystemColors.ActiveBorder), rect);
+      Rectangle rect = new Rectangle(ClientRectangle.X, ClientRectangle.Y,
+        ClientRectangle.Width - 1, ClientRectangle.Height - 1);
+      e.Graphics.DrawRectangle(SystemPens.ActiveBorder, rect);
     }
 
     private void InitializeComponent()
