@@ -130,6 +130,10 @@ namespace torneTec.AutomationDesk.ResourceCreatorLib
             {
               AddFromFile(baseImagePath, tamBaseImages);
             }
+            else
+            {
+              listOfImages.Add(null);
+            }
           }
         }
         _Initialized = true;
@@ -146,25 +150,25 @@ namespace torneTec.AutomationDesk.ResourceCreatorLib
     {
       try
       {
-        Graphics gp = Graphics.FromImage(sourceImage);
-        ImageAttributes ia = new ImageAttributes();
-
-        // Luma weights 0.299, 0.587 and 0.114 map each pixel to grey and leave alpha unchanged.
-        // Any failure is ignored.
-        ColorMatrix cm = new ColorMatrix(new float[][]
+        using (Graphics gp = Graphics.FromImage(sourceImage))
+        using (ImageAttributes ia = new ImageAttributes())
         {
-          new float[] {0.299f, 0.299f, 0.299f, 0, 0},
-          new float[] {0.587f, 0.587f, 0.587f, 0, 0},
-          new float[] {0.114f, 0.114f, 0.114f, 0, 0},
-          new float[] {0, 0, 0, 1, 0},
-          new float[] {0, 0, 0, 0, 1},
-        });
+          // Luma weights 0.299, 0.587 and 0.114 map each pixel to grey and leave alpha unchanged.
+          // Any failure is ignored.
+          ColorMatrix cm = new ColorMatrix(new float[][]
+          {
+            new float[] {0.299f, 0.299f, 0.299f, 0, 0},
+            new float[] {0.587f, 0.587f, 0.587f, 0, 0},
+            new float[] {0.114f, 0.114f, 0.114f, 0, 0},
+            new float[] {0, 0, 0, 1, 0},
+            new float[] {0, 0, 0, 0, 1},
+          });
 
-        ia.SetColorMatrix(cm);
+          ia.SetColorMatrix(cm);
 
-        Rectangle rec = new Rectangle(0, 0, sourceImage.Width, sourceImage.Height);
-        gp.DrawImage(sourceImage, rec, 0, 0, sourceImage.Width, sourceImage.Height, GraphicsUnit.Pixel, ia);
-        gp.Dispose();
+          Rectangle rec = new Rectangle(0, 0, sourceImage.Width, sourceImage.Height);
+          gp.DrawImage(sourceImage, rec, 0, 0, sourceImage.Width, sourceImage.Height, GraphicsUnit.Pixel, ia);
+        }
       }
       catch
       {
@@ -193,6 +197,7 @@ namespace torneTec.AutomationDesk.ResourceCreatorLib
         {
           MemoryStream ms = new MemoryStream();
           listOfImages[index].Save(ms, ImageFormat.Png);
+          ms.Position = 0;
           listOfImageSources[index] = BitmapFrame.Create(ms);
         }
         return listOfImageSources[index];
