@@ -9,8 +9,8 @@ namespace torneTec.AutomationDesk.ResourceCreatorLib
     {
       get
       {
-        // Throws until images are loaded. ToInt32 throws on 64-bit handles above the Int32 range.
-        return DSResourceCreator.ResourceCreatorInstance.TAMBaseImages.Handle.ToInt32();
+        // Throws until images are loaded. ToInt64 returns 64-bit handles in full.
+        return DSResourceCreator.ResourceCreatorInstance.TAMBaseImages.Handle.ToInt64();
       }
     }
 
@@ -18,7 +18,7 @@ namespace torneTec.AutomationDesk.ResourceCreatorLib
     {
       get
       {
-        return DSResourceCreator.ResourceCreatorInstance.TAMStateImages.Handle.ToInt32();
+        return DSResourceCreator.ResourceCreatorInstance.TAMStateImages.Handle.ToInt64();
       }
     }
     public List<Image> ListOfImages
