@@ -49,7 +49,7 @@ namespace torneTec.AutomationDesk.TAMResources
       [DllImport("User32.dll", CallingConvention = CallingConvention.Cdecl)]
       static extern uint GetDoubleClickTime();
 
-      [DllImport("User32.dll", CharSet = CharSet.Unicode, SetLastError = false, ExactSpelling = false, CallingConvention = CallingConvention.Cdecl)]
+      [DllImport("User32.dll", CharSet = CharSet.Unicode, SetLastError = false, ExactSpelling = false, CallingConvention = CallingConvention.StdCall)]
       private static extern int ToUnicode(uint virtualKeyCode, uint scanCode, byte[] keyboardState,
            [Out, MarshalAs(UnmanagedType.LPWStr, SizeParamIndex = 4)]
         StringBuilder receivingBuffer, int bufferSize, uint flags); 
@@ -186,9 +186,8 @@ namespace torneTec.AutomationDesk.TAMResources
             placement.normalPosition.Top = Convert.ToInt32(placementParts[7]);
             placement.normalPosition.Right = Convert.ToInt32(placementParts[8]);
             placement.normalPosition.Bottom = Convert.ToInt32(placementParts[9]);
-            // The length field is taken from the string rather than from the struct size, so it
-            // must round-trip unchanged from GetWindowPlacement.
-            placement.length = Convert.ToInt32(placementParts[10]);
+            // The length field is set from the struct size; the saved length part is not used.
+            placement.length = Marshal.SizeOf(typeof(WINDOWPLACEMENT));
             NativeMethods.SetWindowPlacement(handle, ref placement);
          }
       }
@@ -198,7 +197,8 @@ namespace torneTec.AutomationDesk.TAMResources
       /// <returns>Returns the window placement string.</returns>
       public static string BuildPlacementString(Window window)
       {
-         WINDOWPLACEMENT placement;
+         WINDOWPLACEMENT placement = new WINDOWPLACEMENT();
+         placement.length = Marshal.SizeOf(typeof(WINDOWPLACEMENT));
          IntPtr handle = (new WindowInteropHelper(window)).Handle;
          // The return value is not checked; if the call fails the struct keeps its default zeros
          // and those are serialized.
