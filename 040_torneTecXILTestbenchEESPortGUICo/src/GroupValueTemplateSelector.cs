@@ -55,23 +55,25 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
                         return PinGroupValueTemplate;
                     }
 
-                    // This list is shorter than the one in the cell selector: "ds0791", "ds0793"
-                    // and "ds5355" fall to the default here, so a group value may be styled
-                    // differently from its cells.
+                    // This list matches the one in the cell selector, so a group value is styled
+                    // like its cells.
                     switch (signalInfo.CustomProperties["fiu_type"].ToLower())
                     {
                         case "actor":
                         case "ds791":
+                        case "ds0791":
                             return PinActorGroupValueTemplate;
                         case "ds793":
+                        case "ds0793":
                         case "sensor":
                             return PinSensorGroupValueTemplate;
                         case "bus":
                         case "ds1450high":
                         case "ds1450low":
                             return PinBusGroupValueTemplate;
-                        // Only "ds5390" maps to the high-current template in group rows.
+                        // "ds5390" and "ds5355" map to the high-current template in group rows.
                         case "ds5390":
+                        case "ds5355":
                             return PinHighCurrentGroupValueTemplate;
 
 
