@@ -509,7 +509,7 @@ namespace torneTec.Veos.Plugins.VeosFrameCodeGenerator.Internal.CompileUnits
 
 
             var hasDefineForVeosDebugEnabled = new CCodeBinaryOperatorExpression(new CCodeFunctionInvokeExpression(DefinedPreProcessorMacroName, new CCodePrimitiveExpression(VeosDebugDefineName)),
-                CCodeBinaryOperatorType.LogicalOr,
+                CCodeBinaryOperatorType.LogicalAnd,
                 new CCodeUnaryOperatorExpression(CCodeUnaryOperatorType.Not,
                     new CCodeFunctionInvokeExpression(DefinedPreProcessorMacroName, new CCodePrimitiveExpression(VeosDebugPortAccessDefineName))
                 )
