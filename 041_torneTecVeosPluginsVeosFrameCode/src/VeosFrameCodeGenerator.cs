@@ -123,15 +123,15 @@ namespace torneTec.Veos.Plugins.VeosFrameCodeGenerator
 			}
 			ModelFlags modelFlags = CalculateModelFlags(simulationFrameSettings);
 			ModelCheckData checkData = new ModelCheckData(modelFlags);
-			// Any failure while building the configuration is reported the same way as missing
-			// settings, as a null module view.
+			// Any failure while building the configuration is passed on to the caller with its
+			// original cause.
 			try
 			{
 				return new VeosFrameConfiguration(simulationFrameSettings, globalElementSet, xcpConfiguration, checkData);
 			}
 			catch (Exception)
 			{
-				return null;
+				throw;
 			}
 		}
 
