@@ -49,17 +49,26 @@ namespace torneTec.ModelDesk.BaseLibraries.CommonUtils
       if (stack != null)
       {
         stack.IsActive = false;
-        // After this, commands and recording calls are dropped silently until some stack is
-        // activated again.
-        UndoStack = null;
+        // If this was the active stack, commands and recording calls are dropped silently until
+        // some stack is activated again.
+        if (UndoStack == stack)
+        {
+          UndoStack = null;
+        }
       }
     }
 
     public void DeleteStack(object document)
     {
-      // The mapping entry remains after disposal, so a later CreateStack for the same document
-      // finds the disposed stack and only clears it.
-      stackMapping[document]?.Dispose();
+      // The mapping entry is removed after disposal, so a later CreateStack for the same document
+      // creates a new stack.
+      var stack = stackMapping[document];
+      stack?.Dispose();
+      stackMapping.Remove(document);
+      if (UndoStack == stack)
+      {
+        UndoStack = null;
+      }
     }
 
     public void AddToUndoStack(IUndoCommand cmd)
