@@ -185,14 +185,14 @@ namespace torneTec.Visualization.DragAndDrop
                     var line = 0;
 
                     // For up to 4 items, 3 gives line 1 and column 2, so the rows hold 2 and 1
-                    // items. For 5 to 9 items, 7 gives column 3 and line 4, and the count cap
-                    // stops after the third row. Above 9, column stays 0 and nothing is added.
+                    // items. From 5 items on, 7 gives column 3 and line 4, and the count cap
+                    // stops after the third row; larger counts use the same three columns.
                     if (multiplication <= 4)
                     {
                         line = multiplication / 2;
                         column = multiplication - line;
                     }
-                    else if (multiplication <= 9)
+                    else
                     {
                         column = 3;
                         line = multiplication - column;
