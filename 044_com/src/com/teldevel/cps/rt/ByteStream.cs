@@ -200,7 +200,7 @@ public class ByteStream
     public T[] ReadArray<T>(int j, int count)
         where T : struct
     {
-        CheckBounds(j, count);
+        CheckBounds(j, count * SizeOfType<T>());
         var arr = new T[count];
         Buffer.BlockCopy(_bb.GetPayload(), j, arr, 0, SizeOfArray(arr));
         return arr;
@@ -387,7 +387,7 @@ public class ByteStream
 
     public void PutString(int j, string value)
     {
-        CheckBounds(j, value.Length);
+        CheckBounds(j, Encoding.UTF8.GetByteCount(value));
         Encoding.UTF8.GetBytes(value, 0, value.Length, _bb.GetPayload(), j);
     }
 
