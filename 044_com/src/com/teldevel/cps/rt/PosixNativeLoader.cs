@@ -15,8 +15,16 @@ public class PosixNativeLoader : INativeLoader
 
 	private readonly IntPtr defaultHandle = IntPtr.Zero;
 
-	[DllImport("libdl.so", EntryPoint = "dlopen")]
-	private static extern IntPtr NativeOpen(string p0, int p1);
+	[DllImport("libdl.so.2", EntryPoint = "dlopen")]
+	private static extern IntPtr LinuxOpen(string p0, int p1);
+
+	[DllImport("/usr/lib/libSystem.dylib", EntryPoint = "dlopen")]
+	private static extern IntPtr MacOpen(string p0, int p1);
+
+	private static IntPtr NativeOpen(string p0, int p1)
+	{
+		return PlatformInfo.IsMacOS() ? MacOpen(p0, p1) : LinuxOpen(p0, p1);
+	}
 
 	public IntPtr OpenLibrary(string i)
 	{
@@ -30,15 +38,31 @@ public class PosixNativeLoader : INativeLoader
 		return NativeOpen(i, j);
 	}
 
-	[DllImport("libdl.so", EntryPoint = "dlclose")]
-	private static extern IntPtr NativeClose(IntPtr p0);
+	[DllImport("libdl.so.2", EntryPoint = "dlclose")]
+	private static extern IntPtr LinuxClose(IntPtr p0);
 
-	[DllImport("libdl.so", EntryPoint = "dlsym")]
-	private static extern IntPtr NativeSymbol(IntPtr p0, string p1);
+	[DllImport("/usr/lib/libSystem.dylib", EntryPoint = "dlclose")]
+	private static extern IntPtr MacClose(IntPtr p0);
+
+	private static IntPtr NativeClose(IntPtr p0)
+	{
+		return PlatformInfo.IsMacOS() ? MacClose(p0) : LinuxClose(p0);
+	}
+
+	[DllImport("libdl.so.2", EntryPoint = "dlsym")]
+	private static extern IntPtr LinuxSymbol(IntPtr p0, string p1);
+
+	[DllImport("/usr/lib/libSystem.dylib", EntryPoint = "dlsym")]
+	private static extern IntPtr MacSymbol(IntPtr p0, string p1);
+
+	private static IntPtr NativeSymbol(IntPtr p0, string p1)
+	{
+		return PlatformInfo.IsMacOS() ? MacSymbol(p0, p1) : LinuxSymbol(p0, p1);
+	}
 
 	/// <summary>
-	/// The dlsym call makes libdl.so bind at construction. A missing libdl fails here, and the
-	/// result is discarded.
+	/// The dlsym call makes the dynamic linking library bind at construction. A missing library
+	/// fails here, and the result is discarded.
 	/// </summary>
 	public PosixNativeLoader()
 	{
