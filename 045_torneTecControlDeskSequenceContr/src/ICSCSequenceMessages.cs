@@ -59,7 +59,6 @@ namespace torneTec.ControlDeskSequenceController.Interfaces
         /// Returns an enumerator over the sequence messages.
         /// </summary>
         /// <returns>The message enumerator.</returns>
-        [ComVisible(false)]
         IEnumerable GetMessagesCOM();  
 
         /// <summary>
