@@ -51,11 +51,8 @@ namespace ComApiDemo
                     // The import always uses this fixed name in Temp, whatever the configured
                     // source is called.
                     fileName = Path.Combine(tmpPath, "ExampleProject.zip");
-                    // Copied only once; a copy already in Temp is reused even when the configured
-                    // source has changed.
-                    if ( !File.Exists(fileName)) {
-                        File.Copy(ProjectName, fileName);
-                    }
+                    // Copied on every run, replacing any copy already in Temp.
+                    File.Copy(ProjectName, fileName, true);
                     // Import project and execute
                     IADProjects1 projects = app.Projects as IADProjects1;
                     // The project is imported from the copy, which leaves the configured source
@@ -95,9 +92,8 @@ namespace ComApiDemo
         }
         private void ExecuteProjectLocal(IADProject project, string tmpPath)
         {
-            // Second resolution only, with a 12-hour clock and no AM/PM, so two runs within the
-            // same second, or exactly 12 hours apart, get the same name and report file.
-            string executionName = $"COMAPI_Execution_{DateTime.Now:yyyy-MM-dd_hh-mm-ss}";
+            // Millisecond resolution with a 24-hour clock, so each run gets its own name and report file.
+            string executionName = $"COMAPI_Execution_{DateTime.Now:yyyy-MM-dd_HH-mm-ss-fff}";
             // Execute project
             IADResult result = project.Execute(executionName, "Execute project per automation from csharp .net.");
             Console.WriteLine("Project '{0}' executed.", project.Name);
