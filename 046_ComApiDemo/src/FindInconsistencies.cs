@@ -17,6 +17,7 @@ namespace ComApiDemo
         public void ExecuteDemo()
         {
             IADApplication1 app = null;
+            IADProject project = null;
             try
             {
                 Type appType = ComServers.GetTypeFromProgID("AutomationDesk.TAM");
@@ -27,7 +28,7 @@ namespace ComApiDemo
                 if (app != null)
                 {
                     // create project
-                    IADProject project = this.CreateProject(app);
+                    project = this.CreateProject(app);
 
                     IADOptions options = app.Options;
                     // The current settings are kept so they can be restored after the search,
@@ -60,6 +61,7 @@ namespace ComApiDemo
                     // settings in place.
                     options.Inconsistencies.LookIn = lookInMem;
                     options.Inconsistencies.InvalidReferencesToDataObjects = invDataObjectMem;
+                    project.Close();
                 }
             }
             catch (Exception ex)
@@ -68,6 +70,8 @@ namespace ComApiDemo
             }
             finally
             {
+                if (project != null)
+                    Marshal.ReleaseComObject(project);
                 if (app != null)
                     Marshal.ReleaseComObject(app);
             }
