@@ -91,35 +91,55 @@ internal class StopExecution : IComApiDemo
                 // The 12-hour "hh" format means runs at 01:00 and 13:00 on the same day get the
                 // same name.
                 var projectName = string.Format("COMAPI_Execution_{0:yyyy-MM-dd_hh-mm-ss}", DateTime.Now);
-                // Blocks until execution ends, including an early stop requested by the listener.
-                var result = project.Execute(projectName, "Execute project per automation from csharp .net.");
-                Console.WriteLine("Project '{0}' executed.", project.Name);
-
-                LogResult(result);
-
-                // Unadvise must happen before the project is closed and released, while the
-                // connection point is still valid.
-                if (pConpoint != null)
+                torneTec.TAMAutomation.IADResult? result = null;
+                try
                 {
-                    pConpoint.Unadvise(eventCookie);
-                    executionEventListener = null;
-                    Console.WriteLine("ConnectionPoint IADExecutionEvents unadvise.");
+                    try
+                    {
+                        // Blocks until execution ends, including an early stop requested by the listener.
+                        result = project.Execute(projectName, "Execute project per automation from csharp .net.");
+                        Console.WriteLine("Project '{0}' executed.", project.Name);
+
+                        LogResult(result);
+                    }
+                    finally
+                    {
+                        // Unadvise must happen before the project is closed and released, while the
+                        // connection point is still valid.
+                        if (pConpoint != null)
+                        {
+                            pConpoint.Unadvise(eventCookie);
+                            executionEventListener = null;
+                            Console.WriteLine("ConnectionPoint IADExecutionEvents unadvise.");
+                        }
+                    }
+
+                    project.Save();
+                    Console.WriteLine("Project saved.");
                 }
+                finally
+                {
+                    project.Close();
+                    Console.WriteLine("Project closed.");
 
-                project.Save();
-                Console.WriteLine("Project saved.");
-
-                project.Close();
-                Console.WriteLine("Project closed.");
-
-                // COM references are released explicitly so the application is not kept alive by
-                // objects waiting for garbage collection.
-                Marshal.ReleaseComObject(result);
-                Marshal.ReleaseComObject(pConpoint);
-                Marshal.ReleaseComObject(connectionPointContainer);
-                Marshal.ReleaseComObject(project);
-                Marshal.ReleaseComObject(projects);
-                Marshal.ReleaseComObject(executionCfg);
+                    // COM references are released explicitly so the application is not kept alive by
+                    // objects waiting for garbage collection.
+                    if (result != null)
+                    {
+                        Marshal.ReleaseComObject(result);
+                    }
+                    if (pConpoint != null)
+                    {
+                        Marshal.ReleaseComObject(pConpoint);
+                    }
+                    if (connectionPointContainer != null)
+                    {
+                        Marshal.ReleaseComObject(connectionPointContainer);
+                    }
+                    Marshal.ReleaseComObject(project);
+                    Marshal.ReleaseComObject(projects);
+                    Marshal.ReleaseComObject(executionCfg);
+                }
             }
         }
         catch (Exception ex)
