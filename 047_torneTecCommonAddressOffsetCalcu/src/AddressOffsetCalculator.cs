@@ -112,7 +112,7 @@ namespace torneTec.Common.AddressOffsetCalculator
              * https://community.arm.com/processors/f/discussions/3192/arm-assembler-rounding-up-to-next-multiple-of-8/10718
              * There, they discuss align(x) + 7) with align to be 8, which means we have 7 is align(x) - 1, which we use here.
              */
-            return (value + (alignment - 1)) & ~(alignment - 1);
+            return alignment == 0 ? value : (value + (alignment - 1)) & ~(alignment - 1);
         }
 
 
