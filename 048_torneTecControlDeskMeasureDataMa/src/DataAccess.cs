@@ -383,7 +383,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                             System.Globalization.NumberStyles.Any,
                             System.Globalization.NumberFormatInfo.InvariantInfo, out double converted))
                         {
-                            values[i] = Convert.ToDouble(value);
+                            values[i] = Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         else
                         {
