@@ -202,8 +202,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
         }
 
         /// <summary>
-        /// The timestamp is passed to CreateBookmark as given, without the x-axis offset that
-        /// MdaBookmark.Timestamp applies on read and write.
+        /// The timestamp is passed to CreateBookmark as given and then set again through
+        /// MdaBookmark.Timestamp, which applies the x-axis offset on read and write.
         /// </summary>
         private _Bookmark Add(double timestamp, BookmarkTypeConstants type, String title, String description)
         {
@@ -220,7 +220,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
             var bookmark = this.Bookmarks.CreateBookmark(bookmarkType, timestamp, title, description, default(DateTime?), dsmf.Bookmark.EventCauseType.Automation, false);
 
             // wrap
-            return new MdaBookmark(this.MdaMeasurement, bookmark);
+            _Bookmark mdaBookmark = new MdaBookmark(this.MdaMeasurement, bookmark);
+            mdaBookmark.Timestamp = timestamp;
+            return mdaBookmark;
         }
 
         private void Remove(int index)
