@@ -550,6 +550,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
         /// </summary>
         private void RemoveAll()
         {
+            EnsureConnected();
+
             // From back to front, so the most complex scalings are removed first.
             for (int i = scalings.Count - 1; i >= 0; --i)
             {
