@@ -486,11 +486,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
     /// </summary>
     private protected void LoadData()
     {
+      EnsureConnected();
       mdaMeasurement.LoadSignalData(new[] { this });
     }
 
     private protected void UnloadData()
     {
+      EnsureConnected();
       mdaMeasurement.UnloadSignalData(new[] { this });
     }
 
