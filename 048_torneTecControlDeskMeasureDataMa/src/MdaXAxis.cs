@@ -235,7 +235,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                     }
                 }
 
-                var fr = masterAxis.FetchResult;
+                var fr = MasterAxis.FetchResult;
                 if (fr != null)
                 {
                     values = DataAccess.RetrieveData(fr.Bytes.Span, fr.RecordInfos[0].BaseType, true, masterAxis.Scaling, null);
@@ -283,7 +283,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
             get
             {
                 // Block timestamps are read from Data, so they include the x-axis offset.
-                var values = (object[])Data!;
+                var values = (object[]?)Data ?? Array.Empty<object>();
                 var timestampPairs = new List<object>();
                 if (values.Length!=0)
                 {
