@@ -182,9 +182,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
                         moduleId = fiuSignal.ModuleIds[0];
                     }
 
-                    // The failure class id is OR-ed into the channel data. For example, class 3
+                    // When activating, the failure class id is OR-ed into the channel data. For example, class 3
                     // gives 96 | 3 = 99.
-                    if (!this.GetMessageData(out messageData, signal.FiuFailureClassID, true))
+                    if (!this.GetMessageData(out messageData, signal.FiuFailureClassID, activate))
                     {
                         continue;
                     }
@@ -197,8 +197,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
                     messageDataForModuleId.Type = MessageType.LoadWithModuleId;
                     messageDataForModuleId.BoardType = BoardType.Fiu;
                     messageDataForModuleId.Activate = activate;
-                    // The activate argument only sets the Activate flag. The channel data always
-                    // carries the failure class, even when deactivating.
+                    // The activate argument sets the Activate flag. The channel data carries the
+                    // failure class only when activating.
                     messageDataForModuleId.SetChannelMessageData(channel, messageData);
                 }
 
