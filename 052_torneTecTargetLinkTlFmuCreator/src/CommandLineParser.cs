@@ -160,9 +160,8 @@ namespace torneTec.TargetLink.TlFmuCreator
                     else if (rxInputDsFxpSrc.IsMatch(argLow))
                     {
                         InputDsFxpSrc = arg.Substring("-InputDsFxpSrc=".Length);
-                        // This check runs when this argument is parsed, so it only sees an
-                        // InputFMUSrc value given earlier on the command line.
-                        CheckDirectory(InputFmuSrc, "InputFMUSrc", ref result);
+                        // This check runs when this argument is parsed, on the value just read.
+                        CheckDirectory(InputDsFxpSrc, "InputDsFxpSrc", ref result);
                     }
                     else if (rxXmlInputFile.IsMatch(argLow))
                     {
