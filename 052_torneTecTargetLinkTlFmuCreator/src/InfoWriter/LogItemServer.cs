@@ -305,7 +305,7 @@ namespace torneTec.TargetLink.TlFmuCreator.InfoWriter
                     {
                         result.Add(new LogItem
                         {
-                            ExceptionInfoAsXml = element.ToString(),
+                            ExceptionInfoAsXml = element.Element("Exceptions")?.ToString(),
                             Error = Boolean.Parse(element.Attribute("Error").Value),
                             Message = element.Attribute("Message").Value,
                             Timestamp = element.Attribute("Date").Value + element.Attribute("Time").Value,
