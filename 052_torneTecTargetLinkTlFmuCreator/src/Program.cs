@@ -134,7 +134,7 @@ namespace torneTec.TargetLink.TlFmuCreator
             var dirs = new List<DirectoryInfo> { new DirectoryInfo(inputFmuSrc) };
             // The root length plus one separator is cut from deeper paths to make them relative.
             // Example: root "C:\src" (6 chars) and dir "C:\src\a\b" give "a\b", then "a/b/x.c".
-            var dirNameLength = dirs.First().FullName.Length;
+            var dirNameLength = dirs.First().FullName.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length;
             var isFirstDirectory = true;
 
             // The walk is depth-first, because subdirectories are pushed at the front of the list.
