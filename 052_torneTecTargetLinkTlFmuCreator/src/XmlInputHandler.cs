@@ -24,9 +24,9 @@ namespace torneTec.TargetLink.TlFmuCreator
                 try
                 {
                     XmlReaderSettings readerSettings = new XmlReaderSettings();
-                    XmlReader reader = XmlReader.Create(xmlFile, readerSettings);
                     XmlDocument xmlDoc = new XmlDocument();
-                    xmlDoc.Load(reader);
+                    using (XmlReader reader = XmlReader.Create(xmlFile, readerSettings))
+                        xmlDoc.Load(reader);
                     // Takes the first FMU element anywhere in the document. If there is none,
                     // topNode is null, and the NullReferenceException ends up in the catch below
                     // as a read error.
@@ -134,6 +134,8 @@ namespace torneTec.TargetLink.TlFmuCreator
                     uint lineIndex = 0;
                     foreach (XmlNode node in nodeList)
                     {
+                        tmpName = tmpDescription = tmpDataType = tmpInitValue = tmpDimension = null;
+                        tmpDirection = tmpID = tmpMinValue = tmpMaxValue = null;
                         // Each attribute is checked as it comes, so the first invalid one ends the
                         // whole constructor. Entries read before it are dropped and
                         // XmlInputEntries stays null.
