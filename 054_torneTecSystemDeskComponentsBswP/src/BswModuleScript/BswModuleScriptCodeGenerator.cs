@@ -180,9 +180,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
             code.Append(Environment.NewLine);
             code.Append(Environment.NewLine);
 
-            // The module script is imported only outside code-generation mode, even though that
-            // mode also writes a module script.
-            if (this.ecucModuleDef != null && this.scriptCodeGeneratorMode != BswModuleScriptCodeGeneratorMode.CodeGenerationTemplate)
+            // The module script is imported whenever a module definition is given.
+            if (this.ecucModuleDef != null)
             {
                 code.AppendLine("import " + this.ecucModuleDef.ShortName.Value);
                 code.AppendLine(string.Empty);
@@ -294,8 +293,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
                     code.Append(this.GenerateWhitespaces(4));
                     code.Append(ecucContainerDef.ShortName.Value + ".Update");
                     code.Append(ecucContainerDef.ShortName.Value);
-                    code.Append("Container(");
-                    code.Append("element." + ecucContainerDef.ShortName.Value);
+                    code.Append(IsEcucContainerDefListContainer(ecucContainerDef) ? "Containers(" : "Container(");
+                    code.Append("element." + (IsEcucContainerDefListContainer(ecucContainerDef) ? AddPluralIdentifier(ecucContainerDef.ShortName.Value) : ecucContainerDef.ShortName.Value));
                     code.Append(", element, intermediateModel)");
                     code.Append(Environment.NewLine);
                 }
@@ -588,8 +587,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
                     code.Append(this.GenerateWhitespaces(4));
                     code.Append(ecucContainerDef.ShortName.Value + ".Generate");
                     code.Append(ecucContainerDef.ShortName.Value);
-                    code.Append("Container(");
-                    code.Append("element." + ecucContainerDef.ShortName.Value);
+                    code.Append(IsEcucContainerDefListContainer(ecucContainerDef) ? "Containers(" : "Container(");
+                    code.Append("element." + (IsEcucContainerDefListContainer(ecucContainerDef) ? AddPluralIdentifier(ecucContainerDef.ShortName.Value) : ecucContainerDef.ShortName.Value));
                     code.Append(", element, intermediateModel)");
                     code.Append(Environment.NewLine);
                 }
