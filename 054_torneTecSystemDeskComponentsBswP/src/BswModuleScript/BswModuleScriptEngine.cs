@@ -51,17 +51,29 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
             options.RequiredAssemblies.Add(typeof(IAutomationBase).Assembly);
             options.RequiredAssemblies.Add(typeof(IBswAutomationBase).Assembly);
 
-            // These locations stay registered after loading and are only removed by
+            // These locations stay registered after a successful load and are removed by
             // ExecuteBswModuleScript, so the same list should be passed to both calls.
             foreach (var item in dependentAssemblies)
             {
                 AssemblyResolver.AddAssemblyLocation(item);
             }
 
-            PythonScript result = pythonService.LoadPythonScript(pythonFile, options);
-            // Running the script once defines its top-level functions, which GetMethod needs
-            // later; any module-level code also runs here.
-            result.Execute();
+            PythonScript result;
+            try
+            {
+                result = pythonService.LoadPythonScript(pythonFile, options);
+                // Running the script once defines its top-level functions, which GetMethod needs
+                // later; any module-level code also runs here.
+                result.Execute();
+            }
+            catch
+            {
+                foreach (var item in dependentAssemblies)
+                {
+                    AssemblyResolver.RemoveAssemblyLocation(item);
+                }
+                throw;
+            }
             return result;
         }
 
