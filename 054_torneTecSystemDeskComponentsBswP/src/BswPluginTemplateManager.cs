@@ -114,6 +114,15 @@ namespace torneTec.SystemDesk.Components.BswPluginManager
             return importedObjects;
         }
 
+        private static string RemoveTemplateExtension(string path)
+        {
+            string extension = Path.GetExtension(path);
+            string name = (extension == ".stg" || extension == ".st")
+                ? Path.GetFileNameWithoutExtension(path)
+                : Path.GetFileName(path).Replace(".stg", string.Empty).Replace(".st", string.Empty);
+            return Path.Combine(Path.GetDirectoryName(path), name);
+        }
+
         /// <summary>
         /// checks if a file path has invalid characters
         /// </summary>
@@ -157,7 +166,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager
                 }
 
                 // remove file extenstions for our temp file
-                tempFile = tempFile.Replace(".stg", string.Empty).Replace(".st", string.Empty);
+                tempFile = RemoveTemplateExtension(tempFile);
 
                 if (!FileHelper.DirectoryHasPermission(Path.GetDirectoryName(tempFile), FileSystemRights.Write))
                 {
@@ -320,7 +329,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager
                                 Path.GetFileName(outputFile));
                     }
 
-                    outputFile = outputFile.Replace(".stg", string.Empty).Replace(".st", string.Empty);
+                    outputFile = RemoveTemplateExtension(outputFile);
                 }
 
                 // delete previous instance
@@ -337,8 +346,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager
                             AutomationEcucModuleConfigurationValues;
                     templateAutomationHelper = new TemplateAutomationHelper(templateFile,
                         moduleConfigurationImplementation, outputStream: fs);
-                    // Throws on a null dictionary; the catch reports that as a template failure.
-                    foreach (var attribute in attributes)
+                    // A null dictionary adds no attributes.
+                    foreach (var attribute in attributes ?? new Dictionary<string, object>())
                     {
                         templateAutomationHelper.AddAttribute(attribute.Key, attribute.Value);
                     }
