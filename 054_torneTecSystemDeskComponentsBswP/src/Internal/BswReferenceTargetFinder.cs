@@ -246,8 +246,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
                 }
             }
             // Repeating level: each match is searched again at the same level, so nested chains
-            // such as prototype-in-prototype are collected at any depth. The recursion also
-            // advances those nested matches to later levels.
+            // such as prototype-in-prototype are collected at any depth. The recursion stops at
+            // this level, so the later levels are applied once below.
             if (context[level].EndsWith("*"))
             {
                 var additionalContainervalues = new List<InstanceRefPath>();
@@ -257,7 +257,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
                     {
                         // Failures in a branch are ignored so that one unusable context does not
                         // drop the results of the other branches.
-                        additionalContainervalues.AddRange(this.GetContextElements(ctxt, context, level));
+                        additionalContainervalues.AddRange(this.GetContextElements(ctxt, context.Take(level + 1).ToArray(), level));
                     }
                     catch
                     {
