@@ -85,6 +85,11 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
         public void ReportPluginProgress(double value, string actionText = null)
         {
             bool isDialogShowing = ProgressDialogManager.IsDialogVisible;
+            if (!isDialogShowing || (this.twoStageProgress && this.subProgressBar == null))
+            {
+                return;
+            }
+
             // Maps the action-local value onto the main bar: with 4 actions, currentAction 1 and
             // value 50, step is 25 and the main bar shows 37.5. A zero action count makes the step
             // infinite.
