@@ -410,6 +410,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
                     // Clear cache as always requesting a new module is supported this way (instead of redesigning moduleWrapperCache)
                     this.moduleWrapperCache.Dispose();
                     this.moduleWrapperCache = new ModuleWrapperCache();
+                    // This lookup is internal to the switch and does not count as a plugin call
+                    pluginCalledGetModule = false;
                 }
             }
 
@@ -454,8 +456,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
         {
             ThrowIfReferenceResolvingIsSuspended();
             // This guard runs before the condition check, so the order matters. The generic
-            // overload's check calls GetModule, which sets pluginCalledGetModule. After one
-            // generic switch call, any later SwitchToCompatibleDefinition call throws here.
+            // overload's check calls GetModule, which sets pluginCalledGetModule, and clears it
+            // again afterwards, so later SwitchToCompatibleDefinition calls are still allowed.
             if (pluginCalledGetModule)
             {
                 throw new InvalidOperationException("SwitchToCompatibleDefinition must be called before all calls to GetModule and RegisterModuleInterface.");
