@@ -85,12 +85,12 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
         #region IBswPluginManager
 
         /// <summary>
-        /// Always creates a fresh plugin list and invoker, even when the directory is missing, so
+        /// Always creates a fresh invoker and keeps any existing plugin list, even when the directory is missing, so
         /// later calls still find non-null fields.
         /// </summary>
         private bool Initialize(string pluginDirectory)
         {
-            internalPlugins = new List<IBswPlugin>();
+            internalPlugins ??= new List<IBswPlugin>();
             pluginInvoker = new PluginInvoker();
             if (!Directory.Exists(pluginDirectory))
             {
@@ -315,8 +315,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
         }
 
         /// <summary>
-        /// Returns null both when the module editor was opened and when any exception was caught,
-        /// so callers cannot tell success from a swallowed failure.
+        /// Returns null when the module editor was opened; a caught exception is returned as a
+        /// submitted error message.
         /// </summary>
         internal SubmittedMessageAdapter RunBswPlugin(IModuleConfigurationCollection moduleConfigurationCollection, IBuildActionManifestUser bamfUser, string plugin, object arguments)
         {
@@ -361,9 +361,9 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
                         message).Submit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // nothing to do here
+                return BswPluginManagerMessages.GeneralExceptionErrorMessage(ex.Message).Submit();
             }
 
             // nope - no messages. Return null
@@ -613,7 +613,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
 
                 // True only when no file was skipped; if every file was skipped the method has
                 // already returned false, so a partial import also yields false.
-                return filePaths.Length == allFiles.Length;
+                return skipMessages.Count == 0;
             }
             finally
             {
@@ -1052,7 +1052,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
         private void InitializeInternalPlugins()
         {
             // Plugins are loaded once per component lifetime; a second PrepareToStart keeps the
-            // first list even though Initialize has just replaced it with an empty one.
+            // first list.
             if (!internalPluginsLoaded)
             {
                 var modulesBaseFolder = new DirectoryInfo(ServiceProvider.TryGetService<IEnvironmentManager>().BswModulesPath);
