@@ -142,6 +142,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
             // The caller's context message is remembered and restored in finally, so messages
             // submitted after this call are grouped under the caller again.
             var currentMessage = ServiceProvider.TryGetService<IMessageForwarder>().GetContextMessage();
+            invocationStack.Push(action);
             try
             {
                 string transactionName = $"InvokePlugin(ModuleConfiguration: {Helper.GetDisplayName(bamfUser)}, Plugin: {action.InternalName})";
@@ -241,6 +242,7 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
                 // then restored.
                 contextMessage?.RemoveContext();
                 currentMessage?.SetAsContext();
+                invocationStack.Pop();
             }
         }
 
@@ -708,7 +710,11 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
                 // the export.
                 IEcucModuleConfigurationValues target =
                     candidates.Find(configuration => configuration.ShortName.Value.Equals(module.GetName())) // is there a configuration with the same short name?
-                    ?? candidates[0]; // else reimport into a configuration with the same definition ref;
+                    ?? candidates.FirstOrDefault(); // else reimport into a configuration with the same definition ref;
+                if (target == null)
+                {
+                    continue;
+                }
 
                 EntityExport.Export(target, module);
                 candidates.Clear();
