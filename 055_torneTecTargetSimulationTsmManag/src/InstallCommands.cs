@@ -161,14 +161,14 @@ namespace torneTec.TargetSimulation.TsmManagerUtilityLib
             // copy files
             foreach (File currentFile in container.Files.File)
             {
-                FileAccessUtil.Copy(Path.Combine(rootDirectory, currentFile.SourceOsAdapted, currentFile.Name),
-                    Path.Combine(tmpDir, currentFile.DestinationOsAdapted, currentFile.Name), true);
+                FileAccessUtil.Copy(Path.Combine(rootDirectory, currentFile.DestinationOsAdapted, currentFile.Name),
+                    Path.Combine(tmpDir, currentFile.SourceOsAdapted, currentFile.Name), true);
             }
             FileAccessUtil.Copy(Path.Combine(rootDirectory, "ContainerDescription", containerXml),
                     Path.Combine(tmpDir, "ContainerDescription", containerXml), true);
 
-            // The archive is named board_compiler.tsmz and holds the files in their destination
-            // layout plus exactly one description, as Install requires.
+            // The archive is named board_compiler.tsmz and holds the files in their
+            // source layout plus exactly one description, as Install requires.
             FileAccessUtil.CreateZipArchive(Path.Combine(targetDir, board + "_" + compiler + ".tsmz"), tmpDir);
         }
 
