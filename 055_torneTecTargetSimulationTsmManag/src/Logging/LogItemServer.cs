@@ -202,7 +202,7 @@ namespace torneTec.TargetSimulation.TsmManagerUtilityLib.Logging
                         ExceptionInfoAsXml = item.ToString(),
                         Error = bool.Parse(item.Attribute("Error")?.Value ?? string.Empty),
                         Message = item.Attribute("Message")?.Value,
-                        Timestamp = item.Attribute("Date")?.Value + item.Attribute("Time")?.Value,
+                        Timestamp = item.Attribute("Date")?.Value + " " + item.Attribute("Time")?.Value,
                         UserResponse = item.Attribute("UserResponse")?.Value
                     };
 
