@@ -187,7 +187,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 else
                 {
                     // use the own conversion mode if we are in offline mode:
-                    switch (Maximum.ConversionMode)
+                    switch (Minimum.ConversionMode)
                     {
                         case ValueConversionMode.Converted:
                             value = Minimum.ConvertedValue;
