@@ -356,7 +356,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 case SteeringControllerConditionType.LessOrEqual:
                     // Level checks from here on: current alone is compared with the threshold, and
                     // the previous value only has to be non-NaN.
-                    if (!double.IsNaN(currentValue) && !double.IsNaN(previousValue) && !double.IsNaN(this.Value) && currentValue < this.Value)
+                    if (!double.IsNaN(currentValue) && !double.IsNaN(previousValue) && !double.IsNaN(this.Value) && currentValue <= this.Value)
                     {
                         this.IsConditionFulfilled = true;
                     }
@@ -378,7 +378,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                     break;
 
                 case SteeringControllerConditionType.GreaterOrEqual:
-                    if (!double.IsNaN(currentValue) && !double.IsNaN(previousValue) && !double.IsNaN(this.Value) && currentValue > this.Value)
+                    if (!double.IsNaN(currentValue) && !double.IsNaN(previousValue) && !double.IsNaN(this.Value) && currentValue >= this.Value)
                     {
                         this.IsConditionFulfilled = true;
                     }
