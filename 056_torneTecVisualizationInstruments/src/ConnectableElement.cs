@@ -251,9 +251,9 @@ namespace torneTec.Visualization.Instruments.SteeringController
 
             private set
             {
-                // A NaN stored value always counts as a change; otherwise the new value has to
+                // A NaN stored or new value always counts as a change; otherwise the new value has to
                 // differ by more than double.Epsilon.
-                if (double.IsNaN(this.variableValue) || Math.Abs(this.variableValue - value) > double.Epsilon)
+                if (double.IsNaN(this.variableValue) || double.IsNaN(value) || Math.Abs(this.variableValue - value) > double.Epsilon)
                 {
                     // The event args capture the old value before the field is overwritten.
                     var eventArgs = new VariableValueChangedEventArgs(this.variableValue, value);
@@ -282,6 +282,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 // Handlers are detached before the manager is disposed so it cannot call back into
                 // this element.
                 this.VariableManager.MainConnectionChanged -= this.VariableManager_MainConnectionChanged;
+                this.VariableManager.VariableChanged -= this.VariableManager_VariableChanged;
 
                 if (this.VariableManager is VariableManagerAdditionalWrite variableManager && variableManager.AdditionalWriteConnections is not null)
                 {
@@ -395,9 +396,14 @@ namespace torneTec.Visualization.Instruments.SteeringController
             if (Instrument is null) return;
             if (!Instrument.WriteValuePossible) return;
             lockWrite = true;
-            // If this assignment throws, lockWrite stays true and every later write is skipped.
-            this.VariableManager.SourceValue = value;
-            lockWrite = false;
+            try
+            {
+                this.VariableManager.SourceValue = value;
+            }
+            finally
+            {
+                lockWrite = false;
+            }
         }
 
         /// <summary>
@@ -434,8 +440,14 @@ namespace torneTec.Visualization.Instruments.SteeringController
             if (Instrument is null) return;
             if (!Instrument.WriteValuePossible) return;
             lockWrite = true;
-            this.VariableManager.Value = value;
-            lockWrite = false;
+            try
+            {
+                this.VariableManager.Value = value;
+            }
+            finally
+            {
+                lockWrite = false;
+            }
         }
 
         #endregion
