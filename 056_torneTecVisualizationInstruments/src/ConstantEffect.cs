@@ -429,8 +429,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
       if (this.propertyGridView == null)
       {
         this.propertyGridView = new PropertyGrid.ConstantEffectViewModel(this);
-        this.propertyGridView.Initialize();
       }
+      this.propertyGridView.Initialize();
     }
 
     #endregion
