@@ -388,17 +388,18 @@ namespace torneTec.Visualization.Instruments.SteeringController.Device
                 {
                     // The probe succeeds if the effect can be created; counts and offsets are set
                     // before starting so a later throw still falls back.
-                    var constantForce = this.Joystick.CreateEffect(constantForceEffect.Guid,
-                                                                   parameters);
+                    using (var constantForce = this.Joystick.CreateEffect(constantForceEffect.Guid,
+                                                                          parameters))
+                    {
+                        this.NumberOfActuators = Math.Min(index, 2);
+                        this.ActuatorDataOffset = directions.Take(this.NumberOfActuators).ToArray();
 
-                    this.NumberOfActuators = 2;
-                    this.ActuatorDataOffset = directions;
+                        // Starts once, then unloads immediately; this tests the device rather than
+                        // leaving a force active.
+                        constantForce.Start(1);
 
-                    // Starts once, then unloads immediately; this tests the device rather than
-                    // leaving a force active.
-                    constantForce.Start(1);
-
-                    constantForce.Unload();
+                        constantForce.Unload();
+                    }
                 }
                 catch (Exception)
                 {
@@ -411,15 +412,16 @@ namespace torneTec.Visualization.Instruments.SteeringController.Device
                                        new int[1]);
 
 
-                    var constantForce = this.Joystick.CreateEffect(constantForceEffect.Guid,
-                                                                   parameters);
+                    using (var constantForce = this.Joystick.CreateEffect(constantForceEffect.Guid,
+                                                                          parameters))
+                    {
+                        this.NumberOfActuators = 1;
+                        this.ActuatorDataOffset = new[] { directions[0] };
 
-                    this.NumberOfActuators = 1;
-                    this.ActuatorDataOffset = new[] { directions[0] };
+                        constantForce.Start(1);
 
-                    constantForce.Start(1);
-
-                    constantForce.Unload();
+                        constantForce.Unload();
+                    }
                 }
             }
             catch (Exception)
