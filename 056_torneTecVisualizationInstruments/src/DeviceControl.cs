@@ -206,8 +206,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
 
         internal void DeselectItem(ElementVisual visual)
         {
-            visual.IsSelected = true;
-            this.DeselectAll(visual);
+            visual.IsSelected = false;
         }
 
         internal ElementVisual GetElement(System.Drawing.Point p)
@@ -327,6 +326,10 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 if (this.DeviceInstance != null)
                 {
                     this.DeviceInstance.DeviceAvailableStateChanged -= this.DeviceInstance_DeviceAvailableStateChanged;
+                    if (this.DeviceInstance.Effects != null)
+                    {
+                        this.DeviceInstance.Effects.CollectionChanged -= this.EffectCollection_CollectionChanged;
+                    }
                 }
             }
             base.Dispose(disposing);
@@ -769,6 +772,11 @@ namespace torneTec.Visualization.Instruments.SteeringController
         /// </summary>
         private void SelectFromTo(ElementVisual fromElement, ElementVisual toElement)
         {
+            if (fromElement == null || fromElement == toElement)
+            {
+                toElement.IsSelected = true;
+                return;
+            }
             ElementVisual visual = null;
             foreach (var element in this.Groups.SelectMany(groupVisual => groupVisual.Elements))
             {
