@@ -207,7 +207,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                         bitmapRectangle.Height /= 2;
                         bitmapRectangle.Y += bitmapRectangle.Height;
 
-                        var format = new StringFormat
+                        using var format = new StringFormat
                         {
                             Alignment = StringAlignment.Center,
                             LineAlignment = StringAlignment.Center
@@ -253,6 +253,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 rectangle.Height -= 2;
             }
             TabControl!.Bounds = rectangle;
+            base.OnResize(e);
             Invalidate();
         }
 
@@ -281,7 +282,13 @@ namespace torneTec.Visualization.Instruments.SteeringController
 
             // Any change, including a single add or remove, rebuilds every tab from the current
             // collection in collection order.
+            var oldTabPages = TabControl.TabPages.OfType<DeviceTabPage>().ToArray();
             TabControl.TabPages.Clear();
+            foreach (var oldTabPage in oldTabPages)
+            {
+                oldTabPage.DeviceControl.Dispose();
+                oldTabPage.Dispose();
+            }
             if (Devices == null)
             {
                 return;
