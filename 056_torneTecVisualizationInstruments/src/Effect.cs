@@ -211,7 +211,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 }
                 catch (Exception)
                 {
-                    effect = null;
+                    effect = value;
                 }
             }
         }
