@@ -103,7 +103,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
             }
             // One Add event covers the whole batch instead of one event per element.
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add,
-                elementsToAdd));
+                elementsToAdd.ToList()));
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 {
                     while (enumerator.MoveNext())
                     {
-                        enumerator.Current.Dispose();
+                        enumerator.Current?.Dispose();
                     }
                 }
                 elements = null!;
