@@ -36,30 +36,30 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 int tempIndex = this.index;
 
                 // axes
-                if (this.deviceInstance.Axes.Count > tempIndex)
+                if ((this.deviceInstance.Axes?.Count ?? 0) > tempIndex)
                 {
                     return this.deviceInstance.Axes[tempIndex];
                 }
 
                 // Example: with 3 axes and 12 buttons, index 5 becomes 2 here and returns the
                 // third button.
-                tempIndex -= this.deviceInstance.Axes.Count;
+                tempIndex -= this.deviceInstance.Axes?.Count ?? 0;
 
                 // buttons
-                if (this.deviceInstance.Buttons.Count > tempIndex)
+                if ((this.deviceInstance.Buttons?.Count ?? 0) > tempIndex)
                 {
                     return this.deviceInstance.Buttons[tempIndex];
                 }
 
-                tempIndex -= this.deviceInstance.Buttons.Count;
+                tempIndex -= this.deviceInstance.Buttons?.Count ?? 0;
 
                 // effects
-                if (this.deviceInstance.Effects.Count > tempIndex)
+                if ((this.deviceInstance.Effects?.Count ?? 0) > tempIndex)
                 {
                     return this.deviceInstance.Effects[tempIndex];
                 }
 
-                tempIndex -= this.deviceInstance.Effects.Count;
+                tempIndex -= this.deviceInstance.Effects?.Count ?? 0;
 
                 // point of view switches
                 if (this.deviceInstance.PointOfViewSwitch.Count > tempIndex)
@@ -133,8 +133,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                     count += this.deviceInstance.Effects.Count;
                 }
 
-                // Null lists add nothing here, but Current reads Count on each list without a null
-                // check.
+                // Null lists add nothing here, and Current treats them as empty as well.
                 return count > this.index;
             }
 
