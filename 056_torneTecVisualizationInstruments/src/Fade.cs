@@ -26,10 +26,10 @@ namespace torneTec.Visualization.Instruments.SteeringController
         private bool enabled;
 
         // Fade in duration
-        private uint fadeInDuration = 1000;
+        private uint fadeInDuration = 1;
 
         // Fade out duration
-        private uint fadeOutDuration = 1000;
+        private uint fadeOutDuration = 1;
 
         // Fade in force
         private int fadeInForce;
