@@ -267,6 +267,7 @@ namespace torneTec.Visualization.Instruments.SteeringController.Navigator
                     {
                         this.ConnectableElement.ElementVisualChanged -= ConnectableElementVisualChanged;
                         this.ConnectableElement.ElementVisualChanging -= ConnectableElementVisualChanging;
+                        ConnectableElementVisualChanging(this, EventArgs.Empty);
 
                         if (this.ConnectableElement.VariableManager != null)
                         {
