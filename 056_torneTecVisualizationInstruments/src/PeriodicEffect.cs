@@ -594,7 +594,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
             effectParameter.Parameters = new PeriodicForce
             {
                 Period = Period.DeviceValue,
-                Magnitude = System.Math.Abs(Force.DeviceValue)
+                Magnitude = System.Math.Abs(Force.DeviceValue),
+                Phase = Force.DeviceValue < 0 ? 18000 : 0
             };
 
             // An envelope only applies to an effect with a positive duration. With a zero or
