@@ -79,7 +79,7 @@ public sealed class PointOfViewSwitch :
     [OwnerDrawCell(typeof(NumericButtonCell))]
     [SteeringControllerDisplayName("PointOfViewSwitch_DisplayName_NorthEast")]
     [SteeringControllerDescription("PointOfViewSwitch_Description_NorthEast")]
-    [HelpID((int)HelpIDs.PointOfViewSwitch_North)]
+    [HelpID((int)HelpIDs.PointOfViewSwitch_NorthEast)]
     public SourceConvertedValuePair2 Northeast { get; }
 
     /// <summary>
@@ -90,7 +90,7 @@ public sealed class PointOfViewSwitch :
     [SortOrder(90)]
     [SteeringControllerDisplayName("PointOfViewSwitch_DisplayName_NorthWest")]
     [SteeringControllerDescription("PointOfViewSwitch_Description_NorthWest")]
-    [HelpID((int)HelpIDs.PointOfViewSwitch_North)]
+    [HelpID((int)HelpIDs.PointOfViewSwitch_NorthWest)]
     public SourceConvertedValuePair2 Northwest { get; }
 
     /// <summary>
