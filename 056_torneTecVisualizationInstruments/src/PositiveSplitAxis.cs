@@ -703,7 +703,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
 
             // The fraction of the zone is mapped linearly onto the current range. For example,
             // 13956.3 / 27851.95 ≈ 0.501, so with a range of 0..100 the Value is about 50.1.
-            Value = CurrentMinimum + (splitValue / normalizationZone * (CurrentMaximum - CurrentMinimum));
+            var fraction = normalizationZone > 0d ? splitValue / normalizationZone : deviceValue - Int16.MaxValue > deadRange ? 1d : 0d;
+            Value = CurrentMinimum + (fraction * (CurrentMaximum - CurrentMinimum));
         }
         #endregion
     }
