@@ -75,9 +75,18 @@ namespace torneTec.Visualization.Instruments.SteeringController
         /// <param name="handler">The delegate to add as a listener.</param>
         public override void AddValueChanged(object component, EventHandler handler)
         {
-            // Handlers are registered on the component passed in, not on Instance, so it should be
-            // the same object for change events to arrive.
-            this.OriginalDescriptor.AddValueChanged(component, handler);
+            // Handlers are registered on Instance, whatever component the grid passes in.
+            this.OriginalDescriptor.AddValueChanged(this.Instance, handler);
+        }
+
+        /// <summary>
+        /// Removes the specified event handler from the component.
+        /// </summary>
+        /// <param name="component">The component to remove the handler from.</param>
+        /// <param name="handler">The delegate to remove as a listener.</param>
+        public override void RemoveValueChanged(object component, EventHandler handler)
+        {
+            this.OriginalDescriptor.RemoveValueChanged(this.Instance, handler);
         }
 
         /// <summary>
