@@ -361,7 +361,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
 
       ToolStripMenuItem contextMenuStripAdditionalWrite = new ToolStripMenuItem()
       {
-        Text = Resources.ConnectAsAdditionalWriteVariables
+        Text = Resources.ConnectAsAdditionalWriteVariables,
+        Enabled = false
       };
       if (connectableElement.VariableManager is VariableManagerAdditionalWrite variableManagerAdditionalWrite)
       {
@@ -426,6 +427,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
           else
           {
             ContextMenuStrip contextMenuStrip = new ContextMenuStrip();
+            contextMenuStrip.Closed += (s, a) => contextMenuStrip.BeginInvoke(new MethodInvoker(contextMenuStrip.Dispose));
             foreach (ConnectableElement connectableElement in connectableElements)
             {
               ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem(connectableElement.DisplayName, null, ConnectionToolStripCallback)
