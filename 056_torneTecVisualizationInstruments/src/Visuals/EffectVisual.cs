@@ -107,6 +107,8 @@ namespace torneTec.Visualization.Instruments.SteeringController.Visuals
 			{
 				this.Effect.PlayingStateChanged -= this.Effect_PlayingStateChanged;
 				this.Effect.DeviceAvailableStateChanged -= this.Effect_DeviceAvailableStateChanged;
+				this.Effect.VariableChanged -= this.Effect_VariableChanged;
+				this.Effect.DisplayNameChanged -= this.Effect_DisplayNameChanged;
 			}
 			base.Dispose();
 		}
@@ -186,7 +188,7 @@ namespace torneTec.Visualization.Instruments.SteeringController.Visuals
 					effectPropertyImageBounds.Y += offset;
 				}
 
-				offset = (connectedImageBounds.Height - effectPropertyImage.Height) / 2;
+				offset = (connectedImageBounds.Height - connectedImage.Height) / 2;
 				if (offset > 0)
 				{
 					connectedImageBounds.Y += offset;
