@@ -243,9 +243,9 @@ namespace torneTec.Visualization.Instruments.SteeringController.Visuals
                 {
                     // A new row starts when the next element's minimum width would not fit, when
                     // the element asks to wrap, or when the previous one asks for a break after
-                    // itself. The fit test compares an absolute right edge with a width, so the
-                    // left offset of the inner area counts against the space.
-                    if ((lastElement.Bounds.Right + element.MinimumSize.Width > childBounds.Width) || element.Wrap || lastElement.LineBreak)
+                    // itself. The fit test compares the would-be right edge with the right edge
+                    // of the inner area.
+                    if ((lastElement.Bounds.Right + element.MinimumSize.Width > childBounds.Right) || element.Wrap || lastElement.LineBreak)
                     {
                         currentX = childBounds.X;
                         // The next row starts below the previous element only, so a taller element
@@ -266,7 +266,7 @@ namespace torneTec.Visualization.Instruments.SteeringController.Visuals
                 element.Bounds = new Rectangle(currentX, currentY, childWidth, element.MinimumSize.Height);
                 // The result grows to the furthest right and bottom edges reached, measured from
                 // the inner origin; the borders are added once after the loop.
-                result = new Size(Math.Max(result.Width, element.Bounds.Right - childBounds.X - RightBorder - LeftBorder), Math.Max(result.Height, element.Bounds.Bottom - childBounds.Y));
+                result = new Size(Math.Max(result.Width, element.Bounds.Right - childBounds.X), Math.Max(result.Height, element.Bounds.Bottom - childBounds.Y));
                 lastElement = element;
             }
             result.Height += TopBorder;
