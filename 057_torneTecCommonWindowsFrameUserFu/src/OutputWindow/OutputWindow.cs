@@ -102,7 +102,7 @@ namespace torneTec.Common.Windows.Frame.UserFunctions.OutputWindow
                 // it in their original order before it is returned.
                 if (content == null)
                 {
-                    content = new OutputControl(environmentAccessor);
+                    var newContent = new OutputControl(environmentAccessor);
 
                     // output lines may have been generated at any time, but not committed to
                     // the content which will now be created
@@ -110,9 +110,10 @@ namespace torneTec.Common.Windows.Frame.UserFunctions.OutputWindow
                     {
                         foreach (var line in outputLines)
                         {
-                            content.WriteLine(line.Item1, line.Item2);
+                            newContent.WriteLine(line.Item1, line.Item2);
                         }
                         outputLines.Clear();
+                        content = newContent;
                     }
                 }
                 return content;
@@ -121,20 +122,22 @@ namespace torneTec.Common.Windows.Frame.UserFunctions.OutputWindow
 
         void IOutput.WriteLine(string textLine, OutputType type)
         {
-            if (content is null)
+            OutputControl target;
+            lock (outputLinesLock)
             {
-                // The UI is not shown.
-                // Store the data for display when the UI is shown later.
-                lock (outputLinesLock)
+                target = content;
+                if (target is null)
                 {
+                    // The UI is not shown.
+                    // Store the data for display when the UI is shown later.
                     outputLines.Add(new Tuple<string, OutputType>(textLine, type));
                 }
             }
-            else
+            if (target != null)
             {
                 // Tell the UI to write out the data,
                 // It will take care of thread synchronization itself.
-                content.WriteLine(textLine, type);
+                target.WriteLine(textLine, type);
             }
         }
 
