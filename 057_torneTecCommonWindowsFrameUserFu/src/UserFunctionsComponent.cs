@@ -100,6 +100,8 @@ namespace torneTec.Common.Windows.Frame.UserFunctions
       UserFunction function = userFunctions.Find(f => f == userFunction as UserFunction);
       if (function == null)
         throw new ArgumentException("userFunction");
+      if (function.IsPredefined)
+        throw new InvalidOperationException(Resources.CannoCustomizePredefinedErrorMessage);
       // The observer is detached before removal, so a removed function can no longer trigger
       // customize checks or command updates on this component.
       function.UserFunctionObserver = null;
@@ -394,7 +396,7 @@ namespace torneTec.Common.Windows.Frame.UserFunctions
     private void UpdateExecuteCommand(int index)
     {
       // Guards against the -1 from IndexOf and against functions past the ninth slot.
-      if ((index >= 0) && (index < ExecuteCommandsCount))
+      if ((index >= 0) && (index < ExecuteCommandsCount) && (executeCommands[index] != null))
       {
         IFrameCommand command = executeCommands[index];
         if (index < userFunctions.Count)
