@@ -64,7 +64,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
         { 
             // Falls back to the first entry when the remembered component is not in the current
             // collection, so a non-empty collection always shows a selection.
-            get => MainComponentCollection.FirstOrDefault(item => item.Name == selectedMainComponent?.Name) ?? MainComponentCollection.FirstOrDefault(); 
+            get => MainComponentCollection?.FirstOrDefault(item => item.Name == selectedMainComponent?.Name) ?? MainComponentCollection?.FirstOrDefault(); 
             set
             {
                 selectedMainComponent = value;
@@ -174,8 +174,10 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
                         , (dialog.DataContext as ParameterSetDialogVM).ParameterSetName);
                     if (err == ParameterSetConfiguration.ErrorCode.Success)
                         ParameterSetCollection.Add(parameterSet);
-                    else
+                    else if (err == ParameterSetConfiguration.ErrorCode.NameAlreadyExists)
                         MessageManagerAdapter.Instance.Submit(new IDS_ERR_WIZARD_NAMEEXISTS());
+                    else
+                        MessageManagerAdapter.Instance.Submit(new IDS_ERR_WIZARD_INVALIDNAME());
                 }
             }
         }
