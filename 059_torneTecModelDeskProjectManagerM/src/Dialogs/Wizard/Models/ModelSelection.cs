@@ -32,7 +32,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models
         public PlatformConstants SelectedPlatform { get; set; }
 
 
-        public string ParseResults => ParameterSetConfiguration.GetModelConfigurationInfo().ParseResults;
+        public string ParseResults => ParameterSetConfiguration.GetModelConfigurationInfo()?.ParseResults ?? string.Empty;
 
         public static void Init(bool newExperiment)
         {
@@ -97,9 +97,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models
         {
             try
             {
-                // Nullable, yet used after the parameterization check without a null test, so a
-                // null here throws NullReferenceException, which the COMException handler does not
-                // catch.
+                // Nullable; a null here ends the update together with the parameterization check.
                 ModelConfigurationInfo? modelConfigurationInfo = ParameterSetConfiguration.GetModelConfigurationInfo();
 
                 if (modelConfigurationInfo != null)
@@ -109,7 +107,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models
 
                 IDSParameterization? parameterization = GetParameterization();
 
-                if (parameterization == null)
+                if (parameterization == null || modelConfigurationInfo == null)
                 {
                     return;
                 }
