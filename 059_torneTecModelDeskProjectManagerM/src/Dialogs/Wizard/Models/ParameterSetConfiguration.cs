@@ -291,7 +291,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models
         {
             var err = ErrorCode.UnknownError;
             var msg = string.Empty;
-            IParameterSetInfo? newParameterSet;
+            IParameterSetInfo? newParameterSet = null;
             try
             {
                 (newParameterSet, err, msg) = AddParameterSet(newName, false);
@@ -308,9 +308,13 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Models
                 }
 
             }
-            catch (COMException)
+            catch (COMException e)
             {
-                return (null, err, msg);
+                if (newParameterSet != null)
+                {
+                    RemoveParameterSet(newName);
+                }
+                return (null, ErrorCode.UnknownError, e.Message);
             }
 
             return (newParameterSet, err, msg);
