@@ -180,9 +180,9 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.ViewModels
             }
             catch (System.Runtime.InteropServices.COMException)
             {
-                // A COM failure in the middle of the list returns the sets built so far, so the
-                // collection may be partial.
-                return result;
+                // A COM failure in the middle of the list reaches the caller, as one from
+                // GetParameterSetInfos does, instead of a partial collection.
+                throw;
             }
 
             return result;
