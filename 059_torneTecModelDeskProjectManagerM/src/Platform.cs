@@ -33,7 +33,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             }
             else
             {
-                throw new ArgumentOutOfRangeException("The platform type needs to be Simulink, SCALEXIO or VEOS.");
+                throw new ArgumentOutOfRangeException(nameof(type), "The platform type needs to be Simulink, SCALEXIO or VEOS.");
             }
         }
 
