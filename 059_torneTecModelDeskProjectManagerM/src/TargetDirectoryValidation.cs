@@ -57,10 +57,11 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
 
             // check if the parent directory exists and if we can write into it
             // => if yes, the new directory can be created
-            string? parentDirectory = Path.GetDirectoryName(directoryPath);
-            // For an input with a trailing separator, such as "C:\a\", GetFileName returns an
-            // empty name and GetDirectoryName returns "C:\a".
-            string directoryName = Path.GetFileName(directoryPath);
+            string trimmedPath = directoryPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+            string? parentDirectory = Path.GetDirectoryName(trimmedPath);
+            // A trailing separator, as in "C:\a\", is removed first, so GetFileName returns "a"
+            // and GetDirectoryName returns "C:\".
+            string directoryName = Path.GetFileName(trimmedPath);
             char[] invalidFileNameChars = Path.GetInvalidFileNameChars();
 
             // A root such as "C:\" has a null parent and ends here when it does not exist.
@@ -100,7 +101,11 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
                 Path.GetFullPath(directoryString);
 
                 // check if string is in fact rooted
-                return Path.IsPathRooted(directoryString);
+                // Fully qualified: a drive with a separator ("C:\"), a UNC path, or any rooted path where the volume
+                // separator is the directory separator (Unix); a bare drive ("C:") stays accepted.
+                return Path.IsPathRooted(directoryString) && (Path.VolumeSeparatorChar == Path.DirectorySeparatorChar
+                    || (directoryString.Length > 1 && directoryString[1] == ':' && (directoryString.Length == 2 || directoryString[2] == '\\' || directoryString[2] == '/'))
+                    || directoryString.StartsWith(@"\\") || directoryString.StartsWith("//"));
             }
             catch (Exception e) when (e is ArgumentException or SecurityException or PathTooLongException or NotSupportedException)
             {
@@ -118,10 +123,11 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
         public static bool HasWriteAccess(string path)
         {
             // get a list of the security groups of the user
-            IdentityReference owner = WindowsIdentity.GetCurrent().User!;
+            using WindowsIdentity currentIdentity = WindowsIdentity.GetCurrent();
+            IdentityReference owner = currentIdentity.User!;
             // The user's own SID is added to the group list so that rules for the user and rules
             // for any of the user's groups are matched the same way.
-            IList<IdentityReference> groups = WindowsIdentity.GetCurrent().Groups!.ToList();
+            IList<IdentityReference> groups = currentIdentity.Groups!.ToList();
             groups.Add(owner);
 
             try
