@@ -215,7 +215,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             {
                 selectedpath = this.TargetDirectory;
             }
-            else if (Directory.Exists(Directory.GetParent(this.TargetDirectory).FullName))
+            else if (Directory.GetParent(this.TargetDirectory) != null && Directory.Exists(Directory.GetParent(this.TargetDirectory).FullName))
             {
                 selectedpath = Directory.GetParent(this.TargetDirectory).FullName;
             }
