@@ -312,6 +312,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI
                         if (physicalAccesses != null && physicalAccesses.PhysicalAccess.Any() && busConfiguration.Configuration.BusAccessRequests.Any())
                         {
                             // Always update the access-requests for ethernet because from CBDI-Version 10.2 the access-requests are only defined in the mapping-file.
+                            var sharedPhysicalAccess = physicalAccesses.PhysicalAccess.ToList();
                             if (busConfiguration.Configuration.BusAccessRequests.All(busAccessRequest => busAccessRequest.Ref.DEST.StartsWith("ETHERNET")))
                             {
                                 HandleEthernetBusAccesses(busConfiguration.Configuration.BusAccessRequests, physicalAccesses);
@@ -320,6 +321,9 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI
                             // keep the default of this flag.
                             busConfiguration.WasUpdatedFromMappingFile = wasMappingFileGiven;
                             SynchronizeBusAccessRequestsWithChannelMapping(busConfiguration.Configuration.BusAccessRequests, physicalAccesses);
+                            // Later configurations keep seeing the shared mapping.
+                            physicalAccesses.PhysicalAccess.Clear();
+                            sharedPhysicalAccess.ForEach(physicalAccesses.PhysicalAccess.Add);
                         }
                         busConfigurations.Add(busConfiguration);
 
@@ -349,8 +353,8 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI
         /// <summary>
         /// Replaces every request with one simulation and one inspection request that share the
         /// first request's reference, and replaces the whole mapping with a single
-        /// "Ethernet-Controller" access that lists those two IDs. This changes the shared mapping
-        /// that later configurations see.
+        /// "Ethernet-Controller" access that lists those two IDs. The caller restores the shared
+        /// mapping after synchronization.
         /// </summary>
         private void HandleEthernetBusAccesses(List<XML.BusAccessRequest> busAccessRequests, PhysicalAccesses physicalAccesses)
         {
