@@ -31,7 +31,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.Transform
     {
         /// <summary>
         /// Concurrent dictionary so that entries are added safely from several threads; the List
-        /// values themselves are not synchronized.
+        /// values are locked only while an object is added to them.
         /// </summary>
         private readonly ConcurrentDictionary<string, List<IConfigurableObject>> configurableObjects = [];
 
@@ -41,7 +41,10 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.Transform
             // in insertion order.
             var configurableObjectContainer = configurableObjects.GetOrAdd(configurableObject.Id, _ => []);
 
-            configurableObjectContainer.Add(configurableObject);
+            lock (configurableObjectContainer)
+            {
+                configurableObjectContainer.Add(configurableObject);
+            }
         }
 
         /// <summary>
