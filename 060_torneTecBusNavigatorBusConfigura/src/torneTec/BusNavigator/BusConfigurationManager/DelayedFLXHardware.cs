@@ -264,10 +264,14 @@ namespace torneTec.BusNavigator.BusConfigurationManager
 
                             Controllers = flexIC;
                         }
+                        else
+                        {
+                            return;
+                        }
                     }
                     progressTicket.Step(60);
-                    // The state becomes loaded even when the import failed and the previous
-                    // controllers were kept, so a failed load is not retried by a later Load call.
+                    // A failed import returns before this point and keeps the previous
+                    // controllers, so a later Load call tries the import again.
                     loaded = true;
                     // The structure change is raised with the processor as the changed object,
                     // because the controllers of this hardware were replaced as a whole.
