@@ -191,8 +191,7 @@ namespace torneTec.ModelDesk.TrafficDriver.Messages
     public class DATA_INVALID_XML_FORMAT : BaseMessage
     {
         /// <summary>
-        /// This class has a constructor but no case in EnumToMessage, so it is reachable only by
-        /// constructing it directly.
+        /// This class is built by EnumToMessage from the file path passed as the first parameter.
         /// </summary>
         public DATA_INVALID_XML_FORMAT(string FilePath)
             : base(Severity.Error)
@@ -359,8 +358,18 @@ namespace torneTec.ModelDesk.TrafficDriver.Messages
                     return new UI_NEW_OVERWRITE_EXSTING(messagesParams[0]);
                 } 
 
-                // DATA_INVALID_XML_FORMAT and any other identifier without a case land here, so
-                // submitting them shows nothing and Submit reports Ok.
+                case TrafficDriverMessages.DATA_INVALID_XML_FORMAT:
+                {
+                    if (messagesParams.Length < 1)
+                    {
+                        return null;
+                    }
+
+                    return new DATA_INVALID_XML_FORMAT(messagesParams[0]);
+                }
+
+                // Any identifier without a case lands here, so submitting it shows nothing and
+                // Submit reports Ok.
                 default:
                     return null;
             }
