@@ -297,6 +297,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 catch (Exception)
                 {
                     ErrorCleanUp();
+                    newPosition = (Rectangle)sourceElement.Position;
+                    return false;
                 }
             }
             else
@@ -357,6 +359,11 @@ namespace torneTec.Visualization.Instruments.XChart
 
             this.UpdatePositionElements(currentContainer.VisualElements);
             this.SetExtentInternal();
+            if (this.StopAlignment)
+            {
+                this.tempPositionList = null;
+                this.tempCorrectionList = null;
+            }
 
             foreach (IVisualElement visualElement in currentContainer.VisualElements)
             {
@@ -633,8 +640,8 @@ namespace torneTec.Visualization.Instruments.XChart
         /// parent's client offset. Element-based rules first resolve the shared element's axis,
         /// recursively, and read its result from tempPositionList. With ignoreSharedElements,
         /// element-based rules return originalValue unchanged, so the first pass over the source
-        /// element does not pull in its neighbours. Any exception inside is swallowed and 0 is
-        /// returned for that rule.
+        /// element does not pull in its neighbours. Any exception inside stops the alignment pass
+        /// and 0 is returned for that rule.
         /// </summary>
         private int GetElementPosition(IPosition element, AlignmentDataElement alignmentDataElement, int originalValue, bool ignoreSharedElements)
         {
@@ -807,6 +814,8 @@ namespace torneTec.Visualization.Instruments.XChart
             }
             catch (Exception)
             {
+                StopAlignment = true;
+                result = 0;
             }
             return result;
         }
@@ -996,7 +1005,7 @@ namespace torneTec.Visualization.Instruments.XChart
         {
             if (element.Alignment.IgnoreXDirection)
             {
-                if (sourceElement != null)
+                if (element == sourceElement)
                 {
                     tempPositionList[listIndex].X = sourceElementPosition.Left;
                     tempPositionList[listIndex].Width = sourceElementPosition.Width;
@@ -1582,15 +1591,19 @@ namespace torneTec.Visualization.Instruments.XChart
         }
 
         /// <summary>
-        /// Every entry in visualElements is cast to IPosition here, so any element without it
-        /// throws. positionElements is rebuilt before each alignment run anyway.
+        /// Only entries in visualElements that implement IPosition are added here.
+        /// positionElements is rebuilt before each alignment run anyway.
         /// </summary>
         private void CommonInitializations()
         {
             this.positionElements = new List<IPosition>();
-            foreach (IPosition position in this.visualElements)
+            foreach (object visualElement in this.visualElements)
             {
-                positionElements.Add(position);
+                IPosition position = visualElement as IPosition;
+                if (position != null)
+                {
+                    positionElements.Add(position);
+                }
             }
         }
 
