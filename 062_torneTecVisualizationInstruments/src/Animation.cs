@@ -72,11 +72,15 @@ namespace torneTec.Visualization.Instruments.XChart
         }
 
         /// <summary>
-        /// Drops references only; a handler still registered on the animation manager is not
-        /// removed here.
+        /// Removes the frame handler from the animation manager and drops references.
         /// </summary>
         public void Dispose()
         {
+            if (chartContainer != null)
+            {
+                chartContainer.AnimationManager.OnFrameMove -= OnFrameMove;
+            }
+
             if (AnimationPoints != null)
             {
                 AnimationPoints.Clear();
@@ -164,6 +168,8 @@ namespace torneTec.Visualization.Instruments.XChart
                     // and truncated to whole pixels.
                     baseElement.Position = endPositon;
                     chartContainer.AnimationManager.OnFrameMove -= OnFrameMove;
+                    // The next run registers its handler again from the first step.
+                    currentAnimationStep = 0;
 
                     if (clearAnimationAfterExecution)
                     {
