@@ -98,6 +98,7 @@ namespace torneTec.Visualization.Instruments.XChart
 
         public void Dispose()
         {
+            StopAnimationmLoop();
             chartContainer = null;
             timer = null;
         }
