@@ -23,12 +23,14 @@ namespace torneTec.Visualization.Instruments.XChart
         private static int autoRescaleTimerInterval = 1200;
 
         private ChartAxis axis;
+        private IChartContainer chartContainer;
         private int lineWidthMax;
         private AxisScalingMode scalingMode = AxisScalingMode.Scroll;
 
         public AxisDataRangeManager(ChartAxis axis)
         {
             this.axis = axis;
+            this.chartContainer = axis.ChartContainer;
             // Subscribes to the container so the shared timer follows the measurement running
             // state.
             axis.ChartContainer.OnGlobalStateChanged += OnGlobalStateChanged;
@@ -218,6 +220,13 @@ namespace torneTec.Visualization.Instruments.XChart
                 }
             }
 
+            // The container is kept from the subscription, because the axis has already dropped
+            // its ChartContainer when it disposes this manager.
+            if (chartContainer != null)
+            {
+                chartContainer.OnGlobalStateChanged -= OnGlobalStateChanged;
+                chartContainer = null;
+            }
             axis = null;
         }
 
@@ -326,6 +335,7 @@ namespace torneTec.Visualization.Instruments.XChart
         public void OnDeserialization(object sender)
         {
             // Restores the subscription the serialization constructor leaves out.
+            chartContainer = axis.ChartContainer;
             axis.ChartContainer.OnGlobalStateChanged += OnGlobalStateChanged;
         }
 
