@@ -758,7 +758,7 @@ public class AxisElement : BaseElement
                 this.xAxis.Unlock();
 
                 //these values were not automatically recalculated
-                this.xAxisPosition += valDiff;
+                XPosition += valDiff;
             }
 
             if (moveRight != 0)
