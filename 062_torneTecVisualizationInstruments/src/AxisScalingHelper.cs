@@ -177,6 +177,10 @@ namespace torneTec.Visualization.Instruments.XChart
                         positionValue = minorTicDistance * minorTicCount;
                         ClippedMinValue = Math.Max(axis.MinValue, adaptedMinimum);
                     }
+                    else
+                    {
+                        ClippedMinValue = axis.MinValue;
+                    }
 
                     if (clippingFactors.RelativeEndPosition > 0)
                     {
