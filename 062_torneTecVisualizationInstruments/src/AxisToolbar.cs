@@ -136,6 +136,7 @@ namespace torneTec.Visualization.Instruments.XChart
             //
             // numericUpDownMin
             //
+            this.numericUpDownMin.DecimalPlaces = 2;
             this.numericUpDownMin.Location = new System.Drawing.Point(48, 36);
             this.numericUpDownMin.Margin = new Padding(4);
             this.numericUpDownMin.Maximum = new decimal(new int[] {
