@@ -74,9 +74,9 @@ namespace torneTec.Visualization.Instruments.XChart
         /// </summary>
         public void ClearZoomStack()
         {
-            // Keeps the base entry at index zero; position is not reset here, so it can point past
-            // the end until the next push or reset.
+            // Keeps the base entry at index zero; position is set back to that base entry.
             this.zoomStack.RemoveRange(1, this.zoomStack.Count - 1);
+            this.position = 0;
         }
 
         #region IDisposable Members
@@ -138,6 +138,7 @@ namespace torneTec.Visualization.Instruments.XChart
                 push = true;
                 this.lastSender = sender;
                 this.lastZoomAction = zoomAction;
+                this.nextValidTime = ChartContainer.ChartTime + TimeSpan;
             }
             else
             {
