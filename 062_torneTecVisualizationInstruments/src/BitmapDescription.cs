@@ -296,6 +296,10 @@ namespace torneTec.Visualization.Instruments.XChart
                     if (File.Exists(this.resourceIdentifier))
                     {
                         Bitmap bitmap = (Bitmap)Image.FromFile(this.resourceIdentifier);
+                        if (this.ResourceBitmap != null)
+                        {
+                            this.ResourceBitmap.Dispose();
+                        }
                         this.ResourceBitmap = new Bitmap(bitmap);
                         bitmap.Dispose();
 
