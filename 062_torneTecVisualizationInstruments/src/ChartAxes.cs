@@ -148,10 +148,11 @@ namespace torneTec.Visualization.Instruments.XChart
             {
                 ChartAxis axis = this.axesList[index];
 
+                this.axesList.RemoveAt(index);
+
                 if (axis != null)
                 {
-                    // The axis is disposed but stays in the list, so later index and name lookups
-                    // can still return it.
+                    // The axis is removed from the list and disposed.
                     axis.Dispose();
                     axis = null;
                 }
@@ -178,12 +179,12 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <param name="uniqueName">Name of the unique.</param>
         public void DeleteAxis(string uniqueName)
         {
-            // Only the first axis with a matching name is disposed, and it is not removed from the
-            // list.
+            // Only the first axis with a matching name is removed from the list and disposed.
             foreach (ChartAxis axis in this.axesList)
             {
                 if (axis.UniqueName == uniqueName)
                 {
+                    this.axesList.Remove(axis);
                     axis.Dispose();
                     break;
                 }
@@ -212,11 +213,12 @@ namespace torneTec.Visualization.Instruments.XChart
         {
             ChartAxis axis = null;
 
-            // The axis at the index is returned but not removed from the list; index zero and
+            // The axis at the index is removed from the list and returned; index zero and
             // out-of-range indexes return null.
             if (index > 0 && index < this.axesList.Count)
             {
                 axis = this.axesList[index];
+                this.axesList.RemoveAt(index);
             }
 
             return axis;
@@ -240,12 +242,13 @@ namespace torneTec.Visualization.Instruments.XChart
         {
             ChartAxis result = null;
 
-            // Returns the first axis with the name without removing it, or null when none matches.
+            // Removes and returns the first axis with the name, or null when none matches.
             for (int i = 0; i < this.axesList.Count; i++)
             {
                 if (this.axesList[i].UniqueName == uniqueName)
                 {
                     result = this.axesList[i];
+                    this.axesList.RemoveAt(i);
                     break;
                 }
             }
