@@ -1056,9 +1056,9 @@ namespace torneTec.Visualization.Instruments.XChart
 			protected AxisStyles(ChartAxis axis)
 			{
 				this.ChartAxis = axis;
-				// In the shown code only ContainerWasAdded does any work, so this call leaves the
-				// buffered sizes at zero until the axis is added to a container.
-				this.InitializeElement(InitializeReason.WindowExists);
+				// The buffered font sizes are measured right away, because only ContainerWasAdded
+				// does any work in InitializeElement.
+				this.InitializeElement(InitializeReason.ContainerWasAdded);
 			}
 
 			/// <summary>
@@ -1200,9 +1200,13 @@ namespace torneTec.Visualization.Instruments.XChart
 						this.annotationFont = value;
 
 						this.BufferedAnnotationHeight = this.annotationFont.Height;
-						// The width is measured with the container's Graphics, which must be
-						// available here. The text setter, by contrast, checks Graphics for null.
-						this.BufferedAnnotationWidth = (int)this.ChartAxis.ChartContainer.Graphics.MeasureString(this.annotationText, this.annotationFont).Width;
+						// The width is measured with the container's Graphics. Without Graphics,
+						// the buffered width keeps its previous value, as in the text setter.
+						Graphics graphics = this.ChartAxis.ChartContainer.Graphics;
+						if (graphics != null)
+						{
+							this.BufferedAnnotationWidth = (int)graphics.MeasureString(this.annotationText, this.annotationFont).Width;
+						}
 						// The buffered sizes are refreshed before the rectangle is rebuilt,
 						// because the layout uses them.
 						this.ChartAxis.FontChanged(ChartFontType.AxisAnnotation);
