@@ -320,8 +320,11 @@ namespace torneTec.Visualization.Instruments.XChart
         public void Dispose()
         {
             // remove observer functions
-            Control.Paint -= OnPaint;
-            Control.SizeChanged -= OnSizeChanged;
+            if (Control != null)
+            {
+                Control.Paint -= OnPaint;
+                Control.SizeChanged -= OnSizeChanged;
+            }
 
             if (GDIAccess != null)
             {
@@ -370,6 +373,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 selectionBitmap.Dispose();
 
             Control = null;
+            if (graphics != null && disposeGraphics)
+                graphics.Dispose();
             graphics = null;
             internalResourceCallback = null;
             externalResourceCallback = null;
@@ -397,6 +402,8 @@ namespace torneTec.Visualization.Instruments.XChart
 
         public void GDIDrawingModeChanged()
         {
+            if (graphics != null && disposeGraphics)
+                graphics.Dispose();
             graphics = GDIAccess.Initialize(Control);
             disposeGraphics = false;
         }
@@ -460,6 +467,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 VisualElements.InitializeElements(InitializeReason.WindowExists);
                 if (ColorProfileManager == null)
                     ColorProfileManager = new ColorProfileManager(this);
+                if (SelectionManager == null)
+                    SelectionManager = new SelectionManager();
             }
             else
             {
