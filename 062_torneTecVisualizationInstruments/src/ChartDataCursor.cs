@@ -334,9 +334,9 @@ namespace torneTec.Visualization.Instruments.XChart
                 if (dataCursorType != value)
                 {
                     dataCursorType = value;
-                    // RecreateCursors runs even when disabled, so elements are created at that
-                    // point.
-                    RecreateCursors();
+                    // Cursor elements only exist while enabled, so they are only rebuilt then.
+                    if (enabled)
+                        RecreateCursors();
                 }
             }
         }
@@ -352,7 +352,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 if (deltaMode != value)
                 {
                     deltaMode = value;
-                    RecreateCursors();
+                    if (enabled)
+                        RecreateCursors();
                 }
             }
         }
@@ -467,6 +468,7 @@ namespace torneTec.Visualization.Instruments.XChart
                 // switched on. Handler changes need live elements.
                 if (enabled == false)
                 {
+                    stickOnCurve = value;
                     stickOnCurvePreSelected = value;
                     return;
                 }
@@ -1500,9 +1502,9 @@ namespace torneTec.Visualization.Instruments.XChart
                     }
                 }
 
-                // Range limiting is forced on here regardless of the LimitToAxisRange setting.
-                firstCursorElement.LimitToXAxisRange = true;
-                firstCursorElement.LimitToYAxisRange = true;
+                // Range limiting follows the LimitToAxisRange setting.
+                firstCursorElement.LimitToXAxisRange = limitToAxisRange;
+                firstCursorElement.LimitToYAxisRange = limitToAxisRange;
             }
 
             if (secondCursorElement != null)
@@ -1517,8 +1519,8 @@ namespace torneTec.Visualization.Instruments.XChart
                     }
                 }
 
-                secondCursorElement.LimitToXAxisRange = true;
-                secondCursorElement.LimitToYAxisRange = true;
+                secondCursorElement.LimitToXAxisRange = limitToAxisRange;
+                secondCursorElement.LimitToYAxisRange = limitToAxisRange;
 
                 // Unlike the first element, the second gets its range limits set before its
                 // position is restored, and its handler is attached only afterwards.
@@ -1843,7 +1845,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 // Recursion stays one level deep, because secondCursorIsMoving is cleared first
                 // and fromUserInput is false. The pixel arguments 0, 0 only steer the
                 // position-change check.
-                UpdateSecondToolTipElement(secondCursorElement.XAxisPosition, secondCursorElement.YAxisPosition, 0, 0, false);
+                if (secondCursorElement != null)
+                    UpdateSecondToolTipElement(secondCursorElement.XAxisPosition, secondCursorElement.YAxisPosition, 0, 0, false);
             }
 
             int rightDecimalPlaces = 1;
