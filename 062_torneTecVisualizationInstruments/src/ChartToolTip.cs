@@ -66,6 +66,7 @@ namespace torneTec.Visualization.Instruments.XChart
             if (toolTip != null)
             {
                 toolTip.Hide(baseElement.ChartContainer.Control);
+                currentPosition = new Point(int.MinValue, int.MinValue);
             }
         }
 
