@@ -39,8 +39,7 @@ namespace torneTec.Visualization.Instruments.XChart
 			Position = new Rectangle(0, 0, ToolbarControl.Width, ToolbarControl.Height);
 			OpenButtonPosition = new Rectangle(0, 5, 20, 10);
 
-			// Only GDI mode creates a drawing. In other modes drawing stays null, and MouseLeave
-			// and Close then dereference it.
+			// Only GDI mode creates a drawing. In other modes drawing stays null.
 			if (chartContainer.DrawingMode == DrawingModeConstants.GDIPlus)
 			{
 				drawing = new ToolbarDrawingGDI(this);
@@ -161,7 +160,11 @@ namespace torneTec.Visualization.Instruments.XChart
 		//***************************************************************
 		public void Dispose()
 		{
-
+			if (ToolbarControl != null)
+			{
+				ToolbarControl.Close -= ToolbarControl_Close;
+				ToolbarControl.Dispose();
+			}
 		}
 
 		public void Draw(Rectangle rect, UpdateReason updateReason)
@@ -250,7 +253,10 @@ namespace torneTec.Visualization.Instruments.XChart
 
 					// The image is rendered before invalidating, so the strip is redrawn from the
 					// fresh render after the live control goes away.
-					drawing.Render(Position, UpdateReason.Draw_Invalide);
+					if (drawing != null)
+					{
+						drawing.Render(Position, UpdateReason.Draw_Invalide);
+					}
 					chartContainer.Invalidate(Position, this, UpdateReason.Draw_Invalide);
 				}
 			}
@@ -333,7 +339,10 @@ namespace torneTec.Visualization.Instruments.XChart
 
 				OpenIconVisible = true;
 
-				drawing.Render(Position, UpdateReason.Draw_Invalide);
+				if (drawing != null)
+				{
+					drawing.Render(Position, UpdateReason.Draw_Invalide);
+				}
             Invalidate();
 
             chartContainer.OnSizeChanged(null, new EventArgs());
