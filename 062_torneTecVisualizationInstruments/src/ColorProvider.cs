@@ -68,34 +68,34 @@ namespace torneTec.Visualization.Instruments.XChart
                 var delta = (byte)(100 * factor);
                 if (background.GetBrightness() < 0.5)
                 {
-                    if (newRed < 255 - delta)
+                    if (foregroundRed < 255 - delta)
                     {
                         foregroundRed += delta;
                     }
 
-                    if (newGreen < 255 - delta)
+                    if (foregroundGreen < 255 - delta)
                     {
                         foregroundGreen += delta;
                     }
 
-                    if (newBlue < 255 - delta)
+                    if (foregroundBlue < 255 - delta)
                     {
                         foregroundBlue += delta;
                     }
                 }
                 else
                 {
-                    if (newRed > delta)
+                    if (foregroundRed > delta)
                     {
                         foregroundRed -= delta;
                     }
 
-                    if (newGreen > delta)
+                    if (foregroundGreen > delta)
                     {
                         foregroundGreen -= delta;
                     }
 
-                    if (newBlue > delta)
+                    if (foregroundBlue > delta)
                     {
                         foregroundBlue -= delta;
                     }
