@@ -572,6 +572,9 @@ namespace torneTec.Visualization.Instruments.XChart
                 zoomRectangle.Dispose();
                 zoomRectangle = null;
             }
+            // Re-armed unless an unchanged rectangle is still open, whose range must not be
+            // pushed by a later release.
+            zoomActionAllowed = zoomRectangle == null;
             return (true);
         }
 
@@ -1077,10 +1080,13 @@ namespace torneTec.Visualization.Instruments.XChart
                     AbsoluteSensitiveRegionPoints[index].Y =
                         (int) (RelativeSensitiveRegionPoints[index].Y*newPosition.Height);
                 }
-                System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
-                path.AddPolygon(AbsoluteSensitiveRegionPoints);
-                path.CloseFigure();
-                SensitiveRegion = new Region(path);
+                using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
+                {
+                    path.AddPolygon(AbsoluteSensitiveRegionPoints);
+                    path.CloseFigure();
+                    SensitiveRegion?.Dispose();
+                    SensitiveRegion = new Region(path);
+                }
             }
         }
 
