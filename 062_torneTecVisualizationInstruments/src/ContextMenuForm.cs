@@ -48,6 +48,12 @@ namespace torneTec.Visualization.Instruments.XChart
                 {
                     if (value != null)
                     {
+                        if (embeddedControl != null)
+                        {
+                            this.Controls.Remove(embeddedControl);
+                            embeddedControl.Dispose();
+                        }
+
                         embeddedControl = value;
                         InitizializeFormWithEmbeddedControl();
                     }
@@ -69,6 +75,11 @@ namespace torneTec.Visualization.Instruments.XChart
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (this.embeddedControl == null)
+            {
+                return;
+            }
+
             Rectangle rectangle = this.embeddedControl.Bounds;
             // The black rectangle offset by (1, 1) behind the control shows as a one-pixel shadow
             // on its right and bottom. The rest of the back colour matches TransparencyKey and is
@@ -122,7 +133,7 @@ namespace torneTec.Visualization.Instruments.XChart
             Point cp = this.PointToClient(Cursor.Position);
             // Over the border the popup fades to 0.3, and over the control it shows at 0.95.
             // Opacity is assigned only on change, not every 100 ms.
-            if (!this.embeddedControl.Bounds.Contains(cp))
+            if (this.embeddedControl == null || !this.embeddedControl.Bounds.Contains(cp))
             {
                 if (Opacity != 0.3)
                 {
@@ -155,6 +166,11 @@ namespace torneTec.Visualization.Instruments.XChart
             if ((disposing) && (this.components != null))
             {
                 this.components.Dispose();
+            }
+
+            if (disposing)
+            {
+                this.timer.Dispose();
             }
 
             base.Dispose(disposing);
