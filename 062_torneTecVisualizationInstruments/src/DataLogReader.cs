@@ -453,7 +453,7 @@ namespace torneTec.Visualization.Instruments.XChart
                         MinFileNumber = Math.Min(MinFileNumber, fileNumber);
                         MaxFileNumber = Math.Max(MaxFileNumber, fileNumber);
                         if (fileNameArray.Length != 0)
-                            filePathwithoutNumber = fileNameArray[fileNameArray.Length - 1].Substring(0, pos);
+                            filePathwithoutNumber = filepath.Substring(0, pos);
                     }
                 }
             }
@@ -510,14 +510,20 @@ namespace torneTec.Visualization.Instruments.XChart
                             if (line.StartsWith(dokumentIdentifier))
                             {
                                 line = file.ReadLine();
+                                if (line == null)
+                                    return false;
                                 if (line.StartsWith("fileName"))
                                     fileName = line;
 
                                 line = file.ReadLine();
+                                if (line == null)
+                                    return false;
                                 if (line.StartsWith("startinfo"))
                                     StartInfo = line;
 
                                 line = file.ReadLine();
+                                if (line == null)
+                                    return false;
                                 if (line.StartsWith("RowColumnAlignment"))
                                 {
                                     // The bracket part after the space, for example "[2,3]", gives
@@ -620,11 +626,11 @@ namespace torneTec.Visualization.Instruments.XChart
                     bool result = ShowDataFromLog(FileNameFromFileNumber(CurrentFileNumber));
                     if (result)
                         break;
-                    // Without valid-only display, next and previous change the number but do not
-                    // show a file.
                     CurrentFileNumber++;
                 } while (CurrentFileNumber <= MaxFileNumber);
             }
+            else
+                ShowDataFromLog(FileNameFromFileNumber(CurrentFileNumber));
         }
 
         /// <summary>
@@ -646,6 +652,8 @@ namespace torneTec.Visualization.Instruments.XChart
                     CurrentFileNumber--;
                 } while (CurrentFileNumber >= MinFileNumber);
             }
+            else
+                ShowDataFromLog(FileNameFromFileNumber(CurrentFileNumber));
         }
         #endregion
 
