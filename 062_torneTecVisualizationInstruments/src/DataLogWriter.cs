@@ -374,6 +374,8 @@ namespace torneTec.Visualization.Instruments.XChart
         public void ClearDirectory()
         {
             counter = 0;
+            if (!Directory.Exists(logPath))
+                return;
             // Deletes every file in the folder, not only those of this writer's logs.
             string[] fileNameArray = Directory.GetFiles(logPath);
             foreach (string filePath in fileNameArray)
