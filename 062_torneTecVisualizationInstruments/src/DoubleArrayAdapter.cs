@@ -162,6 +162,10 @@ namespace torneTec.Visualization.Instruments.XChart
 
 			long index = sourceBufferAccess.IndexOfFirstItem;
 			long endIndex = sourceBufferAccess.IndexOfLastItem;
+			if (endIndex < index && endIndex >= 0)
+			{
+				endIndex = endIndex + xData.Length;
+			}
 
 			double lastSamplingTime = xData[index];
 			index++;
@@ -169,11 +173,12 @@ namespace torneTec.Visualization.Instruments.XChart
 			if (index >= xData.Length)
 			{
 				index = 0;
+				endIndex = endIndex - xData.Length;
 			}
 
-			// The end index is exclusive, so the step into the last item is left out. A range of
-			// one or two items yields no steps, and both results fall back to 0.
-			for (long c = index; c < endIndex; c++)
+			// The end index is inclusive, so the step into the last item is counted. A range of
+			// one item yields no steps, and both results fall back to 0.
+			for (long c = index; c <= endIndex; c++)
 			{
 				// Shifting index and endIndex down together keeps the loop bound right after c
 				// wraps to the start of the array.
@@ -246,9 +251,14 @@ namespace torneTec.Visualization.Instruments.XChart
 		{
 			long firstIndex = sourceBufferAccess.IndexOfFirstItem;
 			long lastIndex = sourceBufferAccess.IndexOfLastItem;
+			// A last index of -1 marks a source without items, not a wrapped range.
+			if (lastIndex < firstIndex && lastIndex >= 0)
+			{
+				lastIndex = lastIndex + xData.Length;
+			}
 
-			// An empty loop, where last is less than first, leaves MaxValue and MinValue in the
-			// outputs.
+			// A wrapped range, where last is less than first, is unfolded by adding the array
+			// length, and the loop folds it back.
 			double valueListMin = double.MaxValue, valueListMax = double.MinValue;
 			for (long index = firstIndex; index <= lastIndex; index++)
 			{
@@ -356,6 +366,10 @@ namespace torneTec.Visualization.Instruments.XChart
 		{
 			long firstIndex = sourceBufferAccess.IndexOfFirstItem;
 			long lastIndex = sourceBufferAccess.IndexOfLastItem;
+			if (lastIndex < firstIndex && lastIndex >= 0)
+			{
+				lastIndex = lastIndex + xData.Length;
+			}
 
 			double valueListMin = double.MaxValue, valueListMax = double.MinValue;
 			for (long index = firstIndex; index <= lastIndex; index++)
