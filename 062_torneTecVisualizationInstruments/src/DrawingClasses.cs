@@ -259,9 +259,11 @@ namespace torneTec.Visualization.Instruments.XChart
           new float[] {0, 0, 0, factor, 0},
           new float[] {0, 0, 0, 0, 1},
           });
-          ImageAttributes attributes = new ImageAttributes();
-          attributes.SetColorMatrix(matrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
-          graphics.DrawImage(bitmap, BaseElement.Position, 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel, attributes);
+          using (ImageAttributes attributes = new ImageAttributes())
+          {
+            attributes.SetColorMatrix(matrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
+            graphics.DrawImage(bitmap, BaseElement.Position, 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel, attributes);
+          }
         }
         else
           graphics.DrawImage(bitmap, BaseElement.Position);
@@ -300,9 +302,11 @@ namespace torneTec.Visualization.Instruments.XChart
           new float[] {0, 0, 0, factor, 0},
           new float[] {0, 0, 0, 0, 1},
           });
-          ImageAttributes attributes = new ImageAttributes();
-          attributes.SetColorMatrix(matrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
-          graphics.DrawImage(bitmap, BaseElement.Position, 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel, attributes);
+          using (ImageAttributes attributes = new ImageAttributes())
+          {
+            attributes.SetColorMatrix(matrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
+            graphics.DrawImage(bitmap, BaseElement.Position, 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel, attributes);
+          }
           // The state bitmap is fetched per draw and disposed here, unlike the registered image
           // bitmap.
           bitmap.Dispose();
@@ -361,7 +365,7 @@ namespace torneTec.Visualization.Instruments.XChart
         {
           // A registered bitmap is released before reloading; a resource bitmap belongs to the
           // description and is not unregistered.
-          if (bitmap != null && !bitmapDescription.IsResourceBitmap)
+          if (bitmap != null && (!bitmapDescription.IsResourceBitmap || bitmap != bitmapDescription.ResourceBitmap))
           {
             bitmapManager.UnRegisterBitmap(bitmap);
             bitmap = null;
@@ -527,6 +531,7 @@ namespace torneTec.Visualization.Instruments.XChart
       }
       graphics.DrawString(icon.Text, icon.Font, textBrush, textPosition, format);
       textBrush.Dispose();
+      format.Dispose();
     }
 
     #endregion
@@ -565,10 +570,12 @@ namespace torneTec.Visualization.Instruments.XChart
       if (!rect.IsEmpty)
         rect.Offset(-owner.Position.X + owner.ViewRectangle.X, -owner.Position.Y);
       // Shifted left by the view rectangle's X so horizontally scrolled content appears at the
-      // visible position; the translation is not undone here.
+      // visible position; the translation is undone after the children are drawn.
       graphics.TranslateTransform(owner.Position.X - owner.ViewRectangle.X, owner.Position.Y);
       owner.VisualElements.Draw(rect, updateReason);
+      graphics.TranslateTransform(-(owner.Position.X - owner.ViewRectangle.X), -owner.Position.Y);
       graphics.Clip = newClippingRegion;
+      newClippingRegion.Dispose();
     }
   }
 
@@ -637,6 +644,7 @@ namespace torneTec.Visualization.Instruments.XChart
       }
       graphics.DrawString(text.Text, text.Font, textBrush, textPosition, format);
       textBrush.Dispose();
+      format.Dispose();
     }
 
     #endregion
