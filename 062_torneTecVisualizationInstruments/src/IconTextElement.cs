@@ -426,9 +426,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 {
                     height = height + BufferedTextHeight;
                 }
-                // The result is never lower than the buffered text height, even when the text is
-                // hidden and only margin or icon are counted.
-                return new Size(width, Math.Max(BufferedTextHeight, height));
+                // The result matches the extent computed by AutoUpdateExtent.
+                return new Size(width, height);
             }
         }
 
