@@ -379,6 +379,7 @@ namespace torneTec.Visualization.Instruments.XChart
       IconElement __iconElement = new IconElement ((IChartContainer) EmbeddedContainer);
       __iconElement.BaseStyle.BackColor = Color.Transparent;
       __iconElement.BaseStyle.BorderDrawingEnabled = drawCellBorder;
+      __iconElement.BaseStyle.BorderColor = cellBorderColor;
       __iconElement.Resizeable = false;
       __iconElement.Moveable = false;
       __iconElement.AutoSizeEnabled = true;
@@ -399,6 +400,7 @@ namespace torneTec.Visualization.Instruments.XChart
 
       incoValueElement.BaseStyle.BackColor = textBackColor;
       incoValueElement.BaseStyle.BorderDrawingEnabled = drawCellBorder;
+      incoValueElement.BaseStyle.BorderColor = cellBorderColor;
       incoValueElement.Resizeable = false;
       incoValueElement.Moveable = false;
       incoValueElement.TextColor = textForegroundColor;
