@@ -158,8 +158,8 @@ namespace torneTec.Visualization.Instruments.XChart
         if (this.labelFormat != value)
         {
           this.labelFormat = value;
-          // The decimal string is rebuilt before UpdateExponentParameters sets the decimal places
-          // to zero, so it keeps the earlier count.
+          // The decimal string is rebuilt here and again when UpdateExponentParameters sets the
+          // decimal places to zero.
           this.UpdateDecimalString();
           this.UpdateExponentParameters();
           this.UpdateExponentString();
@@ -344,9 +344,10 @@ namespace torneTec.Visualization.Instruments.XChart
     /// </summary>
     private void UpdateExponentParameters()
     {
-      // Decimal places are reset on every exponent, mode or format change, without rebuilding the
-      // decimal string.
+      // Decimal places are reset on every exponent, mode or format change, and the decimal string
+      // is rebuilt to match.
       this.numberOfDecimalPlaces = 0;
+      this.UpdateDecimalString();
       this.ExponentOffsetExpoentialToEngineering = 0;
 
       // Only the engineering and SI prefix formats snap the exponent to a multiple of three.
