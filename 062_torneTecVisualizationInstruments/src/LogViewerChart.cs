@@ -94,7 +94,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // The y axis ends at the top of the x axis and the x axis starts at the right of the y
             // axis, so both are created before either alignment is set.
             YAxis.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ElementTop, XAxis);
-            YAxis.Alignment.Right = new AlignmentDataElement(AlignmentType.AutoWidth);
+            YAxis.Alignment.Width = new AlignmentDataElement(AlignmentType.AutoWidth);
             YAxis.Resizeable = true;
             // The -1.2 to 1.2 and 0 to 10 ranges are only starting values; ChartReader rescales to
             // the data at the chart's end.
