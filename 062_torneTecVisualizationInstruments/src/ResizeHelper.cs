@@ -39,6 +39,7 @@ namespace torneTec.Visualization.Instruments.XChart
             moveDirection   = Utils.GetValue<ElementMoveDirection>(info, "MoveDirection");
             allowReverting  = info.GetBoolean("AllowReverting");
             limitMove       = info.GetBoolean("LimitMove");
+            bounds          = new ResizeAndMoveBounds(0, int.MaxValue, 0, int.MaxValue);
         }
 
         public bool AllowReverting
