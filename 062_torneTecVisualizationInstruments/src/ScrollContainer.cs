@@ -163,14 +163,14 @@ namespace torneTec.Visualization.Instruments.XChart
             // scroll offset.
             if (visualElements == null || visualElements == horizontalScrollbar.VisualElements)
             {
-                result.X = -Position.X;
-                result.Y = -Position.Y;
+                result.X += -Position.X;
+                result.Y += -Position.Y;
             }
             else
             {
                 // Only horizontal scrolling exists, so Y never includes a view offset.
-                result.X = viewRectangle.X - Position.X;
-                result.Y = -Position.Y;
+                result.X += viewRectangle.X - Position.X;
+                result.Y += -Position.Y;
             }
 
             return result;
@@ -225,12 +225,9 @@ namespace torneTec.Visualization.Instruments.XChart
                 horizontalScrollbar.Position = new Rectangle(viewRectangle.X, viewRectangle.Height - scrollbarHeight, viewRectangle.Width, scrollbarHeight);
 
                 CheckScrollbarVisiblility();
-                // Parameters are only recomputed while the scrollbar is shown; a hidden scrollbar
-                // keeps its last range.
-                if (scrollbarIsVisible)
-                {
-                    RecalculateScrollbarParameters();
-                }
+                // Parameters are recomputed even while the scrollbar is hidden, so the view is
+                // brought back over the content.
+                RecalculateScrollbarParameters();
             }
         }
 
