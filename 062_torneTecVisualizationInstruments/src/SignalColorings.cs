@@ -166,7 +166,10 @@ namespace torneTec.Visualization.Instruments.XChart
         {
             // Leaves the list null; the next AddColoringPoint creates a new one, and until then
             // GetColor and the other index-based members throw.
-            this.ColoringPoints.Clear();
+            if (this.ColoringPoints != null)
+            {
+                this.ColoringPoints.Clear();
+            }
             this.ColoringPoints = null;
         }
 
@@ -244,7 +247,8 @@ namespace torneTec.Visualization.Instruments.XChart
             // At least one point always remains, because GetColor reads ColoringPoints[0].
             if (this.ColoringPoints.Count >= 2)
             {
-                this.ColoringPoints.RemoveAt(index);
+                // elements are reverted in list, as in Item
+                this.ColoringPoints.RemoveAt(this.ColoringPoints.Count - index - 1);
                 RedrawVisibleItems();
             }
         }
