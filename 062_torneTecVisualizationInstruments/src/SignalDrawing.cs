@@ -260,7 +260,7 @@ namespace torneTec.Visualization.Instruments.XChart
                     // Example: size 100, last index 95 and 10 new items give 105, which wraps to
                     // 5. A batch larger than twice the buffer still wraps only once, which is why
                     // the fixed-size check cuts batches to the buffer size first.
-                    this.LastIndexDrawingBuffer = this.LastIndexDrawingBuffer % this.BufferSizeSignal;
+                    this.LastIndexDrawingBuffer = ((this.LastIndexDrawingBuffer - 1) % this.BufferSizeSignal) + 1;
                 }
             }
 
