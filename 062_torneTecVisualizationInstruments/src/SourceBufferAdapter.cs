@@ -254,17 +254,12 @@ namespace torneTec.Visualization.Instruments.XChart
 
 				xSum = xSum + xValues[index];
 
-				if (yValues[index] >= yAxisMin)
+				if (yValues[index] >= yAxisMin && yValues[index] <= yAxisMax)
 				{
 					if (yValues[index] < yMin)
 					{
 						yMin = yValues[index];
 					}
-					ySum = ySum + yValues[index];
-					nofPoints = nofPoints + 1;
-				}
-				if (yValues[index] <= yAxisMax)
-				{
 					if (yValues[index] > yMax)
 					{
 						yMax = yValues[index];
