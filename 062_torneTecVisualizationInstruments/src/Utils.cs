@@ -1389,7 +1389,7 @@ internal class ThumbDrawingGDI : ThumbDrawing
     // Splits the face into an upper and a lower gradient. Height 20 gives a split at row 9.
     var horMidPosition = (height - 1) / 2;
 
-    var pen = new Pen(Color.Black);
+    using var pen = new Pen(Color.Black);
 
     // Colours are grey levels; a smaller deltaBrightness gives higher values.
     var col = Math.Max(0, 35 - deltaBrightness);
@@ -1413,8 +1413,8 @@ internal class ThumbDrawingGDI : ThumbDrawing
       col22 -= delta;
     }
 
-    // The lower half starts at 70 and fades by 19 / (height − 3 + horMidPosition) per row.
-    delta = (double) 19 / (height - 3 + horMidPosition);
+    // The lower half starts at 70 and fades by 19 / (height − 3 − horMidPosition) per row.
+    delta = (double) 19 / (height - 3 - horMidPosition);
     col22 = Math.Max(0, 70 - deltaBrightness);
     col22 = Math.Min(255, 70 - deltaBrightness);
 
