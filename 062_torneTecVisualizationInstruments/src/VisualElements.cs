@@ -279,6 +279,11 @@ namespace torneTec.Visualization.Instruments.XChart
                     element.Draw(rect, updateReason);
                 }
             }
+
+            if ((m_TopLevelElement != null) && Utils.HasUpdateReasonFlags(m_TopLevelElement.UpdateReason, UpdateReason.Draw_Invalide))
+            {
+                m_TopLevelElement.Draw(rect, updateReason);
+            }
         }
 
         private void DrawWithSimpleInvalidateRegion(Rectangle rect, UpdateReason updateReason)
