@@ -212,7 +212,28 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
 
             // Any earlier instance is shut down first so only one PropertyManager process is
             // tracked at a time.
-            Kill();
+            if (!Kill())
+            {
+                Process previousProcess = propertyManagerProcess;
+                if (previousProcess != null)
+                {
+                    try
+                    {
+                        previousProcess.Refresh();
+                        if (!previousProcess.HasExited)
+                        {
+                            previousProcess.Kill();
+                        }
+
+                        propertyManagerProcess = null;
+                        Status = PropertyManagerStatus.Closed;
+                    }
+                    catch (Exception ex)
+                    {
+                        tracer.Error("Exception occurred while ending the previous process.", ex);
+                    }
+                }
+            }
 
             // Generate the call of the PropertyManager.
             string arguments = string.Concat(@"-pid ", port);
@@ -462,6 +483,11 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
         {
             // Runs on a thread-pool thread when the process ends, which is why readers take local
             // copies of the field.
+            if (!ReferenceEquals(sender, propertyManagerProcess))
+            {
+                return;
+            }
+
             propertyManagerProcess = null;
             Status = PropertyManagerStatus.Closed;
 
