@@ -130,7 +130,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
 
             this.tracer = new TargetLinkTrace("tlPropmanMatlab");
             ServiceProvider.Instance.RegisterService<ITargetLinkTrace>(this.tracer);
-            // Everything inside this block runs only once per process. A second call to Initialize
+            // Everything inside this block runs once per process, and again after Dispose. A second call to Initialize
             // replaces the tracer, but the send handlers, receiver and process control keep the
             // tracer they were built with.
             if (!this.facadeAlreadyInitialized)
@@ -195,6 +195,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
                 this.sendModelElementResult = new SendModelElementResult(this.tracer);
                 this.sendSendMatlabMessage = new SendMatlabMessage(this.tracer);
                 this.facadeAlreadyInitialized = true;
+                this.disposed = false;
             }
             // The handlers are cleared on every call, including repeat calls, so a new session
             // never starts with data buffered by an earlier one.
@@ -259,6 +260,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
                 this.sendModelElementResult = new SendModelElementResult(this.tracer);
                 this.sendSendMatlabMessage = new SendMatlabMessage(this.tracer);
                 this.facadeAlreadyInitialized = true;
+                this.disposed = false;
             }
             this.sendModelElementDataBuffered.Clear();
             this.sendModelElementsBuffered.Clear();
@@ -893,6 +895,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerFacade
                     this.processControl = null;
                 }
 
+                this.facadeAlreadyInitialized = false;
                 this.disposed = true;
             }
         }
