@@ -25,9 +25,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
         {
             InitializeComponent();
             // This check runs once at construction, before SetEesPortManagerModel has assigned the
-            // property. If nothing else set it, the access throws NullReferenceException out of
-            // the constructor.
-            if (EESPortManagerModel.EesPortImplementations.SupportedTornetecEesPortImplementation == null)
+            // property. If nothing else set it, the check is skipped here.
+            if (EESPortManagerModel != null &&
+                EESPortManagerModel.EesPortImplementations.SupportedTornetecEesPortImplementation == null)
             {
                 var message = string.Format("torneTec XIL API EESPort installation ({0}) not found.",
                     "2024-B");
