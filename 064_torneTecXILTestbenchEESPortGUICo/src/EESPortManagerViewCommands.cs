@@ -94,12 +94,16 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
             }
 
             string currentName = eesPortModel.Name;
+            string currentPath = null;
+            string newPath = null;
+            bool wasPortOpen = false;
+            bool folderMoved = false;
 
             try
             {
                 Mouse.OverrideCursor = Cursors.Wait;
 
-                string currentPath = eesPortModel.FolderPath;
+                currentPath = eesPortModel.FolderPath;
                 string eesportsPath = eesPortModel.ParentEESPortsModel.ParentEESPortsModel.ParentEESPortManagerModel.ProjectDirectoryPath;
 
 
@@ -119,18 +123,19 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
 
                 // The target folder is the new name under the project directory. An existing
                 // folder with that name is rejected before anything is closed or moved.
-                string newPath = Path.Combine(eesportsPath, newName);
+                newPath = Path.Combine(eesportsPath, newName);
                 if (Directory.Exists(newPath))
                 {
                     throw new Exception("An EESPort with name '" + newName + "' already exists.");
                 }
                 // Port must be closed to move it
-                bool wasPortOpen = eesPortModel.IsOpen;
+                wasPortOpen = eesPortModel.IsOpen;
                 if (wasPortOpen)
                 {
                     eesPortModel.Close();
                 }
                 Directory.Move(currentPath, newPath);
+                folderMoved = true;
                 eesPortModel.Rename(newName);
                 if (wasPortOpen)
                 {
@@ -140,7 +145,15 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
             }
             catch (Exception)
             {
+                if (folderMoved)
+                {
+                    Directory.Move(newPath, currentPath);
+                }
                 eesPortModel.Rename(currentName);
+                if (wasPortOpen && !eesPortModel.IsOpen)
+                {
+                    eesPortModel.Open();
+                }
                 throw;
             }
             finally
