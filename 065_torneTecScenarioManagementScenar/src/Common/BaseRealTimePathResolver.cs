@@ -36,9 +36,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common
             hasSubComponent = actualModelInfo.GetMainComponent(mainCompName)?.HasSubComponent(subCompName);
             var hasSubComponentInStructure = HasSubComponentInStructure(mainCompName, subCompName);
             // The structure answer wins when the trace confirms the sub-component, or when the
-            // trace lacks the main component and the structure does not say yes; otherwise the
+            // trace lacks the main component; otherwise the
             // trace's false stands.
-            hasSubComponent = hasSubComponent.GetValueOrDefault() || (!hasSubComponentInStructure.GetValueOrDefault() && !hasSubComponent.HasValue)
+            hasSubComponent = hasSubComponent.GetValueOrDefault() || !hasSubComponent.HasValue
                 ? hasSubComponentInStructure
                 : hasSubComponent;
             // A null from the structure lookup counts as "does not exist".
