@@ -44,8 +44,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common
             // Check if the system type is correct.
             RuleFor(obj => obj.SystemType)
                 .Must((SystemType prop) =>
-                      prop == SystemType.RealTimeHardware ||
-                      prop == SystemType.RealTimeSimulation)
+                      prop == SystemType.StandAlone ||
+                      prop == SystemType.MultiCore ||
+                      prop == SystemType.MultiApp)
                 .WithMessage(Resources.V_IncorrectSystemType);
 
             // Check if a list of processor information is set.
