@@ -182,6 +182,7 @@ namespace torneTec.Visualization.Instruments.XChart
                 push = true;
                 this.lastSender = sender;
                 this.lastZoomAction = zoomAction;
+                this.nextValidTime = ChartContainer.ChartTime + TimeSpan;
             }
             else
             {
