@@ -32,7 +32,7 @@ namespace torneTec.TargetLink.TlFmuCreator.InfoWriter
 
     /// <summary>
     /// A read-only view of one slot of the log. Timestamp is the Date and Time attributes joined
-    /// together without a separator.
+    /// by a space.
     /// </summary>
     public sealed class LogItem : ILogItem
     {
@@ -308,7 +308,7 @@ namespace torneTec.TargetLink.TlFmuCreator.InfoWriter
                             ExceptionInfoAsXml = element.Element("Exceptions")?.ToString(),
                             Error = Boolean.Parse(element.Attribute("Error").Value),
                             Message = element.Attribute("Message").Value,
-                            Timestamp = element.Attribute("Date").Value + element.Attribute("Time").Value,
+                            Timestamp = element.Attribute("Date").Value + " " + element.Attribute("Time").Value,
                             UserResponse = element.Attribute("UserResponse").Value
                         });
                     }
