@@ -57,12 +57,8 @@ internal class StopExecution : IComApiDemo
                 }
 
                 var projectFile = Path.Combine(executionFolder, "ExampleProject.zip");
-                // An existing copy in Temp is kept, so a changed source zip is not picked up until
-                // the copy is deleted.
-                if (!File.Exists(projectFile))
-                {
-                    File.Copy(ProjectName, projectFile);
-                }
+                // Copied on every run, replacing any copy already in Temp.
+                File.Copy(ProjectName, projectFile, true);
 
                 var projects = application.Projects as torneTec.TAMAutomation.IADProjects1;
                 // Overwrite replaces a project of the same name already loaded in the application.
