@@ -201,10 +201,7 @@ namespace ComApiDemo
             }
             // Copy the project file to temp folder
             String path = Path.Combine(temp, "ExampleProject.zip");
-            if (!File.Exists(path))
-            {
-                File.Copy(this.ProjectName, path);
-            }
+            File.Copy(this.ProjectName, path, true);
             IADProjects1 adProjects = app.Projects as IADProjects1;
             IADProject project = adProjects.ImportProject(path, FileFormats.adffAD25, FileOptions.fileOverwrite);
             Console.WriteLine("Project '{0}' imported.", project.Name);
