@@ -37,6 +37,7 @@ namespace torneTec.AutomationDesk.ControlManager.Model
             {
                 MemoryStream ms = new MemoryStream();
                 errorImg.Save(ms, ImageFormat.Png);
+                ms.Position = 0;
                 // The stream is left open because BitmapFrame may read from it after creation.
                 this.ErrorImage = BitmapFrame.Create(ms);
             }
@@ -124,6 +125,7 @@ namespace torneTec.AutomationDesk.ControlManager.Model
             {
                 MemoryStream ms = new MemoryStream();
                 bitmapImg.Save(ms, ImageFormat.Png);
+                ms.Position = 0;
                 this.Image = BitmapFrame.Create(ms);
             }
         }
