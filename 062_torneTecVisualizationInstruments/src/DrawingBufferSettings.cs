@@ -318,12 +318,12 @@ namespace torneTec.Visualization.Instruments.XChart
                             {
                                 // Exact mode keeps only the 5 % reserve: 10 s at 0.01 s gives 1050
                                 // items even when the current buffer already has that size.
-                                newBufferSize = (int)((this.timeRange / this.samplingRate) * (1 + animationModeExactBufferSizeReserveFactor));
+                                newBufferSize = (long)((this.timeRange / this.samplingRate) * (1 + animationModeExactBufferSizeReserveFactor));
                             }
                             else
                             {
                                 // Example: 10 s at 0.01 s gives 1050 items.
-                                int exactBufferSize = (int)((this.timeRange / this.samplingRate) * (1 + animationModeExactBufferSizeReserveFactor));
+                                long exactBufferSize = (long)((this.timeRange / this.samplingRate) * (1 + animationModeExactBufferSizeReserveFactor));
 
                                 /* before check of the dynamic changed factor, the value of the current buffer
                                  * will be checked, to avoid a division through zero; 1 will be added the current values +
@@ -344,17 +344,17 @@ namespace torneTec.Visualization.Instruments.XChart
                                 {
                                     // get the (empiric) dynamically changed factor by bufferSize
                                     currentbufferSize1 = Math.Min(exactBufferSize, resizeFactorConstant);
-                                    // Example: exact 1050 gives 2 - log10(1050)/2 ≈ 0.49, so the
-                                    // new size is 1050 * 1.49 ≈ 1564; without the +1 an exact size
-                                    // of 0 gives infinity.
-                                    resizeFactor = Math.Abs(2 - (Math.Log10(currentbufferSize1)) / 2);
+                                    // Example: exact 1050 gives 2 - log10(1051)/2 ≈ 0.49, so the
+                                    // new size is 1050 * 1.49 ≈ 1564; the +1 keeps an exact size
+                                    // of 0 finite.
+                                    resizeFactor = Math.Abs(2 - (Math.Log10(currentbufferSize1 + 1)) / 2);
 
-                                    newBufferSize = (int)(exactBufferSize * (1 + resizeFactor));
+                                    newBufferSize = (long)(exactBufferSize * (1 + resizeFactor));
                                 }
                             }
 
                             // check min Buffer size
-                            if (newBufferSize > 0)
+                            if (newBufferSize >= 0)
                             {
                                 // The second condition repeats the first without the equality, so
                                 // this is just newBufferSize < MinimumBufferSize.
