@@ -331,6 +331,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // Dictionary.Add throws ArgumentException if the element is already placed; an element
             // can occupy only one cell.
             elementPositions.Add(element, new MatrixContainerPosition(row, 1, column, 1));
+            neededSize = Size.Empty;
             UpdateElementPosition();
         }
 
@@ -346,6 +347,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // The sizeSettings argument is not used; the element gets a one-by-one span like the
             // other overload.
             elementPositions.Add(element, new MatrixContainerPosition(row, 1, column, 1));
+            neededSize = Size.Empty;
             UpdateElementPosition();
         }
 
@@ -360,6 +362,7 @@ namespace torneTec.Visualization.Instruments.XChart
         public void AddCell(IVisualElement element, int row, int rowCount, int column, int columnCount) 
         {        
             elementPositions.Add(element, new MatrixContainerPosition(row, rowCount, column, columnCount));
+            neededSize = Size.Empty;
             UpdateElementPosition();          
         }
 
@@ -863,8 +866,7 @@ namespace torneTec.Visualization.Instruments.XChart
             newCellSettings.Alignment = alignment;
 
             int columnIndex = GetColumnIndex(columnName);
-            // Because GetColumnIndex returns 0 for unknown names, this check never rejects a name,
-            // and an unknown name changes column 0.
+            // GetColumnIndex returns -1 for unknown names, so this check rejects them.
             if ((columnIndex < 0) || (columnIndex >= columnCount))
             {
                 return;
@@ -957,7 +959,7 @@ namespace torneTec.Visualization.Instruments.XChart
             newCellSettings.SizeSettings = sizeSettings;
             
             int rowIndex = GetRowIndex(rowName);
-            // An unknown row name resolves to 0, so this changes the first row.
+            // An unknown row name resolves to -1 and is rejected here.
             if ((rowIndex < 0) || (rowIndex >= rowCount))
             {
                 return;
@@ -1128,9 +1130,8 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <returns>Column index.</returns>
         int GetColumnIndex(string columnName)
         {
-            // Returns 0 when no column has the given name, so name lookups for unknown names fall
-            // back to the first column.
-            int result = 0;
+            // Returns -1 when no column has the given name.
+            int result = -1;
             
             for (int tempColumnIndex = 0; tempColumnIndex < columnCount; tempColumnIndex++)
             {
@@ -1151,9 +1152,8 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <returns>Row index.</returns>
         int GetRowIndex(string rowName)
         {
-            // Returns 0 when no row has the given name, so an unknown name refers to the first
-            // row.
-            int result = 0;
+            // Returns -1 when no row has the given name.
+            int result = -1;
             
             for (int tempRowIndex = 0; tempRowIndex < rowCount; tempRowIndex++)
             {
@@ -1288,9 +1288,8 @@ namespace torneTec.Visualization.Instruments.XChart
                 //Set alle elementsPostions 
                 foreach (IVisualElement tempVisualElement in VisualElements)
                 {
-                    if (tempVisualElement is IPosition tempIPosition)
+                    if (tempVisualElement is IPosition tempIPosition && elementPositions.TryGetValue(tempVisualElement, out MatrixContainerPosition tempPosition))
                     {
-                        MatrixContainerPosition tempPosition = elementPositions[tempVisualElement];
                         // Left-aligned columns keep the element's own width and only take the
                         // cell's x, y and row height; any other alignment makes the element fill
                         // the full cell width.
