@@ -84,11 +84,10 @@ namespace torneTec.Visualization.Instruments.XChart
                     // to having no texture brush.
                     if (File.Exists(Signal.PointImagePath))
                     {
-                        pointBitmap = new Bitmap(size, size);
-                        Graphics gr = Graphics.FromImage(pointBitmap);
-
                         using (Image img = Image.FromFile(Signal.PointImagePath))
                         {
+                            pointBitmap = new Bitmap(size, size);
+                            Graphics gr = Graphics.FromImage(pointBitmap);
                             // Each channel of the image is multiplied by the signal colour's
                             // channel. For example, red 255 keeps red and red 0 removes it. Alpha
                             // is kept unchanged.
@@ -111,8 +110,8 @@ namespace torneTec.Visualization.Instruments.XChart
                             gr.DrawImage(img, new Rectangle(0, 0, size, size), 0, 0, img.Width,
                                          img.Height, GraphicsUnit.Pixel, imgAttributes);
                             imgAttributes.Dispose();
+                            gr.Dispose();
                         }
-                        gr.Dispose();
 
                         // The brush tiles the bitmap, so the bitmap must stay alive as long as the
                         // brush does. Both are always disposed together.
