@@ -56,7 +56,7 @@ namespace torneTec.Visualization.Instruments.XChart
 				}
 
 				//we need to pack segment
-                if (i%downsamplingFactor == 0)
+                if (i%downsamplingFactor == 0 || i == stopIndex)
                 {
                     // The two extremes are emitted in their original order, so the line still
                     // passes through them in time order.
