@@ -349,7 +349,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // The y axis ends where the x axis begins. For this reason xAxis is created before
             // these alignments are set.
             yAxis.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ElementTop, xAxis);
-            yAxis.Alignment.Right = new AlignmentDataElement(AlignmentType.AutoWidth);
+            yAxis.Alignment.Width = new AlignmentDataElement(AlignmentType.AutoWidth);
             yAxis.Resizeable = true;
 
             // The initial range is -1.2 to 1.2. Extended scaling lets the data range manager widen
