@@ -84,6 +84,16 @@ public class RequirementTests
     }
 
     [Fact]
+    public void Negated_substitute_conjunction_stays_negated_when_grouped_again()
+    {
+        // !(automation % argument "x") % always
+        var literal = !(HasAutomationClient.Literal % HasAutomationArguments.CreateLiteral("x")) % AlwaysTrue.Literal;
+
+        Assert.True(literal.Satisfies(Env(CommandClient.Ribbon)));
+        Assert.False(literal.Satisfies(AutomationEnv("x")));
+    }
+
+    [Fact]
     public void Duplicate_literal_in_a_clause_is_rejected()
     {
         Assert.Throws<ArgumentException>(() => HasRibbonClient.Literal | HasRibbonClient.Literal);

@@ -126,4 +126,56 @@ public class AddressCalculatorTests
         Assert.True(result.Success);
         Assert.Equal(0x3004UL, result.BaseAddress);
     }
+
+    [Fact]
+    public void CalculateAddress_StructFieldAndFieldVariableBothIndirect_AddsOneOffsetLevel()
+    {
+        var fieldType = Int32(AddressMode.Indirect);
+        var structType = new StructTypeInformation(model, "s", new IStructField[]
+        {
+            new StructField(model, "p", fieldType, 8) { AddressMode = AddressMode.Indirect }
+        });
+        var field = new ScalarVariable(model, "p", fieldType);
+        new StructVariable(model, "s", structType, new IVariable[] { field }) { AddressInfo = new AddressInfo(model) { BaseAddress = 0x2000 } };
+
+        var result = new AddressCalculator().CalculateAddress(field, null);
+
+        Assert.True(result.Success);
+        Assert.Equal(new ulong[] { 0 }, result.Offsets);
+    }
+
+    [Fact]
+    public void CalculateAddress_AxisPointCountOfACurve_IsTheCurvesCountComponent()
+    {
+        CreateResizableCurve(out var axis);
+        var count = new ScalarVariable(model, "count", new ScalarTypeInformation(model, "uint16", NumberFormat.Unsigned) { SizeInBytes = 2 }) { Axis = axis };
+
+        var result = new AddressCalculator().CalculateAddress(count, new AxisPoints());
+
+        Assert.True(result.Success);
+        Assert.Equal(0x3000UL, result.BaseAddress);
+    }
+
+    [Fact]
+    public void CalculateAddress_ResizableCurveOnAFixedAxis_StepsOverTheAxisPoints()
+    {
+        var floatType = new ScalarTypeInformation(model, "float32", NumberFormat.Float) { SizeInBytes = 4 };
+        var axisType = new AxisTypeInformation(model, "axis", floatType, new ILookupComponent[0], 4);
+        var lookupType = new LookupTypeInformation(model, "curve", floatType, new[] { axisType }, new[] { 4 }, new ILookupComponent[]
+        {
+            new AxisPointsComponent(model) { AxisIndex = 0, SizeInBytes = 16 },
+            new FunctionValuesComponent(model, MemoryLayout.ZYX)
+        }) { ResizeMode = ResizeMode.Resizeable };
+        var curve = new LookupVariable(model, "curve", lookupType, new IAxis[] { new FixedAxis("axis", axisType, new[] { 0.0, 1, 2, 3 }) })
+        {
+            ParentContainerPart = part,
+            AddressInfo = new AddressInfo(model) { BaseAddress = 0x4000 }
+        };
+
+        var result = new AddressCalculator().CalculateAddress(curve, null);
+
+        // the function values follow the 16 bytes of the fixed axis's points
+        Assert.True(result.Success);
+        Assert.Equal(0x4010UL, result.BaseAddress);
+    }
 }

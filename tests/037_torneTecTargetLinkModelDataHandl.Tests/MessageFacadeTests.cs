@@ -89,6 +89,7 @@ public class MessageFacadeTests : IDisposable
     [InlineData(MessageType.Error, Severity.Error)]
     [InlineData(MessageType.Alert, Severity.MsgBox_Warning)]
     [InlineData(MessageType.Hint, Severity.MsgBox_Information)]
+    [InlineData(MessageType.Information, Severity.Information)]
     [InlineData(MessageType.Debug, Severity.Information)]
     [InlineData(MessageType.Fatal, Severity.Warning)]
     public void SubmitMessages_TypeGivesSeverity(MessageType type, Severity severity)
@@ -123,6 +124,18 @@ public class MessageFacadeTests : IDisposable
     {
         this.facade.SubmitToLogFile(new MessageData(9, MessageType.Error, "Logged"));
         Assert.Equal(DialogFormat.Window | DialogFormat.LogFile | DialogFormat.LogBook, MessageDialogService.Messages.Single().DialogFormat);
+    }
+
+    [Fact]
+    public void SubmitToLogFile_ThatThrows_LeavesLaterSubmitsWithTheirOwnFormat()
+    {
+        var message = new MessageData(1, MessageType.Error, "Once");
+        this.facade.Submit(message);
+        Assert.Throws<MessageAlreadySubmittedException>(() => this.facade.SubmitToLogFile(message));
+        MessageDialogService.Clear();
+
+        this.facade.Submit(new MessageData(2, MessageType.Error, "Next"));
+        Assert.Equal(DialogFormat.Both, MessageDialogService.Messages.Single().DialogFormat);
     }
 
     [Fact]
