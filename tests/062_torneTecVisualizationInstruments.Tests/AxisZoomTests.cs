@@ -42,5 +42,37 @@ namespace XChart.Tests
                 Assert.Equal(5, axis.MaxValue);
             }
         }
+
+        [Fact]
+        public void UndoAfterClearingTheZoomStackKeepsTheRange()
+        {
+            using (ChartFixture chart = new ChartFixture())
+            {
+                HorizontalAxis axis = chart.Plot.XAxis;
+                axis.MinValue = 0;
+                axis.MaxValue = 100;
+                axis.ZoomStack.Push(20, 40, this, ZoomStackActions.ManualZoom);
+                axis.ZoomStack.Push(25, 30, chart, ZoomStackActions.ManualZoom);
+                axis.ZoomStack.ClearZoomStack();
+
+                axis.ZoomStack.Undo();
+                Assert.Equal(0, axis.ZoomStack.StackPosition);
+                Assert.Equal(25, axis.MinValue);
+            }
+        }
+
+        [Fact]
+        public void MeasurementStartsAfterAnAutoRangeAxisWasDisposed()
+        {
+            using (ChartFixture chart = new ChartFixture())
+            {
+                chart.Plot.XAxis.DataRangeManager.ScalingMode = AxisScalingMode.AutoRange;
+                chart.Plot.YAxis.DataRangeManager.ScalingMode = AxisScalingMode.AutoRange;
+                chart.Plot.YAxis.Dispose();
+
+                Assert.Null(Record.Exception(() => chart.Container.OnMeasurementStarted()));
+                chart.Plot.XAxis.DataRangeManager.ScalingMode = AxisScalingMode.Scroll;
+            }
+        }
     }
 }

@@ -102,5 +102,43 @@ namespace XChart.Tests
                 Directory.Delete(home, true);
             }
         }
+
+        [Fact]
+        public void NextLogShowsTheFollowingLogAndSkipsATruncatedOne()
+        {
+            DataLogWriter writer = WriterInTempProfile(out string home);
+            string logFolder = Path.Combine(home, "logFolder");
+            string logName = "xcharttest" + Guid.NewGuid().ToString("N");
+            try
+            {
+                foreach (string run in new[] { "run 1", "run 2" })
+                {
+                    writer.StartLog(logName, run, 1, 1);
+                    writer.EndLog("done");
+                }
+                File.WriteAllText(Path.Combine(logFolder, logName + "_3"), "DataLogger ANSI 1.0\nfileName cut\n");
+
+                using (Form form = new Form { ClientSize = new Size(800, 600) })
+                {
+                    IntPtr handle = form.Handle;
+                    ChartContainer container = new ChartContainer();
+                    container.Initialize(form, DrawingModeConstants.GDIPlus);
+                    DataLogReader reader = new DataLogReader(container, logFolder);
+
+                    reader.ShowFirstLog();
+                    reader.ShowNextLog();
+                    Assert.Equal("startinfo run 2", reader.StartInfo);
+
+                    reader.ShowNextLog();
+                    Assert.Equal(3, reader.CurrentFileNumber);
+                    Assert.False(reader.ShowDataFromLog(Path.Combine(logFolder, logName + "_3")));
+                }
+            }
+            finally
+            {
+                writer.Dispose();
+                Directory.Delete(home, true);
+            }
+        }
     }
 }
