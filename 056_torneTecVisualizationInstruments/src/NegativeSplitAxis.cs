@@ -725,8 +725,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
             // stays between CurrentMinimum and CurrentMaximum. For example, with both zones at 10,
             // rangeSplit is about 26214; a device value of 16384 gives about 13107, which is a
             // ratio of about 0.5, so Value is halfway between the bounds. When rangeSplit is 0,
-            // the ratio is 0 / 0 in floating point.
-            Value = CurrentMinimum + splitAxis / rangeSplit * (CurrentMaximum - CurrentMinimum);
+            // the ratio is 0 in the saturation zone and 1 in the dead zone.
+            Value = CurrentMinimum + (rangeSplit > 0 ? splitAxis / rangeSplit : Math.Min(32767d, axisValue) > satAxis ? 1 : 0) * (CurrentMaximum - CurrentMinimum);
         }
 
         #endregion
