@@ -682,7 +682,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 denominatorRight = 32767 / (100 / AxisGroup.SaturationZone);
                 // Usable span after removing both zones, never below 0. With the example zones:
                 // 32767 - 1638.35 - 3276.7 = 27851.95. If the zones together cover the half, the
-                // denominator is 0 and the division below yields NaN.
+                // denominator is 0 and Value steps from the saturation zone to the dead zone.
                 denominator = Math.Max(0, 32767 - denominatorRight - denominatorLeft);
                 // On the lower half, low raw readings lie far from center, so the saturation width
                 // is trimmed from the low end and the clamp to the denominator absorbs the dead
@@ -691,7 +691,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 value = Math.Min(denominator, Math.Max(0, value - denominatorRight));
                 // Linear interpolation between the current minimum and center in whichever value
                 // format CurrentCenter returns; a NaN center propagates into Value.
-                Value = CurrentMinimum + value / denominator * (CurrentCenter - CurrentMinimum);
+                Value = CurrentMinimum + (denominator > 0 ? value / denominator : deviceValue > denominatorRight ? 1 : 0) * (CurrentCenter - CurrentMinimum);
             }
             else
             {
@@ -705,7 +705,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 // the clamp absorbs the saturation zone. Example: raw 50000 gives offset 17233,
                 // minus 3276.7 is 13956.3, about 0.501 of the way from center to maximum.
                 value = Math.Min(denominator, Math.Max(0, value - denominatorLeft));
-                Value = CurrentCenter + value / denominator * (CurrentMaximum - CurrentCenter);
+                Value = CurrentCenter + (denominator > 0 ? value / denominator : deviceValue - 32767 > denominatorLeft ? 1 : 0) * (CurrentMaximum - CurrentCenter);
             }
         }
 
