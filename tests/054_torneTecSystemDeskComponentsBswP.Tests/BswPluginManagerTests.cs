@@ -309,13 +309,13 @@ public partial class BswPluginManagerTests
         }
     }
 
-    /// <summary>The build action invokes <see cref="DioPldPlugin.Generate"/> as a PLD plug-in (assembly, class, static method).</summary>
-    private static void InvokeDioPldPlugin(IBuildAction action)
+    /// <summary>The build action invokes <see cref="DioPldPlugin.Generate"/> (or another method of it) as a PLD plug-in (assembly, class, static method).</summary>
+    private static void InvokeDioPldPlugin(IBuildAction action, string method = nameof(DioPldPlugin.Generate))
     {
         var invocation = action.Invocation.SetNew().Sdgs.AddNew();
         invocation.Gid.Set("PLD_PLUGIN_INVOCATION");
         var sds = invocation.SdgContents.SetNew().Sd;
-        foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", nameof(DioPldPlugin.Generate)) })
+        foreach (var (gid, value) in new[] { ("ASSEMBLY", typeof(DioPldPlugin).Assembly.Location), ("CLASS", typeof(DioPldPlugin).FullName), ("METHOD", method) })
         {
             var sd = sds.AddNew();
             sd.Gid.Set(gid);
@@ -533,6 +533,49 @@ public partial class BswPluginManagerTests
         Assert.Equal(new[] { model.Manifest }, unlink);
         Assert.Equal(new IBuildActionManifestFileDependent[] { model.Manifest }, delete);
     }
+
+    // A plug-in that runs its own action again gets the recursion error instead of running again and again.
+    [Fact]
+    public void RunBswPlugin_OfAPldActionThatRunsItsOwnActionAgain_ReportsTheRecursion()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_plugin_load_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var model = ModelInProject(folder, ("Generate", PldEnvironment));
+            InvokeDioPldPlugin(model.Manifest.BuildActions.Single(), nameof(DioPldPlugin.GenerateAgain));
+            DioPldPlugin.Again = model.Dio;
+
+            BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(model.Dio, "Generate");
+
+            Assert.Equal("97:500:1050", DioPldPlugin.AgainMessage.Message.MessageIdentifier);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    // A plug-in's template call without attributes and output file writes the output beside the template, named without
+    // the template's extension, also in a folder whose name holds ".st".
+    [Fact]
+    public void ProcessTemplate_WithoutAttributesAndOutputFile_WritesTheOutputBesideTheTemplate()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw_template_" + Guid.NewGuid().ToString("N"))).FullName;
+        var templates = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bsw.st_" + Guid.NewGuid().ToString("N"))).FullName;
+        try
+        {
+            var model = ModelInProject(folder, ("Generate", PldEnvironment));
+            File.WriteAllText(Path.Combine(templates, "Dio.c.st"), "/* generated */");
+
+            Assert.True(new torneTec.SystemDesk.Components.BswPluginManager.BswPluginTemplateManager().ProcessTemplate(model.Dio, Path.Combine(templates, "Dio.c.st"), null, null, PluginMessageMode.FileAll));
+            Assert.Equal("/* generated */", File.ReadAllText(Path.Combine(templates, "Dio.c")));
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+            Directory.Delete(templates, true);
+        }
+    }
 }
 
 /// <summary>A PLD plug-in: writes the C file of the module configuration it runs on, named by its automation entity, and returns it.</summary>
@@ -546,5 +589,15 @@ public static class DioPldPlugin
         var results = new torneTec.SystemDesk.BSWPluginBase.PluginInterface.BswPluginResults();
         results.CodeFiles.Add(file);
         return results;
+    }
+
+    /// <summary>The module configuration whose action <see cref="GenerateAgain"/> runs, and the message of that run.</summary>
+    public static IEcucModuleConfigurationValues Again;
+    public static SubmittedMessageAdapter AgainMessage;
+
+    public static object GenerateAgain(torneTec.SystemDesk.Components.BswAutomationBase.PluginInterface.ICustomBswPluginInput input)
+    {
+        AgainMessage = BswPluginManagerComponentAccess.BswPluginManager.RunBswPlugin(Again, "Generate");
+        return new torneTec.SystemDesk.BSWPluginBase.PluginInterface.BswPluginResults();
     }
 }

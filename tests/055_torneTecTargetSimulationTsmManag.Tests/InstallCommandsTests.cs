@@ -40,6 +40,19 @@ namespace TsmManagerUtilityLib.Tests
         }
 
         [Fact]
+        public void CreateContainer_PacksInstalledFilesAtTheirSourceFolder_SoInstallPutsThemAtTheirDestination()
+        {
+            string src = tree.Container();
+            string desc = Path.Combine(src, "ContainerDescription", "B1_C1.xml");
+            File.WriteAllText(desc, File.ReadAllText(desc).Replace(@"Source=""SymbolTableParser\Parser""", @"Source=""Packed\Parser"""));
+            string ext = tree.Dir("ext");
+
+            commands.Install(Archive(src), ext, false, false);
+
+            Assert.True(File.Exists(Path.Combine(ext, "SymbolTableParser", "Parser", "B1_C1_Config.xml")));
+        }
+
+        [Fact]
         public void Install_WithoutOverwrite_RefusesChangedInstalledFiles()
         {
             string ext = tree.Dir("ext");
@@ -152,6 +165,16 @@ namespace TsmManagerUtilityLib.Tests
             string saved = Path.Combine(tree.Dir("log"), "log.xml");
             Assert.True(log.SaveAs(saved));
             Assert.Contains("ApplicationEvents", File.ReadAllText(saved));
+        }
+
+        [Fact]
+        public void LogItemServer_TimestampReadsAsTheDateAndTimeOfTheEvent()
+        {
+            ILogging log = LogItemServer.Instance;
+            log.StartOrReset();
+            log.LogInfo("started");
+
+            Assert.True(DateTime.TryParse(log.LogItems.Single().Timestamp, out _));
         }
 
         [Fact]
