@@ -61,6 +61,29 @@ namespace CommonUtilsTests
             stacks.DeleteStack(document);
         }
 
+        [Fact]
+        public void UndoRedo_StaysOnTheActiveDocument_WhenAnotherIsDeactivatedOrOneIsDeletedAndCreatedAgain()
+        {
+            object first = new object(), second = new object();
+            var signal = new Signal { Name = "b" };
+            var stacks = UndoRedoStackManager.Instance;
+            stacks.CreateStack(first);
+            stacks.CreateStack(second);
+            stacks.DeactivateStack(first);
+            stacks.AddToUndoStack(new UndoRedoEditPropertyCommand(signal, "Name", "b", "a"));
+            ServiceProviderAdapter.UndoManager.Undo();
+            Assert.Equal("a", signal.Name);
+
+            stacks.DeleteStack(second);
+            stacks.CreateStack(second);
+            signal.Name = "c";
+            stacks.AddToUndoStack(new UndoRedoEditPropertyCommand(signal, "Name", "c", "a"));
+            ServiceProviderAdapter.UndoManager.Undo();
+            Assert.Equal("a", signal.Name);
+            stacks.DeleteStack(second);
+            stacks.DeleteStack(first);
+        }
+
         public class Model
         {
             public string Name { get; set; } = "car";

@@ -1,6 +1,8 @@
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using torneTec.Visualization;
+using torneTec.Visualization.DragAndDrop;
 using torneTec.Visualization.Layouter;
 using Xunit;
 
@@ -23,5 +25,16 @@ public class VisualizationContractTests
         Assert.Equal(expected, ((object)value).ToStringOverride());
         Assert.Equal(expected.Replace('.', ','), value.ToStringOverride(new CultureInfo("de-DE")));
         Assert.Equal("42", ((object)42).ToStringOverride());
+    }
+
+    [Fact]
+    public void DragDataAlignment_BlockLaysOutTenItemsInRowsOfThree()
+    {
+        var calculator = new DragDataAlignmentCalculator();
+        calculator.Calculate(new Rectangle(0, 0, 10, 5), 10, DragDataAlignmentType.Block);
+
+        Assert.Equal(10, calculator.Items.Count);
+        Assert.Equal(new Rectangle(20, 5, 10, 5), calculator.Items[5]);
+        Assert.Equal(new Rectangle(0, 15, 10, 5), calculator.Items[9]);
     }
 }

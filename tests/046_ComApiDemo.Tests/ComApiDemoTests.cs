@@ -207,6 +207,7 @@ namespace ComApiDemo.Tests
             Assert.Contains("executed with the expected result", output);
             string[] reports = Directory.GetFiles(Path.Combine(bin, "Temp"), "COMAPI_Execution_*_r.html").OrderBy(File.GetLastWriteTimeUtc).ToArray();
             Assert.NotEmpty(reports);
+            Assert.Equal(2, reports.Length);                                  // each run exports its own report
             Assert.Equal(6, File.ReadAllText(reports[0]).Split(new[] { "<li>" }, StringSplitOptions.None).Length - 1);
             Assert.Contains(reports[0], File.ReadAllLines(Path.Combine(root, "shell", "opened.txt")));
             Assert.Contains("'Sequence_5' executed.", output);                // then each sequence on its own

@@ -72,6 +72,18 @@ public class AddressOffsetCalculatorTests
     }
 
     [Fact]
+    public void AutoAlignedBasicType_StaysUnalignedAfterItsSiblings()
+    {
+        var types = new Dictionary<string, (string, int)>(Natural) { ["UInt16"] = ("Auto", 16) };
+        var calc = new AddressOffsetCalculator(WriteConfig(types));
+        Element a = new Element(DataType.UInt8), b = new Element(DataType.UInt16);
+
+        calc.CalculateOffsets(Struct(a, b));
+
+        Assert.Equal(1u, b.Offset);
+    }
+
+    [Fact]
     public void InvalidConfigurationOrTree_IsRejected()
     {
         var missing = new Dictionary<string, (string, int)>(Natural);

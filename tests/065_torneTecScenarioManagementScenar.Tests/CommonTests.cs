@@ -40,6 +40,18 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
         }
 
         [Fact]
+        public void ParameterExists_WhenTheTraceLacksItsMainComponentButTheReferenceModelHoldsIt()
+        {
+            var actual = ActualModelInfo.Create(Xml("<ModelDeskInfo><Version>1</Version><Platform>VEOS</Platform><ModelTopology>SingleSystem</ModelTopology></ModelDeskInfo>")).Value;
+            var reference = ReferenceModelInfo.Create(Xml("<Ref><Version>2</Version><MainComponent><Name>Environment</Name><SubComponent><Name>ROAD</Name></SubComponent></MainComponent></Ref>")).Value;
+
+            var resolver = new RealTimePathDefaultResolver(actual, reference);
+
+            Assert.True(resolver.DoesParameterExistInModel(ParameterAddress.Create("Environment.ROAD.Gain")));
+            Assert.False(resolver.DoesParameterExistInModel(ParameterAddress.Create("Environment.LANE.Gain")));
+        }
+
+        [Fact]
         public void Addresses_AndPaths_SplitIntoTheirPartsOrFailValidation()
         {
             var address = ParameterAddress.CreateAndValidate("Environment.ROAD.MDLDCom_Road_HostStatus");
