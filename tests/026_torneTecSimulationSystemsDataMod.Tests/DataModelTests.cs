@@ -128,6 +128,22 @@ public class DataModelTests
     }
 
     [Fact]
+    public void Connection_ToASubsystem_FindsItsConnector()
+    {
+        using var services = Services();
+        var main = Read(services.GetRequiredService<IDynamicModelFactory>(), Ssd).MainSystem!;
+        var sub = main.AddNewSubSystem();
+        sub.Name = "Sub";
+        var input = sub.AddNewConnector();
+        input.Name = "in";
+        var connection = main.AddNewConnection();
+        (connection.StartElementName, connection.StartConnectorName, connection.EndElementName, connection.EndConnectorName) = ("Pump", "speed", "Sub", "in");
+
+        Assert.Same(sub, connection.GetEndElement().ResultElement);
+        Assert.Same(input, connection.GetEndConnector().ResultElement);
+    }
+
+    [Fact]
     public void DynamicModelFactory_CreateInstance_OfUnmappedInterface_FailsWithInternalError()
     {
         using var services = Services();

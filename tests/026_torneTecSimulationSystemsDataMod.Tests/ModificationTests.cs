@@ -92,5 +92,6 @@ public class ModificationTests
         Assert.Equal(Resources.ConnectionIndexOutOfBounds, model.ReadConnection("Model/Main", 0).Errors.First().Message);
         Assert.Equal(Resources.ConnectionCannotBeUpdatedYet, model.UpdateConnection("Model/Main", 0, new()).Errors.First().Message);
         Assert.Equal("Start Connector not found.", model.CreateConnection("Model/Main", "Model/Main/x", "Model/Main/in").Errors.First().Message);
+        Assert.Equal("Start Element not found.", model.CreateConnection("Model/Main", "Model/Main/in", "Model/Main/in", "Model/Main/Nope").Errors.First().Message);
     }
 }

@@ -29,6 +29,21 @@ public class PathNavigatorTests
         Assert.NotEqual(connector.InternalId, ssd.MainSystem.Components.First().Connectors.Single().InternalId);
     }
 
+    [Fact]
+    public void PathNavigator_PathOfAnElementWhosePrefixIsDeclaredBelowTheRoot_Resolves()
+    {
+        using var services = DataModelTests.Services();
+        var navigator = services.CreateScope().ServiceProvider.GetRequiredService<IPathNavigator>();
+        string xml = DataModelTests.Ssd.Replace("xmlns:ssnc=\"http://www.tornetec.com/SSP1/SystemStructureNetworkCommunication\">", ">")
+            .Replace("<ssnc:CommunicationClusters ", "<ssnc:CommunicationClusters xmlns:ssnc=\"http://www.tornetec.com/SSP1/SystemStructureNetworkCommunication\" ");
+        var cluster = DataModelTests.Read(services.GetRequiredService<IDynamicModelFactory>(), xml).MainSystem!.CommunicationClusters!.Single();
+
+        var resolved = navigator.ResolvePath(cluster, navigator.GetPathOf(cluster));
+
+        Assert.True(resolved.IsSuccess);
+        Assert.Same(cluster, resolved.ResultElement);
+    }
+
     [Theory]
     [InlineData("//ssd:Component", IssueCode.AmbiguousReference)]
     [InlineData("//ssd:Component[@name='Valve']", IssueCode.ElementNotFound)]

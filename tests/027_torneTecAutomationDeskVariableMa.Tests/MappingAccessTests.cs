@@ -68,6 +68,22 @@ public class MappingAccessTests : IDisposable
     }
 
     [Fact]
+    public void PortChange_OfOneOfTwoRowsSharingALabel_KeepsTheLabelOnTheOldPort()
+    {
+        IMappingAccess access = MappingAccessFactory.GetMappingAccess();
+        access.AddVariable(MappingAccessFactory.GetMappingItem("Speed", "Model/Speed", "MAPort1"));
+        var copy = MappingAccessFactory.GetMappingItem("Speed2", "Model/Speed", "MAPort1");
+        access.AddVariable(copy);
+        copy.Port = "MAPort2";
+        string file = Path.Combine(dir, "ports.xml");
+        access.ExportMappingXML(file);
+
+        IMappingAccess reread = MappingAccessFactory.GetMappingAccess();
+        Assert.True(reread.ImportMappingXML(file, SchemaPath));
+        Assert.Equal(("MAPort1", "MAPort2"), (reread.GetVariable("Speed").Port, reread.GetVariable("Speed2").Port));
+    }
+
+    [Fact]
     public void CustomColumns_TravelWithTheMappingFile()
     {
         IMappingAccess access = MappingAccessFactory.GetMappingAccess();

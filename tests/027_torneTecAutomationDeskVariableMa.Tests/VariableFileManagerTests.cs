@@ -84,5 +84,12 @@ public class VariableFileManagerTests : IDisposable
         Assert.Equal("gain", variable.Name);
         Assert.Equal(text, manager.GetDragDropIdentifier(container, manager.GetIdentifierFactory().FromVariable(variable)));
         Assert.False(manager.CheckDragDropIdentifier("'MAPort2()://Model Root/none'"));
+        Assert.False(manager.CheckDragDropIdentifier("'NoPort()://Model Root/gain'"));
+    }
+
+    [Fact]
+    public void GetIdentifier_UnescapesAndKeepsOtherBackslashes()
+    {
+        Assert.Equal("Model\\Sub\nOut\\", VariableFileManager.GetSingleton().GetIdentifier(@"Model\Sub\nOut\"));
     }
 }
