@@ -77,5 +77,37 @@ namespace XChart.Tests
                 Assert.Equal(header.Position.Bottom + matrix.Margin, values.Position.Top);
             }
         }
+
+        [Fact]
+        public void CellsAddedToALaidOutMatrix_AreLaidOutAndSurviveTheRemovalOfTheirNeighboursRow()
+        {
+            using (ChartFixture chart = new ChartFixture())
+            {
+                chart.Container.Lock();
+                MatrixContainerElement matrix = new MatrixContainerElement(chart.Container, new Rectangle(0, 0, 200, 200)) { ColumnCount = 1, RowCount = 2 };
+                matrix.SetColumnProperties(0, new CellSettings(CellSizeSettings.Fixed, AlignmentConstants.Stretch, 100, "Column"));
+                matrix.SetRowProperties(0, new CellSettings(CellSizeSettings.Fixed, AlignmentConstants.Stretch, 20, "First"));
+                matrix.SetRowProperties(1, new CellSettings(CellSizeSettings.Fixed, AlignmentConstants.Stretch, 40, "Second"));
+                matrix.AddCell(new BaseElement(matrix), 0, 0);
+                chart.Container.Unlock();
+                Assert.Equal(new Size(100 + 2 * matrix.Margin, 60 + 3 * matrix.Margin), matrix.NeededSize);
+
+                BaseElement second = new BaseElement(matrix);
+                matrix.AddCell(second, 1, 0);
+                Assert.Equal(new Rectangle(matrix.Margin, 2 * matrix.Margin + 20, 100, 40), second.Position);
+
+                matrix.RemoveRowAt(0);
+                Assert.Equal(new Rectangle(matrix.Margin, matrix.Margin, 100, 40), second.Position);
+            }
+        }
+
+        [Fact]
+        public void LabelsFollowTheDecimalPlacesResetByTheExponentialMode()
+        {
+            LabelFormatter formatter = new LabelFormatter { ExponentialModeEnabled = true };
+
+            Assert.Equal(0, formatter.NumberOfDecimalPlaces);
+            Assert.Equal(formatter.ToString(1.25, 0), formatter.ToString(1.25));
+        }
     }
 }
