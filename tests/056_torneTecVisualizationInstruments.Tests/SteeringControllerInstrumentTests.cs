@@ -428,5 +428,87 @@ namespace SteeringControllerTests
 
             Assert.False(PumpUntil(() => writes > 0, 500));
         }
+
+        // A start condition "at least 5" is met by the value 5 itself.
+        [Fact]
+        public void AnAtLeastStartCondition_StartsTheEffectWhenTheVariableReachesItsThreshold()
+        {
+            wheel.Effects.Add(new EffectInfo { Guid = EffectGuid.Sine });
+            wheel.Effects.Add(new EffectInfo { Guid = EffectGuid.ConstantForce });
+            Start();
+            Effect effect = Assert.Single(instrument.Devices).Effects.Add(torneTec.Common.Automation.Enums.SteeringControllerEffectType.Constant);
+            effect.StartCondition.ConditionType = torneTec.Common.Automation.Enums.SteeringControllerConditionType.GreaterOrEqual;
+            var brake = new Variable(4);
+            effect.StartCondition.VariableManager.SetMainConnection(brake.Accessor);
+            effect.StartCondition.Value = 5;
+
+            brake.Deliver(5);
+
+            Assert.True(effect.IsPlaying);
+        }
+
+        // Dead and saturation zones that together take the whole half of the wheel (60 % and 40 %) leave no range to scale
+        // over: in the dead zone each axis gives its value at rest (the positive split axis its minimum, the negative one its
+        // maximum, the full range axis its centre), in the saturation zone its end; never NaN.
+        [Fact]
+        public void AxesWhoseZonesFillTheHalfOfTheWheel_GiveTheirRestValueInTheDeadZoneAndTheirEndBeyond()
+        {
+            Start();
+            AxisGroup xAxis = Assert.Single(instrument.Devices).Axes.Cast<AxisGroup>().First(axis => axis.AxisType == torneTec.Common.Automation.Enums.SteeringControllerAxisTypeConstants.XAxis);
+            PositiveSplitAxis right = xAxis.PositiveSplitAxis;
+            right.Minimum.ConvertedValue = 10;
+            right.Maximum.ConvertedValue = 90;
+            xAxis.DeadZone = 60;
+            xAxis.SaturationZone = 40;
+            var writes = new List<double>();
+            right.VariableManager.ValueWritten += (source, converted) => writes.Add(converted);
+
+            wheel.State.X = 33767;   // just right of the centre
+            Assert.True(PumpUntil(() => writes.Count > 0));
+            Assert.Equal(10, writes.Last());
+            Assert.Equal(xAxis.NegativeSplitAxis.CurrentMaximum, xAxis.NegativeSplitAxis.Value);
+            Assert.Equal(xAxis.FullRangeAxis.CurrentCenter, xAxis.FullRangeAxis.Value);
+
+            wheel.State.X = 65535;
+            Assert.True(PumpUntil(() => writes.Last() == 90));
+        }
+
+        // A write that fails (the variable's connection lost) does not block the writes after it.
+        [Fact]
+        public void AFailedWrite_LeavesTheNextWritesGoingOut()
+        {
+            Start();
+            FullRangeAxis axis = Assert.Single(instrument.Devices).Axes.Cast<AxisGroup>().First().FullRangeAxis;
+            var writes = new List<double>();
+            axis.VariableManager.ValueWritten += (source, converted) =>
+            {
+                if (converted == 1)
+                {
+                    throw new InvalidOperationException("connection lost");
+                }
+
+                writes.Add(converted);
+            };
+
+            Assert.Throws<InvalidOperationException>(() => axis.Value = 1);
+            axis.Value = 2;
+
+            Assert.Equal(new double[] { 2 }, writes);
+        }
+
+        // A negative force reverses a periodic effect: the wheel plays its wave shifted by half a period (180°).
+        [Fact]
+        public void ANegativeForce_PlaysThePeriodicWaveReversed()
+        {
+            wheel.Effects.Add(new EffectInfo { Guid = EffectGuid.Sine });
+            Start();
+            var periodic = (PeriodicEffect)Assert.Single(instrument.Devices).Effects.Add(torneTec.Common.Automation.Enums.SteeringControllerEffectType.Periodic);
+            periodic.Force.Value = -50;
+
+            periodic.Start(updateParameters: true);
+
+            var played = (PeriodicForce)wheel.CreatedEffects.Last().Parameters.Parameters;
+            Assert.Equal((5000, 18000), (played.Magnitude, played.Phase));
+        }
     }
 }
