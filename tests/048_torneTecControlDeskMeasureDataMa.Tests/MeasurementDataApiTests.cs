@@ -210,6 +210,36 @@ public partial class MeasurementDataApiTests : IDisposable
     }
 
     [Fact]
+    public void Bookmark_AddedToAMeasurementWithAnXAxisOffset_ReadsBackTheTimeItWasGiven()
+    {
+        _Measurement3 measurement = Open(WriteRecording());
+        measurement.XAxes.XAxisOffset = 10.0;
+
+        measurement.Bookmarks.Add(12.0, BookmarkTypeConstants.BMT_EVENT, "Gear shift", "second gear");
+
+        Assert.Equal(12.0, measurement.Bookmarks.Item(measurement.Bookmarks.Count - 1).Timestamp);
+    }
+
+    [Fact]
+    public void RationalFunctionCoefficientsGivenAsText_KeepTheirDecimalPointUnderACommaCulture()
+    {
+        _Measurement3 measurement = Open(WriteRecording());
+        var scaling = (_RationalFunctionScaling)measurement.Scalings.Add("Rational", ScalingTypeConstants.RationalFunction, null, null);
+        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            scaling.Coefficients = new object[] { "0", "1.5", "0", "0", "0", "1" };
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        Assert.Equal(new[] { 0.0, 1.5, 0.0, 0.0, 0.0, 1.0 }, (double[])scaling.Coefficients);
+    }
+
+    [Fact]
     public void UnreadableFile_IsReportedWithTheFileTypesMessage()
     {
         string path = Path.Combine(folder, "broken.mf4");

@@ -56,6 +56,34 @@ public class TlFmuCreatorTests
     }
 
     [Fact]
+    public void ModelDescription_SourceDirGivenWithTrailingSeparator_ListsSubdirectoryFilesWhole()
+    {
+        var (src, outDir, args) = Setup();
+        args[1] = "-InputFMUSrc=" + src + Path.DirectorySeparatorChar;
+        Assert.Equal(0, Run(args.Prepend("-GenerateModelDescr").ToArray()));
+
+        var md = XDocument.Load(Path.Combine(outDir, "modelDescription.xml")).Root;
+        Assert.Equal(new[] { "model_code.c", "sub/util.c" }, md.Descendants("File").Select(f => (string)f.Attribute("name")));
+    }
+
+    [Fact]
+    public void ModelDescription_PortWithoutDescription_TakesNoneFromThePortBefore()
+    {
+        var (_, outDir, args) = Setup(Ports.Replace("Description='gain' ", ""));
+        Assert.Equal(0, Run(args.Prepend("-GenerateModelDescr").ToArray()));
+
+        var vars = XDocument.Load(Path.Combine(outDir, "modelDescription.xml")).Root.Descendants("ScalarVariable").ToList();
+        Assert.Equal(new[] { "vehicle speed", "", "motor torque" }, vars.Select(v => (string)v.Attribute("description")));
+    }
+
+    [Fact]
+    public void ModelDescription_FixedPointSourceBeforeTheFmuSource_IsAccepted()
+    {
+        var (src, _, args) = Setup();
+        Assert.Equal(0, Run(new[] { "-GenerateModelDescr", "-InputDsFxpSrc=" + src }.Concat(args).ToArray()));
+    }
+
+    [Fact]
     public void ModelDescription_SchemaViolationFailsValidation()
     {
         var (_, _, args) = Setup();

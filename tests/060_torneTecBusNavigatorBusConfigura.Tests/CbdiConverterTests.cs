@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using torneTec.BusNavigator.BusConfigurationManager;
 using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI;
 using torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.XML;
@@ -67,6 +68,42 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Tests
             Assert.Collection(busConfiguration.BusAccesses,
                 access => Assert.Equal(("R1", "CAN 1", BusConfigurationPart.SIMULATION, "BodyCAN"), (access.Id, access.Name, access.Part, ((INamedElement)access.Bus).ShortName)),
                 access => Assert.Equal(("R2", "CAN 1 monitor", BusConfigurationPart.INSPECTION, "Body"), (access.Id, access.Name, access.Part, ((INamedElement)access.Bus).ShortName)));
+        }
+
+        [Fact]
+        public void Import_MappingFileWithAnEthernetConfigurationFirst_KeepsTheAccessesOfTheNextConfiguration()
+        {
+            // an Ethernet-only configuration, then a CAN configuration, both of the current version, whose requests the mapping file names
+            string Package(string name, string requests) => @"<AR-PACKAGE><SHORT-NAME>BusConfiguration_" + name + @"</SHORT-NAME><ADMIN-DATA><SDGS><SDG>
+        <SD GID=""BusConfigurationName"">" + name + @"</SD><SD GID=""BusConfigurationContent"">&lt;CONFIGURATION VERSION=""11.2""&gt;&lt;BUS-ACCESS-REQUESTS&gt;" + requests + @"&lt;/BUS-ACCESS-REQUESTS&gt;&lt;/CONFIGURATION&gt;</SD>
+      </SDG></SDGS></ADMIN-DATA></AR-PACKAGE>";
+            string Request(string id, string dest, string path, string part) =>
+                "&lt;BUS-ACCESS-REQUEST ID=\"" + id + "\"&gt;&lt;SHORT-NAME&gt;" + id + "&lt;/SHORT-NAME&gt;&lt;REF DEST=\"" + dest + "\"&gt;" + path + "&lt;/REF&gt;&lt;PART&gt;" + part + "&lt;/PART&gt;&lt;/BUS-ACCESS-REQUEST&gt;";
+            File.WriteAllText(Path.Combine(folder, "car.arxml"), @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance""
+         xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-2-1.xsd"">
+  <AR-PACKAGES>
+    <AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS>
+      <ETHERNET-CLUSTER><SHORT-NAME>Backbone</SHORT-NAME><ETHERNET-CLUSTER-VARIANTS><ETHERNET-CLUSTER-CONDITIONAL><BAUDRATE>100000000</BAUDRATE>
+        <PHYSICAL-CHANNELS><ETHERNET-PHYSICAL-CHANNEL><SHORT-NAME>BackboneEth</SHORT-NAME></ETHERNET-PHYSICAL-CHANNEL></PHYSICAL-CHANNELS>
+      </ETHERNET-CLUSTER-CONDITIONAL></ETHERNET-CLUSTER-VARIANTS></ETHERNET-CLUSTER>
+      <CAN-CLUSTER><SHORT-NAME>Body</SHORT-NAME><CAN-CLUSTER-VARIANTS><CAN-CLUSTER-CONDITIONAL><BAUDRATE>500000</BAUDRATE>
+        <PHYSICAL-CHANNELS><CAN-PHYSICAL-CHANNEL><SHORT-NAME>BodyCAN</SHORT-NAME></CAN-PHYSICAL-CHANNEL></PHYSICAL-CHANNELS>
+      </CAN-CLUSTER-CONDITIONAL></CAN-CLUSTER-VARIANTS></CAN-CLUSTER>
+    </ELEMENTS></AR-PACKAGE>
+    " + Package("Backbone", Request("E1", "ETHERNET-CLUSTER", "/Car/Backbone", "SIMULATION")) + @"
+    " + Package("Body", Request("R1", "CAN-PHYSICAL-CHANNEL", "/Car/Body/BodyCAN", "SIMULATION") + Request("R2", "CAN-CLUSTER", "/Car/Body", "INSPECTION")) + @"
+  </AR-PACKAGES>
+</AUTOSAR>");
+            File.WriteAllText(Path.Combine(folder, "car.arxml.mapping"),
+                @"<PhysicalAccesses><PhysicalAccess Name=""CAN 1""><BusAccessRequests><BusAccessRequest Id=""R1""/><BusAccessRequest Id=""R2""/></BusAccessRequests></PhysicalAccess></PhysicalAccesses>");
+            var processor = new Processor();
+
+            new CbdiConverter(processor, new BusConfigurationDocument.Configuration { SourcePath = folder, SourceFileName = "car.arxml" }, new Displayer(log), null).Import();
+
+            Assert.Empty(log.Entries);
+            Assert.Equal(new[] { "Backbone", "Body" }, processor.BusConfigurations.Select(c => c.Name));
+            Assert.Equal(new[] { ("R1", "CAN 1"), ("R2", "CAN 1") }, processor.BusConfigurations[1].BusAccesses.Select(a => (a.Id, a.Name)));
         }
 
         [Fact]

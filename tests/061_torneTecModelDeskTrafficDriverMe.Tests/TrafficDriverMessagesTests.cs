@@ -66,11 +66,20 @@ public class TrafficDriverMessagesTests : IDisposable
     [Theory]
     [InlineData(TrafficDriverMessages.MAIN_COPY_ON_IMPORT_FAIL, new[] { "only-file.xml" })]
     [InlineData(TrafficDriverMessages.UI_SAVE_CHANGES, new string[0])]
-    [InlineData(TrafficDriverMessages.DATA_INVALID_XML_FORMAT, new[] { "bad.xml" })]
+    [InlineData(TrafficDriverMessages.DATA_INVALID_XML_FORMAT, new string[0])]
     public void UnbuildableOrUnmappedMessageIsSkippedAndAnsweredOk(TrafficDriverMessages message, string[] parameters)
     {
         Assert.Equal(MessageResult.Ok, this.handling.Submit(message, parameters));
         Assert.Empty(MessageDialogService.Messages);
+    }
+
+    [Fact]
+    public void InvalidTrafficDriverFileIsShownAsAnErrorWithItsPath()
+    {
+        this.handling.Submit(TrafficDriverMessages.DATA_INVALID_XML_FORMAT, "bad.xml");
+
+        IMessage shown = Assert.Single(MessageDialogService.Messages);
+        Assert.Equal((10, Severity.Error, "bad.xml"), (shown.MessageCode, shown.Severity, shown.Parameters.Single().Text));
     }
 
     [Fact]
