@@ -199,7 +199,7 @@ namespace torneTec.TargetSimulation.TsmManagerUtilityLib.Logging
                 {
                     var logItem = new LogItem
                     {
-                        ExceptionInfoAsXml = item.ToString(),
+                        ExceptionInfoAsXml = item.Element("Exceptions")?.ToString(),
                         Error = bool.Parse(item.Attribute("Error")?.Value ?? string.Empty),
                         Message = item.Attribute("Message")?.Value,
                         Timestamp = item.Attribute("Date")?.Value + " " + item.Attribute("Time")?.Value,
