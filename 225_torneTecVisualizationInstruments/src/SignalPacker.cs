@@ -44,9 +44,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 					maxValue = value;
 					maxIndex = i;
 				}
-				// A pair is written only on indices that are multiples of the factor, so the
-				// output holds about two points per factor samples.
-				if (i % downsamplingFactor != 0)
+				// A pair is written only on indices that are multiples of the factor and on the
+				// last index, so the output holds about two points per factor samples.
+				if (i % downsamplingFactor != 0 && i != stopIndex)
 				{
 					continue;
 				}
