@@ -184,8 +184,8 @@ namespace PlotChart.Tests
 
             SignalPacker.CompressWithDownsamplingMinMax(2, ref x, ref y, 6, 3);
 
-            Assert.Equal(new double[] { 9, 9, 5, -9, -5, 1 }, y);
-            Assert.Equal(new double[] { 6, 6, 0, 7, 1, 2 }, x);
+            Assert.Equal(new double[] { 9, 9, 5, -9, -5, 1, 2, 2 }, y);
+            Assert.Equal(new double[] { 6, 6, 0, 7, 1, 2, 3, 3 }, x);
         }
 
         [Fact]
