@@ -40,6 +40,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             moveDirection   = info.GetValue<ElementMoveDirection>("MoveDirection");
             allowReverting  = info.GetBoolean("AllowReverting");
             limitMove       = info.GetBoolean("LimitMove");
+            bounds          = new ResizeAndMoveBounds(0, int.MaxValue, 0, int.MaxValue);
         }
 
         public bool AllowReverting
