@@ -429,6 +429,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             var icon = new IconElement(this.EmbeddedContainer);
             icon.BaseStyle.BackColor = Color.Transparent;
             icon.BaseStyle.BorderDrawingEnabled = this.drawCellBorder;
+            icon.BaseStyle.BorderColor = this.cellBorderColor;
             icon.Resizeable = false;
             icon.Moveable = false;
             icon.AutoSizeEnabled = true;
@@ -444,6 +445,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             var cellElement = new TextElement(this.EmbeddedContainer);
             cellElement.BaseStyle.BackColor = this.textBackColor;
             cellElement.BaseStyle.BorderDrawingEnabled = this.drawCellBorder;
+            cellElement.BaseStyle.BorderColor = this.cellBorderColor;
             cellElement.Resizeable = false;
             cellElement.Moveable = false;
             cellElement.TextColor = this.textForegroundColor;
