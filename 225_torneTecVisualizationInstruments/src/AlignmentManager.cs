@@ -79,9 +79,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // positionElements is a working list that each calculation clears and refills; this
             // initial fill only ensures it exists.
             this.positionElements = new List<IPosition>();
-            foreach (IPosition element in visualElements)
+            foreach (IVisualElement visElement in visualElements)
             {
-                positionElements.Add(element);
+                IPosition element = visElement as IPosition;
+                if (element != null)
+                {
+                    positionElements.Add(element);
+                }
             }
         }
 
@@ -205,6 +209,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // this pass.
             UpdatePositionElements(currentContainer.VisualElements);
             SetExtentInternal();
+            if (StopAlignment)
+            {
+                tempPositionList = null;
+                tempCorrectionList = null;
+            }
             // Nested containers are processed after their parent's children are placed, so their
             // own children align against the parent's final size.
             foreach (IVisualElement element in currentContainer.VisualElements)
@@ -498,6 +507,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 catch (Exception)
                 {
                     ErrorCleanUp();
+                    newPosition = newSourceElement.Position;
+                    return false;
                 }
             }
             else
@@ -580,7 +591,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             if (element.Alignment.IgnoreXDirection)
             {
-                if (sourceElement != null)
+                if (element == sourceElement)
                 {
                     tempPositionList[listIndex].X = sourceElementPosition.Left;
                     tempPositionList[listIndex].Width = sourceElementPosition.Width;
@@ -1107,6 +1118,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
             }
             catch (Exception)
             {
+                StopAlignment = true;
+                returnValue = 0;
             }
             return returnValue;
         }
