@@ -530,9 +530,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 				{
 					height += BufferedTextHeight;
 				}
-				// Height is never less than the text height, even when text and icon are both
-				// hidden.
-				return new Size(width, Math.Max(BufferedTextHeight, height));
+				// The result matches the height computed by AutoUpdateExtent.
+				return new Size(width, height);
 			}
 		}
 
