@@ -185,6 +185,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
       public void Dispose()
       {
+         if (chartContainer != null)
+         {
+            chartContainer.AnimationManager.OnFrameMove -= OnFrameMove;
+         }
+
          if (AnimationPoints != null)
          {
             AnimationPoints.Clear();
