@@ -176,7 +176,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       /// </summary>
       public void Dispose()
       {
-         // Does not stop a running loop; animationRunning is left unchanged.
+         StopAnimationmLoop();
          chartContainer = null;
          timer = null;
       }
