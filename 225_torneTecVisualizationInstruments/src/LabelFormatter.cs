@@ -100,9 +100,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     exponentialModeEnabled = labelFormat != LabelFormat.Standard && labelFormat != LabelFormat.Hours;
                     if (!useCustomFormatString)
                     {
-                        // Order matters: the decimal string is built before
-                        // UpdateExponentParameters resets numberOfDecimalPlaces to 0, so it keeps
-                        // the old count.
+                        // The decimal string is built here and again when
+                        // UpdateExponentParameters resets numberOfDecimalPlaces to 0.
                         UpdateDecimalString();
                         UpdateExponentParameters();
                         UpdateExponentString();
@@ -149,9 +148,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             get { return numberOfDecimalPlaces; }
             set
             {
-                // Setting zero always rebuilds, even when the value is unchanged. This brings the
-                // decimal string back in line after UpdateExponentParameters set the field to 0
-                // without updating it.
+                // Setting zero always rebuilds, even when the value is unchanged.
                 if (numberOfDecimalPlaces != value || value == 0)
                 {
                     numberOfDecimalPlaces = value;
@@ -515,6 +512,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         private void UpdateExponentParameters()
         {
             numberOfDecimalPlaces = 0;
+            UpdateDecimalString();
             exponentOffsetExpoentialToEngineering = 0;
             if (labelFormat != LabelFormat.Standard && this.LabelFormat != LabelFormat.Exponential)
             {
