@@ -354,6 +354,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                         Axis.ClippedMinValue = Math.Max(Axis.MinValue, clippingStartValue);
                     }
+                    else
+                    {
+                        Axis.ClippedMinValue = Axis.MinValue;
+                    }
 
                     if (clippingData.RelativeEndPosition > 0)
                     {
