@@ -221,7 +221,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     BufferOverrunOccured = true;
                     currentStepBufferOverrun = true;
-                    LastIndexDrawingBuffer = LastIndexDrawingBuffer % BufferSizeSignal;
+                    LastIndexDrawingBuffer = ((LastIndexDrawingBuffer - 1) % BufferSizeSignal) + 1;
                     overrunCount++;
                 }
 
