@@ -82,6 +82,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // 
             // numericUpDownMin
             // 
+            this.numericUpDownMin.DecimalPlaces = 2;
             this.numericUpDownMin.Location = new System.Drawing.Point(48, 36);
             this.numericUpDownMin.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.numericUpDownMin.Maximum = new decimal(new int[] {
