@@ -168,11 +168,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
       ChartAxis pa = null;
 
-      // Index 0 is excluded, so the first axis can never be returned here. The axis is only
-      // returned and stays in the list.
+      // Index 0 is excluded, so the first axis can never be returned here. The axis is
+      // removed from the list and returned.
       if (index > 0 && index < this.axesList.Count)
       {
         pa = this.axesList[index];
+        this.axesList.RemoveAt(index);
 
       }
 
@@ -197,12 +198,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
       ChartAxis pa = null;
 
-      // The first matching axis is returned and it stays in the list.
+      // The first matching axis is removed from the list and returned.
       foreach (ChartAxis axis in this.axesList)
       {
         if (axis.UniqueName == uniqueName)
         {
             pa = axis;
+            this.axesList.Remove(axis);
             break;
         }
       }
@@ -216,10 +218,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// <param name="index"></param>
     public void DeleteAxis(int index)
     {
-      // Index 0 is excluded. The axis is disposed but its entry remains in the list.
+      // Index 0 is excluded. The axis is removed from the list and disposed.
       if (index > 0 && index < this.axesList.Count)
       {
-        this.axesList[index]?.Dispose();
+        ChartAxis axis = this.axesList[index];
+        this.axesList.RemoveAt(index);
+        axis?.Dispose();
       }
     }
 
@@ -245,7 +249,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
       {
         if (axis.UniqueName == uniqueName)
         {
-          // Only the first axis with this name is disposed, and it stays in the list.
+          // Only the first axis with this name is removed from the list and disposed.
+          this.axesList.Remove(axis);
           axis.Dispose();
           break;
         }
