@@ -2463,9 +2463,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     {
                         annotationFont = value;
                         bufferedAnnotationHeight = annotationFont.Height;
-                        // Unlike AnnotationText, this measures without a null check, so a Graphics
-                        // object must exist when the font changes.
-                        bufferedAnnotationWidth = (int)ChartAxis.ChartContainer.Graphics.MeasureString(annotationText, annotationFont).Width + Limits.MeasureLabelOffset;
+                        // As in AnnotationText, the width is measured again only when a Graphics
+                        // object exists.
+                        var g = ChartAxis.ChartContainer.Graphics;
+                        if (g != null)
+                        {
+                            bufferedAnnotationWidth = (int)g.MeasureString(annotationText, annotationFont).Width + Limits.MeasureLabelOffset;
+                        }
                         ChartAxis.FontChanged(ChartFontType.AxisAnnotation);
                         ModifyAnnotationRectangle();
                         ChartAxis.ScalingChanged(AxisScalingChangedAction.Rescale_AxisRangeChanged);
