@@ -510,8 +510,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     xMax = xValues[i];
                 xSum += xValues[i];
 
-                // The mean takes the values inside both bounds of the y axis, each once.
-                if (yValues[i] >= yAxisMin)
+                // The extremes and the mean take the values inside both y axis bounds, each once.
+                if (yValues[i] >= yAxisMin && yValues[i] <= yAxisMax)
                 {
                     if (yValues[i] < yMin)
                         yMin = yValues[i];
@@ -523,7 +523,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
                 }
 
-                if (yValues[i] <= yAxisMax)
+                if (yValues[i] >= yAxisMin && yValues[i] <= yAxisMax)
                 {
                     if (yValues[i] > yMax)
                         yMax = yValues[i];
