@@ -617,7 +617,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         }
 
                         this.GDIAccess = new GDIAccess(this);
-                        graphics = this.GDIAccess.Initialize(Control);
+                        GDIDrawingModeChanged();
                     }
                     else
                     {
@@ -658,6 +658,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public void GDIDrawingModeChanged()
         {
+            if (this.graphics != null && disposeGraphics)
+            {
+                this.graphics.Dispose();
+            }
             graphics = this.GDIAccess.Initialize(Control);
             disposeGraphics = false;
         }
@@ -2442,13 +2446,16 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 hardwareRenderState = HardwareRenderingState.OK;
             }
 
-            if (Control.Parent is not null)
+            if (Control?.Parent is not null)
             {
                 Control.Parent.SizeChanged -= Parent_SizeChanged;
             }
 
-            Control.Paint -= OnPaint;
-            Control.SizeChanged -= OnSizeChanged;
+            if (Control is not null)
+            {
+                Control.Paint -= OnPaint;
+                Control.SizeChanged -= OnSizeChanged;
+            }
 
             DirectXAccess?.Dispose();
 
@@ -2482,9 +2489,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 ChartSettings = null;
             }
 
-            // The top element is disposed separately before the collection. This assumes
-            // VisualElements is not null here.
-            if (VisualElements.TopLevelElement is not null)
+            // The top element is disposed separately before the collection.
+            if (VisualElements?.TopLevelElement is not null)
             {
                 VisualElements.TopLevelElement.Dispose();
                 VisualElements.TopLevelElement = null;
@@ -2513,6 +2519,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
             selectionBitmap?.Dispose();
 
             Control = null;
+            if (this.graphics != null && disposeGraphics)
+            {
+                this.graphics.Dispose();
+            }
             graphics = null;
             internalResourceCallback = null;
             externalResourceCallback = null;
