@@ -438,7 +438,7 @@ public class DrawingBufferSettings : ISerializable, IDisposable
 
                     if (useExactBufferSizeForAnimationMode)
                     {
-                        bufferSize = (int) (requiredPointPerTimeRange * (1 + AnimationModeExactBufferSizeReserveFactor));
+                        bufferSize = (long) (requiredPointPerTimeRange * (1 + AnimationModeExactBufferSizeReserveFactor));
                     }
                     else
                     {
@@ -446,8 +446,8 @@ public class DrawingBufferSettings : ISerializable, IDisposable
 
                         //reserve more space in relation to preferred block size (depends on block size)
                         //reserve more space for smaller buffers, because it could be done quickly
-                        int wantedBufferSize =
-                            (int)(requiredPointPerTimeRange * (1 + AnimationModeExactBufferSizeReserveFactor));
+                        long wantedBufferSize =
+                            (long)(requiredPointPerTimeRange * (1 + AnimationModeExactBufferSizeReserveFactor));
                         long internalCurrentBufferSize = Math.Min(currentbufferSize, ResizeFactorConstant);
                         // Tolerance band for shrinking: size 99 gives 2 - log10(100)/2 = 1, and
                         // since 99 - 99*1 = 0 the buffer never shrinks; only growth or a large
@@ -461,16 +461,16 @@ public class DrawingBufferSettings : ISerializable, IDisposable
                             // Math.Abs keeps the factor from going negative, though for sizes up
                             // to 10000 it stays between 0 and 2.
                             additionalFactor =
-                                Math.Abs(2 - Math.Log10((double) internalCurrentBufferSize) / 2);
+                                Math.Abs(2 - Math.Log10((double) (internalCurrentBufferSize + 1)) / 2);
 
                             // Example: wanted 1050 gives factor 2 - 3.02/2 ≈ 0.49, so about 1564
                             // slots are reserved.
-                            bufferSize = (int) (wantedBufferSize * (1 + additionalFactor));
+                            bufferSize = (long) (wantedBufferSize * (1 + additionalFactor));
                         }
                     }
 
-                    //if new buffer size is less than minimum, but is not zero
-                    if (bufferSize > 0)
+                    //if new buffer size is less than minimum, zero included
+                    if (bufferSize >= 0)
                     {
                         // Clamps only a computed size; -1 stays untouched so "no change" is kept.
                         if (bufferSize <= minimumBufferSize && bufferSize != minimumBufferSize)
