@@ -859,7 +859,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (deltaMode != value)
             {
                deltaMode = value;
-               RecreateCursors();
+               if (enabled)
+               {
+                  RecreateCursors();
+               }
             }
          }
       }
