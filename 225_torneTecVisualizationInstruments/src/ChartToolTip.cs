@@ -97,6 +97,7 @@ public class ChartToolTip : ISerializable, IDisposable
             // A single shared ToolTip serves all instances, so hiding here hides whatever tooltip
             // is currently shown on that control, including one shown by another instance.
             toolTip.Hide(baseElement.ChartContainer.Control);
+            currentPosition = new Point(int.MinValue, int.MinValue);
         }
     }
 
