@@ -226,18 +226,17 @@ public class ColorProvider : ISerializable
 
             if (background.GetBrightness() < 0.5)
             {
-                // The check uses the blended value, but the shift is applied to the foreground
-                // value, and byte addition wraps. Example: a foreground of 230 plus a shift of 50
-                // gives 24, not 280.
-                if (selR < 255 - shift) fgR += (byte)shift;
-                if (selG < 255 - shift) fgG += (byte)shift;
-                if (selB < 255 - shift) fgB += (byte)shift;
+                // The check uses the foreground value the shift is applied to, so the byte
+                // never wraps.
+                if (fgR < 255 - shift) fgR += (byte)shift;
+                if (fgG < 255 - shift) fgG += (byte)shift;
+                if (fgB < 255 - shift) fgB += (byte)shift;
             }
             else
             {
-                if (selR > shift) fgR -= (byte)shift;
-                if (selG > shift) fgG -= (byte)shift;
-                if (selB > shift) fgB -= (byte)shift;
+                if (fgR > shift) fgR -= (byte)shift;
+                if (fgG > shift) fgG -= (byte)shift;
+                if (fgB > shift) fgB -= (byte)shift;
             }
         }
 
