@@ -233,6 +233,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // Dictionary.Add throws if the element is already placed. Move an element by removing
             // it first.
             elementPositions.Add(element, new MatrixContainerPosition(row, 1, column, 1));
+            neededSize = Size.Empty;
             UpdateElementPosition();
         }
 
@@ -249,6 +250,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // The size settings argument is not stored here. Column and row sizing is controlled
             // only through the Set...Size methods.
             elementPositions.Add(element, new MatrixContainerPosition(row, 1, column, 1));
+            neededSize = Size.Empty;
             UpdateElementPosition();
         }
 
@@ -259,6 +261,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public void AddCell(IVisualElement element, int row, int newRowCount, int column, int newColumnCount)
         {
             elementPositions.Add(element, new MatrixContainerPosition(row, newRowCount, column, newColumnCount));
+            neededSize = Size.Empty;
             UpdateElementPosition();
         }
 
@@ -561,8 +564,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 SizeSettings = sizeSettings,
                 Alignment = alignment
             };
-            // The name lookup returns 0 when no column has this name, so an unknown name affects
-            // the first column.
+            // The name lookup returns -1 when no column has this name, so an unknown name is ignored.
             int columnIndex = GetColumnIndex(columnName);
             if (columnIndex >= 0 && columnIndex < columnCount)
             {
@@ -634,7 +636,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 Alignment = alignment,
                 Value = value
             };
-            // An unknown name resolves to column 0, like the other name-based lookups.
+            // An unknown name resolves to -1 and is ignored, like the other name-based lookups.
             int columnIndex = GetColumnIndex(columnName);
             if (columnIndex >= 0 && columnIndex < columnCount)
             {
@@ -700,8 +702,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 SizeSettings = sizeSettings
             };
-            // The name lookup returns 0 when no row has this name, so an unknown name affects the
-            // first row.
+            // The name lookup returns -1 when no row has this name, so an unknown name is ignored.
             int index = GetRowIndex(rowName);
             if (index >= 0 && index < rowCount)
             {
@@ -800,7 +801,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             List<IVisualElement> rowElements = new List<IVisualElement>();
 
-            // An unknown name resolves to row 0, so the elements of the first row are returned.
+            // An unknown name resolves to -1, so no elements are returned.
             int rowIndex = GetRowIndex(rowName);
             foreach (IVisualElement element in elementPositions.Keys)
             {
@@ -845,7 +846,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         /// <summary>
-        /// Both names fall back to index 0 when unknown, so this can return the top-left element.
+        /// Both names resolve to -1 when unknown, so this then returns null.
         /// </summary>
         public IVisualElement GetItem(string rowName, string columnName)
         {
@@ -974,11 +975,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // define new child positions
                 foreach (IVisualElement ve in VisualElements)
                 {
-                    if (ve is IPosition positionObj)
+                    if (ve is IPosition positionObj && elementPositions.TryGetValue(ve, out MatrixContainerPosition pos))
                     {
-                        // Throws if a visual child has no matrix position, so every IPosition
-                        // child must be added through AddCell.
-                        MatrixContainerPosition pos = elementPositions[ve];
                         // A left-aligned child keeps its own width and is only moved. All other
                         // alignments stretch it to the column width. Rows always stretch to the
                         // row height.
@@ -1194,8 +1192,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <returns></returns>
         private int GetColumnIndex(string columnName)
         {
-            // Starts at 0, so a name that is not found yields the first column instead of -1.
-            int columnIndex = 0;
+            // Starts at -1, so a name that is not found matches no column.
+            int columnIndex = -1;
             for (int i = 0; i < columnCount; i++)
             {
                 if (columnSizeSettings[i].UniqueName == columnName)
@@ -1214,8 +1212,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <returns></returns>
         private int GetRowIndex(string rowName)
         {
-            // Starts at 0, so a name that is not found yields the first row instead of -1.
-            int rowIndex = 0;
+            // Starts at -1, so a name that is not found matches no row.
+            int rowIndex = -1;
             for (int i = 0; i < rowCount; i++)
             {
                 if (rowSizeSettings[i].UniqueName == rowName)
