@@ -893,9 +893,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
           if (File.Exists(this.Signal.PointImagePath))
           {
+            Image pointImage = Image.FromFile(this.Signal.PointImagePath);
             this.pointBitmap = new Bitmap(size, size);
             Graphics graphics = Graphics.FromImage(this.pointBitmap);
-            Image pointImage = Image.FromFile(this.Signal.PointImagePath);
 
             // The colour matrix scales red, green and blue by the signal colour and leaves alpha
             // unchanged. A white image pixel therefore becomes the signal colour, and black stays
