@@ -540,6 +540,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 PushZoomStack(ZoomTypes.MoveAndRubberBandZoom);
             }
+            // Re-armed unless an unchanged rectangle is still open, whose range must not be
+            // applied by a later release.
+            zoomActionAllowed = zoomRectangle == null;
             return true;
         }
 
