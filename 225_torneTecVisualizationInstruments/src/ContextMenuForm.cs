@@ -53,12 +53,18 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             set
             {
-                // Assigning null removes and disposes the current control. A new control resizes
-                // the form around it.
+                // Assigning null or a new control removes and disposes the current control. A new
+                // control resizes the form around it.
                 if (embeddedControl != value)
                 {
                     if (value != null)
                     {
+                        if (embeddedControl != null)
+                        {
+                            Controls.Remove(embeddedControl);
+                            embeddedControl.Dispose();
+                        }
+
                         embeddedControl = value;
                         InitizializeFormWithEmbeddedControl();
                     }
@@ -96,7 +102,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         private void Timer_Tick(object sender, EventArgs e)
         {
             Point point = PointToClient(Cursor.Position);
-            if (!embeddedControl.Bounds.Contains(point))
+            if (embeddedControl == null || !embeddedControl.Bounds.Contains(point))
             {
                 // The form is faded to 0.3 while the cursor is outside the embedded control,
                 // including over the border. Values are compared first so Opacity is not
@@ -165,6 +171,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (embeddedControl == null)
+            {
+                return;
+            }
 
             Rectangle bounds = embeddedControl.Bounds;
 
@@ -182,6 +192,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+
+            if (disposing)
+            {
+                timer.Dispose();
             }
 
             base.Dispose(disposing);
