@@ -195,8 +195,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public void ShowNextLog()
         {
-            // This wraps from the last log to the first. Without ShowValidLogsOnly the log is not
-            // loaded here, so the caller has to refresh the view.
+            // This wraps from the last log to the first.
             CurrentFileNumber++;
             if (CurrentFileNumber > MaxFileNumber)
             {
@@ -218,6 +217,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
                 }
                 while (CurrentFileNumber <= MaxFileNumber);
+            }
+            else
+            {
+                ShowDataFromLog(FileNameFromFileNumber(CurrentFileNumber));
             }
         }
 
@@ -247,6 +250,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
                 }
                 while (CurrentFileNumber >= MinFileNumber);
+            }
+            else
+            {
+                ShowDataFromLog(FileNameFromFileNumber(CurrentFileNumber));
             }
         }
 
@@ -301,17 +308,29 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                 line = file.ReadLine();
                                 // The three header lines must come in writer order: fileName,
                                 // startinfo, RowColumnAlignment. A file that ends inside the
-                                // header makes ReadLine return null, and StartsWith then throws.
+                                // header is rejected.
+                                if (line == null)
+                                {
+                                    return false;
+                                }
                                 if (line.StartsWith("fileName"))
                                 {
                                     fileName = line;
                                 }
                                 line = file.ReadLine();
+                                if (line == null)
+                                {
+                                    return false;
+                                }
                                 if (line.StartsWith("startinfo"))
                                 {
                                     StartInfo = line;
                                 }
                                 line = file.ReadLine();
+                                if (line == null)
+                                {
+                                    return false;
+                                }
                                 if (line.StartsWith("RowColumnAlignment"))
                                 {
                                     // The header is written as "RowColumnAlignment [r,c]", so the
