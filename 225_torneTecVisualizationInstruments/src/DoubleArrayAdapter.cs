@@ -1364,6 +1364,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             long indexOfFirstItem = sourceBufferAccess.IndexOfFirstItem;
             long indexOfLastItem = sourceBufferAccess.IndexOfLastItem;
+            // A last index of -1 marks a source without items, not a wrapped range.
+            if (indexOfLastItem < indexOfFirstItem && indexOfLastItem >= 0)
+            {
+                indexOfLastItem += dataBuffer.Length;
+            }
 
             double localMinValue = double.MaxValue;
             double localMaxValue = double.MinValue;
@@ -1526,11 +1531,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (startIndex >= xData.Length)
             {
                 startIndex = 0;
+                stopIndex -= xData.Length;
             }
             // Each delta is taken between neighbouring items in buffer order, starting after the
-            // first used item. The upper bound is exclusive, so the last used item is not
-            // compared.
-            for (long i = startIndex; i < stopIndex; i++)
+            // first used item. The upper bound is inclusive, so the last used item is compared.
+            for (long i = startIndex; i <= stopIndex; i++)
             {
                 if (i >= xData.Length)
                 {
