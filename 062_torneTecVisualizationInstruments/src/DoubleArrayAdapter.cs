@@ -152,6 +152,15 @@ namespace torneTec.Visualization.Instruments.XChart
 		}
 
 		/// <summary>
+		/// Unfolds a wrapped range, where the last index is less than the first, by adding the
+		/// array length. A last index of -1 marks a source without items, not a wrapped range.
+		/// </summary>
+		private long UnfoldedLastIndex(long firstIndex, long lastIndex)
+		{
+			return lastIndex < firstIndex && lastIndex >= 0 ? lastIndex + xData.Length : lastIndex;
+		}
+
+		/// <summary>
 		/// Reports the smallest and largest step between neighbouring x values, walking forward
 		/// from the first item and wrapping at the array end.
 		/// </summary>
@@ -161,11 +170,7 @@ namespace torneTec.Visualization.Instruments.XChart
 			maxSamplingPeriod = double.MinValue;
 
 			long index = sourceBufferAccess.IndexOfFirstItem;
-			long endIndex = sourceBufferAccess.IndexOfLastItem;
-			if (endIndex < index && endIndex >= 0)
-			{
-				endIndex = endIndex + xData.Length;
-			}
+			long endIndex = UnfoldedLastIndex(index, sourceBufferAccess.IndexOfLastItem);
 
 			double lastSamplingTime = xData[index];
 			index++;
@@ -250,12 +255,7 @@ namespace torneTec.Visualization.Instruments.XChart
 		public override void GetXRangeFromSourceBuffer(ref double minValue, ref double maxValue)
 		{
 			long firstIndex = sourceBufferAccess.IndexOfFirstItem;
-			long lastIndex = sourceBufferAccess.IndexOfLastItem;
-			// A last index of -1 marks a source without items, not a wrapped range.
-			if (lastIndex < firstIndex && lastIndex >= 0)
-			{
-				lastIndex = lastIndex + xData.Length;
-			}
+			long lastIndex = UnfoldedLastIndex(firstIndex, sourceBufferAccess.IndexOfLastItem);
 
 			// A wrapped range, where last is less than first, is unfolded by adding the array
 			// length, and the loop folds it back.
@@ -365,11 +365,7 @@ namespace torneTec.Visualization.Instruments.XChart
 		public override void GetYRangeFromSourceBuffer(ref double minValue, ref double maxValue)
 		{
 			long firstIndex = sourceBufferAccess.IndexOfFirstItem;
-			long lastIndex = sourceBufferAccess.IndexOfLastItem;
-			if (lastIndex < firstIndex && lastIndex >= 0)
-			{
-				lastIndex = lastIndex + xData.Length;
-			}
+			long lastIndex = UnfoldedLastIndex(firstIndex, sourceBufferAccess.IndexOfLastItem);
 
 			double valueListMin = double.MaxValue, valueListMax = double.MinValue;
 			for (long index = firstIndex; index <= lastIndex; index++)
