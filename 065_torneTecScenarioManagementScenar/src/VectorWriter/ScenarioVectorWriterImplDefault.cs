@@ -166,10 +166,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
 
                         if (modelResult.IsFailure)
                         {
-                            // The validation error is passed as a format argument rather than as
-                            // an inner exception, so it shows up only if the E_Parse text has a
-                            // placeholder for it.
-                            throw new DataObjectException(String.Format(Resources.E_Parse, "environment paths file", modelResult.Error));
+                            // The validation error is passed as the inner exception.
+                            throw new DataObjectException(String.Format(Resources.E_Parse, "environment paths file"), modelResult.Error);
                         }
                     }
                 }
