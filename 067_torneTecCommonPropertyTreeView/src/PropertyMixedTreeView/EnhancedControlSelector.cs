@@ -119,7 +119,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
         return null;
       }
 
-      // The handler stays subscribed after the control is disposed, so the disposed check prevents
+      // The handler is removed when the control is disposed, and the disposed check prevents
       // rebuilding tabs on a dead control.
       var handler = new VoidFunctor<object, PropertyChangedEventArgs<string, object>>((_, _) =>
       {
@@ -143,6 +143,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
       // The handler is subscribed before the first build, so later setting changes rebuild the
       // tabs.
       visualizationModifierSettings.Changed += handler;
+      this.usedCtrl.Disposed += (_, _) => visualizationModifierSettings.Changed -= handler;
       this.RebuildTabs(visualizationModifierName, visualizationModifierSettings);
       return this.usedCtrl;
     }
