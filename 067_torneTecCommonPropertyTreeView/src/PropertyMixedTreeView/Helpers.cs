@@ -489,12 +489,12 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     // chunk against a letter chunk falls back to the string comparison.
                     if (char.IsDigit(space1[0]) && char.IsDigit(space2[0]))
                     {
-                        // If we have collected chars which are digits only we convert them into ints and compare them.
-                        int thisNumericChunk = int.Parse(str1);
-                        int thatNumericChunk = int.Parse(str2);
+                        // If we have collected chars which are digits only we compare them by numeric value, digit by digit.
+                        var thisNumericChunk = new string(space1, 0, loc1).TrimStart('0');
+                        var thatNumericChunk = new string(space2, 0, loc2).TrimStart('0');
                         // Leading zeros do not matter here: "a01" and "a1" tie on this chunk and
                         // are then separated by length.
-                        result = thisNumericChunk.CompareTo(thatNumericChunk);
+                        result = thisNumericChunk.Length != thatNumericChunk.Length ? thisNumericChunk.Length.CompareTo(thatNumericChunk.Length) : string.CompareOrdinal(thisNumericChunk, thatNumericChunk);
                     }
                     else
                     {
