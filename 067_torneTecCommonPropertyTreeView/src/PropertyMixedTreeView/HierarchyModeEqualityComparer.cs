@@ -323,6 +323,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
 
       public override int GetHashCode(IPropertyMixedTreeViewNode<T> obj)
       {
+        if (obj != null && string.Equals(obj.NodeType, "ObjectNode"))
+        {
+          return EqualityComparer<object>.Default.GetHashCode(obj.UserInterfaceType);
+        }
+
         return this.generalEqualityComparer.GetHashCode(obj);
       }
 
@@ -443,6 +448,12 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
 
       public override int GetHashCode(IPropertyMixedTreeViewNode<T>? obj)
       {
+        if (this.hierarchyEqualityComparer.HierachyMode == HierarchyMode.Intersect && obj != null &&
+            obj.IntersectModeTopNodeTag)
+        {
+          return EqualityComparer<object>.Default.GetHashCode(obj.UserInterfaceType);
+        }
+
         return this.hierarchyEqualityComparer.GetHashCode(obj);
       }
 
