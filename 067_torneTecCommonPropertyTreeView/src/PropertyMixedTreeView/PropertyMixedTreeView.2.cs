@@ -469,7 +469,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                             genObj.GetProperty("Value").Tag = (from gor in selectedObjsProperty.Get(EmptyObjectContainer.Dummy, true)
                                                                let selObjProps = gor as IEnumerable<IProperty<T, object>>
                                                                where selObjProps != null
-                                                               select selObjProps.SingleOrDefault(po => p.Tag.Equals(nameof(po.Name)))
+                                                               select selObjProps.SingleOrDefault(po => p.Tag.Equals(po.Name))
                                                                 into opp
                                                                where opp != null
                                                                select opp).ToList();
@@ -621,6 +621,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                             gen.SetPropertyValue(TagPropertyName, node.First);
                             gen.SetPropertyValue(UITypePropertyName, node.First);
                             gen.SetPropertyValue("ExecuteFilterProperties", UsedNameProperty);
+                            he.AddChild(gen);
                         }
                     }
 
