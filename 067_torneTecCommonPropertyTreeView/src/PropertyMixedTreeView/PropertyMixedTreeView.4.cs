@@ -90,8 +90,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                                 string uiType = node.GetPropertyValue("UIType") as string;
                                 // Entity nodes with a null or empty UIType are still listed in
                                 // entityNodes, but they are not placed in any type bucket. If two
-                                // or more types exist, only bucketed nodes reach sortedEntities,
-                                // so these nodes are left out of the result.
+                                // or more types exist, these nodes are appended to sortedEntities
+                                // after all bucketed nodes, in their input order.
                                 if (!string.IsNullOrEmpty(uiType))
                                 {
                                     ICollection<IGenericObject> typeList;
@@ -130,6 +130,10 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                             {
                                 sortedEntities.Add(node);
                             }
+                        }
+                        foreach (IGenericObject node in entityNodes.Where((n) => string.IsNullOrEmpty(n.GetPropertyValue("UIType") as string)))
+                        {
+                            sortedEntities.Add(node);
                         }
                     }
 
