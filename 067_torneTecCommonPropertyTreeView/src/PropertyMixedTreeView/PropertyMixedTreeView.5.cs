@@ -54,8 +54,6 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             DisposableBase.DecrementRefCountNoFree1(CleanForest);
             var rearrangedForest = CleanForest;
 
-            DisposableBase.DecrementRefCountNoFree1(rearrangedForest);
-
             // Forwards every change of the base forest as the intermediate forest's own event, so
             // that listeners on the result forest are told about changes at the base.
             VoidFunctor<IForest<IGenericObject>, ForestChangedEventArgs<IGenericObject>> evntHdnlrFunc = (IForest<IGenericObject> sender, ForestChangedEventArgs<IGenericObject> eA) => {
