@@ -15,6 +15,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -528,10 +529,10 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                 }
                 this.textSplitter.Orientation = orientation;
 
-                // The distance is parsed with the current culture, while the serializer stores a
-                // float. A missing or unparsable value falls back to 0.75, which gives the tree
+                // The distance is parsed with the invariant culture, matching the float stored by
+                // the serializer. A missing or unparsable value falls back to 0.75, which gives the tree
                 // three quarters of the splitter.
-                if (!float.TryParse(args.Apply<string>("RelativeSplitterDistance", _ => true, "0.75"), out float relSplitterDistance))
+                if (!float.TryParse(args.Apply<string>("RelativeSplitterDistance", _ => true, "0.75"), NumberStyles.Float, CultureInfo.InvariantCulture, out float relSplitterDistance))
                 {
                     relSplitterDistance = 0.75f;
                 }
