@@ -24,6 +24,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
         private const int WM_SETFONT = 0x30;
         private const int WM_FONTCHANGE = 0x1D;
 
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
+        private IntPtr fontHandle = IntPtr.Zero;
+
         internal CustomTabControl()
             : base()
         {
@@ -115,7 +120,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             // their right edge, except the last tab, which has nothing to its right.
             if (selected)
             {
-                g.FillPolygon(new SolidBrush(SystemColors.ControlLightLight), points);
+                using (Brush fillBrush = new SolidBrush(SystemColors.ControlLightLight))
+                    g.FillPolygon(fillBrush, points);
             }
             if (selected)
             {
@@ -203,10 +209,13 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
 
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+            Brush textBrush = new SolidBrush(selected ? tabPage.ForeColor : SystemColors.GrayText);
             g.DrawString(tabPage.Text,
                 SystemFonts.MenuFont,
-                new SolidBrush(selected ? tabPage.ForeColor : SystemColors.GrayText),
+                textBrush,
                 tabTextArea, format);
+            textBrush.Dispose();
+            format.Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -233,8 +242,21 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             // is non-zero, which requests a redraw.
             SendMessage(Handle, WM_SETFONT, hFont, new IntPtr(-1));
             SendMessage(Handle, WM_FONTCHANGE, IntPtr.Zero, IntPtr.Zero);
+            if (fontHandle != IntPtr.Zero)
+                DeleteObject(fontHandle);
+            fontHandle = hFont;
 
             UpdateStyles();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (fontHandle != IntPtr.Zero)
+            {
+                DeleteObject(fontHandle);
+                fontHandle = IntPtr.Zero;
+            }
         }
 
         protected override bool ProcessMnemonic(char charCode)
