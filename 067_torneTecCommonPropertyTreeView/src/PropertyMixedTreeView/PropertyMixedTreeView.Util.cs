@@ -175,7 +175,9 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                         }
                         else if(getCurrentMode() == PropertyMixedTreeView.HierarchyMode.Intersect)
                         {
-                            hashCode1 = getReferenceObjectFunc().GetHashCode();
+                            hashCode1 = type.Equals("RootObjectNode")
+                                ? obj.GetPropertyValue1Once("UIType")?.GetHashCode() ?? 0
+                                : name.GetHashCode();
                         }
                     }
                     else if(type.Contains("CategoryNode"))
@@ -186,9 +188,10 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     }
                     return type.GetHashCode() ^ hashCode1;
                 }
-                if(mode == EqComparerUseCase.Folding && getCurrentMode() == PropertyMixedTreeView.HierarchyMode.Intersect && type.Equals("RootObjectNode"))
+                if(type.Contains("ObjectNode") && getCurrentMode() == PropertyMixedTreeView.HierarchyMode.Condense
+                    || mode == EqComparerUseCase.Folding && getCurrentMode() == PropertyMixedTreeView.HierarchyMode.Intersect && type.Equals("RootObjectNode"))
                 {
-                    return obj.GetPropertyValue1Once("UIType").GetHashCode();
+                    return obj.GetPropertyValue1Once("UIType")?.GetHashCode() ?? 0;
                 }
             }
             return name.GetHashCode();
