@@ -646,6 +646,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     }
                 }
             };
+            Font? boldFont = null;
             ddbttnTreeMode.DropDownItemClicked += new ToolStripItemClickedEventHandler((sender, e) =>
             {
                 if (e.ClickedItem != null)
@@ -655,14 +656,17 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     {
                         item.ResetFont();
                     }
-                    e.ClickedItem.Font = new Font(e.ClickedItem.Font, FontStyle.Bold);
+                    boldFont?.Dispose();
+                    boldFont = new Font(e.ClickedItem.Font, FontStyle.Bold);
+                    e.ClickedItem.Font = boldFont;
                     ddbttnTreeMode.Text = $"Mode: {e.ClickedItem.Text}";
                     setHierarchyMode((PropertyMixedTreeView<T>.HierarchyMode)e.ClickedItem.Tag);
                 }
             });
 
             // set the default value for display and switch
-            defaultItem.Font = new Font(defaultItem.Font, FontStyle.Bold);
+            boldFont = new Font(defaultItem.Font, FontStyle.Bold);
+            defaultItem.Font = boldFont;
             ddbttnTreeMode.Text = $"Mode: {defaultItem.Text}";
             setHierarchyMode((PropertyMixedTreeView<T>.HierarchyMode)defaultItem.Tag);
         }
