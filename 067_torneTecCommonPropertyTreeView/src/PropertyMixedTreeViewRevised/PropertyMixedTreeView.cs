@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -613,10 +614,10 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
           orientation = DefaultSplitterOrientation;
         textSplitter.Orientation = orientation;
 
-        // The fallback string has the same value as DefaultSplitterDistance. Keep both in step if
-        // the default changes.
+        // The distance is parsed with the invariant culture, the form in which the settings hand
+        // back the stored float. The fallback string has the same value as DefaultSplitterDistance.
         if (!float.TryParse(settings.Apply("RelativeSplitterDistance", _ => true, "0.75"),
-                            out var distance))
+                            NumberStyles.Float, CultureInfo.InvariantCulture, out var distance))
           distance = DefaultSplitterDistance;
         textSplitter.RelativeSplitterDistance = distance;
       }
@@ -658,6 +659,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+        viewModel.PropertyChanged -= ViewModelOnPropertyChanged;
       if (disposing && components != null)
       {
         components.Dispose();
