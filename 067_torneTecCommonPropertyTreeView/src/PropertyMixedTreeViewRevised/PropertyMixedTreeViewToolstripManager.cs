@@ -62,8 +62,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
         /// </summary>
         private bool faytFilterActive;
         /// <summary>
-        /// Set only around the programmatic click in AddFilterButton, so the drop-down does not
-        /// open while the toolbar is being built.
+        /// Set around programmatic item clicks, so the drop-down does not open while the toolbar
+        /// is being built or while the main filter button toggles the items.
         /// </summary>
         private bool initializingControl;
         /// <summary>
@@ -363,7 +363,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 menuItem.Click += (sender, args) =>
                 {
                     // Keeps the drop-down open after each item click, so several filters can be
-                    // toggled in a row. This is skipped during construction.
+                    // toggled in a row. This is skipped for programmatic clicks.
                     if (!initializingControl)
                     {
                         sbttnFilter.ShowDropDown();
@@ -594,6 +594,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 bool selectNext = false;
                 foreach (ToolStripItem item in ddbttnTreeMode.DropDownItems)
                 {
+                    if (!item.Available)
+                    {
+                        continue;
+                    }
+
                     if (selectNext)
                     {
                         item.PerformClick();
@@ -619,6 +624,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 }
             };
 
+            Font boldFont = new Font(defaultItem.Font, FontStyle.Bold);
             ddbttnTreeMode.DropDownItemClicked += (sender, e) =>
             {
                 if (e.ClickedItem != null)
@@ -629,7 +635,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                         item.ResetFont();
                     }
 
-                    e.ClickedItem.Font = new Font(e.ClickedItem.Font, FontStyle.Bold);
+                    e.ClickedItem.Font = boldFont;
                     ddbttnTreeMode.Text = string.Format("Mode: {0}", e.ClickedItem.Text);
                     // Each menu item's Tag holds its HierarchyMode. An item without such a Tag
                     // would throw here.
@@ -637,7 +643,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 }
             };
 
-            defaultItem.Font = new Font(defaultItem.Font, FontStyle.Bold);
+            defaultItem.Font = boldFont;
             ddbttnTreeMode.Text = string.Format("Mode: {0}", defaultItem.Text);
             setHierarchyMode((HierarchyMode)defaultItem.Tag);
         }
@@ -694,6 +700,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 }
             }
 
+            initializingControl = true;
             new VoidFunctor(() =>
             {
                 Pair<bool, IEnumerable<int>> state = (Pair<bool, IEnumerable<int>>)button.Tag;
@@ -759,6 +766,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
                 state.First = false;
                 state.Second = current;
             }).Invoke();
+            initializingControl = false;
         }
 
         /// <summary>
