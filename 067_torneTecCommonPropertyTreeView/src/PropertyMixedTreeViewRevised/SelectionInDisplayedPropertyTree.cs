@@ -387,9 +387,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
 
                 object defaultValue = null;
                 string unit = iType.Unit ?? string.Empty;
-                // The unit is read from the type, but the text appends u, which is always empty.
-                string u = string.Empty;
-                string typeText = $"Valid range: {itypeIType.ValueToString(iType)}{u}";
+                // The unit is read from the type and appended to the valid range.
+                string typeText = $"Valid range: {itypeIType.ValueToString(iType)}{unit}";
 
                 if (currentValueColumn is PropertyColumn<IPropertyMixedTreeViewNode<T>> propertyColumn)
                 {
