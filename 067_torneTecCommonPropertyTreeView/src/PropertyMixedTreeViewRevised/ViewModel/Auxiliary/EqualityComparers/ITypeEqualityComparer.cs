@@ -47,15 +47,14 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
     /// <inheritdoc/>
     public override int GetHashCode(Pair<IType?, object?> obj)
     {
-      // Hashing uses only the type, so any pair the callback may call equal must share a type
-      // hash; here the cases it accepts include a null and a non-null type.
+      // The callback may call pairs equal whatever their types, so all pairs share one hash code.
       if (obj == null)
       {
         return 0;
       }
 
       // Not precise, but valid
-      return obj.First?.GetHashCode() ?? 0;
+      return 0;
     }
 
     #endregion
@@ -130,10 +129,9 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
           var xvalues = xType.Values!.Select(xType.ValueToString);
           var yvalues = yType.Values!.Select(yType.ValueToString);
           // equals ~ empty difference set
-          var valuesDiffer = xvalues.Except(yvalues).Any();
-          // A one-sided set difference: every x value must appear among the y values, and
-          // duplicates are ignored. For example, x values {a,b} and y values {a,b,c} give an empty
-          // difference, so the types are equal.
+          var valuesDiffer = xvalues.Except(yvalues).Any() || yvalues.Except(xvalues).Any();
+          // A two-sided set difference: every x value must appear among the y values and the
+          // reverse, and duplicates are ignored.
           return !valuesDiffer;
         }
       }
