@@ -57,8 +57,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
       get {
         lock (lockObject) {
           EnsureThatInverseIsComputed();
-          // Returns the live list, which a later invalidation clears in place.
-          return inverseTopNodes;
+          // Returns a copy, since a later invalidation clears the live list in place.
+          return inverseTopNodes.ToList();
         }
       }
     }
@@ -68,7 +68,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
         EnsureThatInverseIsComputed();
 
         if (inverseCache.TryGetValue(t, out List<T> list)) {
-          return list;
+          return list.ToList();
         }
 
         return Enumerable.Empty<T>();
