@@ -317,10 +317,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
                 public override IType Apply(T t)
                 {
                     IType baseType = intersectNameProperty.objectNameProperty.ValueTypeFunction.Apply(t);
+                    object nameValue = intersectNameProperty.objectNameProperty.GetterFunction.Apply(t);
                     // Built anew on every call. If baseType.ValueToString returns null and the
                     // value is a string, the string itself is shown. Note that SimpleType receives
-                    // the runtime type of the IType object, not of the value.
-                    return new SimpleType(baseType.GetType()) { ValueToStringFunctor = (object o) => (baseType.ValueToString(o) ?? o as string) };
+                    // the runtime type of the name value, or object when there is no value.
+                    return new SimpleType(nameValue?.GetType() ?? typeof(object)) { ValueToStringFunctor = (object o) => (baseType.ValueToString(o) ?? o as string) };
                 }
             }
         }
