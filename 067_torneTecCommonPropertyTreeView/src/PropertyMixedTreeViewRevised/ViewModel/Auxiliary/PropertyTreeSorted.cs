@@ -108,7 +108,7 @@ internal sealed class PropertyTreeSorted<T> : BasicForest<IPropertyMixedTreeView
     public override string ToString()
     {
         var b = new StringBuilder();
-        b.Append("PropertyTreeSorted");
+        b.Append("PropertyTreeSorted(");
         DebugHelper.AppendDebugInfo(this, b, true);
         b.Append(")");
         return b.ToString();
