@@ -210,12 +210,12 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
       var availableTabs = arguments.PropertiesConfiguration.Tabs.Where(availableTabUnion.Contains).ToList();
       progress.ReportAvailableTabsDetermined(availableTabs);
       // Falls back to the first available tab when the requested one is missing or null. If no tab
-      // is available at all, First throws.
+      // is available at all, the result is null.
       var ensuredTab = GetNewTab(availableTabs, selectedTab);
       progress.ReportTabDetermined(ensuredTab);
 
       // How many entities? (UI reaction: "wait", throw exception if too many sources)
-      var tooManyEntitiesDetermined = entityTabsCache.GetNumberOfEntities(ensuredTab);
+      var tooManyEntitiesDetermined = ensuredTab == null ? 0 : entityTabsCache.GetNumberOfEntities(ensuredTab);
       // Here the report is sent only above the threshold; the tab-change path reports
       // unconditionally and leaves the comparison to the listener.
       if (tooManyEntitiesDetermined > tooManyEntitiesThreshold)
@@ -258,7 +258,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
       var nonTabSpecificBaseForestForEntitiesTree = (PropertyTreeUnfolded<T>)oldState.NonTabSpecificBaseTreeCached.Cached;
       var nonTabSpecificBaseForestForAttributesTree = (EntitiesTreeUnfolded<T>)nonTabSpecificBaseForestForEntitiesTree.EntitiesTreeUnfoldedCached.Cached;
       // Counts the entities relevant for the new tab, to compare against the threshold.
-      var forEntitiesTab = nonTabSpecificBaseForestForAttributesTree.EntityTabsCache.GetNumberOfEntities(tab);
+      var forEntitiesTab = tab == null ? 0 : nonTabSpecificBaseForestForAttributesTree.EntityTabsCache.GetNumberOfEntities(tab);
       if (progress != null)
       {
         // Always reported here, even below the threshold; the listener compares count and maximum
@@ -326,8 +326,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
       // A null tab is never contained, so it also falls back to the first tab.
       if (!availableTabs.Contains(tab!))
       {
-        // Throws InvalidOperationException when no tab is available.
-        return availableTabs.First();
+        // Returns null when no tab is available.
+        return availableTabs.FirstOrDefault();
       }
       return tab;
     }
