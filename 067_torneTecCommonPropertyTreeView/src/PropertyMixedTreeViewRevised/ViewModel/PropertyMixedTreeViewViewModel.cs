@@ -176,7 +176,7 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
         state.NamePropertyInternal = new NameProperty<T>(arguments, state.SelectedHierarchyMode);
         state.ValueProperty = new ValueProperty<T>(arguments);
         
-        this.ReportManySelectedEntities(state.SelectedEntities.Count, TooManyEntitiesThreshold);
+        this.ReportManySelectedEntities(state.SelectedEntities.Count, TooManySelectedEntitiesThreshold);
 
         // With the overlay shown or an empty selection, nothing is computed. The state falls back
         // to the default tab, all configured views and no tree, and the selected view is kept.
@@ -225,6 +225,7 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
         state = (State<T>)previousState.Clone();
         state.PropertyChanged += StateOnPropertyChanged;
         state.SelectedTab = tab;
+        var tabState = state;
         IForest<IPropertyMixedTreeViewNode<T>> propertyTree;
         if (arguments.AsynchronousComputationsEnabled)
         {
@@ -236,6 +237,8 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
             // It also produces deadlocks in current implementation of transactions, which are disabled for multithreading
             propertyTree = await StateComputing<T>.ComputePropertyTreeAfterTabChange(
                 state.TransactionHandler, arguments, previousState, tab, state.TooManyEntitiesThreshold, progress);
+            // A newer change replaced the state while awaiting; this tree no longer applies.
+            if (!ReferenceEquals(state, tabState)) return;
         }
         else
         {
