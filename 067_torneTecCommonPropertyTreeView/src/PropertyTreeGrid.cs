@@ -165,11 +165,12 @@ namespace torneTec.Common.PropertyTreeView
            null,
            "Text") as string);
 
-      // Only PropertTreeView builds a right-hand view. Any other value throws here, before
-      // InitializeComponent runs.
+      // PropertTreeView and PropertMixedTreeView build the right-hand view. Any other value throws
+      // here, before InitializeComponent runs.
       switch (usedTreeViewType)
       {
         case PropertyTreeGrid.WrappablePropertyTreeViewType.PropertTreeView:
+        case PropertyTreeGrid.WrappablePropertyTreeViewType.PropertMixedTreeView:
           // A null info box functor selects the constructor without one, which leaves
           // PropertyTreeView's own default in place.
           if (infoBoxContentsFunctor == null)
