@@ -436,7 +436,7 @@ namespace torneTec.Common.PropertyTreeView
                     this.m_TreeView.InitiallyExpanded =
                         (Pair<int, IGenericObject> p) =>
                         {
-                            if (p != null)
+                            if (p != null && this.m_TreeInitiallyExpandedFunctor != null)
                             {
                                 // The "Property" value is the IProperty set up in
                                 // GetColumnPropertyFunctor, so the callback gets the real property
@@ -574,8 +574,9 @@ namespace torneTec.Common.PropertyTreeView
 
         public void SetTypeTextBoxHelpFunctor(VoidFunctor hF)
         {
-            // Replaces the stored handler that WndProc uses, but the handler added earlier stays
-            // subscribed to HelpRequested.
+            // Replaces the stored handler that WndProc uses, and the handler added earlier is
+            // removed from HelpRequested.
+            this.m_TypeTextBox.HelpRequested -= this.helpEventHandler;
             this.helpEventHandler = (object c, HelpEventArgs e) => hF();
 
             this.m_TypeTextBox.HelpRequested += this.helpEventHandler;
@@ -657,15 +658,8 @@ namespace torneTec.Common.PropertyTreeView
                     return 0;
                 }
 
-                // Hashes by "Name" only for PropertyBasedGenericObject; other objects hash by
-                // identity. Equal names give equal hashes in that case.
-                var gOP = obj as PropertyBasedGenericObject<T, object>;
-                if (gOP == null)
-                {
-                    return obj.GetHashCode();
-                }
-
-                var propName = gOP.GetPropertyValue1("Name", null);
+                // Hashes by "Name" for every object, so equal names give equal hashes.
+                var propName = obj.GetPropertyValue1("Name", null);
                 if (propName == null)
                 {
                     // Fixed hash for objects without a name, so all of them share one bucket.
