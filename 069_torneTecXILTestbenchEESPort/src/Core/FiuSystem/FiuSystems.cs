@@ -101,7 +101,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                     serializer.WriteObject(ms, FiuSystemList);
                     // Rewinds the stream so the XmlDocument reads the XML from the start.
                     ms.Position = 0;
-                    using (StreamWriter streamWriter = new StreamWriter(zipArchive.CreateEntry(Resources.TEXT_SUPPORTINFO_FILENAME).Open()))
+                    using (StreamWriter streamWriter = new StreamWriter(zipArchive.CreateEntry(Path.ChangeExtension(Path.GetFileName(outputSupportXMLFilePath), ".xml")).Open()))
                     {
                         XmlDocument xmldoc = new XmlDocument();
                         // Loading and saving through XmlDocument writes the serialized XML into
