@@ -1171,9 +1171,6 @@ namespace torneTec.Visualization.Instruments
                 float fontSize = readSettingsService.ReadFloat32("InstrumentUserDataObject", sectionName + "Size", 8);
                 bool strikeOut = readSettingsService.ReadInt32("InstrumentUserDataObject", sectionName + "Strikeout", 0) == 1;
                 bool underline = readSettingsService.ReadInt32("InstrumentUserDataObject", sectionName + "Underline", 0) == 1;
-                // The default font is released only after all reads have succeeded. If a read
-                // throws, the default is kept and returned.
-                f.Dispose();
 
                 // FontStyle is a flags enum. For example, bold and underline give Bold|Underline
                 // (1|4 = 5).
@@ -1185,7 +1182,11 @@ namespace torneTec.Visualization.Instruments
 
                 // The size is read back in points, matching the SizeInPoints value that WriteFont
                 // stores.
-                f = new Font(fontName, fontSize, style, GraphicsUnit.Point, gdiCharSet, false);
+                var created = new Font(fontName, fontSize, style, GraphicsUnit.Point, gdiCharSet, false);
+                // The default font is released only after the new font has been built. If a read
+                // or the constructor throws, the default is kept and returned.
+                f.Dispose();
+                f = created;
             } catch (Exception)
             {
             }
