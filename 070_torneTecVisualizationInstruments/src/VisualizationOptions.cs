@@ -290,18 +290,21 @@ namespace torneTec.Visualization.Instruments
         /// </summary>
         public void OnClosing()
         {
-            // Writes the backing fields directly so the setters do not overwrite the old* values
-            // or raise ModifiedChanged once per option. Only the final IsModified assignment can
+            // Writes the backing fields directly from the stored settings so the setters do not
+            // raise ModifiedChanged once per option. Only the final IsModified assignment can
             // raise the event.
-            this.useCustomBackgroundColor = this.oldUseCustomBackgroundColor;
-            this.importKeyBasedConnections = this.oldImportKeyBasedConnections;
-            this.exportEmptyConnections = this.oldExportEmptyConnections;
-            this.customBackgroundColor = this.oldCustomBackgroundColor;
-            this.askRemoveUnusedSignalsFromConfiguration = this.oldAskRemoveUnusedSignalsFromConfiguration;
-            this.removeUnusedSignalsFromConfiguration = this.oldRemoveUnusedSignalsFromConfiguration;
-            this.useDisplayIdentifier = this.oldUseDisplayIdentifier;
-            this.keepInvalidConnections = this.oldKeepInvalidConnections;
-            this.askOverwriteLayoutsWithSameName = this.oldAskOverwriteLayoutsWithSameName;
+            this.useCustomBackgroundColor = this.instrumentationProperties.UseCustomBackgroundColor;
+            this.importKeyBasedConnections = this.instrumentationProperties.ImportKeyBasedConnections;
+            this.exportEmptyConnections = this.instrumentationProperties.ExportEmptyConnections;
+            this.customBackgroundColor = this.instrumentationProperties.CustomBackgroundColor;
+            if (this.variableAccessOptions != null)
+            {
+                this.askRemoveUnusedSignalsFromConfiguration = this.variableAccessOptions.AskBeforeRemoveUnusedSignal;
+                this.removeUnusedSignalsFromConfiguration = this.variableAccessOptions.AutoremoveUnusedSignals;
+                this.useDisplayIdentifier = this.variableAccessOptions.UseDisplayIdentifier;
+            }
+            this.keepInvalidConnections = this.instrumentationProperties.KeepInvalidConnections;
+            this.askOverwriteLayoutsWithSameName = this.instrumentationProperties.AskOverwriteLayoutsWithSameName;
             this.IsModified = false;
         }
 
@@ -321,19 +324,22 @@ namespace torneTec.Visualization.Instruments
                 this.instrumentationProperties.KeepInvalidConnections = this.KeepInvalidConnections;
                 this.instrumentationProperties.AskOverwriteLayoutsWithSameName = this.AskOverwriteLayoutsWithSameName;
 
-                this.variableAccessOptions.AskBeforeRemoveUnusedSignal = this.AskRemoveUnusedSignalsFromConfiguration;
-                this.variableAccessOptions.AutoremoveUnusedSignals = this.RemoveUnusedSignalsFromConfiguration;
+                if (this.variableAccessOptions != null)
+                {
+                    this.variableAccessOptions.AskBeforeRemoveUnusedSignal = this.AskRemoveUnusedSignalsFromConfiguration;
+                    this.variableAccessOptions.AutoremoveUnusedSignals = this.RemoveUnusedSignalsFromConfiguration;
 
-                // Only the DisplayIdentifier bit is toggled, and the other display-mode bits are
-                // kept. For example, with a mode of DisplayIdentifier | X, clearing gives X, and
-                // setting again gives back DisplayIdentifier | X.
-                if (this.UseDisplayIdentifier)
-                {
-                    this.variableAccessOptions.VariableNameDisplayMode |= VariableNameDisplayMode.DisplayIdentifier;
-                }
-                else
-                {
-                    this.variableAccessOptions.VariableNameDisplayMode &= ~VariableNameDisplayMode.DisplayIdentifier;
+                    // Only the DisplayIdentifier bit is toggled, and the other display-mode bits are
+                    // kept. For example, with a mode of DisplayIdentifier | X, clearing gives X, and
+                    // setting again gives back DisplayIdentifier | X.
+                    if (this.UseDisplayIdentifier)
+                    {
+                        this.variableAccessOptions.VariableNameDisplayMode |= VariableNameDisplayMode.DisplayIdentifier;
+                    }
+                    else
+                    {
+                        this.variableAccessOptions.VariableNameDisplayMode &= ~VariableNameDisplayMode.DisplayIdentifier;
+                    }
                 }
 
                 // Cleared last, after every value has been pushed, so ModifiedChanged handlers see
