@@ -27,13 +27,13 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
             set
             {
                 enableCheck = value;
-                // Turning the check off asks a running worker to cancel and marks the check idle
-                // at once. CheckAll never reads the cancellation flag, so a run already started
-                // still finishes and its result is still published.
+                // Turning the check off asks a running worker to cancel; the check stays marked
+                // running until that worker completes. CheckAll never reads the cancellation flag,
+                // so a run already started still finishes and its result is still published.
                 if (!enableCheck)
                 {
                     worker?.CancelAsync();
-                    checkCurrentlyRunning = false;
+                    checkCurrentlyRunning = worker != null;
                 }
             }
         }
@@ -209,7 +209,10 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
             // The progress bar is reset to zero before the result is published, so listeners see
             // the finished state only once.
             ConsistencyCheckProgressChanged?.Invoke(0);
-            ConsistencyCheckResultAvailable?.Invoke(lastCheckResult);
+            if (args.Error == null)
+            {
+                ConsistencyCheckResultAvailable?.Invoke(lastCheckResult);
+            }
             // Clearing the worker lets CheckAll's null test and EnableCheck's cancel call treat
             // the check as idle.
             worker = null;
