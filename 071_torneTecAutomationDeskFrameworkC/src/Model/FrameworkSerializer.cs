@@ -30,6 +30,11 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
         private static string internalConfigFilePath;
 
         /// <summary>
+        /// Mapping serializers per namespace, reused for every mapping file that is read
+        /// </summary>
+        private static readonly Dictionary<string, XmlSerializer> mappingSerializers = new Dictionary<string, XmlSerializer>();
+
+        /// <summary>
         /// Fires when ConfigFilePath changes
         /// </summary>
         public static event ConfigFilePathChangedEventHandler ConfigFilePathChanged;
@@ -404,7 +409,11 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                 r.ReadToFollowing(xmlRoot);
                 string nameSpace = string.IsNullOrEmpty(r.NamespaceURI) ? "http://www.asam.net/XIL/Mapping/2.2.0" : r.NamespaceURI;
 
-                XmlSerializer mappingSerializer = new XmlSerializer(typeof(Mapping), new XmlRootAttribute { ElementName = xmlRoot, Namespace = nameSpace });
+                if (!mappingSerializers.TryGetValue(nameSpace, out XmlSerializer mappingSerializer))
+                {
+                    mappingSerializer = new XmlSerializer(typeof(Mapping), new XmlRootAttribute { ElementName = xmlRoot, Namespace = nameSpace });
+                    mappingSerializers[nameSpace] = mappingSerializer;
+                }
 
                 return (Mapping)mappingSerializer.Deserialize(r);
             }
@@ -515,10 +524,10 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
 
                 if (defaultUnits)
                 {
-                    // Adds the default units, tagged with "Units.xml" as their source. They are
-                    // written when that file is saved, but that file is not added to the mapping
-                    // list.
+                    // Adds the default units, tagged with "Units.xml" as their source, and adds
+                    // that file to the mapping list so that it is written with the others.
                     GenerateDefaultUnitFile("Units.xml");
+                    mappingFiles.Add(new MappingFile { IsAbsolutePath = false, Name = "Units", Value = "Units.xml", Modified = true });
                 }
                 
                 // Writes the configuration and every registered mapping file.
@@ -671,13 +680,11 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                                                    .Cast<FrameworkLabel>().Where(serializationItem => serializationItem.SourceFile == relativePath).ToList();
                 if (frameworkStates.Count > 0)
                 {
-                    mapping.FrameworkLabelList = new List<FrameworkLabelList>
+                    mapping.FrameworkLabelList = frameworkStates.GroupBy(p => p.ListDescription).Select(grp => new FrameworkLabelList
                     {
-                        new FrameworkLabelList
-                        {
-                            FrameworkLabels = frameworkStates
-                        }
-                    };
+                        Description = grp.Key,
+                        FrameworkLabels = grp.ToList()
+                    }).ToList();
                 }
                 else
                 {
@@ -688,12 +695,13 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                                                    .Cast<TestbenchLabel>().Where(serializationItem => serializationItem.SourceFile == relativePath).ToList();
                 if (testbenchStates.Count > 0)
                 {
-                    // One TestbenchLabelList per PortId. Each group is non-empty, so list[0]
-                    // always exists.
-                    List<List<TestbenchLabel>> s = testbenchStates.GroupBy(p => p.PortId).Select(grp => grp.ToList()).ToList();
+                    // One TestbenchLabelList per PortId and list description. Each group is
+                    // non-empty, so list[0] always exists.
+                    List<List<TestbenchLabel>> s = testbenchStates.GroupBy(p => new { p.PortId, p.ListDescription }).Select(grp => grp.ToList()).ToList();
                     mapping.TestbenchLabelList = s.Select(list => new TestbenchLabelList
                     {
                         TestbenchLabels = list,
+                        Description = list[0].ListDescription,
                         PortId = list[0].PortId
                     }).ToList();
                 }
@@ -807,7 +815,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                                                      .Cast<ComputationTable>().Where(serializationItem => serializationItem.SourceFile == relativePath).ToList();
                 if (computationTables.Count > 0)
                 {
-                    mapping.ComputationTableList = new List<ComputationTableList> { new ComputationTableList { ComputationTables = computationTables } };
+                    mapping.ComputationTableList = computationTables.GroupBy(p => p.ListDescription).Select(grp => new ComputationTableList { Description = grp.Key, ComputationTables = grp.ToList() }).ToList();
                 }
                 else
                 {
@@ -818,15 +826,19 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                                                           .Cast<StringMapping>().Where(serializationItem => serializationItem.SourceFile == relativePath).ToList();
                 if (conversionTableEntries.Count > 0)
                 {
-                    // Conversion entries are regrouped into one ConversionTable per ConversionId.
-                    // The table and list descriptions stored on the entries at load time are not
-                    // written back here.
-                    List<ConversionTable> conversionTables = conversionTableEntries.GroupBy(p => p.ConversionId).Select(grp => grp.ToList()).ToList().Select(list => new ConversionTable
+                    // Conversion entries are regrouped into one ConversionTableList per list
+                    // description and one ConversionTable per ConversionId, with the descriptions
+                    // stored on the entries at load time.
+                    mapping.ConversionTableList = conversionTableEntries.GroupBy(p => p.ListDescription).Select(lst => new ConversionTableList
                     {
-                        StringMappings = list,
-                        Id = list[0].ConversionId
+                        Description = lst.Key,
+                        ConversionTables = lst.GroupBy(p => p.ConversionId).Select(grp => grp.ToList()).ToList().Select(list => new ConversionTable
+                        {
+                            StringMappings = list,
+                            Id = list[0].ConversionId,
+                            Description = list[0].TableDescription
+                        }).ToList()
                     }).ToList();
-                    mapping.ConversionTableList = new List<ConversionTableList> { new ConversionTableList { ConversionTables = conversionTables } };
                 }
                 else
                 {
@@ -847,8 +859,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                         serializer.Serialize(w, mapping);
 
                         // A missing target folder is created before writing. A write failure is
-                        // only logged, and the method still reports success and clears the
-                        // modified flag.
+                        // logged and reported as a failure.
                         string directoryPath = Path.GetDirectoryName(absolutePath);
                         try
                         {
@@ -861,6 +872,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                         catch (Exception ex)
                         {
                             ExceptionHandler.LogException(ex);
+                            return false;
                         }
                     }
                 }
@@ -996,6 +1008,9 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                 if (outOfDateItem != null && messageBoxResult == MessageBoxResult.Yes)
                 {
                     outOfDateItem.Value = newValue;
+                    // Entries carry the relative form as their source file, as set by LoadMapping.
+                    oldValue = GetRelativeFilePath(oldValue);
+                    newValue = GetRelativeFilePath(newValue);
 
                     // change mapping file path in parameters with mapping reference
                     List<ConfigurationItem> parameters = DataContainer.GetDataItem(Properties.Resources.TabFrameworkLabel).Data
@@ -1207,15 +1222,17 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
 
                 // External resolution is off, so only the file itself is read. The first
                 // SystemDescriptionFile element wins.
-                XmlTextReader reader = new XmlTextReader(portConfigPath);
-                reader.XmlResolver = null;
                 string sdfPath = null;
-                while (reader.Read())
+                using (XmlTextReader reader = new XmlTextReader(portConfigPath))
                 {
-                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "SystemDescriptionFile")
+                    reader.XmlResolver = null;
+                    while (reader.Read())
                     {
-                        sdfPath = reader.ReadElementContentAsString();
-                        break;
+                        if (reader.NodeType == XmlNodeType.Element && reader.Name == "SystemDescriptionFile")
+                        {
+                            sdfPath = reader.ReadElementContentAsString();
+                            break;
+                        }
                     }
                 }
 
@@ -1301,10 +1318,11 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
 
                 foreach (TestbenchInfo info in GetInstalledTestbenches())
                 {
-                    // The first testbench is taken whatever its vendor. After that, a later one
-                    // replaces it only if it is from torneTec and its version compares equal or
-                    // higher. Versions are compared as text, so "10.0" sorts before "9.0".
-                    if (returnValue == null || info.VendorName.Contains(Properties.Resources.VendorTornetec) && string.Compare(returnValue.ProductVersion, info.ProductVersion, StringComparison.OrdinalIgnoreCase) <= 0)
+                    // The first testbench is taken whatever its vendor. After that, a torneTec one
+                    // replaces it if the current one is not from torneTec, or if its version
+                    // compares equal or higher. Numeric version parts are compared as numbers.
+                    bool currentIsVendor = returnValue?.VendorName?.Contains(Properties.Resources.VendorTornetec) == true;
+                    if (returnValue == null || info.VendorName?.Contains(Properties.Resources.VendorTornetec) == true && (!currentIsVendor || CompareVersions(returnValue.ProductVersion, info.ProductVersion) <= 0))
                     {
                         returnValue = info;
                     }
@@ -1316,6 +1334,29 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                 ExceptionHandler.LogException(ex);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Compares two dot-separated versions part by part, numerically where both parts are numbers
+        /// </summary>
+        /// <param name="a">The first version</param>
+        /// <param name="b">The second version</param>
+        /// <returns>Less than zero, zero or greater than zero</returns>
+        private static int CompareVersions(string a, string b)
+        {
+            string[] pa = (a ?? string.Empty).Split('.');
+            string[] pb = (b ?? string.Empty).Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                string sa = i < pa.Length ? pa[i] : "0";
+                string sb = i < pb.Length ? pb[i] : "0";
+                int c = int.TryParse(sa, out int na) && int.TryParse(sb, out int nb) ? na.CompareTo(nb) : string.Compare(sa, sb, StringComparison.OrdinalIgnoreCase);
+                if (c != 0)
+                {
+                    return c;
+                }
+            }
+            return 0;
         }
 
         /// <summary>
@@ -1482,7 +1523,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                 // Trailing digits are stripped so that the numbering continues from the stem.
                 // "Map3" becomes "Map".
                 string fNameNoNum = regexSuffixNum.Replace(fileWithoutExtensionName, string.Empty);
-                string pattern = fNameNoNum + "([0-9]*$)";
+                string pattern = Regex.Escape(fNameNoNum) + "([0-9]*$)";
                 Regex regex = new Regex(pattern);
                 Match match = null;
                 // Collects the numbers already used by files named stem + digits. A bare stem has
@@ -1528,20 +1569,22 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
             TestbenchInfo impConfigObj = new TestbenchInfo();
             bool isValidFile = false;
 
-            XmlTextReader textReader = new XmlTextReader(pathToImfFile);
-            textReader.XmlResolver = null;
-            while (textReader.Read())
+            using (XmlTextReader textReader = new XmlTextReader(pathToImfFile))
             {
-                // A file counts only if it has a NetTestbenchImplementation element. If there are
-                // several, the last one supplies the values.
-                if (textReader.NodeType == XmlNodeType.Element && textReader.Name == "NetTestbenchImplementation")
+                textReader.XmlResolver = null;
+                while (textReader.Read())
                 {
-                    isValidFile = true;
-                    impConfigObj.VendorName = textReader.GetAttribute("VendorName");
-                    impConfigObj.ProductName = textReader.GetAttribute("ProductName");
-                    impConfigObj.ProductVersion = textReader.GetAttribute("ProductVersion");
-                    impConfigObj.XilVersion = textReader.GetAttribute("XilVersion");
-                    impConfigObj.TechnologyVersion = textReader.GetAttribute("TechnologyVersion");
+                    // A file counts only if it has a NetTestbenchImplementation element. If there are
+                    // several, the last one supplies the values.
+                    if (textReader.NodeType == XmlNodeType.Element && textReader.Name == "NetTestbenchImplementation")
+                    {
+                        isValidFile = true;
+                        impConfigObj.VendorName = textReader.GetAttribute("VendorName");
+                        impConfigObj.ProductName = textReader.GetAttribute("ProductName");
+                        impConfigObj.ProductVersion = textReader.GetAttribute("ProductVersion");
+                        impConfigObj.XilVersion = textReader.GetAttribute("XilVersion");
+                        impConfigObj.TechnologyVersion = textReader.GetAttribute("TechnologyVersion");
+                    }
                 }
             }
             if (!isValidFile)
@@ -1589,7 +1632,6 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
             if (absolutePath.Contains(".."))
             {
                 string[] sp = absolutePath.Split(Path.DirectorySeparatorChar);
-                int n = 0;
                 for (int i = 0; i < sp.Length; i++)
                 {
                     if (sp[i] == "..")
@@ -1597,11 +1639,16 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                         // ".." itself
                         sp[i] = null;
 
-                        // previous path
-                        sp[i - 1 - n] = null;
-
-                        // increase counter as we changed sp indices by 2
-                        n += 2;
+                        // previous path: the nearest slot not yet cleared
+                        int j = i - 1;
+                        while (j >= 0 && sp[j] == null)
+                        {
+                            j--;
+                        }
+                        if (j >= 0)
+                        {
+                            sp[j] = null;
+                        }
                     }
                 }
 
