@@ -157,6 +157,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                     {
                         LANRANEXControl.ClearVariableDescriptions();
                         manager.RemoveVariableDescription(portName);
+                        foreach (var otherPort in variableDescriptionPortMapping.Values.Where(p => p != portName).Distinct())
+                        {
+                            var otherDesc = manager.GetVariableDescription(otherPort);
+                            if (otherDesc != null)
+                                LANRANEXControl.AddVariableDescription(otherDesc, otherPort);
+                        }
                     }
 
                     if (key != null)
