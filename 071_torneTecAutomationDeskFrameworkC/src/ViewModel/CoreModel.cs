@@ -29,6 +29,9 @@ internal partial class CoreModel : INotifyPropertyChanged
 
     private bool advancedMode;
 
+    // Result of the most recent copy operation
+    private bool lastCopySucceeded;
+
     // For property NavigateBackIcon
     private string navigateBackIcon;
 
@@ -532,7 +535,11 @@ internal partial class CoreModel : INotifyPropertyChanged
                 }
 
                 // Passing null arguments saves to the current configuration path.
-                FrameworkSerializer.SaveFrameworkConfiguration(null, null);
+                if (!FrameworkSerializer.SaveFrameworkConfiguration(null, null))
+                {
+                    return false;
+                }
+
                 DataContainer.SetModifiedFlag(false);
                 return true;
             case MessageBoxResult.No:
@@ -676,10 +683,13 @@ internal partial class CoreModel : INotifyPropertyChanged
             {
                 Clipboard.SetDataObject(DataContainer.GetDataForClipboard(SelectedTab, new List<ConfigurationItem> { args as ConfigurationItem }));
             }
+
+            lastCopySucceeded = true;
         }
         catch
         {
             // In case of an invalid copy operation, nothing should happen
+            lastCopySucceeded = false;
         }
     }
 
@@ -701,6 +711,11 @@ internal partial class CoreModel : INotifyPropertyChanged
     {
         // Copy must run before delete, because delete removes the items that the copy reads.
         CopyElementCommandExecuted(args);
+        if (!lastCopySucceeded)
+        {
+            return;
+        }
+
         DeleteElementCommandExecuted(args);
     }
 
@@ -883,7 +898,7 @@ internal partial class CoreModel : INotifyPropertyChanged
     /// </summary>
     private void HelpCommandExecuted()
     {
-        Help.Open("AutomationDeskDocumentation", "51756");
+        Help?.Open("AutomationDeskDocumentation", "51756");
     }
 
     /// <summary>
