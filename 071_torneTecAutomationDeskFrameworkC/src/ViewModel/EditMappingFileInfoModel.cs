@@ -68,6 +68,10 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.ViewModel
             if (originalName != Name)
             {
                 success = FrameworkSerializer.ChangeMappingFileName(originalName, Name);
+                if (success)
+                {
+                    originalName = Name;
+                }
             }
 
             if (success && originalFile != File)
