@@ -176,6 +176,8 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.ViewModel
             if (!string.IsNullOrEmpty(filePath))
             {
                 FrameworkSerializer.NewMapping(filePath);
+                modified = true;
+                OnPropertyChanged(nameof(MappingFileList));
             }
         }
 
