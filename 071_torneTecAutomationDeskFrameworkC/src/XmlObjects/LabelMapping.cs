@@ -35,15 +35,19 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
             TestbenchLabelId = info.GetString("TestbenchLabelId");
             PortId = info.GetString("PortId");
             ExtractionSource = info.GetString("ExtractionSource");
-            // A simple source has no axis, index or method fields to restore here, so the
-            // ExtractionOneToOne default from the reference constructor is kept.
+            // A simple source has no axis field to restore here. An empty index string means the
+            // method has no such index, so it is skipped.
             if (ExtractionSource != "FromSimple")
             {
                 ExtractionSourceAxis = info.GetString("ExtractionSourceAxis");
-                ExtractionMethod = info.GetString("ExtractionMethod");
-                ExtractionXIndex = info.GetString("ExtractionXIndex");
-                ExtractionYIndex = info.GetString("ExtractionYIndex");
             }
+            ExtractionMethod = info.GetString("ExtractionMethod");
+            var xIndex = info.GetString("ExtractionXIndex");
+            if (!string.IsNullOrEmpty(xIndex))
+                ExtractionXIndex = xIndex;
+            var yIndex = info.GetString("ExtractionYIndex");
+            if (!string.IsNullOrEmpty(yIndex))
+                ExtractionYIndex = yIndex;
 
             FrameworkLabelId = info.GetString("FrameworkLabelId");
             ConversionId = info.GetString("ConversionId");
@@ -190,7 +194,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                     {
                         // Enum.TryParse accepts a name, a numeric string and a case-matched value.
                         // On failure the axis is left unchanged.
-                        if (TryParse(value, out CurveAxisType axis))
+                        if (TryParse(value, out CurveAxisType axis) && IsDefined(typeof(CurveAxisType), axis))
                         {
                             ((TestbenchLabelReferenceFromCurve)TestbenchLabelReference.ExtractionInfo).Axis = axis;
                             ((TestbenchLabelReferenceFromCurve)TestbenchLabelReference.ExtractionInfo).AxisSpecified =
@@ -212,7 +216,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                     }
                     else
                     {
-                        if (TryParse(value, out MapAxisType axis))
+                        if (TryParse(value, out MapAxisType axis) && IsDefined(typeof(MapAxisType), axis))
                         {
                             ((TestbenchLabelReferenceFromMap)TestbenchLabelReference.ExtractionInfo).Axis = axis;
                             ((TestbenchLabelReferenceFromMap)TestbenchLabelReference.ExtractionInfo).AxisSpecified =
