@@ -361,6 +361,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
             sb.AppendLine(Resources.PortTypeECUCPort);
             sb.AppendLine(Resources.PortTypeECUMPort);
             sb.AppendLine(Resources.PortTypeEESPort);
+            sb.AppendLine(Resources.PortTypeNetworkPort);
             sb.AppendLine(Resources.PortTypeDiagPort);
 
             return sb.ToString();
