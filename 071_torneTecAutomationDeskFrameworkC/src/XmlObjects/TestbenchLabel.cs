@@ -129,8 +129,8 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
             this.IsReadable = info.GetBoolean("IsReadable");
             this.IsWritable = info.GetBoolean("IsWritable");
             this.UnitId = info.GetString("UnitId");
-            this.Min = info.GetString("Min");
-            this.Max = info.GetString("Max");
+            this.Min = InvariantToCurrentCulture(info.GetString("Min"));
+            this.Max = InvariantToCurrentCulture(info.GetString("Max"));
             this.XAxisUnitId = info.GetString("XAxisUnitId");
             this.XAxisLengthString = info.GetString("XAxisLengthString");
             this.YAxisUnitId = info.GetString("YAxisUnitId");
@@ -140,8 +140,8 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
             if (this.Item != null && this.Item.GetType() != typeof (TestbenchSimpleType))
             {
                 this.XAxisTypeString = info.GetString("XAxisTypeString");
-                this.XAxisMin = info.GetString("XAxisMin");
-                this.XAxisMax = info.GetString("XAxisMax");
+                this.XAxisMin = InvariantToCurrentCulture(info.GetString("XAxisMin"));
+                this.XAxisMax = InvariantToCurrentCulture(info.GetString("XAxisMax"));
                 this.XAxisIsReadable = info.GetBoolean("XAxisIsReadable");
                 this.XAxisIsWritable = info.GetBoolean("XAxisIsWritable"); 
                 // Only a map has a y-axis, so the y-axis keys are skipped for a curve.
@@ -226,12 +226,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                                         MinSpecified = !string.IsNullOrEmpty(this.Min),
                                         Min =
                                             !string.IsNullOrEmpty(this.Min)
-                                                ? double.Parse(this.Min)
+                                                ? double.Parse(this.Min, CultureInfo.InvariantCulture)
                                                 : 0,
                                         MaxSpecified = !string.IsNullOrEmpty(this.Max),
                                         Max =
                                             !string.IsNullOrEmpty(this.Max)
-                                                ? double.Parse(this.Max)
+                                                ? double.Parse(this.Max, CultureInfo.InvariantCulture)
                                                 : 0
                                     },
                                 XAxisMetadata = new TestbenchMetadata
@@ -241,12 +241,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                                         MinSpecified = !string.IsNullOrEmpty(this.XAxisMin),
                                         Min =
                                             !string.IsNullOrEmpty(this.XAxisMin)
-                                                ? double.Parse(this.XAxisMin)
+                                                ? double.Parse(this.XAxisMin, CultureInfo.InvariantCulture)
                                                 : 0,
                                         MaxSpecified = !string.IsNullOrEmpty(this.XAxisMax),
                                         Max =
                                             !string.IsNullOrEmpty(this.XAxisMax)
-                                                ? double.Parse(this.XAxisMax)
+                                                ? double.Parse(this.XAxisMax, CultureInfo.InvariantCulture)
                                                 : 0
                                     },
                                 XAxisType = xAxisType
@@ -283,12 +283,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                                         MinSpecified = !string.IsNullOrEmpty(this.Min),
                                         Min =
                                             !string.IsNullOrEmpty(this.Min)
-                                                ? double.Parse(this.Min)
+                                                ? double.Parse(this.Min, CultureInfo.InvariantCulture)
                                                 : 0,
                                         MaxSpecified = !string.IsNullOrEmpty(this.Max),
                                         Max =
                                             !string.IsNullOrEmpty(this.Max)
-                                                ? double.Parse(this.Max)
+                                                ? double.Parse(this.Max, CultureInfo.InvariantCulture)
                                                 : 0
                                     },
                                 XAxisMetadata = new TestbenchMetadata
@@ -298,12 +298,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                                         MinSpecified = !string.IsNullOrEmpty(this.XAxisMin),
                                         Min =
                                             !string.IsNullOrEmpty(this.XAxisMin)
-                                                ? double.Parse(this.XAxisMin)
+                                                ? double.Parse(this.XAxisMin, CultureInfo.InvariantCulture)
                                                 : 0,
                                         MaxSpecified = !string.IsNullOrEmpty(this.XAxisMax),
                                         Max =
                                             !string.IsNullOrEmpty(this.XAxisMax)
-                                                ? double.Parse(this.XAxisMax)
+                                                ? double.Parse(this.XAxisMax, CultureInfo.InvariantCulture)
                                                 : 0
                                     },
                                 YAxisMetadata = new TestbenchMetadata
@@ -1582,6 +1582,13 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                 message += "\n\n" + additionalText;
             }
             MessageBox.Show(message, header, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
+
+        private static string InvariantToCurrentCulture(string value)
+        {
+            return string.IsNullOrEmpty(value)
+                       ? value
+                       : double.Parse(value, CultureInfo.InvariantCulture).ToString("R", CultureInfo.CurrentCulture);
         }
 
         /// <summary>
