@@ -73,7 +73,16 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
       serviceArgs.Append(eventName);
 
       // create the service process
-      System.Diagnostics.Process serviceProcess = ProcessHelper.CreateProcess(serverPath, serviceArgs);
+      System.Diagnostics.Process serviceProcess;
+      try
+      {
+        serviceProcess = ProcessHelper.CreateProcess(serverPath, serviceArgs);
+      }
+      catch (Exception)
+      {
+        eventWaitHandle.Dispose();
+        throw;
+      }
 
       // wait until the service is running
       if (!WaitForServiceRunning(eventWaitHandle))
@@ -175,6 +184,10 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
       if (!process!.WaitForExit(5000))
       {
         DisposeProcess();
+      }
+      else
+      {
+        process.Dispose();
       }
     }
   }
