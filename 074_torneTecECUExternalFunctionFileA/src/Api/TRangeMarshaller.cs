@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 
 namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api;
@@ -10,8 +11,8 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api;
 public class TRangeMarshaller : ICustomMarshaler
 {
     /// <summary>
-    /// Each call returns a new instance, so handles stored in fields are never shared between
-    /// marshallers.
+    /// The runtime asks for one instance per cookie and reuses it, also for calls made at once on
+    /// several threads, so the handles of each call are kept under the address it returned.
     /// </summary>
     public static ICustomMarshaler GetInstance(string cookie)
     {
@@ -25,9 +26,7 @@ public class TRangeMarshaller : ICustomMarshaler
         public uint lLen;
     }
 
-    private GCHandle[] hMems;
-
-    private GCHandle hStruct;
+    private readonly ConcurrentDictionary<IntPtr, (GCHandle[] mems, GCHandle str)> pinned = new();
 
     public void CleanUpManagedData(object ManagedObj)
     {
@@ -35,6 +34,9 @@ public class TRangeMarshaller : ICustomMarshaler
 
     public void CleanUpNativeData(IntPtr pNativeData)
     {
+        pinned.TryRemove(pNativeData, out (GCHandle[] mems, GCHandle str) entry);
+        GCHandle[] hMems = entry.mems;
+        GCHandle hStruct = entry.str;
         if (hMems != null)
         {
             foreach (GCHandle gCHandle in hMems)
@@ -62,7 +64,7 @@ public class TRangeMarshaller : ICustomMarshaler
         }
 
         TRangeInternal[] array2 = new TRangeInternal[array.Length];
-        hMems = new GCHandle[array.Length];
+        GCHandle[] hMems = new GCHandle[array.Length];
         for (int i = 0; i < array2.Length; i++)
         {
             array2[i].lLen = array[i].lLen;
@@ -73,8 +75,10 @@ public class TRangeMarshaller : ICustomMarshaler
         }
 
         // The pairs are pinned in place and their address is passed on without copying.
-        hStruct = GCHandle.Alloc(array2, GCHandleType.Pinned);
-        return hStruct.AddrOfPinnedObject();
+        GCHandle hStruct = GCHandle.Alloc(array2, GCHandleType.Pinned);
+        IntPtr pNative = hStruct.AddrOfPinnedObject();
+        pinned[pNative] = (hMems, hStruct);
+        return pNative;
     }
 
     public object MarshalNativeToManaged(IntPtr pNativeData)
