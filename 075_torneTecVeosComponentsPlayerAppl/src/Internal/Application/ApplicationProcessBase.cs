@@ -1033,7 +1033,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         /// </summary>
         private void DeleteAllSignalGroups()
         {
-            foreach (IApplicationProcessSignalGroup applicationSignalGroup in this.signalGroups.Values)
+            foreach (IApplicationProcessSignalGroup applicationSignalGroup in this.signalGroups.Values.ToList())
             {
                 ((ApplicationProcessBase)applicationSignalGroup).DeleteAllSignalGroups();
                 this.RemoveSignalGroup(applicationSignalGroup);
