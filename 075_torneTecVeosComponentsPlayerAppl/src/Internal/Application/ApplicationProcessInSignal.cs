@@ -227,7 +227,7 @@ where TSignalDataType : struct, IConvertible
                         // package is not registered, so packages must be built before signals.
                         CommunicationPackage comPackage = executableApp.guidToComPackage[dataSignalConnection.Parent.Id];
                         newApplicationProcessSignalConnection = new ApplicationProcessSignalConnection(executableApp, dataSignalConnection, comPackage);
-                        executableApp.guidToConnection.Add(dataSignalConnection.Id, newApplicationProcessSignalConnection);
+                        executableApp.guidToConnection[dataSignalConnection.Id] = newApplicationProcessSignalConnection;
                     }
                     newApplicationProcessSignalConnection.ReceiverSignal = this;
                     var connectionId = ((ApplicationProcessSignalConnection)newApplicationProcessSignalConnection).DataModelEntity.Id;
