@@ -265,8 +265,9 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
 
         internal void BuildSimulatorExtensionDictionary()
         {
-            // The existing nodes are only replaced when the new root has children. An empty or
-            // missing extension tree leaves the previous nodes in place.
+            // The nodes are rebuilt on every call; an empty or missing extension tree leaves
+            // no nodes.
+            this.simulatorExtensionDataNodes = new Collection<ISimulatorExtensionDataNode>();
             if (DataModelEntity.ExtensionData != null && DataModelEntity.ExtensionData.HasValue)
             {
                 SimulatorExtensionDataNode simulatorExtensionDataNodeRoot = new SimulatorExtensionDataNode(executableApplication, DataModelEntity.ExtensionData.Value, 0, null);
