@@ -68,10 +68,14 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             set
             {
                 var op = (DataModelEntity.BusConnectorSettings as ICanBusConnectorSettings).OperationMode;
-                // This setter applies the new default rate without validation and carries the
+                // This setter validates the new default rate before applying it and carries the
                 // current data phase rate across, which may be null.
                 var settings = executableApplication.modelController.ImmutableFactory.CreateCanBusConnectorSettings(op, DataPhaseBaudRate, value);
-                ChangeBusConnetor(settings, $"{Resources.SettingDefaultBaudRateValue} {value}");
+                var validationResult = executableApplication.validationController.GetBusConnectorValidator().ValidateCanBusConnectorSettings(DataModelEntity, settings);
+                if (validationResult.Level == ValidationController.Enums.ValidationResultLevelsEnum.Valid)
+                {
+                    ChangeBusConnetor(settings, $"{Resources.SettingDefaultBaudRateValue} {value}");
+                }
             }
         }
 
