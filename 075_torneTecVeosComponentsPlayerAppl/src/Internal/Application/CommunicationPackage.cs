@@ -42,14 +42,14 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             this.ExecutableApplication = executableApplication;
             this.DataModelEntity = communicationPackage;
 
-            // Package type, protocol and name are copied once here, so the Type and Name getters
-            // do not follow later model changes.
+            // Package type, protocol and name are copied once here; the Type and Name getters
+            // read the current model values instead.
             this.communicationPackageType = Helper.ConvertToCommunicationPackageType(this.DataModelEntity.PackageType);
             this.PackageProtocolType = Helper.ConvertToCommunicationPackageProtocolType(this.DataModelEntity.Protocol);
             this.PackageName = this.DataModelEntity.Name;
 
             this.ports = new Dictionary<Guid, IApplicationProcessPort>();
-            // The name is kept again as a fallback; Name returns it whenever the copied package
+            // The name is kept again as a fallback; Name returns it whenever the model's package
             // name is null or empty.
             this.internalName = this.DataModelEntity?.Name ?? string.Empty;
             this.InitializeGroups();
@@ -108,9 +108,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         {
             get
             {
-                // The copied name wins whenever it is non-empty, so a rename that only updates
-                // internalName is not visible through this getter.
-                return string.IsNullOrEmpty(this.PackageName) ? this.internalName : this.PackageName;
+                // The model's name wins whenever it is non-empty; otherwise internalName is used.
+                return string.IsNullOrEmpty(this.DataModelEntity?.Name) ? this.internalName : this.DataModelEntity.Name;
             }
 
             set
@@ -125,11 +124,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                         throw new PlayerApplicationControllerException(Resources.InvalidCommunicationPackageName);
                     }
 
-                    // The fallback name is updated before the transaction runs and is not restored
-                    // if the transaction fails.
-                    this.internalName = value;
-
-                    return this.TryTransaction(
+                    // The fallback name is updated only after the transaction succeeds.
+                    var succeeded = this.TryTransaction(
                     (ITransaction t) =>
                     {
                         ICommunicationPackageServices comPackageService = t.ServiceProvider.GetCommunicationPackageServices(this.DataModelEntity);
@@ -137,6 +133,13 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                     },
                     this.executableApplication.DataModelEntity,
                     Resources.SettingCommunicationPackageName + " " + value);
+
+                    if (succeeded)
+                    {
+                        this.internalName = value;
+                    }
+
+                    return succeeded;
                 },
                 Resources.SettingCommunicationPackageName);
             }
@@ -149,7 +152,9 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         {
             get
             {
-                return this.PackageProtocolType;
+                return this.DataModelEntity is null
+                    ? this.PackageProtocolType
+                    : Helper.ConvertToCommunicationPackageProtocolType(this.DataModelEntity.Protocol);
             }
 
             set
