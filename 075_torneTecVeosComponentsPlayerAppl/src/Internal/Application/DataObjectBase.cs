@@ -69,8 +69,9 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                 {
                     // The action's result is returned only when the commit succeeds; if an
                     // exception occurs, false is returned.
-                    changed = action(transaction);
+                    var result = action(transaction);
                     transaction.Commit();
+                    changed = result;
                 }
             }
             catch (Exception ex)
