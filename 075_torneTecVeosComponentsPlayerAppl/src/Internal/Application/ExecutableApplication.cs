@@ -1442,8 +1442,12 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             {
                 foreach (var inSig in sigGrp.InSignals)
                 {
-                    // Reads the reference's Value without first checking HasValue, unlike the port
-                    // variant below.
+                    // In signals without a signal connection are skipped, as in the port variant
+                    // below.
+                    if (!((ApplicationProcessInSignal)inSig).DataModelEntity.SignalConnectionReference.HasValue)
+                    {
+                        continue;
+                    }
                     ISignalConnection connection = ((ApplicationProcessInSignal)inSig).DataModelEntity.SignalConnectionReference.Value;
                     bool connectionValid = TryValidate(() => validationController.GetCommunicationPackageValidator().ValidateNewConnection(comPackage.DataModelEntity,
                         connection.OutSignalReference.Value, connection.InSignalReference.Value), Properties.Resources.AddingSignalGroupConnection ?? "");
