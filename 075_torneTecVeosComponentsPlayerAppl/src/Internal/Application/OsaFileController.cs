@@ -935,9 +935,23 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
 
             PlayerApplicationControllerPart.PersistenceManager.Settings.OpenSimulationApplicationExternally = true;
             // The watcher is paused during the write so the save does not look like an outside
-            // change. Afterwards it watches the new path.
+            // change. Afterwards it watches the new path, or the previous file again if the write fails.
             this.fileWatcherWrapper.Stop();
-            PlayerApplicationControllerPart.PersistenceManager.SaveArchive(osaFile, this.executableApplication);
+            try
+            {
+                PlayerApplicationControllerPart.PersistenceManager.SaveArchive(osaFile, this.executableApplication);
+            }
+            catch
+            {
+                var previousOsaFile = ((ExecutableApplication)ExecutableApplication).OsaFilePath;
+                if (File.Exists(previousOsaFile))
+                {
+                    this.fileWatcherWrapper.Start(previousOsaFile);
+                }
+
+                throw;
+            }
+
             this.fileWatcherWrapper.Start(osaFile);
 
             // The build options are moved from the old path to the new one. This has to happen
