@@ -339,7 +339,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             {
                 return Convert.ToInt64(i64_val);
             }
-            else if (Double.TryParse(propertyString, out Double f64_val))
+            else if (Double.TryParse(propertyString, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out Double f64_val))
             {
                 return Convert.ToDouble(f64_val);
             }
@@ -543,7 +543,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             } else if (Int64.TryParse(propertyString, out Int64 i64_val))
             {
                 return Convert.ToInt64(i64_val);
-            } else if (Double.TryParse(propertyString, out double f64_val))
+            } else if (Double.TryParse(propertyString, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double f64_val))
             {
                 return Convert.ToDouble(f64_val);
             }
