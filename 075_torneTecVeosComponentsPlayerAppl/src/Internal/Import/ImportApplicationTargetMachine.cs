@@ -34,8 +34,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
         {
             get
             {
-                // Always false for target machines, whatever their contents.
-                return false;
+                // Always true for target machines, whatever their contents.
+                return true;
             }
         }
     }
