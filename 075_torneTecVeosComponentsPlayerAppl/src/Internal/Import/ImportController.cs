@@ -65,13 +65,13 @@ internal class ImportController : NotifyPropertyChanged, IImportController
     }
 
     /// <summary>
-    /// Subscribes to StopImport, while IsCancelAvailable reads CancelImport, so the event and the
-    /// property come from different states.
+    /// Subscribes to CancelImport, the same state that IsCancelAvailable reads, so the event and
+    /// the property come from one state.
     /// </summary>
     public event EventHandler IsCancelAvailableChanged
     {
-        add => StateMachine.Instance.StopImport.IsAvailableChanged += value;
-        remove => StateMachine.Instance.StopImport.IsAvailableChanged -= value;
+        add => StateMachine.Instance.CancelImport.IsAvailableChanged += value;
+        remove => StateMachine.Instance.CancelImport.IsAvailableChanged -= value;
     }
 
     #endregion
