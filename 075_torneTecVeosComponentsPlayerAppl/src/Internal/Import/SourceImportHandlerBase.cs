@@ -182,6 +182,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
                     // finish and clear the controller through PerformBuildFinished.
                     lock (this.lockBuildController)
                     {
+                        this.buildCancelFinish = false;
                         this.buildController = this.executableApplicationBuilder.StartAsynchronousBuild(this.OnBuildFinished, this.OnBuildProgressChanged);
                     }
                 }
@@ -189,6 +190,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
                 {
                     // Releases the builder, closes the log and reports a failed import before the
                     // exception is rethrown to the state machine.
+                    this.checkApplicationStateTimer.Stop();
                     this.PerformBuildFinished(BuildState.Failed, null);
                     VeosMessageForwarder.Default.RemoveContext();
                     throw;
@@ -207,6 +209,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
         protected virtual void ConfigureExecutableApplicationBuilder(IExecutableApplicationBuilder builder)
         {
             var targetDirectory = builder.Configuration.TargetDirectory;
+            this.buildLogFilePath = null;
             if (targetDirectory != null)
             {
                 // Example: target directory "C:\T", OSA file "Sys.osa" gives "C:\T\Sys." followed
@@ -405,9 +408,6 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
             if (this.buildLogFilePath != null)
             {
                 VeosMessageForwarder.Default.Submit(new BuildLogFileMessage(this.buildLogFilePath));
-
-                // Removes the message context here only when a log was written.
-                VeosMessageForwarder.Default.RemoveContext();
             }
 
             var buildResultEnum = ((buildState == BuildState.Done) ? ImportBuildResult.Success : ImportBuildResult.Failed);
