@@ -15,17 +15,20 @@ internal abstract class LazyDictionaryBase<TKey, TValue> : IReadOnlyDictionary<T
 
     private readonly Dictionary<TKey, TValue> storedData = new();
 
+    private bool keysInitialized;
+
     private IReadOnlyCollection<TKey> GetOrInitializeKeys()
     {
-        // An empty key set is treated as not loaded, so if InitializeKeys yields nothing it is
-        // called again on every access.
-        if ( this.storedKeysWithValueGetters.Count == 0 )
+        // The key set is loaded once, unless keys were added before it was first used.
+        if ( this.keysInitialized == false && this.storedKeysWithValueGetters.Count == 0 )
         {
             foreach ( var key in this.InitializeKeys() )
             {
                 // Add throws if InitializeKeys returns the same key twice.
                 this.storedKeysWithValueGetters.Add(key, this.ReadValueCached);
             }
+
+            this.keysInitialized = true;
         }
 
         return this.storedKeysWithValueGetters.Keys;
