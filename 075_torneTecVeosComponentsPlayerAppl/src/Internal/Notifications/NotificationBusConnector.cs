@@ -73,8 +73,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Notifica
                     returnObject = applicationProcess.GetBusConnectorByName(entity.Name);
                     // The connector now refers to the new data model entity before listeners are
                     // told of the change.
-                    returnObject.SetDataModelEntity(entity);
-                    returnObject.InvokeModelControllerPropertiesChanged();
+                    returnObject?.SetDataModelEntity(entity);
+                    returnObject?.InvokeModelControllerPropertiesChanged();
                 }
             }
 
