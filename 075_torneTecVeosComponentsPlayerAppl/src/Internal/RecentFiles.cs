@@ -140,9 +140,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal
             StateMachine.StateMachine.Instance.StateLess.Execute(
                () =>
                {
-                   // Only acts on a cached list; when the cache is empty (for example right after
-                   // a change) this returns false even if the file is in settings.
-                   if (this.recentFileList != null && this.recentFileList.Contains(filePath))
+                   // Reading RecentFileList loads the list from settings if it is not cached.
+                   if (this.RecentFileList.Contains(filePath))
                    {
                        // The section is cleared and rewritten so the keys stay gapless after the
                        // removal.
