@@ -59,6 +59,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulati
 
         private string currentSelectedHost;
         private bool isPlayerCurrentlyLoading;
+        private bool isPlayerCurrentlyUnloading;
 
         #endregion
 
@@ -875,9 +876,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulati
                 this.ExecutableApplicationDownloaded?.Invoke(this, EventArgs.Empty);
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                this.ShowMessageForException(ex);
+                // Shown by InternalDownload, which also decides the download result.
+                throw;
             }
         }
 
@@ -891,10 +893,20 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulati
             {
                 if (this.VeosAccess.ConnectionState == ConnectionState.Connected)
                 {
-                    this.VeosAccess.Simulation.Unload();
-                    // Waits at most 10 seconds for the kernel's Unloaded event; on timeout the
-                    // disconnect still goes ahead without any error.
-                    this.unloaded.WaitOne(TimeSpan.FromSeconds(10));
+                    // Marks the unload as the player's own, so its Unloaded event does not
+                    // trigger the automatic disconnect; the disconnect below does it.
+                    this.isPlayerCurrentlyUnloading = true;
+                    try
+                    {
+                        this.VeosAccess.Simulation.Unload();
+                        // Waits at most 10 seconds for the kernel's Unloaded event; on timeout the
+                        // disconnect still goes ahead without any error.
+                        this.unloaded.WaitOne(TimeSpan.FromSeconds(10));
+                    }
+                    finally
+                    {
+                        this.isPlayerCurrentlyUnloading = false;
+                    }
                 }
 
                 this.InternalDisconnect();
@@ -1167,9 +1179,14 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulati
                     // up to about 200 ms (one loop sleep plus the final sleep). Calling this from
                     // the updater task itself would deadlock.
                     this.stopCurrentSimulationTimeUpdater = true;
-                    this.currentSimulationTimeUpdater.Wait();
-
-                    this.currentSimulationTimeUpdater = null;
+                    try
+                    {
+                        this.currentSimulationTimeUpdater.Wait();
+                    }
+                    finally
+                    {
+                        this.currentSimulationTimeUpdater = null;
+                    }
                 }
             }
         }
@@ -1261,16 +1278,20 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulati
         {
             this.ExecutableApplicationUnloaded?.Invoke(this, EventArgs.Empty);
 
+            // Read before InternalUnload, blocked in WaitOne on another thread, is released.
+            bool unloadedByPlayer = this.isPlayerCurrentlyUnloading;
+
             // Set before the state handling so that InternalUnload, blocked in WaitOne on another
             // thread, can continue as soon as the kernel reports the unload.
             this.unloaded.Set();
+            SimulationState stateBeforeUnload = this.state;
             this.HandleUnloadedState();
 
-            // Auto-disconnect only when the unload came from the kernel side. HandleUnloadedState
-            // above has just set state to Unloaded, so as written this condition is false whenever
-            // that assignment stands; isPlayerCurrentlyLoading keeps a reload from tearing down
-            // the fresh connection.
-            if (!this.isPlayerCurrentlyLoading && this.state != SimulationState.Unloaded &&  this.state != SimulationState.Disconnected)
+            // Auto-disconnect only when the unload came from the kernel side. The state from
+            // before HandleUnloadedState is checked; isPlayerCurrentlyLoading keeps a reload from
+            // tearing down the fresh connection, and the player's own unload disconnects in
+            // InternalUnload.
+            if (!this.isPlayerCurrentlyLoading && !unloadedByPlayer && stateBeforeUnload != SimulationState.Unloaded &&  stateBeforeUnload != SimulationState.Disconnected)
             {
                 StateMachine.Instance.Disconnect.Execute(() => this.InternalDisconnect(), nameof(StateMachine.Instance.Disconnect));
             }
