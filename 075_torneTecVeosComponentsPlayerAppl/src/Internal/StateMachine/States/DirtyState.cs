@@ -114,7 +114,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.StateMac
         {
             // The callback reads CurrentState again, so after a save Simulate runs in the saved
             // state.
-            return RequestSavedState(() => StateMachine.Instance.CurrentState.Simulate(action, command), command);
+            return RequestSavedState(() => StateMachine.Instance.CurrentState is DirtyState ? action() : StateMachine.Instance.CurrentState.Simulate(action, command), command);
         }
 
         public override bool Modify(Func<bool> action, string command)
