@@ -90,12 +90,12 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.StateMac
         /// <summary>
         /// Gets a value indicating whether undo is available.
         /// </summary>
-        public bool IsUndoAvailable { get; }
+        public virtual bool IsUndoAvailable { get; }
 
         /// <summary>
         /// Gets a value indicating whether redo is available.
         /// </summary>
-        public bool IsRedoAvailable { get; }
+        public virtual bool IsRedoAvailable { get; }
 
         /// <summary>
         /// Gets the current state name.
