@@ -114,7 +114,7 @@ namespace com.teldevel.cps.Runtime
         /// </summary>
         public T[] GetArray<T>(int offset, int length) where T : struct
         {
-            this.CheckBounds(offset, length);
+            this.CheckBounds(offset, length * ByteBuffer.GetTypeSize<T>());
             T[] array = new T[length];
             Buffer.BlockCopy(this.payload.GetPayloadBytes(), offset, array, 0, ByteBuffer.GetArraySizeInBytes<T>(array));
             T[] array2 = array;
@@ -134,7 +134,7 @@ namespace com.teldevel.cps.Runtime
         }
         public void PutString(int offset, string value)
         {
-            this.CheckBounds(offset, value.Length);
+            this.CheckBounds(offset, Encoding.UTF8.GetByteCount(value));
             Encoding.UTF8.GetBytes(value, 0, value.Length, this.payload.GetPayloadBytes(), offset);
         }
         public void PutSByte(int offset, sbyte value)
