@@ -141,10 +141,12 @@ namespace com.teldevel.cps.rt
             byte[] commonNameBytes = System.Text.Encoding.ASCII.GetBytes(commonName);
             hashInput.AddRange(organizationBytes.AsEnumerable());
             hashInput.AddRange(commonNameBytes.AsEnumerable());
-            var sha = new System.Security.Cryptography.SHA256CryptoServiceProvider();
-            // The SHA-256 result is cut to its first 20 bytes, the same size as an SHA-1 based key
-            // identifier.
-            return sha.ComputeHash(hashInput.ToArray()).Take(20).ToArray();
+            using (var sha = new System.Security.Cryptography.SHA256CryptoServiceProvider())
+            {
+                // The SHA-256 result is cut to its first 20 bytes, the same size as an SHA-1 based key
+                // identifier.
+                return sha.ComputeHash(hashInput.ToArray()).Take(20).ToArray();
+            }
         }
 
         /// <summary>
