@@ -5,14 +5,14 @@ using System.Xml.Serialization;
 namespace torneTec.ModelCompare.ModelDiffSession.UserPreferences;
 
 /// <summary>
-/// Placement preference for a window; the values are read-only from outside.
+/// Placement preference for a window.
 /// </summary>
 public class WindowPosition : ViewModelBase, IWindowPosition
 {
     #region Fields
 
     /// <summary>
-    /// Backing fields are set only inside the class; the properties have no setters.
+    /// Backing fields for the properties.
     /// </summary>
     private bool enabled;
     private int monitor;
@@ -26,18 +26,18 @@ public class WindowPosition : ViewModelBase, IWindowPosition
     /// The monitor the window is placed to.
     /// </summary>
     [XmlAttribute("Monitor")]
-    public int Monitor => monitor;
+    public int Monitor { get => monitor; set => monitor = value; }
 
     /// <summary>
     /// Determines if the window position is to be used (True) or overriden by system defaults.
     /// </summary>
     [XmlAttribute("Enabled")]
-    public bool Enabled => enabled;
+    public bool Enabled { get => enabled; set => enabled = value; }
 
     /// <summary>
     /// The alignment of the window on the monitor screen.
     /// </summary>
     [XmlAttribute("Position")]
-    public ExtendedContentAlignment Position => position; 
+    public ExtendedContentAlignment Position { get => position; set => position = value; }
     #endregion Properties
 }
