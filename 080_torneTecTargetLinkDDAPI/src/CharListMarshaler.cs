@@ -29,7 +29,7 @@ namespace torneTec.TargetLink.DDAPI
             Int32 dataSize = managedList.Sum(item => Encoding.UTF8.GetByteCount(item)) + managedList.Count;
 
             IntPtr nativePtr = Marshal.AllocHGlobal(dataSize + Marshal.SizeOf<Int32>());
-            memPointers.Add((nativePtr, isAllocated: true));
+            lock (memPointers) { memPointers.Add((nativePtr, isAllocated: true)); }
             Marshal.WriteInt32(nativePtr, dataSize);
 
             Int32 ptrOffset = Marshal.SizeOf<Int32>();
@@ -74,7 +74,7 @@ namespace torneTec.TargetLink.DDAPI
 
             // Buffers that came from the native side are recorded as not allocated here, so
             // cleanup returns them through DDObject.FreeMem rather than FreeHGlobal.
-            memPointers.Add((pNativeData, isAllocated: false));
+            lock (memPointers) { memPointers.Add((pNativeData, isAllocated: false)); }
 
             return result;
         }
@@ -90,8 +90,12 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         public void CleanUpNativeData(IntPtr pNativeData)
         {
-            (IntPtr ptr, bool isAllocted) item = memPointers.First(item => item.ptr == pNativeData);
-            memPointers.Remove(item);
+            (IntPtr ptr, bool isAllocted) item;
+            lock (memPointers)
+            {
+                item = memPointers.First(item => item.ptr == pNativeData);
+                memPointers.Remove(item);
+            }
 
             if (item.isAllocted)
             {
