@@ -1753,7 +1753,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <returns>An error code.</returns>
         public UInt16 WriteUInt32Empty2DDK(int nPropIdx, UInt16 variant)
         {
-            return (WriteUInt64Empty2DDKIdxWrapper(handle, nPropIdx, variant));
+            return (WriteUInt32Empty2DDKIdxWrapper(handle, nPropIdx, variant));
         }
         /// <summary>
         /// Writes the empty DD reference of type Int64 to the specified property.

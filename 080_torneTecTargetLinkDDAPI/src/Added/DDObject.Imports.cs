@@ -1666,6 +1666,9 @@ namespace torneTec.TargetLink.DDAPI
         private static extern ushort WriteUInt16Vector2DDKWrapper(System.IntPtr pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string propertyName, ushort[] vec, int p3, ushort variant);
 
         [DllImport(libName)]
+        private static extern ushort WriteUInt32Empty2DDKIdxWrapper(System.IntPtr pDob, int nPropIdx, ushort variant);
+
+        [DllImport(libName)]
         private static extern ushort WriteUInt32Empty2DDKWrapper(System.IntPtr pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string propertyName, ushort variant);
 
         [DllImport(libName)]
