@@ -9,25 +9,25 @@ namespace torneTec.TargetLink.DDAPI
 	/// </summary>
 	public class DeferredCustomCodeSectionImplementations : DDObject
 	{
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern uint DeferredCustomCodeSectionImplementationsAddSharedOriginSectionsNameWrapper(IntPtr pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "torneTec.TargetLink.DDAPI.WcharMarshaler"), In] string pSharedOriginSectionsName, out ushort wErrorCode, bool bLeaveExistingObjectUntouched);
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern ushort DeferredCustomCodeSectionImplementationsAddDefaultChildrenWrapper(IntPtr pDob);
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern IntPtr DeferredCustomCodeSectionImplementationsDeferredCustomCodeSectionImplementationsFirstWrapper([MarshalAs(UnmanagedType.LPStr)] string pObjectName, uint hDDParent, out ushort wErrorCode, bool bSetSubItemsToDefault);
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern IntPtr DeferredCustomCodeSectionImplementationsDeferredCustomCodeSectionImplementationsSecondWrapper(uint hDDObject);
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern IntPtr DeferredCustomCodeSectionImplementationsDeferredCustomCodeSectionImplementationsDefaultWrapper();
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern IntPtr DeferredCustomCodeSectionImplementationsDeferredCustomCodeSectionImplementationsThirdWrapper(IntPtr DOB);
 
-		[DllImport("dsdddmapiWrapper.dll")]
+		[DllImport("dsdddmapiWrapper.dll", CallingConvention = CallingConvention.Cdecl)]
 		private static extern IntPtr DeferredCustomCodeSectionImplementationsDeferredCustomCodeSectionImplementationsFourthWrapper([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "torneTec.TargetLink.DDAPI.WcharMarshaler"), In] string pPath, out ushort wErrorCode);
 
 		/// <summary>
