@@ -41,7 +41,10 @@ namespace torneTec.TargetLink.DDAPI
             // The element data starts right after the 4-byte count.
             MarshalCopy(managedList, bufferPointer + offset, managedList.Length);
 
-            memPointers.Add((bufferPointer, isAllocated: true));
+            lock (memPointers)
+            {
+                memPointers.Add((bufferPointer, isAllocated: true));
+            }
 
             return bufferPointer;
         }
@@ -58,7 +61,10 @@ namespace torneTec.TargetLink.DDAPI
             MarshalCopy(pNativeData + offset, result, numEl);
 
             // Native-owned buffer; cleanup returns it through DDObject.FreeMem.
-            memPointers.Add((pNativeData, isAllocated: false));
+            lock (memPointers)
+            {
+                memPointers.Add((pNativeData, isAllocated: false));
+            }
 
             return result;
         }
@@ -71,8 +77,12 @@ namespace torneTec.TargetLink.DDAPI
         public void CleanUpNativeData(IntPtr pNativeData)
         {
             // Throws when the pointer was never recorded by this instance.
-            var item = memPointers.First(item => item.ptr == pNativeData);
-            memPointers.Remove(item);
+            (IntPtr ptr, bool isAllocated) item;
+            lock (memPointers)
+            {
+                item = memPointers.First(item => item.ptr == pNativeData);
+                memPointers.Remove(item);
+            }
 
             if (item.isAllocated)
             {
