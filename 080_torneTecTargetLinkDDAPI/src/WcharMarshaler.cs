@@ -18,7 +18,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         public object MarshalNativeToManaged(System.IntPtr pNativeData)
         {
-            memPointers.Add((pNativeData, false));
+            lock (memPointers) memPointers.Add((pNativeData, false));
             return Marshal.PtrToStringUni(pNativeData);
         }
         public IntPtr MarshalManagedToNative(object managedObj)
@@ -37,16 +37,20 @@ namespace torneTec.TargetLink.DDAPI
             IntPtr managedWCHART = Marshal.StringToHGlobalUni(managedWCHARt); // Creates native wchar buffer. 
             // The true flag marks this pointer as owned by the marshaler, which decides the
             // release path in CleanUpNativeData.
-            memPointers.Add((managedWCHART, true));
+            lock (memPointers) memPointers.Add((managedWCHART, true));
             return managedWCHART;
         }
         // This function is used in cleanup when tool objects are in memory until process is finished or released.
         public void CleanUpNativeData(IntPtr pNativeData)
         {
-            (IntPtr, bool) pointerLoc = memPointers.First(item => item.Item1 == pNativeData);
-            // Removing the entry keeps the list from growing across calls; a pointer not in the
-            // list makes First throw before anything is freed.
-            memPointers.Remove(pointerLoc);
+            (IntPtr, bool) pointerLoc;
+            lock (memPointers)
+            {
+                pointerLoc = memPointers.First(item => item.Item1 == pNativeData);
+                // Removing the entry keeps the list from growing across calls; a pointer not in the
+                // list makes First throw before anything is freed.
+                memPointers.Remove(pointerLoc);
+            }
                 
             // If the marshaler did create the unmanaged pointer we can release it here.  
             // If the marshaler did not create buffer we use the tool cleanup through FreeMem 
