@@ -36,7 +36,7 @@ namespace torneTec.TargetLink.DDAPI
             Int32 dataSize = managedList.Sum(item => item.Length) + managedList.Count;
 
             IntPtr nativePtr = Marshal.AllocHGlobal(dataSize * sizeOfWchar + Marshal.SizeOf<Int32>());
-            memPointers.Add((nativePtr, isAllocated: true));
+            lock (memPointers) { memPointers.Add((nativePtr, isAllocated: true)); }
             Marshal.WriteInt32(nativePtr, dataSize);
 
             Int32 ptrOffset = Marshal.SizeOf<Int32>();
@@ -79,7 +79,7 @@ namespace torneTec.TargetLink.DDAPI
             }
 
             // Native-owned buffer; cleanup returns it through DDObject.FreeMem.
-            memPointers.Add((pNativeData, isAllocated: false));
+            lock (memPointers) { memPointers.Add((pNativeData, isAllocated: false)); }
 
             return result;
         }
@@ -92,8 +92,12 @@ namespace torneTec.TargetLink.DDAPI
         public void CleanUpNativeData(IntPtr pNativeData)
         {
             // Throws when the pointer was never recorded by this instance.
-            var item = memPointers.First(item => item.ptr == pNativeData);
-            memPointers.Remove(item);
+            (IntPtr ptr, bool isAllocated) item;
+            lock (memPointers)
+            {
+                item = memPointers.First(item => item.ptr == pNativeData);
+                memPointers.Remove(item);
+            }
 
             if (item.isAllocated)
             {
