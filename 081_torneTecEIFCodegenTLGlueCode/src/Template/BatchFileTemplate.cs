@@ -30,7 +30,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode.Template
 			// The substring offsets assume the time tool prints a stamp with the date in
 			// characters 0 to 9 and the time from character 11. For example, "2000-01-02 03:04:05"
 			// gives yy=2000, mo=01, dd=02, hh=03, mi=04, ss=05.
-			this.Write("set byp_build_now=\r\nfor /f \"usebackq\" %%a IN (`CALL \"%TORNETEC_ROOT%\\MATLAB\\RTIBYPASS\\Bin\\rtibyp_get_time.exe\"`" +
+			this.Write("set byp_build_now=\r\nfor /f \"usebackq delims=\" %%a IN (`CALL \"%TORNETEC_ROOT%\\MATLAB\\RTIBYPASS\\Bin\\rtibyp_get_time.exe\"`" +
 					") do set byp_build_now=%%a\r\nset byp_build_date=%byp_build_now:~0,10%\r\nset byp_bui" +
 					"ld_time=%byp_build_now:~11,8%\r\nset byp_build_yy=%byp_build_date:~0,4%\r\nset byp_b" +
 					"uild_mo=%byp_build_date:~5,2%\r\nset byp_build_dd=%byp_build_date:~8,2%\r\nset byp_bu" +
