@@ -521,7 +521,7 @@ Write(ToStringHelper.ToStringWithCulture(RelativeOutputFolder));
             
             #line default
             #line hidden
-            Write("\r\n%.$(OBJ_EXT) : %.$(ASM_SRC_EXT)\r\n  %echo ASSEMBLING $<\r\n  $(EXEC_SHELL) $(AS) $(RTI_ASM_OPTS) $(ASM_INCLUDE_PATH) -o.\\");
+            Write("\r\n%.$(OBJ_EXT) : %.$(ASM_SRC_EXT)\r\n  %echo ASSEMBLING $<\r\n  $(EXEC_SHELL) $(AS) $(RTI_ASM_OPTS) $(ASM_INCLUDES) -o.\\");
             
             #line 181 "MakeFileTemplate.tt"
 Write(ToStringHelper.ToStringWithCulture(RelativeOutputFolder));
