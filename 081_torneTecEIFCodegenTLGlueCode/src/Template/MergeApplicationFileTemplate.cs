@@ -25,9 +25,9 @@ namespace torneTec.EIF.Codegen.TLGlueCode.Template
             this.Write(this.ToStringHelper.ToStringWithCulture(this.CommandString));
             this.Write(" \"");
             this.Write(this.ToStringHelper.ToStringWithCulture(this.GeneratedHexFilePath));
-            this.Write("\" -o ");
+            this.Write("\" -o \"");
             this.Write(this.ToStringHelper.ToStringWithCulture(this.GeneratedHexFilePath));
-            this.Write(" -address-length=4 -Output_Block_Size=");
+            this.Write("\" -address-length=4 -Output_Block_Size=");
             // SrecByteSize is a uint, so the tagging block size is four bytes smaller than the
             // merge block size, e.g. 36 gives 32. A value below 4 wraps around to a number near
             // 4294967295 instead of going negative.
