@@ -62,8 +62,7 @@ public class MatlabAssemblyResolver
         {
             listOfDependencies.Add(new AssemblyRedirectionInfo(item.Attributes["name"].Value, binFolderPath, new Version(item.Attributes["minimalSupportedVersion"].Value)));
         }
-        // Cached names for a quick pre-check; note this Contains is case-sensitive while the loop
-        // below compares ignoring case, so a name differing only in case is not redirected.
+        // Cached names for a quick pre-check; like the loop below, the check ignores case.
         listOfAssemblyNames = listOfDependencies.Select(x => x.Name).ToList();
         
     }
@@ -76,7 +75,7 @@ public class MatlabAssemblyResolver
     {
         Assembly assemblyToLoad = null;
         var requestedAssemblyInfo = new AssemblyName(args.Name);
-        if(listOfAssemblyNames.Contains(requestedAssemblyInfo.Name))
+        if(listOfAssemblyNames.Contains(requestedAssemblyInfo.Name, StringComparer.OrdinalIgnoreCase))
         {
             foreach (AssemblyRedirectionInfo item in listOfDependencies)
             {
