@@ -281,6 +281,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
 
         private void UserSignal_ViewModels_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (!onLoad) isModified = true;
             // Stop listening to the source collection changes.
             sourceManeuverConfiguration.UserSignals.CollectionChanged -= UserSignalsOnCollectionChanged;
 
@@ -321,6 +322,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
         /// </summary>
         private void Trigger_ViewModels_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (!onLoad) isModified = true;
             // Stop listening to the source collection changes.
             sourceManeuverConfiguration.Triggers.CollectionChanged -= TriggersOnCollectionChanged;
 
@@ -368,8 +370,8 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
 
         private void SourcePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // Only property changes on the configuration set this flag. Changes to the lists do
-            // not set it.
+            // Property changes on the configuration set this flag. List edits made through this
+            // page set it as well.
             isModified = true;
         }
 
@@ -383,8 +385,8 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
 
             if (!isModified)
                 return;
-            // The copy back happens only if isModified was set. If only the lists were edited,
-            // they stay as they are.
+            // The copy back happens only if isModified was set. List edits made through this
+            // page also set it.
             CopyManeuverConfiguration(tempManeuverConfiguration, sourceManeuverConfiguration);
         }
 
