@@ -183,6 +183,9 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
             // Stop listening to the source collection changes.
             sourceRoadConfiguration.UserSignals.CollectionChanged -= UserSignalsOnCollectionChanged;
 
+            if (!onLoad)
+                isModified = true;
+
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
@@ -235,8 +238,7 @@ namespace torneTec.ModelDesk.ModelConfigurationMD.UI.Pages
             // list sync. Once this runs, the page stays detached.
             Dispose(true);
 
-            // Only a property change on the source sets isModified. Edits to the list alone are
-            // not rolled back.
+            // A property change on the source or an edit to the list sets isModified.
             if (!isModified)
                 return;
             CopyRoadConfiguration(tempRoadConfiguration, sourceRoadConfiguration);
