@@ -507,6 +507,7 @@ public class VMTrafficEditorPage : VMBase, IPageViewModel
     private void FellowUserSignal_ViewModels_CollectionChanged(object sender,
         NotifyCollectionChangedEventArgs e)
     {
+        this.isModified |= !this.onLoad;
         this.sourceScenarioConfiguration.FellowUserSignals.CollectionChanged -=
             this.FellowUserSignalsOnCollectionChanged;
         switch (e.Action)
@@ -544,6 +545,7 @@ public class VMTrafficEditorPage : VMBase, IPageViewModel
     private void GlobalUserSignal_ViewModels_CollectionChanged(object sender,
         NotifyCollectionChangedEventArgs e)
     {
+        this.isModified |= !this.onLoad;
         this.sourceScenarioConfiguration.GlobalUserSignals.CollectionChanged -= this
             .GlobalUserSignalsOnCollectionChanged;
         switch (e.Action)
@@ -576,6 +578,7 @@ public class VMTrafficEditorPage : VMBase, IPageViewModel
 
     private void Trigger_ViewModels_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
     {
+        this.isModified |= !this.onLoad;
         this.sourceScenarioConfiguration.Triggers.CollectionChanged -= this.TriggersOnCollectionChanged;
         switch (e.Action)
         {
@@ -623,8 +626,8 @@ public class VMTrafficEditorPage : VMBase, IPageViewModel
     }
 
     /// <summary>
-    /// Any source property change marks the page dirty. Collection edits alone do not raise
-    /// PropertyChanged here, so they do not set isModified.
+    /// Any source property change marks the page dirty. List edits made through this page set
+    /// isModified as well.
     /// </summary>
     private void SourcePropertyChanged(object sender, PropertyChangedEventArgs e)
     {
