@@ -120,6 +120,13 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.Data
                 return tree;
             }
             set {
+                if (tree != null) {
+                    tree.StructureChanged -= OnTreeStructureChanged;
+                    tree.StateChanged -= OnTreeOnStateChanged;
+                    tree.PropertyChanged -= OnTreeOnPropertyChanged;
+                    tree.SortingChanged -= OnTreeSortingChanged;
+                }
+
                 tree = value;
                 if (tree != null) {
                     tree.StructureChanged += OnTreeStructureChanged;
