@@ -36,6 +36,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
                 BorderBrush = Brushes.LightGray,
                 Child = TextBlock
             };
+            AddVisualChild(border);
         }
 
         public System.Windows.Controls.TextBlock TextBlock
