@@ -116,7 +116,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
                 paragraph.Inlines.Clear();
                 // DefaultText goes through the normal text load, so any placeholders in it become
                 // tokens through OnTextChanged.
-                AddNewTokenAtCaretPosition(DefaultText);
+                AddNewTokenAtCaretPosition(DefaultText ?? string.Empty);
             }
         }
 
@@ -332,7 +332,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
                                     newInlines.Add(run);
                                 }
 
-                                prevRun = run;
+                                prevRun = matches.Count == 0 ? run : null;
                             }
                         }
                         finally
@@ -389,12 +389,17 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
                         CaretPosition = caretPosition;
                     }
                 }
+                else
+                {
+                    base.OnTextChanged(e);
+                }
             }
 
             // Runs after every text change, so Text always mirrors the document; AllowUpdate is
             // lowered so this write does not load the text back in.
             AllowUpdate = false;
             Text = PlainText;
+            oldText = Text;
             AllowUpdate = true;
         }
 
