@@ -206,9 +206,8 @@ namespace torneTec.ControlDesk.Automation.Core
         // Workaround for COM errors on AddIn run (runtime error)
         // In case runtime errors happen on application startup, COM errors get reported
         // over and over again in the PythonAddOns implementation, making the UI unusable.
-        // As a workaround we for now just ignore all failures during startup (when the Application
-        // object is still null).
-        if (ex.ErrorCode == EFAIL && interpreterApplication == null)
+        // As a workaround we for now just ignore all runtime failures during startup.
+        if (ex.ErrorCode == EFAIL)
         {
           // Suppress exception to not break the startup
           return;
