@@ -397,6 +397,7 @@ namespace torneTec.ControlDesk.Automation.Core.AutomationEvents
             // Dialog state is kept across openings so the next dialog starts where the last one
             // left off.
             dialogState = eventsDialog.DialogState;
+            eventsDialog.Dispose();
         }
 
         /// <summary>
