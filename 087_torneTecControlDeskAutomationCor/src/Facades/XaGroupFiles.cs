@@ -70,13 +70,18 @@ namespace torneTec.ControlDesk.Automation.Core.Facades
             get
             {
                 var childCount = parentItem.DependentItemsCount;
+                // A specific file type keeps only files whose item type is mapped to it.
+                var supportedTypes = fileType == FileType.FILE_TYPE_ANY_DATA_FILE
+                    ? null
+                    : fileTypeConverter.GetItemTypesByFileType(fileType);
                 for (var i = 0; i < childCount; i++)
                 {
                     var file = parentItem.GetDependentItem(i) as IDSNavigatorItem7;
 
                     // Folder items and LPS file items are skipped, so Count, Contains, Item and
                     // the enumerator see only plain files.
-                    if (file != null && file.Type!=(int)tagItemType.FILETYPE_ITEM&&file.Type!=(int)tagItemType.LPSFILE_ITEM)
+                    if (file != null && file.Type!=(int)tagItemType.FILETYPE_ITEM&&file.Type!=(int)tagItemType.LPSFILE_ITEM
+                        && (supportedTypes == null || supportedTypes.Any(x => (int) x == file.Type)))
                     {
                         yield return file;
                     }
