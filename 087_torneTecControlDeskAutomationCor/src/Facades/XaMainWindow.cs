@@ -963,6 +963,10 @@ namespace torneTec.ControlDesk.Automation.Core.Facades
         private void MainWindow_ViewSetActivated(object sender, ViewSetActivatedEventArgs e)
         {
             IAutomationFacadeSite site = e.ViewSet as IAutomationFacadeSite;
+            if (site == null)
+            {
+                return;
+            }
             if (site.Facade == null)
             {
                 foreach (object result in frameAutomationObjects.ViewSets)
