@@ -70,8 +70,8 @@ namespace torneTec.ControlDesk.Automation.Core.Facades
             // the getter hands back a copy.
             properties.ProjectRootDirs = projectRootDirs;
 
-            // The caller's FullPath is passed here, not the normalised path that was stored.
-            return factory.CreateProjectRoot(FullPath);
+            // The normalised path that was stored is passed here, not the caller's FullPath.
+            return factory.CreateProjectRoot(path);
         }
 
         public bool Contains(string PathName)
