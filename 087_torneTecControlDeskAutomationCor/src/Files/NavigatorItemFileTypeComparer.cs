@@ -58,8 +58,8 @@ namespace torneTec.ControlDesk.Automation.Core.Files
         }
 
         /// <summary>
-        /// Items carrying any of these flags, DIF_FILE included, are not counted as files by this
-        /// method.
+        /// Items carrying a folder or root flag are not counted as files by this method; items
+        /// carrying DIF_FILE are.
         /// </summary>
         private static bool IsFile(long flags)
         {
@@ -80,7 +80,7 @@ namespace torneTec.ControlDesk.Automation.Core.Files
 
             if ((flags & (long)FileItemFlags.DIF_FILE) != 0)
             {
-                return false;
+                return true;
             }
 
             return true;
