@@ -20,7 +20,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
 			}
 			try
 			{
-				Uri fromUri = new Uri(fromPath);
+				Uri fromUri = new Uri(Directory.Exists(fromPath) ? fromPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar : fromPath);
 				Uri toUri = new Uri(toPath);
 
 				// Paths with different schemes, such as file and http, cannot be related, so the
