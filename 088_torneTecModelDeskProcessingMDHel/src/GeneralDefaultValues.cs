@@ -8,7 +8,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
 	{
 		#region Constants MDLDParameterization
 		// regex to distinguish between incremental delay and incremental delay as key
-		public static readonly string IncrementalDelayRegex = "^key$|^[\\d+]{1,5}$";
+		public static readonly string IncrementalDelayRegex = "^key$|^\\d{1,5}$";
 		#endregion
 
 		public const double MinimalDoubleValue = 1e-11;
