@@ -16,10 +16,13 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
 			CultureInfo ci = null;
 			try
 			{
-				ManagementObjectSearcher srch = new ManagementObjectSearcher("select * from Win32_OperatingSystem");
+				using (ManagementObjectSearcher srch = new ManagementObjectSearcher("select * from Win32_OperatingSystem"))
+				using (ManagementObjectCollection results = srch.Get())
+				{
 				// Used when no result object has a Caption.
 				int intLocale = 1033;
-				foreach (ManagementObject mo in srch.Get())
+				foreach (ManagementObject mo in results)
+				using (mo)
 				{
 					if (mo["Caption"] != null)
 					{
@@ -29,6 +32,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
 					}
 				}
 				ci = new CultureInfo(intLocale, false);
+				}
 			}
 			catch
 			{
