@@ -445,9 +445,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
                         //file with directory?
                         else
                         {
-                            // A relative path that already has a directory is used unchanged and
-                            // gets no type folder and no leading separator.
-                            relativFilePath = $"{file}";
+                            // A relative path that already has a directory gets no type folder,
+                            // only a leading separator.
+                            relativFilePath = $"{Path.DirectorySeparatorChar}{file}";
                         }
                     }
                 }
