@@ -81,21 +81,34 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
             if (StreamedObject == null || StreamedObject == string.Empty)
                 return default(V);
 
+            string filePath = null;
             try
             {
                 // Goes through a temporary file so that the file-based Deserialize can be reused.
-                // If deserializing throws, the temporary file is not deleted.
-                string filePath = Path.GetTempFileName();
+                // The temporary file is deleted whether or not deserializing succeeds.
+                filePath = Path.GetTempFileName();
                 StreamWriter sw = new StreamWriter(filePath, false, Encoding.UTF8);
                 sw.Write(StreamedObject);
                 sw.Close();
                 V ret = SerializeHelper.Deserialize<V>(filePath);
-                File.Delete(filePath);
                 return ret;
             }
             catch
             {
                 return default(V);
+            }
+            finally
+            {
+                if (filePath != null)
+                {
+                    try
+                    {
+                        File.Delete(filePath);
+                    }
+                    catch
+                    {
+                    }
+                }
             }
         }
 
