@@ -9,10 +9,12 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
     public static class VersionComparator
     {
         /// <summary>
-        /// Shared static state that each call overwrites, so concurrent calls can mix up each
-        /// other's parts.
+        /// Per-thread static state that each call overwrites, so concurrent calls on different
+        /// threads keep their own parts.
         /// </summary>
+        [ThreadStatic]
         private static string[] versionPartsA = new string[3];
+        [ThreadStatic]
         private static string[] versionPartsB = new string[3];
 
         /// <summary>
