@@ -195,9 +195,8 @@ namespace torneTec.Common.SymbolExpressionCompiler
                     try
                     {
                         SEC_GetErrorMessage(pSrcString, (uint)srcStringLen);
-                        // Reads exactly 512 UTF-16 characters, so the message text can carry
-                        // trailing characters after the native terminator.
-                        throw new Exception(Marshal.PtrToStringUni(pSrcString, srcStringLen));
+                        // Reads the UTF-16 text up to the native terminator.
+                        throw new Exception(Marshal.PtrToStringUni(pSrcString));
                     }
                     finally
                     {
@@ -333,14 +332,14 @@ namespace torneTec.Common.SymbolExpressionCompiler
                 }
                 else
                 {
-                    // Same error path as in ValidateCondition: 2048 bytes are reserved and 512
-                    // UTF-16 characters are read back.
+                    // Same error path as in ValidateCondition: 2048 bytes are reserved and the
+                    // UTF-16 text is read back up to its terminator.
                     var srcStringLen = 512;
                     var pSrcString = Marshal.AllocHGlobal(srcStringLen * 4);
                     try
                     {
                         SEC_GetErrorMessage(pSrcString, (uint)srcStringLen);
-                        throw new Exception(Marshal.PtrToStringUni(pSrcString, srcStringLen));
+                        throw new Exception(Marshal.PtrToStringUni(pSrcString));
                     }
                     finally
                     {
