@@ -41,6 +41,7 @@ namespace torneTec.Common.SymbolExpressionCompiler
 
                 if (hasHandle == false)
                 {
+                    mutex.Dispose();
                     throw new TimeoutException("Timeout waiting for exclusive access on torneTec-SymbolExpressionCompiler");
                 }
             }
