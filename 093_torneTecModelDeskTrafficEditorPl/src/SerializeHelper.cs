@@ -220,11 +220,12 @@ namespace torneTec.ModelDesk.TrafficEditor.Plugins.Helpers
               }
             }
         // The original is overwritten only after the temporary copy is fully written; on any error
-        // it is left untouched and the error is swallowed.
+        // it is left untouched and the error is passed on to the caller.
         File.Copy(tempFileName, filePath, true);
       }
       catch (Exception)
       {
+        throw;
       }
       finally
       {
