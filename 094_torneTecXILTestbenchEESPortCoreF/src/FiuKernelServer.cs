@@ -94,13 +94,16 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                         IHost host;
                         try
                         {
-                            host = await StartFiuKernelServer();
+                            // Waited on synchronously so the release below runs on the owning thread.
+                            host = StartFiuKernelServer().GetAwaiter().GetResult();
                         }
                         finally
                         {
-                            // Released as soon as startup ends, whether it succeeded or threw.
-                            globalLockMutex.Dispose();
-                            globalLockMutex = null;
+                            // Released as soon as startup ends, whether it succeeded or threw; once
+                            // for the initial ownership and once for WaitOne. The handle stays open
+                            // so later starts find the existing mutex.
+                            globalLockMutex.ReleaseMutex();
+                            globalLockMutex.ReleaseMutex();
                         }
 
                         Application.EnableVisualStyles();
@@ -228,6 +231,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                         // Only address-in-use moves on to the next port; other start failures
                         // reach the outer catch and are rethrown.
                         Logging.Write("Port '{0}' is already in use.", freePort);
+                        await app.DisposeAsync();
                         continue;
                     }
 
