@@ -392,6 +392,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
 
                 // Not waited on; this method returns as soon as the reporter has been started.
                 installManagerProcess.Start();
+                installManagerProcess.Dispose();
             }
         }
 
