@@ -610,6 +610,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                         transactionEvents.TransactionStateChanging += transactionEvents_TransactionStateChanging;
                         transactionEvents.TransactionStateChanged += transactionEvents_TransactionStateChanged;
                     }
+                    created = true;
                 }
             }
             return bIsCreated;
