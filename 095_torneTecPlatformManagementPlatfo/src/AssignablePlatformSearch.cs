@@ -247,7 +247,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 }
 
                 // Because the BoardName can be the IP address in the USB to LAN connection, an additional check is executed for a USB (A).
-                if (a.ConnectionType == InterfaceConnectionType.IEEE1394 && a.PortAddress == 0)
+                if (a.ConnectionType == InterfaceConnectionType.USB && a.PortAddress == 0)
                 {
                     return true;
                 }
