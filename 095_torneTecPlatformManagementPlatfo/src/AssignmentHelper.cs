@@ -45,10 +45,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
 
             // Applied only when the platform reports this value; the result keeps true only when
-            // the returned flag is true.
+            // the returned flag is false.
             if (platformInformation != null && platformInformation.HasPlatformInformation(PlatformInformation.PlatformUnassignableForSeparatedProcessing))
             {
-                result &= (bool)platformInformation.GetPlatformInformation(PlatformInformation.PlatformUnassignableForSeparatedProcessing);
+                result &= !(bool)platformInformation.GetPlatformInformation(PlatformInformation.PlatformUnassignableForSeparatedProcessing);
             }
 
             return result;
