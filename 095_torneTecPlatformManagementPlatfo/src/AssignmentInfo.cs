@@ -83,8 +83,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                             propertyMap[key] = tmp.propertyMap[key];
                         }
                     }
-                    // TopologyCheck and PlatformType are not copied here, so a copy made through
-                    // this constructor falls back to false and the default platform type.
+                    // TopologyCheck and PlatformType are copied as well, so a copy made through
+                    // this constructor keeps the source's flag and platform type.
+                    topologyCheck = tmp.TopologyCheck;
+                    platformType = tmp.PlatformType;
                     boardName = tmp.BoardName;
                     connectionType = tmp.ConnectionType;
                     macAddress = tmp.MACAddress;
