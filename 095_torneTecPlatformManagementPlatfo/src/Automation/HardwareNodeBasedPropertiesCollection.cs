@@ -254,14 +254,14 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                                                      }
                                                      else
                                                      {
-                                                         // Every definition entry is expected to have a
-                                                         // non-null HardwarePropertyName; a null one throws
+                                                         // A definition entry without a
+                                                         // HardwarePropertyName never matches
                                                          // here.
-                                                         if (prop != null && prop.Any(x => x.HardwarePropertyName.Equals(tmpCriteria, StringComparison.InvariantCultureIgnoreCase)))
+                                                         if (prop != null && prop.Any(x => string.Equals(x.HardwarePropertyName, tmpCriteria, StringComparison.InvariantCultureIgnoreCase)))
                                                          {
                                                              foreach (var item in prop)
                                                              {
-                                                                 if (item.HardwarePropertyName.Equals(tmpCriteria, System.StringComparison.InvariantCultureIgnoreCase))
+                                                                 if (string.Equals(item.HardwarePropertyName, tmpCriteria, System.StringComparison.InvariantCultureIgnoreCase))
                                                                  {
                                                                      // The criterion is replaced by the mapped Key, so
                                                                      // the Key and GridDisplayName checks that follow
