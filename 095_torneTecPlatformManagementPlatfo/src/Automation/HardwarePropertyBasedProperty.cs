@@ -84,7 +84,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
         private string FormatString()
         {
             String result = String.Empty;
-            // Property itself is passed as the format argument, not the selected value. Formatting
+            // The selected value is passed as the format argument. Formatting
             // errors are swallowed and yield an empty string.
             if (Property != null && Property.Value != null)
             {
@@ -92,7 +92,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                 {
                     result =
                        String.Format(Property.FormatProvider,
-                                     formatString, Property);
+                                     formatString, index == -1 ? Property.Value : ((object[])Property.Value)[index]);
                 }
                 catch (Exception)
                 { }
