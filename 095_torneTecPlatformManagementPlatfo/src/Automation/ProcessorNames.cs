@@ -62,13 +62,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
 			// Returns the shared ProcessorName instance, so a name set through automation shows up
 			// later in GetNames.
 			CurrentObjectGetter = (pair => tmpItems[pair.First]);
-			// Matches whenever any stored key equals the string ignoring case, regardless of which
-			// pair is being tested. Item lookup therefore depends on how the base collection uses
+			// Matches when the key of the pair being tested equals the string ignoring case.
+			// Item lookup therefore depends on how the base collection uses
 			// this result.
 			MatchSpecificCriteria = (pair, o) =>
 			{
 				if (o is string &&
-					tmpItems.Keys.Any(x => string.Equals(x, (string)o, StringComparison.InvariantCultureIgnoreCase)))
+					string.Equals(pair.First, (string)o, StringComparison.InvariantCultureIgnoreCase))
 					return true;
 
 				return false;
