@@ -86,7 +86,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                         // direct match above.
                         var pi = propertyIdentities.FirstOrDefault(pid => !string.IsNullOrEmpty(pid.Key) && pid.Key.Equals(name));
                         if (pi != null && !string.IsNullOrEmpty(pi.GridDisplayName))
-                            return string.Equals(pi.GridDisplayName, strCriteria);
+                            return string.Equals(pi.GridDisplayName, strCriteria, StringComparison.InvariantCultureIgnoreCase);
                     }
                 }
 
