@@ -121,12 +121,12 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                 crtaAutomation.ApplicationStateGetterFunctor = () => app.State;
                 crtaAutomation.ApplicationFunctor = () => app;
                 crtaAutomation.PlatformFunctor = () => platform;
-                // Start is only called when the state is neither Loaded nor Stopped; in those two
-                // states the result is true and nothing is started.
-                crtaAutomation.StartFunctor = () => (app.State != ApplicationState.Loaded) && (app.State != ApplicationState.Stopped) ? app.Start() : true;
-                // Stop is only called when the state is not Running; a running application reports
-                // true and is not stopped.
-                crtaAutomation.StopFunctor = () => (app.State != ApplicationState.Running) ? app.Stop() : true;
+                // Start is only called when the state is Loaded or Stopped; in other states the
+                // result is true and nothing is started.
+                crtaAutomation.StartFunctor = () => (app.State == ApplicationState.Loaded) || (app.State == ApplicationState.Stopped) ? app.Start() : true;
+                // Stop is only called when the state is Running; an application that is not running
+                // reports true and is not stopped.
+                crtaAutomation.StopFunctor = () => (app.State == ApplicationState.Running) ? app.Stop() : true;
                 crtaAutomation.UnloadFunctor = () => app.Unload();
 
                 return crtaAutomation;
