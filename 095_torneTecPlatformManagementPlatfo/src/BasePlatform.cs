@@ -129,7 +129,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 throw new ArgumentNullException("featureManager");
 
            m_FeatureManager = featureManager as IFeatureManager;
-           m_STAInvokerBase = m_FeatureManager.GetSTAInvoker() as STAInvoker;
+           m_STAInvokerBase = m_FeatureManager != null ? m_FeatureManager.GetSTAInvoker() as STAInvoker : null;
 
             return (m_FeatureManager != null);
         }
