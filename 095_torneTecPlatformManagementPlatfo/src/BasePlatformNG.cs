@@ -765,7 +765,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 					ShowProgressDelegate = new BasePlatformNG.ProgressDelegater(UpdateProgressbar);
 					hasGUI = FeatureManager.GetFeature(PlatformManagementConstants.s_FeatureProviderNavigator) != null;
 					verificationHelper = CreatePlatformVerificationHelper();
-					verificationHelper.VerificationDynamicPropertiesEnabled = true;
+					verificationHelper.VerificationDynamicPropertiesEnabled = EnableDynamicProperties;
 					bool detected = verificationHelper.LastDetectionInfo.Detected;
 					bool platformValid = verificationHelper.LastDetectionInfo.PlatformValid;
 					// A platform counts as plugged only when it is both detected and valid. A
@@ -1105,7 +1105,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 		{
 			if (string.IsNullOrEmpty(path) || !File.Exists(path))
 				return false;
-			return System.IO.Path.GetExtension(path).ToLower() != "sdf";
+			return System.IO.Path.GetExtension(path).ToLower() != ".sdf";
 		}
 
 		protected virtual string InteractiveSelectApplicationHeader => Resources.CaptionSelectRta;
