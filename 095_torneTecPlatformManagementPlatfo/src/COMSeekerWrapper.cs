@@ -192,13 +192,14 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 {
                     // Each device is handled in its own try block, so a failure on one device does
                     // not stop the rest.
+                    IPlatformObject oPOb = null;
                     try
                     {
                         if (m_POM is IPlatformObjectManager)
                         {
                             // The platform manager creates the platform object, and it is the
                             // owner that DestroyPlatform removes it from later.
-                            IPlatformObject oPOb = m_POM.CreatePlatform(m_PlatformType, null);
+                            oPOb = m_POM.CreatePlatform(m_PlatformType, null);
                             torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib._Device device = oPOb.PoInternalInterfaces as torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib._Device;
                             torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib.IDeviceProperties2 deviceProps = oPOb.PoInternalInterfaces as torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib.IDeviceProperties2;
                             torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib.INavigatorNodes2 navigatorNodes = oPOb.PoInternalInterfaces as torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib.INavigatorNodes2;
@@ -250,6 +251,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     }
                     catch (Exception e)
                     {
+                        if (null != oPOb && null != m_POM)
+                            m_POM.DestroyPlatform(oPOb.PoName);
+                        if (null != m_MsgWrapper)
+                            m_MsgWrapper.SubmitAndForget(new IDS_CREATE_PLATFORM_FAILED());
                     }
                 }
             }
