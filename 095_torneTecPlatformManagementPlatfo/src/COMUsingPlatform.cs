@@ -89,8 +89,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
       get
       {
         // Accessing the device after Dispose, or before creation, raises COMException with
-        // RPC_E_DISCONNECTED. It never returns null, so the null checks on this property in
-        // VerifyConfiguration, Serialize and Deserialize are never true.
+        // RPC_E_DISCONNECTED. It never returns null, so VerifyConfiguration checks m_Device
+        // instead; the null checks on this property in Serialize and Deserialize are never true.
         if (m_Device == null)
         {
           throw new COMException(torneTec.PlatformManagement.PlatformObjects.Properties.Resources.Invalidobject, RPC_E_DISCONNECTED);
@@ -226,8 +226,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     /// <summary>
     /// Turns a device message stack handle into an outcome. 0 means no messages. During an
-    /// automation call a negative handle becomes a thrown COMException, and a non-negative one is
-    /// left alone and not freed. Outside automation any non-zero stack is submitted to the message
+    /// automation call a negative handle becomes a thrown COMException, and a positive one is
+    /// freed without being thrown. Outside automation any non-zero stack is submitted to the message
     /// system and freed.
     /// </summary>
     public void HandleStack(int messageStack)
@@ -240,7 +240,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
       if (this.AutomationCallRunning)
       {
         // Only negative handles count as errors here; positive handles, which carry warnings or
-        // information, are neither thrown nor freed on this path.
+        // information, are not thrown but only freed on this path.
         if (messageStack < 0)
         {
           // get the last message
@@ -262,6 +262,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
           // throw the exception
           throw exp;
+        }
+        else
+        {
+          // free the stack
+          m_ErrorModuleWrapper.FreeStack(messageStack);
         }
       }
       else
@@ -388,7 +393,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     public sealed override ErrorStates VerifyConfiguration()
     {
       ErrorStates result = base.VerifyConfiguration();
-      if (this.PoInternalInterfaces == null)
+      if (m_Device == null)
         result = ErrorStates.PlatformNotOk;
       return result;
     }
@@ -1874,13 +1879,15 @@ namespace torneTec.PlatformManagement.PlatformObjects
     public bool QueryInterfaceSupport(System.Guid GUID, out object result)
     {
       IntPtr punk;
-      // GetIUnknownForObject and QueryInterface each add a COM reference that is never released
+      // GetIUnknownForObject and QueryInterface each add a COM reference that is released
       // here. On success the caller receives a new RCW for the requested interface.
       IntPtr ptr = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(this.PoInternalInterfaces);
       int hr = System.Runtime.InteropServices.Marshal.QueryInterface(ptr, ref GUID, out punk);
+      System.Runtime.InteropServices.Marshal.Release(ptr);
       if (hr == 0)
       {
         result = System.Runtime.InteropServices.Marshal.GetObjectForIUnknown(punk);
+        System.Runtime.InteropServices.Marshal.Release(punk);
         return true;
       }
       result = null;
