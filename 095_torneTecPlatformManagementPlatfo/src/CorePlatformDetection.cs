@@ -68,8 +68,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
     {
       // Maps the hardware generation string reported by the device list provider to a platform
       // type name. DorvoDor and PSSC both map to DS2655. A generation missing from this map makes
-      // CreateRegisterInfoFromHandle return null, and it throws KeyNotFoundException in the failed
-      // handle path of SeekPlatforms.
+      // CreateRegisterInfoFromHandle return null, and the failed handle path of SeekPlatforms
+      // skips that board.
       platformTypeMapping = new Dictionary<string, string>();
       platformTypeMapping["DorvoDor"] = PlatformType.PlatformDS2655.ToString();
       platformTypeMapping["ECP"] = PlatformType.PlatformDS1006.ToString();
@@ -893,9 +893,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 if (currentRegisterInfo != null)
                   continue;
 
-                currentRegisterInfo = registerInfos.FirstOrDefault(x => object.Equals(x.IPAddress, ipv4Info.AddressText));
-
-                if (currentRegisterInfo != null)
+                if (seekInfo.Any(x => x.LinkInfo is Ipv4Info && object.Equals(((Ipv4Info)x.LinkInfo).AddressText, ipv4Info.AddressText)))
                   continue;
               }
 
@@ -964,9 +962,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 newRegInfo.IPAddress = ipv4info.AddressText;
                 newRegInfo.MACAddress = ipv4info.MacAddress;
                 object generation = this.deviceListProv.QueryHwInfoParameter(info.LinkInfo, HwInfoParameter.HardwareGeneration);
-                // The generation value must be one of the mapping keys, otherwise the indexer
-                // throws and the whole seek fails.
-                newRegInfo.PlatformType = this.platformTypeMapping[generation.ToString()];
+                // A generation value that is not one of the mapping keys skips this board.
+                string mappedPlatformType;
+                if (!this.platformTypeMapping.TryGetValue(generation.ToString(), out mappedPlatformType))
+                  continue;
+                newRegInfo.PlatformType = mappedPlatformType;
                 newRegInfo.BoardName = this.deviceListProv.QueryHwInfoParameter(info.LinkInfo, HwInfoParameter.BoardName) as String;
                 newRegInfo.AliasName = string.Empty;
                 if (Seeker.Configuration == this.CoreAdapterWrapperType ||
