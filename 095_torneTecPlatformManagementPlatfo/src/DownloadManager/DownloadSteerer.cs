@@ -153,7 +153,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
                                 // the incompatibility message
                                 reply = Da.DownloadProceeding.Cancel;
                             }
-                            else if (args.Length == 2)
+                            else if (args.Length == 2 && msgWrapper != null)
                             {
                                 // The first argument must be an incompatibility class value; any
                                 // other type makes this cast throw.
@@ -214,7 +214,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 
                 case "ApplicationConflictWarning":
                     bool autoAll = options.HasFlag(PlatformInterfaces.LoadOption.AutoAllResourceConflicts);
-                    if (autoAll)
+                    if (autoAll || msgWrapper == null)
                     {
                         reply = true;
                     }
