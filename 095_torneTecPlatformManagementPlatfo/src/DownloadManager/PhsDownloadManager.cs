@@ -4,6 +4,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
@@ -361,13 +362,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 
                         if (bRetVal)
                         {
-                            // A failed stop reports Error. A failed reset instead leaves the
-                            // result from GetLoadBehaviorFromSteerer (Success).
+                            // A failed stop, reset or load reports Error.
                             bRetVal = StopCyvanix(clibHelper.PlatformAccess);
 
                             if (bRetVal)
                             {
                                 bRetVal = ResetJALRENOR(clibHelper.PlatformAccess.ClibAccess);
+                                result = PNGDownloadResult.Error;
 
                                 if (bRetVal)
                                 {
@@ -757,9 +758,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
                 string name = Path.GetFileName(path);
 
                 DateTime date;
-                // The date here is the long display string from ConvertDate. TryParse can fail on
-                // it, leaving DateTime.MinValue.
-                DateTime.TryParse(modificationDate, out date);
+                // The date here is the long display string from ConvertDate, so it is parsed with
+                // the same current-culture long date and time patterns.
+                DateTime.TryParseExact(modificationDate, CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern + ", " + CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern, CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
                 
                 application = new GuidSupportingRealTimeApplication(loadedGuid, path, name, date);
             }
@@ -784,7 +785,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
                     string name = Path.GetFileName(path);
 
                     DateTime date;
-                    DateTime.TryParse(modificationDate, out date);
+                    DateTime.TryParseExact(modificationDate, CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern + ", " + CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern, CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
 
                     application = new GuidSupportingRealTimeApplication(loadedGuid, path, name, date);
                     retVal.Add(application);
