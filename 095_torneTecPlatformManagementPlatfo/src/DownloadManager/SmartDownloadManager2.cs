@@ -343,6 +343,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 			RealTimeApplication.GetApplicationIds(Source, out appIdList);
 
 			if (appIdList.Any() &&
+				steerer is BaseDownloadSteererNG &&
 				!(steerer as BaseDownloadSteererNG).Options.HasFlag(LoadOption.ForceLoad) &&
 				!(steerer as BaseDownloadSteererNG).Options.HasFlag(LoadOption.LoadToFlash))
 			{
