@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using torneTec.HostCoreServer.DeviceListProvider;
 using System.Xml;
 using torneTec.PlatformManagement.PlatformObjects.Utils;
@@ -23,8 +24,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.FeatureClientHelper
         private HardwareItem parent;
         private string inventoryPath = string.Empty;
         /// <summary>
-        /// Guards the children set for Add and Remove; the Children getter reads the set without
-        /// this lock.
+        /// Guards the children set for Add, Remove and the Children getter.
         /// </summary>
         private object syncObject = new object();
 
@@ -227,10 +227,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.FeatureClientHelper
                             value = long.Parse(nodeValue);
                             break;
                         case "Float32":
-                            value = float.Parse(nodeValue);
+                            value = float.Parse(nodeValue, CultureInfo.InvariantCulture);
                             break;
                         case "Float64":
-                            value = double.Parse(nodeValue);
+                            value = double.Parse(nodeValue, CultureInfo.InvariantCulture);
                             break;
                         default:
                             // Unknown type names return the raw text as a string.
@@ -264,7 +264,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.FeatureClientHelper
         public ICollection<IHardwareItem> Children
         {
             // Returns a copy, so callers cannot change the children set through it.
-            get { return new List<IHardwareItem>(this.children.Cast<IHardwareItem>()); }
+            get { lock (this.syncObject) { return new List<IHardwareItem>(this.children.Cast<IHardwareItem>()); } }
         }
 
         public IHardwareItem Parent
