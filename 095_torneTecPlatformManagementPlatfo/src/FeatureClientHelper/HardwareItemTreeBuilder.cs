@@ -88,7 +88,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.FeatureClientHelper
                     XmlNode angleUnitsNode = PlatformXmlParser.SearchXMLNode("ANGLE_UNIT", networker);
                     if (angleUnitsNode != null)
                     {
-                        HardwareItem angleItem = new HardwareItem(current, angleUnitsNode);
+                        HardwareItem angleItem = new HardwareItem(networkerItem, angleUnitsNode);
                         // The angle units get a fixed segment, <netc path>/HARDWARE/ANGLE_UNIT,
                         // rather than an address of their own.
                         angleItem.InventoryPath = String.Format("{0}/{1}", networkerItem.InventoryPath, "HARDWARE/ANGLE_UNIT");
