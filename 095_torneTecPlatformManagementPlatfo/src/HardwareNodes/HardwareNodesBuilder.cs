@@ -428,13 +428,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
 
         /// <summary>
         /// An unknown or unparsable string gives IOPlatformType.Unknown instead of throwing.
-        /// Enum.TryParse is case sensitive here, so the lower-case DSNumber strings only parse if
-        /// the member names match that case.
+        /// Enum.TryParse ignores case here, so the lower-case DSNumber strings parse back to their
+        /// members.
         /// </summary>
         public IOPlatformType GetPlatformType(string dsNumber)
         {
             IOPlatformType platformType;
-            if (Enum.TryParse(dsNumber, out platformType))
+            if (Enum.TryParse(dsNumber, true, out platformType))
             {
                 return platformType;
             }
