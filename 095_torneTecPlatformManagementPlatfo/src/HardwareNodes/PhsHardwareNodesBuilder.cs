@@ -802,6 +802,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
                 // Nodes of other types are still cleared and rebuilt from their current sources
                 // without a refresh.
                 CreateSubNodes(hardwareNode);
+
+                if (asSubitem != null)
+                {
+                    hardwareNode.Children.Where(x => x.HardwareType == HardwareTypeHelper.IOBoard && x.GetProperty("PhsBusAddress") != null && x.GetProperty("PhsBusAddress").Value != null).OrderBy(x => (int)x.GetProperty("PhsBusAddress").Value).ToList().ForEach(x => ((SimpleHardwareNode)x).Name = uniqueStringGetter.Invoke(x.DSNumber));
+                }
             }
         }
 
