@@ -382,18 +382,30 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
         public IHardwareProperty GetProperty(string property, IFormatProvider format)
         {
             IHardwareProperty hardwareProperty = null;
+            bool found;
             // On a hit the cached instance is returned. On a miss the getter is asked, and only
             // non-null results are cached, so a missing property calls the getter again on every
             // lookup.
-            if (!hardwareProperties.TryGetValue(property, out hardwareProperty))
+            lock (lockObject)
+            {
+                found = hardwareProperties.TryGetValue(property, out hardwareProperty);
+            }
+            if (!found)
             {
                 object propertyInfo = GetPropertyInternal(property);
                 if (propertyInfo != null)
                 {
                     // The closure asks IsPropertyEditableFunctor on each check, so changing that
                     // functor later also affects properties already cached.
-                    hardwareProperty = CreateProperty(propertyInfo, format, () => IsPropertyEditableFunctor(property));
-                    AddProperty(property, hardwareProperty);
+                    IHardwareProperty created = CreateProperty(propertyInfo, format, () => IsPropertyEditableFunctor(property));
+                    lock (lockObject)
+                    {
+                        if (!hardwareProperties.TryGetValue(property, out hardwareProperty))
+                        {
+                            hardwareProperty = created;
+                            AddProperty(property, hardwareProperty);
+                        }
+                    }
                 }
             }
             else
