@@ -189,8 +189,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
                     added.Add(updateInfoElement);
                 }
 
-                // Entries in removed that were not matched are dropped from the list here without
-                // being disposed.
+                // Entries in removed that were not matched are disposed here and dropped from the
+                // list.
+                foreach (var oldElement in removed.Where(x => !added.Contains(x)))
+                {
+                    (oldElement as IDisposable).Dispose();
+                }
+
                 UpdateInfoElements.AddRange(added);
             }
         }
