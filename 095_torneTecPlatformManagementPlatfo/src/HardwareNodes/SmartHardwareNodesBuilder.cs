@@ -315,7 +315,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
          {
             dsNumber = "HardDrive";
          }
-         else if(SmartSynchronizer.Instance.IsOfRole(objectBase, "InterBoardConnection "))
+         else if(SmartSynchronizer.Instance.IsOfRole(objectBase, "InterBoardConnection"))
          {
             dsNumber = "InterBoardConnection";
          }
