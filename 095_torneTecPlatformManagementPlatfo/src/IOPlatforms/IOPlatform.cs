@@ -325,9 +325,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.IOPlatforms
                     retVal = Source.DSNumber;
                     break;
                 case PlatformInformation.ModuleVersion:
-                    // Returns the property object itself, not its value, and null when the node
-                    // lacks it.
-                    retVal = ((IHardwareProperties)Source).GetProperty("VcmModuleVersion");
+                    // Returns the property's value, and null when the node lacks it.
+                    IHardwareProperty moduleVersion = ((IHardwareProperties)Source).GetProperty("VcmModuleVersion");
+                    retVal = moduleVersion != null ? moduleVersion.Value : null;
                     break;
             }
             return retVal;
