@@ -115,8 +115,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.IOPlatforms
             }
             else
             {
-                // HardwareTree is not checked for null here, unlike the processing unit branch.
-                this.ownerPlatform = source.HardwareTree.OwnerPlatform;
+                // HardwareTree is checked for null here, as in the processing unit branch.
+                IHardwareTree tree = source.HardwareTree;
+                this.ownerPlatform = tree != null ? tree.OwnerPlatform : null;
                 IIOBoardSupportingPlatform platform = ownerPlatform as IIOBoardSupportingPlatform;
                 if (platform != null)
                 {
