@@ -321,9 +321,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
         /// <returns>int value, that represents the hashcode.</returns>
         public int GetHashCode(IPlatformRegisterInfo obj)
         {
-            // Hashing PlatformType without folding gives "" and null different hashes while Equals
-            // treats them as equal, so hash-based lookups can miss such pairs.
-            if (obj.PlatformType != null)
+            // An empty PlatformType is folded to null as in Equals, so "" and null hash alike.
+            if (!string.IsNullOrEmpty(obj.PlatformType))
             {
                 return obj.PlatformType.GetHashCode();
             }
@@ -455,9 +454,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
         /// <returns>Int value, that represents the hashcode.</returns>
         public int GetHashCode(IPlatformRegisterInfo obj)
         {
-            // Hashing PlatformType without folding gives "" and null different hashes while Equals
-            // treats them as equal, so hash-based lookups can miss such pairs.
-            if (obj.PlatformType != null)
+            // An empty PlatformType is folded to null as in Equals, so "" and null hash alike.
+            if (!string.IsNullOrEmpty(obj.PlatformType))
             {
                 return obj.PlatformType.GetHashCode();
             }
