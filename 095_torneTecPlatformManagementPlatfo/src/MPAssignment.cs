@@ -113,9 +113,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
 
             IAssignmentInfo osConfig = assignmentInfoNew.Children.FirstOrDefault(x => x.ConnectionType == InterfaceConnectionType.OS);
-            // The OS child's net client is copied to the system only when it is null or empty, so
-            // the copy can only set an empty value.
-            if (osConfig != null && string.IsNullOrEmpty(osConfig.NetClient))
+            // The OS child's net client is copied to the system only when it is not null or empty.
+            if (osConfig != null && !string.IsNullOrEmpty(osConfig.NetClient))
             {
                 this.assignmentInfoNew.NetClient = osConfig.NetClient;
                 this.assignmentInfoNew.ConnectionType = InterfaceConnectionType.OS;
@@ -496,7 +495,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 // object can be rebuilt.
                 if (hasBeenConnected)
                 {
-                    applied = CloneAvailableMPSystem(mpSystem);
+                    applied = CloneAvailableMPSystem(mpSystem) && applied;
                 }
             }
 
@@ -793,11 +792,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                             }
 
                             success = SeekAndRegisterAssignableMPMember(unhandledAssignment, true);
-
-                            // The original state is restored only on the multicore path; a member
-                            // that connected but is not multicore stays connected.
-                            detect.SetConnectionState(mpMember, originalState);
                         }
+
+                        // The original state is restored for every member that was connected here.
+                        detect.SetConnectionState(mpMember, originalState);
                     }
                 }
                 catch (Exception)
