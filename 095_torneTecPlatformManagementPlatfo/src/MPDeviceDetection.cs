@@ -802,7 +802,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 if (member == null)      //No member matches directly
                 {
                     var procNamesFromAssignmentInfo = newAssignmentInfo.Children.Select(x => x.ProcessorName);
-                    var mpCnfgMemberNotEquatedWithAssignment = configuredMpMembers.Where(z => !procNamesFromAssignmentInfo.Contains((z as IPlatformAssignment).AssignmentInfo.ProcessorName));
+                    var mpCnfgMemberNotEquatedWithAssignment = configuredMpMembers.Where(z => !procNamesFromAssignmentInfo.Contains((z as IPlatformAssignment).AssignmentInfo.ProcessorName, StringComparer.InvariantCultureIgnoreCase));
                     if (mpCnfgMemberNotEquatedWithAssignment.Count() > 0)
                     {
                         member = mpCnfgMemberNotEquatedWithAssignment.First();
