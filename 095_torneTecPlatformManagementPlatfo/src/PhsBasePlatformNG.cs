@@ -989,9 +989,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
             {
                 using (ClibAccessHelper cah = new ClibAccessHelper(boardIndex,ClibConnectionTypeInternal, clibAccessMgmt))
                 {
+                    bool boardLocked = false;
                     try
                     {
                         cah.PlatformAccess.ClibAccess.LockBoard();
+                        boardLocked = true;
                         string flashApp = cah.PlatformAccess.GetApplicationInFlash();
                         if (!string.IsNullOrEmpty(flashApp))
                         {
@@ -1001,9 +1003,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     }
                     catch (ClibAccessException cAe)
                     {
-                        // Only JALRENOR_NOTLOADED triggers an unlock here. For other CLIB errors the
-                        // board stays locked, and the error is reported either way.
-                        if (cAe.JalrenorErrorCode == (int)JalrenorAppDownloadErrors.JALRENOR_NOTLOADED)
+                        // The board is unlocked once it was locked here, or on JALRENOR_NOTLOADED,
+                        // and the error is reported either way.
+                        if (boardLocked || cAe.JalrenorErrorCode == (int)JalrenorAppDownloadErrors.JALRENOR_NOTLOADED)
                         {
                             cah.PlatformAccess.ClibAccess.UnlockBoard();
                         }
@@ -1977,14 +1979,25 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                 if (alreadyLoaded)
                 {
-                    // clibAccessMgmt must exist here. The created platform access is not disposed
-                    // in this method.
+                    // clibAccessMgmt must exist here. The created platform access is disposed
+                    // after the state query.
                     IClibPlatformAccess platformAccess = clibAccessMgmt.CreatePlatformAccess(GetClibPlatformInfo());
-                    int state = platformAccess.GetLoadedApplicationState();
-                    if ((state > (int)JalrenorState.APP_BLOCKED) && (options.HasFlag(LoadOption.StopAndStart) == true))
+                    try
                     {
-                        // ask user to abort application if running
-                        isRunning = true;
+                        int state = platformAccess.GetLoadedApplicationState();
+                        if ((state > (int)JalrenorState.APP_BLOCKED) && (options.HasFlag(LoadOption.StopAndStart) == true))
+                        {
+                            // ask user to abort application if running
+                            isRunning = true;
+                        }
+                    }
+                    finally
+                    {
+                        var disposableAccess = platformAccess as IDisposable;
+                        if (disposableAccess != null)
+                        {
+                            disposableAccess.Dispose();
+                        }
                     }
                 }
 
@@ -2710,7 +2723,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
         /// <summary>
         /// Reloads the application the driver reports as loaded. With toFlash it adds StoreChanges.
-        /// A CLIB error is swallowed silently.
+        /// A CLIB error is reported.
         /// </summary>
         private void ReloadApplication(bool toFlash)
         {
@@ -2743,8 +2756,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     }
                 }
             }
-            catch (ClibAccessException)
+            catch (ClibAccessException cAe)
             {
+                MessageWrapper.Submit(NewMessageWithModuleName(new ClibError(cAe.JalrenorErrorCode), PoName));
             }
             finally
             {
