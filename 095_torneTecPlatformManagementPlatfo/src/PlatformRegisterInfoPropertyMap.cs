@@ -240,9 +240,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 (PlatformRegisterInfoPropertyMap)base.Clone();
             if (propertyMap != null)
             {
-                // Gives the clone its own map, but Configuration still points to the original
-                // dictionary after the base clone.
+                // Gives the clone its own map and points its Configuration at that same map.
                 clonedObject.propertyMap = new Dictionary<string, object>(propertyMap);
+                clonedObject.Configuration = clonedObject.propertyMap;
             }
 
             return clonedObject;
