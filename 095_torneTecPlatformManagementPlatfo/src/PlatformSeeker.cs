@@ -419,6 +419,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
         public IPlatformObject ApplyPlatformAssignment(object stream, IPlatformObject platform)
         {
+            if (platform == null)
+            {
+                throw new ArgumentNullException("platform");
+            }
+
             if (EnableStartupSeeking && !initialSearchFinished)
             {
                 m_MsgWrapper.Submit(new InitialSearchNotFinished(platform.PoExperimentName));
@@ -426,10 +431,6 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
 
             IPlatformObject resultingPlatform = null;
-            if (platform == null)
-            {
-                throw new ArgumentNullException("platform");
-            }
 
             IAssignmentInfo info = null;
 
@@ -508,6 +509,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
             {
                 m_MsgWrapper.Dispose();
                 m_MsgWrapper = null;
+            }
+            if (m_POM != null && m_POM.SeekerTasks != null)
+            {
+                m_POM.SeekerTasks.Finished -= SeekerTasks_Finished;
             }
             m_POM = null;
             m_FeatureManager = null;
