@@ -22,6 +22,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     private bool m_bIsActive;
     private string m_Name; // name of platform object
     private int m_ID; // counter for internal purpose
+    private static int s_IDCounter; // shared source of ids across wrappers
     private PlatformType m_PlatformType;
 
     // Feature Manager of PM
@@ -42,8 +43,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
       m_CreationInfo = "";
       m_Device = null;
       m_POM = null;
-      // m_ID is an instance field that starts at 0, so every wrapper gets DeviceId 1 here.
-      m_ID++;
+      // m_ID is taken from a shared counter, so every wrapper gets its own DeviceId here.
+      m_ID = System.Threading.Interlocked.Increment(ref s_IDCounter);
       bool Ok = false;
 
       m_PlatformType = platformType;
@@ -422,10 +423,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
         {
           Object res = null;
           // State 1 is queried; only an Int32 result of 4 or more counts as connected, every other
-          // value or type maps to NOTAVAILABLE. A null result throws at GetType.
+          // value or type maps to NOTAVAILABLE. A null result also maps to NOTAVAILABLE.
           ids.GetState(1, out res);
 
-          if (typeof(System.Int32) == res.GetType())
+          if (res != null && typeof(System.Int32) == res.GetType())
           {
             if (4 <= (int)res)
             {
