@@ -554,7 +554,12 @@ namespace torneTec.PlatformManagement.PlatformObjects
             List<IOPlatform> ioPlatformsToRemove = new List<IOPlatform>();
             // Each existing IO platform whose Source is still among the found nodes is kept, and
             // that node is taken off the create list, so only new nodes get a new IOPlatform.
-            foreach (var io in ioPlatforms)
+            List<IOPlatform> currentIoPlatforms;
+            lock (syncObject)
+            {
+                currentIoPlatforms = new List<IOPlatform>(ioPlatforms);
+            }
+            foreach (var io in currentIoPlatforms)
             {
                 // does this platform bind the io?
                 SmartHardwareNode node = nodesToCreate.FirstOrDefault(x => object.Equals(io.Source, x));
@@ -596,7 +601,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
             {
                 // A copy is returned so callers can enumerate while RefreshIOPlatforms changes the
                 // list.
-                var boards = new List<IOPlatform>(ioPlatforms);
+                List<IOPlatform> boards;
+                lock (syncObject)
+                {
+                    boards = new List<IOPlatform>(ioPlatforms);
+                }
                 return boards;
             }
         }
@@ -986,10 +995,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 case global::torneTec.InterfaceDefinitions.PlatformManagement.PlatformInformation.eIsUpdateFlashSupported:
                     {
                         bool isSupported = true;
-                        // The property value must be non-null here; text that does not parse as a
+                        // A missing property value or text that does not parse as a
                         // bool leaves isSupported false, not true, because TryParse writes false
                         // on failure.
-                        bool.TryParse(SmartSynchronizer.Instance.GetPropertyValue(ObjectBase, "IsFlashSupported").ToString(), out isSupported);
+                        bool.TryParse(Convert.ToString(SmartSynchronizer.Instance.GetPropertyValue(ObjectBase, "IsFlashSupported")), out isSupported);
                         retValue = isSupported;
                     }
                     break;
@@ -1092,7 +1101,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 RefreshIOPlatforms();
 
                 // check if platform is connected
-                if ((bool)torneTec.PlatformManagement.PlatformObjects.Utils.SmartSynchronizer.Instance.GetPropertyValue(ObjectBase, "Connected"))
+                if (true.Equals(torneTec.PlatformManagement.PlatformObjects.Utils.SmartSynchronizer.Instance.GetPropertyValue(ObjectBase, "Connected")))
                 {
                     AddToMessageDispatcher();
                 }
@@ -1291,7 +1300,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     {
                         // check the mac address of device only, because it is settable by the user,
                         // the serial number is persistent and so no check is needed.
-                        if (!RegisterInfo.MACAddress.Equals(macAddress))
+                        if (RegisterInfo != null && !macAddress.Equals(RegisterInfo.MACAddress))
                         {
                             string serialNumber = SmartSynchronizer.Instance.GetPropertyValue(ObjectBase, "SerialNumber").ToString();
                             string regInfo = "macaddress: '" + RegisterInfo.MACAddress + "' and serialnumber: '" + RegisterInfo.SerialNumber + "'" ;
