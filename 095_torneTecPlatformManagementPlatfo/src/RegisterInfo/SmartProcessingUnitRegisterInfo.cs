@@ -147,23 +147,20 @@ namespace torneTec.PlatformManagement.PlatformObjects.RegisterInfo
                 }
                 else
                 {
-                    // The uniqueness check runs before format validation and compares the raw
-                    // input with ordinal, case-sensitive equality, because IP text has no letter
-                    // case.
+                    // The value is passed by ref, so the helper may rewrite it before it is
+                    // stored; the stored text can then differ from what the caller passed in.
+                    if (!NetworkClientsHelper.IsValidIpAddress(ref value))
+                    {
+                        throw new System.Runtime.InteropServices.COMException(Resources.COMExceptionInvalidInputFormat);
+                    }
+                    // The uniqueness check runs after format validation and compares the
+                    // normalized input with ordinal, case-sensitive equality, because IP text has
+                    // no letter case.
                     if (registerInfos.Any<IPlatformRegisterInfo>(anyItem => !string.IsNullOrEmpty(anyItem.IPAddress) && String.Equals(value, anyItem.IPAddress)))
                     {
                         throw new System.Runtime.InteropServices.COMException(Resources.MessageNoUniqueIpAddress);
                     }
-                    // The value is passed by ref, so the helper may rewrite it before it is
-                    // stored; the stored text can then differ from what the caller passed in.
-                    if (NetworkClientsHelper.IsValidIpAddress(ref value))
-                    {
-                        ipAddress = value;
-                    }
-                    else
-                    {
-                        throw new System.Runtime.InteropServices.COMException(Resources.COMExceptionInvalidInputFormat);
-                    }
+                    ipAddress = value;
                 }
             }
         }
