@@ -36,7 +36,15 @@ namespace torneTec.PlatformManagement.PlatformObjects
             this.loadDriverOnly = loadDriverOnly;
             this.clibAccManWrap = factory.Create();
             this.regInfo = regInfo;
-            this.InitializeCLibWrapper();
+            try
+            {
+                this.InitializeCLibWrapper();
+            }
+            catch
+            {
+                this.Dispose();
+                throw;
+            }
         }
 
         private void InitializeCLibWrapper()
