@@ -267,11 +267,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
                     {
                         success = this.SeekAvailablePlatformsWithTransaction(connectionTypes);
                     }
-                    // This result overwrites the available-platform result, so a failed available
-                    // seek is lost when recent seeking is on and succeeds.
+                    // This result is combined with the available-platform result, so both seeks
+                    // must succeed.
                     if (this.seekRecentPlatforms)
                     {
-                        success = this.SeekRecentPlatformsWithTransaction(connectionTypes);
+                        success &= this.SeekRecentPlatformsWithTransaction(connectionTypes);
                     }
                 }
             }
@@ -370,7 +370,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
                         {
                             // &= means both seeks must succeed; if available seeking is off, this
                             // alone decides the result.
-                            success &= this.SeekRecentPlatformsWithTransaction(usedConnectionTypes);
+                            success = (success || !this.seekAvailablePlatforms) & this.SeekRecentPlatformsWithTransaction(usedConnectionTypes);
                         }
                     }
                     catch (Exception)
@@ -389,7 +389,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
 
                         if (this.seekRecentPlatforms)
                         {
-                            success &= this.SeekRecentPlatforms(usedConnectionTypes);
+                            success = (success || !this.seekAvailablePlatforms) & this.SeekRecentPlatforms(usedConnectionTypes);
                         }
                     }
                     catch (Exception)
@@ -791,9 +791,15 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
                 // says.
                 connectionTypes.Add(PfmInterfaceConnectionType.PortBased);
                 connectionTypes.Add(PfmInterfaceConnectionType.NetworkBased);
-                SeekAvailablePlatforms(connectionTypes);
-                SeekRecentPlatforms(connectionTypes);
-                DynamicDelegateInvoker.InvokeEvent(PlatformsRefreshed, this, new EventArgs());
+                try
+                {
+                    SeekAvailablePlatforms(connectionTypes);
+                    SeekRecentPlatforms(connectionTypes);
+                }
+                finally
+                {
+                    DynamicDelegateInvoker.InvokeEvent(PlatformsRefreshed, this, new EventArgs());
+                }
             }
             catch (Exception)
             {
