@@ -288,6 +288,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                                                         {
                                                             // get corresponding tag in loadedCPURegInfo
                                                             var loadedTag = loaded.FirstOrDefault(y => y.Key.Equals(processorTag.Key));
+                                                            if (loadedTag.Value == null)
+                                                            {
+                                                                continue;
+                                                            }
                                                             var loadedTagValue = loadedTag.Value.ToString();
                                                             var refreshedTagValue = processorTag.Value.ToString();
 
@@ -467,9 +471,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
         private void CheckActiveFirmware()
         {
 
-            // Only the first unit is inspected; an empty collection makes FirstOrDefault return
-            // null and this line throw.
-            if (this.processingUnits != null && this.processingUnits.FirstOrDefault().ProvidedPlatformType == PlatformType.SCALEXIO_LabBox)
+            // Only the first unit is inspected; an empty collection is skipped.
+            if (this.processingUnits != null && this.processingUnits.Any() && this.processingUnits.FirstOrDefault().ProvidedPlatformType == PlatformType.SCALEXIO_LabBox)
             {
                 SmartSynchronizer synchronizer = SmartSynchronizer.Instance;
                 List<IObjectBase> relatedNodes = new List<IObjectBase>(synchronizer.GetRelatedObjects(this.objectBase,
