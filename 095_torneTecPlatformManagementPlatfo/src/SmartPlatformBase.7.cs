@@ -405,7 +405,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                         var ipadd = rtaInfo.Apply("ProcessingUnit");
                         ProcessingUnit cyvanix = ((IEnumerable<ProcessingUnit>)processingUnits).FirstOrDefault(x => ipadd != null && x.IPAddress.Equals(ipadd.ToString()));
                         // Flashed applications whose unit address is not found all share this key,
-                        // so a second unmatched application makes Add throw on the duplicate key.
+                        // so a later entry for the same key replaces the earlier one.
                         string pName = "Unknown computation node";
 
                         if (cyvanix != null)
@@ -419,14 +419,14 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                         if (rtaPath != null)
                         {
-                            flashRtas.Add(pName, rtaPath.ToString());
+                            flashRtas[pName] = rtaPath.ToString();
                         }
                         else
                         {
                             name = rtaInfo.Apply("Name");
                             if (name != null)
                             {
-                                flashRtas.Add(pName, name.ToString());
+                                flashRtas[pName] = name.ToString();
                             }
                         }
                     }
@@ -528,8 +528,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 MessageWrapper.Submit(new InfoClearApplicationInFlash(PoName));
                 torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult result = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out integers);
 
-                // The return value only reflects whether the IDs could be read. Failed removals
-                // are reported by message only, and the method still returns true.
+                // The method returns false when the IDs cannot be read or a removal fails. Failed
+                // removals are also reported by message.
                 if (result.Succeeded)
                 {
                     bool success = true;
@@ -542,6 +542,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                         success &= res.Succeeded;
                     }
 
+                    retValue = success;
                     MessageWrapper.Submit(success == false ? new InfoFailed() as BaseMessage : new IDS_SUCCEEDED() as BaseMessage);
                 }
                 else
@@ -578,11 +579,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                 // A missing or non-true "Connected" property counts as disconnected. The unit is
                 // then listed by its product name instead of its object name.
-                if (connected != null && ((object)connected.Value).Equals(true))
+                if (connected != null && ((object)connected.Value).Equals(true) && net != null)
                 {
                     connectedPuIps.Add(((object)net.Value).ToString());
                 }
-                else
+                else if (product != null)
                 {
                     disconnectedPuNames.Add(((object)product.Value).ToString());
                 }
