@@ -298,8 +298,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     
                     // When the PU's DSNumber names a supported variant, its values become the
                     // configuration. SupportedPlatformVariants is only set if the creation info
-                    // held it, and a null here throws on TryGetValue.
-                    if(puInfo.DSNumber != null && SupportedPlatformVariants.TryGetValue(puInfo.DSNumber, out IDictionary<string, object> variantValues))
+                    // held it, and when it is null the PU is created without configuration.
+                    if(puInfo.DSNumber != null && SupportedPlatformVariants != null && SupportedPlatformVariants.TryGetValue(puInfo.DSNumber, out IDictionary<string, object> variantValues))
                     {
                         // A PU whose Create fails is left out of the collection, without a
                         // message.
