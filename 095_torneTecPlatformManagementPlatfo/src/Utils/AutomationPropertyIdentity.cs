@@ -94,7 +94,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         {
             get
             {
-                if (string.IsNullOrEmpty(this.item.Automation.ArrayIndex))
+                if ((this.item.Automation == null) || string.IsNullOrEmpty(this.item.Automation.ArrayIndex))
                 {
                     return -1;
                 }
@@ -111,7 +111,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         {
             get
             {
-                if (string.IsNullOrEmpty(this.item.Automation.AutomationFormatString))
+                if ((this.item.Automation == null) || string.IsNullOrEmpty(this.item.Automation.AutomationFormatString))
                 {
                     return string.Empty;
                 }
