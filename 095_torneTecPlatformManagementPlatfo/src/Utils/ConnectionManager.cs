@@ -101,6 +101,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 }
 
                 existingConnection.IsConnected = true;
+                existingConnection.NetBoxIndex = Convert.ToInt32(receivedBoxIndex);
 
                 string clibReceivedClient = string.Empty;
                 // Prefer the address the driver reports; if it reports none, fall back to the name
@@ -362,7 +363,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             List<string> connections = new List<string>();
             // The list is copied so the loop below does not run over it while another thread adds
             // an entry.
-            List<NetConnection> copyOfCollection = new List<NetConnection>(this._netConnections);
+            List<NetConnection> copyOfCollection;
+            lock (s_SyncRoot)
+            {
+                copyOfCollection = new List<NetConnection>(this._netConnections);
+            }
             copyOfCollection.ForEach(
                 x =>
                 {
@@ -456,8 +461,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                             IsConnected = true,
                             NetBoxIndex = Convert.ToInt32(netBoxIndex)
                         };
-                        // This adds to the list without taking s_SyncRoot, unlike AddConnection.
-                        this._netConnections.Add(existingConnection);
+                        // This adds to the list through AddConnection, under s_SyncRoot.
+                        this.AddConnection(existingConnection);
                         result = true;
                     }
                 }
@@ -469,10 +474,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                     return result;
                 }
             }
-            else
+            else if (existingConnection.NetBoxIndex >= 0)
             {
-                // A failed entry stored with index -1 makes Convert.ToUInt32 throw an
-                // OverflowException here.
+                // A failed entry stored with index -1 is skipped here, so false is returned
+                // for it.
                 netBoxIndex = Convert.ToUInt32(existingConnection.NetBoxIndex);
                 result = true;
             }
@@ -501,7 +506,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                             IsConnected = true,
                             NetBoxIndex = Convert.ToInt32(netBoxIndex)
                         };
-                        this._netConnections.Add(existingConnection);
+                        this.AddConnection(existingConnection);
                         result = true;
                     }
                 }
