@@ -19,7 +19,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         }
 
         /// <summary>
-        /// Determines whether the specified objects are equal via the hash code algorithm.
+        /// Determines whether the specified objects are equal by their ID.
         /// </summary>
         /// <param name="x">The object to test</param>
         /// <param name="y">An object to compare with</param>
@@ -33,9 +33,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 return false;
             }
 
-            // Equality rests only on the ID hash, so two applications whose IDs merely collide in
-            // hash code also count as equal.
-            return (object.Equals(x, y) || (GetHashCode(x) == GetHashCode(y)));
+            // Equality rests only on the ID, so two applications with equal IDs count as equal.
+            return (object.Equals(x, y) || object.Equals(x.ID, y.ID));
         }
 
         /// <summary>
