@@ -230,12 +230,16 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                     // Evaluate sees no state change from the lock alone.
                     if (ex.JalrenorErrorCode == 1004)//ERROR_CONFIGURATOR_BOARD_IS_LOCKED
                     {
-                        // Any other Clib error or exception falls through and returns the partly
+                        // Any other Clib error falls through and returns the partly
                         // filled info, which may report the board as not detected.
                         info = new DetectionInfo(LastDetectionInfo) { BoardIsLocked = true };
                     }
                 }
-                catch (Exception){}
+                catch (Exception)
+                {
+                    // Any other exception keeps the previous state as a copy.
+                    info = new DetectionInfo(LastDetectionInfo);
+                }
             }
             else
             {
