@@ -154,10 +154,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                var children = new List<IHardwareNode>(currentNode.Children);
                platformNode = CreatePlatformNode(currentNode, parentNode);
 
-               // The handler is attached once per build of this node. Building the same hardware
-               // node again without disposing the old platform nodes attaches it again, and each
-               // PropertyChanged then triggers one more update.
+               // The handler is attached once per hardware node. It is detached first, so building
+               // the same hardware node again does not attach it a second time.
+               currentNode.HardwareNodeModified -= hardwareNode_HardwareNodeModified;
                currentNode.HardwareNodeModified += hardwareNode_HardwareNodeModified;
+               subscribedNodes.Add(currentNode);
                foreach (var child in children)
                {
                   var childNode = CreatePlatformNodes(child, platformNode);
@@ -182,7 +183,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                   platformNode = hardwareTree.PlatformTree.RootNodes.FirstOrDefault(x => object.Equals(currentNode, x.Source)) as PlatformNode<IHardwareNode>;
                   if (platformNode != null)
                   {
+                     currentNode.HardwareNodeModified -= hardwareNode_HardwareNodeModified;
                      currentNode.HardwareNodeModified += hardwareNode_HardwareNodeModified;
+                     subscribedNodes.Add(currentNode);
 
                      // parentNode cannot be null here, because a null parent always takes the
                      // local branch above.
@@ -207,9 +210,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                // passed to AddPlatformNodes must be of a supported type, or it must have a parent
                // node.
                var childNode = CreatePlatformNodes(child, parentNode);
-               // A null child result is also added here, because only equality with the parent is
-               // checked.
-               if (!object.Equals(childNode, parentNode))
+               // A null child result is skipped, as is a result equal to the parent.
+               if (childNode != null && !object.Equals(childNode, parentNode))
                {
                   parentNode.Add(childNode);
                }
@@ -353,6 +355,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                {
                   treeParent.Remove(pfNode);
                   pfNode.Dispose();
+                  hwNode.HardwareNodeModified -= hardwareNode_HardwareNodeModified;
+                  subscribedNodes.Remove(hwNode);
                }
             }
             if (PlatformNodeModified != null)
@@ -1179,6 +1183,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 
       public void Dispose()
       {
+         foreach (var node in subscribedNodes)
+         {
+            node.HardwareNodeModified -= hardwareNode_HardwareNodeModified;
+         }
+         subscribedNodes.Clear();
       }
 
       #endregion
@@ -1198,6 +1207,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
       /// nearest shown ancestor.
       /// </summary>
       private HashSet<string> unsupportedHardwareTypes = new HashSet<string>();
+      private HashSet<IHardwareNode> subscribedNodes = new HashSet<IHardwareNode>();
       private bool showFirmwareConsistencyIcons;
 
       #endregion
