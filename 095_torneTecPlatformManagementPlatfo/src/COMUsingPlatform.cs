@@ -89,8 +89,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
       get
       {
         // Accessing the device after Dispose, or before creation, raises COMException with
-        // RPC_E_DISCONNECTED. It never returns null, so VerifyConfiguration checks m_Device
-        // instead; the null checks on this property in Serialize and Deserialize are never true.
+        // RPC_E_DISCONNECTED. It never returns null, so VerifyConfiguration, Serialize and
+        // Deserialize check m_Device instead.
         if (m_Device == null)
         {
           throw new COMException(torneTec.PlatformManagement.PlatformObjects.Properties.Resources.Invalidobject, RPC_E_DISCONNECTED);
@@ -1037,9 +1037,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     public sealed override bool Deserialize(object stream)
     {
-      // PoInternalInterfaces throws when the device is gone, so the false return is reached only
-      // if the device does not implement _Device.
-      if (PoInternalInterfaces != null)
+      // Without a device (after Dispose or on a deserialized instance) false is returned.
+      if (m_Device != null)
       {
         _Device device = PoInternalInterfaces as _Device;
         if (device != null)
@@ -1055,7 +1054,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     public sealed override bool Serialize(object stream)
     {
-      if (PoInternalInterfaces != null)
+      if (m_Device != null)
       {
         _Device device = PoInternalInterfaces as _Device;
         if (device != null)
