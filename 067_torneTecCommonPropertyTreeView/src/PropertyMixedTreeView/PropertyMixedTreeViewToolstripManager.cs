@@ -409,7 +409,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                 {
                     // The drop-down is reopened after each item click so several filters can be
                     // toggled in one go. It stays closed while the initial default is being
-                    // applied in the constructor phase below.
+                    // applied in the constructor phase below and while the main button toggles
+                    // the items.
                     if (!initializingControl)
                     {
                         sbttnFilter.ShowDropDown();
@@ -624,6 +625,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                 bool useNext = false;
                 foreach (var item in ddbttnTreeMode.DropDownItems)
                 {
+                    if (!((ToolStripItem)item).Available)
+                    {
+                        continue;
+                    }
+
                     if (useNext)
                     {
                         ((ToolStripItem)item).PerformClick();
@@ -724,6 +730,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             // three states: when nothing is remembered, all items are switched together; when
             // everything is unchecked, the remembered set is restored; otherwise everything is
             // unchecked and the current set is remembered for the next click.
+            initializingControl = true;
             new VoidFunctor(() =>
             {
                 Pair<bool, IEnumerable<int>> tag = (Pair<bool, IEnumerable<int>>)button.Tag;
@@ -788,6 +795,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     (tag.First, tag.Second) = (false, current);
                 }
             }).Invoke();
+            initializingControl = false;
         }
 
         /// <summary>
