@@ -228,10 +228,9 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                 {
                     return 0;
                 }
-                // The hash uses only the type object, while DefaultITypeComparer can equate
-                // distinct type objects. Hash-based collections using this comparer may therefore
-                // miss matches.
-                return obj.First.GetHashCode();
+                // DefaultITypeComparer can equate distinct type objects, so all pairs share one
+                // hash code.
+                return 0;
             }
 
             /// <summary>
@@ -286,8 +285,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                             var vax = tx.Values.Select(tx.ValueToString);
                             var vay = ty.Values.Select(ty.ValueToString);
                             // Except works on sets, so duplicate values and order are ignored.
-                            // Values that appear in y but not in x are also ignored here.
-                            return !vax.Except(vay).Any();
+                            // Both directions are checked, so the result does not depend on the order.
+                            return !vax.Except(vay).Any() && !vay.Except(vax).Any();
                         }
                     }
                 }
