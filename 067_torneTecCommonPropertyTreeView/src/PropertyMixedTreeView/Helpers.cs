@@ -350,11 +350,10 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                 }
 
                 var unit = type.Unit ?? string.Empty;
-                var typeString = string.Empty;
 
                 // The range text comes from the given IType. The default value, by contrast, is
                 // formatted by the value type itself.
-                var text = string.Format("Valid range: {0}{1}", itypeIType.ValueToString(type), typeString);
+                var text = string.Format("Valid range: {0}{1}", itypeIType.ValueToString(type), unit);
 
                 object defaultValue = null;
                 var pc = currentValueColumn as torneTec.Common.Foundation.GUIDataStructures.Column.PropertyColumn<torneTec.Common.Foundation.BasicDataStructureInterfaces.IGenericObject>;
