@@ -226,7 +226,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append("PropertyTreeAllTabs");
+            sb.Append("PropertyTreeAllTabs(");
             DebugHelper.AppendDebugInfo(this, sb, true);
             sb.Append(")");
             return sb.ToString();

@@ -139,7 +139,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
         public override string ToString()
         {
             StringBuilder resultBld = new StringBuilder();
-            resultBld.Append("NameProperty");
+            resultBld.Append("NameProperty(");
             DebugHelper.AppendDebugInfo(this, resultBld, true);
             resultBld.Append(")");
             return resultBld.ToString();
@@ -281,7 +281,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
             public override string ToString()
             {
                 StringBuilder resultBld = new StringBuilder();
-                resultBld.Append("IntersectNameProperty");
+                resultBld.Append("IntersectNameProperty(");
                 DebugHelper.AppendDebugInfo(this, resultBld, true);
                 resultBld.Append(")");
                 return resultBld.ToString();
@@ -363,7 +363,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
             public override string ToString()
             {
                 StringBuilder resultBld = new StringBuilder();
-                resultBld.Append("PropertyNameProperty");
+                resultBld.Append("PropertyNameProperty(");
                 DebugHelper.AppendDebugInfo(this, resultBld, true);
                 resultBld.Append(")");
                 return resultBld.ToString();
@@ -478,7 +478,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
             public override string ToString()
             {
                 StringBuilder resultBld = new StringBuilder();
-                resultBld.Append("CombinedNodesNameProperty");
+                resultBld.Append("CombinedNodesNameProperty(");
                 DebugHelper.AppendDebugInfo(this, resultBld, true);
                 resultBld.Append(")");
                 return resultBld.ToString();

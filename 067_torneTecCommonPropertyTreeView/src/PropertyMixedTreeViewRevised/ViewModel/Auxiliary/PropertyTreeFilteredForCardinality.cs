@@ -64,7 +64,7 @@ internal sealed class PropertyTreeFilteredForCardinality<T> : BasicForest<IPrope
     public override string ToString()
     {
         var b = new StringBuilder();
-        b.Append("PropertyTreeFilteredForCardinality");
+        b.Append("PropertyTreeFilteredForCardinality(");
         DebugHelper.AppendDebugInfo(this, b, true);
         b.Append(")");
         return b.ToString();

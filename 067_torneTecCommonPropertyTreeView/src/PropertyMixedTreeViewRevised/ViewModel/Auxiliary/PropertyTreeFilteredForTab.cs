@@ -60,7 +60,7 @@ internal sealed class PropertyTreeFilteredForTab<T> : BasicForest<IPropertyMixed
     public override string ToString()
     {
         var b = new StringBuilder();
-        b.Append("PropertyTreeFilteredForTab");
+        b.Append("PropertyTreeFilteredForTab(");
         DebugHelper.AppendDebugInfo(this, b, true);
         b.Append(")");
         return b.ToString();

@@ -187,7 +187,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
         public override string ToString()
         {
             var b = new StringBuilder();
-            b.Append("PropertyTreeUnfolded");
+            b.Append("PropertyTreeUnfolded(");
             DebugHelper.AppendDebugInfo(this, b, true);
             b.Append(')');
             return b.ToString();

@@ -451,7 +451,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
         public sealed override string ToString()
         {
             StringBuilder builder = new StringBuilder();
-            builder.Append("ValueProperty");
+            builder.Append("ValueProperty(");
 
             DebugHelper.AppendDebugInfo(this, builder, true);
 
