@@ -210,7 +210,7 @@ public class ByteBuffer
 
 	public T[] GetArray<T>(int i, int j) where T : struct
 	{
-		CheckRange(i, j);
+		CheckRange(i, j * GetTypeSize<T>());
 		T[] array = new T[j];
 		Buffer.BlockCopy(storage.ospruvmqpe(), i, array, 0, GetArrayByteLength(array));
 		T[] result;
@@ -428,7 +428,7 @@ public class ByteBuffer
 	/// </summary>
 	public void PutString(int i, string j)
 	{
-		CheckRange(i, j.Length);
+		CheckRange(i, Encoding.UTF8.GetByteCount(j));
 		Encoding.UTF8.GetBytes(j, 0, j.Length, storage.ospruvmqpe(), i);
 	}
 

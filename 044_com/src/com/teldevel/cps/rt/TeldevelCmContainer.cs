@@ -251,13 +251,13 @@ namespace com.teldevel.cps.rt
 
         public void WriteString(int offset, string value)
         {
-            CheckRange(offset, value.Length);
+            CheckRange(offset, System.Text.Encoding.UTF8.GetByteCount(value));
             System.Text.Encoding.UTF8.GetBytes(value, 0, value.Length, store.GetBuffer(), offset);
         }
 
         public T[] ReadArray<T>(int offset, int count) where T : struct
         {
-            CheckRange(offset, count);
+            CheckRange(offset, count * SizeOf<T>());
             T[] result = new T[count];
             System.Buffer.BlockCopy(store.GetBuffer(), offset, result, 0, GetArrayByteCount<T>(result));
             return result;
