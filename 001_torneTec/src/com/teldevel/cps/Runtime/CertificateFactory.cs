@@ -112,7 +112,7 @@ namespace com.teldevel.cps.Runtime
 			byte[] bytes2 = Encoding.ASCII.GetBytes(text2);
 			list.AddRange(bytes.AsEnumerable());
 			list.AddRange(bytes2.AsEnumerable());
-			SHA256 sHA = new SHA256CryptoServiceProvider();
+			using SHA256 sHA = new SHA256CryptoServiceProvider();
 			return sHA.ComputeHash(list.ToArray()).Take(20).ToArray();
 		}
 	}
