@@ -38,7 +38,7 @@ namespace torneTec.TargetLink.DDAPI
             Buffer.BlockCopy(managedList, 0, bytes, 0, memSize);
             Marshal.Copy(bytes, 0, bufferPointer + offset, memSize);
 
-            memPointers.Add((bufferPointer, isAllocated: true));
+            lock (memPointers) { memPointers.Add((bufferPointer, isAllocated: true)); }
 
             return bufferPointer;
         }
@@ -61,7 +61,7 @@ namespace torneTec.TargetLink.DDAPI
             Buffer.BlockCopy(bytes, 0, result, 0, memSize);
 
             // Marked as not allocated so cleanup hands the buffer back to DDObject.FreeMem.
-            memPointers.Add((pNativeData, isAllocated: false));
+            lock (memPointers) { memPointers.Add((pNativeData, isAllocated: false)); }
 
             return result;
         }
@@ -74,8 +74,12 @@ namespace torneTec.TargetLink.DDAPI
         public void CleanUpNativeData(IntPtr pNativeData)
         {
             // Throws when the pointer was never recorded by this instance.
-            var item = memPointers.First(item => item.ptr == pNativeData);
-            memPointers.Remove(item);
+            (IntPtr ptr, bool isAllocated) item;
+            lock (memPointers)
+            {
+                item = memPointers.First(item => item.ptr == pNativeData);
+                memPointers.Remove(item);
+            }
 
             if (item.isAllocated)
             {

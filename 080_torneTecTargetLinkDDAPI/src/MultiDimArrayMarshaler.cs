@@ -28,7 +28,7 @@ namespace torneTec.TargetLink.DDAPI
 
             // allocate unmanaged memory: header, dimensions and data
             IntPtr bufferPointer = Marshal.AllocHGlobal((Marshal.SizeOf<Int32>()) + (dims.Length * Marshal.SizeOf<Int32>()) + (managedList.Length * Marshal.SizeOf<Double>()));
-            memPointers.Add((bufferPointer, isAllocated: true));
+            lock (memPointers) { memPointers.Add((bufferPointer, isAllocated: true)); }
             int offset = 0;
 
             // write header
@@ -83,7 +83,7 @@ namespace torneTec.TargetLink.DDAPI
             }
 
             // Native-owned buffer; cleanup returns it through DDObject.FreeMem.
-            memPointers.Add((buffer, isAllocated: false));
+            lock (memPointers) { memPointers.Add((buffer, isAllocated: false)); }
 
             return result;
         }
@@ -95,8 +95,12 @@ namespace torneTec.TargetLink.DDAPI
 
         public void CleanUpNativeData(IntPtr pNativeData)
         {
-            var item = memPointers.First(item => item.ptr == pNativeData);
-            memPointers.Remove(item);
+            (IntPtr ptr, bool isAllocated) item;
+            lock (memPointers)
+            {
+                item = memPointers.First(item => item.ptr == pNativeData);
+                memPointers.Remove(item);
+            }
 
             if (item.isAllocated)
             {
