@@ -17,7 +17,7 @@ namespace torneTec.TargetLink.TLEnvAccessorNet
 
         public object MarshalNativeToManaged(IntPtr pNativeData)
         {
-            this.memPointers.Add(new ValueTuple<IntPtr, bool>(pNativeData, false));
+            lock (this.memPointers) this.memPointers.Add(new ValueTuple<IntPtr, bool>(pNativeData, false));
             return Marshal.PtrToStringUni(pNativeData);
         }
 
@@ -29,7 +29,7 @@ namespace torneTec.TargetLink.TLEnvAccessorNet
                 throw new MarshalDirectiveException("WchartMarshaler parameter must be used on a string.");
             }
             var wString = Marshal.StringToHGlobalUni(val);
-            this.memPointers.Add(new ValueTuple<IntPtr, bool>(wString, true));
+            lock (this.memPointers) this.memPointers.Add(new ValueTuple<IntPtr, bool>(wString, true));
             return wString;
         }
 
@@ -38,8 +38,12 @@ namespace torneTec.TargetLink.TLEnvAccessorNet
         {
             // First throws if the pointer was never recorded, so cleanup must follow a marshal
             // call on this instance.
-            var entry = this.memPointers.First(item => item.Item1 == pNativeData);
-            memPointers.Remove(entry);
+            ValueTuple<IntPtr, bool> entry;
+            lock (this.memPointers)
+            {
+                entry = this.memPointers.First(item => item.Item1 == pNativeData);
+                memPointers.Remove(entry);
+            }
             // Memory from StringToHGlobalUni must go back to FreeHGlobal; native memory must go
             // back to the library.
             if (entry.Item2 == true)
@@ -63,8 +67,7 @@ namespace torneTec.TargetLink.TLEnvAccessorNet
         }
 
         /// <summary>
-        /// One shared instance serves every call, so the pointer list is shared and not
-        /// synchronised.
+        /// One shared instance serves every call, so every use of the pointer list takes its lock.
         /// </summary>
         public static ICustomMarshaler GetInstance(string cookie)
         {
