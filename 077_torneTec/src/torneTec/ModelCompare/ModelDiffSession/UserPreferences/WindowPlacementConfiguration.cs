@@ -10,9 +10,6 @@ namespace torneTec.ModelCompare.ModelDiffSession.UserPreferences
         CommonHelpers.Services.Interfaces.UserPreferences.IWindowPosition
             CommonHelpers.Services.Interfaces.UserPreferences.IWindowPlacementConfiguration.ModelCompare => ModelCompare;
 
-        /// <summary>
-        /// No member shown assigns these fields, so they stay null after construction.
-        /// </summary>
         private WindowPosition modelCompare;
 
         /// <inheritdoc />
@@ -34,11 +31,11 @@ namespace torneTec.ModelCompare.ModelDiffSession.UserPreferences
 
         /// <inheritdoc />
         [System.Xml.Serialization.XmlElement("CommonAncestor")]
-        public WindowPosition CommonAncestor => commonAncestor;
+        public WindowPosition CommonAncestor { get => commonAncestor; set => commonAncestor = value; }
 
         /// <inheritdoc />
         [System.Xml.Serialization.XmlElement("ModelCompare")]
-        public WindowPosition ModelCompare => modelCompare;
+        public WindowPosition ModelCompare { get => modelCompare; set => modelCompare = value; }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="WindowPlacementConfiguration"/> class.
@@ -54,10 +51,10 @@ namespace torneTec.ModelCompare.ModelDiffSession.UserPreferences
 
         /// <inheritdoc />
         [System.Xml.Serialization.XmlElement("Comparison")]
-        public WindowPosition Comparison => comparison;
+        public WindowPosition Comparison { get => comparison; set => comparison = value; }
 
         /// <inheritdoc />
         [System.Xml.Serialization.XmlElement("Reference")]
-        public WindowPosition Reference => reference;
+        public WindowPosition Reference { get => reference; set => reference = value; }
     }
 }
