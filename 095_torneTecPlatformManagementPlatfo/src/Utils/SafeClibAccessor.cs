@@ -50,7 +50,17 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             this.regInfo = regInfo;         
            
 
-            InitializeCLibWrapper();
+            try
+            {
+                InitializeCLibWrapper();
+            }
+            catch
+            {
+                // A failed initialization or connect leaves no instance to dispose, so the
+                // management wrapper is released here.
+                this.Dispose();
+                throw;
+            }
         }
 
         #region Set up routines
