@@ -154,7 +154,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                         // Throws when the parent communication package is not registered yet.
                         var comPackage = executableApp.guidToComPackage[currentSignalConnection.Parent.Id];
                         newApplicationProcessSignalConnection = new ApplicationProcessSignalConnection(executableApp, currentSignalConnection, comPackage);
-                        executableApp.guidToConnection.Add(currentSignalConnection.Id, newApplicationProcessSignalConnection);
+                        executableApp.guidToConnection[currentSignalConnection.Id] = newApplicationProcessSignalConnection;
                     }
                     newApplicationProcessSignalConnection.SenderSignal = this;
                     var connectionId = ((ApplicationProcessSignalConnection)newApplicationProcessSignalConnection).DataModelEntity.Id;
