@@ -144,8 +144,9 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
       /// </summary>
       internal void BuildSimulatorExtenionDictionary()
       {
-         // Nodes are built from depth 0 with no parent; the built collection replaces the empty
-         // one only when it holds at least one node.
+         // Nodes are built from depth 0 with no parent and rebuilt on every call; the built
+         // collection replaces the empty one only when it holds at least one node.
+         this.simulatorExtensionDataNodes = new Collection<ISimulatorExtensionDataNode>();
          if (this.DataModelEntity.ExtensionData is { HasValue: true })
          {
             var dict = new SimulatorExtensionDataNode(this.executableApplication, this.DataModelEntity.ExtensionData.Value, 0, null);

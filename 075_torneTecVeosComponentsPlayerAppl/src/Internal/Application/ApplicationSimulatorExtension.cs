@@ -349,12 +349,13 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         }
 
         /// <summary>
-        /// The root node wraps the unnamed top level. Only its children are exposed, and they
-        /// replace the current nodes only if there is at least one. Without extension data, or with
-        /// an empty root, the previous nodes stay in place.
+        /// The root node wraps the unnamed top level. Only its children are exposed; the nodes
+        /// are rebuilt on every call, so without extension data, or with an empty root, no nodes
+        /// are left.
         /// </summary>
         internal void BuildSimulatorExtenionDictionary()
         {
+            simulatorExtensionDataNodes = new Collection<ISimulatorExtensionDataNode>();
             // Get the simulator extension data.
             // Root node has no name
             if (DataModelEntity.ExtensionData is ISimulationObjectNullable<IExtensionDataDictionary>extensionData 
