@@ -148,8 +148,8 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects
                 if (this.Item.GetType() != typeof (TestbenchCurveType))
                 {
                     this.YAxisTypeString = info.GetString("YAxisTypeString");
-                    this.YAxisMin = info.GetString("YAxisMin");
-                    this.YAxisMax = info.GetString("YAxisMax");
+                    this.YAxisMin = InvariantToCurrentCulture(info.GetString("YAxisMin"));
+                    this.YAxisMax = InvariantToCurrentCulture(info.GetString("YAxisMax"));
                     this.YAxisIsReadable = info.GetBoolean("YAxisIsReadable");
                     this.YAxisIsWritable = info.GetBoolean("YAxisIsWritable"); 
                 }
