@@ -165,7 +165,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.ViewModel
 
         public void HelpCommandExecuted(object args)
         {
-            CoreModel.Instance.Help.Open("AutomationDeskDocumentation", "51759");
+            CoreModel.Instance.Help?.Open("AutomationDeskDocumentation", "51759");
         }
 
         private bool EditCommandCanExecute(object args) => args != null;

@@ -139,7 +139,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.ViewModel
 
         public void CancelCommandExecuted(object args) => (args as Window)?.Close();
 
-        public void HelpCommandExecuted(object args) => CoreModel.Instance.Help.Open("AutomationDeskDocumentation", "51757");
+        public void HelpCommandExecuted(object args) => CoreModel.Instance.Help?.Open("AutomationDeskDocumentation", "51757");
 
         protected virtual void OnPropertyChanged(string propertyName = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 

@@ -148,7 +148,7 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.ViewModel
 
         public void CancelCommandExecuted(object args) => (args as Window)?.Close();
 
-        public void HelpCommandExecuted(object args) => CoreModel.Instance.Help.Open("AutomationDeskDocumentation", "51758");
+        public void HelpCommandExecuted(object args) => CoreModel.Instance.Help?.Open("AutomationDeskDocumentation", "51758");
 
         public void NewCommandExecuted(object args)
         {
