@@ -117,6 +117,18 @@ public sealed class PlayerApplicationControllerTests : IDisposable
     }
 
     [Fact]
+    public void OpenedFileCanBeRemovedFromTheRecentFilesRightAway()
+    {
+        var path = Path.Combine(root, "Demo.osa");
+        persistence.SaveArchive(path, persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
+        var player = Start();
+        player.OsaFileController.Open(path);
+
+        Assert.True(player.OsaFileController.RecentOsaFiles.RemoveRecentFile(path));
+        Assert.DoesNotContain(path, player.OsaFileController.RecentOsaFiles.RecentFileList);
+    }
+
+    [Fact]
     public void AutoConnectOptionsAndBusTypesAreOfferedOnceEach()
     {
         var files = Start().OsaFileController;
@@ -178,12 +190,12 @@ public sealed class PlayerSimulationTests : IDisposable
     private readonly ComponentHost host = new ComponentHost();
     private readonly System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
     private readonly string home = Environment.GetEnvironmentVariable("HOME");
+    private readonly ModelControllerService modelController = new ModelControllerService();
 
     public PlayerSimulationTests()
     {
         Environment.SetEnvironmentVariable("HOME", root);
         Directory.CreateDirectory(Path.Combine(root, "Config"));
-        var modelController = new ModelControllerService();
         var persistence = new PersistenceManagerService();
         var coreServices = new ApplicationCoreServicesProvider(new ApplicationEnvironment(root, Path.Combine(root, "user"), Path.Combine(root, "global")));
         var services = new ComponentHost();
@@ -230,5 +242,56 @@ public sealed class PlayerSimulationTests : IDisposable
         player.SimulationController.Stop();
 
         Assert.DoesNotContain("Running", player.SimulationController.CurrentSimulatorState);
+    }
+
+    [Fact]
+    public void UnloadByTheKernelDisconnectsThePlayer()
+    {
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        player.OsaFileController.Open(Path.Combine(root, "Demo.osa"));
+        player.SimulationController.Download(System.Net.Dns.GetHostName());
+
+        // Another client of the same kernel unloads the application.
+        var other = torneTec.Common.ProductApis.VeosSimulationAccess.VeosAccessFactory.Instance.CreateVeosAccess(System.Net.IPAddress.Loopback);
+        other.Connect(new torneTec.Common.ProductApis.VeosSimulationAccess.ConnectSettings());
+        other.Simulation.Unload();
+
+        Assert.Equal("Disconnected", player.SimulationController.CurrentSimulatorState);
+    }
+
+    [Fact]
+    public void ChangedApplicationIsDownloadedUnsavedWhenTheSaveQuestionIsAnsweredNone()
+    {
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        player.OsaFileController.Open(Path.Combine(root, "Demo.osa"));
+        var model = ((torneTec.Veos.Components.PlayerApplicationController.Internal.Application.ExecutableApplication)player.OsaFileController.ExecutableApplication).DataModelEntity;
+        using (var transaction = modelController.ServiceFactory.GetTransaction(model))
+        {
+            transaction.ServiceProvider.GetExecutableApplicationServices().AddBusCluster(modelController.EntityFactory.CreateBusCluster());
+            transaction.Commit();
+        }
+        // The first question is answered None, any further one Cancel.
+        var questions = 0;
+        Action<torneTec.Veos.Libraries.VeosCore.MessageHandling.ForwardedMessage> answer = m =>
+        {
+            if (m.Message is torneTec.Veos.Components.PlayerApplicationController.Messages.AskForSaveAndLoadToKernelMessage)
+            {
+                m.DialogResultCode = ++questions == 1
+                    ? torneTec.Veos.Libraries.VeosCore.MessageHandling.DialogResultCode.None
+                    : torneTec.Veos.Libraries.VeosCore.MessageHandling.DialogResultCode.Cancel;
+            }
+        };
+        torneTec.Veos.Libraries.VeosCore.MessageHandling.VeosMessageForwarder.Default.MessageForwarded += answer;
+        try
+        {
+            player.SimulationController.Download(System.Net.Dns.GetHostName());
+        }
+        finally
+        {
+            torneTec.Veos.Libraries.VeosCore.MessageHandling.VeosMessageForwarder.Default.MessageForwarded -= answer;
+        }
+
+        Assert.Equal(1, questions);
+        Assert.Equal("Stopped", player.SimulationController.CurrentSimulatorState);
     }
 }
