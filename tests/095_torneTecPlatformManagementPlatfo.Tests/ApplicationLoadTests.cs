@@ -70,6 +70,20 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
 
         [Fact]
+        public void Application_of_the_automation_list_is_stopped_and_started_again()
+        {
+            SCALEXIOPlatformAutomation facade = this.Facade();
+            facade.LoadRealtimeApplicationControlled(this.Application("Controller"), false, true, ReducedCompatibilityBehavior.ReducedOnly);
+            IPmControllableRealTimeApplication controller = facade.RealTimeApplications.Item(0);
+
+            controller.Stop();
+            Assert.Equal(ApplicationState.Stopped, controller.State);
+
+            controller.Start();
+            Assert.Equal(ApplicationState.Running, controller.State);
+        }
+
+        [Fact]
         public void Processor_board_lists_the_parts_of_the_loaded_application_with_their_processing_unit()
         {
             SCALEXIOPlatformAutomation facade = this.Facade();
