@@ -1,3 +1,4 @@
+using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformManagement.PlatformObjects.Automation;
 using torneTec.PlatformManagement.PlatformObjects.DownloadManager;
@@ -42,6 +43,17 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.Equal("Brake", parts.Item(0).Name);
             Assert.True(parts.Contains("brake"));
             Assert.False(parts.Contains("Gearbox"));
+        }
+
+        // The processor names of a multiprocessor platform as automation clients read and rename them, by processor key.
+        [Fact]
+        public void Processor_name_is_found_by_its_own_processor_key_ignoring_case()
+        {
+            IPmProcessorNames names = new ProcessorNames(new[] { new Pair<string, string>("Cpu1", "Engine"), new Pair<string, string>("Cpu2", "Brake") });
+
+            Assert.Equal("Brake", names.Item("cpu2").Name);
+            Assert.Equal("Engine", names.Item("CPU1").Name);
+            Assert.False(names.Contains("Cpu3"));
         }
     }
 }
