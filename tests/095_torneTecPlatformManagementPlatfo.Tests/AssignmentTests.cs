@@ -43,5 +43,22 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.False(address.Equals(assigned, Info("4711", "10.0.0.5", 0, "Rack B")));
             Assert.False(new PlatformRegisterInfoComparer(AssignmentMode.Manual).Equals(assigned, sameBox));
         }
+
+        // A USB-to-LAN platform whose assignment names the board but no port (0) is found by its board name, whatever port
+        // the registered one has.
+        [Fact]
+        public void Any_one_equal_search_finds_a_usb_platform_by_its_board_name_when_the_assignment_has_no_port()
+        {
+            PlatformRegisterInfo assigned = Info("4711", "10.0.0.5", 0, "192.168.1.10");
+            assigned.ConnectionType = InterfaceConnectionType.USB;
+            PlatformRegisterInfo registered = Info("4711", "10.0.0.5", 3, "192.168.1.10");
+            registered.ConnectionType = InterfaceConnectionType.USB;
+
+            var matcher = AssignablePlatformSearch.GetAssignmentModeMatcher(AssignmentMode.AnyOneEqual, assigned);
+
+            Assert.True(matcher(registered));
+            registered.BoardName = "192.168.1.11";
+            Assert.False(matcher(registered));
+        }
     }
 }
