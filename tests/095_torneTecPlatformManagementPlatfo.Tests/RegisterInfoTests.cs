@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformManagement.PlatformObjects.RegisterInfo;
@@ -26,6 +27,39 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 Assert.Contains("AliasName", refused.Message);
                 Assert.True(string.IsNullOrEmpty(second.IPAddress));
             }
+        }
+
+        // An address that another unit holds, written with blanks around it: the unit's check compares the address as it
+        // is stored (trimmed), so it is refused as used twice and not stored.
+        [Fact]
+        public void An_address_in_use_is_refused_also_when_written_differently()
+        {
+            using (var program = new ProgramPlatformManagement())
+            {
+                var units = new SmartPURegisterInfoCollection(PlatformType.SCALEXIO) { FeatureManager = program.Host };
+                units.Add().IPAddress = "192.168.140.11";
+                var second = units.Add();
+
+                var refused = Assert.Throws<COMException>(() => second.IPAddress = " 192.168.140.11 ");
+
+                Assert.Contains("already been used", refused.Message);
+                Assert.True(string.IsNullOrEmpty(second.IPAddress));
+            }
+        }
+
+        // A register info of an assignment's property map, cloned: the clone's configuration is its own map, so a property
+        // set on the clone is in its configuration and not in the original's.
+        [Fact]
+        public void A_cloned_property_map_register_info_keeps_its_configuration_apart()
+        {
+            var original = new PlatformRegisterInfoPropertyMap(new Dictionary<string, object> { { "AssignmentBoardName", "Bench" } });
+
+            var clone = (PlatformRegisterInfoPropertyMap)original.Clone();
+            clone.BoardName = "Rack";
+
+            Assert.Equal("Rack", clone.Configuration["AssignmentBoardName"]);
+            Assert.Equal("Bench", original.Configuration["AssignmentBoardName"]);
+            Assert.Equal("Bench", original.BoardName);
         }
     }
 }
