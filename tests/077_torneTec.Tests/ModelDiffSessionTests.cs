@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using torneTec.ModelCompare.CommonHelpers.Interfaces;
+using torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences;
 using torneTec.ModelCompare.ModelDiffSession;
 using torneTec.ModelCompare.ModelDiffSession.DSL;
 using torneTec.ModelCompare.ModelDiffSession.ModelParser;
@@ -125,5 +127,21 @@ public class ModelDiffSessionTests : IDisposable
         Assert.True(loaded.ShowTypeColumn);
         Assert.Equal(7, loaded.MaxUndoSteps);
         Assert.Equal(TreePane.RightSide, loaded.DifferenceColumn);
+    }
+
+    [Fact]
+    public void UserPreferences_WindowPlacementOfTheFileSurvivesLoadAndSave()
+    {
+        string file = Path.Combine(folder, "GuiPreferences.xml");
+        File.WriteAllText(file, "<GuiPreferences><WindowPlacementTwoWay><ModelCompare Monitor=\"2\" Enabled=\"true\" Position=\"RightHalf\" /></WindowPlacementTwoWay></GuiPreferences>");
+
+        string saved = Path.Combine(folder, "Saved.xml");
+        ComparisonSession.ExportObject(typeof(GuiPreferences), ComparisonSession.ImportGuiPreferences(file), saved);
+        IUserPreferences loaded = ComparisonSession.ImportGuiPreferences(saved);
+
+        IWindowPosition placement = loaded.GetWindowPlacementConfiguration(false).ModelCompare;
+        Assert.Equal(2, placement.Monitor);
+        Assert.True(placement.Enabled);
+        Assert.Equal(ExtendedContentAlignment.RightHalf, placement.Position);
     }
 }
