@@ -13,7 +13,7 @@ namespace EifGlueCode.Tests
         string Out => Path.Combine(root, "out");
         public void Dispose() { if (Directory.Exists(root)) Directory.Delete(root, true); }
 
-        Obj Application(uint major = 1, uint minor = 3)
+        Obj Application(uint major = 1, uint minor = 3, string hexLocation = "C:\\gen")
         {
             var makeFile = new Obj("app.mk").Set("CompilerName", "gcc")
                 .Add("MakeFileInclude", new Obj("model.mk").Set("SourceFileMacro", "MODEL_SRC").Set("LibraryMacro", "MODEL_LIB"));
@@ -24,7 +24,7 @@ namespace EifGlueCode.Tests
                     .Add("SegmentSection", new Obj(".text_app").Set("SectionType", "CODE")))
                 .Add("StaticSymbolLink", new Obj("l").Set("Symbol", "ecu_counter").Set("Address", 0xD0001234u));
             var merge = new Obj("merge.bat").Set("IntBypConfigStartAddress", 0x1F00u).Set("IntBypConfigEndAddress", 0x2000u)
-                .Add("HexFile_Source_Generated", new Obj("gen.hex").Set("Location", "C:\\gen").Set("ByteSize", 36u))
+                .Add("HexFile_Source_Generated", new Obj("gen.hex").Set("Location", hexLocation).Set("ByteSize", 36u))
                 .Add("MemoryTag", new Obj("t").Set("TagType", "STRING").Set("Content", "41 42").Set("Address", 0x1000u).Set("Length", 0x20u));
             var build = new Obj("build.bat").Set("ECUType", "TRICORE").Set("CompilerType", "gnu").Set("DynamicLinkerType", "DSINTBYPLOADER")
                 .Add("MakeFile", makeFile).Add("LinkerScript", linker).Add("MergeApplication", merge)
@@ -51,6 +51,15 @@ namespace EifGlueCode.Tests
             // user files go into the parent of the output folder
             Assert.True(File.Exists(Path.Combine(root, "user.c")));
             Assert.True(File.Exists(Path.Combine(root, "user.mk")));
+        }
+
+        [Fact]
+        public void GenerateCode_AssemblerRuleGetsTheIncludesAndTaggingKeepsAnImagePathWithSpaces()
+        {
+            Assert.Equal(0, Application(hexLocation: "C:\\my gen").Save(root).GenerateGlueCode(false));
+
+            Assert.Contains("$(AS) $(RTI_ASM_OPTS) $(ASM_INCLUDES) -o", File.ReadAllText(Path.Combine(Out, "app.mk")));
+            Assert.Contains("\"C:\\my gen\\gen.hex\" -o \"C:\\my gen\\gen.hex\" -address-length=4", File.ReadAllText(Path.Combine(Out, "merge.bat")));
         }
 
         [Fact]
