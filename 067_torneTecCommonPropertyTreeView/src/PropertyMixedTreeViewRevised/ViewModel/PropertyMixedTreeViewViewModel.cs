@@ -273,6 +273,7 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
         // Unlike a tab change, the mode is kept even with no selection or with the overlay shown.
         // The next selection change builds its name property with it.
         if (!state.SelectedEntities.Any() || OverlayVisible) return;
+        var modeState = state;
         IForest<IPropertyMixedTreeViewNode<T>> propertyTree;
         if (arguments.AsynchronousComputationsEnabled)
         {
@@ -282,6 +283,8 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
             var progress = new Progress<StateComputingProgressArgument>(((IProgress<StateComputingProgressArgument>)this).Report);
             propertyTree = await StateComputing<T>.ComputePropertyTreeAfterHierarchyModeChange(
                 state.TransactionHandler, arguments, previousState, hierarchyMode, progress);
+            // A newer change replaced the state while awaiting; this tree no longer applies.
+            if (!ReferenceEquals(state, modeState)) return;
         }
         else
         {
@@ -304,6 +307,7 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
     /// </summary>
     public async void RecomputeEntirePropertyTree()
     {
+        var computedState = state;
         IForest<IPropertyMixedTreeViewNode<T>> propertyTree;
         if (arguments.AsynchronousComputationsEnabled)
         {
@@ -314,6 +318,8 @@ public class PropertyMixedTreeViewViewModel<T> : IPropertyMixedTreeViewViewModel
             propertyTree = await StateComputing<T>.ComputePropertyTree(state.TransactionHandler, arguments, state.SelectedEntitiesAsHashSet, state.SelectedView, 
                                                                        state.SelectedTab, state.SelectedHierarchyMode, state.NameProperty, state.ValueProperty, 
                                                                        state.TooManySelectedEntitiesThreshold, state.TooManyEntitiesThreshold, progress);
+            // A newer change replaced the state while awaiting; this tree no longer applies.
+            if (!ReferenceEquals(state, computedState)) return;
         }
         else
         {
