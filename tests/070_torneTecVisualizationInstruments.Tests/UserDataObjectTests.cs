@@ -72,6 +72,25 @@ public class UserDataObjectTests
     }
 
     [Fact]
+    public void EditVisualizationOptions_ClosingWithoutSavingShowsTheStoredOptionsAgain()
+    {
+        ServiceAccess.RegisterService<IInstrumentationProperties>(new Instrumentation { ImportKeyBasedConnections = true, KeepInvalidConnections = true, CustomBackgroundColor = Color.Blue });
+        try
+        {
+            var page = new VisualizationOptions();
+            page.ExportEmptyConnections = true;
+            page.OnClosing();
+
+            Assert.Equal((true, true, false, Color.Blue), (page.ImportKeyBasedConnections, page.KeepInvalidConnections, page.ExportEmptyConnections, page.CustomBackgroundColor));
+            Assert.False(page.IsModified);
+        }
+        finally
+        {
+            ServiceAccess.UnregisterService<IInstrumentationProperties>();
+        }
+    }
+
+    [Fact]
     public void EditVisualizationOptions_SaveChangesWritesToInstrumentationAndVariableOptions()
     {
         // The frame's user settings (the program's INI file) and the instrumentation options that ControlDesk's start registers.
