@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using System.Xml.Serialization;
 using torneTec.AutomationDesk.FrameworkConfigurator.Model;
 using torneTec.AutomationDesk.FrameworkConfigurator.XmlObjects;
 using torneTec.AutomationDesk.VariableMapping.Access;
@@ -70,5 +71,33 @@ public class FrameworkSerializerTests : IDisposable
         var label = Assert.Single(Assert.Single(mapping.TestbenchLabelList).TestbenchLabels);
         Assert.Equal("Model/Speed", label.Id);
         Assert.Equal("Speed", Assert.Single(mapping.MappingTable[0].LabelMappingList).FrameworkLabelId);
+    }
+
+    [Fact]
+    public void SaveMapping_WritesBackTheListsAndDescriptionsItLoaded()
+    {
+        FrameworkSerializer.ConfigFilePath = Path.Combine(dir, "Framework.xml");
+        string file = Path.Combine(dir, "Lists.xml");
+        var lists = new Mapping();
+        lists.FrameworkLabelList.Add(new FrameworkLabelList { Description = "Inputs", FrameworkLabels = { new FrameworkLabel { Id = "In" } } });
+        lists.FrameworkLabelList.Add(new FrameworkLabelList { Description = "Outputs", FrameworkLabels = { new FrameworkLabel { Id = "Out" } } });
+        using (var writer = XmlWriter.Create(file))
+        {
+            new XmlSerializer(typeof(Mapping), "http://www.asam.net/XIL/Mapping/2.2.0").Serialize(writer, lists);
+        }
+
+        FrameworkSerializer.LoadMapping(file);
+        try
+        {
+            Assert.True(FrameworkSerializer.SaveMapping(file));
+
+            var saved = FrameworkSerializer.GetMappingObjectFromFile(file).FrameworkLabelList;
+            Assert.Equal(new[] { ("Inputs", "In"), ("Outputs", "Out") }, saved.Select(l => (l.Description, Assert.Single(l.FrameworkLabels).Id)));
+        }
+        finally
+        {
+            FrameworkSerializer.ClearAllData();
+            DataContainer.ClearAllData();
+        }
     }
 }
