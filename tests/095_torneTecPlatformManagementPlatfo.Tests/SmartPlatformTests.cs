@@ -121,6 +121,25 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.True(this.manager.PlatformNameServer.IsPlatformNameInUse("PU pu1.scalexio"));
         }
 
+        // A creation info without the optional variants entry: the system is created with its processing unit all the same
+        // (the unit without variant configuration).
+        [Fact]
+        public void Manager_creates_a_SCALEXIO_system_whose_creation_info_names_no_variants()
+        {
+            var entity = this.SystemWithUnit("pu1.scalexio", "DS6001");
+            var registerInfo = new PlatformRegisterInfo { Name = "SCALEXIO" };
+            registerInfo.AddChild(new PlatformRegisterInfo { Name = "PU pu1.scalexio", IPAddress = "pu1.scalexio" });
+            var info = new PlatformCreationInfo();
+            info.AddCreationInfo("DeviceHandle", this.handle);
+            info.AddCreationInfo("ObjectBase", entity);
+            info.AddCreationInfo("RegisterInfo", registerInfo);
+
+            var system = Assert.IsType<SCALEXIOPlatform>(this.manager.CreatePlatform(PlatformType.SCALEXIO, info));
+
+            var unit = Assert.IsType<SCALEXIOProcessingUnit>(Assert.Single(((IProcessingUnitOwningPlatform)system).ProcessingUnits.Cast<object>()));
+            Assert.Equal("DS6001", unit.RegisterInfo.DSNumber);
+        }
+
         [Fact]
         public void Application_of_a_SCALEXIO_system_is_loaded_and_unloaded()
         {
