@@ -87,5 +87,14 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         {
             Assert.Throws<ArgumentOutOfRangeException>(() => Layouts.Item("Other.lay"));
         }
+
+        [Fact]
+        public void ALayoutFlaggedAsAFileIsCountedAndFoundByName()
+        {
+            ((NavigatorItem)experiment.EnumItem(0)).Flags = (int)FileItemFlags.DIF_FILE;
+
+            Assert.Equal(1, Layouts.Count);
+            Assert.Equal(Path.Combine(folder, "Layout1.lay"), Layouts.Item("Layout1.lay").FullPath);
+        }
     }
 }
