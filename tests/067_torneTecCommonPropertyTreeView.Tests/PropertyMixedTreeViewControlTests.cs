@@ -86,5 +86,32 @@ namespace torneTec.Common.PropertyTreeView.Tests
                 Localization.Register("Block", roles, null, "ElementType", registered);
             }
         }
+
+        [Fact]
+        public void TheSplitterLayoutIsRestoredUnderACultureWithADecimalComma()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (var view = new PropertyMixedTreeView<Block>(Model.ViewModel(new BlockProperties())))
+                {
+                    float Distance() => (float)((Foundation.BasicDataStructures.Containers.ExtendedDictionary<string, object>)
+                        Foundation.GUIDataStructures.Misc.AdditionalControlData.CallMethod(view, "SerializeComponent", null))["RelativeSplitterDistance"];
+
+                    // A stored layout reaches the view as invariant text; without the key the default 0.75 applies.
+                    Foundation.GUIDataStructures.Misc.AdditionalControlData.CallMethod(view, "InitializeComponent",
+                        new Foundation.BasicDataStructures.Containers.ExtendedDictionary<string, object> { ["RelativeSplitterDistance"] = 0.6f });
+                    Assert.Equal(0.6f, Distance());
+                    Foundation.GUIDataStructures.Misc.AdditionalControlData.CallMethod(view, "InitializeComponent",
+                        new Foundation.BasicDataStructures.Containers.ExtendedDictionary<string, object> { ["SplitterOrientation"] = "Vertical" });
+                    Assert.Equal(0.75f, Distance());
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

@@ -61,7 +61,7 @@ namespace torneTec.Common.PropertyTreeView.Tests
 
     internal static class Model
     {
-        public static PropertyMixedTreeViewViewModel<Block> ViewModel(BlockProperties config)
+        public static PropertyMixedTreeViewViewModel<Block> ViewModel(IPropertiesConfiguration<Block> config)
         {
             var noRelatives = new FunctorBasedForest<Block>();
             var entityName = new SimpleProperty<Block, object>();
@@ -179,5 +179,48 @@ namespace torneTec.Common.PropertyTreeView.Tests
             Assert.Equal(shown, type.ValueToString(shown));
             Assert.Equal(shown.Substring("2 Different Values: ".Length), type.ValueToString(shown, "Edit", null));
         }
+
+        [Fact]
+        public void EntitiesWithoutAConfiguredTabShowAnEmptyTree()
+        {
+            var vm = Model.ViewModel(new UntabbedBlockProperties());
+            vm.SelectedEntities = new[] { new Block { Name = "Amplifier", Gain = 2.5 } };
+
+            Assert.Empty(vm.AvailableTabs);
+            Assert.Null(vm.SelectedTab);
+            Assert.Equal("", Model.Dump(vm));
+        }
+
+        [Fact]
+        public void TheTooManySelectedWarningComparesTheSelectionWithItsOwnThreshold()
+        {
+            // While the overlay is shown the selection is only counted, not computed.
+            var vm = Model.ViewModel(new BlockProperties());
+            vm.TooManyEntitiesThreshold = 1;
+            vm.TooManySelectedEntitiesThreshold = 10;
+            vm.OverlayVisible = true;
+            vm.SelectedEntities = new[] { new Block { Name = "A" }, new Block { Name = "B" } };
+            Assert.False(vm.TooManySelectedEntitiesThresholdReached);
+
+            vm.TooManySelectedEntitiesThreshold = 1;
+            vm.SelectedEntities = new[] { new Block { Name = "A" }, new Block { Name = "B" } };
+            Assert.True(vm.TooManySelectedEntitiesThresholdReached);
+        }
+    }
+
+    /// <summary>The block configuration with a tab list that holds none of the tabs its properties are marked with.</summary>
+    public sealed class UntabbedBlockProperties : IPropertiesConfiguration<Block>
+    {
+        private readonly BlockProperties blockProperties = new BlockProperties();
+
+        public string DefaultTab => "Hidden";
+        public IReadOnlyCollection<string> Tabs => new[] { "Hidden" };
+        public string DefaultView => blockProperties.DefaultView;
+        public IReadOnlyCollection<string> Views => blockProperties.Views;
+
+        public IMarkedForest<IProperty<Block, object>, string> GetPropertiesAndCategories(string view, Block entity, Block ancestor)
+            => blockProperties.GetPropertiesAndCategories(view, entity, ancestor);
+
+        public bool IsCategory(IProperty<Block, object> propertyOrCategory) => blockProperties.IsCategory(propertyOrCategory);
     }
 }

@@ -52,8 +52,10 @@ namespace torneTec.Common.PropertyTreeView.Tests
             }
         }
     
-        [Fact]
-        public void TheGridShowsThePropertiesOfTheObjectSelectedInItsLeftTree()
+        [Theory]
+        [InlineData(PropertyTreeGrid.WrappablePropertyTreeViewType.PropertTreeView)]
+        [InlineData(PropertyTreeGrid.WrappablePropertyTreeViewType.PropertMixedTreeView)]
+        public void TheGridShowsThePropertiesOfTheObjectSelectedInItsLeftTree(PropertyTreeGrid.WrappablePropertyTreeViewType viewType)
         {
             var config = new BlockProperties();
             var relevant = new SimpleProperty<Block, IForest<IProperty<Block, object>>>();
@@ -68,7 +70,7 @@ namespace torneTec.Common.PropertyTreeView.Tests
             var blocks = new MarkedForest<Block, string>();
             blocks.Add(a, null);
             blocks.Add(b2, null);
-            using (var grid = new PropertyTreeGrid<Block>(relevant, false, () => blocks) { Size = new System.Drawing.Size(600, 300) })
+            using (var grid = new PropertyTreeGrid<Block>(relevant, false, () => blocks, null, viewType) { Size = new System.Drawing.Size(600, 300) })
             {
                 grid.FinishInitialization();
                 var left = grid.LeftTreeView;
