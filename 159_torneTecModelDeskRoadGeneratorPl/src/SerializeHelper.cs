@@ -456,10 +456,10 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
                     }
                 }
                 // The original file is replaced only after the whole temp file has been written.
-                // If reading fails, the file is left as it was and the error is swallowed.
+                // If reading fails, the file is left as it was and the error is passed on to the caller.
                 File.Copy(TempFileName, FilePath, true);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 if (File.Exists(TempFileName))
