@@ -73,6 +73,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
             string from = Path.Combine(this.folder, "Project", "a.proc");
             string to = Path.Combine(this.folder, "Project", "Setting", "type one.xml");
             Assert.Equal(Path.Combine("Setting", "type one.xml"), FilePathHelper.MakeRelativePath(from, to));
+            // A start folder that exists is the base itself, not its parent.
+            Assert.Equal(Path.Combine("Project", "Setting", "type one.xml"), FilePathHelper.MakeRelativePath(this.folder, to));
             Assert.Null(FilePathHelper.MakeRelativePath(string.Empty, to));
             Assert.True(FilePathHelper.FileContainsInvalidChars("a\0b"));
             Assert.False(FilePathHelper.FileContainsInvalidChars("a_b.m"));

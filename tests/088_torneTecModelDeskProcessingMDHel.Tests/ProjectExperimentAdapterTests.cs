@@ -72,7 +72,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
         {
             Assert.Equal($"{this.Storage}{S}Measurement{S}Data", ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Measure_Data));
             Assert.Equal($"{S}Function{S}a.m", ProjectExperimentAdapter.GetRelativeFilePath("a.m", ExperimentContentType.Measure_Function));
-            Assert.Equal($"sub{S}a.m", ProjectExperimentAdapter.GetRelativeFilePath($"sub{S}a.m", ExperimentContentType.Measure_Function));
+            Assert.Equal($"{S}sub{S}a.m", ProjectExperimentAdapter.GetRelativeFilePath($"sub{S}a.m", ExperimentContentType.Measure_Function));
             Assert.Equal(this.root, ProjectExperimentAdapter.GetProjectPath());
 
             string mdPath = ProjectExperimentAdapter.GetMeasurementDataPath("TypeA.xml", "run1.mdf");
