@@ -18,9 +18,7 @@ public class SecNetWrapperTests
     public void ValidateCondition_InvalidExpression_ThrowsNativeMessage()
     {
         var ex = Assert.Throws<Exception>(() => SecNetWrapper.ValidateCondition("a + * b"));
-        // The wrapper reads the fixed 512 characters that the native side fills: the message, then zeros.
-        Assert.Equal(512, ex.Message.Length);
-        Assert.Equal("Operand expected at position 5 in \"a + * b\"", ex.Message.TrimEnd('\0'));
+        Assert.Equal("Operand expected at position 5 in \"a + * b\"", ex.Message);
     }
 
     [Fact]
