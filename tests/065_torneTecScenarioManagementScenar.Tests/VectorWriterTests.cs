@@ -212,6 +212,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
                 e = Assert.Throws<ScenarioVectorWriterException>(() => writer.Configure(new ScenarioVectorWriterConfig { EnvironmentPathsFilePath = platform.EnvironmentPathsFile }));
                 Assert.IsType<DataObjectException>(e.InnerException);
                 Assert.Contains("environment paths", e.InnerException.Message);
+                // The validation error is kept as the cause.
+                Assert.NotNull(e.InnerException.InnerException);
             }
         }
 
