@@ -39,20 +39,6 @@ namespace torneTec.Visualization.Instruments
         private bool removeUnusedSignalsFromConfiguration;
         private bool keepInvalidConnections;
         private bool askOverwriteLayoutsWithSameName;
-        /// <summary>
-        /// Each old* field holds the value from before the most recent change of its property, one
-        /// step back. It is not the value loaded in the constructor and stays at its default until
-        /// that property is first changed.
-        /// </summary>
-        private bool oldUseCustomBackgroundColor;
-        private bool oldImportKeyBasedConnections;
-        private bool oldExportEmptyConnections;
-        private Color oldCustomBackgroundColor;
-        private bool oldUseDisplayIdentifier;
-        private bool oldAskRemoveUnusedSignalsFromConfiguration;
-        private bool oldRemoveUnusedSignalsFromConfiguration;
-        private bool oldKeepInvalidConnections;
-        private bool oldAskOverwriteLayoutsWithSameName;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VisualizationOptions"/> class.
@@ -64,13 +50,22 @@ namespace torneTec.Visualization.Instruments
             // of throwing.
             this.variableAccessOptions = ServiceAccess.GetService<IVariableVisualizationOptionsChangedEvents>() as VariableAccessOptions;
 
+            // Read once here and never written back in SaveChanges, so this property has no
+            // setter.
+            this.InitialBackgroundColor = this.instrumentationProperties.InitialBackgroundColor;
+            this.ReadStoredOptions();
+        }
+
+        /// <summary>
+        /// Reads every option from the stored settings into the backing fields, so no setter raises
+        /// ModifiedChanged.
+        /// </summary>
+        private void ReadStoredOptions()
+        {
             this.useCustomBackgroundColor = this.instrumentationProperties.UseCustomBackgroundColor;
             this.importKeyBasedConnections = this.instrumentationProperties.ImportKeyBasedConnections;
             this.exportEmptyConnections = this.instrumentationProperties.ExportEmptyConnections;
             this.customBackgroundColor = this.instrumentationProperties.CustomBackgroundColor;
-            // Read once here and never written back in SaveChanges, so this property has no
-            // setter.
-            this.InitialBackgroundColor = this.instrumentationProperties.InitialBackgroundColor;
             this.keepInvalidConnections = this.instrumentationProperties.KeepInvalidConnections;
             this.askOverwriteLayoutsWithSameName = this.instrumentationProperties.AskOverwriteLayoutsWithSameName;
 
@@ -98,11 +93,10 @@ namespace torneTec.Visualization.Instruments
 
             set
             {
-                // The equality check keeps a same-value assignment from overwriting the old value
-                // or flagging the page as modified. This pattern repeats in every setter below.
+                // The equality check keeps a same-value assignment from flagging the page as modified.
+                // This pattern repeats in every setter below.
                 if (this.askOverwriteLayoutsWithSameName != value)
                 {
-                    this.oldAskOverwriteLayoutsWithSameName = this.askOverwriteLayoutsWithSameName;
                     this.askOverwriteLayoutsWithSameName = value;
                     this.IsModified = true;
                 }
@@ -120,7 +114,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.askRemoveUnusedSignalsFromConfiguration != value)
                 {
-                    this.oldAskRemoveUnusedSignalsFromConfiguration = this.askRemoveUnusedSignalsFromConfiguration;
                     this.askRemoveUnusedSignalsFromConfiguration = value;
                     this.IsModified = true;
                 }
@@ -141,7 +134,6 @@ namespace torneTec.Visualization.Instruments
                 // though they have the same ARGB value.
                 if (this.customBackgroundColor != value)
                 {
-                    this.oldCustomBackgroundColor = this.customBackgroundColor;
                     this.customBackgroundColor = value;
                     this.IsModified = true;
                 }
@@ -159,7 +151,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.exportEmptyConnections != value)
                 {
-                    this.oldExportEmptyConnections = this.exportEmptyConnections;
                     this.exportEmptyConnections = value;
                     this.IsModified = true;
                 }
@@ -182,7 +173,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.importKeyBasedConnections != value)
                 {
-                    this.oldImportKeyBasedConnections = this.importKeyBasedConnections;
                     this.importKeyBasedConnections = value;
                     this.IsModified = true;
                 }
@@ -219,7 +209,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.keepInvalidConnections != value)
                 {
-                    this.oldKeepInvalidConnections = this.keepInvalidConnections;
                     this.keepInvalidConnections = value;
                     this.IsModified = true;
                 }
@@ -237,7 +226,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.removeUnusedSignalsFromConfiguration != value)
                 {
-                    this.oldRemoveUnusedSignalsFromConfiguration = this.removeUnusedSignalsFromConfiguration;
                     this.removeUnusedSignalsFromConfiguration = value;
                     this.IsModified = true;
                 }
@@ -260,7 +248,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.useCustomBackgroundColor != value)
                 {
-                    this.oldUseCustomBackgroundColor = this.useCustomBackgroundColor;
                     this.useCustomBackgroundColor = value;
                     this.IsModified = true;
                 }
@@ -278,7 +265,6 @@ namespace torneTec.Visualization.Instruments
             {
                 if (this.useDisplayIdentifier != value)
                 {
-                    this.oldUseDisplayIdentifier = this.useDisplayIdentifier;
                     this.useDisplayIdentifier = value;
                     this.IsModified = true;
                 }
@@ -290,21 +276,9 @@ namespace torneTec.Visualization.Instruments
         /// </summary>
         public void OnClosing()
         {
-            // Writes the backing fields directly from the stored settings so the setters do not
-            // raise ModifiedChanged once per option. Only the final IsModified assignment can
-            // raise the event.
-            this.useCustomBackgroundColor = this.instrumentationProperties.UseCustomBackgroundColor;
-            this.importKeyBasedConnections = this.instrumentationProperties.ImportKeyBasedConnections;
-            this.exportEmptyConnections = this.instrumentationProperties.ExportEmptyConnections;
-            this.customBackgroundColor = this.instrumentationProperties.CustomBackgroundColor;
-            if (this.variableAccessOptions != null)
-            {
-                this.askRemoveUnusedSignalsFromConfiguration = this.variableAccessOptions.AskBeforeRemoveUnusedSignal;
-                this.removeUnusedSignalsFromConfiguration = this.variableAccessOptions.AutoremoveUnusedSignals;
-                this.useDisplayIdentifier = this.variableAccessOptions.UseDisplayIdentifier;
-            }
-            this.keepInvalidConnections = this.instrumentationProperties.KeepInvalidConnections;
-            this.askOverwriteLayoutsWithSameName = this.instrumentationProperties.AskOverwriteLayoutsWithSameName;
+            // Reads the backing fields from the stored settings, so only the final IsModified
+            // assignment can raise ModifiedChanged.
+            this.ReadStoredOptions();
             this.IsModified = false;
         }
 
