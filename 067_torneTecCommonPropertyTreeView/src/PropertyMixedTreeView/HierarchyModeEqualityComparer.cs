@@ -276,6 +276,11 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
 
       public override int GetHashCode(IPropertyMixedTreeViewNode<T> obj)
       {
+        if (obj != null && obj.IntersectModeTopNodeTag)
+        {
+          return EqualityComparer<object>.Default.GetHashCode(obj.UserInterfaceType);
+        }
+
         return this.generalEqualityComparer.GetHashCode(obj);
       }
 
@@ -448,12 +453,6 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
 
       public override int GetHashCode(IPropertyMixedTreeViewNode<T>? obj)
       {
-        if (this.hierarchyEqualityComparer.HierachyMode == HierarchyMode.Intersect && obj != null &&
-            obj.IntersectModeTopNodeTag)
-        {
-          return EqualityComparer<object>.Default.GetHashCode(obj.UserInterfaceType);
-        }
-
         return this.hierarchyEqualityComparer.GetHashCode(obj);
       }
 
