@@ -224,10 +224,6 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
 
             public override int GetHashCode(Pair<IType, object> obj)
             {
-                if(obj == null)
-                {
-                    return 0;
-                }
                 // DefaultITypeComparer can equate distinct type objects, so all pairs share one
                 // hash code.
                 return 0;

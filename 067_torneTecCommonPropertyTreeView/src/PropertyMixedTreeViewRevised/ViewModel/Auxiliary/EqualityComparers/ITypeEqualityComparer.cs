@@ -48,11 +48,6 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
     public override int GetHashCode(Pair<IType?, object?> obj)
     {
       // The callback may call pairs equal whatever their types, so all pairs share one hash code.
-      if (obj == null)
-      {
-        return 0;
-      }
-
       // Not precise, but valid
       return 0;
     }
