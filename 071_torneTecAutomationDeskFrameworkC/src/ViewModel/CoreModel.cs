@@ -29,9 +29,6 @@ internal partial class CoreModel : INotifyPropertyChanged
 
     private bool advancedMode;
 
-    // Result of the most recent copy operation
-    private bool lastCopySucceeded;
-
     // For property NavigateBackIcon
     private string navigateBackIcon;
 
@@ -671,6 +668,16 @@ internal partial class CoreModel : INotifyPropertyChanged
     /// <param name="args">The content of the cell selected.</param>
     private void CopyElementCommandExecuted(object args)
     {
+        TryCopyElement(args);
+    }
+
+    /// <summary>
+    /// Copies the selection, or else the given cell, to the clipboard.
+    /// </summary>
+    /// <param name="args">The content of the cell selected.</param>
+    /// <returns>False if the copy failed.</returns>
+    private bool TryCopyElement(object args)
+    {
         try
         {
             // With two or more selected items, the whole selection is copied and args is ignored.
@@ -684,12 +691,12 @@ internal partial class CoreModel : INotifyPropertyChanged
                 Clipboard.SetDataObject(DataContainer.GetDataForClipboard(SelectedTab, new List<ConfigurationItem> { args as ConfigurationItem }));
             }
 
-            lastCopySucceeded = true;
+            return true;
         }
         catch
         {
             // In case of an invalid copy operation, nothing should happen
-            lastCopySucceeded = false;
+            return false;
         }
     }
 
@@ -710,8 +717,7 @@ internal partial class CoreModel : INotifyPropertyChanged
     private void CutElementCommandExecuted(object args)
     {
         // Copy must run before delete, because delete removes the items that the copy reads.
-        CopyElementCommandExecuted(args);
-        if (!lastCopySucceeded)
+        if (!TryCopyElement(args))
         {
             return;
         }
