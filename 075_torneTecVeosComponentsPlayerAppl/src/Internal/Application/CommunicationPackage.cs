@@ -31,7 +31,6 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
 
         private readonly CommunicationPackageType communicationPackageType;
 
-        private readonly string PackageName;
         private readonly CommunicationPackageProtocolType PackageProtocolType;
 
         public CommunicationPackage(
@@ -42,11 +41,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             this.ExecutableApplication = executableApplication;
             this.DataModelEntity = communicationPackage;
 
-            // Package type, protocol and name are copied once here; the Type and Name getters
-            // read the current model values instead.
+            // Package type and protocol are copied once here; the Type and Name getters read the
+            // current model values instead.
             this.communicationPackageType = Helper.ConvertToCommunicationPackageType(this.DataModelEntity.PackageType);
             this.PackageProtocolType = Helper.ConvertToCommunicationPackageProtocolType(this.DataModelEntity.Protocol);
-            this.PackageName = this.DataModelEntity.Name;
 
             this.ports = new Dictionary<Guid, IApplicationProcessPort>();
             // The name is kept again as a fallback; Name returns it whenever the model's package
