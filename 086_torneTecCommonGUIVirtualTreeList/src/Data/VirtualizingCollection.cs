@@ -120,12 +120,8 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.Data
                 return tree;
             }
             set {
-                if (tree != null) {
-                    tree.StructureChanged -= OnTreeStructureChanged;
-                    tree.StateChanged -= OnTreeOnStateChanged;
-                    tree.PropertyChanged -= OnTreeOnPropertyChanged;
-                    tree.SortingChanged -= OnTreeSortingChanged;
-                }
+                // Dispose unhooks the previous tree.
+                Dispose();
 
                 tree = value;
                 if (tree != null) {

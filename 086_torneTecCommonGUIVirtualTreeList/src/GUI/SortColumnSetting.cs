@@ -29,7 +29,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI {
 
         public override int GetHashCode() {
             unchecked {
-                return ((((object)SortedColumn?.UniqueId)?.GetHashCode() ?? 0) * 397) ^ (int)SortDirection;
+                return ((SortedColumn?.UniqueId?.GetHashCode() ?? 0) * 397) ^ (int)SortDirection;
             }
         }
     }

@@ -27,7 +27,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.GUI {
 
         public override int GetHashCode() {
             unchecked {
-                return ((((object)SortedColumn?.UniqueId)?.GetHashCode() ?? 0) * 397) ^ (int)SortDirection;
+                return ((SortedColumn?.UniqueId?.GetHashCode() ?? 0) * 397) ^ (int)SortDirection;
             }
         }
     }
