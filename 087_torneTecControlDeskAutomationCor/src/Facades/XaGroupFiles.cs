@@ -46,18 +46,8 @@ namespace torneTec.ControlDesk.Automation.Core.Facades
             get
             {
                 EnsureAlive();
-                // The default type counts every file without a conversion; any other type keeps
-                // only files whose item type is among those mapped to it.
-                if (fileType == FileType.FILE_TYPE_ANY_DATA_FILE)
-                {
-                    return Files.Count();
-                }
-
-                var supportedTypes = fileTypeConverter.GetItemTypesByFileType(fileType);
-                // An item type is matched by its integer value, so a file type that maps to no
-                // item types gives a count of zero.
-                return Files.Count(c => supportedTypes.Any(x => (int) x == c.Type));
-                
+                // Files already keeps only the files of this group's file type.
+                return Files.Count();
             }
         }
 

@@ -78,11 +78,6 @@ namespace torneTec.ControlDesk.Automation.Core.Files
                 return false;
             }
 
-            if ((flags & (long)FileItemFlags.DIF_FILE) != 0)
-            {
-                return true;
-            }
-
             return true;
         }
     }
