@@ -223,10 +223,6 @@ namespace torneTec.ModelDesk.TrafficEditor.Plugins.Helpers
         // it is left untouched and the error is passed on to the caller.
         File.Copy(tempFileName, filePath, true);
       }
-      catch (Exception)
-      {
-        throw;
-      }
       finally
       {
         if (File.Exists(tempFileName))

@@ -459,7 +459,6 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
                 // If reading fails, the file is left as it was and the error is passed on to the caller.
                 File.Copy(TempFileName, FilePath, true);
             }
-            catch (Exception) { throw; }
             finally
             {
                 if (File.Exists(TempFileName))
