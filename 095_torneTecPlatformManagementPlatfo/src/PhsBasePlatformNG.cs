@@ -1982,21 +1982,13 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     // clibAccessMgmt must exist here. The created platform access is disposed
                     // after the state query.
                     IClibPlatformAccess platformAccess = clibAccessMgmt.CreatePlatformAccess(GetClibPlatformInfo());
-                    try
+                    using (platformAccess as IDisposable)
                     {
                         int state = platformAccess.GetLoadedApplicationState();
                         if ((state > (int)JalrenorState.APP_BLOCKED) && (options.HasFlag(LoadOption.StopAndStart) == true))
                         {
                             // ask user to abort application if running
                             isRunning = true;
-                        }
-                    }
-                    finally
-                    {
-                        var disposableAccess = platformAccess as IDisposable;
-                        if (disposableAccess != null)
-                        {
-                            disposableAccess.Dispose();
                         }
                     }
                 }
