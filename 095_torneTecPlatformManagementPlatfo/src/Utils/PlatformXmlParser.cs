@@ -43,7 +43,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 {
                     XmlDocument SupportInfoXml = new XmlDocument();
                     SupportInfoXml.Load(SupportInfoXmlPath);
-                    AddNodeProperties(SupportInfoXml);
+                    if (!AddNodeProperties(SupportInfoXml))
+                    {
+                        AddNodeProperties(Resources.SupportInfoFile);
+                    }
                 }
                 catch (Exception)
                 {
@@ -93,10 +96,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             }
             if (bWithSpecialTags)
             {
-                // Entries come out in the dictionary's enumeration order, so "COMMON" fields are
-                // not promised to come before the key's own fields. Platforms marked UseCommon are
+                // The "COMMON" fields come first, then the key's own fields. Platforms marked UseCommon are
                 // already merged at parse time and may list the common fields twice here.
-                var AllProperties = supportInfoProperties.Where(a => a.Key.Equals("COMMON") || a.Key.Equals(key)).Select(a => a.Value);
+                var AllProperties = m_supportCommonProperties.Values.Concat(supportInfoProperties.Where(a => a.Key.Equals("COMMON") || a.Key.Equals(key)).Select(a => a.Value));
                 List<SupportInfoProperty> newList = new List<SupportInfoProperty>();
                 foreach (var s in AllProperties)
                 {
@@ -254,20 +256,19 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 while (platformsNode != null)
                 {
                     IEnumerable<SupportInfoProperty> props = GetSupportProperties(platformsNode);
-                    // "COMMON" goes to a separate table that GetSupportInfoProperties never reads.
+                    // "COMMON" goes to a separate table that GetSupportInfoProperties reads only with special tags.
                     // It only feeds platforms marked UseCommon that come after it in the XML, so
                     // "COMMON" must come before them in the document.
                     if (props != null&&platformsNode.Name.Equals("COMMON"))
                     {
                         m_supportCommonProperties[platformsNode.Name] = props;
                     }
-                   else  if (props != null && !platformsNode.Name.Equals("COMMON"))
+                   else  if (props != null && platformsNode.NodeType == XmlNodeType.Element && !platformsNode.Name.Equals("COMMON"))
                     {
                         supportInfoProperties[platformsNode.Name] = props;
                         bool bUseCommon = false;
-                        // The cast assumes every child of the Platforms section is an element; a
-                        // comment or text node here throws, and the AddNodeProperties wrapper
-                        // swallows it, leaving later platforms and sections unparsed.
+                        // Only element children of the Platforms section reach this cast; comment
+                        // and text nodes are skipped above.
                         string strUseCommon = ((XmlElement)platformsNode).GetAttribute("UseCommon");
                         if (!string.IsNullOrEmpty(strUseCommon))
                         {
