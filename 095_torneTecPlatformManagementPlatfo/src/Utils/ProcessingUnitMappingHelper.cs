@@ -95,7 +95,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                                             {
                                                 string mappingValue = ((pUnit as IPlatformInformation).GetPlatformInformation(PlatformInformation.PhysicalPauName)).ToString();
                                                 copyProcessingUnitMapping[pair.Key] = mappingValue;
-                                                break;
+                                                continue;
                                             }
                                         }
                                     }
