@@ -87,7 +87,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 
                     // The timer stops when nothing is left to filter. AddPlatformEventHandling
                     // starts it again.
-                    if (this.platformEventFiltering.Count == 0)
+                    if (this.platformEventFiltering.Count == 0 && !this.timerStopped)
                     {
                         this.timer.Stop();
                     }
@@ -122,7 +122,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                                 this.platformEventFiltering.Remove(tpair);
                             }
 
-                            if (this.platformEventFiltering.Count == 0)
+                            if (this.platformEventFiltering.Count == 0 && !this.timerStopped)
                             {
                                 this.timer.Stop();
                             }
@@ -186,11 +186,14 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         public void Dispose()
         {
             this.taEvents.TransactionStateChanged -= this.taEvents_TransactionStateChanged;
-            this.timerStopped = true;
-            this.timer.Stop();
-            this.timer.Dispose();
-            this.timer = null;
-            this.platformEventFiltering.Clear();
+            lock (this.platformEventFiltering)
+            {
+                this.timerStopped = true;
+                this.timer.Stop();
+                this.timer.Dispose();
+                this.timer = null;
+                this.platformEventFiltering.Clear();
+            }
             instance = null;
         }
     }
