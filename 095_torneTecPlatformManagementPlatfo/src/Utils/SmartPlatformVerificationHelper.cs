@@ -161,6 +161,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             using (TorneTec.Evdevik.Data.Helpers.Helpers.TransactionHelper.CreateWriteTransaction(this.corePMAccess, "AddPlatformToSynchronizer"))
             {
                 this.addedToSynchronizer = true;
+                if (this.relationAccessorPlatforms != null)
+                {
+                    this.relationAccessorPlatforms.Changed -= this.relationAccessorPlatforms_Changed;
+                    this.relationAccessorPlatforms.Changed += this.relationAccessorPlatforms_Changed;
+                }
                 platformHandle = this.platformHandle;
                 return AddPlatformToSynchronizer(this.platformHandle, this.accessPlatformSyncronizer);
             }                
