@@ -196,7 +196,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 
             try
             {
-                var syncxx = synchronizedPlatforms.FirstOrDefault(x => x.Value.Second.Equals(topNode));
+                var syncxx = synchronizedPlatforms.FirstOrDefault(x => x.Value?.Second?.Equals(topNode) == true);
                 if (!string.IsNullOrEmpty(syncxx.Key))
                 {
                     platformName = syncxx.Key;
