@@ -100,12 +100,13 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                                 {
                                     IPlatformObject virtualPlatform = platformObjectManager.GetRegisteredPlatforms
                                         (c => c.PoName == name).FirstOrDefault();
+                                    SmartHardwareNode sourceNode = GetHardwareNode(source);
 
                                     // Only BasePlatformNG offers RefreshTree; other registered
                                     // platform types with the same name are left untouched.
-                                    if (virtualPlatform != null && virtualPlatform is BasePlatformNG)
+                                    if (virtualPlatform != null && virtualPlatform is BasePlatformNG && sourceNode != null)
                                     {
-                                        ((BasePlatformNG)virtualPlatform).RefreshTree(GetHardwareNode(source).Parent);
+                                        ((BasePlatformNG)virtualPlatform).RefreshTree(sourceNode.Parent);
                                     }
 
                                 }
@@ -220,6 +221,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         }
 
 
+        private bool connectedToConnectedNodesEvents;
+
         private void TransactionAspect_Changed(TorneTec.Evdevik.Data.Access t1, TransactionEndEventArgs t2)
         {
             transactionClosed = true;
@@ -247,6 +250,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 if (GetCurrentView() == PlatformView.Hardware)
                 {
                     relationAccessors[RelationToConnectedNodes2].Changed += toConnectedNodes_Changed;
+                    connectedToConnectedNodesEvents = true;
                 }
                 relationAccessors[RelationToConnectedProcessingUnits].Changed += toConnectedProcessingUnits_Changed;
                 connectedToInventoryEvents = true;
@@ -268,12 +272,12 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             if (connectedToInventoryEvents)
             {
                 relationAccessors[RelationToSubsidiary].Changed -= toSubsidiary_Changed;
-                // The view is checked again here, so if it changed between connect and disconnect
-                // the connected-nodes handler may stay attached or a detach may be tried that
-                // never had a matching attach.
-                if (GetCurrentView() == PlatformView.Hardware)
+                // The connected-nodes handler is detached only if it was attached at connect time,
+                // regardless of the current view.
+                if (connectedToConnectedNodesEvents)
                 {
                     relationAccessors[RelationToConnectedNodes2].Changed -= toConnectedNodes_Changed;
+                    connectedToConnectedNodesEvents = false;
                 }
                 relationAccessors[RelationToConnectedProcessingUnits].Changed -= toConnectedProcessingUnits_Changed;
                 connectedToInventoryEvents = false;
@@ -405,10 +409,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
             {
                 foreach (IRelationAccessor relAccessor in relationAccessorsHash)
                 {
-                    IEnumerable<IObjectBase> childrenObjectBases = relAccessor.Children(objectBase).Distinct();
+                    IEnumerable<IObjectBase> childrenObjectBases = relAccessor.Children(objectBase);
                     if (childrenObjectBases != null)
                     {
-                        foreach (IObjectBase childObjectBase in childrenObjectBases)
+                        foreach (IObjectBase childObjectBase in childrenObjectBases.Distinct())
                         {
                             SmartHardwareNode childNode = GetHardwareNode(childObjectBase);
                             // Children that have no smart node yet are left out, so the result
