@@ -72,7 +72,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils {
                     // destroy the platform object only when it is both registered and
                     // synchronized.
                     DisconnectFromApplicationEvents();
-                    DisconnectFromConnectionEvents();
+                    DisconnectFromInventoryEvents();
                     if (platformEntity != null) {
                         // This goes through Instance rather than this object, and passes cleanup
                         // as true.
