@@ -395,7 +395,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 {
                     // portNumber counts the downlink entries in list order and advances even when
                     // an entry's text is empty. The nth downlink entry is therefore matched to the
-                    // provider port whose number is n.
+                    // nth port in the order GetConnectionObjects listed them.
                     int portNumber = 1;
                     foreach (var connection in connectionList)
                     {
@@ -436,9 +436,18 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                             if (!string.IsNullOrEmpty(connection.Second))
                             {
                                 IRelationAccessor relationAcc;
+                                var ports = new List<IObjectBase>();
                                 if (this.relationAccessors.TryGetValue(RelationToDownlinkProviderPorts, out relationAcc))
                                 {
-                                    var childObject = relationAcc.Children(objectBase).FirstOrDefault(x => accNumber.GetValue(x) == portNumber);
+                                    ports.AddRange(relationAcc.Children(objectBase));
+                                }
+                                if (this.relationAccessors.TryGetValue(RelationToProvidedHardwarePorts, out relationAcc))
+                                {
+                                    ports.AddRange(relationAcc.Children(objectBase));
+                                }
+                                if (ports.Count > 0)
+                                {
+                                    var childObject = ports.Where(x => x != null).ElementAtOrDefault(portNumber - 1);
 
                                     if (childObject != null)
                                     {
