@@ -206,7 +206,7 @@ namespace torneTec.PlatformManagement.PlatformObjects {
 
                         // When the hardware query matches several devices, every device that is
                         // not yet registered is added to the result.
-                        IEnumerable<IPlatformRegisterInfo> availPlatShort = GetAvailablePlatforms( regInfo );
+                        IEnumerable<IPlatformRegisterInfo> availPlatShort = GetAvailablePlatforms( regInfo ) ?? Enumerable.Empty<IPlatformRegisterInfo>();
                         foreach( var platShot in availPlatShort ) {
 
                             if( platShot != null ) {
