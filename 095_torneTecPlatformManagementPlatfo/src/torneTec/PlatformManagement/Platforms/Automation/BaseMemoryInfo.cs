@@ -22,7 +22,7 @@ namespace torneTec.PlatformManagement.Platforms.Automation
                 // returned as 536870912 bytes.
                 IHardwareProperty prop = processorNode.GetProperty("GlobalRAMSize");
                 // The property value is in MByte, but we have byte
-                return Convert.ToInt32(prop.Value) * (1024 * 1024);
+                return checked(Convert.ToInt32(prop.Value) * (1024 * 1024));
 			
             }
 		}
