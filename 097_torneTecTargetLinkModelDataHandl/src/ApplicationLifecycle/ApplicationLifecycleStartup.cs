@@ -900,7 +900,7 @@ public class ApplicationLifecycleStartup : IApplicationLifecycleStartup, IProper
             bool isAlive = false;
             try
             {
-                Process p = Process.GetProcessById(applicationSettings.MatlabProcessId);
+                using Process p = Process.GetProcessById(applicationSettings.MatlabProcessId);
                 isAlive = (p.HasExited == false);
             }
             finally
