@@ -130,7 +130,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropmanXDeskAdapter
                 phase = "CreateToolWindow";
             }
 
-            if (!this.initSuccess && !string.IsNullOrEmpty(phase))
+            if (!this.initSuccess && !string.IsNullOrEmpty(phase) && ServiceProvider.Instance.Exists<IMessageFacade>())
             {
                 // The message facade is resolved from the service provider, so this report is only
                 // reached after InitServiceProvider has been attempted.
