@@ -48,7 +48,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             // so version 1 with 61 gives 1.6.1, and 70 gives 1.7.0. Single-digit values such as 5
             // keep subversion 0.
             var subversion = 0;
-            if (upgradeNo > 10)
+            if (upgradeNo >= 10)
             {
                 subversion = upgradeNo % 10;
                 upgradeNo = upgradeNo / 10;
