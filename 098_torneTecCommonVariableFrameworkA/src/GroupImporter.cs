@@ -33,13 +33,14 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         // listed it as a child.
         if (!lookup.TryGetValue(a2LGroup.Name, out A2LGroupTreeItem? a2LGroupTreeItem))
         {
-          // Only group entries set IsRoot. An item created for a function or for a sub-element
-          // keeps IsRoot false.
+          // Only group entries set IsRoot. An item created for a function keeps it false; one
+          // created earlier for a sub-element gets it below from its own group entry.
           a2LGroupTreeItem = new A2LGroupTreeItem { Name = a2LGroup.Name, IsRoot = a2LGroup.Root };
           lookup.Add(a2LGroup.Name, a2LGroupTreeItem);
         }
 
         a2LGroupTreeItem.A2LGroup = a2LGroup;
+        a2LGroupTreeItem.IsRoot |= a2LGroup.Root;
 
         ProcessSubElements(a2LGroup.SubGroup, a2LGroupTreeItem);
       }
