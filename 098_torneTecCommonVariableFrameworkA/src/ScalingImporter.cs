@@ -28,6 +28,13 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             // instance.
             if (importContext.Part.Scalings.TryGetValue(compuMethodName, out var scaling))
             {
+                // A rule with a status-string table is cached under its combined name.
+                if (module.CompuMethods.TryGetValue(compuMethodName, out var cachedCompuMethod)
+                    && cachedCompuMethod.StatusStringRef is not null
+                    && importContext.Part.Scalings.TryGetValue(compuMethodName + "+" + cachedCompuMethod.StatusStringRef, out var statusScaling))
+                {
+                    return statusScaling;
+                }
                 return scaling;
             }
 
@@ -266,8 +273,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         /// <summary>
         /// On success the polynomial part is added to the scalings on its own under the rule's
         /// name, and the combined scaling is named "&lt;rule&gt;+&lt;table&gt;". That polynomial is
-        /// added before the table lookup, so it stays registered even when the method returns
-        /// false.
+        /// added only when the status table is found.
         /// </summary>
         private bool TryCreateStatusStringScaling(ICompuMethod compuMethod, IModule module, out Scaling? scaling)
         {
@@ -287,12 +293,17 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             }
 
             // This can be null when the rational rule has no coefficients or cannot be inverted.
+            // The plain rule gives no scaling either, so it is not built (and warned) again.
+            if (polynomialScaling is null)
+            {
+                return true;
+            }
             SetMandatoryScalingProperties(polynomialScaling!, compuMethod); // set Unit and Description too
-            importContext.Part.Scalings.Add(polynomialScaling!);
 
             if (module.CompuVTabs.TryGetValue(compuMethod.StatusStringRef!, out var compuVTab))
             {
                 var entries = CreateVerbalTableEntries(compuVTab);
+                importContext.Part.Scalings.Add(polynomialScaling!);
                 scaling = new StatusStringScaling(importContext.Model, compuMethod.Name + "+" + compuVTab.Name, polynomialScaling!, entries);
                 return true;
             }
@@ -300,6 +311,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             if (module.CompuVTabRanges.TryGetValue(compuMethod.StatusStringRef!, out var compuVTabRange))
             {
                 var entries = CreateVerbalTableRangeEntries(compuVTabRange);
+                importContext.Part.Scalings.Add(polynomialScaling!);
                 scaling = new StatusStringRangeScaling(importContext.Model, compuMethod.Name + "+" + compuVTabRange.Name, polynomialScaling!, entries);
                 return true;
             }
