@@ -19,16 +19,23 @@ internal class TypeInfoImporterCalibratables : TypeInfoImporterBase
     }
 
     /// <summary>
-    /// The scalar is shared by name, so setting Alignment here overwrites the value seen by every
-    /// other user of the same instance.
+    /// The scalar is shared by name, so the local alignment is part of the lookup name; the
+    /// Alignment set here is then the same for every user of that instance.
     /// </summary>
     public ScalarTypeInformation GetOrCreateScalarTypeInfoByDataTypeForCalibratables(IRecordLayoutElementTyped recordLayoutElementTyped, uint? alignment, AddressTypeEnum addressType = AddressTypeEnum.DIRECT, bool overrideAlignmentToNull = false)
     {
-        ScalarTypeInformation scalarTypeInformation = GetOrCreateScalarTypeInfoByDataType(recordLayoutElementTyped.DataType, addressType, alignment);
+        uint? effectiveAlignment = alignment;
 
         if (!overrideAlignmentToNull)
         {
-            scalarTypeInformation.Alignment = Helper.GetLocalAlignmentFromRecordLayout(recordLayoutElementTyped);
+            effectiveAlignment = Helper.GetLocalAlignmentFromRecordLayout(recordLayoutElementTyped);
+        }
+
+        ScalarTypeInformation scalarTypeInformation = GetOrCreateScalarTypeInfoByDataType(recordLayoutElementTyped.DataType, addressType, effectiveAlignment);
+
+        if (!overrideAlignmentToNull)
+        {
+            scalarTypeInformation.Alignment = effectiveAlignment;
         }
 
         return scalarTypeInformation;
