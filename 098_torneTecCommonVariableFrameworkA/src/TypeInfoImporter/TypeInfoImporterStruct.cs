@@ -85,9 +85,18 @@ internal class TypeInfoImporterStruct : TypeInfoImporterBase
             }
         }
 
-        // A null typedefStructure is passed on through a null-forgiving call and reaches a member
-        // access in the struct builder.
+        // A missing or non-structure typedef yields no array type information.
+        if (typedefStructure is null)
+        {
+            return null;
+        }
+
         var structTypeInfo = GetOrCreateStructTypeInfo(typedefStructure, outerAddressType);
+
+        if (structTypeInfo is null)
+        {
+            return null;
+        }
 
         var newArrayTypeInformation = new ArrayTypeInformation(ImportContext.Model,
             nameArrayTypeInfo, structTypeInfo, dimensions.ToList())
@@ -120,6 +129,11 @@ internal class TypeInfoImporterStruct : TypeInfoImporterBase
         // Passing null as the outer address type keeps the typedef's own address type in the
         // struct's name and layout.
         var structTypeInfo = GetOrCreateStructTypeInfo(typedefStructure, null);
+
+        if (structTypeInfo is null)
+        {
+            return null;
+        }
 
         var newArrayTypeInformation = new ArrayTypeInformation(ImportContext.Model,
             nameArrayTypeInfo, structTypeInfo, dimensions.ToList())
@@ -168,14 +182,15 @@ internal class TypeInfoImporterStruct : TypeInfoImporterBase
             return (StructTypeInformation)typeInformation;
         }
 
-        // This variable is declared outside the loop, so a blob or an unknown typedef kind keeps
-        // the previous component's type, or null for the first component.
+        // This variable is reset for each component, so a blob or an unknown typedef kind leaves
+        // it null.
         ITypeInformation? structTypeInformation = null;
 
         var structFields = new List<StructField>();
 
         foreach (var typedefComponent in typedefStructure.StructureComponent)
         {
+            structTypeInformation = null;
             // Components are looked up in the module of the structure typedef, not in the module
             // of the outer instance.
             if (typedefStructure.Module.Typedefs.TryGetValue(typedefComponent.TypedefName,
