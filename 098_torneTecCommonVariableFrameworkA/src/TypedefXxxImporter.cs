@@ -562,12 +562,17 @@ internal class TypedefXxxImporter(ImportContext importContext,
         AddressTypeEnum addressType = GetOuterAddressType();
 
         ArrayTypeInformation typeInfo = typeInfoImporterAccessor.TypeInfoImporterStruct.GetOrCreateArrayTypeInfoByInstance(instance, instance.MatrixDim, addressType);
+        if (typeInfo == null)
+        {
+            importContext.Result.Messages.Add(new Warning_TypedefNotFound(typedefStructure.Name, instance.Name));
+            return null;
+        }
 
         string displayName = GetDisplayName(null);
 
         ArrayVariable arrayVar = new(importContext.Model, instance.Name, typeInfo)
         {
-            AddressInfo = new VariableDescriptionModel.AddressInfo(importContext.Model) { BaseAddress = instance.Address, AddressExtension = instance.EcuAddressExtension },
+            AddressInfo = new VariableDescriptionModel.AddressInfo(importContext.Model) { BaseAddress = Helper.CalculateAddress(instance.Address, instance.Module), AddressExtension = instance.EcuAddressExtension },
             Description = instance.LongIdentifier,
             DisplayName = displayName,
             FormatSpecificData = Helper.CreateFormatSpecificVariableData(importContext, instance.IfData, a2LVariableData: null),
@@ -586,6 +591,12 @@ internal class TypedefXxxImporter(ImportContext importContext,
         // An array nested in a structure gets no address, display name or writability; those
         // belong to the outermost variable.
         ArrayTypeInformation typeInfo = typeInfoImporterAccessor.TypeInfoImporterStruct.GetOrCreateArrayTypeInfoByStructureComponent(structureComponent, typedefStructure);
+        if (typeInfo == null)
+        {
+            importContext.Result.Messages.Add(new Warning_TypedefNotFound(typedefStructure.Name, Instance.Name));
+            return null;
+        }
+
         string arrayName = CurrentStructureComponent.Name;
         string description = typedefStructure.LongIdentifier;
 
