@@ -682,6 +682,11 @@ internal class VariableImporter
 
                     axes.Add(sharedAxis);
                 }
+                else
+                {
+                    importContext.Result.Messages.Add(new Warning_LookupCommonAxisNotFound(axisDescr.AxisPtsRef, characteristic.Name));
+                    return null;
+                }
             }
             else if (axisDescr.Attribute == AxisDescrEnum.STD_AXIS)
             {
@@ -717,7 +722,7 @@ internal class VariableImporter
             }
         }
 
-        // Reached when there are no axis descriptions or every COM_AXIS reference was missing; a
+        // Reached when there are no axis descriptions; a
         // lookup without axes is not created.
         if (axes.Count == 0)
         {
