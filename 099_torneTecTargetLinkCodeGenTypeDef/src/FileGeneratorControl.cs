@@ -85,10 +85,11 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control
         codeGenOption.SetProperties(refParamSet.CodeGeneratorOptions);
 
         // create file logger if DebugTypeDefFilGeneration = ON
+        fileLogger = null;
         if (codeGenOption.DebugTypeDefFilGeneration)
         {
-          // The logger is stored in a static field and is only assigned here. A later run with
-          // debugging off still passes the logger created by an earlier run.
+          // The logger is stored in a static field and is cleared before this check, so a later
+          // run with debugging off passes no logger.
           fileLogger = new FileLogger("TypeDefFilGen");
         }
 
