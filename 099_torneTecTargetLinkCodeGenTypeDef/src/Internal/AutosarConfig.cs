@@ -83,9 +83,10 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Intern
         public ICollection<IFileInclude> FileIncludes => m_fileIncludes;
         public Endianness ByteOrder => m_byteOrder;
         /// <summary>
-        /// Both AUTOSAR variants map Int64 and UInt64, so 64-bit integers are always supported.
+        /// 64-bit integers are supported while the mapping holds Int64 or UInt64, the same rule
+        /// as the target configuration that the mapping is cut down to.
         /// </summary>
-        public bool Supports64BitInteger => true;
+        public bool Supports64BitInteger => m_platformTypeMapping.ContainsKey("Int64") || m_platformTypeMapping.ContainsKey("UInt64");
         #endregion
     }
 }
