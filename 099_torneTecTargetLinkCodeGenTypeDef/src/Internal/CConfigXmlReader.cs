@@ -43,7 +43,15 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Intern
             {
                 if (codeConfigs == null)
                 {
-                    ReadSettingsfromXml();
+                    try
+                    {
+                        ReadSettingsfromXml();
+                    }
+                    catch
+                    {
+                        codeConfigs = null;
+                        throw;
+                    }
                 }
                 return codeConfigs;
             }
@@ -127,8 +135,9 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Intern
 
                     #region calculate more values
 
-                    // TabString is appended to, not replaced, so reading twice on the same
-                    // instance doubles the indentation string.
+                    // TabString is rebuilt from empty, so reading twice on the same
+                    // instance gives the same indentation string.
+                    codeConfigs.TabString = string.Empty;
                     for (int i = 0; i < codeConfigs.TabLength; i++)
                     {
                         codeConfigs.TabString = codeConfigs.TabString + " ";
