@@ -217,8 +217,8 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                 }
                 else if (propType == typeof(System.Int32))
                 {
-                    // Only a FormatException leads to the default value, so "abc" falls back while
-                    // "99999999999" throws OverflowException out of this method.
+                    // A FormatException or OverflowException leads to the default value, so both
+                    // "abc" and "99999999999" fall back.
                     propInfo.SetValue(this, Convert.ToInt32(codegenOption.Value));
                 }
                 else if (propType == typeof(bool))
@@ -240,6 +240,10 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                 }
             }
             catch (FormatException)
+            {
+                useDefaultValue = true;
+            }
+            catch (OverflowException)
             {
                 useDefaultValue = true;
             }
