@@ -70,7 +70,7 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                     if (rootElement.Attributes?["HeaderKind"] is not null)
                     {
                         // The match is exact and case-sensitive; an unknown HeaderKind makes the
-                        // read fail with no message added, while a missing attribute keeps Def.
+                        // read fail with a parse message, while a missing attribute keeps Def.
                         switch (rootElement.Attributes?["HeaderKind"]?.InnerText)
                         {
                             case "base":
@@ -98,9 +98,9 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                                 Kind = HeaderKind.DsFxpLim;
                                 break;
                             default:
-                                // This return happens before the typedef aliases and options are
+                                // This throw happens before the typedef aliases and options are
                                 // read, so those collections stay unchanged.
-                                return false;
+                                throw new ParameterSetXmlException(parameterSetFilePath, "Unknown HeaderKind value.");
                         }
                     }
 
@@ -163,8 +163,13 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                         {
                             foreach (XmlNode node in childNode.ChildNodes)
                             {
-                                // Every child node, comments and whitespace nodes included, must
-                                // carry all three attributes or the whole file is rejected.
+                                if (node.NodeType != XmlNodeType.Element)
+                                {
+                                    continue;
+                                }
+
+                                // Every child element must carry all three attributes or the
+                                // whole file is rejected.
                                 if (node.Attributes?["TypedefKey"] is null ||
                                     node.Attributes?["TypedefAliasName"] is null ||
                                     node.Attributes?["TypedefAliasDescription"] is null)
@@ -225,6 +230,11 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                         {
                             foreach (XmlNode node in childNode.ChildNodes)
                             {
+                                if (node.NodeType != XmlNodeType.Element)
+                                {
+                                    continue;
+                                }
+
                                 if (node.Attributes?["ParameterName"] is null ||
                                     node.Attributes?["ParameterValue"] is null ||
                                     node.Attributes?["DefaultValueAsString"] is null)
