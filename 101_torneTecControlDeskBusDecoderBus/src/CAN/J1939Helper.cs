@@ -49,8 +49,8 @@ namespace torneTec.ControlDesk.BusDecoder.BusNavigatorBusModel.BnvBuilder.CAN
                 var mpg = bnvMessage.ConnectionInfo as IJ1939ConnectionInfo;
                 if (mpg != null)
                 {
-                    // Only data link version J1939_21 counts as multi PG.
-                    return mpg.J1939DataLinkVersion == J1939DataLinkVersion.J1939_21;
+                    // Only data link version J1939_22 counts as multi PG.
+                    return mpg.J1939DataLinkVersion == J1939DataLinkVersion.J1939_22;
                 }
             }
 
