@@ -96,9 +96,9 @@ namespace torneTec.AutomationDesk
                 {
                     System.Reflection.AssemblyName foundName = System.Reflection.AssemblyName.GetAssemblyName(assemblyPath);
 
-                    // The simple name alone is not enough; a same-named file with another version
-                    // is skipped so the runtime can keep looking for the exact version requested.
-                    if (foundName.Name == assemblyName.Name && foundName.Version == assemblyName.Version)
+                    // The simple name alone is not enough; a same-named file with an older version
+                    // is skipped so the runtime can keep looking for a version that satisfies the request.
+                    if (foundName.Name == assemblyName.Name && (assemblyName.Version == null || foundName.Version >= assemblyName.Version))
                     {
                         return AssemblyLoadContext.Default.LoadFromAssemblyPath(assemblyPath);
                     }
