@@ -103,10 +103,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
                     else //there is only one fiu unit used
                         moduleId = composedSignal.ModuleIds[0];
 
-                    // GetMessageData always returns true and is called without the activate flag,
-                    // so the channel bytes carry the activation pattern even when activate is
-                    // false; only the Activate property of the entry reflects the flag.
-                    if (this.GetMessageData(out int messageData, moduleChannel, currentFiuSignal.FiuFailureClassID, currentFiuSignal.PossibilityID))
+                    // GetMessageData always returns true and receives the activate flag, so the
+                    // channel bytes carry the deactivation pattern when activate is false.
+                    if (this.GetMessageData(out int messageData, moduleChannel, currentFiuSignal.FiuFailureClassID, currentFiuSignal.PossibilityID, activate))
                     {
                         // This returns a new entry appended to the list on every call, so each
                         // channel ends up in its own entry, even when several share a module id.
