@@ -72,6 +72,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule
             {
                 // The lock only guards creating the Lazy. Value is read outside the lock, and
                 // Lazy's own default thread safety ensures only one handler is constructed.
+                Lazy<IMessageHandler> current;
                 lock (InitLock)
                 {
                     if (instance == null)
@@ -81,9 +82,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule
                             return new MessageHandler();
                         });
                     }
+
+                    current = instance;
                 }
 
-                return instance.Value;
+                return current.Value;
             }
             // The setter does not take the lock and does not dispose the previous handler. The
             // replacement is returned as-is on the next read.
@@ -179,7 +182,13 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule
             this.disposed = true;
             // Clearing the static instance means the next Instance read constructs a fresh
             // handler, including a new log header.
-            instance = null;
+            lock (InitLock)
+            {
+                if (instance != null && instance.IsValueCreated && ReferenceEquals(instance.Value, this))
+                {
+                    instance = null;
+                }
+            }
         }
     }
 }
