@@ -56,7 +56,12 @@ namespace GarriTo
                     }
 
                     // StringDictionary lowercases its keys, so lookups such as "maxJobs" are
-                    // case-insensitive. Giving the same parameter twice makes Add throw.
+                    // case-insensitive. Giving the same parameter twice ends the run with code 2.
+                    if (parameters.ContainsKey(param))
+                    {
+                        Console.WriteLine(Messages.ArgumentParseErr, argument);
+                        return 2;
+                    }
                     parameters.Add(param, valor.Trim(new char[] { '"' }));
                 }
                 else
@@ -82,10 +87,9 @@ namespace GarriTo
             {
                 try
                 {
-                    // Negative numbers are clamped to 0, which means one job per CPU core. The
-                    // unlimited value -1 applies only when -maxJobs is absent. For example,
-                    // -maxJobs=-1 leads to ProcessorCount.
-                    maxJobs = Math.Max(0, Convert.ToInt32(parameters["maxJobs"]));
+                    // Numbers below -1 are clamped to -1, the unlimited value. 0 means one job
+                    // per CPU core.
+                    maxJobs = Math.Max(-1, Convert.ToInt32(parameters["maxJobs"]));
                 }
                 catch
                 {
