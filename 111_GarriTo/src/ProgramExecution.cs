@@ -109,12 +109,12 @@ namespace GarriTo
                 if (string.IsNullOrWhiteSpace(wogingDirectory))
                 {
                     wogingDirectory = Environment.CurrentDirectory;
-                    // Double check there is no quotes, otherwise CMD would behave unexpectedly
-                    if (wogingDirectory.IndexOf('"') == 0)
-                    {
-                        // Drops the first and last characters. For example, "C:\w" becomes C:\w.
-                        wogingDirectory = wogingDirectory.Substring(1, wogingDirectory.Length - 2);
-                    }
+                }
+                // Double check there is no quotes, otherwise CMD would behave unexpectedly
+                if (wogingDirectory.IndexOf('"') == 0)
+                {
+                    // Drops the first and last characters. For example, "C:\w" becomes C:\w.
+                    wogingDirectory = wogingDirectory.Substring(1, wogingDirectory.Length - 2);
                 }
 
                 string startMessage = item.SelectSingleNode("startmsg")?.Value;
@@ -135,6 +135,7 @@ namespace GarriTo
                     if (commandString.IndexOf('"') == 0)  // There is quotes
                     {
                         int index2 = commandString.Substring(1).IndexOf('"');
+                        if (index2 == -1) index2 = commandString.Length - 1;
                         executable = commandString.Substring(1, index2);
                         if (commandString.Length > (index2 + 2))
                         {
@@ -201,7 +202,7 @@ namespace GarriTo
                 {
                     // Only the first byte of the mapping is read, and any nonzero value means
                     // abort.
-                    var accessor = mmfMutex.CreateViewAccessor(0, 1, MemoryMappedFileAccess.Read);
+                    using (var accessor = mmfMutex.CreateViewAccessor(0, 1, MemoryMappedFileAccess.Read))
                     if (accessor.ReadBoolean(0))
                     {
                         return true;
@@ -231,7 +232,7 @@ namespace GarriTo
             {
                 using (var mmfMutex = MemoryMappedFile.OpenExisting(abortHandle, MemoryMappedFileRights.Read))
                 {
-                    var accessor = mmfMutex.CreateViewAccessor(0, 1, MemoryMappedFileAccess.Read);
+                    using (var accessor = mmfMutex.CreateViewAccessor(0, 1, MemoryMappedFileAccess.Read))
                     while (!this.executionFinished)
                     {
                         // aborta
