@@ -335,11 +335,19 @@ namespace torneTec.TargetLink.TlTsmManager
       }
 
       // The copy runs after the end message has been logged, so the copied file includes it. The
-      // copy is outside the try block, so an exception here is not converted to an exit code.
+      // copy is outside the main try block, so an exception here is mapped to the LogFile exit code.
       if (!string.IsNullOrEmpty(strLogFileWriteTo))
       {
         ConsoleWriter.WriteConsoleInfo(string.Format("Copy log file to:\n{0}", strLogFileWriteTo));
-        FileAccessUtil.Copy(LogItemServer.Instance.LogFilePath, strLogFileWriteTo, false);
+        try
+        {
+          FileAccessUtil.Copy(LogItemServer.Instance.LogFilePath, strLogFileWriteTo, false);
+        }
+        catch (Exception ex)
+        {
+          ConsoleWriter.WriteConsoleError(string.Format("Failed to copy log file: {0}", ex.Message));
+          returnCode = ReturnCode.LogFile;
+        }
       }
       return (int)returnCode;
     }
