@@ -450,43 +450,43 @@ namespace torneTec.TargetLink.TlTsmManager
                     CheckOption(Board, false, ref success);
                     CheckOption(Compiler, false, ref success);
                     // Install needs a SourceFile. Parse has already required that file to exist.
-                    CheckOption(SourceFile, true, ref success);
+                    CheckOption(SourceFile, "SourceFile", true, ref success);
                     CheckOption(TargetDir, false, ref success);
                     CheckOption(NewCompiler, false, ref success);
                     CheckOption(Folder, false, ref success);
                     break;
                 case ActionId.Uninstall:
-                    CheckOption(Board, true, ref success);
-                    CheckOption(Compiler, true, ref success);
+                    CheckOption(Board, "Board", true, ref success);
+                    CheckOption(Compiler, "Compiler", true, ref success);
                     CheckOption(SourceFile, false, ref success);
                     CheckOption(TargetDir, false, ref success);
                     CheckOption(NewCompiler, false, ref success);
                     CheckOption(Folder, false, ref success);
                     break;
                 case ActionId.Clone:
-                    CheckOption(Board, true, ref success);
-                    CheckOption(Compiler, true, ref success);
+                    CheckOption(Board, "Board", true, ref success);
+                    CheckOption(Compiler, "Compiler", true, ref success);
                     CheckOption(SourceFile, false, ref success);
                     CheckOption(TargetDir, false, ref success);
                     // Clone is the only action that requires NewCompiler.
-                    CheckOption(NewCompiler, true, ref success);
+                    CheckOption(NewCompiler, "NewCompiler", true, ref success);
                     CheckOption(Folder, false, ref success);
                     break;
                 case ActionId.VerifyByChecksum:
                 case ActionId.VerifyFrameworkVersion:
-                    CheckOption(Board, true, ref success);
-                    CheckOption(Compiler, true, ref success);
+                    CheckOption(Board, "Board", true, ref success);
+                    CheckOption(Compiler, "Compiler", true, ref success);
                     CheckOption(SourceFile, false, ref success);
                     CheckOption(TargetDir, false, ref success);
                     CheckOption(NewCompiler, false, ref success);
                     CheckOption(Folder, false, ref success);
                     break;
                 case ActionId.CreateContainer:
-                    CheckOption(Board, true, ref success);
-                    CheckOption(Compiler, true, ref success);
+                    CheckOption(Board, "Board", true, ref success);
+                    CheckOption(Compiler, "Compiler", true, ref success);
                     CheckOption(SourceFile, false, ref success);
                     // CreateContainer is the only action that requires TargetDir.
-                    CheckOption(TargetDir, true, ref success);
+                    CheckOption(TargetDir, "TargetDir", true, ref success);
                     CheckOption(NewCompiler, false, ref success);
                     CheckOption(Folder, false, ref success);
                     break;
@@ -498,12 +498,25 @@ namespace torneTec.TargetLink.TlTsmManager
                     CheckOption(NewCompiler, false, ref success);
                     // Only SetTsmExtensionFolder requires Folder. Every other checked action
                     // forbids it.
-                    CheckOption(Folder, true, ref success);
+                    CheckOption(Folder, "Folder", true, ref success);
                     break;
                 default:
                     break;
             }
             return success;
+        }
+
+        private void CheckOption(string cmdArg, string parameterName, bool mustBeSet, ref bool success)
+        {
+            if (mustBeSet && string.IsNullOrEmpty(cmdArg))
+            {
+                success = false;
+                LogItemServer.Instance.LogError(string.Format("The current action requires the parameter '{0}'\n", parameterName));
+            }
+            else
+            {
+                CheckOption(cmdArg, mustBeSet, ref success);
+            }
         }
 
         private void CheckOption(string cmdArg, bool mustBeSet, ref bool success)
