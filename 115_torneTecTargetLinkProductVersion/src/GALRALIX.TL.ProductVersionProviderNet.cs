@@ -136,6 +136,7 @@ namespace torneTec.TargetLink.ProductVersionProviderNet
         }
         else
         {
+          IsInitRun = true;
           return true;
         }
       }
