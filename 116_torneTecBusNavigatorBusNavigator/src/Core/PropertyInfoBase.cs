@@ -130,9 +130,9 @@ namespace torneTec.BusNavigator.BusNavigatorPropertySupport.Core
 
         public override int GetHashCode()
         {
-            // Hashes Description too, so objects that are equal under Equals(object) but differ in
-            // description get different hashes.
-            return (Name, Category, HelpId, Description).GetHashCode();
+            // Hashes only the members that Equals(object) compares, so equal objects get equal
+            // hashes.
+            return (Name, Category, HelpId).GetHashCode();
         }
     }
 }
