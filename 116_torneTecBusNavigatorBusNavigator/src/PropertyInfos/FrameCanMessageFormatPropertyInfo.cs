@@ -57,12 +57,13 @@ namespace torneTec.BusNavigator.BusNavigatorPropertySupport.PropertyInfos
             IFrame frame = namedObject as IFrame;
             if (frame != null)
             {
-                // CAN_STD_NO_FD has no case and falls to the default, so it shows blank here even
-                // though the identifier entry still formats it as a short identifier.
+                // CAN_STD_NO_FD shares the standard label, matching the identifier entry, which
+                // formats it as a short identifier.
                 MessageFormat modelFormat = frame.CanMessageFormat;
                 switch (modelFormat)
                 {
                     case MessageFormat.CAN_STD:
+                    case MessageFormat.CAN_STD_NO_FD:
                         return BusProperties.MessageFormat_CAN_STD;
                     case MessageFormat.CAN_XTD:
                         return BusProperties.MessageFormat_CAN_XTD;
