@@ -70,15 +70,19 @@ namespace torneTec.NXFrameHtmlViewer
                 // result only skips the following SetValue.
                 RegistryKey? registryKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION");
                 registryKey?.SetValue(fileName, BrowserEmulationMode, RegistryValueKind.DWord);
+                registryKey?.Dispose();
                 registryKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Wow6432Node\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION");
                 registryKey?.SetValue(fileName, BrowserEmulationMode, RegistryValueKind.DWord);
+                registryKey?.Dispose();
 
                 // <see href="https://msdn.microsoft.com/en-us/library/ee330730(v=vs.85).aspx#gpu_rendering"/>
                 registryKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_GPU_RENDERING");
                 // 1 enables the GPU rendering feature for this process.
                 registryKey?.SetValue(fileName, 1, RegistryValueKind.DWord);
+                registryKey?.Dispose();
                 registryKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Wow6432Node\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_GPU_RENDERING");
                 registryKey?.SetValue(fileName, 1, RegistryValueKind.DWord);
+                registryKey?.Dispose();
             }
             catch (System.Security.SecurityException)
             {
