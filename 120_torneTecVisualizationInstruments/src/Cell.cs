@@ -1066,10 +1066,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             var hit = QueryHitPoint(e.Location);
             if (hit == CellHitTypes.SplitterLeft)
             {
-                // The first cell has no column to its left to optimise.
-                if (Index > 0)
+                // The first column has no column to its left to optimise.
+                if (Column.Index > 0)
                 {
-                    Column.Collection[Index - 1].OptimizeColumnWidth(false);
+                    Column.Collection[Column.Index - 1].OptimizeColumnWidth(false);
                 }
             }
             else
