@@ -49,6 +49,9 @@ public class FontProvider : IFontProvider, ISerializable
         {
             globalFonts.GlobalFontChanged -= GlobalFonts_FontChanged;
         }
+
+        ScaleFont?.Dispose();
+        TabHeaderTextFont?.Dispose();
     }
 
     public void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -96,17 +99,21 @@ public class FontProvider : IFontProvider, ISerializable
     {
         // The scale font is 2 points smaller than the text font but never below 2. For example, a
         // text font of 9 gives 7, and 3 gives 2.
+        var oldScaleFont = ScaleFont;
         ScaleFont = new Font(globalFonts.TextFont.FontFamily, Math.Max(2f, globalFonts.TextFont.Size - 2f),
             globalFonts.TextFont.Style, globalFonts.TextFont.Unit, globalFonts.TextFont.GdiCharSet,
             globalFonts.TextFont.GdiVerticalFont);
+        oldScaleFont?.Dispose();
     }
 
     private void UpdateHeaderTextFont()
     {
         // The tab header font is the text font one size larger and always bold. For example, a
         // regular 9 gives a bold 10.
+        var oldTabHeaderTextFont = TabHeaderTextFont;
         TabHeaderTextFont = new Font(globalFonts.TextFont.FontFamily, globalFonts.TextFont.Size + 1,
             globalFonts.TextFont.Style | FontStyle.Bold, globalFonts.TextFont.Unit, globalFonts.TextFont.GdiCharSet,
             globalFonts.TextFont.GdiVerticalFont);
+        oldTabHeaderTextFont?.Dispose();
     }
 }
