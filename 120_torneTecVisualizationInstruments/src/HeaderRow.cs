@@ -254,6 +254,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         {
             Rows.Dispose();
             Columns.Dispose();
+            HeaderColumns.Dispose();
             base.Dispose();
         }
 
