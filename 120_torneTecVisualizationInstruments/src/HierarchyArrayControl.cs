@@ -496,7 +496,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 // When a tab before the active one is removed, the active tab shifts one place
                 // left and its index follows, so the same tab stays active. Example: active 3,
                 // remove 1, active becomes 2.
-                if (activeTabIndex > index)
+                else if (activeTabIndex > index)
                 {
                     if (activeTabIndex > 0)
                     {
