@@ -2412,7 +2412,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 				// example, with height 400, no border and no visible scroll bar, y > 390 scrolls
 				// down by (y - 390).
 				int bottom = ClientPosition.Height - 10;
-				if (ActiveTab.VerticalScrollBar.Visible)
+				if (ActiveTab.HorizontalScrollBar.Visible)
 				{
 					bottom = bottom - ActiveTab.HorizontalScrollBar.Height;
 				}
@@ -2703,11 +2703,16 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
 		private bool DetermineIfEnabled()
 		{
+			bool hasTab = false;
 			foreach (ITab tab in Tabs)
 			{
-				return DetermineIfEnabledRecursivly(tab);
+				hasTab = true;
+				if (DetermineIfEnabledRecursivly(tab))
+				{
+					return true;
+				}
 			}
-			return true;
+			return !hasTab;
 		}
 		private static bool DetermineIfEnabledRecursivly(IRowColOwner headerRow)
 		{
@@ -2720,9 +2725,9 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 						return true;
 					}
 				}
-				if (row is HeaderRow headerRow1)
+				if (row is HeaderRow headerRow1 && DetermineIfEnabledRecursivly(headerRow1))
 				{
-					return DetermineIfEnabledRecursivly(headerRow1);
+					return true;
 				}
 			}
 			return false;
