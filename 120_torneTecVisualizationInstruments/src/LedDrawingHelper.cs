@@ -20,7 +20,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 				return;
 			}
 
-			// The clip is narrowed below and must be restored at the end. The large-LED square can
+			// The clip is narrowed below and must be restored at the end. Large-LED text can
 			// reach past the cell, and the clip keeps it inside.
 			GraphicsState gs = e.Graphics.Save();
 
@@ -60,11 +60,11 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 				case LedStyleConstants.LedStyleChromeLargeLed:
 				case LedStyleConstants.LedStyleFocusableLargeLed:
 					{
-						// The LED square is the cell's shorter side plus 2 for its border.
-						// Example: a 100x20 cell gives a 22x22 LED at the drawing origin, and the
-						// clip trims it back to the cell.
+						// The LED square is the cell's shorter side minus 2 for its border.
+						// Example: a 100x20 cell gives an 18x18 LED at the drawing origin, inside
+						// the cell.
 						int ledSize = Math.Min(cellBounds.Height, cellBounds.Width);
-						ledSize = ledSize + 2; // outer border
+						ledSize = ledSize - 2; // outer border
 						ledBounds = new Rectangle(drawingBounds.X, drawingBounds.Y, ledSize, ledSize);
 					}
 					break;
