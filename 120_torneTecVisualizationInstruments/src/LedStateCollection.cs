@@ -214,8 +214,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
         /// <summary>
         /// Each state's color is handed back to the cell's ColorManager before the list is emptied;
-        /// clearing first would lose the colors to release. Clear neither marks the cell modified
-        /// nor raises ListItemChanged.
+        /// clearing first would lose the colors to release. Clear marks the cell modified and
+        /// raises ListItemChanged.
         /// </summary>
         public void Clear()
         {
@@ -224,7 +224,9 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 ledCell.ColorManager.ReleaseColor(state.Color);
             }
             ledStates.Clear();
+            ledCell.SetModified();
             RefreshDisplay();
+            OnListItemChanged();
         }
 
         public bool Contains(ILedState item)
@@ -289,7 +291,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
         /// <summary>
         /// Null or unknown items return false with no side effects. A removed item's color is
-        /// released, but the cell is not marked modified here.
+        /// released and the cell is marked modified.
         /// </summary>
         public bool Remove(ILedState item)
         {
@@ -297,6 +299,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             {
                 ledCell.ColorManager.ReleaseColor(item.Color);
                 ledStates.Remove(item);
+                ledCell.SetModified();
                 OnListItemChanged();
                 RefreshDisplay();
                 return true;
