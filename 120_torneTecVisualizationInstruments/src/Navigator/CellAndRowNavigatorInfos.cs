@@ -134,6 +134,19 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
                         NotificationSink?.OnChildRemoved(oldChild);
 
                     break;
+                case NotifyCollectionChangedAction.Reset:
+                    rowInfos.Clear();
+                    rowInfos.AddRange(rows.Where(r => r.IsVisibleInInstrumentNavigator)
+                        .Select(r => r.NavigatorInfo));
+
+                    childInfos.Clear();
+                    childInfos.AddRange(CellInfos);
+                    childInfos.AddRange(rowInfos);
+
+                    if (Owner.IsUpdateLocked == false)
+                        NotificationSink?.OnCollectionChanged();
+
+                    break;
             }
         }
     }
