@@ -59,9 +59,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
         /// </summary>
         public int Count
         {
-            // This counts every row, including hidden ones, so it can differ from the number of
-            // entries enumerated.
-            get { return rows.Count; }
+            // This counts only the entries that are enumerated.
+            get { return rowInfos.Count; }
         }
 
         /// <summary>
@@ -168,13 +167,11 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
                     break;
 
                 case NotifyCollectionChangedAction.Remove:
-                    // The removed row is dropped without checking visibility. Removing an info
-                    // that is not in the list has no effect.
+                    // The removed row is dropped without checking visibility. Only an info that
+                    // was in the list is reported as removed.
                     info = ((IRow)e.OldItems[0]).NavigatorInfo;
 
-                    this.rowInfos.Remove(info);
-
-                    if (this.owner?.IsUpdateLocked == false)
+                    if (this.rowInfos.Remove(info) && this.owner?.IsUpdateLocked == false)
                     {
                         NotificationSink?.OnChildRemoved(info);
                     }
