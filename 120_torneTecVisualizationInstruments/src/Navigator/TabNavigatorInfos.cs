@@ -162,7 +162,14 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
                     // carry a single tab.
                     var info = ((ITab)e.NewItems[0]).NavigatorInfo;
 
-                    this.tabInfos.Add(info);
+                    if (e.NewStartingIndex >= 0 && e.NewStartingIndex < this.tabInfos.Count)
+                    {
+                        this.tabInfos.Insert(e.NewStartingIndex, info);
+                    }
+                    else
+                    {
+                        this.tabInfos.Add(info);
+                    }
 
                     // The list is always updated. Only the notification is held back while the
                     // instrument is locked.
@@ -183,8 +190,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
                     }
                     break;
 
-                // Moves rebuild the whole list so the order follows the tabs. A Reset is ignored
-                // and leaves the list out of date.
+                // Moves, replacements and resets rebuild the whole list so the order follows
+                // the tabs.
+                case NotifyCollectionChangedAction.Replace:
+                case NotifyCollectionChangedAction.Reset:
                 case NotifyCollectionChangedAction.Move:
                     this.tabInfos = this.tabs.Select(r => r.NavigatorInfo).ToList();
 
