@@ -1107,6 +1107,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             // the origin so the visualization ends its value change.
             if (mouseDown == true)
                 variableVisualization.OnMouseUp(new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
+            mouseDown = false;
         }
 
         void IEditingControlCreatedReceiver.ControlCreated(IEditingControl control)
@@ -1211,7 +1212,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
         private void FontChanged(object sender, EventArgs e)
         {
-            variableVisualization.Font = Tab.FontProvider.NumericOutputFont;
+            if (variableVisualization != null)
+                variableVisualization.Font = Tab.FontProvider.NumericOutputFont;
         }
         /// <summary>
         /// Width is the widest of the current display string and, when a verbal conversion table
@@ -1348,8 +1350,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         {
             if (VariableManager != null)
             {
-                // Only the disabled and conversion table modes move the subscription; any other
-                // mode keeps the current one but still raises the change notification.
+                // The disabled mode watches the source format; every other mode watches the
+                // converted format, and the change notification is always raised.
                 if (newMode == ValueConversionMode.Disabled)
                 {
                     if (VariableManager.ConvertedDisplayFormat is IDisplayFormatEvents eventInterface)
@@ -1358,12 +1360,15 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     if (VariableManager.SourceDisplayFormat is IDisplayFormatEvents eventInterface2)
                         eventInterface2.DisplayFormatChanged += OnDisplayFormatChanged;
                 }
-                else if (newMode == ValueConversionMode.ConversionTable)
+                else
                 {
                     if (VariableManager.SourceDisplayFormat is IDisplayFormatEvents eventInterface)
                         eventInterface.DisplayFormatChanged -= OnDisplayFormatChanged;
                     if (VariableManager.ConvertedDisplayFormat is IDisplayFormatEvents eventInterface2)
+                    {
+                        eventInterface2.DisplayFormatChanged -= OnDisplayFormatChanged;
                         eventInterface2.DisplayFormatChanged += OnDisplayFormatChanged;
+                    }
                 }
                 OnPropertyChanged(nameof(CurrentDisplayFormat));
             }
