@@ -94,7 +94,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// <param name="variableManager">VariableManager used by the cell.</param>
         /// <param name="displayName">The display name.</param>
         /// <param name="isVisibleInInstrumentNavigator">Indicates whether the cell is included in the Instrument Navigator.</param>
-        public RadioButtonCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.RadioButton, variableManager, Resources.DisplayName_RadioButtonCell, isVisibleInInstrumentNavigator)
+        public RadioButtonCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.RadioButton, variableManager, displayName ?? Resources.DisplayName_RadioButtonCell, isVisibleInInstrumentNavigator)
         {
             // The buttons must exist before the computation table is read, because
             // CreateComputationTableItems clears and refills RadioButtons.
@@ -288,9 +288,12 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 {
                     foreach (RadioButtonHierarchyArray radiobutton in RadioButtons)
                     {
-                        // Clears only the disabled flag and keeps the other state bits of each
-                        // button.
-                        radiobutton.PushButtonState &= ~PushButtonState.Disabled;
+                        // Returns disabled buttons to the normal state and keeps the state of
+                        // all other buttons.
+                        if (radiobutton.PushButtonState == PushButtonState.Disabled)
+                        {
+                            radiobutton.PushButtonState = PushButtonState.Normal;
+                        }
                     }
                 }
                 Invalidate();
@@ -1637,7 +1640,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     }
                     else
                     {
-                        System.Windows.Forms.ControlPaint.DrawRadioButton(e.Graphics, buttonRect, radioButton.ClassicButtonState);
+                        System.Windows.Forms.ControlPaint.DrawRadioButton(e.Graphics, classicCheckBoxRect, radioButton.ClassicButtonState);
                     }
                     // The text area starts right of the glyph and is narrowed by the glyph width
                     // plus the 4 px margin.
