@@ -93,11 +93,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         private void UpdateList()
         {
             RadioButtonConfigurationDescriptor[] radioButtons 
-                = new RadioButtonConfigurationDescriptor[this.Instance.Count + 1];
-            radioButtons[0] = new RadioButtonConfigurationDescriptor(this.Instance[0]);
+                = new RadioButtonConfigurationDescriptor[this.Instance.Count];
             for (var i = 0; i < this.Instance.Count; i++)
             {
-                radioButtons[i + 1] = new RadioButtonConfigurationDescriptor(this.Instance[i]);
+                radioButtons[i] = new RadioButtonConfigurationDescriptor(this.Instance[i]);
             }
         }
     }
