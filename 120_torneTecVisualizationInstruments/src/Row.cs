@@ -291,7 +291,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             // This excludes the one-pixel line on the row's last pixel, the line that Bounds
             // leaves out with Height - 1. Only cells of visible columns exclude their own regions.
             Rectangle cellBorder = new Rectangle(0, Tab.RemoveVerticalScrollOffset(Top + height - 1),
-                Tab.RemoveVerticalScrollOffset(Tab.ContentBoundsRight), 1);
+                Tab.RemoveHorizontalScrollOffset(Tab.ContentBoundsRight), 1);
             g.ExcludeClip(cellBorder);
 
             Collection.RowColOwner.GetIndicesOfFirstAndLastVisibleColumn(out int firstIndex, out int lastIndex);
@@ -528,6 +528,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         private void InitializeRow()
         {
             // Attach CollectionChanged event.
+            Collection.RowColOwner.Columns.CollectionChanged -= Columns_CollectionChanged;
+            Cells.CollectionChanged -= Cells_CollectionChanged;
             Collection.RowColOwner.Columns.CollectionChanged += Columns_CollectionChanged;
             Cells.CollectionChanged += Cells_CollectionChanged;
         }
