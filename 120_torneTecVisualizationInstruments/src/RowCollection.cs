@@ -164,8 +164,9 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         public void Clear()
         {
             tab.Instrument.LockUpdates();
-            // Rows are removed without Dispose, unlike Remove. Only the Reset notification is sent
-            // and the layout is not repositioned.
+            // Rows are disposed after the selection is cleared, as in Remove. Only the Reset
+            // notification is sent and the layout is not repositioned.
+            var removedRows = new List<IRow>(rows);
             rows.Clear();
             SetModified();
             CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
@@ -173,6 +174,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             // into a row that is gone.
             tab.SelectCell(null);
             tab.SelectRow(null);
+            foreach (var row in removedRows)
+            {
+                row.Dispose();
+            }
             tab.Instrument.UnlockUpdates();
         }
 
