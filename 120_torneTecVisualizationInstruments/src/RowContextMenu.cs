@@ -23,9 +23,11 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         {
             // The dialog edits row.Cells through the descriptor; changes are applied to the live
             // collection.
-            ConfigurationDialog dialog = new ConfigurationDialog(Resources.DisplayName_Row_Cells);
-            dialog.Items = new CellCollectionDescriptor(row.Cells);
-            dialog.ShowDialog();
+            using (ConfigurationDialog dialog = new ConfigurationDialog(Resources.DisplayName_Row_Cells))
+            {
+                dialog.Items = new CellCollectionDescriptor(row.Cells);
+                dialog.ShowDialog();
+            }
         }
 
         /// <summary>Deletes the selected <see cref="IRow"/>.</summary>
@@ -88,9 +90,11 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// <summary>Opens the corresponding collection editor on menu item click.</summary>
         private void Rows_Click(object sender, EventArgs e)
         {
-            ConfigurationDialog dialog = new ConfigurationDialog(Resources.DisplayName_Tab_Rows);
-            dialog.Items = new RowCollectionDescriptor(tab.Rows);
-            dialog.ShowDialog();
+            using (ConfigurationDialog dialog = new ConfigurationDialog(Resources.DisplayName_Tab_Rows))
+            {
+                dialog.Items = new RowCollectionDescriptor(tab.Rows);
+                dialog.ShowDialog();
+            }
         }
 
         /// <summary>Prepares the context menu object.</summary>
