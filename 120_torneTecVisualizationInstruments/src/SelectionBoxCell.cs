@@ -204,7 +204,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
       // Drawing is skipped when the text box lies outside the repaint area or either rectangle has
       // collapsed to zero, which also happens before the tab has dimension data.
       if (!e.ClipRectangle.IntersectsWith(textBoxRectangle) || textBoxRectangle.Width <= 0 || textBoxRectangle.Height <= 0 || buttonRectangle.Width <= 0 || buttonRectangle.Height <= 0)
+      {
+        e.Graphics.Restore(graphicsState);
         return;
+      }
 
       string str = DisplayString;
       // Visual-style rendering is used when the operating system supports it; otherwise the
@@ -229,6 +232,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         textBoxRectangle.Width -= buttonRectangle.Width;
         e.Graphics.FillRectangle(SystemBrushes.Window, textBoxRectangle);
         e.Graphics.DrawString(str, Tab.FontProvider.NumericOutputFont, SystemBrushes.WindowText, textBoxRectangle, format);
+        format.Dispose();
       }
       e.Graphics.Restore(graphicsState);
     }
@@ -1354,7 +1358,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
           {
             if (!VariableManager.ValueAvailable)
               str += " (" + VariableManager.NoValueString + ")";
-            if (VariableManager.MainVariableAdapter.HasVerbalConversionTable)
+            else if (VariableManager.MainVariableAdapter.HasVerbalConversionTable)
               str += " (" + VariableManager.SourceValue.ToString() + ")";
             else
               str += " (" + VariableManager.Value.ToString() + ")";
