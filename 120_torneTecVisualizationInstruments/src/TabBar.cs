@@ -1144,7 +1144,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     }
                     else
                     {
-                        activeIndexBottomMargin += VisiblePartOfNextTab;
+                        activeIndexBottomMargin += VisiblePartOfNextTab - TabBarTabSelector.Bounds.Height;
                     }
                     if (activeIndexBottomMargin > TotalHeight)
                     {
