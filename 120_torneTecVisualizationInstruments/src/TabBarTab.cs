@@ -396,7 +396,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                         {
                             // Clips the tab's extent against the bar so the width budget only
                             // covers the visible part.
-                            var re = new Rectangle(Bounds.X, Bounds.Y, Math.Min(tabBar.Bounds.Width - Bounds.X, Bounds.Width + Bounds.X), Bounds.Height);
+                            var re = new Rectangle(Bounds.X, Bounds.Y, Math.Min(tabBar.Bounds.Width - Bounds.X, Bounds.Width + Math.Min(Bounds.X, 0)), Bounds.Height);
                             width = re.Width - this.CloseButtonBounds.Width;
                             // Tabs from the active one onwards that reach under the selector also
                             // give up the selector's width, so their text does not run under the
@@ -415,7 +415,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
                     default:
                         {
-                            var re = new Rectangle(Bounds.X, Bounds.Y, Bounds.Width, Math.Min(tabBar.Bounds.Height - Bounds.Y, Bounds.Height + Bounds.Y));
+                            var re = new Rectangle(Bounds.X, Bounds.Y, Bounds.Width, Math.Min(tabBar.Bounds.Height - Bounds.Y, Bounds.Height + Math.Min(Bounds.Y, 0)));
                             width = re.Height - this.CloseButtonBounds.Height;
                             if ((this.Index <= this.IndexActiveTab) && (this.Bounds.Top < this.tabBar.TabBarTabSelector.Bounds.Bottom))
                             {
@@ -507,6 +507,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                         e.Graphics.ResetTransform();
                     }
                 }
+
+                format.Dispose();
             }
         }
     }
