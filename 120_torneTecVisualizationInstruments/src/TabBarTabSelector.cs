@@ -19,6 +19,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// </summary>
         private readonly TabBar tabBar;
         private ContextMenuStrip menu;
+        private Font boldFont;
 
         internal TabBarTabSelector(TabBar tabBar)
         {
@@ -109,7 +110,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     // The currently selected tab is shown in bold.
                     if (tab.Instrument.SelectedTab == tab)
                     {
-                        menuItem.Font = new Font(menuItem.Font, FontStyle.Bold);
+                        this.boldFont = this.boldFont ?? new Font(menuItem.Font, FontStyle.Bold);
+                        menuItem.Font = this.boldFont;
                     }
 
                     // The tab index is kept in Tag so the click handler can activate the tab
@@ -181,6 +183,22 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         private void Menu_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             this.menu = null;
+            var closedMenu = sender as ContextMenuStrip;
+            var font = this.boldFont;
+            this.boldFont = null;
+            Action release = () =>
+            {
+                closedMenu?.Dispose();
+                font?.Dispose();
+            };
+            if (this.tabBar.IsHandleCreated)
+            {
+                this.tabBar.BeginInvoke(release);
+            }
+            else
+            {
+                release();
+            }
         }
     }
 }
