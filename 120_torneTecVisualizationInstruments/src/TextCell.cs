@@ -1390,9 +1390,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
         private void Initialize()
         {
-            // Only NameChanged is attached here. Min/max handlers are attached by
+            // Only NameChanged and DescriptionChanged are attached here. Min/max handlers are attached by
             // UpdateMinMaxMacro on the RefreshDisplay call below.
             Tab.Instrument.NameChanged += Instrument_NameChanged;
+            Tab.Instrument.DescriptionChanged += Instrument_DescriptionChanged;
 
             // Fills text for the first time. Before this it is empty, and PreferredWidth would
             // report the minimum width.
