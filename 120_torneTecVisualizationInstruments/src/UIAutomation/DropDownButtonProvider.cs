@@ -51,8 +51,11 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             Rect rect = ((ICell)parentProvider.Cell).Bounds.ToRect();
 
-            // Outside a combo box the unshifted cell rectangle in tab coordinates is returned, not
-            // Rect.Empty.
+            // Outside a combo box there is no drop-down button, so Rect.Empty is returned.
+            if (!(CurrentControlRenderer is ComboBoxVisualization))
+            {
+                return Rect.Empty;
+            }
             if (CurrentControlRenderer is ComboBoxVisualization)
             {
                 if (CurrentControlRenderer is ComboBoxVisualization comboBoxVisualization)
