@@ -80,17 +80,18 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
 
         private Rectangle GetBounds()
         {
-            if (EditingControl != null)
+            System.Windows.Forms.Control control = EditingControl;
+            if (control != null)
             {
                 // Automation calls come from a non-UI thread, so the bounds are read again on the
                 // control's thread.
-                if (EditingControl.InvokeRequired)
+                if (control.InvokeRequired)
                 {
-                    return (Rectangle)EditingControl.Invoke(new Func<Rectangle>(GetBounds));
+                    return (Rectangle)control.Invoke(new Func<Rectangle>(GetBounds));
                 }
-                // Bounds are in the parent's coordinates but are converted through the control
-                // itself; this differs from using ClientRectangle.
-                return EditingControl.RectangleToScreen(EditingControl.Bounds);
+                // The control's full size is taken from its own origin and converted through the
+                // control itself; this differs from using ClientRectangle.
+                return control.RectangleToScreen(new Rectangle(0, 0, control.Width, control.Height));
             }
             return Rectangle.Empty;
         }
