@@ -79,7 +79,12 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             }
 
             // The index was fixed when the parent tab's provider was created; if tabs have been
-            // closed since, it can point past the end of the tab list and the indexer throws.
+            // closed since, it can point past the end of the tab list and the element is then
+            // reported as no longer available.
+            if (index >= TabControl.Tabs.Count)
+            {
+                throw new ElementNotAvailableException();
+            }
             System.Drawing.Rectangle rectangle = TabControl.Tabs[index].CloseButtonBounds;
             // Close button bounds are relative to the tab bar client area, while UI Automation
             // expects screen coordinates, so they are converted before being handed out.
@@ -405,6 +410,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
 
             // Tab bounds are relative to the tab bar and are converted to screen coordinates
             // below.
+            if (index >= TabControl.Tabs.Count)
+            {
+                throw new ElementNotAvailableException();
+            }
             System.Drawing.Rectangle rectangle = TabControl.Tabs[index].Bounds;
             return TabControl.RectangleToScreen(rectangle).ToRect();
         }
