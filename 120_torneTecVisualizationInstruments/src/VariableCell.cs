@@ -276,20 +276,26 @@ public abstract partial class VariableCell : Cell,
             switch (this.VariableManager)
             {
                 case IValueAccessAsInt64 x when x.IsSupported:
-                    // A value that cannot be converted to Int64 or UInt64 is dropped silently. The
+                    // A value that cannot be converted to Int64 or UInt64 throws ArgumentException. The
                     // integer cases raise no instrument change notifications.
                     try
                     {
                         x.Value = Convert.ToInt64(value);
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+                    {
+                        throw new ArgumentException("Value cannot be converted to an integer.", ex);
+                    }
                     break;
                 case IValueAccessAsUInt64 x when x.IsSupported:
                     try
                     {
                         x.Value = Convert.ToUInt64(value);
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+                    {
+                        throw new ArgumentException("Value cannot be converted to an integer.", ex);
+                    }
                     break;
                 case IValueAccessAsDouble x when this.VariableManager.VariableCharacteristics != VaVariableCharacteristicsConstants.state && !(value is string):
                     var tempValue = Convert.ToDouble(value);
