@@ -101,7 +101,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
                 // we have to normalize
                 int normalized = index.BufferIndexedValueEventSupport.Offset;
                 // With offset 2 and range 0..4, positions 4,3,2,1,0 map to slots 1,0,4,3,2.
-                int buffersize = initialValuesEnd - initialValuesStart + 1; ;
+                int buffersize = this.directAccess.Length; ;
 
                 // Walks from newest to oldest, so the first index recorded per identifier is the
                 // latest frame.
@@ -192,8 +192,9 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
         private void ElementReplacing(object sender, int index)
         {
             CAN_Identifier id = this.decoder.GetIdentifier(ref this.directAccess[index]);
-            // The dictionary indexer throws if the identifier has no current entry.
-            if (this.currentIDs[id].Equals(index))
+            // An identifier without a current entry has no row to remove.
+            int currentIndex;
+            if (this.currentIDs.TryGetValue(id, out currentIndex) && currentIndex.Equals(index))
             {
                 var size = this.currentMessages.GetSize(index);
                 this.exChildCounts[id] = size;
