@@ -52,10 +52,6 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
     ) {
       this.index = index;
     
-      // Events are subscribed before the initial elements are loaded while messages is still
-      // unset, so a buffer event arriving in between would reach a null tree.
-      this.ConnectInternal();
-    
       // The range is inclusive on both ends. Example: start 5 and end 8 give the four buffer
       // indices 5, 6, 7, 8.
       int[] valueIndices = new int[initialValuesEnd - initialValuesStart + 1];
@@ -69,6 +65,9 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
       // constructed from this ordered array.
       this.sorter.Sort (valueIndices, ((IDataServiceBase) this.index).GetCurrentComparer (inverseComparer));
       this.messages = new OrderStatisticTree< int > (valueIndices, ((IDataServiceBase) this.index).GetCurrentComparer (inverseComparer));
+      
+      // Events are subscribed once the tree exists, so buffer events always reach a valid tree.
+      this.ConnectInternal();
       
       RebuildFrameMappingIfNeeded();
     }
@@ -594,11 +593,22 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
     {
         // The mapping is only rebuilt lazily on the next navigation call, because every add,
         // replace and resort marks it dirty and a rebuild walks all datagrams.
-        if (this.isFrameMappingDirty)
+        if (this.isFrameMappingDirty && this.isFrameMappingFeatureEnabled)
         {
-            this.BuildTimeToIndexDict();
-            this.BuildViewOffsetList();
-            this.isFrameMappingDirty = false;
+            try
+            {
+                this.BuildTimeToIndexDict();
+                this.BuildViewOffsetList();
+                this.isFrameMappingDirty = false;
+            }
+            catch(TreeNodeNullException)
+            {
+                // After a TreeNodeNullException the mapping is disabled for the life of this view
+                // and emptied.
+                this.isFrameMappingFeatureEnabled = false;
+                this.timeToIndexDict.Clear();
+                this.viewOffsetList.Clear();
+            }
         }
     }
 
@@ -673,6 +683,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
     private readonly SortedDictionary<double, int> timeToIndexDict = new();
     private readonly List<int> viewOffsetList = new();
     private bool isFrameMappingDirty = true;
+    private bool isFrameMappingFeatureEnabled = true;
     }
 #endregion
 }
