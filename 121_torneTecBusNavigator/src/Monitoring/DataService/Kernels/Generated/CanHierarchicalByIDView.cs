@@ -618,7 +618,6 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Generated
         foreach (SizedValue<Pair<GroupValue, IIndexedSorted<int>>> pair in currentIDs.SelectSucceedingElements(0, out breakupIndex))
         {
           currentOffset++;
-          if (pair.Size > 1)
           {
             foreach (SizedValue<int> sizedValue in pair.Value.B.SelectSucceedingElements(0, out breakupIndex))
             {
@@ -631,6 +630,10 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Generated
               }
             }
           }
+          // A collapsed group shows only its header, so its frames and inner rows are taken back
+          // out for the frames that follow.
+          if (pair.Size <= 1)
+            currentOffset -= pair.Value.B.OverallSize;
         }
       }
     }
