@@ -641,8 +641,8 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Generated
         }
 
         /// <summary>
-        /// Recomputes the number of non-frame rows above each frame from the actual expand state,
-        /// counting only expanded groups.
+        /// Recomputes, for every frame, the difference between its display row and its frame number
+        /// from the actual expand state; frames of a collapsed group are placed as if it were expanded.
         /// </summary>
         private void BuildViewOffsetList()
         {
@@ -655,20 +655,28 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Generated
                 foreach (SizedValue<Pair<GroupValue, IIndexedSorted<int>>> sizedValue in this.currentIDs.SelectSucceedingElements(0, out toExpand))
                 {
                     linePosition += 1;
+                    int groupOffset = linePosition;
+                    int framesInGroup = 0;
+                    foreach (SizedValue<int> value in sizedValue.Value.B.SelectSucceedingElements(0, out toExpand))
+                    {
+                        this.viewOffsetList.Add(groupOffset);
+                        framesInGroup += 1;
+
+                        //if group row is expanded. add rows beneath
+                        if (value.Size > 1)
+                        {
+                            // An expanded frame row adds its extra child rows to the offset of
+                            // the frames after it.
+                            groupOffset += value.Size - 1;
+                        }
+                    }
                     if (sizedValue.Size > 1)
                     {
-                        foreach (SizedValue<int> value in sizedValue.Value.B.SelectSucceedingElements(0, out toExpand))
-                        {
-                            this.viewOffsetList.Add(linePosition);
-
-                            //if group row is expanded. add rows beneath
-                            if (value.Size > 1)
-                            {
-                                // An expanded frame row adds its extra child rows to the offset of
-                                // the frames after it.
-                                linePosition += value.Size - 1;
-                            }
-                        }
+                        linePosition = groupOffset;
+                    }
+                    else
+                    {
+                        linePosition -= framesInGroup;
                     }
                 }
             }
