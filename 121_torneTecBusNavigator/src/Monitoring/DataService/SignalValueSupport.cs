@@ -77,9 +77,9 @@ namespace torneTec.BusNavigator.Monitoring.DataService
                     case BusNavigatorCommonTypes.Generated.Property.strShortFullName:
                         return string.Format(format, signal.ShortName);
                     case BusNavigatorCommonTypes.Generated.Property.fVal:
-                        // Here the format argument is not used and the value text is not trimmed,
-                        // so an empty unit leaves a trailing space.
-                        return string.Format(signal.Value + " " + signal.Unit);
+                        // The value text is trimmed as in the unformatted indexer, so an empty unit
+                        // leaves no trailing space.
+                        return string.Format(format, (signal.Value + " " + signal.Unit).TrimEnd());
                     case BusNavigatorCommonTypes.Generated.Property.iBitLength:
                         if (signal.BitLength == null)
                             return null;
