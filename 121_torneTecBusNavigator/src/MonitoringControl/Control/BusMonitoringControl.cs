@@ -1855,7 +1855,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
                     switch (userFeedback)
                     {
                         case MessageBoxResult.Cancel:
-                            break;
+                            return;
 
                         case MessageBoxResult.Yes:
                             this.ColumnSetSaveAsNew(from);
@@ -1948,6 +1948,11 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
 
             if (globalColumnSets != null)
             {
+                foreach (ToolStripItem oldItem in this.columnSetDropDown.DropDownItems)
+                {
+                    oldItem.Image?.Dispose();
+                }
+
                 this.columnSetDropDown.DropDownItems.Clear();
 
                 // Sorted by semantic type, then by name.
@@ -2295,6 +2300,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
 
                 // Create new contextmenustrip, add the item and show
                 var ctx = new ContextMenuStrip();
+                ctx.Closed += (s, args) => this.BeginInvoke(new Action(ctx.Dispose));
                 ctx.Items.Add(roundTripItem);
                 ctx.Show(monitorStatusStrip, monitorStatusStrip.PointToClient(new Point(System.Windows.Forms.Cursor.Position.X, System.Windows.Forms.Cursor.Position.Y)));
             }
