@@ -177,7 +177,7 @@ internal abstract class BaseDecoderWrapper : IFrameDecoder, IDisposable
             // Takes the data from the end of the frame, e.g. 100 raw bytes with 60 data bytes
             // start at offset 40.
             long dataOffset = Math.Max(0, ethDatagram.RawFrame.Length - ethDatagram.DataLength);
-            Array.Copy(ethDatagram.RawFrame, dataOffset, ethFrameDataBytes, 0, ethDatagram.DataLength);
+            Array.Copy(ethDatagram.RawFrame, dataOffset, ethFrameDataBytes, 0, Math.Min(ethDatagram.RawFrame.Length, ethDatagram.DataLength));
         }
 
         return ethFrameDataBytes;
