@@ -36,17 +36,18 @@ namespace torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decode
                 // Raw Data
                 AddRawDataFieldToDictionary(runtimeDecoder, Resources.DecodingView_EventRawDataFieldName);
 
-                // add fields to node
-                AddFieldsToNode(categorySortOrder, rootNode);
-
                 // Event params are shown in node
                 if (fieldModelItem.ModelItem is ISomeIpArrayParameter)
                 {
                     CreateAndAddArrayProperties(runtimeDecoder, rootNode.AddChild, categorySortOrder);
+                    // add fields to node
+                    AddFieldsToNode(categorySortOrder, rootNode);
                 }
                 else
                 {
                     CreateAndAddProperties(runtimeDecoder, rootNode.AddChild, categorySortOrder, Resources.DecodingView_ParameterPrefix);
+                    // add fields to node
+                    AddFieldsToNode(categorySortOrder, rootNode);
                     // Scalar parameters are sorted by name and then renumbered, which discards the
                     // sort orders assigned while they were built.
                     SortChildren(rootNode);
