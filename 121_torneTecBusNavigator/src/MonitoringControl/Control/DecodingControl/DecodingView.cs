@@ -147,6 +147,8 @@ internal class DecodingView : UserControl
             busDecodingGrid?.Dispose();
             this.rawDataViewElementHost?.Dispose();
         }
+
+        base.Dispose(disposing);
     }
 
     /// <summary>
@@ -455,11 +457,15 @@ internal class DecodingView : UserControl
         try
         {
             // Plugin decoding is used only when external decoding is on and the manager does not
-            // prefer Wireshark. With no frame or no plugin, the forest keeps its previous
-            // contents.
+            // prefer Wireshark. With no frame the forest is cleared, and with no plugin it keeps
+            // its previous contents.
             if (UseExternalDissectors && !pluginDecoderManager.UseWiresharkDecoder)
             {
-                if (newEthDatagram != null && pluginDecoderManager.HasPlugin)
+                if (newEthDatagram == null)
+                {
+                    decodingForest.Clear();
+                }
+                else if (pluginDecoderManager.HasPlugin)
                 {
                     var ethernetFrame =
                         pluginDecoderManager.EthernetFrameDatagramConverter.GetEthernetFrame(newEthDatagram);
