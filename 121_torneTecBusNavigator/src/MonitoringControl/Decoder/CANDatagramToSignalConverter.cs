@@ -211,7 +211,7 @@ internal class CANDatagramToSignalConverter
                 signalStartBit.ToString(),
                 signalName
             };
-            this.errorMessageService.AddToLogView(2090, Severity.Warning, args);
+            this.errorMessageService?.AddToLogView(2090, Severity.Warning, args);
 
             return 0;
         }
@@ -232,7 +232,7 @@ internal class CANDatagramToSignalConverter
                 bitLength.ToString(),
                 signalName
             };
-            this.errorMessageService.AddToLogView(2089, Severity.Warning, args);
+            this.errorMessageService?.AddToLogView(2089, Severity.Warning, args);
 
             return 0;
         }
