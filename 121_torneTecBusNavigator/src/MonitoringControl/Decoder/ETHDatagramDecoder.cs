@@ -659,8 +659,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Decoder
 			{
 				return;
 			}
-			IReadOnlyList<ushort> registeredPorts = configurablePorts.PortConfigurator.GetRegisteredPorts(PortProtocol.TCP, PortDirection.Outbound);
-			if (decoderInitializer.MonitoringDefaultSetting.SomeIpSdPorts.OrderBy((ushort t) => t).SequenceEqual(registeredPorts.OrderBy((ushort t) => t)))
+			IReadOnlyList<ushort> registeredPorts = configurablePorts.PortConfigurator.GetRegisteredPorts(PortProtocol.UDP, PortDirection.Outbound);
+			if (decoderInitializer.MonitoringDefaultSetting?.SomeIpSdPorts == null || decoderInitializer.MonitoringDefaultSetting.SomeIpSdPorts.OrderBy((ushort t) => t).SequenceEqual(registeredPorts.OrderBy((ushort t) => t)))
 			{
 				return;
 			}
