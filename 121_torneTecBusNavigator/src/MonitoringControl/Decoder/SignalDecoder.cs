@@ -81,7 +81,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Decoder
                             // Data types are added only when an interval exists, so the data type
                             // list can be shorter than the value list and the two no longer line
                             // up by position.
-                            dataTypes += (index > 0 ? delimiter : String.Empty) + interval.ConvertedDataType;
+                            dataTypes += (dataTypes.Length > 0 ? delimiter : String.Empty) + interval.ConvertedDataType;
                         }
                     }
                 }
