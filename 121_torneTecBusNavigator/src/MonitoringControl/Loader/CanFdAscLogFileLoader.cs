@@ -153,7 +153,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
             uint messageLength,
             ulong idNum)
         {
-            // The extended variant is handled the same way and also gets the 11-bit FD format.
+            // The extended variant is handled the same way but gets the 29-bit FD format.
             return this.HandleCanFdMessageWithIdFormat(
                        time,
                        channel,
@@ -163,7 +163,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
                        dataLength,
                        data,
                        (ulong)messageFlags,
-                       IdFormat.CanFd11Bit);
+                       IdFormat.CanFd29Bit);
         }
 
         /// <inheritdoc />
@@ -393,14 +393,16 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
                     uint txErrorCount = uint.Parse(m.Groups[1].Value);
                     uint rxErrorCount = uint.Parse(m.Groups[2].Value);
 
-                    // This sets a counted bus-status frame, but the frame assigned below replaces
-                    // it, so the counters do not reach the caller.
+                    // This sets a counted bus-status frame and returns, so the counters reach the
+                    // caller.
                     this.HandleBusStatusFrame(
                         time,
                         channel,
                         (uint)busStatusInformation.BusStatus,
                         txErrorCount,
                         rxErrorCount);
+
+                    return true;
                 }
             }
 
@@ -721,6 +723,9 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
             // returned frame of an id has count 1.
             var identifierFrameCountDict = new ConcurrentDictionary<long, uint>();
 
+            this.frameNumber = 0;
+            this.lastFrameApplicationTimeOnControllerDictionary.Clear();
+
             var feeder = new ASCFeeder(this);
 
             using (StreamReader reader = File.OpenText(this.logFilePath))
@@ -763,7 +768,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
                                 canDatagram.Deltatime = 0.0;
                             }
 
-                            this.ComputeDeltaTimeLastFrame(canDatagram);
+                            this.ComputeDeltaTimeLastFrame(ref canDatagram);
 
                             // The identifier is built from the stored datagram before the changed
                             // copy is returned.
@@ -806,7 +811,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Loader
         /// <param name="canDatagram">
         /// The frame under evaluation as a <see cref="CANDatagram"/>.
         /// </param>
-        internal void ComputeDeltaTimeLastFrame(CANDatagram canDatagram)
+        internal void ComputeDeltaTimeLastFrame(ref CANDatagram canDatagram)
         {
             // Bus status frames get NaN and do not move the per-controller reference time.
             if ((long)canDatagram.Id == LogFileConstants.MagicFrameIdForCANBusStatusFrame)
