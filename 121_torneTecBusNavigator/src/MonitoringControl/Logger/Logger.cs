@@ -73,7 +73,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
         /// </summary>
         private readonly IBusStatisticController busStatisticController =
             new BusStatisticControllerFactory().CreateBusStatisticController(1000000);
-        private readonly CancellationTokenSource cancellationTokenSource = new();
+        private CancellationTokenSource cancellationTokenSource = new();
         private readonly object locker = new object();
         private readonly SynchronizationContext syncContext = SynchronizationContext.Current;
         private string logFilePath = string.Empty;
@@ -189,6 +189,10 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
 
                 // Finished must be reset before the task starts. Otherwise a SignalFinished from
                 // the earlier run would suppress the event for this one.
+                if (cancellationTokenSource.IsCancellationRequested)
+                {
+                    cancellationTokenSource = new CancellationTokenSource();
+                }
                 loggerTask = Task.Run(LoggerTaskStart, cancellationTokenSource.Token);
 
                 return true;
@@ -220,11 +224,11 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
             LogInfo("Stop()");
             if (state == LoggerState.RUNNING)
             {
-                // Waits at most 5 seconds for the writer. Clearing iterateFrames afterwards only
-                // matters if the task is still looping.
-                loggerTask.Wait(5000);
+                // Clears iterateFrames first so the iterator writes what is queued and ends its
+                // loop, then waits at most 5 seconds for the writer.
                 // stop iterateframes
                 iterateFrames = false;
+                loggerTask.Wait(5000);
             }
         }
 
@@ -389,10 +393,21 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
             catch (Exception e)
             {
                 LogInfo("loggerTaskStart exception: " + e.Message);
+                if (!(e is OperationCanceledException))
+                {
+                    Task.Run(() => syncContext.Send(_ =>
+                    {
+                        SignalFinished(null);
+                        BusNavigatorServiceProvider.GetService<IErrorMessageService>().AddToLogView(ErrorUnknownLogFileError, Severity.CRITICALERROR, @"Logger <" + logFilePath + @">");
+                    }, null));
+                }
             }
             finally
             {
-                queue.Clear();
+                lock (locker)
+                {
+                    queue.Clear();
+                }
                 busStatisticController.Reset();
                 state = LoggerState.CONFIGURED;
             }
@@ -408,8 +423,12 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
         {
             startTime = DateTime.Now;
             var finished = false;
-            while (iterateFrames)
+            // A cleared iterateFrames ends the loop after one more pass, so what was queued before
+            // Stop is still written.
+            var lastPass = false;
+            while (!lastPass)
             {
+                lastPass = !iterateFrames;
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
                 lock (locker)
                 {
@@ -487,8 +506,12 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
         {
             startTime = DateTime.Now;
             var finished = false;
-            while (iterateFrames)
+            // A cleared iterateFrames ends the loop after one more pass, so what was queued before
+            // Stop is still written.
+            var lastPass = false;
+            while (!lastPass)
             {
+                lastPass = !iterateFrames;
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
                 lock (locker)
                 {
