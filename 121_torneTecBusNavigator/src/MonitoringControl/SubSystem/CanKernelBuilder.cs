@@ -123,8 +123,8 @@ internal class CanKernelBuilder : IKernelBuilder, IBufferHandler
         {
             // The CAN FD loader needs an .asc file, CAN FD configured and a file version of at
             // least 8.2; a 8.1 file goes to the general loader. This suffix check is
-            // case-sensitive, unlike the one in SafeBuffer.
-            if (fileName.EndsWith("asc") && canFdFeatureValidator.IsCanFdConfigured() &&
+            // case-insensitive, like the one in SafeBuffer.
+            if (fileName.EndsWith("asc", StringComparison.OrdinalIgnoreCase) && canFdFeatureValidator.IsCanFdConfigured() &&
                 LocalLogFileHelper.ConvertLoadExceptions(() => CanFdAscLogFileLoader.GetVersion(fileName)).CompareTo(new Version(8, 2)) >= 0)
             {
                 LocalLogFileHelper.ConvertLoadExceptions(() => CommonKernelBuilder.LoadCanfdLogFile(CurrentBuffer, CurrentBuffer, service.DirectAccess, fileName));
