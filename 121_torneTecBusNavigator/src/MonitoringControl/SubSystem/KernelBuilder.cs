@@ -77,8 +77,8 @@ namespace torneTec.BusNavigator.MonitoringControl.SubSystem
         /// <param name="p"></param>
         public void SetInitialIndex(Property p)
         {
-            // The index is always set to WaitTime, whatever property is passed in.
-            DataService.Indexee = Property.WaitTime;
+            // The index is set to the property that is passed in.
+            DataService.Indexee = p;
         }
 
         public IBuffer CurrentBuffer => DataService.CurrentBuffer;
