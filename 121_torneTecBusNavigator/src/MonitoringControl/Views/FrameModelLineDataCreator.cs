@@ -123,7 +123,7 @@ internal class FrameModelLineDataCreator : IFrameModelLineDataCreator
         IReadOnlyList<IPduModel> pdus, IList<Property?> properties, int fromTotalPosition, bool[] parentLinesFromParent,
         int level, int toTotalPosition, ref int position)
     {
-        for (int i = 0; i < pdus.Count; i++)
+        for (int i = 0; i < pdus.Count && position <= toTotalPosition; i++)
         {
             bool hasSuccessor = HasSuccessor(i, pdus.Count);
             bool[] currentParentLines = CreateParentLines(parentLinesFromParent, hasSuccessor);
