@@ -60,6 +60,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator
       }
       catch (Exception)
       {
+        name = null;
         var message = new IDS_LAYOUT_NAME_CREATION_FAILED(nodeType, nodeName);
         this.MessageSubmitter.SubmitMessage(message);
       }
