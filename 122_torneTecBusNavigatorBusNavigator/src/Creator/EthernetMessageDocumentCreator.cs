@@ -70,9 +70,9 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Creator
                         foreach (IEthernetMessage message in obj.IncomingReferences)
                         {
                             string errorContext = TabNameGenerator.CreateTabName(message);
-                            // Every tab uses the postfix of the owning message, while the
-                            // instrument name is set from the reference.
-                            var instrument = CreateArrayInstrumentAndArray(ref array, doc, TabNameGenerator.CreateTabPostfix(obj));
+                            // Every tab uses the postfix of its reference, and the
+                            // instrument name is set from the reference as well.
+                            var instrument = CreateArrayInstrumentAndArray(ref array, doc, TabNameGenerator.CreateTabPostfix(message));
                             if (instrument is not null)
                             {
                                 // The reference is cast to T, which throws if it is not a T.
