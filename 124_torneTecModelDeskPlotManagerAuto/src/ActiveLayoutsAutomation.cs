@@ -231,15 +231,16 @@ namespace torneTec.ModelDesk.PlotManager.Automation
 
         IMALayoutDocumentInternal IMAActiveLayoutsInternal.Item(object index)
         {
-            if (index is int || index is double)
+            if (index is int || index is double || index is short || index is ushort || index is byte
+                || index is sbyte || index is uint || index is long || index is ulong)
             {
                 // COM clients such as scripting hosts often pass numbers as double;
                 // Convert.ToInt32 rounds to nearest with ties to even, so 1.5 and 2.5 both select
                 // index 2, and a value beyond the int range throws OverflowException.
-                if (index is double)
+                if (!(index is int))
                 {
                     // convert index to int
-                    index = Convert.ToInt32((double)index);
+                    index = Convert.ToInt32(index);
                 }
                 
                 int _index = (int)index;
