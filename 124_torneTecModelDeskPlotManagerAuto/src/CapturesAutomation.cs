@@ -79,9 +79,12 @@ namespace torneTec.ModelDesk.PlotManager.Automation
 
         void EncapsulatedObject_MeasurementAdded(IMeasurement measurement)
         {
-            // Added measurements are wrapped without the recorded-signals type check used in the
+            // Added measurements are wrapped with the same recorded-signals type check used in the
             // constructor.
-            items.Add(new CaptureAutomation(measurement));
+            if (measurement.MeasurementType == MeasurementType.RecordedSignals)
+            {
+                items.Add(new CaptureAutomation(measurement));
+            }
         }
 
         void EncapsulatedObject_MeasurementRemoved(IMeasurement measurement)
