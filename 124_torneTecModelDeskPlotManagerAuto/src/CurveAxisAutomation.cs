@@ -47,10 +47,8 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         internal void AddSignal(CurveVariable curveVariable)
         {
             encapsulatedObject = curveVariable;
-            // Reading SignalWrapper here may first build a wrapper only to invalidate it. It
-            // throws if no signal resolves, because the result is then null.
-            SignalWrapper.IsValid = false;
-            signal = null;
+            // Any cached wrapper is released through the setter, which also unsubscribes it.
+            SignalWrapper = null;
         }
 
         /// <summary>
@@ -86,11 +84,9 @@ namespace torneTec.ModelDesk.PlotManager.Automation
                 return;
             }
 
-            // The result of this lookup is discarded.
-            RenbeLixVariableAccessManager.Instance.GetSignal(variableInfo);
-            // This compares an ISignal with a CurveVariable, so the identity test only holds if
-            // one object is both.
-            if (this.signal.EncapsulatedObject == signal)
+            // The looked-up signal is compared with the cached wrapper's signal.
+            ISignal iSignal = RenbeLixVariableAccessManager.Instance.GetSignal(variableInfo);
+            if (this.signal != null && this.signal.EncapsulatedObject == iSignal)
             {
                 SignalWrapper = null;
             }
@@ -258,8 +254,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation
                 // The axis is connected before the cache is dropped, so the following
                 // SignalWrapper read resolves the newly connected signal.
                 encapsulatedObject.Connect(RenbeLixVariableAccessManager.Instance.GetVariableInfo(iSignal));
-                SignalWrapper.IsValid = false;
-                this.signal = null;
+                SignalWrapper = null;
                 return SignalWrapper;
             }
             else
