@@ -219,7 +219,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation
                 // index.
                 if (idx < 0 || idx >= this.collectors.Count)
                 {
-                    throw new System.ArgumentOutOfRangeException(string.Format(Resources.PLT_Argument_Out_Of_Range_Exception, Index));
+                    throw new System.ArgumentOutOfRangeException(string.Format(Resources.PLT_Argument_Out_Of_Range_Exception, Index, this.collectors.Count - 1));
                 }
                 else
                 {
