@@ -296,12 +296,13 @@ namespace torneTec.ModelDesk.PlotManager.Automation
     }
 
 		/// <summary>
-		/// Nothing is released when this condition is disabled, and the wrapped trigger signal is
-		/// not invalidated here. That happens only in UpdateTriggerCondition when the rule loses
-		/// its conditions.
+		/// Disabling this condition only detaches it from the rule change event. The wrapped trigger
+		/// signal is not invalidated here. That happens only in UpdateTriggerCondition when the rule
+		/// loses its conditions.
 		/// </summary>
 		protected override void DisableElement()
     {
+      this.triggerRule.OnTriggerRuleChange -= new TriggerRuleEventHandler(this.TriggerRule_OnTriggerRuleChange);
     }
 
     #endregion //Methods
@@ -474,9 +475,8 @@ namespace torneTec.ModelDesk.PlotManager.Automation
 
       set
       {
-        // This uses the same rule as Delay: the level must be zero or more, so a negative
-        // threshold such as -1.0 is rejected.
-        if (value < 0d || value > double.MaxValue)
+        // The level must be a finite value, so a negative threshold such as -1.0 is accepted.
+        if (value < -double.MaxValue || value > double.MaxValue)
         {
           throw new ArgumentException(Resources.PLT_Argument_Exception);
         }
