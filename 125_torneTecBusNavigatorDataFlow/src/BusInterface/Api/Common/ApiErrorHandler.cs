@@ -42,7 +42,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface.Api.Common
 
 			// Success is not an error, so handling it is rejected rather than turned into an
 			// exception.
-			if (errorCode == ApiErrorCode.Success)
+			if (errorCode == ApiErrorCode.NoError)
 			{
 				throw new ArgumentOutOfRangeException(nameof(errorCode));
 			}
@@ -57,7 +57,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface.Api.Common
 				errorCode = this.Facade.GetLastAccessProviderSpecificError(interfaceHandle, out var accessProviderSpecificErrorCode, out var accessProviderSpecificErrorText);
 				// The lookup worked, so the provider's code and text are attached to the original
 				// error.
-				if (errorCode == ApiErrorCode.Success)
+				if (errorCode == ApiErrorCode.NoError)
 				{
 					var errorWithAccessProviderSpecificReason = new ErrorWithAccessProviderSpecificReason(error, accessProviderSpecificErrorCode.ToString(), accessProviderSpecificErrorText);
 					errorWithReason = errorWithAccessProviderSpecificReason;
