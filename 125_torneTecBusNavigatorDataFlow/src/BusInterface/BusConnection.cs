@@ -97,13 +97,13 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
       
             try
             {
-                // If setup fails here, the Start call below throws on IsConnected, and Plug is not
+                // If setup fails here, the error is passed on to the caller, and Plug is not
                 // reached.
                 CreateAndSetupConnection();
             }
             catch (Exception)
             {
-                // OK not wanted Error.
+                throw;
             }
 
             if (isAcquiring)
