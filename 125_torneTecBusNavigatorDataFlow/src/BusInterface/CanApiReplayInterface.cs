@@ -28,9 +28,9 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
             CommonApiWrapper = commonApiWrapper ?? throw new ArgumentNullException(nameof(commonApiWrapper));
             Identifier = identifier;
             queueHandler = replayQueueHandler;
-            // Starts as online so that Dispose or GoOffline unregisters the interface once, even
-            // if Activate was never called.
-            IsOnline = true;
+            // Starts as offline; Activate sets it online so that Dispose or GoOffline unregisters
+            // the interface once.
+            IsOnline = false;
         }
 
         public ulong HardwareTimeResolution => hardwareTimeResolution;
@@ -81,11 +81,15 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
             }
 
             // If activation fails, the interface is unregistered and registered again, then
-            // activated once more without checking the second result.
+            // activated once more; a second failure throws.
             if (CommonApiWrapper.ActivateInterface(Handle.GetValueOrDefault(), true) != ApiErrorCode.Success) {
                 Deactivate(silent: true);
                 Activate();
-                CommonApiWrapper.ActivateInterface(Handle.GetValueOrDefault(), true);
+                var retryResult = CommonApiWrapper.ActivateInterface(Handle.GetValueOrDefault(), true);
+                if (retryResult != ApiErrorCode.Success)
+                {
+                    throw CommonApiWrapper.ErrorCreator.CreateException(new CouldNotStartMonitoring(retryResult.ToString()));
+                }
             }
 
             // Without bus statistic support the receive queue is flushed so stale frames do not
