@@ -608,9 +608,9 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
                     {
                         sumofresets = true;
                         ReadSingleValueByAdress(u.Processor.TrcFileName, sumOfResetTimeArray, u.Processor.SumOfResetTime);
-                        // The reset-time sum is read as a double and turned into ticks by this
-                        // processor's raw converter.
-                        IntegerTimeStamp singleoffset = rawTimeStampConverters[u.Processor.TrcFileName].FromDouble(BitConverter.ToDouble(sumOfResetTimeArray, 0));
+                        // The reset-time sum is read as a double, turned into ticks by this
+                        // processor's raw converter and then into master ticks.
+                        IntegerTimeStamp singleoffset = masterTimeStampConverters[u.Processor.TrcFileName].Convert(rawTimeStampConverters[u.Processor.TrcFileName].FromDouble(BitConverter.ToDouble(sumOfResetTimeArray, 0)));
                         // With several processors reporting a reset-time sum, the last one in unit
                         // order wins.
                         offset = singleoffset;
@@ -652,6 +652,8 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
         private IEnumerable<IEnumerable<Tuple<MetaFrame, IntegerTimeStamp>>> GetFrames()
         {
             DTACaptureResult result = null;
+            try
+            {
             CheckHResult(capture.FetchData(ref result), InterfaceExceptionType.FetchingData); //fetch data means catch all incomming messages zynq has sent after last GetFrames call
 
             foreach (var processorUnit in identifier.CaptureVariablesUnits)
@@ -823,8 +825,12 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
                 }
             }
 
-            // This dispose only runs when the enumeration reaches the end.
-            result.Dispose();
+            }
+            finally
+            {
+                // This dispose runs when the enumeration ends or is stopped early.
+                result?.Dispose();
+            }
         }
 
         private IntegerTimeStamp GetRawTicks(int subStep, IInverseInterfaceTimestampConverter<DTATimeStamp, Void, IntegerTimeStamp> converter, DTAConnectionIdentifier.TimeStampMethod method, Dictionary<int, int> controllerIdToArrayIndex = null, int controllerId = -1)
@@ -866,6 +872,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
             uint writtenBytes;
             CheckHResult(data.GetValues(valueBuffer, (uint)valueBuffer.Length, out writtenBytes),
                          InterfaceExceptionType.Start);
+            offset.Dispose();
         }
 
         private class VariableUnitRawData
