@@ -139,6 +139,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
                 throw CommonApiWrapper.ErrorCreator.CreateException(new CouldNotDeactivateTheInterface(0.ToString()));
             }
             CommonApiWrapper.UnregisterInterface(Handle.Value, silent);
+            Handle = null;
         }
 
         public void Break()
