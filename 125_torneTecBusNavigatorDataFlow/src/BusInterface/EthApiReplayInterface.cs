@@ -34,7 +34,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
             CommonApiWrapper = commonApiWrapper ?? throw new ArgumentNullException(nameof(commonApiWrapper));
             Identifier = identifier;
             queueHandler = replayQueueHandler;
-            IsOnline = true;
+            IsOnline = false;
         }
 
         public ulong HardwareTimeResolution => hardwareTimeResolution;
