@@ -169,9 +169,12 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface.Replay
         /// </summary>
         public void Reset()
         {
-            // Runs without collectionLock and does not clear lastTimestamp or
+            // Clears the queue under collectionLock and does not clear lastTimestamp or
             // replaySystemStartTimestamp.
-            messages.Clear();
+            lock (collectionLock)
+            {
+                messages.Clear();
+            }
             replayRuns = 0;
             firstTimestamp = null;
         }
