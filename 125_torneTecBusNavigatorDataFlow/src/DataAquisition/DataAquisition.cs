@@ -78,6 +78,7 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
             {
                 return state;
             }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Setting the current state again is a no-op; otherwise every intermediate state
@@ -152,6 +153,7 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
 
         #region IDisposable Members
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public void Dispose()
         {
             // Walks down through stop and disconnect so the interface is deactivated before the
