@@ -210,7 +210,7 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
         private static IEnumerable<AquisitionState> CreateAquisitionStateSequence(AquisitionState oldState, AquisitionState newState)
         {
             List<AquisitionState> list = new List<AquisitionState>();
-            for (int i = (int) oldState; oldState > newState ? i >= (int) newState : i <= (int) newState; i += Math.Sign((int) newState - (int) oldState))
+            for (int i = (int) oldState; oldState > newState ? i >= (int) newState : i <= (int) newState; i += oldState > newState ? -1 : 1)
             {
                 list.Add((AquisitionState)i);
             }
