@@ -126,6 +126,10 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
             {
                 thisIsTheEnd();
             }
+            else
+            {
+                SetState(handle, handle.State);
+            }
         }
 
         void InternalDataAquisitionInternalErrorOccured(object sender, UnhandledExceptionEventArgs e)
