@@ -59,7 +59,7 @@ namespace torneTec.BusNavigator.DataFlow.Synchronization
                 // time difference.
                 if (currentPoint.TargetTime < d.LastTimeStampPair.TargetTime)
                 {
-                    return tsProvider.GetTargetTime(d.LastTimeStampPair.TargetTime + d.Offset + tsProvider.GetTargetTicks((FractionalTimeStamp)((double)(d.LastTimeStampPair.HostTime - currentPoint.HostTime) / Stopwatch.Frequency)));
+                    return tsProvider.GetTargetTime(d.LastTimeStampPair.TargetTime + d.Offset + tsProvider.GetTargetTicks((FractionalTimeStamp)((double)(currentPoint.HostTime - d.LastTimeStampPair.HostTime) / Stopwatch.Frequency)));
                 }
                 else
                 {
