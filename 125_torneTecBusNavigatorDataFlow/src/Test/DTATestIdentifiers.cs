@@ -74,7 +74,7 @@ namespace torneTec.BusNavigator.DataFlow.Test
                         new DTAConnectionIdentifier.CaptureVariable(3731816, 3, DTAConnectionIdentifier.CaptureVariable.VariableDataType.UInt32, "/BusSystems/LIN/Data2")
                     };
 
-                // Unlike the CAN unit, the Service word here uses a different first argument from
+                // As in the CAN unit, the Service word here uses the same first argument as
                 // the ID and data words.
                 var captureVariablesUnit =
                     new DTAConnectionIdentifier.CaptureVariablesUnit[]
@@ -82,7 +82,7 @@ namespace torneTec.BusNavigator.DataFlow.Test
                             new DTAConnectionIdentifier.CaptureVariablesUnit
                             (
                                                 new DTAConnectionIdentifier.CaptureVariable(3731816, 0, DTAConnectionIdentifier.CaptureVariable.VariableDataType.UInt32, "/BusSystems/LIN/ID"),
-                                                new DTAConnectionIdentifier.CaptureVariable(2232224, 1, DTAConnectionIdentifier.CaptureVariable.VariableDataType.UInt32, "/BusSystems/LIN/Service"),
+                                                new DTAConnectionIdentifier.CaptureVariable(3731816, 1, DTAConnectionIdentifier.CaptureVariable.VariableDataType.UInt32, "/BusSystems/LIN/Service"),
                                                 dataVariables,
                                                 new ProcessorInfo
                                                 (
