@@ -125,6 +125,7 @@ namespace torneTec.MC3ServerLib
     /// slot. The int result is returned as is; interop does not turn it into an exception.
     /// </summary>
     [DispIdAttribute(1610678285)]
+    [PreserveSigAttribute()]
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     int get_Dimensions(out uint plDimensionsArray, out int plDimCount);
     
