@@ -140,7 +140,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = CreateErrorTask(variables.Count, message);
+                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
             }
 
             return task;
@@ -372,6 +372,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
                     {
                         baseMessage = Messages.IDS_SAMERASTER();
                         requests.Clear();
+                        break;
                     }
                 }
             }
@@ -406,9 +407,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         private Request CreateAsyncRequest(PostprocessingSignalIdentification signalIdentification, CancellationToken cancellationToken, Func<Request> newRequest, Func<List<IVariable>, CancellationDispatcher, Task<IRequestResultWithTimestamps[]>> createInternalTask, out int resultIndex)
         {
             var request = newRequest();
-            // Relatedness is tested from the stored request, so the stored request's IsRelated
-            // override decides whether the new one may join.
-            var oldRequest = requests.FirstOrDefault(r => r.IsRelated(request));
+            // Relatedness is tested in both directions, so both requests' IsRelated overrides
+            // must agree before the new one may join.
+            var oldRequest = requests.FirstOrDefault(r => r.IsRelated(request) && request.IsRelated(r));
             if (oldRequest != null)
             {
                 // A related request joins the existing batch by sharing its variable list,
