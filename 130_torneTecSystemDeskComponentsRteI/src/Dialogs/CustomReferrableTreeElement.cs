@@ -64,9 +64,9 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
                         && referrableChildren.All(o => o.AreAllChildrenInterrunnableVariables);
 
                     List<InterventionPointTreeElement> ipChildren = Children.OfType<InterventionPointTreeElement>().ToList();
-                    // This uses Any rather than All, so one inter-runnable point among the
-                    // intervention points is enough for true.
-                    bool allChildIpIsInterrunnableVar = ipChildren.Any() && ipChildren.Any(o => o.IsInterrunnableVariable);
+                    // Any() guards against All() returning true for an empty list, so every
+                    // intervention point must be inter-runnable for true.
+                    bool allChildIpIsInterrunnableVar = ipChildren.Any() && ipChildren.All(o => o.IsInterrunnableVariable);
 
                     // Either branch alone makes the result true, so mixed children can still
                     // report true; a childless node reports false.
