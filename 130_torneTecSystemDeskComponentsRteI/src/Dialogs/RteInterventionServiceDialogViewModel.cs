@@ -522,7 +522,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
 
         /// <summary>
         /// Writes all segments as one text through CustomCode.ToString(). Write errors are
-        /// swallowed silently.
+        /// shown to the user.
         /// </summary>
         private void SaveCustomCode(object obj)
         {
@@ -544,7 +544,10 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
                 {
                     File.WriteAllText(fileName, customCode.ToString());
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    RteInterventionsMessages.ErrUnhandledException(ex.Message).Submit().Display();
+                }
             }
         }
 
@@ -628,6 +631,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
                     addedEnableSignal.UpdateFromContainer(enableSignalViewModel.EnableSignal);
                     rteInterventionServiceViewModel.EnableSignalViewModel = addedEnableSignal;
                 });
+                addedEnableSignal = null;
+                OnPropertyChanged(() => EnableSignalName);
             }
 
             // The dialog closes only when every segment passes. Otherwise CheckCodeSegments
