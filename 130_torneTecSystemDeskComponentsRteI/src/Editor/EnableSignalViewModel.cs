@@ -46,8 +46,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
             get => enableAccess;
             set
             {
-                // Any failure while setting the enable input is swallowed, leaving the previous
-                // value in place without notice.
+                // Any failure while setting the enable input is passed on to the caller.
                 try
                 {
                     if (enableAccess == value)
@@ -56,6 +55,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
         }
