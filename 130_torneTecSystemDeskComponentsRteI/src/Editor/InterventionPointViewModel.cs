@@ -143,9 +143,14 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
             CompositionName = displayInfo.GetCompositionName(InstanceReference);
             SwcName = displayInfo.GetSwcName(RteInterventionPoint, InstanceReference);
 
-            // Only Name and the point kind raise change notifications. ElementName, SwcName,
-            // CompositionName, DisplayElement, Tooltip and UsedForDelegation change silently, so
-            // bindings to them keep their old values until they are read again.
+            // Every property set above raises a change notification, so bindings pick up the new
+            // values.
+            OnPropertyChanged(() => ElementName);
+            OnPropertyChanged(() => SwcName);
+            OnPropertyChanged(() => CompositionName);
+            OnPropertyChanged(() => DisplayElement);
+            OnPropertyChanged(() => Tooltip);
+            OnPropertyChanged(() => UsedForDelegation);
             OnPropertyChanged(() => Name);
             OnPropertyChanged(() => InterventionPointKind);
             OnPropertyChanged(() => InterventionPointKindDisplayText);
@@ -176,10 +181,9 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
         /// <returns>A 32-bit signed integer hash code.</returns>
         public override int GetHashCode()
         {
-            // This hashes the point object, while Equals compares SourceGuid. Two equal view
-            // models over different point objects can therefore get different hashes, so hashed
-            // collections cannot be relied on to match them.
-            return RteInterventionPoint.GetHashCode();
+            // This hashes the SourceGuid, which Equals compares, so equal view models over
+            // different point objects get the same hash.
+            return RteInterventionPoint.SourceGuid.GetHashCode();
         }
 
         /// <summary>
