@@ -211,9 +211,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
             get => inputType;
             set
             {
-                // Any exception here is swallowed, including one from value.Equals when value is
-                // null. The field may then already hold the new value while the model was never
-                // written.
+                // Any exception here is swallowed. The field may then already hold the new value
+                // while the model was never written.
                 try
                 {
                     if (inputType == value)
@@ -231,7 +230,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
                         {
                             RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput = result;
                         }
-                        else if (value.Equals(Properties.Resources.ComboBoxNoneType))
+                        else if (string.Equals(value, Properties.Resources.ComboBoxNoneType))
                         {
                             if (RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput != null)
                             {
@@ -275,7 +274,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
                         {
                             RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput = result;
                         }
-                        else if (value.Equals(Properties.Resources.ComboBoxNoneType))
+                        else if (string.Equals(value, Properties.Resources.ComboBoxNoneType))
                         {
                             if (RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput != null)
                             {
