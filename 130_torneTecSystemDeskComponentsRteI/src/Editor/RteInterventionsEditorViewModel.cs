@@ -1546,11 +1546,12 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
 
             foreach (InterventionPointViewModel added in dragged)
             {
-                SelectedRowsInterventionPointView.Add(added);
+                if (!SelectedRowsInterventionPointView.Contains(added))
+                    SelectedRowsInterventionPointView.Add(added);
             }
             // The filter is copied to a list first because the loop removes from the same
             // collection it reads. After the preceding adds, the selection ends up holding exactly
-            // the dragged points; points already selected are added a second time.
+            // the dragged points; points already selected are not added again.
             foreach (InterventionPointViewModel removed in SelectedRowsInterventionPointView.Where(r => !dragged.Contains(r)).ToList())
             {
                 SelectedRowsInterventionPointView.Remove(removed);
