@@ -199,9 +199,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
         var searchBegin = TokenPreFix + CustomCodeTokens[loc] + TokenPostFixBegin;
         var searchEnd = TokenPreFix + CustomCodeTokens[loc] + TokenPostFixEnd;
 
-        // This uses an ordinal, case-sensitive Contains, whereas ReadFromCode matches markers
-        // case-insensitively.
-        if ((code.Contains(searchBegin)) || (code.Contains(searchEnd)))
+        // This search ignores case, just as ReadFromCode matches markers case-insensitively.
+        if ((code.IndexOf(searchBegin, StringComparison.OrdinalIgnoreCase) >= 0) || (code.IndexOf(searchEnd, StringComparison.OrdinalIgnoreCase) >= 0))
         {
           return true;
         }
