@@ -205,6 +205,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                 // of the module.
                 RteConfiguration.FullImport = false;
                 EntityExport.Export(RteModuleConfiguration, RteConfiguration);
+                IsRteConfigurationModified = false;
             }
         }
 
