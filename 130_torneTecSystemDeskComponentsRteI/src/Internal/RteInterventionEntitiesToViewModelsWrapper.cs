@@ -154,11 +154,12 @@ internal class RteInterventionEntitiesToViewModelsWrapper : RteInterventionBaseW
         var testPoints = this.InterventionPointViewModels.ToList();
         foreach (var interventionPoint in this.RteConfiguration.RteIntervention.RteInterventionPoint)
         {
-            // Matches by SourceGuid first, then by long name. Unlike the enable signals, an empty
-            // guid is not excluded here.
+            // Matches by SourceGuid first, then by long name. As with the enable signals, an empty
+            // guid is excluded here.
             var currentInterventionPoint = this.InterventionPointViewModels.FirstOrDefault(
                                                t =>
-                                               t.RteInterventionPoint.SourceGuid == interventionPoint.SourceGuid)
+                                               t.RteInterventionPoint.SourceGuid == interventionPoint.SourceGuid
+                                               && interventionPoint.SourceGuid != Guid.Empty)
                                            ?? this.InterventionPointViewModels.FirstOrDefault(
                                                t => RteInterventionHelper.GetLongName(t.RteInterventionPoint) == RteInterventionHelper.GetLongName(interventionPoint));
             if (currentInterventionPoint != null)
