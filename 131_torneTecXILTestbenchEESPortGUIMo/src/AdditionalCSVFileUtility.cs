@@ -60,9 +60,14 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                             {
                                 // For a file in a subfolder, the whole first folder below the
                                 // experiment folder is deleted, not only the file.
-                                // "C:\exp\sub\deep" removes "sub".
-                                string relativePath = DirectoryUtility.GetFirstDifferentDirectory(experimentDirectoryPath, fullDirectoryPathOfSourceFile);
-                                fileSystem.DirectoryDelete(relativePath);
+                                // "C:\exp\sub\deep" removes "sub". A folder outside the
+                                // experiment folder is left untouched.
+                                string experimentDirectoryPrefix = Path.GetFullPath(experimentDirectoryPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                                if (fullDirectoryPathOfSourceFile.StartsWith(experimentDirectoryPrefix, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    string relativePath = DirectoryUtility.GetFirstDifferentDirectory(experimentDirectoryPath, fullDirectoryPathOfSourceFile);
+                                    fileSystem.DirectoryDelete(relativePath);
+                                }
                             }
                             else
                             {
