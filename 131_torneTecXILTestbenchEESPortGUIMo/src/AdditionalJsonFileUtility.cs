@@ -95,7 +95,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
 
         /// <summary>
         /// Replaces each Files entry with its bare file name and rewrites the whole file indented.
-        /// Missing "Configurations" or "Files" keys throw here, unlike in the parse step.
+        /// A missing "Configurations" key throws here, unlike in the parse step; configurations without "Files" are skipped.
         /// </summary>
         public void RemoveRootedPathFromSignalListIfAnyAndSave(string signalListFilePath)
         {
@@ -103,7 +103,11 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
 
             foreach (var configuration in signalListJson["Configurations"].AsArray())
             {
-                var files = configuration["Files"].AsArray();
+                var files = configuration["Files"]?.AsArray();
+                if (files == null)
+                {
+                    continue;
+                }
                 for (int i = 0; i < files.Count; i++)
                 {
 #pragma warning disable CS8604 // Possible null reference argument.
