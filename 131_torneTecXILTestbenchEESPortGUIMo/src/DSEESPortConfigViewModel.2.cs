@@ -253,8 +253,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 switch (this.configurationType)
                 {
                     case ConfigurationType.MidSizeFullSize:
-                        // Signals is not rebuilt here. It still wraps the view model and signal
-                        // list created in Load.
+                        // Signals is rebuilt after the switch from the new configuration's
+                        // signal list.
                         var config = this.EesPortConfig.Configurations.Add(ConfigurationType.MidSizeFullSize);
 
                         this.ConfigurationBaseViewModel = new FiuPortConfigMidSizeFullSizeVariant1ConfigurationModel(
@@ -283,6 +283,11 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                     // ConfigurationBaseViewModel keeps the old view model.
                     default:
                         break;
+                }
+
+                if (this.EesPortConfig.Configurations.Count > 0)
+                {
+                    this.Signals = new SignalsViewModel(this.ConfigurationBaseViewModel, this.EesPortConfig.Configurations[0].Signals);
                 }
 
                 // Raises a notification for ConfigurationType with modified set to true, and
@@ -619,6 +624,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                         }
                         catch
                         {
+                            this.SystemDescriptionFilePathError = string.Format(Resource.ERROR_SystemDescriptionFilePath_NotExist, value, Resource.ERROR_SystemDescriptionFilePath_NullOrEmpty);
                         }
                     }
                 }
