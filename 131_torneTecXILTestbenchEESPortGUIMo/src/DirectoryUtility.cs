@@ -22,7 +22,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             }
 
             string[] differentDirectories = withSubDirectories.Split(System.IO.Path.DirectorySeparatorChar);
-            string[] baseDirectories = baseDirectory.Split(System.IO.Path.DirectorySeparatorChar);
+            string[] baseDirectories = baseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar).Split(System.IO.Path.DirectorySeparatorChar);
 
             // Returns the base plus the next path segment below it. For example, base "C:\a" and
             // "C:\a\b\c" give "C:\a\b". When both have the same number of segments the result is
