@@ -149,9 +149,12 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         /// <inheritdoc/>
         public new void Insert(int index, EESPortConfigModel item)
         {
-            // Insert and InsertItem run no duplicate check, unlike Add, so they can add a path
-            // that is already present.
+            // Insert and InsertItem reject a path that is already present, as Add does.
             var existingItem = this.FirstOrDefault(x => x.FilePath == item.FilePath);
+            if (existingItem != null)
+            {
+                throw new Exception(string.Format("A portconfiguration with file path '{0}' already exists.", item.FilePath));
+            }
 
             item.UpdateParentReference(this);
 
@@ -167,6 +170,10 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         public new void InsertItem(int index, EESPortConfigModel item)
         {
             var existingItem = this.FirstOrDefault(x => x.FilePath == item.FilePath);
+            if (existingItem != null)
+            {
+                throw new Exception(string.Format("A portconfiguration with file path '{0}' already exists.", item.FilePath));
+            }
 
             item.UpdateParentReference(this);
 
