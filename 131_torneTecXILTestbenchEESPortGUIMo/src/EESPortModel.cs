@@ -446,7 +446,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                     }
                 }
 
-                if (DSEESPortConfigViewModel.SystemDescriptionFilePath == value)
+                // The stored relative form comes from a Uri and uses forward slashes, so both sides
+                // are compared with the platform separator.
+                if (DSEESPortConfigViewModel.SystemDescriptionFilePath?.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar) == systemDescriptionPathPortConfigRelative.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar))
                 {
                     return;
                 }
