@@ -55,9 +55,13 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         /// <inheritdoc />
         public new void Add(EESPortModel item)
         {
-            // The result is not used, so Add and Insert do not reject duplicate names; the name
-            // check only happens in CreateEESPortModel.
+            // Add rejects duplicate names; Insert does not.
             EESPortModel existingItem = this.FirstOrDefault(x => x.Name == item.Name);
+
+            if (existingItem != null)
+            {
+                throw new System.Exception(string.Format("EESPort with name '{0}' exists.", item.Name));
+            }
 
             // Setting the parent reference before adding means observers notified by the base call
             // already see the new parent.
