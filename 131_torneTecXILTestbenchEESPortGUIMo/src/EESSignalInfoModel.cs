@@ -353,15 +353,14 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             {
                 ParentEESPortModel.ParentEESPortsModel.ParentEESPortsModel.ParentEESPortManagerModel.FireDisplayMessageEvent("ErrorCategory '" + errorCategory.ToString() + "' is not allowed for signal '" + Name + "'.", System.Windows.MessageBoxResult.None);
             }
-            else if (loadTypes.Count > 1)
+            else if (loadTypes.Count != 1)
             {
                 return rt;
             }
             else
             {
-                // An empty load list for a category would throw here, because only the Count > 1
-                // case is guarded. The constructor adds a category even when its load list from
-                // the instance is empty.
+                // Only a category with exactly one load type reaches this branch. The constructor
+                // adds a category even when its load list from the instance is empty.
                 rt = loadTypes[0];
             }
 
