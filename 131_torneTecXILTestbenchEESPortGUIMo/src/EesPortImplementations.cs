@@ -252,9 +252,10 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                                         }
                                         catch (Exception)
                                         {
-                                            // A testbench that fails to load is skipped silently
-                                            // and is not recorded in any list.
-                                            continue;
+                                            // A testbench that fails to load is recorded as
+                                            // unsupported.
+                                            this.eesPortImplementations.Add(new EesPortImplementation(vendorName, productName, productVersion, xilVersion, false));
+                                            break;
                                         }
                                     }
 
