@@ -894,11 +894,22 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 IsBackground = true
             };
             // Polling starts before the port is activated. If Activate on the port throws, the
-            // thread keeps running until cancelled.
+            // thread is cancelled and the exception is passed on.
             activeErrorSetThread.Start(activeErrorSetThreadCancellationTokenSource.Token);
 
             // Activate port.
-            ParentErrorConfigurationsModelCollection.ParentErrorConfigurationsModel.ParentEESPortModel.Activate();
+            try
+            {
+                ParentErrorConfigurationsModelCollection.ParentErrorConfigurationsModel.ParentEESPortModel.Activate();
+            }
+            catch
+            {
+                lock (locker)
+                {
+                    activeErrorSetThreadCancellationTokenSource.Cancel();
+                }
+                throw;
+            }
         }
 
         /// <summary>
