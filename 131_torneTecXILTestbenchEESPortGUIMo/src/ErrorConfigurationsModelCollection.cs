@@ -187,9 +187,12 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         /// <param name="item">Item to be inserted.</param>
         public new void Insert(int index, ErrorConfigurationModel item)
         {
-            // The lookup result is not used, so Insert accepts duplicate names and file names that
-            // Add would reject.
-            ErrorConfigurationModel errorConfigurationModel = this.FirstOrDefault(x => x.Name == item.Name);
+            // Insert rejects items whose file name already exists in the collection, as Add does.
+            ErrorConfigurationModel errorConfigurationModel = this.FirstOrDefault(x => x.FileName == item.FileName);
+            if (errorConfigurationModel != null)
+            {
+                throw new Exception($@"ErrorConfiguration with '{item.FileName}' file name already exists.");
+            }
             item.UpdateParentReference(this);
             base.Insert(index, item);
         }
