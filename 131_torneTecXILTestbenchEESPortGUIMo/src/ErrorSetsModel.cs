@@ -84,8 +84,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         /// <param name="item">Error set to add.</param>
         public new void Add(ErrorSetModel item)
         {
-            // Adding is refused on a read-only collection even at the end, unlike Insert and
-            // InsertItem, which let a read-only collection grow at its end.
+            // Adding is refused on a read-only collection even at the end, unlike
+            // InsertItem, which lets a read-only collection grow at its end.
             if (ReadOnly)
             {
                 throw new Exception("Cannot add ErrorSet '" + item.Name + "'. ErrorSet is already downloaded.");
@@ -189,9 +189,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         /// <param name="item"><see cref="ErrorSetModel"/> that should be inserted.</param>
         public new void Insert(int index, ErrorSetModel item)
         {
-            // A read-only collection still accepts an insert at index Count, which is an append,
-            // and throws for any other position.
-            if (ReadOnly && index != this.Count)
+            // A read-only collection throws for every position, including index Count.
+            if (ReadOnly)
             {
                 throw new Exception("Cannot Insert ErrorSetModel. ErrorSetsModel is readonly.");
             }
