@@ -42,14 +42,14 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         }
 
         /// <summary>
-        /// Writes the backing field directly, so no change notification is raised here; callers
-        /// that need the grid or ConfigurationValid refreshed must raise it themselves.
+        /// Sets ComPortError, which raises the change notifications that refresh the grid and
+        /// ConfigurationValid.
         /// </summary>
         private void CheckComPortError()
         {
             if (string.IsNullOrEmpty(this.COMPort))
             {
-                this.comPortError = Resource.ERROR_InsertValidComPort;
+                this.ComPortError = Resource.ERROR_InsertValidComPort;
             }
             else
             {
@@ -58,11 +58,11 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 // as invalid.
                 if (!SerialPort.GetPortNames().Contains(this.COMPort))
                 {
-                    this.comPortError = Resource.ERROR_ComPortNotFound;
+                    this.ComPortError = Resource.ERROR_ComPortNotFound;
                 }
                 else
                 {
-                    this.comPortError = string.Empty;
+                    this.ComPortError = string.Empty;
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                         }
                         else
                         {
-                            ((IDSMidSizeFullSizeVariant1Configuration)this.FiuPortConfigConfigurationBase).SignalListFilePath = Path.Combine(this.PortConfigFilePath, Path.GetFileName(fullPathValue));
+                            ((IDSMidSizeFullSizeVariant1Configuration)this.FiuPortConfigConfigurationBase).SignalListFilePath = Path.Combine(Path.GetDirectoryName(this.PortConfigFilePath), Path.GetFileName(fullPathValue));
                         }
                     }
 
