@@ -237,6 +237,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                         }
                         catch
                         {
+                            this.RtaFilePathError = string.Format(Resource.ERROR_RTAFilePath_NotExist, tmpRtaFilePath, Resource.ERROR_RTAFilePath_NullOrEmpty);
                         }
                     }
                 }
