@@ -20,12 +20,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         {
             // The grid passes an object array when several objects are edited; only the first one
             // supplies the platform list.
-            if (context.Instance is not object[] { Length: > 0 } list)
-            {
-                return string.Empty;
-            }
+            object instance = context.Instance is object[] { Length: > 0 } list ? list[0] : context.Instance;
 
-            if (list[0] is not DSEESPortConfigViewModel { Platforms: not null } config)
+            if (instance is not DSEESPortConfigViewModel { Platforms: not null } config)
             {
                 return string.Empty;
             }
@@ -37,7 +34,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 return string.Empty;
             }
 
-            ListBox controllerListBox = new ListBox
+            using ListBox controllerListBox = new ListBox
             {
                 MinimumSize = new System.Drawing.Size(100, 100),
                 Dock = DockStyle.Fill,
