@@ -111,7 +111,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                     else
                     {
                         this.portConfigurationModel.SignalListFilePathError =
-                            string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, fileExtension);
+                            string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, this.portConfigurationModel.SignalListFilePath, string.Join(", ", fileExtension));
                     }
                 }
             }
@@ -143,7 +143,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 else
                 {
                     this.portConfigurationModel.OriginalSignalListFilePath = Path.Combine(
-                        this.portConfigurationModel.PortConfigFilePath,
+                        Path.GetDirectoryName(this.portConfigurationModel.PortConfigFilePath),
                         Path.GetFileName(absoluteFilePath));
                 }
 
