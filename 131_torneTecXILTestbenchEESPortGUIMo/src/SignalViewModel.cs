@@ -138,7 +138,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 {
                     // On the last missing field, the signal is only created if its name is still
                     // free at that moment.
-                    if (!string.IsNullOrEmpty(signalName) && !string.IsNullOrEmpty(pinName))
+                    if (!string.IsNullOrEmpty(signalName) && !string.IsNullOrEmpty(pinName) && !string.IsNullOrEmpty(value))
                     {
                         if (Signals.Any(x => x.SignalName == signalName))
                         {
@@ -192,7 +192,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 }
                 else if (pinName != value)
                 {
-                    if (!string.IsNullOrEmpty(ecuName) && !string.IsNullOrEmpty(signalName))
+                    if (!string.IsNullOrEmpty(ecuName) && !string.IsNullOrEmpty(signalName) && !string.IsNullOrEmpty(value))
                     {
                         if (Signals.Any(x => x.SignalName == signalName))
                         {
