@@ -181,14 +181,14 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         }
 
         /// <summary>
-        /// A negative insertIndex appends. Nothing changes when the source's fault set is
-        /// downloaded, though the copy is still built first.
+        /// A negative insertIndex appends. Nothing changes when the destination's fault set is
+        /// downloaded, or on a move when the source's set is, though the copy is still built first.
         /// </summary>
         public static void CopySignal(ErrorSignalModel source, ErrorModel destination, bool isMove, int insertIndex = -1)
         {
             ErrorSignalModel copiedErrorInfo = source.CopyErrorSignalModel(destination, isMove);
-            // Only the source's set is tested for IsDownloaded, not the destination's set.
-            if (!source.ParentErrorSignalsModel.ParentErrorModel.ParentErrorsModel.ParentErrorSetModel.IsDownloaded)
+            // The destination's set is tested for IsDownloaded; the source's set only on a move.
+            if (!destination.ParentErrorsModel.ParentErrorSetModel.IsDownloaded && !(isMove && source.ParentErrorSignalsModel.ParentErrorModel.ParentErrorsModel.ParentErrorSetModel.IsDownloaded))
             {
                 if (isMove)
                 {
