@@ -12,7 +12,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
     {
         public override object EditValue(ITypeDescriptorContext? context, IServiceProvider? provider, object? value)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog()
+            using OpenFileDialog openFileDialog = new OpenFileDialog()
             {
                 CheckFileExists = true,
                 Filter = "SDF Files (.sdf)|*.sdf",
