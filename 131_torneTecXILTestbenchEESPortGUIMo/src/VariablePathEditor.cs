@@ -25,8 +25,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
 
         public override object EditValue(ITypeDescriptorContext? context, IServiceProvider? provider, object? value)
         {
-            // Any failure, including a break in the parent chain, is swallowed and the old value
-            // is returned.
+            // Any failure, including a break in the parent chain, is reported to the user and the
+            // old value is returned.
             try
             {
                 if (context == null)
@@ -74,8 +74,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             return value!;
         }
