@@ -222,6 +222,7 @@ namespace torneTec.TargetLink.Diagnostics.Tracing
             var nonPaged = process.NonpagedSystemMemorySize64 / 1024;
             var paged = process.PagedMemorySize64 / 1024;
             var privateMem = process.PrivateMemorySize64 / 1024;
+            process.Dispose();
             // Only the managed figure carries a kB suffix in the text, although all four values
             // are in kB. The whole line is logged at Info and dropped when Info is disabled.
             WriteTrace( TraceLevel.Info, "Memory usage: managed: {0}kB, non-paged: {1}, paged: {2}, private: {3}", managedMemoryBefore, nonPaged, paged, privateMem );
