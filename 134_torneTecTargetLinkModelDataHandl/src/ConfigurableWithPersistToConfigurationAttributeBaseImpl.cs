@@ -75,9 +75,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 								continue;
 							}
 
-							// Only the text before the first and between the first and second '='
-							// is kept, so a value containing '=' is cut at that sign.
-							var keyValuePair = valueLine.Split('=');
+							// The line is split at the first '=' only, so a value may itself
+							// contain '='.
+							var keyValuePair = valueLine.Split(new[] { '=' }, 2);
 
 							if (keyValuePair.Length > 1)
 							{
