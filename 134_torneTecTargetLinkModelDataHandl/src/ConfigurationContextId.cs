@@ -40,9 +40,10 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 
 			set
 			{
-				// Splitting on '_' means a type name containing '_' loses everything after it, and
+				// Splitting on the last '_' keeps a type name containing '_' whole, and
 				// a second part that is not an integer makes int.Parse throw.
-				var parts = value.Split(ConfigurationContextId.separator);
+				var index = value.LastIndexOf(ConfigurationContextId.separator);
+				var parts = index < 0 ? new[] { value } : new[] { value.Substring(0, index), value.Substring(index + 1) };
 				if (parts.Length > 0)
 				{
 					this.Name = parts[0];
@@ -104,7 +105,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 
 		public override int GetHashCode()
 		{
-			return this.value == null ? 0 : this.Value.GetHashCode();
+			return this.value == null ? 0 : StringComparer.OrdinalIgnoreCase.GetHashCode(this.Value);
 		}
 	}
 }
