@@ -42,8 +42,8 @@ namespace torneTec.TargetLink.ProgressProxy
     }
 
     /// <summary>
-    /// Launches the window with both pipe names, the parent PID, log path and verbosity; empty
-    /// values are dropped, which also drops their value from its flag pair. Returns false and logs
+    /// Launches the window with both pipe names, the parent PID, log path and verbosity; an empty
+    /// value is dropped together with its flag. Returns false and logs
     /// on failure.
     /// </summary>
     public bool startWindowProcess()
@@ -60,11 +60,12 @@ namespace torneTec.TargetLink.ProgressProxy
           "-l", m_Flags.LogBasePath,
           "-v", m_Flags.verboseLevel.ToString()
         };
-        foreach (var argument in arguments)
+        for (var i = 0; i + 1 < arguments.Length; i += 2)
         {
-          if (!string.IsNullOrEmpty(argument))
+          if (!string.IsNullOrEmpty(arguments[i + 1]))
           {
-            startInfo.ArgumentList.Add(argument);
+            startInfo.ArgumentList.Add(arguments[i]);
+            startInfo.ArgumentList.Add(arguments[i + 1]);
           }
         }
 
@@ -95,6 +96,7 @@ namespace torneTec.TargetLink.ProgressProxy
         m_WindowProcess.Kill();
       }
 
+      m_WindowProcess?.Dispose();
       m_WindowProcess = null;
     }
 
