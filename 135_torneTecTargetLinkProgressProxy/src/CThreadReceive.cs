@@ -53,10 +53,19 @@ namespace torneTec.TargetLink.ProgressProxy
           pipe = new NamedPipeServerStream(m_Flags.pipeNameReceiver, PipeDirection.InOut, 1,
             PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
 
-          var signal = new ManualResetEvent(false);
+          using var signal = new ManualResetEvent(false);
           // Waits asynchronously with a one-second poll so clearing Running ends the loop without
           // a client connecting.
-          var asyncResult = pipe.BeginWaitForConnection(_ => { signal.Set(); }, null);
+          var asyncResult = pipe.BeginWaitForConnection(_ =>
+          {
+            try
+            {
+              signal.Set();
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+          }, null);
           while (Running && shouldStop)
           {
             if (signal.WaitOne(1000) == false)
@@ -171,7 +180,7 @@ namespace torneTec.TargetLink.ProgressProxy
                 // BREAKPOINT carries the phase ID on the next line; a missing or non-numeric line
                 // throws and ends this session.
                 var textLine = sr.ReadLine();
-                m_Flags.breakpointPhase = Convert.ToInt32(textLine);
+                m_Flags.breakpointPhase = int.Parse(textLine);
                 Logger.Instance.LogVerbose(3, "CThreadReceive", "Breakpoint: <" + textLine + ">");
               }
                 break;
