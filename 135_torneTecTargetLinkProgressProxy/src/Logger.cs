@@ -239,6 +239,16 @@ namespace torneTec.TargetLink.ProgressProxy
             loggingEnabled = false;                
             if (TurnLoggingOn)
             {
+                if (theLogger.textWriterTrace != null)
+                {
+                    theLogger.textWriterTrace.Dispose();
+                    theLogger.textWriterTrace = null;
+                }
+                if (logfileWriter != null)
+                {
+                    logfileWriter.Dispose();
+                    logfileWriter = null;
+                }
                 // CreateDirectory is outside any try block; an invalid or null LogBasePath throws
                 // out of InitLogging to the caller.
                 System.IO.Directory.CreateDirectory(LogBasePath);
