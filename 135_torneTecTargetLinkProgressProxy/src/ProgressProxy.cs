@@ -74,6 +74,7 @@ namespace torneTec.TargetLink.ProgressProxy
             catch (Exception e)
             {
                 Logger.WriteToEventLog(e.ToString());
+                throw;
             }
         }
 
