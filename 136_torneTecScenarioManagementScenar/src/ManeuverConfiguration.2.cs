@@ -24,6 +24,16 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
         /// </summary>
         private ObservableCollection<IListElement> triggers;
 
+        /// <summary>
+        /// The user signals as they stood after the last change
+        /// </summary>
+        private List<IListElement> userSignalItems = new List<IListElement>();
+
+        /// <summary>
+        /// The triggers as they stood after the last change
+        /// </summary>
+        private List<IListElement> triggerItems = new List<IListElement>();
+
         #endregion private members
 
         #region constructors
@@ -112,8 +122,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
         }
 
         /// <summary>
-        /// Every change renumbers the list, except Reset and Move, and then reports "UserSignals"
-        /// as changed. A Move leaves the old Index values in place here.
+        /// Every change renumbers the list, except Reset, and then reports "UserSignals"
+        /// as changed. A Move renumbers the list as well.
         /// </summary>
         private void UserSignals_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
@@ -152,21 +162,23 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
 
                 // By the time Reset is raised the collection is usually already empty, so this
-                // loop may unhook nothing and the cleared items can stay subscribed.
+                // loop unhooks the items recorded after the previous change.
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.UserSignals)
+                    foreach (IListElement item in this.userSignalItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Move:
+                    this.SetIndices(this.UserSignals);
                     break;
 
                 default:
                     break;
             }
 
+            this.userSignalItems = new List<IListElement>(this.UserSignals);
             this.FirePropertyChanged("UserSignals");
         }
 
@@ -208,19 +220,21 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.triggers)
+                    foreach (IListElement item in this.triggerItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Move:
+                    this.SetIndices(this.Triggers);
                     break;
 
                 default:
                     break;
             }
 
+            this.triggerItems = new List<IListElement>(this.Triggers);
             this.FirePropertyChanged("Triggers");
         }
 
