@@ -16,6 +16,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
     public class ManeuverConfiguration : IManeuverConfiguration
     {
         private ObservableCollection<IListElement> triggers;
+        private List<IListElement> hookedTriggers = new List<IListElement>();
         /// <summary>
         /// See: IManeuverConfiguration
         /// </summary>
@@ -42,6 +43,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
         }
 
         private ObservableCollection<IListElement> userSignals;
+        private List<IListElement> hookedUserSignals = new List<IListElement>();
         /// <summary>
         /// See: IManeuverConfiguration
         /// </summary>
@@ -123,9 +125,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     SetIndices(Triggers);
                     break;
                 case NotifyCollectionChangedAction.Reset:
-                    // On Reset the collection is already empty when this runs, so this loop finds
-                    // nothing to unhook.
-                    foreach (IListElement ile in Triggers)
+                    // On Reset the collection is already empty when this runs, so the elements held
+                    // before the reset are unhooked.
+                    foreach (IListElement ile in hookedTriggers)
                     {
                         ile.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -136,6 +138,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
             }
             // Raised for every action, after renumbering, so listeners see final indices; the
             // renumbering itself may raise several Index changes first.
+            hookedTriggers = new List<IListElement>(Triggers);
             FirePropertyChanged("Triggers");
         }
 
@@ -172,7 +175,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     SetIndices(UserSignals);
                     break;
                 case NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement ile in UserSignals)
+                    foreach (IListElement ile in hookedUserSignals)
                     {
                         ile.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -181,6 +184,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     SetIndices(UserSignals);
                     break;
             }
+            hookedUserSignals = new List<IListElement>(UserSignals);
             FirePropertyChanged("UserSignals");
         }
 
