@@ -117,9 +117,11 @@ namespace torneTec.TargetLink.Diagnostics.Tracing
 
         public void InfoMemoryUsage()
         {
-            var process = Process.GetCurrentProcess();
-            this.InfoFormat("Memory usage: managed: {0}kB, paged: {1}kB, private: {2}kB",
-                GC.GetTotalMemory(false) / 1024, process.PagedMemorySize64 / 1024, process.PrivateMemorySize64 / 1024);
+            using (var process = Process.GetCurrentProcess())
+            {
+                this.InfoFormat("Memory usage: managed: {0}kB, paged: {1}kB, private: {2}kB",
+                    GC.GetTotalMemory(false) / 1024, process.PagedMemorySize64 / 1024, process.PrivateMemorySize64 / 1024);
+            }
         }
 
         public void StartOperation(object message) => this.Write(TraceLevel.Start, message, null);
