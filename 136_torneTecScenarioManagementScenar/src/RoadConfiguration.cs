@@ -17,6 +17,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
     public class RoadConfiguration : IRoadConfiguration
     {
         private ObservableCollection<IListElement> userSignals;
+        private List<IListElement> hookedUserSignals = new List<IListElement>();
         /// <summary>
         /// See: IRoadConfiguration
         /// </summary>
@@ -141,8 +142,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     SetIndices(UserSignals);
                     break;
                 case NotifyCollectionChangedAction.Reset:
-                    // The collection is already empty on Reset, so this unhooks nothing.
-                    foreach (IListElement ile in UserSignals)
+                    // The collection is already empty on Reset, so the elements held before the
+                    // reset are unhooked.
+                    foreach (IListElement ile in hookedUserSignals)
                     {
                         ile.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -153,6 +155,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
             }
             // Raised after renumbering for every kind of change, so listeners read the final
             // indices.
+            hookedUserSignals = new List<IListElement>(UserSignals);
             FirePropertyChanged("UserSignals");
         }
 
