@@ -15,6 +15,11 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
         /// </summary>
         private System.Collections.ObjectModel.ObservableCollection<IListElement> userSignals;
 
+        /// <summary>
+        /// The user signals as they stood after the last change
+        /// </summary>
+        private System.Collections.Generic.List<IListElement> userSignalItems = new System.Collections.Generic.List<IListElement>();
+
         private bool activateOsiRoadSupport;
         private double maxLaneBoundaryPointDistance;
 
@@ -157,19 +162,21 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.UserSignals)
+                    foreach (IListElement item in this.userSignalItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Move:
+                    this.SetIndices(this.UserSignals);
                     break;
 
                 default:
                     break;
             }
 
+            this.userSignalItems = new System.Collections.Generic.List<IListElement>(this.UserSignals);
             this.FirePropertyChanged("UserSignals");
         }
 
