@@ -93,9 +93,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
                     var mid = signal.ModuleIds[0];
 
                     List<int> resultOfGetMessageData;
-                    // GetMessageData is called without an activate argument, so it always maps
-                    // fault classes here; the activate flag only tags the resulting entries.
-                    if (!GetMessageData(out resultOfGetMessageData, highChannel, lowChannel))
+                    // GetMessageData receives the activate flag, so deactivation yields the
+                    // switch-off command instead of the fault class mapping.
+                    if (!GetMessageData(out resultOfGetMessageData, highChannel, lowChannel, activate))
                     {
                         string category1 = string.Empty;
                         string signalName1 = string.Empty;
