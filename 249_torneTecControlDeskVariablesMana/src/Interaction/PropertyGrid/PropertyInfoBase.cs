@@ -94,9 +94,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid
         }
 
         /// <summary>
-        /// This overload leaves out Description, while Equals(IPropertyInfo&lt;T&gt;) and
-        /// GetHashCode include it, so two entries differing only in description are equal through
-        /// Equals(object) yet may hash differently.
+        /// This overload leaves out Description, while Equals(IPropertyInfo&lt;T&gt;) includes it;
+        /// GetHashCode hashes only the members compared here, so equal entries hash alike.
         /// </summary>
         protected bool Equals(PropertyInfoBase<T> other)
         {
@@ -138,7 +137,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid
 
         public override int GetHashCode()
         {
-            return HashCode.Combine(Name, Category, HelpId, Description);
+            return HashCode.Combine(Name, Category, HelpId);
         }
     }
 }
