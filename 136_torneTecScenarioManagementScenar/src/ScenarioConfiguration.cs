@@ -8,21 +8,23 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
 {
     /// <summary>
     /// Holds the fellow signals, the global signals and the triggers for a scenario, along with the
-    /// number of fellows. Unlike the maneuver and road classes, a Move renumbers the lists here
-    /// too.
+    /// number of fellows. A Move renumbers the lists, as in the maneuver and road classes.
     /// </summary>
     public class ScenarioConfiguration: IScenarioConfiguration
     {
         #region private members
 
         private ObservableCollection<IListElement> fellowUserSignals;
+        private List<IListElement> fellowUserSignalItems = new List<IListElement>();
         /// <summary>
         /// The default of 30 matches the value set by
         /// ScenarioConfigurationFactory.CreateWithDefaultValues.
         /// </summary>
         private int fellowCount = 30;
         private ObservableCollection<IListElement> globalUserSignals;
+        private List<IListElement> globalUserSignalItems = new List<IListElement>();
         private ObservableCollection<IListElement> triggers;
+        private List<IListElement> triggerItems = new List<IListElement>();
 
         #endregion private members
 
@@ -200,7 +202,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                 // No renumbering is needed here, because after a reset the list is empty or is
                 // refilled through Add events.
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.FellowUserSignals)
+                    foreach (IListElement item in this.fellowUserSignalItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -216,6 +218,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
             }
 
+            this.fellowUserSignalItems = new List<IListElement>(this.FellowUserSignals);
             this.FirePropertyChanged("FellowUserSignals");
         }
 
@@ -260,7 +263,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.GlobalUserSignals)
+                    foreach (IListElement item in this.globalUserSignalItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -274,6 +277,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
             }
 
+            this.globalUserSignalItems = new List<IListElement>(this.GlobalUserSignals);
             this.FirePropertyChanged("GlobalUserSignals");
         }
 
@@ -317,7 +321,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    foreach (IListElement item in this.triggers)
+                    foreach (IListElement item in this.triggerItems)
                     {
                         item.PropertyChanged -= ItemPropertyChanged;
                     }
@@ -331,6 +335,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
                     break;
             }
 
+            this.triggerItems = new List<IListElement>(this.Triggers);
             this.FirePropertyChanged("Triggers");
         }
 
