@@ -107,8 +107,8 @@ public class BnvModelBuilderTests
     }
 
     [Theory]
-    [InlineData(J1939DataLinkVersion.J1939_21, new[] { 0x18FEF101u, 0x1825FF01u })]   // multi-PG: own frame and the shared MultiPG frame
-    [InlineData(J1939DataLinkVersion.J1939_22, new[] { 0x18FEF101u })]
+    [InlineData(J1939DataLinkVersion.J1939_21, new[] { 0x18FEF101u })]
+    [InlineData(J1939DataLinkVersion.J1939_22, new[] { 0x18FEF101u, 0x1825FF01u })]   // multi-PG: own frame and the shared MultiPG frame
     public void BuildDecoderModel_J1939Message_GetsItsFieldsAndMultiPgFrame(J1939DataLinkVersion version, uint[] frameIds)
     {
         var message = new Msg("EngineTemp", 8, MessageType.SignalPdu, new Sig("Coolant", 0, 8))
