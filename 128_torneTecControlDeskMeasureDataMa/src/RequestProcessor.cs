@@ -187,7 +187,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = CreateErrorTask(variables.Count, message);
+                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
             }
 
             return task;
@@ -232,7 +232,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = CreateErrorTask(variables.Count, message);
+                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
             }
 
             return task;
@@ -277,7 +277,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = CreateErrorTask(variables.Count, message);
+                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
             }
 
             return task;
