@@ -147,12 +147,17 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                         if (supportedFileTypes.Contains(extension, StringComparer.InvariantCultureIgnoreCase))
                         {
                             // When a stored path points into a subfolder, that whole first
-                            // differing folder is deleted, just as in the CSV variant.
+                            // differing folder is deleted, just as in the CSV variant. A folder
+                            // outside the experiment folder is left untouched.
                             string fullDirectoryPathOfSourceFile = Path.GetFullPath(Path.GetDirectoryName(Path.Combine(experimentDirectoryPath, additionalFilePath)));
                             if (fullDirectoryPathOfSourceFile != experimentDirectoryPath)
                             {
-                                string relativePath = DirectoryUtility.GetFirstDifferentDirectory(experimentDirectoryPath, fullDirectoryPathOfSourceFile);
-                                fileSystem.DirectoryDelete(relativePath);
+                                string experimentDirectoryPrefix = Path.GetFullPath(experimentDirectoryPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                                if (fullDirectoryPathOfSourceFile.StartsWith(experimentDirectoryPrefix, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    string relativePath = DirectoryUtility.GetFirstDifferentDirectory(experimentDirectoryPath, fullDirectoryPathOfSourceFile);
+                                    fileSystem.DirectoryDelete(relativePath);
+                                }
                             }
                             else
                             {
