@@ -124,13 +124,12 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
 
                     break;
                 case NotifyCollectionChangedAction.Remove:
-                    // Remove is a no-op on both lists when the row was never visible, but a
-                    // removal notification is still sent unless locked.
+                    // Remove is a no-op on both lists when the row was never visible, and only a
+                    // row that was listed is reported as removed.
                     var oldChild = ((IRow)e.OldItems[0]).NavigatorInfo;
                     rowInfos.Remove(oldChild);
-                    childInfos.Remove(oldChild);
 
-                    if (Owner.IsUpdateLocked == false)
+                    if (childInfos.Remove(oldChild) && Owner.IsUpdateLocked == false)
                         NotificationSink?.OnChildRemoved(oldChild);
 
                     break;
