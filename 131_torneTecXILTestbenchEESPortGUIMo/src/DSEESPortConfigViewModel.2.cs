@@ -62,7 +62,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 // existence. It may be relative to the port folder.
                 if (Path.GetExtension(this.SystemDescriptionFilePath).ToLower() != ".sdf")
                 {
-                    this.SystemDescriptionFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, ".sdf");
+                    this.SystemDescriptionFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, this.SystemDescriptionFilePath, ".sdf");
                 }
             }
         }
@@ -615,7 +615,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                             }
                             else if (Path.GetExtension(systemDescriptionFilePath).ToLower() != ".sdf")
                             {
-                                this.SystemDescriptionFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, ".sdf");
+                                this.SystemDescriptionFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, value, ".sdf");
                             }
                             else
                             {

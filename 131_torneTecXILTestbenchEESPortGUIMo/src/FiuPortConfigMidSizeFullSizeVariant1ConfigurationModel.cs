@@ -123,7 +123,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 }
                 else if (Path.GetExtension(this.SignalListFilePath).ToLower() != ".csv")
                 {
-                    this.SignalListFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, ".csv");
+                    this.SignalListFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, this.SignalListFilePath, ".csv");
                 }
                 else
                 {

@@ -51,7 +51,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             {
                 if (Path.GetExtension(this.RTAFilePath).ToLower() != ".rta")
                 {
-                    this.RtaFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, ".rta");
+                    this.RtaFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, this.RTAFilePath, ".rta");
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                             {
                                 if (Path.GetExtension(fullPathValue).ToLower() != ".rta")
                                 {
-                                    this.RtaFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, ".rta");
+                                    this.RtaFilePathError = string.Format(Resource.TEXT_INVALID_FILE_EXTENSION, tmpRtaFilePath, ".rta");
                                 }
                                 else
                                 {
