@@ -251,15 +251,16 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// </summary>
         IMAAxisInternal IMAAxesInternal.Item(object index)
         {
-            // Script engines may pass numbers as int or double, so both are accepted; a double is
-            // rounded to the nearest integer, for example 1.6 becomes 2.
-            if ((index is int) || (index is double))
+            // Script engines may pass numbers as any integer type or as double, so all are
+            // accepted; a double is rounded to the nearest integer, for example 1.6 becomes 2.
+            if ((index is int) || (index is double) || (index is short) || (index is ushort) || (index is byte)
+                || (index is sbyte) || (index is uint) || (index is long) || (index is ulong))
             {
                 try
                 {
-                    if (index is double)
+                    if (!(index is int))
                     {
-                        index = Convert.ToInt32((double)index);
+                        index = Convert.ToInt32(index);
                     }
 
                     YAxis internalAxis = this.encapsulatedObject[(int)index];
@@ -276,7 +277,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation
                 }
             }
 
-            // Reached for any type other than int or double, and for an axis that exists but has
+            // Reached for any type other than a number, and for an axis that exists but has
             // no wrapper in the map.
             throw new ArgumentException(string.Format(Resources.PLT_Argument_Value_Exception, index));
         }

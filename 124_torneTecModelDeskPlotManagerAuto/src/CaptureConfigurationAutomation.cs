@@ -338,12 +338,13 @@ namespace torneTec.ModelDesk.PlotManager.Automation
             }
 
             //opend by Index of _GlobalElementCollection..
-            if (Capture is int || Capture is double)
+            if (Capture is int || Capture is double || Capture is short || Capture is ushort || Capture is byte
+                || Capture is sbyte || Capture is uint || Capture is long || Capture is ulong)
             {
                 try
                 {
                     //VBScript doesn''t by default automatically convert doubles to ints; therefore we explicitly convert to int
-                    if (Capture is double)
+                    if (!(Capture is int))
                     {
                         // VBScript passes numbers as doubles; Convert.ToInt32 rounds, so 2.5
                         // becomes index 2 and 3.5 becomes 4.

@@ -200,14 +200,15 @@ namespace torneTec.ModelDesk.PlotManager.Automation
 
         IMACaptureSignalInternal IMACaptureSignalsInternal.Item(object Index)
         {
-            // Scripts may pass numbers as double, so both int and double count as a position. For
+            // Scripts may pass numbers as double, so any integer type and double count as a position. For
             // example, 2.0 becomes index 2.
-            if (Index is int || Index is double)
+            if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+                || Index is sbyte || Index is uint || Index is long || Index is ulong)
             {
                 // Convert.ToInt32 rounds to the nearest even integer at halves, so 1.5 and 2.5
                 // both become 2.
-                if (Index is double)
-                    Index = System.Convert.ToInt32((double)Index);
+                if (!(Index is int))
+                    Index = System.Convert.ToInt32(Index);
 
                 int index = (int)Index;
                 // Valid positions are zero-based, 0 to Count-1.

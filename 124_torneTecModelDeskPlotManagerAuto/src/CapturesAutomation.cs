@@ -210,9 +210,10 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         {
             //variable type=variable; VBScript can access collections using variables of "type=variable"
             //but in this case allways parse int = > any type Var; test alone; step it; rest run one..
-            if (Index is int || Index is double)
+            if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+                || Index is sbyte || Index is uint || Index is long || Index is ulong)
             {
-                if (Index is double)
+                if (!(Index is int))
                 {
                     // VBScript numbers arrive as doubles; Convert.ToInt32 rounds them, so 1.6
                     // selects index 2.

@@ -324,15 +324,16 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// </returns>
         IMACurveInternal IMACurvesInternal.Item(object index)
         {
-            // Only int and double indexes are taken, since scripting clients may pass numbers as
+            // Only integer and double indexes are taken, since scripting clients may pass numbers as
             // either; any other type is rejected.
-            if (index is int || index is double)
+            if (index is int || index is double || index is short || index is ushort || index is byte
+                || index is sbyte || index is uint || index is long || index is ulong)
             {
-                if (index is double)
+                if (!(index is int))
                 {
                     // Convert.ToInt32 rounds to the nearest integer with halves to even, so 1.5
                     // gives 2 and 2.5 gives 2.
-                    index = Convert.ToInt32((double)index);
+                    index = Convert.ToInt32(index);
                 }
     
                 int curveIndex = (int)index;

@@ -384,13 +384,14 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// </returns>
         object IMAInstrumentsInternal.Item(object Index)
         {
-            if (Index is int || Index is double)
+            if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+                || Index is sbyte || Index is uint || Index is long || Index is ulong)
             {
-                if (Index is double)
+                if (!(Index is int))
                 {
                     // Convert.ToInt32 rounds to the nearest integer with halves to even, so 0.5
                     // gives 0 and 1.5 gives 2.
-                    Index = Convert.ToInt32((double)Index);
+                    Index = Convert.ToInt32(Index);
                 }
     
                 int instrumentIndex = (int)Index;

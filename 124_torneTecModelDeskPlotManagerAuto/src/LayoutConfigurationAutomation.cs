@@ -278,14 +278,15 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         void IMALayoutConfigurationInternal.DeactivateLayout(object layout)
         {
             string layoutName = string.Empty;
-            if (layout is int || layout is double)
+            if (layout is int || layout is double || layout is short || layout is ushort || layout is byte
+                || layout is sbyte || layout is uint || layout is long || layout is ulong)
             {
                 // Script hosts often pass numbers as doubles. Convert.ToInt32 rounds to the
                 // nearest integer, with midpoints going to the even one, so 1.5 becomes 2 and 2.5
                 // becomes 2.
-                if (layout is double)
+                if (!(layout is int))
                 {
-                    layout = Convert.ToInt32((double) layout);
+                    layout = Convert.ToInt32(layout);
                 }
                 int index = (int) layout;
                 // The range check runs after rounding: with 3 active layouts, 2.4 becomes index 2

@@ -250,17 +250,18 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// <returns>An IMAPlottingSignal instance at the specified index.</returns>
         IMAPlottingSignalInternal IMAPlottingSignalsInternal.Item(object Index)
         {
-            // Only int and double indices are accepted, because script engines may pass numbers as
+            // Only integer and double indices are accepted, because script engines may pass numbers as
             // either.
-            if (Index is int || Index is double)
+            if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+                || Index is sbyte || Index is uint || Index is long || Index is ulong)
             {
                 try
                 {
-                    if (Index is double)
+                    if (!(Index is int))
                     {
                         // Doubles are rounded to the nearest integer, so 1.6 selects index 2 and
                         // 2.5 selects index 2, since Convert rounds halves to even.
-                        Index = Convert.ToInt32((double)Index);
+                        Index = Convert.ToInt32(Index);
                     }
 
                     if (this.signalList != null)

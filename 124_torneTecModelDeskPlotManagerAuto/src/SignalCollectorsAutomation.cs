@@ -205,13 +205,14 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// <returns>An IMASignalCollector instance at the specified index.</returns>
         IMASignalCollectorInternal IMASignalCollectorsInternal.Item(object Index)
         {
-            if (Index is int || Index is double)
+            if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+                || Index is sbyte || Index is uint || Index is long || Index is ulong)
             {
-                if (Index is double)
+                if (!(Index is int))
                 {
                     // A double index is rounded to the nearest integer before the range check, so
                     // 0.4 selects index 0.
-                    Index = Convert.ToInt32((double)Index);
+                    Index = Convert.ToInt32(Index);
                 }
 
                 int idx = (int)Index;
@@ -234,7 +235,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation
                 // argument exception.
                 return collectors.First(collector => ((IMASignalCollectorInternal)collector).Name == (string)Index);
             }
-            // Index types other than int, double and string are rejected.
+            // Index types other than integers, double and string are rejected.
             throw new ArgumentException(string.Format(Resources.PLT_Argument_Value_Exception, Index));
         }
         #endregion

@@ -232,11 +232,12 @@ namespace torneTec.ModelDesk.PlotManager.Automation
     {
       // Numeric indices are zero-based. A double from a script is rounded to the nearest even
       // integer by Convert.ToInt32, so 2.5 becomes 2 and 3.5 becomes 4.
-      if (Index is int || Index is double)
+      if (Index is int || Index is double || Index is short || Index is ushort || Index is byte
+          || Index is sbyte || Index is uint || Index is long || Index is ulong)
       {
-        if (Index is double)
+        if (!(Index is int))
         {
-          Index = Convert.ToInt32((double)Index);
+          Index = Convert.ToInt32(Index);
         }
         int value = (int)Index;
         // Valid indices run from 0 to Count-1. With 3 signals, index 3 throws.

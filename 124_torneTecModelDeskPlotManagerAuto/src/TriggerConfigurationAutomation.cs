@@ -107,14 +107,15 @@ namespace torneTec.ModelDesk.PlotManager.Automation
         /// </summary>
         void IMATriggerConfigurationInternal.ActivateTrigger(object Trigger)
         {
-            if (Trigger is int || Trigger is double)
+            if (Trigger is int || Trigger is double || Trigger is short || Trigger is ushort || Trigger is byte
+                || Trigger is sbyte || Trigger is uint || Trigger is long || Trigger is ulong)
             {
-                if (Trigger is double)
+                if (!(Trigger is int))
                 {
                     // Convert.ToInt32 rounds halves to the nearest even number, so 1.5 and 2.5
                     // both select index 2; a double outside the int range throws an overflow
                     // error.
-                    Trigger = Convert.ToInt32(((double)Trigger));
+                    Trigger = Convert.ToInt32(Trigger);
                 }
                 int triggerIndex = (int)Trigger;
                 if (triggerType == TriggerType.StartTrigger)
