@@ -138,6 +138,20 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
         }
 
         [Fact]
+        public void APositionPassedAsA16BitInteger_SelectsTheSameItemsAsAnInt()
+        {
+            // VBScript hands a small whole number over COM as a 16-bit integer.
+            IMAActivePlotting plotting = Open();
+            plotting.Layouts.Add("Engine", false, LayoutConfigurations.TwoPlottersHorizontal);
+
+            IMALayoutDocument layout = plotting.Layouts.ActiveLayouts.Item((short)0);
+
+            Assert.Equal("Engine", layout.Name);
+            Assert.NotNull(layout.Instruments.Item((short)1));
+            Assert.Equal(Torque, plotting.SignalCollectors.Item((short)0).SimulationSignals.Item((short)1).Path);
+        }
+
+        [Fact]
         public void SignalsOfTheSimulationModel_AreCollectedAndPlottedThroughTheSignalCollector()
         {
             LayoutConfigurationManager manager = OpenManager();
@@ -219,6 +233,21 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             Assert.Equal(Speed, read.Trigger.Path);
             Assert.True(reopened.StopTriggerConfiguration.ActiveTrigger.Conditions.Time.IsActive);
             Assert.Equal(10, reopened.StopTriggerConfiguration.ActiveTrigger.Conditions.Time.Time);
+        }
+
+        [Fact]
+        public void ATriggerLevelBelowZero_IsSetAndSavedWithTheTrigger()
+        {
+            IMAActivePlotting plotting = Open();
+            plotting.StartTriggerConfiguration.Add("OnReverse");
+            IMASignalCondition condition = plotting.StartTriggerConfiguration.ActiveTrigger.Conditions.Signal;
+            condition.Trigger = plotting.SimulationSignals.Item(Speed);
+
+            condition.Level = -12.5;
+            plotting.StartTriggerConfiguration.ActiveTrigger.Save();
+            plotting.Save();
+
+            Assert.Equal(-12.5, Open().StartTriggerConfiguration.ActiveTrigger.Conditions.Signal.Level);
         }
 
         [Fact]
