@@ -108,6 +108,15 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         }
 
         [Fact]
+        public void ReplayCan_AnInterfaceThatWasNeverActivatedIsDisposedQuietly()
+        {
+            var replay = NewReplay(NewChannel());
+
+            Assert.False(replay.IsOnline);
+            replay.Dispose();
+        }
+
+        [Fact]
         public void ReplayCan_QueuedFramesGoOutInOrderInBatchesOfTheMessageLimit()
         {
             var frames = AcquireWhile(NewChannel(), 20, replay =>

@@ -78,6 +78,20 @@ namespace torneTec.BusNavigator.DataFlow.Tests
             Assert.Equal(100.5, (double)sameClock, 6);
             Assert.True((double)afterReset >= 100.0, "target time went back to " + (double)afterReset);
         }
+
+        [Fact]
+        public void PhsBusTimeCorrection_AStampBelowTheLastPairIsPlacedByTheHostTimeThatPassedSince()
+        {
+            var corrector = new PHSBusTimeCorrectorStrategy(new MicrosecondClock());
+            long host = 1_000_000;
+            corrector.Init(new IntegerTimeStampPair(100_000_000, host));                      // 100 s on the hardware clock
+
+            var sameClock = corrector.GetCorrectedCurrentTargetTime(new IntegerTimeStampPair(100_500_000, host));
+            var afterReset = corrector.GetCorrectedCurrentTargetTime(new IntegerTimeStampPair(1_000, host + 3 * Stopwatch.Frequency));
+
+            Assert.Equal(100.5, (double)sameClock, 6);
+            Assert.Equal(103.0, (double)afterReset, 6);
+        }
     }
 }
 
