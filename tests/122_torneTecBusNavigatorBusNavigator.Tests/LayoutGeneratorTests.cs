@@ -136,6 +136,19 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
         }
 
         [Fact]
+        public void LayoutName_EveryNumberedNameTaken_AddsNoLayoutOverAnExistingOne()
+        {
+            layouts.Existing.Add("CAN1 Engine RX.lay");
+            for (int i = 1; i <= 999; i++)
+            {
+                layouts.Existing.Add("CAN1 Engine RX#" + i + ".lay");
+            }
+
+            Assert.Null(generator.GenerateRXView(Can("Engine")));
+            Assert.Empty(layouts.Layouts);
+        }
+
+        [Fact]
         public void GenerateView_FailingInstrument_ReportsAndRemovesTheLayout()
         {
             layouts.FailInstruments = true;
