@@ -388,10 +388,6 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
     ) {
       this.index = index;
     
-      // Events are subscribed before the initial elements are loaded while messages is still
-      // unset, so a buffer event arriving in between would reach a null tree.
-      this.ConnectInternal();
-    
       // The range is inclusive on both ends. Example: start 5 and end 8 give the four buffer
       // indices 5, 6, 7, 8.
       int[] valueIndices = new int[initialValuesEnd - initialValuesStart + 1];
@@ -405,6 +401,9 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
       // constructed from this ordered array.
       this.sorter.Sort (valueIndices, ((IDataServiceBase) this.index).GetCurrentComparer (inverseComparer));
       this.messages = new OrderStatisticTree< int > (valueIndices, ((IDataServiceBase) this.index).GetCurrentComparer (inverseComparer));
+      
+      // Events are subscribed once the tree exists, so buffer events always reach a valid tree.
+      this.ConnectInternal();
       
       RebuildFrameMappingIfNeeded();
     }
