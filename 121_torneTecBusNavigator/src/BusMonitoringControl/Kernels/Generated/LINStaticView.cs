@@ -73,14 +73,10 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
             if (index.BufferIndexedValueEventSupport.Offset > 0)
             {
                 int offset = index.BufferIndexedValueEventSupport.Offset;
-                // With a start of 0 and an end of 9 this is 10. The wrapped index below uses it as
-                // the ring length.
-                int initialValuesCount = initialValuesEnd - initialValuesStart + 1;
-
                 for (int i = initialValuesEnd; i >= initialValuesStart; i--)
                 {
                     // calculate correct offset index for circular buffer
-                    int offsetIndex = (i + offset) % initialValuesCount;
+                    int offsetIndex = (i + offset) % directAccess.Length;
                     LIN_Identifier id = decoder.GetIdentifier(ref directAccess[offsetIndex]);
                     // Walking backwards means the first hit per identifier is the newest one, so
                     // later, older hits are skipped.
@@ -160,8 +156,8 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
         private void ElementReplacing(object sender, int index)
         {
             LIN_Identifier id = decoder.GetIdentifier(ref directAccess[index]);
-            // Throws KeyNotFoundException if the outgoing datagram's identifier has no row.
-            if (currentIDs[id] == index)
+            // An identifier without a current entry has no row to remove.
+            if (currentIDs.TryGetValue(id, out int currentIndex) && currentIndex == index)
             {
                 int exChildCount = currentMessages.GetSize(index);
                 exChildCounts[id] = exChildCount;
