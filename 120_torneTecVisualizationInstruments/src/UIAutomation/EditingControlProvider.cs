@@ -98,15 +98,16 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
 
         private IntPtr GetWindowHandle()
         {
-            if (EditingControl != null)
+            System.Windows.Forms.Control control = EditingControl;
+            if (control != null)
             {
-                if (EditingControl.InvokeRequired)
+                if (control.InvokeRequired)
                 {
                     // Reading Handle off the UI thread would throw or create the handle on the
                     // wrong thread, so the call is marshalled.
-                    return (IntPtr)EditingControl.Invoke(new Func<IntPtr>(GetWindowHandle));
+                    return (IntPtr)control.Invoke(new Func<IntPtr>(GetWindowHandle));
                 }
-                return EditingControl.Handle;
+                return control.Handle;
             }
             return IntPtr.Zero;
         }
