@@ -136,6 +136,45 @@ public class PostprocessingDataTests
     }
 
     [Fact]
+    public void AnUnrelatedSignalInTheMiddleOfARequestGivesErrorResultsForAll()
+    {
+        var speed = Signal("speed");
+        var rpm = Signal("rpm", raster: "100ms");
+        var rpm10 = Signal("rpm");
+        var results = data.RequestTimeSection(new[] { speed, rpm, rpm10 }, 0, 1, false);
+        Assert.Contains("same file, platform and raster", ErrorText(results[speed]));
+        Assert.Contains("same file, platform and raster", ErrorText(results[rpm]));
+        Assert.Contains("same file, platform and raster", ErrorText(results[rpm10]));
+        Assert.Empty(fileType.Calls);
+    }
+
+    [Fact]
+    public async Task CollectedRequestsForAMissingFileGiveAnErrorResultEach()
+    {
+        data.BeginAsyncDataRequests();
+        Task<IRequestResultWithTimestamps> speed = data.RequestTimeSectionAsync(Signal("speed", fileName: "gone.rec"), 0.0, 0.1, false);
+        Task<IRequestResultWithTimestamps> rpm = data.RequestTimeSectionAsync(Signal("rpm", fileName: "gone.rec"), 0.0, 0.1, false);
+        Task<IRequestResultWithTimestamps> index = data.RequestIndexSectionAsync(Signal("rpm", fileName: "gone.rec"), 0, 1);
+        data.EndAsyncDataRequests();
+
+        Assert.Contains("gone.rec", ErrorText(await speed));
+        Assert.Contains("gone.rec", ErrorText(await rpm));
+        Assert.Contains("gone.rec", ErrorText(await index));
+    }
+
+    [Fact]
+    public async Task ACollectedDownsampledRequestIsNotServedByAPlainBatchOfTheSameRange()
+    {
+        data.BeginAsyncDataRequests();
+        Task<IRequestResultWithTimestamps> plain = data.RequestTimeSectionAsync(Signal("speed"), 0.0, 0.4, false);
+        Task<IRequestResultWithTimestamps> downsampled = data.RequestDownsampledTimeSectionAsync(Signal("rpm"), 0.0, 0.4, 0.2, 0, false, RequestDownsamplingMode.modeMinMax);
+        data.EndAsyncDataRequests();
+
+        Assert.Equal(new[] { 10.0, 11, 12, 13, 14 }, Values(await plain));
+        Assert.Equal(new[] { 800.0, 1000, 1200 }, Values(await downsampled));
+    }
+
+    [Fact]
     public void UnknownFilesUnsupportedTypesAndMissingSectionSupportGiveErrorResults()
     {
         var missing = Signal("speed", fileName: "gone.rec");
