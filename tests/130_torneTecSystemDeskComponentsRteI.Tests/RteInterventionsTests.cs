@@ -139,6 +139,16 @@ namespace RteInterventionsTests
             Assert.True(string.IsNullOrEmpty(next.GetCustomCode(readService, CustomCodeLocationEnum.Top)));
         }
 
+        /// <summary>Segment markers are read back ignoring case, so a marker in other letter case is refused as well.</summary>
+        [Fact]
+        public void CustomCodeWithASegmentMarkerInUpperCase_IsRefused()
+        {
+            var (ecu, _) = EcuWithRte();
+            var wrapper = Wrapper(ecu);
+            var service = wrapper.AddInterventionService("Svc1");
+            Assert.Throws<InvalidOperationException>(() => wrapper.SetCustomCode(service, CustomCodeLocationEnum.Top, "/* RTE_IVS_BOTTOM_BEGIN */"));
+        }
+
         /// <summary>The editor's grid rows (view models of the services, without WPF) write the input choice into the module.</summary>
         [Fact]
         public void ServiceRowOfTheEditor_WritesTheChosenInputIntoTheModule_AndTheNoneEntryClearsIt()
