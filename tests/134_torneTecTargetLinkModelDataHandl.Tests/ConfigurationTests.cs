@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using torneTec.TargetLink.ModelDataHandling.Services;
@@ -14,6 +15,14 @@ public class GridSettings : ConfigurableWithPersistToConfigurationAttributeBaseI
     public bool ShowFilter { get; set; }
 
     public string NotPersisted { get; set; } = "kept";
+}
+
+public class Filter_Settings : ConfigurableWithPersistToConfigurationAttributeBaseImpl
+{
+    public Filter_Settings(int instance) { this.ConfigurationContextId = new ConfigurationContextId(this, instance); }
+
+    [PersistToConfiguration("")]
+    public string Pattern { get; set; }
 }
 
 public class Info : IConfigurationInfo
@@ -44,6 +53,20 @@ public class ConfigurationTests
         Assert.Equal(35, other.RowHeight);
         Assert.False(other.ShowFilter);
         Assert.Equal("x", other.NotPersisted);
+    }
+
+    [Fact]
+    public void ConfigurableWithAnUnderscoreInItsTypeName_IsIdentifiedAndKeepsAValueContainingEquals()
+    {
+        var settings = new Filter_Settings(5) { Pattern = "a=b=c" };
+        Assert.Equal("Filter_Settings_5", settings.ConfigurationContextId.Value);
+        Assert.Equal("Filter_Settings", settings.ConfigurationContextId.Name);
+        Assert.Equal(5, settings.ConfigurationContextId.Instance);
+        Assert.Contains(new ConfigurationContextId("FILTER_SETTINGS_5"), new HashSet<ConfigurationContextId> { settings.ConfigurationContextId });
+
+        var other = new Filter_Settings(6);
+        other.ConfigurationValue = settings.ConfigurationValue;
+        Assert.Equal("a=b=c", other.Pattern);
     }
 
     [Theory]
