@@ -74,6 +74,29 @@ namespace ModelConfigurationTests
         }
 
         [Fact]
+        public void ClearedListElements_NoLongerMarkTheSettingsChanged()
+        {
+            using (var data = new ModelConfigurationData())
+            {
+                var trigger = data.ManeuverConfiguration.Triggers[0];
+                var userSignal = data.ManeuverConfiguration.UserSignals[0];
+                var roadSignal = data.RoadConfiguration.UserSignals[0];
+                var globalSignal = data.ScenarioConfiguration.GlobalUserSignals[0];
+                data.ManeuverConfiguration.Triggers.Clear();
+                data.ManeuverConfiguration.UserSignals.Clear();
+                data.RoadConfiguration.UserSignals.Clear();
+                data.ScenarioConfiguration.GlobalUserSignals.Clear();
+                data.Save();
+
+                trigger.Name = "Start";
+                userSignal.Name = "Speed";
+                roadSignal.Name = "Lane";
+                globalSignal.Name = "Time";
+                Assert.False(data.IsDirty);
+            }
+        }
+
+        [Fact]
         public void ListEdits_RenumberFromOne()
         {
             using (var data = new ModelConfigurationData())
