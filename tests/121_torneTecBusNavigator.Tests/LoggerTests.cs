@@ -53,6 +53,31 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.Contains(" 654 ", frameLines[1]);
         }
 
+        [Fact]
+        public void RecordCanBus_AfterACancelledRunTheNextStartRecordsAgain()
+        {
+            string file = Path.Combine(folder, "again.asc");
+            var validators = adapter.Validators();
+            var logger = new global::torneTec.BusNavigator.MonitoringControl.Logger.Logger();
+            logger.Configure("Logger 1", BusType.CAN, TimeSpan.FromMinutes(1), false, file, Tuple.Create(DateTime.Now, 0L), false,
+                validators.CanFd, validators.Ethernet, false, null);
+
+            // The first run is cancelled once its writer runs, and has ended before the logger starts again.
+            Assert.True(logger.Start());
+            System.Threading.Thread.Sleep(500);
+            logger.CancelLoggerTask();
+            System.Threading.Thread.Sleep(2000);
+
+            Assert.True(logger.Start());
+            IDataSink<DatagramOrEvent> sink = logger.GetSink();
+            sink.Give(DatagramOrEvent.CreateFromDatagram(Frame(0x321, 0.001, 9, 8)));
+            sink.Give(new DatagramOrEvent(new MonitoringEvent(0L, 0.002, EventType.StopIterateMonitorFrames, null)));
+
+            string[] frameLines = new string[0];
+            System.Threading.SpinWait.SpinUntil(() => (frameLines = FrameLines(file)).Length == 1, 5000);
+            Assert.Contains(" 321 ", Assert.Single(frameLines));
+        }
+
         private static string[] FrameLines(string file)
         {
             try { return File.ReadAllLines(file).Where(line => line.Contains(" Rx ")).ToArray(); }
