@@ -127,4 +127,19 @@ public class FileGeneratorControlTests
         Assert.Contains("LineBreakLimit", options);
         Assert.Contains("CodeGenerationMode", options);
     }
+
+    [Theory]
+    [InlineData("<!-- options -->")]                                                                     // a comment in the option list
+    [InlineData("<P ParameterName='LineBreakLimit' ParameterValue='99999999999' DefaultValueAsString='80'/>")] // an int option out of range takes its default
+    public void GenerateTypedefHeader_ParameterFileWithCommentOrOutOfRangeOptionIsGenerated(string extra)
+    {
+        var dir = Setup("base", Entry("Int8", "signed char"));
+        string paramsFile = Path.Combine(dir, "params.xml");
+        File.WriteAllText(paramsFile, File.ReadAllText(paramsFile).Replace("</CodeGenParameterList>", extra + "</CodeGenParameterList>"));
+
+        var output = Generate(dir);
+
+        Assert.True(File.Exists(Path.Combine(dir, "tl_basetypes.h")));
+        Assert.Empty(output.Descendants(XName.Get("Message", Ns)));
+    }
 }
