@@ -64,4 +64,22 @@ public class GarriToTests
         Assert.Equal(2, Program.ParseArgsAndExecute(new[] { "-cmdFile=" + missingExe }));
         Assert.Equal(0, Program.ParseArgsAndExecute(new string[0]));
     }
+
+    [Fact]
+    public void SameOptionTwiceGivesExitCode2()
+    {
+        Assert.Equal(2, Program.ParseArgsAndExecute(new[] { "-cmdFile=a.xml", "-cmdFile=b.xml" }));
+    }
+
+    [Fact]
+    public void QuotedWorkingDirectoryAndCommandWithoutClosingQuoteAreRun()
+    {
+        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        string cmd = CommandFile(
+            $"<job genre=\"execute\"><workingdir>\"{dir}\"</workingdir><executable>/bin/touch</executable><arguments>made</arguments></job>",
+            "<job genre=\"execute\"><command>\"/bin/true</command></job>");
+
+        Assert.Equal(0, Program.ParseArgsAndExecute(new[] { "-cmdFile=" + cmd }));
+        Assert.True(File.Exists(Path.Combine(dir, "made")));
+    }
 }
