@@ -195,6 +195,92 @@ public class A2LConverterTests : IDisposable
         Assert.Contains(failed.Children, c => c.IsA2LParserMessage && c.Severity == torneTec.Common.VariableFramework.A2LConverter.Messages.Severity.Error);
     }
 
+    [Fact]
+    public void Import_StatusStringRules_EveryVariableOfTheRuleGetsTheStatusTexts()
+    {
+        string body = @"
+    /begin COMPU_METHOD CM_st """" LINEAR ""%6.2"" """" COEFFS_LINEAR 2 1 STATUS_STRING_REF VT_err /end COMPU_METHOD
+    /begin COMPU_METHOD CM_noTab """" LINEAR ""%6.2"" """" COEFFS_LINEAR 2 1 STATUS_STRING_REF VT_gone /end COMPU_METHOD
+    /begin COMPU_VTAB VT_err """" TAB_VERB 1 255 ""error"" /end COMPU_VTAB
+    /begin MEASUREMENT first """" UWORD CM_st 1 0 0 1000 ECU_ADDRESS 0x4000 /end MEASUREMENT
+    /begin MEASUREMENT second """" UWORD CM_st 1 0 0 1000 ECU_ADDRESS 0x4002 /end MEASUREMENT
+    /begin MEASUREMENT plain """" UWORD CM_noTab 1 0 0 1000 ECU_ADDRESS 0x4004 /end MEASUREMENT
+";
+        A2LImportResult result = new A2LConverter().Import(Write("st.a2l", Head + body + Tail));
+
+        Assert.True(result.HasSucceeded, Describe(result));
+        var variables = result.VariableDescription.VariableDescriptions.Single().RootGroup.Variables;
+        Assert.All(new[] { "first", "second" }, name => Assert.Equal("error", Assert.IsType<StatusStringScaling>(variables[name].Scaling).Table.Single().Out));
+        // a status table that is missing leaves the plain rule
+        Assert.Equal(new[] { 1.0, 2.0 }, Assert.IsType<PolynomialScaling>(variables["plain"].Scaling).Numerator.Select(n => n.Float));
+        Assert.Contains(result.Messages, m => m.GetType().Name == "Warning_CompuVTabForStatusStringNotFound");
+    }
+
+    [Fact]
+    public void Import_StructArrayInstances_TakeTheCalibrationOffsetAndUnresolvedOnesAreWarned()
+    {
+        string body = @"
+    /begin TYPEDEF_MEASUREMENT T_w """" UWORD NO_COMPU_METHOD 1 0 0 1000 /end TYPEDEF_MEASUREMENT
+    /begin TYPEDEF_STRUCTURE T_s """" 4
+      /begin STRUCTURE_COMPONENT a T_w 0 /end STRUCTURE_COMPONENT
+    /end TYPEDEF_STRUCTURE
+    /begin TYPEDEF_STRUCTURE T_bad """" 4
+      /begin STRUCTURE_COMPONENT a T_w 0 /end STRUCTURE_COMPONENT
+      /begin STRUCTURE_COMPONENT b T_unknown 2 /end STRUCTURE_COMPONENT
+    /end TYPEDEF_STRUCTURE
+    /begin INSTANCE single """" T_s 0x5000 /end INSTANCE
+    /begin INSTANCE many """" T_s 0x6000 MATRIX_DIM 2 /end INSTANCE
+    /begin INSTANCE broken """" T_bad 0x7000 MATRIX_DIM 2 /end INSTANCE
+";
+        string head = Head.Replace("ADDR_EPK 0x100", "ECU_CALIBRATION_OFFSET 0x1000 ADDR_EPK 0x100");
+        A2LImportResult result = new A2LConverter().Import(Write("tdoff.a2l", head + body + Tail));
+
+        Assert.True(result.HasSucceeded, Describe(result));
+        var variables = result.VariableDescription.VariableDescriptions.Single().RootGroup.Variables;
+        Assert.Equal(0x6000ul, variables["single"].AddressInfo.BaseAddress);
+        Assert.Equal(0x7000ul, Assert.IsType<ArrayVariable>(variables["many"]).AddressInfo.BaseAddress);
+        Assert.False(variables.Contains("broken"));
+        Assert.Contains(result.Messages, m => m.GetType().Name == "Warning_TypedefNotFound");
+    }
+
+    [Fact]
+    public void Import_MapWithACommonAxisThatWasNotImported_IsWarnedAndLeftOut()
+    {
+        string body = @"
+    /begin RECORD_LAYOUT RL_axis NO_AXIS_PTS_X 1 UWORD AXIS_PTS_X 2 UWORD INDEX_INCR DIRECT /end RECORD_LAYOUT
+    /begin RECORD_LAYOUT RL_map FNC_VALUES 1 UBYTE ROW_DIR DIRECT /end RECORD_LAYOUT
+    /begin AXIS_PTS axY """" 0x4060 NO_INPUT_QUANTITY RL_axis 0 NO_COMPU_METHOD 4 0 100 /end AXIS_PTS
+    /begin CHARACTERISTIC map ""a map"" MAP 0x4040 RL_map 0 NO_COMPU_METHOD 0 100
+      /begin AXIS_DESCR COM_AXIS NO_INPUT_QUANTITY NO_COMPU_METHOD 4 0 100 AXIS_PTS_REF axX /end AXIS_DESCR
+      /begin AXIS_DESCR COM_AXIS NO_INPUT_QUANTITY NO_COMPU_METHOD 4 0 100 AXIS_PTS_REF axY /end AXIS_DESCR
+    /end CHARACTERISTIC
+";
+        A2LImportResult result = new A2LConverter().Import(Write("com.a2l", Head + body + Tail));
+
+        Assert.True(result.HasSucceeded, Describe(result));
+        var variables = result.VariableDescription.VariableDescriptions.Single().RootGroup.Variables;
+        Assert.IsType<CalibratableAxis>(variables["axY"]);
+        Assert.False(variables.Contains("map"));
+        Assert.Contains(result.Messages, m => m.GetType().Name == "Warning_LookupCommonAxisNotFound");
+    }
+
+    [Fact]
+    public void Import_ValuesOfOneDataType_KeepTheAlignmentOfTheirOwnRecordLayout()
+    {
+        string body = @"
+    /begin RECORD_LAYOUT RL_w2 FNC_VALUES 1 UWORD ROW_DIR DIRECT ALIGNMENT_WORD 2 /end RECORD_LAYOUT
+    /begin RECORD_LAYOUT RL_w4 FNC_VALUES 1 UWORD ROW_DIR DIRECT ALIGNMENT_WORD 4 /end RECORD_LAYOUT
+    /begin CHARACTERISTIC w2 """" VALUE 0x4040 RL_w2 0 NO_COMPU_METHOD 0 100 /end CHARACTERISTIC
+    /begin CHARACTERISTIC w4 """" VALUE 0x4044 RL_w4 0 NO_COMPU_METHOD 0 100 /end CHARACTERISTIC
+";
+        A2LImportResult result = new A2LConverter().Import(Write("align.a2l", Head + body + Tail));
+
+        Assert.True(result.HasSucceeded, Describe(result));
+        var variables = result.VariableDescription.VariableDescriptions.Single().RootGroup.Variables;
+        Assert.Equal(2u, Assert.IsType<ScalarVariable>(variables["w2"]).TypeInfo.Alignment);
+        Assert.Equal(4u, Assert.IsType<ScalarVariable>(variables["w4"]).TypeInfo.Alignment);
+    }
+
     private sealed class SyncProgress(List<double> values) : IProgress<double>
     {
         public void Report(double value) => values.Add(value);
