@@ -86,5 +86,15 @@ namespace TlTsmManager.Tests
         {
             Assert.Equal(1, Run(args));
         }
+
+        [Fact]
+        public void Main_LogCopyThatFailsGivesExitCode4()
+        {
+            string log = Path.Combine(root, "run.xml");
+            Write(root, "run.xml", "kept");
+
+            Assert.Equal(4, Run("-SetTsmExtensionFolder", "-Folder:" + root, "-Log:" + log));
+            Assert.Equal("kept", File.ReadAllText(log));
+        }
     }
 }
