@@ -56,4 +56,16 @@ public class ProductVersionProviderTests
         Assert.NotEqual(string.Empty, provider.GetLastErrorMessage());
         Assert.Contains(expectedText, provider.GetLastErrorMessage());
     }
+
+    [Fact]
+    public void QueryProductVersions_SecondProviderUsesTheReadListWithoutError()
+    {
+        WriteVersions("<Product UniqueName='CG' MajorVersion='5' MinorVersion='2'/>");
+        Assert.True(new ProductVersionProvider().Init(true));
+
+        var second = new ProductVersionProvider();
+        Assert.True(second.Init());
+        Assert.Equal("5.2.0.0", second.GetVersionString("CG"));
+        Assert.Equal(string.Empty, second.GetLastErrorMessage());
+    }
 }
