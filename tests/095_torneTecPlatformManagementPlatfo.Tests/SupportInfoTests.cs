@@ -28,6 +28,17 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
 
         [Fact]
+        public void Support_info_with_a_comment_keeps_the_later_platforms_and_special_tags_add_the_common_ones()
+        {
+            var parser = new PlatformXmlParser(
+                "<SupportInfo><Platforms><COMMON><Properties>Name</Properties></COMMON><!-- processor boards -->" +
+                "<DS1007><Properties>SerialNumber</Properties></DS1007></Platforms></SupportInfo>");
+
+            Assert.Equal(new[] { "SerialNumber" }, parser.GetSupportInfoProperties("DS1007").Select(p => p.Name));
+            Assert.Equal(new[] { "Name", "SerialNumber" }, parser.GetSupportInfoProperties("DS1007", true).Select(p => p.Name));
+        }
+
+        [Fact]
         public void Hardware_nodes_are_written_with_the_support_info_properties_of_their_DS_number()
         {
             var parser = new PlatformXmlParser(Description);
