@@ -473,10 +473,12 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                   case InterfaceDefinitions.PlatformManagement.PlatformInterfaces.PlatformView.Hardware:
                      // Geometric data available...
                      relationAccessors[SmartSynchronizer.RelationToConnectedNodes2].Changed += toConnectedNodes_Changed;
+                     connectedToConnectedNodesEvents = true;
                      break;
                   case InterfaceDefinitions.PlatformManagement.PlatformInterfaces.PlatformView.RtApps:
                      // Geometric data not available...
                      relationAccessors[SmartSynchronizer.RelationToConnectedNodes2].Changed -= toConnectedNodes_Changed;
+                     connectedToConnectedNodesEvents = false;
                      break;
                }
             }
