@@ -335,7 +335,8 @@ namespace torneTec.TargetLink.TlTsmManager
       }
 
       // The copy runs after the end message has been logged, so the copied file includes it. The
-      // copy is outside the main try block, so an exception here is mapped to the LogFile exit code.
+      // copy is outside the main try block; its own catch maps a failure to the LogFile exit code
+      // unless an earlier failure has already set one.
       if (!string.IsNullOrEmpty(strLogFileWriteTo))
       {
         ConsoleWriter.WriteConsoleInfo(string.Format("Copy log file to:\n{0}", strLogFileWriteTo));
@@ -346,7 +347,10 @@ namespace torneTec.TargetLink.TlTsmManager
         catch (Exception ex)
         {
           ConsoleWriter.WriteConsoleError(string.Format("Failed to copy log file: {0}", ex.Message));
-          returnCode = ReturnCode.LogFile;
+          if (returnCode == ReturnCode.Success)
+          {
+            returnCode = ReturnCode.LogFile;
+          }
         }
       }
       return (int)returnCode;
