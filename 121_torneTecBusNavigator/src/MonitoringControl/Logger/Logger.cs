@@ -369,8 +369,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
                 // having been present when the logger was constructed.
                 if (IsNewLogging && saver != null)
                 {
-                    // syncTimeStart must be set by Configure. A null value throws here and the run
-                    // just ends through the catch block.
+                    // syncTimeStart must be set by Configure. A null value throws here, and the catch
+                    // block raises Finished and reports the error.
                     var frames = IterateFrames3(queue, syncTimeStart.Item1, syncTimeStart.Item2);
                     if (!saver.Write(frames, useSyncTimeForAsc, cancellationTokenSource.Token))
                     {
@@ -421,6 +421,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
         private IEnumerable<CanFrameOrEvent> IterateFrames3(
             Queue<DatagramOrEvent> queue, DateTime syncStartDate, long syncStartTime)
         {
+            // The run keeps the token source it started with: a later Start replaces the field.
+            var cancellationTokenSource = this.cancellationTokenSource;
             startTime = DateTime.Now;
             var finished = false;
             // A cleared iterateFrames ends the loop after one more pass, so what was queued before
@@ -504,6 +506,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Logger
         private IEnumerable<IGenericLogFileLineContainer> IterateFrames2(
             Queue<DatagramOrEvent> queue, DateTime syncStartDate, long syncStartTime)
         {
+            // The run keeps the token source it started with: a later Start replaces the field.
+            var cancellationTokenSource = this.cancellationTokenSource;
             startTime = DateTime.Now;
             var finished = false;
             // A cleared iterateFrames ends the loop after one more pass, so what was queued before
