@@ -140,7 +140,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
+                task = CreateErrorTask(variables, message);
             }
 
             return task;
@@ -187,7 +187,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
+                task = CreateErrorTask(variables, message);
             }
 
             return task;
@@ -232,7 +232,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
+                task = CreateErrorTask(variables, message);
             }
 
             return task;
@@ -277,7 +277,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
             else
             {
-                task = new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(message)).ToArray());
+                task = CreateErrorTask(variables, message);
             }
 
             return task;
@@ -511,6 +511,12 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
                 return results.ToArray();
             });
+        }
+
+        // The count is read when the task runs: collected requests add to the list after the task is made.
+        private Task<IRequestResultWithTimestamps[]> CreateErrorTask(List<IVariable> variables, BaseMessage baseMessage)
+        {
+            return new Task<IRequestResultWithTimestamps[]>(() => Enumerable.Range(0, variables.Count).Select(i => (IRequestResultWithTimestamps)CreateErrorResult(baseMessage)).ToArray());
         }
 
         /// <summary>
