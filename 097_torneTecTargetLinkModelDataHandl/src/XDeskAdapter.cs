@@ -132,8 +132,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropmanXDeskAdapter
 
             if (!this.initSuccess && !string.IsNullOrEmpty(phase) && ServiceProvider.Instance.Exists<IMessageFacade>())
             {
-                // The message facade is resolved from the service provider, so this report is only
-                // reached after InitServiceProvider has been attempted.
+                // The facade is missing when the service provider failed to initialise, so the report
+                // is sent only when it exists.
                 ServiceProvider.Instance.Service<IMessageFacade>().Submit(
                     MessageFactory.CreateStartupFailedMessage(phase));
             }

@@ -475,7 +475,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation
 
       set
       {
-        // The level must be a finite value, so a negative threshold such as -1.0 is accepted.
+        // The level must not be infinite, so a negative threshold such as -1.0 is accepted.
         if (value < -double.MaxValue || value > double.MaxValue)
         {
           throw new ArgumentException(Resources.PLT_Argument_Exception);

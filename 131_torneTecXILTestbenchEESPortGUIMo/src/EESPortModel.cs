@@ -446,8 +446,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                     }
                 }
 
-                // The stored relative form comes from a Uri and uses forward slashes, so both sides
-                // are compared with the platform separator.
+                // The stored path and the new one are compared with '/' turned into the platform
+                // separator, so the same path written with either separator counts as unchanged.
                 if (DSEESPortConfigViewModel.SystemDescriptionFilePath?.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar) == systemDescriptionPathPortConfigRelative.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar))
                 {
                     return;

@@ -209,8 +209,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         }
 
         /// <summary>
-        /// Unlike CopySignal, this checks IsDownloaded on the destination set, not on the source
-        /// set.
+        /// Like CopySignal, this checks IsDownloaded on the destination set; the source set is not
+        /// checked, as nothing is removed from it.
         /// </summary>
         public static void CopyError(ErrorModel source, ErrorSetModel destination, int insertIndex = -1)
         {

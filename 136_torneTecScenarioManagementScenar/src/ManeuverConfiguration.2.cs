@@ -123,7 +123,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration
 
         /// <summary>
         /// Every change renumbers the list, except Reset, and then reports "UserSignals"
-        /// as changed. A Move renumbers the list as well.
+        /// as changed.
         /// </summary>
         private void UserSignals_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {

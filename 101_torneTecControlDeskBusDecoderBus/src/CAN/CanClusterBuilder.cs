@@ -106,9 +106,9 @@ namespace torneTec.ControlDesk.BusDecoder.BusNavigatorBusModel.BnvBuilder.CAN
         {
             MultiplexedPDU multiplexedPdu = bnvSignalPduBuilder.CreateMultiplexedPdu(bnvMessage.Name, ByteToBitLength(bnvMessage.Length), parent);
             List<IPhysicalSignal> physicalSignals = GetPhysicalSignals(bnvMessage);
-            // Selector signals go into the selector field PDU with the caller's offset and the flag set,
-            // as do the static and dynamic parts. The selector signals
-            // therefore line up with the switch inside a container.
+            // Selector signals go into the selector field PDU with the flag set. Like the static and
+            // dynamic parts, they get the caller's offset, so they line up with the switch inside a
+            // container.
             bnvSignalPduBuilder.CreateSignals(physicalSignals, multiplexedPdu.SelectorFieldPdu, fields, canFrameIdentifier, ValidationResult, offset, true);
             CreateSubMultiplexedPdus(bnvMessage, canFrameIdentifier, fields, multiplexedPdu, offset);
             return multiplexedPdu;

@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
         }
 
         /// <summary>
-        /// Gets the hash code of the RteInterventionPoint.
+        /// Gets the hash code of the RteInterventionPoint's SourceGuid, the value Equals compares.
         /// </summary>
         /// <returns>A 32-bit signed integer hash code.</returns>
         public override int GetHashCode()

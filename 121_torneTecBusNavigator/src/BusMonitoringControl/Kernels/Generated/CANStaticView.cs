@@ -100,7 +100,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
             {
                 // we have to normalize
                 int normalized = index.BufferIndexedValueEventSupport.Offset;
-                // With offset 2 and range 0..4, positions 4,3,2,1,0 map to slots 1,0,4,3,2.
+                // With offset 2, a 5-slot buffer and range 0..4, positions 4,3,2,1,0 map to slots 1,0,4,3,2.
                 int buffersize = this.directAccess.Length; ;
 
                 // Walks from newest to oldest, so the first index recorded per identifier is the
