@@ -33,12 +33,11 @@ public class SignalListRemoveTests : IDisposable
         config.Save(Path.Combine(portFolder, "Port.portconfig"));
         var previous = System.Threading.SynchronizationContext.Current;
         System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Threading.SynchronizationContext());
-        var manager = new EESPortManagerModel { ProjectDirectoryPath = folder };
-        EESPortModel port = manager.EESPortsModel.EESPortsModelCollection.CreateEESPortModel("Port1", "torneTec GmbH", "XIL API EESPort", "1.0", "2.2.0");
-        EESPortConfigModel portConfig = port.EESPortConfigsModel.EESPortConfigsModelCollection.CreateEESPortConfigModel(Path.Combine(portFolder, "Port.portconfig"), Path.Combine(portFolder, "Port.portconfig"));
-
         try
         {
+            var manager = new EESPortManagerModel { ProjectDirectoryPath = folder };
+            EESPortModel port = manager.EESPortsModel.EESPortsModelCollection.CreateEESPortModel("Port1", "torneTec GmbH", "XIL API EESPort", "1.0", "2.2.0");
+            EESPortConfigModel portConfig = port.EESPortConfigsModel.EESPortConfigsModelCollection.CreateEESPortConfigModel(Path.Combine(portFolder, "Port.portconfig"), Path.Combine(portFolder, "Port.portconfig"));
             portConfig.RemoveSignalListFileFromOriginalPath();
         }
         catch (FileNotFoundException e) when (e.Message.Contains("PresentationCore"))
