@@ -7,6 +7,9 @@ using torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised;
 using torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewModel;
 using Xunit;
 
+// The test classes make WinForms controls, which Mono's WinForms does not make safely on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace torneTec.Common.PropertyTreeView.Tests
 {
     public class PropertyMixedTreeViewControlTests
