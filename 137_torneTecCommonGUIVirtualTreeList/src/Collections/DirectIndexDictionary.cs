@@ -249,7 +249,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Collections
                 return false;
             }
 
-            if (!item.Value.Equals(val))
+            if (!EqualityComparer<TV>.Default.Equals(item.Value, val))
             {
                 return false;
             }
@@ -373,29 +373,27 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Collections
 
             removeIndices.Sort();
 
-            uint newSize = GetNextPrime((uint)removeIndices.Count);
-            Hashes = new int[newSize];
-            Rows = new Entry[newSize];
+            Entry[] oldRows = Rows;
+            int oldCount = Count;
+            Prepare((uint)oldRows.Length);
 
             int startIndex = 0;
-
-            Entry[] oldRows = new Entry[newSize];
-            int[] oldHashes = new int[newSize];
-            int oldCount = 0;
 
             foreach(int removeIndex in removeIndices)
             {
                 // rows until last row to remove
-                if (removeIndex > 0)
+                // copy not removed data
+                for (int i = startIndex; i < removeIndex; i++)
                 {
-                    {
-                        // copy not removed data
-                        Array.Copy(Rows, startIndex, oldRows, oldCount, removeIndex - startIndex);
-                        Array.Copy(Hashes, startIndex, oldHashes, oldCount, removeIndex - startIndex);
-                        // set new values
-                        oldCount = removeIndex + 1;
-                    }
+                    Add(oldRows[i].Key, oldRows[i].Value, false);
                 }
+                // set new values
+                startIndex = removeIndex + 1;
+            }
+
+            for (int i = startIndex; i < oldCount; i++)
+            {
+                Add(oldRows[i].Key, oldRows[i].Value, false);
             }
         }
 
