@@ -81,7 +81,7 @@ namespace VirtualTreeList.Tests
       Assert.Equal(save, new HotKey("Store", ModifierKeys.Control, Key.S));
       Assert.Equal(save, new HotKey("SAVE", ModifierKeys.Alt, Key.X));
       Assert.NotEqual(save, new HotKey("Other", ModifierKeys.Alt, Key.S));
-      Assert.Equal("Save ; None + Control + S ; Enabled ; HotKey", save.ToString());
+      Assert.Equal("Save ; Control + S ; Enabled ; HotKey", save.ToString());
       Assert.Equal("Save", (string)save);
     }
 
