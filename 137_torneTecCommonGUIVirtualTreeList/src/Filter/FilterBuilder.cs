@@ -24,7 +24,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
             // The cast to dynamic makes the VisitFunc overload be chosen from the runtime subtype
             // of the expression rather than from MyExpression<T>.
             dynamic lambda = expressionTransformer.VisitFunc((dynamic)expression);
-            Optimize(lambda, expressionTransformer);
+            lambda = Optimize(lambda, expressionTransformer);
 
             // Extension nodes report CanReduce; reducing turns them into standard nodes before the
             // lambda is built.
@@ -51,7 +51,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
             // Same runtime overload choice as in BuildFunc, using Visit, which yields a body over
             // the model parameter alone.
             dynamic lambda = expressionTransformer.Visit((dynamic)expression);
-            Optimize(lambda, expressionTransformer);
+            lambda = Optimize(lambda, expressionTransformer);
 
             if (lambda.CanReduce)
             {
@@ -98,14 +98,15 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
                        .Select(p => new { Column = p.Key, Variable = p.Key.UniqueId.ToLower() + "_prop" })
                        .ToDictionary(a => a.Column, a => a.Variable);
 
-                    var parameters = replacements
-                       .Select(p => Expression.Parameter(typeof(IComparable), p.Value))
-                       .Union(new[] { ExpressionTransformer<T>.Parameter });
+                    var variables = replacements
+                       .ToDictionary(p => p.Key, p => Expression.Parameter(typeof(IComparable), p.Value));
 
-                    var assignStatements = replacements
-                       .Select(p => Expression.Assign(Expression.Parameter(typeof(IComparable), p.Value), CreateGetPropertyExpression<T>(p.Key)));
+                    var parameters = variables.Values;
 
-                    var newExpression = new PropertyGetterExpressionReplacer(replacements).Visit(expression);
+                    var assignStatements = variables
+                       .Select(p => Expression.Assign(p.Value, CreateGetPropertyExpression<T>(p.Key)));
+
+                    var newExpression = new PropertyGetterExpressionReplacer(variables).Visit(expression);
 
                     // The assignments come before the rewritten body, and a block yields its last
                     // expression, so the filter result is the block's value.

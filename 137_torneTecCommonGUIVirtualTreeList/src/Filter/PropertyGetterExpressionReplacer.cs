@@ -14,13 +14,13 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
         /// <summary>
         /// Specifies the variable mapping.
         /// </summary>
-        private readonly IDictionary<IColumnInfo, string> variableMapping;
+        private readonly IDictionary<IColumnInfo, ParameterExpression> variableMapping;
         
         /// <summary>
         /// Constructor of the class <see cref="PropertyGetterExpressionReplacer"/>.
         /// </summary>
         /// <param name="variableMapping">Specifies the variable mapping.</param>
-        public PropertyGetterExpressionReplacer(IDictionary<IColumnInfo, string> variableMapping)
+        public PropertyGetterExpressionReplacer(IDictionary<IColumnInfo, ParameterExpression> variableMapping)
         {
             this.variableMapping = variableMapping;
         }
@@ -44,10 +44,10 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
                 IColumnInfo target = (IColumnInfo)constantExpression.Value;
 
                 // A column that is missing from the mapping keeps its original call. A mapped
-                // column becomes a named IComparable variable, which the caller must declare in an
+                // column becomes the given IComparable variable, which the caller must declare in an
                 // enclosing block or lambda.
                 if (target != null && variableMapping.ContainsKey(target))
-                    return Expression.Variable(typeof(IComparable), variableMapping[target]);
+                    return variableMapping[target];
             }
             return base.VisitMethodCall(node);
         }
