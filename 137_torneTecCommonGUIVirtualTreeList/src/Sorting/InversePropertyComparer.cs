@@ -59,6 +59,9 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Sorting
             return 1;
         }
 
+        if (itemPropertyValueX == null)
+          return -1;
+
         // Swapped operands invert the order: for values 3 and 5 this returns a positive result,
         // placing 5 before 3.
         cmpResult = itemPropertyValueY.CompareTo(itemPropertyValueX);
@@ -79,6 +82,10 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Sorting
             {
               if (itemSubPropertyValueX != null)
                 cmpResult = 1;
+            }
+            else if (itemSubPropertyValueX == null)
+            {
+              cmpResult = -1;
             }
             else
             {
