@@ -762,7 +762,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure
             }
             else
             {
-                ApplyFilter(Root, predicate, predicateChain);
+                ApplyFilter(Root, predicate ?? delegate { return true; }, predicateChain);
             }
             OnStructureChanged();
         }
@@ -1631,7 +1631,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure
                 Node<T> childNode = n.Children[childIndex];
                 // Keys are lowered once using the culture's casing rules, which makes the string
                 // sort case-insensitive. A property value that is not a string throws on the cast.
-                sortfields[childIndex] = new FastStringRow<T>(childNode, textInfo.ToLower((string)getPropertyValueHandler(childNode.Item)));
+                sortfields[childIndex] = new FastStringRow<T>(childNode, textInfo.ToLower((string)getPropertyValueHandler(childNode.Item) ?? string.Empty));
             }
             return sortfields;
         }
