@@ -31,6 +31,7 @@ namespace torneTec.RealTimeTesting
         /// a fresh handler and writes a new session header.
         /// </summary>
         private static RTTMessageHandlerService instance;
+        private static readonly object instanceLock = new object();
         private const Int32 MainModuleNumber = 72;
         private const Int32 SubModuleNumberRTTMS = 2;
         private const Int32 SubModuleNumberRTTMSCore = 0;
@@ -60,9 +61,8 @@ namespace torneTec.RealTimeTesting
         /// </value>
         public static RTTMessageHandlerService Instance
         {
-            // Lazy creation has no lock, so two threads reaching this at first use can each build
-            // an instance and each write a session header.
-            get { return instance ?? (instance = new RTTMessageHandlerService()); }
+            // Lazy creation is locked, so only one instance is built and one session header written.
+            get { lock (instanceLock) { return instance ?? (instance = new RTTMessageHandlerService()); } }
         }
 
         /// <summary>
@@ -309,9 +309,9 @@ namespace torneTec.RealTimeTesting
 
         private void CreateCommonMessageHandler()
         {
-            // The sub-module constant is passed for both the module and sub-module numbers, so
-            // these messages carry number 0 for both.
-            CommonMessageHandler = MessageHandlerFactory.CreateMessageHandler(SubModuleNumberRTTMSCore, SubModuleNumberRTTMSCore, ModuleNameRTTMS);
+            // The main module number is passed with the core sub-module number, so these
+            // messages carry module number 72 and sub-module number 0.
+            CommonMessageHandler = MessageHandlerFactory.CreateMessageHandler(MainModuleNumber, SubModuleNumberRTTMSCore, ModuleNameRTTMS);
         }
 
         #region Dispose
