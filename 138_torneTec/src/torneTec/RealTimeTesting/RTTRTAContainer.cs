@@ -76,14 +76,14 @@ namespace torneTec.RealTimeTesting
             {
                 // Create RTA container part and add it to RTA container document
                 var scriptName = new[] { _scriptName };
-                // The part is created in the loaded document in memory and nothing is written to
-                // disk until SaveRtaContainer runs.
-                var rtaPart = RtaContainerFactory.CreateAdditionalFileContainerPart(this._rtaContainerDocument,
-                    ConvertApplPartName2ApplPartId(applPart), scriptName, this._dataType, this._description);
-
                 // Set content of BCG file to the RTA container
                 using (System.IO.FileStream bcgStream = System.IO.File.OpenRead(bcgPath))
                 {
+                    // The part is created in the loaded document in memory and nothing is written to
+                    // disk until SaveRtaContainer runs.
+                    var rtaPart = RtaContainerFactory.CreateAdditionalFileContainerPart(this._rtaContainerDocument,
+                        ConvertApplPartName2ApplPartId(applPart), scriptName, this._dataType, this._description);
+
                     // The whole BCG file is read into the part while the stream is open.
                     rtaPart.ContentAccessor.Load(bcgStream);
                     // The using block already disposes the stream; disposing twice has no effect.
@@ -267,8 +267,9 @@ namespace torneTec.RealTimeTesting
             // Check if execution failed
             if (!executionSucceeded)
             {
-                // The document field may already be set even when loading failed, so a later Init
-                // will not retry the load.
+                // The document field is cleared when loading failed, so a later Init will retry
+                // the load.
+                this._rtaContainerDocument = null;
                 throw new RealTimeTestingException(Messages.IDS_E_RTACONTAINER_CANNOT_EXECUTE_COMMAND, new List<String> { "load", this.RTAPath, errorMessage }, writeMessage: true);
             }
 
