@@ -25,7 +25,7 @@ public class ProcessHelper
 
         // UseShellExecute must be false for redirection to work; the working directory falls back
         // to the current directory when none is given.
-        System.Diagnostics.Process process = new()
+        using System.Diagnostics.Process process = new()
         {
             StartInfo =
             {
