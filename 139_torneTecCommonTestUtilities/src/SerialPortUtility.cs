@@ -32,9 +32,9 @@ public class SerialPortUtility
         // Get handle to all connected devices providing serial ports
         var deviceInfoSet = UnsafeFunctions.SetupDiGetClassDevs(ref guid, null, IntPtr.Zero, flags);
 
-        // Only a zero handle is treated as failure here; the native call reports failure with
-        // INVALID_HANDLE_VALUE, which this check does not catch.
-        if (deviceInfoSet == IntPtr.Zero)
+        // The native call reports failure with INVALID_HANDLE_VALUE; a zero handle is also
+        // treated as failure.
+        if (deviceInfoSet == IntPtr.Zero || deviceInfoSet == new IntPtr(-1))
         {
             throw new Win32Exception(Marshal.GetLastWin32Error());
         }
