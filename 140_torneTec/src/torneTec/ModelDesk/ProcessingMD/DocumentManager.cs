@@ -990,18 +990,21 @@ namespace torneTec.ModelDesk.ProcessingMD
                             && MessageManagerAdapter.Instance.Submit(new MAIN_IMPORT_FUNCTION_MAPPING_WARNING(), DialogResultCode.None, null) == DialogResultCode.Yes)
                         {
                             List<ParameterHelper> parameterHelpers = new List<ParameterHelper>();
-                            // A file whose extension is neither ".csv" nor ".mat" leaves the state
-                            // at Successfull with an empty list, so only the refresh and the
-                            // success message follow. The extension check is case-sensitive.
+                            // A file whose extension is neither ".csv" nor ".mat" counts as a
+                            // failed import. The extension check ignores case.
                             FunctionMappingImportState state = FunctionMappingImportState.Successfull;
 
-                            if (Path.GetExtension(dialog.FileName).Equals(".csv"))
+                            if (Path.GetExtension(dialog.FileName).Equals(".csv", StringComparison.OrdinalIgnoreCase))
                             {
                                 state = MlConAdapter.Instance.ImportFunctionMappingFromCsv(dialog.FileName, out parameterHelpers);
                             }
-                            else if (Path.GetExtension(dialog.FileName).Equals(".mat"))
+                            else if (Path.GetExtension(dialog.FileName).Equals(".mat", StringComparison.OrdinalIgnoreCase))
                             {
                                 state = MlConAdapter.Instance.ImportFunctionMappingFromMat(dialog.FileName, out parameterHelpers);
+                            }
+                            else
+                            {
+                                state = FunctionMappingImportState.Failed;
                             }
 
                             if(state.Equals(FunctionMappingImportState.Successfull) || state.Equals(FunctionMappingImportState.Erroneous))
@@ -1100,17 +1103,21 @@ namespace torneTec.ModelDesk.ProcessingMD
                                 ContentManager.Instance.GetProcessingParameter(out parameterHelpers);
 
                                 // An empty parameter list produces the skipped message and no
-                                // file. An extension other than ".csv" or ".mat" writes nothing
-                                // and reports nothing.
+                                // file. An extension other than ".csv" or ".mat", in any case,
+                                // writes nothing and reports the export as failed.
                                 if(parameterHelpers.Count > 0) // At least 1 parameter set
                                 {
-                                    if (Path.GetExtension(dialog.FileName).Equals(".csv"))
+                                    if (Path.GetExtension(dialog.FileName).Equals(".csv", StringComparison.OrdinalIgnoreCase))
                                     {
                                         MlConAdapter.Instance.ExportFunctionMappingAsCsv(ref parameterHelpers, dialog.FileName);
                                     }
-                                    else if (Path.GetExtension(dialog.FileName).Equals(".mat"))
+                                    else if (Path.GetExtension(dialog.FileName).Equals(".mat", StringComparison.OrdinalIgnoreCase))
                                     {
                                         MlConAdapter.Instance.ExportFunctionMappingAsMat(ref parameterHelpers, dialog.FileName);
+                                    }
+                                    else
+                                    {
+                                        MessageManagerAdapter.Instance.Submit(new MAIN_FUNCTION_MAPPING_EXPORT_FAILED(dialog.FileName));
                                     }
                                 }
 
@@ -1276,7 +1283,10 @@ namespace torneTec.ModelDesk.ProcessingMD
                                 }                                
                             }
                         }
-                        catch { }
+                        catch
+                        {
+                            MessageManagerAdapter.Instance.Submit(new DEBUG_MESSAGE("Removing folder '" + ProcExecAdapter.Instance.SelectedFolder + "' failed."));
+                        }
                         finally
                         {
                             ProjectExperimentAdapter.RemoveSilently = false;
@@ -1794,6 +1804,9 @@ namespace torneTec.ModelDesk.ProcessingMD
                 }
                 catch
                 {
+                    doc.Close(false);
+                    ok = false;
+                    MessageManagerAdapter.Instance.Submit(new DEBUG_MESSAGE("Creating measurement type document failed."));
                 }
                 finally
                 {
@@ -1867,7 +1880,14 @@ namespace torneTec.ModelDesk.ProcessingMD
             // to the front and counts as success.
             if(this.IsDocumentOpen(Properties.Resources.Identifier_ProcessingConfig, false))
             {
-                MakeOpenDocVisible(Properties.Resources.Identifier_ProcessingConfig);
+                foreach (Document document in this.OpenDocuments)
+                {
+                    if (document is ProcessingConfigDocument)
+                    {
+                        document.ActivateDocumentWindow();
+                        break;
+                    }
+                }
                 return true;
             }
 
@@ -1975,7 +1995,10 @@ namespace torneTec.ModelDesk.ProcessingMD
                         MessageManagerAdapter.Instance.Submit(new MAIN_RETRIEVING_OF_MDATA_MTYPE_NAME_FAILED(filepath));
                     }
                 }
-                catch { }
+                catch
+                {
+                    MessageManagerAdapter.Instance.Submit(new MAIN_MDATA_LOAD_FAIL(Path.GetFileName(filepath)));
+                }
                 finally
                 {
                     Cursor.Current = Cursors.Default;
@@ -2493,7 +2516,7 @@ namespace torneTec.ModelDesk.ProcessingMD
             }
 
             // The first match is enough to mark the target as active.
-            foreach (KeyValuePair<string, string> item in PIPAdapter.Instance.GetAllActiveMData())
+            foreach (KeyValuePair<string, string> item in PIPAdapter.Instance.GetAllActiveMData() ?? new Dictionary<string, string>())
             {
                 if(e.FilePath.Equals(ProjectExperimentAdapter.GetMeasurementDataPath(item.Key, item.Value)))
                 {
