@@ -69,14 +69,13 @@ namespace torneTec.ModelDesk.ProcessingMD
             Result &= ExecuteImport(ImportFileTypes.Conversion);
             Result &= ExecuteImport(ImportFileTypes.MeasurementData);
             Result &= ExecuteImport(ImportFileTypes.Function);
-            // The settings result is not combined into Result, and the method returns true
-            // whatever Result holds.
+            // The settings result is not combined into Result.
             ExecuteImport(ImportFileTypes.Settings);
             // Runs after every file has been imported, so references are rewritten from the final
             // target names.
             UpdateParametrizationReferences();
 
-            return true;
+            return Result;
         }
 
         private bool ExecuteImport(ImportFileTypes type)
@@ -85,11 +84,15 @@ namespace torneTec.ModelDesk.ProcessingMD
             foreach (ImportFile file in GetImportFilesByType(type))
             {
                 // References are updated only for files that DoImportFile reports as imported.
-                // Files that were not imported leave Result unchanged.
+                // Files that were not imported set Result to false.
                 if (file.DoImportFile())
                 {
                     UpdateFileReferences(file);
                     Result &= true;
+                }
+                else
+                {
+                    Result = false;
                 }
             }
             return Result;
@@ -233,10 +236,10 @@ namespace torneTec.ModelDesk.ProcessingMD
                         {
                             string OldTypeName = Path.GetFileNameWithoutExtension(ImpFile.OriginalTargetFile.Name);
                             string NewTypeName = Path.GetFileNameWithoutExtension(ImpFile.TargetFile.Name);
-                            // LastIndexOf finds the deepest folder whose name contains the old
-                            // type name. This position is then applied to the original directory
-                            // path, so both paths must share the same prefix up to that point.
-                            int pos = DataFile.TargetFile.DirectoryName.LastIndexOf(OldTypeName);
+                            // LastIndexOf finds the deepest folder of the original directory path
+                            // whose name contains the old type name. This position is then applied
+                            // to that same original directory path.
+                            int pos = DataFile.OriginalTargetFile.DirectoryName.LastIndexOf(OldTypeName);
                             if (pos >= 0)
                             {
                                 string MeasPath = DataFile.OriginalTargetFile.DirectoryName;
