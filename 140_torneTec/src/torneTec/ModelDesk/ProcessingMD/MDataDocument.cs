@@ -340,7 +340,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                         if (this.mDataModel.ConversionFile.IsModified)
                         {
                             Data.ConversionFileManager.Instance.SaveConversionFile(this.mDataModel, true);
-                            result = !this.MDataModel.ConversionFile.IsModified;
+                            result = result && !this.MDataModel.ConversionFile.IsModified;
                         }
                     }
                     break;
@@ -348,9 +348,8 @@ namespace torneTec.ModelDesk.ProcessingMD
                     // call of mdata save as
                     bool isModified = this.MDataModel.IsModified;
                     result = MData.SerializeMData(this.MDataModel, path, overwriteExisting, isModified);
-                    // The second argument here is the MType name, while the other callers pass
-                    // MTypeFilePath.
-                    this.AddContentToPool(path, this.mDataModel.MTypeName);
+                    // The second argument here is the MType file path, as the other callers pass.
+                    this.AddContentToPool(path, this.mDataModel.MTypeFilePath);
                     break;
                 default:
                     break;
@@ -587,8 +586,8 @@ namespace torneTec.ModelDesk.ProcessingMD
                 if (saveChanges)
                 {
                     // The save step only runs when the model is modified. When a conversion file
-                    // has unsaved changes, its result replaces the model's, so the document closes
-                    // only if the conversion file ended up saved.
+                    // has unsaved changes, its result is combined with the model's, so the document
+                    // closes only if both ended up saved.
                     close = !this.MDataModel.IsModified || this.SaveFile(false);
 
                     // ... and save the conversion file
@@ -597,7 +596,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                         if (this.mDataModel.ConversionFile.IsModified)
                         {
                             Data.ConversionFileManager.Instance.SaveConversionFile(this.mDataModel, true);
-                            close = !this.MDataModel.ConversionFile.IsModified;
+                            close = close && !this.MDataModel.ConversionFile.IsModified;
                         }
                     }
                 }
