@@ -410,7 +410,7 @@ namespace torneTec.ModelDesk.ProcessingMD
         {
             if (mTypeModel != null)
             {
-                Controls.View_MType mTypeView = new Controls.View_MType(mTypeModel);
+                mTypeView = new Controls.View_MType(mTypeModel);
 
                 if (this.WindowContent is EmptyUserControl)
                 {
@@ -613,7 +613,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                                 {
                                     // The automation flag is set while the data files are
                                     // rewritten, so that per-file dialogs do not prompt the user;
-                                    // it is reset after the loop.
+                                    // it is reset after the loop or on failure.
                                     MessageManagerAdapter.Instance.IsAutomated = true;
 
                                     foreach (string df in files)
@@ -634,6 +634,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                                 // Any failure while rewriting the data files is reported, but the
                                 // definition itself is already saved, so the overall result is
                                 // still success.
+                                MessageManagerAdapter.Instance.ResetAutomationFlag();
                                 MessageManagerAdapter.Instance.Submit(new MAIN_MTYPE_FOLDER_IN_MDATA_ERROR(Path.GetFileNameWithoutExtension(DocumentName)));
                             }
                             finally
@@ -656,9 +657,8 @@ namespace torneTec.ModelDesk.ProcessingMD
                 
                 if (fileResult == FileOperationResults.Sucess)
                 {
-                    // On the save-as path the folder variable is still empty, so only the
-                    // definition file and its own data folder are registered here.
-                    AddContentToPool(folder, DocumentFilePath);
+                    // Only the definition file and its own data folder are registered here.
+                    AddContentToPool(null, DocumentFilePath);
 
                     // Mark the document as saved
                     MTypeModel.IsModified = false;
@@ -770,7 +770,9 @@ namespace torneTec.ModelDesk.ProcessingMD
                     if (validName)
                     {
                         // The name is set before serializing so that the written file carries the
-                        // new name; it is restored from the path if serializing fails.
+                        // new name; it is restored if serializing fails.
+                        string oldModelName = mTypeModel.Name;
+                        string oldDocumentName = DocumentName;
                         mTypeModel.Name = Path.GetFileName(fileName);
 
                         string oldDocumentPath = string.Empty;
@@ -810,7 +812,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                                     // folder, which is derived the same way as the new one.
                                     string[] mDataFiles = Directory.GetFiles(Path.GetDirectoryName(oldDocumentPath.Replace("Processing\\Measurement\\Type\\", "Processing\\Measurement\\Data\\")) + "\\" + Path.GetFileNameWithoutExtension(oldDocumentPath) + "\\", "*.md");
                                     
-                                    if (mDataFiles != null)
+                                    if (mDataFiles != null && mDataFiles.Length > 0)
                                     {
                                         // The user is asked whether to copy the data files; Yes is
                                         // the default answer.
@@ -863,7 +865,9 @@ namespace torneTec.ModelDesk.ProcessingMD
                         }
                         else
                         {
-                            mTypeModel.Name = Path.GetFileName(DocumentFilePath);
+                            DocumentFilePath = oldDocumentPath;
+                            DocumentName = oldDocumentName;
+                            mTypeModel.Name = oldModelName;
                             result = FileOperationResults.Fail;
                         }
                     }
@@ -879,6 +883,7 @@ namespace torneTec.ModelDesk.ProcessingMD
             }
             catch
             {
+                MessageManagerAdapter.Instance.ResetAutomationFlag();
                 result = FileOperationResults.Fail;
             }
 
