@@ -105,8 +105,9 @@ namespace torneTec.ModelDesk.ProcessingMD
                         string orginalPath = DragSource.StoragePath + Path.DirectorySeparatorChar + DragSource.Name;
                         string targetPath = DropTarget.StoragePath + Path.DirectorySeparatorChar + DropTarget.Name;
                         // Refuses drops onto the folder itself or onto any folder below it. The
-                        // prefix test ignores case, so "C:\P\Sig" also blocks "C:\P\Signals2".
-                        if (targetPath.StartsWith(orginalPath, StringComparison.OrdinalIgnoreCase))
+                        // tests ignore case, and "C:\P\Sig" does not block "C:\P\Signals2".
+                        if (targetPath.Equals(orginalPath, StringComparison.OrdinalIgnoreCase) ||
+                            targetPath.StartsWith(orginalPath + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                         {
                             //Prevent moving folders within its own tree (folder to instance folder)
                             retVal = (int)DSNavigatorDragDropSupportResult.DRAGDROP_FORBIDDEN;
