@@ -259,6 +259,7 @@ namespace torneTec.ModelDesk.ProcessingMD
             }
             else
             {
+                ShowStep = true;
                 details = fileConflictHeaderMessage;
                 if (!string.IsNullOrEmpty(overwriteAddition))
                 {
