@@ -403,19 +403,23 @@ namespace torneTec.ModelDesk.ProcessingMD
         /// </summary>
         private bool SaveAllMDataFiles()
         {
+            bool allSaved = true;
             foreach (MData mdata in ContentManager.Instance.ActiveMDataInstances)
             {
                 if (mdata.Hosts.Contains(MDataHostType.TraceViewer) == false)
                 {
                     if (mdata.IsModified)
                     {
-                        SaveMDataFile(mdata);
+                        if (SaveMDataFile(mdata) == false)
+                        {
+                            allSaved = false;
+                        }
 
                     }
                 }
             }
 
-            return true;
+            return allSaved;
         }
 
         /// <summary>
