@@ -207,9 +207,10 @@ namespace torneTec.ModelDesk.ProcessingMD
             //Set DocumentManager and (if applicable) register for the MADataVariables changed events
             processingContainerAutomationFactoryImpl.DocumentManager = documentManager;
             // At this point projectExperimentSupportImpl is still null unless
-            // ConnectToOtherComponents has already run, so this assignment throws if
-            // CreateUserInterface comes first.
-            this.projectExperimentSupportImpl.DocumentManager = documentManager;
+            // ConnectToOtherComponents has already run; otherwise it receives the
+            // DocumentManager when it is created there.
+            if (this.projectExperimentSupportImpl != null)
+                this.projectExperimentSupportImpl.DocumentManager = documentManager;
             this.processingDataSupplImpl.DocumentManager = documentManager;
             this.parameterSetConnectionPointEventsImpl.DocumentManager = documentManager;
             this.experimentConfigurationEventsImpl.DocumentManager = documentManager;
@@ -218,8 +219,9 @@ namespace torneTec.ModelDesk.ProcessingMD
         private void ComponentSite_ConnectToOtherComponents(object sender, EventArgs e)
         {
             // A new instance replaces any earlier one without disposing it; the DocumentManager
-            // set in CreateUserInterface is not carried over to it.
+            // created in CreateUserInterface is passed on to it.
             this.projectExperimentSupportImpl = new ProjectExperimentSupportImpl();
+            this.projectExperimentSupportImpl.DocumentManager = documentManager;
             // Registration happens before the component adds itself to the project tree, so
             // parameter-set events are already being received when the host starts calling back.
             this.parameterSetConnectionPointEventsImpl?.RegisterForParameterSetEvents();
