@@ -149,9 +149,17 @@ namespace torneTec.ModelDesk.ProcessingMD
                 ProjectExperimentAdapter.RemoveSilently = true;
                 foreach (ImportFile file in processedMData)
                 {
-                    // When this throws, the rest of the loop is abandoned, and incompleteImports
-                    // keeps only what was counted up to that point.
-                    MData mData = MData.DeSerializeMData(file.TargetFile.FullName, false, true);
+                    // When this throws, this file is passed over and the loop goes on with the
+                    // next one.
+                    MData mData;
+                    try
+                    {
+                        mData = MData.DeSerializeMData(file.TargetFile.FullName, false, true);
+                    }
+                    catch (Exception)
+                    {
+                        continue;
+                    }
                     if (mData != null)
                     {
                         string mTypePath = mData.MTypeFilePath;
@@ -181,7 +189,7 @@ namespace torneTec.ModelDesk.ProcessingMD
             }
 
             // show a summary of import, if anything is existing out of ordinary
-            int allImportedEntries = importFiles.Where(file => file.Result != FileImportResult.ImportSkippedUnknownFile).Count() - incompleteImports;
+            int allImportedEntries = importFiles.Where(file => file.Result != FileImportResult.ImportSkippedUnknownFile).Count();
             // Dropped MData is moved from succeeded to failed. Example: 5 succeeded, 1 failed, 2
             // of the successes have no MType: succeeded 3, failed 3.
             int succeededEntries = importFiles.Where(file => file.Result == FileImportResult.ImportSucceeded).Count() - incompleteImports;
@@ -189,8 +197,7 @@ namespace torneTec.ModelDesk.ProcessingMD
             // in no count.
             int skippedEntries = importFiles.Where(file => file.Result == FileImportResult.ImportSkippedIdentical || file.Result == FileImportResult.ImportSkippedByUser).Count();
             int failedEntries = importFiles.Where(file => file.Result == FileImportResult.ImportFailed).Count() + incompleteImports;
-            // The summary is shown only when at least one non-unknown entry remains after
-            // subtracting the dropped MData.
+            // The summary is shown only when at least one non-unknown entry exists.
             if (allImportedEntries > 0)
                 MessageManagerAdapter.Instance.Submit(new MAIN_POOL_IMPORT_SUMMARY(allImportedEntries, succeededEntries, skippedEntries, failedEntries));
 
