@@ -619,6 +619,14 @@ namespace torneTec.ModelDesk.ProcessingMD
                                             if (!ProjectExperimentAdapter.RemoveSilently)
                                                 MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name));
                                         }
+                                        else if (System.IO.Directory.Exists(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name))
+                                        {
+                                            System.IO.Directory.Delete(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name, true);
+
+                                            // Success is reported only for interactive removals.
+                                            if (!ProjectExperimentAdapter.RemoveSilently)
+                                                MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name));
+                                        }
                                     }
                                     catch
                                     {
