@@ -141,7 +141,15 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 			// Subscribe before SetActiveElement so a later ApproximationType change made elsewhere
 			// also replaces the active wrapper.
 			encapsulatedObject.PropertyChanged += EncapsulatedObjectOnPropertyChanged;
-			SetActiveElement();
+			try
+			{
+				SetActiveElement();
+			}
+			catch
+			{
+				encapsulatedObject.PropertyChanged -= EncapsulatedObjectOnPropertyChanged;
+				throw;
+			}
 		}
 
 		#endregion
