@@ -224,8 +224,12 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 throw new ArgumentException("Argument is not valid.");
             }
 
-            // The old wrapper is replaced without being invalidated, so scripts holding it keep a
-            // valid reference to the previous type.
+            // The old wrapper is invalidated before it is replaced, so scripts holding it cannot
+            // read the previous type as if it were current.
+            if (activeElement != null)
+            {
+                activeElement.IsValid = false;
+            }
             activeElement = new TrafficObjectTypeAutomation(encapsulatedObject.TrafficObject);
             return activeElement;
         }
