@@ -224,7 +224,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                         {
                             // Activating the type that is already active returns the same wrapper
                             // and changes nothing.
-                            if (activeElement is DependencyTypeAbsoluteAutomation)
+                            if (activeElement is DependencyTypeAbsoluteAutomation && encapsulatedObject.ReferenceType == ReferencedVehicleTypes.Absolute)
                             {
                                 return activeElement;
                             }
@@ -242,7 +242,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                         }
                     case DependencyTypeConstantsInternal.Relative:
                         {
-                            if (activeElement is DependencyTypeRelativeAutomation)
+                            if (activeElement is DependencyTypeRelativeAutomation && encapsulatedObject.ReferenceType == ReferencedVehicleTypes.Relative)
                             {
                                 return activeElement;
                             }
