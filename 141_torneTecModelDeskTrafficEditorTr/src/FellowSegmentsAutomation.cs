@@ -149,7 +149,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     fellow.InsertSegmentAfter(ret.CurrentSegment);
                     return ret.Successor;
                 }
-                if (fellow.CanInsertBefore(ret.CurrentSegment))
+                if (Type != InsertTypesInternal.AFTER && fellow.CanInsertBefore(ret.CurrentSegment))
                 {
                     // The index is taken before inserting. The new segment takes this slot and the
                     // existing one moves up by one, so with the target at index 2, the new segment
@@ -424,20 +424,27 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 case I.NotifyTreeChangedAction.Move:
                     int oldIndex = this.GetNewIndex((TCD.Segment<TCD.Traffic.TrafficActivity>)e.OldElement);
                     int newIndex = this.GetNewIndex((TCD.Segment<TCD.Traffic.TrafficActivity>)e.NewElement);
-                    segments.Move(oldIndex, newIndex);
+                    if (oldIndex != Count && newIndex != Count)
+                    {
+                        segments.Move(oldIndex, newIndex);
+                    }
                     break;
                 case I.NotifyTreeChangedAction.Replace:
                     // An empty list means the replaced element was not tracked, so the new one
-                    // becomes the first entry.
-                    if (segments.Count == 0)
+                    // becomes the first entry if it belongs to this sequence.
+                    if (segments.Count == 0 && FindSegment(encapsulatedObject.Branch.Target, (TCD.Segment<TCD.Traffic.TrafficActivity>)e.NewElement))
                     {
                         segments.Add(new FellowSegmentAutomation((TCD.Segment<TCD.Traffic.TrafficActivity>)e.NewElement, this.playerManager));
                     }
                     else
                     {
                         // The old wrapper is invalidated before its slot is overwritten.
-                        segments[GetNewIndex((TCD.Segment<TCD.Traffic.TrafficActivity>)e.OldElement)].IsValid = false;
-                        segments[GetNewIndex((TCD.Segment<TCD.Traffic.TrafficActivity>)e.OldElement)] = new FellowSegmentAutomation((TCD.Segment<TCD.Traffic.TrafficActivity>)e.NewElement, this.playerManager);
+                        int replaceIndex = GetNewIndex((TCD.Segment<TCD.Traffic.TrafficActivity>)e.OldElement);
+                        if (replaceIndex != Count)
+                        {
+                            segments[replaceIndex].IsValid = false;
+                            segments[replaceIndex] = new FellowSegmentAutomation((TCD.Segment<TCD.Traffic.TrafficActivity>)e.NewElement, this.playerManager);
+                        }
                     }
                     break;
                 case I.NotifyTreeChangedAction.Reset:
