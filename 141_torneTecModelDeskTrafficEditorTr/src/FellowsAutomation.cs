@@ -291,11 +291,11 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 this.encapsulatedObject.CreateTreeManager();
                 return this.fellows[this.fellows.Count - 1];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any failure, including an empty list when the handler added no wrapper, is
-                // rethrown as a bare Exception and the original exception is dropped.
-                throw new Exception();
+                // rethrown as an Exception that keeps the original message and inner exception.
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -308,11 +308,10 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
         /// </returns>
         public bool Remove(object Index)
         {
-            // Unlike Item, Remove has no double branch, so an index that arrives as a double from
-            // MATLAB or Python ends up returning false.
-            if (Index is int)
+            // Like Item, an index that arrives as a double from MATLAB or Python is handled as well.
+            if (Index is int || Index is double)
             {
-                int id = (int)Index;
+                int id = Index is double ? (int)(double)Index : (int)Index;
                 if (id < 0 || id >= this.Count)
                 {
                     return false;
@@ -392,9 +391,9 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    // Insertion starts at the model's index and moves forward only for Player
-                    // items, so wrappers stay next to each other in model order.
-                    int index = e.NewStartingIndex;
+                    // Insertion starts at the number of Player entries before the model's index and
+                    // moves forward only for Player items, so wrappers stay in model order.
+                    int index = this.encapsulatedObject.AvailableObjects.Cast<object>().Take(e.NewStartingIndex).OfType<Player>().Count();
                     foreach (object item in e.NewItems)
                     {
                         Player fellow = item as Player;
@@ -429,9 +428,18 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     break;
 
                 case NotifyCollectionChangedAction.Move:
-                    // The move reuses the model indexes unchanged, which assumes that both lists
-                    // hold the same entries in the same order.
-                    this.fellows.Move(e.OldStartingIndex, e.NewStartingIndex);
+                    // Model positions are converted to positions among the Player entries only.
+                    Player moved = e.OldItems != null && e.OldItems.Count > 0 ? e.OldItems[0] as Player : null;
+                    if (moved != null)
+                    {
+                        int oldPosition = this.fellows.IndexOf(this.fellows.FirstOrDefault(f => f.Index == ((UniqueID)moved).ID));
+                        int newPosition = this.encapsulatedObject.AvailableObjects.Cast<object>().Take(e.NewStartingIndex).OfType<Player>().Count();
+                        if (oldPosition >= 0)
+                        {
+                            this.fellows.Move(oldPosition, newPosition);
+                        }
+                    }
+
                     break;
 
                 case NotifyCollectionChangedAction.Replace:
