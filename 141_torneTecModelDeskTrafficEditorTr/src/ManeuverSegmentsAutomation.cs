@@ -542,11 +542,14 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
 
                 break;
             case (NotifyTreeChangedAction.Move):
-                // Unlike the other cases, there is no type check or not-found guard; a missing
-                // segment gives Count, which ObservableCollection.Move rejects.
+                // Unlike the other cases, there is no type check; a missing segment gives Count,
+                // and the move is then skipped.
                 int oldIndex = this.GetNewIndex((Segment<ManeuverActivity>)e.OldElement);
                 int newIndex = this.GetNewIndex((Segment<ManeuverActivity>)e.NewElement);
-                this.segments.Move(oldIndex, newIndex);
+                if (oldIndex != this.Count && newIndex != this.Count)
+                {
+                    this.segments.Move(oldIndex, newIndex);
+                }
                 break;
             case (NotifyTreeChangedAction.Replace):
                 // An empty list means the start segment had no successor, so the replacement
@@ -565,13 +568,14 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
                 break;
             case (NotifyTreeChangedAction.Reset):
                 // Wrappers handed out earlier are invalidated before they are dropped. The list is
-                // not refilled here, so after a Reset it stays empty until Add events arrive.
+                // then refilled from the current segment chain.
                 foreach (var maneuverSegment in this.segments)
                 {
                     maneuverSegment.IsValid = false;
                 }
 
                 this.segments.Clear();
+                this.FillSegmentList(this.encapsulatedObject.Branch.Target);
                 break;
         }
     }
