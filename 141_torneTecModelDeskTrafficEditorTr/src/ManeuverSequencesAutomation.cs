@@ -210,9 +210,9 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 this.encapsulatedObject.CreateSequence();
                 return this.sequences[this.sequences.Count - 1];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw new Exception();
+                throw new Exception(ex.Message, ex);
             }
         }
 
