@@ -148,6 +148,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
             {
                 string[] elements;
                 ReferenceBasedCondition condition = null;
+                ObjectListManager objects = object1;
                 if (type == RelativeVehicleObjectManagerType.Object1)
                 {
                     // With Object1 the list holds exactly object1's entries and no markers.
@@ -156,6 +157,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 else
                 {
                     condition = (ReferenceBasedCondition) encapsulatedObject;
+                    objects = condition.ObjectManager;
                     // With Object2 the length counts both the object list and the marker list of
                     // the condition, whichever one RefObjectType currently selects.
                     int elementLength = condition.ObjectManager.ObjectList.AvailableObjects.Count +
@@ -164,26 +166,26 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 }
                 for (int i = 0; i < elements.Length; i++)
                 {
-                    // The first entries are named from object1's list and the rest come from the
-                    // marker list, offset by object1's count. For example, if object1 has 3
-                    // entries and there are 2 markers, index 3 gives marker 0 and index 4 gives
-                    // marker 1.
-                    if (i < object1.ObjectList.AvailableObjects.Count)
+                    // The first entries are named from the object list and the rest come from the
+                    // marker list, offset by the object list's count. For example, if the object
+                    // list has 3 entries and there are 2 markers, index 3 gives marker 0 and
+                    // index 4 gives marker 1.
+                    if (i < objects.ObjectList.AvailableObjects.Count)
                     {
                         // For consistency with _Feature.Vehicle.MainVehicle
                         // the main vehicle is referenced as "M1"
-                        if (object1.ObjectList.AvailableObjects[i].ID == 0)
+                        if (objects.ObjectList.AvailableObjects[i].ID == 0)
                         {
                             elements[i] = "M1";
                         }
                         else
                         {
-                            elements[i] = $"F{object1.ObjectList.AvailableObjects[i].ID}";
+                            elements[i] = $"F{objects.ObjectList.AvailableObjects[i].ID}";
                         }
                     }
                     else if (condition != null)
                     {
-                        int index = i - object1.ObjectList.AvailableObjects.Count;
+                        int index = i - objects.ObjectList.AvailableObjects.Count;
                         elements[i] = $"MRK{condition.MarkerManager.ObjectList.AvailableObjects[index].ID}";
                     }
                 }
