@@ -141,7 +141,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
         }
       }
       // Unknown IDs, non-string input and unparsable text all end here.
-      throw new ArgumentNullException();
+      throw Type == null ? new ArgumentNullException(nameof (Type)) : new ArgumentException("The route is not available.", nameof (Type));
     }
     #endregion
 
