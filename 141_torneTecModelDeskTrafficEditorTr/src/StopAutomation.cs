@@ -204,12 +204,16 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation {
             // untouched.
             if (e.PropertyName == "SourceManager") {
                 if (encapsulatedObject.SourceManager is StopWithinDistanceSourceManager) {
-                    // The previous proxy is invalidated before being replaced so outstanding
-                    // references to it stop working; this assumes a proxy already existed.
-                    activeElement.IsValid = false;
+                    // The previous proxy, if any, is invalidated before being replaced so outstanding
+                    // references to it stop working.
+                    if (activeElement != null) {
+                        activeElement.IsValid = false;
+                    }
                     activeElement = new StopWithinDistanceAutomation(encapsulatedObject);
                 } else if (encapsulatedObject.SourceManager is UntilStopSourceManager) {
-                    activeElement.IsValid = false;
+                    if (activeElement != null) {
+                        activeElement.IsValid = false;
+                    }
                     activeElement = new BrakeUntilStopAutomation(encapsulatedObject);
                 }
             }
