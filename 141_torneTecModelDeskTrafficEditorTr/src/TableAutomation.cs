@@ -280,7 +280,6 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
             // references to it stop being usable.
             items[index].IsValid = false;
             items.RemoveAt(index);
-            index++;
           }
           break;
         case NotifyCollectionChangedAction.Move:
