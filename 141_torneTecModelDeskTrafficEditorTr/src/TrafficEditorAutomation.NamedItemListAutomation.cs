@@ -192,7 +192,6 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                      {
                          items[index].IsValid = false;
                          items.RemoveAt(index);
-                         index++;
                      }
 
                      break;
