@@ -190,8 +190,12 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 encapsulatedObject.TrafficObjectPath = oldPath;
                 throw new System.ArgumentException("Argument is not valid.");
             }
-            // The earlier wrapper is replaced without being invalidated here. Only the
-            // ActiveElement getter and DisableElement invalidate old wrappers.
+            // The earlier wrapper is invalidated before it is replaced, so a script still
+            // holding it gets the COM error instead of stale data.
+            if (activeElement != null)
+            {
+                activeElement.IsValid = false;
+            }
             activeElement = new TrafficObjectTypeAutomation(encapsulatedObject.TrafficObject);
             return activeElement;
         }
