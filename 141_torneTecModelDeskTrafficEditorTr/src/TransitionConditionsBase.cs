@@ -221,14 +221,14 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
             if (Index is int)
             {
                 int index = (int)(Index);
-                if (index >= 0 || index < this.conditions.Count)
+                if (index >= 0 && index < this.conditions.Count)
                     return this.conditions[index];
             }
             if (Index is double)
             {
                 // The cast truncates toward zero, so 2.9 selects index 2 and -0.5 selects index 0.
                 int index = (int)((double)Index);
-                if (index >= 0 || index < this.conditions.Count)
+                if (index >= 0 && index < this.conditions.Count)
                     return this.conditions[index];
             }
             throw new ArgumentNullException();
@@ -247,7 +247,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
             if (Index is int)
             {
                 int index = (int)(Index);
-                if (index >= 0 || index < encapsulatedObject.Conditions.Count)
+                if (index >= 0 && index < encapsulatedObject.Conditions.Count)
                 {
                     this.encapsulatedObject.Delete(index);
                     return true;
