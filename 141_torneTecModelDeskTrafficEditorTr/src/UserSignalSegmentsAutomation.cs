@@ -375,7 +375,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 				InsertTypesInternal insertType;
 				// An empty name, for example when Type is neither int nor string, is rejected
 				// before parsing. The match ignores case, so "successor" is accepted.
-				if (!type.Equals(string.Empty)
+				if (!string.IsNullOrEmpty(type)
 					&& System.Enum.TryParse<InsertTypesInternal>(type, true, out insertType))
 				{
 					if (insertType == InsertTypesInternal.Successor)
