@@ -73,11 +73,11 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 encapsulatedObject.CreateSequence();
                 return sequences[sequences.Count - 1];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure is rethrown as a plain Exception, so the original type and message
-                // do not reach the caller.
-                throw new System.Exception();
+                // Any failure is rethrown as a plain Exception that carries the original message
+                // and keeps the original exception as its inner exception.
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
