@@ -247,10 +247,8 @@ public class RoadGeneratorImportHostAdapter : PluginImportHostAdapter
         {
             // A FixReferenceLines task forces the save even when no junction changed, since the
             // rewrite through SerializeRoadNetwork is what applies that task; failures are
-            // swallowed, leaving the file as it was.
-            try
-            { roadNetwork.SerializeRoadNetwork(filePath, true); }
-            catch (Exception) { }
+            // passed on to the caller.
+            roadNetwork.SerializeRoadNetwork(filePath, true);
         }
     }
 
