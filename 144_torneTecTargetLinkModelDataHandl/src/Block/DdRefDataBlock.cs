@@ -272,8 +272,7 @@ public class DdRefDataBlock : DdRefBaseData
         CodeComment = IpcDataContainer.ToString(byteStream[offset++]);
         CodeCommentValid = IpcDataContainer.ToScalar<bool>(byteStream[offset++]);
         HasCodeComment = IpcDataContainer.ToScalar<bool>(byteStream[offset++]);
-        // CodeCommentPlacement is written and read here, but Reset does not clear its Valid and
-        // Has flags.
+        // CodeCommentPlacement is written and read here, and Reset clears its Valid and Has flags.
         CodeCommentPlacement = IpcDataContainer.ToScalar<int>(byteStream[offset++]);
         CodeCommentPlacementValid = IpcDataContainer.ToScalar<bool>(byteStream[offset++]);
         HasCodeCommentPlacement = IpcDataContainer.ToScalar<bool>(byteStream[offset++]);
@@ -311,19 +310,27 @@ public class DdRefDataBlock : DdRefBaseData
         if (BlockType == "TL_Function")
         {
             Function = new DdRefDataBlockTlFunction();
-            // The result of the type-specific read is not checked, so this method still returns
-            // true if that read fails.
-            Function.PutByteStream(byteStream, ref offset);
+            // If the type-specific read fails, false is returned.
+            if (true != Function.PutByteStream(byteStream, ref offset))
+            {
+                return false;
+            }
         }
         else if (BlockType == "TL_DataStoreMemory")
         {
             DataStoreMemory = new DdRefDataBlockTlDataStoreMemory();
-            DataStoreMemory.PutByteStream(byteStream, ref offset);
+            if (true != DataStoreMemory.PutByteStream(byteStream, ref offset))
+            {
+                return false;
+            }
         }
         else if (BlockType == "TL_Lookup1D" || BlockType == "TL_Lookup2D" || BlockType == "TL_Interpolation" || BlockType == "TL_IndexSearch")
         {
             Lookup = new DdRefDataBlockTlLookup();
-            Lookup.PutByteStream(byteStream, ref offset);
+            if (true != Lookup.PutByteStream(byteStream, ref offset))
+            {
+                return false;
+            }
         }
 
         return true;
@@ -346,6 +353,8 @@ public class DdRefDataBlock : DdRefBaseData
         CodeCommentValid = false;
         HasCodeComment = false;
         CodeCommentPlacement = 0;
+        CodeCommentPlacementValid = false;
+        HasCodeCommentPlacement = false;
         BlockComment = String.Empty;
         BlockCommentValid = false;
         HasBlockComment = false;
