@@ -521,6 +521,12 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer.Bloc
           HasScalingPropagation = false;
           UnscaledArguments = false;
           UnscaledArgumentsValid = false;
+          MeasureExecTime = false;
+          MeasureExecTimeValid = false;
+          HasMeasureExecTime = false;
+          MeasureStackConsumption = false;
+          MeasureStackConsumptionValid = false;
+          HasMeasureStackConsumption = false;
           // Replaces the nested objects with new instances instead of resetting them. Any
           // reference to an old instance held elsewhere keeps its previous state.
           StepFunctionClass = new DdRefDataFunctionClass();
