@@ -18,15 +18,15 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer
     {
       get
       {
-        // One extra element for IndirectApi, plus for every nested com spec one count slot and its
-        // own element count.
-        int n = base.NumberOfByteStreamElements + 1;
+        // One extra element for IndirectApi and one for the list count, plus for every nested com
+        // spec its own element count.
+        int n = base.NumberOfByteStreamElements + 2;
 
         if (DataReceiverComSpecsWithEnableUpdateOn != null)
         {
           foreach (DdRefDataReceiverComSpec portDefinedArgument in DataReceiverComSpecsWithEnableUpdateOn)
           {
-            n += 1 + portDefinedArgument.NumberOfByteStreamElements;
+            n += portDefinedArgument.NumberOfByteStreamElements;
           }
         }
 
@@ -65,6 +65,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer
       // Each nested com spec consumes its own slice of the stream, advancing offset; a failure
       // aborts with the list partly filled.
       int count = ByteConverter.ToScalar<int>(byteStream[offset++]);
+      DataReceiverComSpecsWithEnableUpdateOn.Clear();
       for (int i = 0; i < count; i++)
       {
         DdRefDataReceiverComSpec portDefinedArgument = new DdRefDataReceiverComSpec();
@@ -73,8 +74,8 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer
           return false;
         }
 
-        // Entries are appended, not replaced, so reading twice into the same object duplicates
-        // them.
+        // Previous entries were cleared above, so reading twice into the same object does not
+        // duplicate them.
         DataReceiverComSpecsWithEnableUpdateOn.Add(portDefinedArgument);
       }
 
