@@ -50,7 +50,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer
                 // Nested array of struct -> this component is an array of struct AND it is located inside of another array of struct,
                 // OR any of its descendants represents a nested array of struct
                 if ((isArrayOfStruct && hasAoSAncestor)
-                    || (null != component.Type.Components && component.Type.Components.Where(subComponent => IsInsideNestedAoS(subComponent, isArrayOfStruct)).Any()))
+                    || (null != component.Type.Components && component.Type.Components.Where(subComponent => IsInsideNestedAoS(subComponent, isArrayOfStruct || hasAoSAncestor)).Any()))
                     isInsideNestedAoSLocal = true;
             }
 
