@@ -185,7 +185,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer.Sele
                         return string.Format(Resources.InfoText_NotEnum, this.ObjectKind);
 
                     case Selectable.Enum:
-                        return string.Format(Resources.InfoText_Bool, this.ObjectKind);
+                        return string.Format(Resources.InfoText_Enum, this.ObjectKind);
 
                     case Selectable.NotUnion:
                         return string.Format(Resources.InfoText_NotUnion, this.ObjectKind);
