@@ -37,14 +37,14 @@ namespace torneTec.Hestia.StorageManagement.DataSource
             {
                 dataFile.Refresh();
                 if (!dataFile.Exists)
-                    return new Dictionary<string, ICollection<IEntry>>();
+                    return new Dictionary<string, ICollection<IEntry>>(StringComparer);
 
                 string serializedData = dataFile.FileSystem.File.ReadAllText(dataFile.FullName);
 
                 // An existing but empty file counts as no data instead of being handed to the
                 // deserializer.
                 if (serializedData.Length == 0)
-                    return new Dictionary<string, ICollection<IEntry>>();
+                    return new Dictionary<string, ICollection<IEntry>>(StringComparer);
                 return this.dataSerializer.GetDeserializedData(serializedData, StringComparer);
             }
         }
