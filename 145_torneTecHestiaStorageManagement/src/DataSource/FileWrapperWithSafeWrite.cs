@@ -42,9 +42,17 @@ internal class FileWrapperWithSafeWrite : FileWrapper
         // It's safe to assume that we have to rename the temp file
         string tempFilePath = Path.GetTempFileName();
         // Since it's allowed to overwrite existing files, we don't have to check for existence prior to moving the temp file (shouldn't be used anyway throughout the process)
-        action(tempFilePath, arg);
-        // Overwrite is true, so an existing target is replaced by the finished temporary file.
-        this.Move(tempFilePath, path, true);
+        try
+        {
+            action(tempFilePath, arg);
+            // Overwrite is true, so an existing target is replaced by the finished temporary file.
+            this.Move(tempFilePath, path, true);
+        }
+        catch
+        {
+            if (this.Exists(tempFilePath)) this.Delete(tempFilePath);
+            throw;
+        }
     }
 
     private void WriteToTempAndMove<T1, T2>(string path, T1 arg1, T2 arg2, Action<string, T1, T2> action)
@@ -52,7 +60,15 @@ internal class FileWrapperWithSafeWrite : FileWrapper
         // It's safe to assume that we have to rename the temp file
         string tempFilePath = Path.GetTempFileName();
         // Since it's allowed to overwrite existing files, we don't have to check for existence prior to moving the temp file (shouldn't be used anyway throughout the process)
-        action(tempFilePath, arg1, arg2);
-        this.Move(tempFilePath, path, true);
+        try
+        {
+            action(tempFilePath, arg1, arg2);
+            this.Move(tempFilePath, path, true);
+        }
+        catch
+        {
+            if (this.Exists(tempFilePath)) this.Delete(tempFilePath);
+            throw;
+        }
     }
 }
