@@ -78,7 +78,7 @@ internal sealed class ConcurrentStorage : StorageBase
         {
             if (this.Store.TryGetValue(section, out Dictionary<string, IEntry>? data))
             {
-                entries = data;
+                entries = new Dictionary<string, IEntry>(data, data.Comparer);
                 return true;
             }
         }
