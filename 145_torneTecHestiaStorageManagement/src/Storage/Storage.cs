@@ -32,7 +32,7 @@ internal sealed class Storage : StorageBase
     }
 
     /// <inheritdoc/>
-    public override IReadOnlySet<string> Sections => this.Store.Keys.ToHashSet();
+    public override IReadOnlySet<string> Sections => this.Store.Keys.ToHashSet(this.Store.Comparer);
 
     /// <inheritdoc/>
     public override bool TryGetEntry(string section, string key, [NotNullWhen(true)] out IEntry? entry)
