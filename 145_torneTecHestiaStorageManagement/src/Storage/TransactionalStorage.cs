@@ -317,9 +317,10 @@ internal sealed class TransactionalStorage
     {
         lock (lockObject)
         {
-            // Discards uncommitted changes by reloading persisted data. Queued events are not
-            // cleared here.
+            // Discards uncommitted changes by reloading persisted data. Queued events for those
+            // changes are cleared as well.
             this.LoadData();
+            this.events.Clear();
             this.isEnlisted = false;
             enlistment.Done();
         }
@@ -331,6 +332,7 @@ internal sealed class TransactionalStorage
         lock (lockObject)
         {
             this.LoadData();
+            this.events.Clear();
             this.isEnlisted = false;
             enlistment?.Done();
         }
