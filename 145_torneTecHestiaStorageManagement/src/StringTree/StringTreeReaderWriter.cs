@@ -103,6 +103,11 @@ internal sealed class YamlContextMenuEntryConverter : IYamlTypeConverter
                     children.Add(ParseEntry(parser));
                 }
             }
+            else
+            {
+                // A key without children carries a null value scalar, which is skipped here.
+                _ = parser.TryConsume(out Scalar _);
+            }
 
             // A mapping with more than the key and its sequence makes this Consume throw.
             _ = parser.Consume<MappingEnd>();
