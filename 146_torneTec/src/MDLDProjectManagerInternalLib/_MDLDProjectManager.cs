@@ -10,6 +10,7 @@ namespace MDLDProjectManagerInternalLib
     /// </summary>
     [Guid("07B338AF-E719-432D-BB58-E11541A43E16")]
     [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _MDLDProjectManager
     {
         /// <summary>
