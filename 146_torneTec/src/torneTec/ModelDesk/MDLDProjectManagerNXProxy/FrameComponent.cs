@@ -99,8 +99,9 @@ public class FrameComponent : IDSProjectExperimentSupport4, IFrameComponent
             // Exceptions from this handler are not passed back to the site.
             loadProjectManager.ConnectToOtherComponents(sender, e);
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
 
