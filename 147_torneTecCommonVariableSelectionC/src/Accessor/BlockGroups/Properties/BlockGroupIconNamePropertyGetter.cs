@@ -72,7 +72,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.Properti
             iconName = FlexRayStaticTxPduInstance;
             break;
           case BasicVarDesc.VDFSDataObjectTypeConstants.vdfsDynamicFlexRayTxPduListEntry:
-            iconName = FlexRayStaticTxPduInstance;
+            iconName = FlexRayDynamicTxPduInstance;
             break;
         }
       }
@@ -186,11 +186,11 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.Properti
 
             break;
           case BasicVarDesc.VDBlockGroupTypeConstants.vdbgRxDynamicPduInstance:
-            iconName = FlexRayStaticRxPduInstance;
+            iconName = FlexRayDynamicRxPduInstance;
             toolTip = PduToolTip;
             break;
           case BasicVarDesc.VDBlockGroupTypeConstants.vdbgTxDynamicPduInstance:
-            iconName = FlexRayStaticTxPduInstance;
+            iconName = FlexRayDynamicTxPduInstance;
             toolTip = PduToolTip;
             break;
           case BasicVarDesc.VDBlockGroupTypeConstants.vdbgServerSocket:
