@@ -112,8 +112,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Favorites
         }
 
         /// <summary>
-        /// The favorite info type has no branch here, so a node wrapping one gets an empty key, as
-        /// does any unknown object.
+        /// Any unknown object gets an empty key.
         /// </summary>
         public string GetKey(int version)
         {
@@ -126,6 +125,11 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Favorites
             if (this.dataObject is LanranexLabelInfo)
             {
                 return visitor.Visit(this.dataObject as LanranexLabelInfo, version);
+            }
+
+            if (this.dataObject is LanranexFavoriteInfo)
+            {
+                return visitor.Visit(this.dataObject as LanranexFavoriteInfo, version);
             }
 
             if (this.dataObject is Vdvl.IVDBlockGroup)
@@ -230,12 +234,11 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Favorites
 
 
         /// <summary>
-        /// Compares ordinally by culture-invariant rules, while the protected overload below uses
-        /// ordinal equality; for most strings both agree.
+        /// Compares ordinally, like the protected overload below.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return obj is LanranexLabelInfo info && string.Compare(Value, info.Value, StringComparison.InvariantCulture) == 0;
+            return obj is LanranexLabelInfo info && string.Equals(Value, info.Value, StringComparison.Ordinal);
         }
 
         protected bool Equals(LanranexLabelInfo other)
@@ -245,7 +248,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Favorites
 
         public override int GetHashCode()
         {
-            // A null Value hashes to 0 and, through the invariant comparison, equals another label
+            // A null Value hashes to 0 and, through the ordinal comparison, equals another label
             // whose Value is also null.
             if (Value == null)
             {
