@@ -176,6 +176,11 @@ namespace torneTec.Common.VariableSelectionControl.Accessor
         {
             // Summing lets different field combinations collide; it still agrees with Equals as
             // long as equal strings imply equal fields. A null identifier throws here.
+            if (this.identifierType == IdentifierType.Dictionary)
+            {
+                return this.identifier.GetHashCode();
+            }
+
             int retVal = this.identifier.GetHashCode() +
                 this.identifierType.GetHashCode() +
                 this.version.GetHashCode();
