@@ -49,10 +49,9 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Variable
             // Duplicates are ignored silently and raise no event, counted or otherwise.
             if (!this.Groups.Any(c => c.Equals(blockGroup)))
             {
-                // With zero or one stored group the type check is skipped, so a second group of a
-                // different ObjectType is accepted; from then on a new group must share the type
-                // of every stored group.
-                bool doCheck = this.groups.Count <= 1 || this.Groups.All(c => c.ObjectType == blockGroup.ObjectType);
+                // With no stored group the type check is skipped; otherwise a new group must share
+                // the type of every stored group.
+                bool doCheck = this.groups.Count == 0 || this.Groups.All(c => c.ObjectType == blockGroup.ObjectType);
                 if (doCheck)
                 {
                     if (blockGroup.Object is IVDBlockGroup)
