@@ -189,7 +189,7 @@ namespace torneTec.Common.VariableSelectionControl
             // from the base class.
             if (modifiedFlags > 0)
             {
-                if (node is ILanranexBlockGroupNode nodeInfo)
+                if (node is INodeInfoEx<ILanranexBlockGroupNode> wrapper && wrapper.Tag is ILanranexBlockGroupNode nodeInfo)
                 {
                     if (nodeInfo.Object is IVDBlockGroup blockGroup)
                     {
@@ -552,7 +552,7 @@ namespace torneTec.Common.VariableSelectionControl
                         // Any other object type is skipped and not counted.
                         if ((blockGroup.ObjectType == ObjectType.VariableDescription) || (blockGroup.ObjectType == ObjectType.VariableDescriptionGroup))
                         {
-                            this.SelectVariableDescription(blockGroup.Object as IVDVariableDescription);
+                            this.SelectVariableDescription(blockGroup.Object as IVDVariableDescription, blockGroupList.Count == 1);
                             result++;
                         }
                         else if (blockGroup.ObjectType == ObjectType.BlockGroup)
@@ -971,6 +971,10 @@ namespace torneTec.Common.VariableSelectionControl
 
                 stopwatch.Stop();
             }
+            else
+            {
+                Mouse.OverrideCursor = oldCursor;
+            }
         }
 
         /// <summary>
@@ -1105,7 +1109,7 @@ namespace torneTec.Common.VariableSelectionControl
                     }
                     else
                     {
-                        this.MetaModel.VariableViewerMetaModel.VariableAccessManager.VariableAccess.Update();
+                        this.MetaModel.VariableViewerMetaModel.VariableAccessManager.VariableAccess?.Update();
                     }
                 }
                 else if (args.PropertyName == "GridLinesColor")
