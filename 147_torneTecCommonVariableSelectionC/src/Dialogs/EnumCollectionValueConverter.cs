@@ -61,6 +61,18 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs
         }
 
         /// <summary>
+        /// Routes conversion to string through the collection conversion above.
+        /// </summary>
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            if (destinationType == typeof(string))
+            {
+                return ConvertToString(context, culture, value);
+            }
+            return base.ConvertTo(context, culture, value, destinationType);
+        }
+
+        /// <summary>
         /// So far not implemented.
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
