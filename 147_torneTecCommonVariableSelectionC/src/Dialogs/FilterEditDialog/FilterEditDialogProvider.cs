@@ -132,9 +132,10 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.FilterEditDialog
                 Boolean exists = false;
                 foreach (IVsVariableFilterExpression variableFilterExpression in filterManager.FilterExpressions)
                 {
-                    // This casts every filter expression, including non-Expression types, so each
-                    // entry must hold an ILogicalExpression.
-                    if (logicalExpression.Name == ((ILogicalExpression)variableFilterExpression.FilterExpression).Name)
+                    // Only filters of type Expression are cast, so only those entries must hold an
+                    // ILogicalExpression.
+                    if (VsVariableFilterExpressionTypeConstants.Expression == variableFilterExpression.Type &&
+                        logicalExpression.Name == ((ILogicalExpression)variableFilterExpression.FilterExpression).Name)
                     {
                         exists = true;
                         variableFilterExpression.FilterExpression = logicalExpression as IVsFilterExpression;
