@@ -168,6 +168,10 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.FilterEditDialog.View
                     // disabled.
                     this.IsCancelEnabled = false;
                 }
+                else
+                {
+                    this.IsCancelEnabled = true;
+                }
                 OnPropertyChanged("LogicalExpressionManager");
                 OnPropertyChanged("LogicalExpressionManagerInternal");
             }
