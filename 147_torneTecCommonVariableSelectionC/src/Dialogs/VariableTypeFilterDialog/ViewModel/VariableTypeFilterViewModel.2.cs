@@ -203,7 +203,9 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.VariableTypeFilterDia
       set
       {
         logicalExpression = value;
+        this.items.Clear();
         this.OnPropertyChanged("LogicalExpression");
+        this.OnPropertyChanged("Items");
       }
     }
 
