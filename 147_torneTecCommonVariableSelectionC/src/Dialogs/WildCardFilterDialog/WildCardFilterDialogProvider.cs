@@ -18,8 +18,7 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.WildCardFilterDialog
      #region Construction
 
      /// <summary>
-     /// The provider owns one dialog created with it, so the window and its view model persist
-     /// between calls.
+     /// The provider owns the dialog; its title, callback and expression persist between calls.
      /// </summary>
      private WildCardFilterDialog filterDialog = new WildCardFilterDialog();
 
@@ -75,6 +74,13 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.WildCardFilterDialog
         }
 
         bool? dialogResult = FilterDialog.ShowDialog();
+
+        // A closed window cannot be shown again, so carry its state into a new one.
+        WildCardFilterDialog closedDialog = filterDialog;
+        filterDialog = new WildCardFilterDialog();
+        filterDialog.DialogTitle = closedDialog.DialogTitle;
+        filterDialog.DialogCallback = closedDialog.DialogCallback;
+        filterDialog.LogicalExpression = closedDialog.LogicalExpression;
 
         // A false or null result, such as closing the window, counts as Cancel.
         return (dialogResult.HasValue && dialogResult.Value) ? FilterDialogResult.OK : FilterDialogResult.Cancel;
