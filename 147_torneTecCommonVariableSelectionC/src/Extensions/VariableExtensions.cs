@@ -80,8 +80,8 @@ namespace torneTec.Common.VariableSelectionControl.Extensions
                 else
                 {
                     // GetParentBlockGroup can return null, so this reads GroupOptionsBitfieldSafe
-                    // from the result of that call.
-                    var options2 = variable.GetParentBlockGroup().GroupOptionsBitfieldSafe;
+                    // only when a block group is found.
+                    var options2 = variable.GetParentBlockGroup()?.GroupOptionsBitfieldSafe;
 
                     // Unlike the description options above, the group options must equal 1
                     // exactly; a value with further bits set keeps the variable-name mode.
