@@ -186,7 +186,7 @@ namespace torneTec.Common.VariableSelectionControl
             var variableAccessManager = this.MetaModel.VariableViewerMetaModel.VariableAccessManager;
             foreach (var node in this.MetaModel.FavoriteViewerMetaModel.FavoriteAccessManager.FavoriteAccess.Favorites)
             {
-                if (node.Object is IVDVariable variable)
+                if (node.Object is LanranexFavoriteInfo favoriteInfo && favoriteInfo.VdVariable is IVDVariable variable)
                 {
                     result.Add(variable.GetFullVariableName(blockGroupAccessManager, variableAccessManager, true));
                 }
@@ -342,7 +342,7 @@ namespace torneTec.Common.VariableSelectionControl
             if (e.Data.GetDataPresent(VariableDragDataKey))
             {
                 var varDataObject = ServiceAccess.GetService<IVaVariableAccessManager>()
-                    .GetVariableDataObject(e.Data);
+                    ?.GetVariableDataObject(e.Data);
 
                 if (varDataObject != null && varDataObject.VariableInfos.Count > 0)
                 {
@@ -354,7 +354,7 @@ namespace torneTec.Common.VariableSelectionControl
             else if (e.Data.GetDataPresent(BlockGroupDragDataKey))
             {
                 var varDataObject = ServiceAccess.GetService<IVaVariableAccessManager>()
-                    .GetVariableDataObject(e.Data);
+                    ?.GetVariableDataObject(e.Data);
 
                 if (varDataObject != null && varDataObject.VariableGroups.Count > 0)
                 {
