@@ -106,7 +106,7 @@ namespace torneTec.Common.VariableSelectionControl.Helpers
                             property.SetValue(objectToDeserialize, listObj);
                         }
 
-                        if ((list = listObj as IList) != null)
+                        if ((list = listObj as IList) != null && sectionTreeStorage.FindSection(property.Name) != null)
                             foreach (SectionTreeStorage sectionTreeStorageItem in sectionTreeStorage.FindSection(property.Name).SubSections)
                             {
                                 // Each list item type needs a public parameterless constructor.
@@ -122,13 +122,14 @@ namespace torneTec.Common.VariableSelectionControl.Helpers
                         // example 0, '\0' or Guid.Empty. It overwrites whatever the property held
                         // before, and no error is raised.
                         var value = ConvertValue(property.PropertyType, sectionTreeObj);
-                        property.SetValue(objectToDeserialize, value);
+                        if (property.CanWrite)
+                            property.SetValue(objectToDeserialize, value);
                     }
                     else if (property.PropertyType.IsEnum)
                     {
                         // A missing enum value leaves the property unchanged. Enum.ToObject takes
                         // the stored integer, even one with no named member.
-                        if (sectionTreeObj != null)
+                        if (sectionTreeObj != null && property.CanWrite)
                             property.SetValue(objectToDeserialize, Enum.ToObject(property.PropertyType, sectionTreeObj));
                     }
 
