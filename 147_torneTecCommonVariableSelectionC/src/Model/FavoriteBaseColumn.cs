@@ -141,11 +141,8 @@ namespace torneTec.Common.VariableSelectionControl.Model
         {
             unchecked
             {
-                // Includes cached visitor fields, which are null until first used, so the hash can
-                // change after the first visitor access.
-                return (((iconVisitor != null ? iconVisitor.GetHashCode() : 0)*397) ^
-                        (lanranexVisitor != null ? lanranexVisitor.GetHashCode() : 0))*397 ^
-                       (AccessManager != null ? AccessManager.GetHashCode() : 0);
+                // Excludes the lazily cached visitor fields, so the hash stays stable after rendering.
+                return (AccessManager != null ? AccessManager.GetHashCode() : 0);
             }
         }
 
@@ -251,12 +248,12 @@ namespace torneTec.Common.VariableSelectionControl.Model
         }
 
         /// <summary>
-        /// Unlike the variable column, this compares no Property settings, only the visitors and
-        /// the access manager.
+        /// Unlike the variable column, this compares no Property settings, only the access manager;
+        /// the lazily created visitors are left out.
         /// </summary>
         protected bool Equals ( FavoriteBaseColumn other )
         {
-            return Equals(iconVisitor, other.iconVisitor) && Equals(lanranexVisitor, other.lanranexVisitor) && Equals(AccessManager, other.AccessManager);
+            return Equals(AccessManager, other.AccessManager);
         }
     }
 }
