@@ -75,8 +75,8 @@ namespace torneTec.Common.VariableSelectionControl.Model.FavoriteViewer.Columns
             string variableDescriptionPath = BlockGroupNameColumn.GetFullVariableDescriptionPath(variableDescriptionWithRoots);
             // Strips the block group path from the unique name, leaving the variable part. For
             // example, "A/B/x" with block group "A/B" gives "/x", and the leading slash is then
-            // removed to give "x". Replace removes every occurrence, not only the prefix.
-            string path = !string.IsNullOrEmpty(blockGroupPath) ? uniqueName.Replace(blockGroupPath, "") : uniqueName;
+            // removed to give "x". Only a leading block group path is removed.
+            string path = !string.IsNullOrEmpty(blockGroupPath) && uniqueName.StartsWith(blockGroupPath, StringComparison.Ordinal) ? uniqueName.Substring(blockGroupPath.Length) : uniqueName;
             if (path.StartsWith("/"))
             {
               path = path.Substring(1);
@@ -91,7 +91,10 @@ namespace torneTec.Common.VariableSelectionControl.Model.FavoriteViewer.Columns
             toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_VariableDescription, entry.VariableDescriptionName));
             // Unresolved favourite: the path is its unique name with the variable name removed.
             // For example, "A/B/x" with name "x" gives "A/B/", keeping the trailing slash.
-            toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Path, entry.VariableUniqueName.Replace(entry.VariableName, "")));
+            string entryPath = !string.IsNullOrEmpty(entry.VariableName) && entry.VariableUniqueName.EndsWith(entry.VariableName, StringComparison.Ordinal)
+              ? entry.VariableUniqueName.Substring(0, entry.VariableUniqueName.Length - entry.VariableName.Length)
+              : entry.VariableUniqueName;
+            toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Path, entryPath));
             toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Variable, entry.VariableName));
           }
         }
