@@ -256,10 +256,13 @@ namespace torneTec.Common.VariableSelectionControl.Model
             variableSelectionControl.UpdateLogicalConditionTypes();
 
             LogicalExpressionManager manager = this.CreateLogicalExpressionManager();
-            // The edited expression is added after the stored combined expressions and made
-            // current. This overrides the choice made in CreateLogicalExpressionManager. The
-            // dialog then opens on this expression.
-            manager.LogicalExpressions.Add(currentFilterExpression.FilterExpression);
+            // The edited expression is added after the stored combined expressions, unless it is
+            // already listed, and made current. This overrides the choice made in
+            // CreateLogicalExpressionManager. The dialog then opens on this expression.
+            if (!manager.LogicalExpressions.Contains(currentFilterExpression.FilterExpression))
+            {
+                manager.LogicalExpressions.Add(currentFilterExpression.FilterExpression);
+            }
             manager.CurrentLogicalExpression = currentFilterExpression.FilterExpression;
 
             FilterEditDialog filterEditDialog = new FilterEditDialog();
