@@ -87,8 +87,9 @@ namespace torneTec.Common.VariableSelectionControl.Model.VariableViewer.Columns
 
             // Removes the block group path from the unique name; for example "A/B/x" with path
             // "A/B" leaves "/x".
-            string shortName = (!string.IsNullOrEmpty(uniqueNameWithoutPath))
-                ? variableUniqueName.Replace(uniqueNameWithoutPath, "")
+            string shortName = (!string.IsNullOrEmpty(uniqueNameWithoutPath)
+                    && variableUniqueName.StartsWith(uniqueNameWithoutPath, StringComparison.Ordinal))
+                ? variableUniqueName.Substring(uniqueNameWithoutPath.Length)
                 : variableUniqueName;
             // Drops the separator left by the removal, so "/x" becomes "x".
             if (shortName.StartsWith("/"))
