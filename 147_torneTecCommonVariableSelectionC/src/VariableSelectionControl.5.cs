@@ -568,7 +568,7 @@ namespace torneTec.Common.VariableSelectionControl
                 foreach (object item in e.NewItems)
                 {
                     VariableFilterExpression filter = item as VariableFilterExpression;
-                    if (item != null)
+                    if (filter != null)
                         this.FilterExpressions.Add(filter);
                 }
             }
