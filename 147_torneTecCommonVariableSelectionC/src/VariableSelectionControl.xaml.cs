@@ -61,9 +61,9 @@ namespace torneTec.Common.VariableSelectionControl
                 var applyFilter = this.LanranexVariableViewer.Settings.IsWildcardFilterActive;
                 this.LanranexVariableViewer.IsFiltered = false;
                 this.LanranexBlockGroupControl.IsFiltered = false;
-                // The wildcard toggle stays checked when only the var-desc filter is cleared, so
-                // the dropdown remains visible in that case.
-                this.ButtonFilterByWildcard.IsChecked = !clearViewFilter;
+                // The wildcard toggle keeps its state when only the var-desc filter is cleared, so
+                // a visible dropdown remains visible in that case.
+                this.ButtonFilterByWildcard.IsChecked = !clearViewFilter && this.ButtonFilterByWildcard.IsChecked == true;
                 if (clearViewFilter)
                 {
                     this.LanranexVariableViewer.Settings.CurrentWildcard = null;
