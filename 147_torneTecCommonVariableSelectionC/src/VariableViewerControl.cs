@@ -177,7 +177,7 @@ namespace torneTec.Common.VariableSelectionControl
                         iXGrid.Refresh();
                         iXGrid.BringToFront();
                     }
-                    else
+                    else if (selectedVariables[0] != null)
                     {
                         var varInfo = variableAccessor.GetVariableInfo(
                             selectedVariables[0].GetFullVariableName(blockGroupAccessManager, variableAccessManager));
