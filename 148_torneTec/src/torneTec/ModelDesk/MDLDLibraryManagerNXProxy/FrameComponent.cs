@@ -126,8 +126,8 @@ namespace torneTec.ModelDesk.MDLDLibraryManagerNXProxy
         /// </summary>
         private void OnRegisterLibrary_Executed(object sender, EventArgs e)
         {
-            // Any exception from the native call is swallowed, so a failed command gives no
-            // feedback to the user or the host.
+            // Any exception from the native call is written to the trace, so a failed command
+            // is not silently lost.
             try
             {
                 // A new COM instance is created per execution rather than reusing libraryManager;
@@ -139,7 +139,7 @@ namespace torneTec.ModelDesk.MDLDLibraryManagerNXProxy
                     libraryManagerCommands.OnRegisterLibrary();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace torneTec.ModelDesk.MDLDLibraryManagerNXProxy
                     libraryManagerCommands.OnUpdateLibrary();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace torneTec.ModelDesk.MDLDLibraryManagerNXProxy
                     libraryManagerCommands.OnUnregisterLibrary();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
         }
 
         /// <summary>
