@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     
     [Guid("7e715590-a4bb-4554-95e8-ec99483ae230"), ComVisible(true)]
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    public interface IIndicatorStatusNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.IServiceNeeds
+    public interface IIndicatorStatusNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds
     {
         /// <summary>
         /// Gets or sets gets or sets the mandatory Type element for DEM::Indicator
