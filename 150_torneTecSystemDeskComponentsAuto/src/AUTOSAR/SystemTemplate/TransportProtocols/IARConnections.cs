@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// <summary>
     /// This interface provides access to meta class elements of ARConnection.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("699cf085-e26a-405b-a3f3-df5336b62469")]
     public interface IARConnections {
     }
