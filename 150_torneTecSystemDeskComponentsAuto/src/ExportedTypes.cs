@@ -1178,7 +1178,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// <param name="pDefaultValue">The default value.</param>
         /// <returns>The value or default value.</returns>
         
-        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [return: MarshalAs(UnmanagedType.Struct)]
         System.Object GetValueOrDefault(System.String pKey, System.Object pDefaultValue);
     }
 }
