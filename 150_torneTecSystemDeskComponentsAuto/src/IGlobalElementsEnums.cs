@@ -17,8 +17,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         }
         new GlobalElementsEnum[] Elements
         {
-            // Marshalled as a SAFEARRAY of IDispatch for script clients.
-            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+            // Marshalled as a SAFEARRAY of 32-bit integer enum values.
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)]
             get;
         }
         object Parent
