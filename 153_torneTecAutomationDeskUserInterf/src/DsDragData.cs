@@ -274,10 +274,16 @@ namespace torneTec.AutomationDesk.UserInterface
                dataType |= DSDragDataTypes.UnicodeText;
             }
 
-            // No ID payload resets everything, including any text read just before.
+            // No ID payload resets everything, unless text was read just before.
             if( ret == null )
             {
+               string text = dataObject.GetDataPresent(AUDText) ? tamUnicode : null;
                Reset();
+               if( text != null )
+               {
+                  tamUnicode = text;
+                  dataType = DSDragDataTypes.UnicodeText;
+               }
                return;
             }
 
