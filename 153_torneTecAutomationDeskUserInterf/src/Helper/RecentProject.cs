@@ -44,7 +44,7 @@ namespace torneTec.AutomationDesk.UserInterface.Helper
          dynamic returnValue = DorvoRoHelper.GetReturnValue(pyReturnValue);
          // The remove prompt is offered only when the file is missing, so a failed load of an
          // existing file keeps the entry.
-         if (returnValue != null || DorvoRoHelper.ConvertPyType(returnValue) == DorvoRoHelper.PythonTypes.None)
+         if (returnValue == null || DorvoRoHelper.ConvertPyType(returnValue) == DorvoRoHelper.PythonTypes.None)
          {
             if (!File.Exists(Path) && ShowRecentItemRemoveDialog() == DialogResultCode.Yes)
             {
