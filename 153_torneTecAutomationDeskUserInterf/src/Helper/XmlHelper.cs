@@ -133,12 +133,14 @@ namespace torneTec.AutomationDesk.UserInterface.Helper
       {
          // The public key is taken from the named key container of the crypto provider, so that
          // container must exist on this machine.
-         RSACryptoServiceProvider Key = new RSACryptoServiceProvider(new CspParameters() { KeyContainerName = "torneTec_SOLUTIONS_XML_SIGN_KEY" });
+         using (RSACryptoServiceProvider Key = new RSACryptoServiceProvider(new CspParameters() { KeyContainerName = "torneTec_SOLUTIONS_XML_SIGN_KEY" }))
+         {
          // Whitespace is kept because changing it would alter the signed content and fail
          // verification.
          XmlDocument xmlDoc = new XmlDocument { PreserveWhitespace = true };
          xmlDoc.Load(XmlFilePath);
          return VerifyXml(xmlDoc, Key);
+         }
       }
 
       private static bool VerifyXml(XmlDocument Doc, RSA Key)
