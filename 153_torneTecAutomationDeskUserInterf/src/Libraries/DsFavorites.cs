@@ -457,10 +457,10 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
         /// <returns>True if the “cut” command is available, otherwise False.</returns>
         private bool OnCanFavoritesCut(object param)
         {
-            // Cut is offered when the selection can be either copied or deleted, although
+            // Cut is offered only when the selection can be both copied and deleted, since
             // executing it runs both copy and delete.
             bool result = this.OnCanFavoritesCopy(param);
-            if (!result)
+            if (result)
                 result = OnCanFavoritesDelete(param);
             return result;
         }
