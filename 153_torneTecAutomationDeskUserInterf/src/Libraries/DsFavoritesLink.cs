@@ -363,9 +363,10 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
                     {
                         createdLink = new DsFavoritesFolder();
                         createdLink.LinkSourceName = (string)element.Name;
+                        element.Release();
                         foreach (dynamic child in children) {
-                            // Hidden children are skipped without being released, while visible
-                            // children that give no link are released right away.
+                            // Hidden children are skipped and released, and visible children
+                            // that give no link are released right away.
                             if (!(bool)child.GetHidden()) {
                                 DsFavoritesLink newLink = DsFavoritesLink.CreateDynamic(child);
 
@@ -377,6 +378,8 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
                                 } else {
                                     child.Release();
                                 }
+                            } else {
+                                child.Release();
                             }
                         } 
                     }
@@ -769,7 +772,7 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
                         // removed element itself, become invalid and release their element.
                         if ((bool)DorvoRoHelper.Operator.eq(tamElement.IsTAMInstanceOf("tam.core.base.tam_standard.DSLibRoot"), 1))
                         {
-                            if (LinkName.StartsWith((string)tamElement.Name))
+                            if (LinkName.StartsWith((string)tamElement.Name + "."))
                             {
                                 IsValid = false;
                                 TamElement = null;
@@ -852,6 +855,7 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
 
             // we have to release the python object henceforth
             this.TamElement = null;
+            IsValid = false;
         }
 
         #endregion
