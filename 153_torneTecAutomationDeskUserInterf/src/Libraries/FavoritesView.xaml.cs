@@ -819,14 +819,15 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
 
                 // On a move the dragged link is removed from its old place before it is inserted
                 // at the target. Dropping a link onto itself returns early so it is not removed
-                // and then inserted relative to itself. That early return skips setting Handled,
-                // but the finally block still clears the drag state.
+                // and then inserted relative to itself. That early return still sets Handled,
+                // and the finally block clears the drag state.
                 if (this.dragData.DropOperation == DragDropEffects.Move)
                 {
                     DsFavoritesLink dragLink = this.dragData[DSDragData.DSDragDataTypes.Custom] as DsFavoritesLink;
 
                     if (link.Equals(dragLink))
                     {
+                        e.Handled = true;
                         return;
                     }
 
