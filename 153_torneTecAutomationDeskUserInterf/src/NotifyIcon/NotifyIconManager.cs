@@ -207,6 +207,10 @@ namespace torneTec.AutomationDesk.UserInterface.NotifyIcon
 
         public static void Deinitialize()
         {
+            if (instance != null)
+            {
+                instance.Dispose();
+            }
             instance = null;
         }
         #endregion Singleton implementation
@@ -231,6 +235,11 @@ namespace torneTec.AutomationDesk.UserInterface.NotifyIcon
 
             if (disposing)
             {
+                if (application != null)
+                {
+                    application.IsVisibleChanged -= App_IsVisibleChanged;
+                }
+
                 if (notifyIcon != null)
                 {
                     notifyIcon.Dispose();
