@@ -18,9 +18,10 @@ namespace torneTec.AutomationDesk.UserInterface.OpenReadme
         {
             WindowInteropHelper myWindow = new WindowInteropHelper(this);
             myWindow.Owner = ownerHandle;
-            // The handle is only known here, and SourceInitialized uses it to remove the minimise
+            // The handle is created here, and the SourceInitialized handler uses it to remove the minimise
             // and maximise boxes; a dialog shown with plain ShowDialog keeps them.
-            this.windowHandle = myWindow.Handle;
+            this.windowHandle = myWindow.EnsureHandle();
+            MainWindow_SourceInitialized(this, EventArgs.Empty);
             this.ShowDialog(); 
         }
 
