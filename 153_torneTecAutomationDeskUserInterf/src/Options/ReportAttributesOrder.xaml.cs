@@ -126,7 +126,7 @@ namespace torneTec.AutomationDesk.UserInterface.Options
 
             // If nothing is selected the index is -1, so without this guard the move would be
             // Move(-1, 0) and would throw; a guard on the selection is needed.
-            if (visible + 1 < VisibleAttributes.Count)
+            if (visible >= 0 && visible + 1 < VisibleAttributes.Count)
             {
                 VisibleAttributes.Move(visible, (visible + 1));
             }
