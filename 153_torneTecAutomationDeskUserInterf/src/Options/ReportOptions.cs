@@ -116,7 +116,7 @@ namespace torneTec.AutomationDesk.UserInterface.Options
             _CustomStylesheetPath = ReplacePercentVariables(ucd.ReadString("XmlReport\\ReportOptions", "CstStyleSheetFolder", ""));
             LogoPath = ReplacePercentVariables(ucd.ReadString("XmlReport\\ReportOptions", "LogoPath", ""));
 
-            var remembOutFormatHtml = ucd.ReadString("XmlReport\\ReportOptions", "ReportType", "HTML") == "HTML";
+            var remembOutFormatHtml = String.Equals(ucd.ReadString("XmlReport\\ReportOptions", "ReportType", "HTML"), "HTML", StringComparison.OrdinalIgnoreCase);
             var remembCustomReport = ucd.ReadString("XmlReport\\ReportOptions", "CustomReport", "False") == "True";
             // Custom wins over the report type: 3 = custom folder, 1 = built-in HTML, 2 = built-in
             // PDF; the same numbers drive the radio buttons.
