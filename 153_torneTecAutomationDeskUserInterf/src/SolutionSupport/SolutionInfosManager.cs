@@ -237,7 +237,7 @@ namespace torneTec.AutomationDesk.UserInterface.SolutionSupport
                     {
                         AddUserFunctionsFromFile(ucdFunctionsFile);
                     }
-                    catch (XmlException e)
+                    catch (Exception e)
                     {
                         LogWarning(string.Format("Cannot read the file '{0}'. Reason: {1}", ucdFunctionsFile, e.Message));
                     }
@@ -325,13 +325,13 @@ namespace torneTec.AutomationDesk.UserInterface.SolutionSupport
                 IUserFunctionsManager userFunctionsManager = componentSite.Services.TryGetExport<IUserFunctionsManager>();
                 // A tool is removed only if name, description, command and arguments all match; a
                 // user edit to any of them leaves it in place. A null field in a stored function
-                // throws and ends the loop.
+                // matches only a null field in the tool.
                 foreach (UserFunction userFunction in userFunctions)
                 {
                     IUserFunction tool = userFunctionsManager.UserFunctions.FirstOrDefault(tool => userFunction.Name.Equals(tool.DisplayName) &&
-                                                                                                   userFunction.Description.Equals(tool.Description) &&
-                                                                                                   userFunction.Executable.Equals(tool.Command) &&
-                                                                                                   userFunction.Arguments.Equals(tool.Arguments));
+                                                                                                   string.Equals(userFunction.Description, tool.Description) &&
+                                                                                                   string.Equals(userFunction.Executable, tool.Command) &&
+                                                                                                   string.Equals(userFunction.Arguments, tool.Arguments));
                     if (null != tool)
                         userFunctionsManager.DeleteUserFunction(tool);
                 }
@@ -440,7 +440,7 @@ namespace torneTec.AutomationDesk.UserInterface.SolutionSupport
 
                 attribute = xmlIn.GetAttribute("Name");
                 if (string.IsNullOrEmpty(attribute))
-                    xmlIn.Read();
+                    xmlIn.ReadString();
                 else if (attribute.Equals("Title"))
                     Title = xmlIn.ReadString();
                 else if (attribute.Equals("Executable"))
@@ -456,7 +456,7 @@ namespace torneTec.AutomationDesk.UserInterface.SolutionSupport
                 else if (attribute.Equals("Icon"))
                     Icon = xmlIn.ReadString();
                 else
-                    xmlIn.Read();
+                    xmlIn.ReadString();
             }
         }
         #endregion
