@@ -73,11 +73,11 @@ namespace torneTec.AutomationDesk.UserInterface
 
     private void OnAddElement(object sender, AddElementEventArgs e)
     {
-      // Events from the Python engine can arrive on any thread. This call blocks with Invoke so
-      // the recent-item list and the start page change in step with the engine, while the other
-      // handlers post with BeginInvoke.
+      // Events from the Python engine can arrive on any thread. This call posts with BeginInvoke,
+      // like the other handlers, so the engine thread never waits for the UI thread while it
+      // holds the interpreter lock.
       if (!this.dispatcher.CheckAccess())
-        this.dispatcher.Invoke((Delegate) new Action<object, AddElementEventArgs>(this.OnAddElement), sender, (object) e);
+        this.dispatcher.BeginInvoke((Delegate) new Action<object, AddElementEventArgs>(this.OnAddElement), sender, (object) e);
       else if (e.TAMChildId > -1)
       {
         bool flag1 = false;
