@@ -244,7 +244,7 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
             {
                 // A suffix match lets a recorded path such as "/A/B" match a longer IF_DATA path
                 // such as "/X/A/B".
-                if (fullName.EndsWith(full, StringComparison.InvariantCulture))
+                if (fullName.ToUpperInvariant().EndsWith(full, StringComparison.InvariantCulture))
                 {
                     return true;
                 }
@@ -351,7 +351,7 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
                 {
                     // A repeat use writes only the reference, keeping the prefix so the tag still
                     // appears (e.g. `"TAG" enum X;`).
-                    this.writer.WriteLine(prefix + enumName + ";");
+                    this.writer.WriteLine(prefix + enumName + postfix + ";");
                     return;
                 }
 
