@@ -3136,7 +3136,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 		{
 			// Under a union named IF_DATA, a repeated tag is merged into the existing one instead
 			// of being rejected. Under any other union it is an error and the new tag is dropped.
-			if (parentMember.Name.Equals("IF_DATA", StringComparison.OrdinalIgnoreCase))
+			if (string.Equals(parentMember.Name, "IF_DATA", StringComparison.OrdinalIgnoreCase))
 			{
 				// IF_DATAs with the same tag should be merged together.
 				this.MergeAmlMembers((AmlTaggedMember)existingTag, tag);
