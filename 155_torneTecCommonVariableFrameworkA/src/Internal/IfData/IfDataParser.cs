@@ -223,7 +223,7 @@ internal partial class IfDataParser
         // Each successful pass moves the rollback point forward; a failing pass may have consumed
         // tokens before failing, so the cursor is reset to the end of the last complete pass.
         // Three passes over a two-member struct give six children in one flat node.
-        while ((onceResult = this.StructOnce(struct_)).Success)
+        while ((onceResult = this.StructOnce(struct_)).Success && this.cursor > rollbackCursor)
         {
             rollbackCursor = this.cursor;
             result.Children.AddRange(onceResult.Node.Children);
@@ -232,7 +232,7 @@ internal partial class IfDataParser
         this.cursor = rollbackCursor;
         // Zero passes means not even one repetition matched, which is reported with the failure of
         // the first attempt instead of an empty node.
-        if (result.Children.Count == 0)
+        if (result.Children.Count == 0 && !onceResult.Success)
         {
             return onceResult.As<IfDataSyntaxTreeNodeStruct>();
         }
@@ -309,7 +309,9 @@ internal partial class IfDataParser
             this.Terminal(233);
             IfDataMatchResult<Antlr4.Runtime.IToken> unknownTagResult = this.TerminalBlacklist(247, IfDataParser.TextTokenTypesBlacklist);
             this.cursor = rollbackCursor;
-            return this.ErrorUnknownTag<IfDataSyntaxTreeNodeTaggedUnion>(unknownTagResult.Node, taggedUnion.Members);
+            return unknownTagResult.Success
+                ? this.ErrorUnknownTag<IfDataSyntaxTreeNodeTaggedUnion>(unknownTagResult.Node, taggedUnion.Members)
+                : unknownTagResult.As<IfDataSyntaxTreeNodeTaggedUnion>();
         }
 
         var rootResult = new IfDataSyntaxTreeNodeTaggedUnion(taggedUnion);
@@ -352,10 +354,11 @@ internal partial class IfDataParser
         // repeat of the same tag are also required after the contents.
         IfDataMatchResult<Antlr4.Runtime.IToken> txtToken = this.Terminal(233);
         IfDataMatchResult<Antlr4.Runtime.IToken> tagToken = this.TerminalBlacklist(248, IfDataParser.TextTokenTypesBlacklist);
-        // This failure path returns without restoring the cursor, but the optional opening token
-        // may already have been consumed.
+        // This failure path restores the cursor, because the optional opening token may already
+        // have been consumed.
         if (!tagToken.Success)
         {
+            this.cursor = rollbackCursor;
             return tagToken.As<IfDataSyntaxTreeNodeTaggedMember>();
         }
 
@@ -412,14 +415,16 @@ internal partial class IfDataParser
     {
         var result = new IfDataSyntaxTreeNodeTaggedMember(taggedMember);
         IfDataMatchResult<IfDataSyntaxTreeNodeTaggedMember> onceResult;
+        bool matched = false;
         // This loop has no rollback point of its own and relies on each failed single pass
         // restoring the cursor before returning.
         while ((onceResult = this.TaggedMemberOnce(taggedMember)).Success)
         {
+            matched = true;
             result.Children.AddRange(onceResult.Node.Children);
         }
 
-        if (result.Children.Count == 0)
+        if (!matched)
         {
             return onceResult.As<IfDataSyntaxTreeNodeTaggedMember>();
         }
