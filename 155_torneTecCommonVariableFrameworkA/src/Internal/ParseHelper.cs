@@ -250,14 +250,18 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
                         value = Convert.ToUInt64(token.Text, 16/*hex*/);
                         return true;
                     case A2LParser.INT:
-                        // To avoid overflows we won't be able to parse the value directly when it is
-                        // larger than int64.max. Instead, we will convert it to a signed integer and
-                        // convert it to an unsigned integer afterwards.
+                        // Decimal text that fits the unsigned range is parsed directly. Otherwise
+                        // we will convert it to a signed integer and convert it to an unsigned
+                        // integer afterwards.
+                        if (UInt64.TryParse(token.Text, out value))
+                        {
+                            return true;
+                        }
+
                         bool result = TryParseLong(token, out long longValue);
                         // Casting through long maps negative decimal text onto the top of the
                         // unsigned range. For example, "-1" yields 18446744073709551615 and
-                        // returns true. Decimal text above 9223372036854775807 fails in
-                        // TryParseLong, so it gives 0 and false.
+                        // returns true.
                         value = (ulong)longValue;
                         return result;
                     default:
