@@ -14,9 +14,9 @@ namespace torneTec.Common.VariableFramework.A2LParser.Model
             A2LModel model, IReadOnlyCollection<ChangedEntity> changedEntities)
         {
             Model = model;
-            // This is the editor's live clone collection. It is cleared once EditEntity finishes,
-            // so handlers should copy it if they keep it.
-            ChangedEntities = changedEntities;
+            // The editor's live clone collection is cleared once EditEntity finishes,
+            // so a copy of it is kept here.
+            ChangedEntities = changedEntities == null ? null : new List<ChangedEntity>(changedEntities).AsReadOnly();
         }
 
         /// <summary>
