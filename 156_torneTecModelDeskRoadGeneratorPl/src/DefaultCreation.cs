@@ -537,18 +537,14 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
         }
 
         /// <summary>
-        /// Sums the absolute values of both normalized angles and accepts when the sum is within
-        /// tolerance of 180. Example: 90 and -90 give 90 + 90 = 180, which passes. The default
+        /// Normalizes the difference of both angles and accepts when its absolute value is within
+        /// tolerance of 180. Example: 90 and -90 differ by 180, which passes. The default
         /// tolerance is the position distance 0.01, so callers that want a degree tolerance pass
         /// ConnectionPointAngleTolerance, as IsConnectionPointInRange does.
         /// </summary>
         public static bool HasOppositeDirection(double angle1, double angle2, double tolerance = MinimalConnectionPointDistance)
         {
-            // Both angles are normalized first, so inputs such as 270 and 90 are compared as -90
-            // and 90.
-            double maxAngle = Math.Abs(Math.Max(RangeDegree(angle1), RangeDegree(angle2)));
-            double minAngle = Math.Abs(Math.Min(RangeDegree(angle1), RangeDegree(angle2)));
-            double angleDiff = maxAngle + minAngle;
+            double angleDiff = Math.Abs(RangeDegree(angle1 - angle2));
 
             if (Math.Abs(180 - angleDiff) <= tolerance)
             {
