@@ -237,15 +237,15 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             // Gets the correct road mark that covers relativeSValue
             t_road_lanes_laneSection_lcr_lane_roadMark GetRoadMarkAtS(bool isLeftSide, double relativeSValue)
             {
+                double sectionS = outerLaneRoadMarksDictionary.Keys.Where(key => key <= relativeSValue)
+                    .DefaultIfEmpty(outerLaneRoadMarksDictionary.Keys.Min()).Max();
                 if (isLeftSide)
                 {
-                    return leftRoadMarks.FirstOrDefault(roadMark => roadMark.sOffset >= relativeSValue)
-                        ?? leftRoadMarks.FirstOrDefault();
+                    return outerLaneRoadMarksDictionary[sectionS][0].roadMarks.OrderBy(roadMark => roadMark.sOffset).LastOrDefault(roadMark => sectionS + roadMark.sOffset <= relativeSValue);
                 }
                 else
                 {
-                    return rightRoadMarks.FirstOrDefault(roadMark => roadMark.sOffset >= relativeSValue)
-                        ?? rightRoadMarks.FirstOrDefault();
+                    return outerLaneRoadMarksDictionary[sectionS][1].roadMarks.OrderBy(roadMark => roadMark.sOffset).LastOrDefault(roadMark => sectionS + roadMark.sOffset <= relativeSValue);
                 }
             }
 
@@ -386,8 +386,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 sValues.Add(absoluteSValue);
 
                 // Calculated the absolute s-values by adding to the current relative s-value of each road mark from its lane section s-offset
-                AddRelativeSValuesToList(leftRoadMarks);
-                AddRelativeSValuesToList(rightRoadMarks);
+                AddRelativeSValuesToList(outerLaneRoadMarksDictionary[absoluteSValue][0].roadMarks);
+                AddRelativeSValuesToList(outerLaneRoadMarksDictionary[absoluteSValue][1].roadMarks);
             }
 
             // Step 3:
