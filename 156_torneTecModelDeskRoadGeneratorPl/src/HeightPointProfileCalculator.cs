@@ -59,7 +59,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 // Reached with exactly one record; an empty array would throw here.
                 t_road_elevationProfile_elevation currentElevationParameters = roadElevationArray[0];
 
-                heightEvaluationPoints.Add(CalculateHeightPolynom(currentElevationParameters.s, currentElevationParameters.a, currentElevationParameters.b, currentElevationParameters.c, currentElevationParameters.d, openDriveRoadLength));
+                heightEvaluationPoints.Add(CalculateHeightPolynom(currentElevationParameters.s, currentElevationParameters.a, currentElevationParameters.b, currentElevationParameters.c, currentElevationParameters.d, openDriveRoadLength - currentElevationParameters.s));
             }
 
             // The last evaluated point is moved to the target road length and keeps its height, so
