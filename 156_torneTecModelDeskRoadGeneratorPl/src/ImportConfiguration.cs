@@ -562,7 +562,10 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             {
                 // The schema is loaded from the install folder on every validation; if it cannot
                 // be read, every configuration is rejected.
-                xsd.Add("", XmlReader.Create(converter.Host.ModelDeskPath + "/RoadGenerator/ImportConfigurationOpenDrive.xsd"));
+                using (XmlReader schemaReader = XmlReader.Create(converter.Host.ModelDeskPath + "/RoadGenerator/ImportConfigurationOpenDrive.xsd"))
+                {
+                    xsd.Add("", schemaReader);
+                }
             }
             catch
             {
