@@ -143,8 +143,11 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             {
                 foreach (t_junction junc in openDriveRoadToConvert.junction)
                 {
-                    // Add throws if two junctions share an ID.
-                    Junctions.Add(junc.id, junc);
+                    // On a duplicate ID the first junction with that ID is kept.
+                    if (!Junctions.ContainsKey(junc.id))
+                        Junctions.Add(junc.id, junc);
+                    else
+                        SubmitMessage(string.Format(Resources.JunctionIDAmbiguous, junc.id), torneTec.ModelDesk.PluginInterfaces.Enums.PluginMessageTypes.@Warning);
                 }
             }
 
@@ -850,11 +853,11 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                         www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Road tempRoad = GenerateRoad(junc);
                         JunctionConnectionPointInfo connectionPointInfo = new JunctionConnectionPointInfo
                         {
-                            LaneSection = tempRoad.LaneSections[0],
+                            LaneSection = tempRoad?.LaneSections[0],
                             Roadside = AttachedRoadSide.start
                         };
                         // Ensure that RoadStart points are really only added once
-                        if (
+                        if (tempRoad != null &&
                             !laneSectionsAndPositions.Keys.Any(
                             p => 
                             (Math.Abs(p.X - tempRoad.StartParameter.X)<1e-8 &&
@@ -890,11 +893,11 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                         www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Road tempRoad = GenerateRoad(junc);
                         JunctionConnectionPointInfo connectionPointInfo = new JunctionConnectionPointInfo
                         {
-                            LaneSection = tempRoad.LaneSections.Last(),
+                            LaneSection = tempRoad?.LaneSections.Last(),
                             Roadside = AttachedRoadSide.start
                         };
                         // Ensure that RoadEnd points (physical ends in RG) are really only added once
-                        if (
+                        if (tempRoad != null &&
                             !laneSectionsAndPositions.Keys.Any(
                             p =>
                                 (Math.Abs(p.X - tempRoad.RoadEndPosition.X) < 1e-8 &&
@@ -1094,6 +1097,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             {
                 //Convert the OpenDRIVE road to a RoadGenerator road to be able to use service methods
                 var junctionRGRoad = GenerateRoad(junctionRoad);
+                if (junctionRGRoad == null)
+                    continue;
 
                 //Add Shapes (Points, Lines) of Roads off junction to Junction
                 foreach (var shape in junctionRGRoad.ShapeList)
@@ -1137,10 +1142,10 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     }
 
                     jshape.Name = shape.Name;
-                    // The new shape is put first and the list is then reversed, so shapes keep the
+                    // The new shape is put first, the earlier shapes follow in reverse, and the list is then reversed, so shapes keep the
                     // order in which they were added, with the newest last.
                     var arrayOfPossibleJunctionShapes = new List<www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Shape> { jshape };
-                    arrayOfPossibleJunctionShapes.AddRange(junction.ShapeList);
+                    arrayOfPossibleJunctionShapes.AddRange(junction.ShapeList.Reverse());
                     arrayOfPossibleJunctionShapes.Reverse();
                     junction.ShapeList = arrayOfPossibleJunctionShapes.ToArray();
                 }
