@@ -14,6 +14,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 	{
 		public Point CurrentPosition { get; private set; }
 
+		private static readonly Random sharedRandom = new Random();
+
 		List<Point> previousNearbyDataPoints = new List<Point>();
 		readonly List<Point> currentNearbyDataPoints = new List<Point>();
 		public List<Point> NearbyDataPoints => currentNearbyDataPoints;
@@ -72,15 +74,18 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 			double maxX = xValues.Last().X;
 			double maxY = yValues.Last().Y;
 
-			// A new Random per centroid; each run starts differently, so results are not
+			// One shared Random for all centroids; each run starts differently, so results are not
 			// reproducible.
-			Random randomGenerator = new Random();
+			Random randomGenerator = sharedRandom;
 
-			CurrentPosition = new Point
+			lock (randomGenerator)
 			{
-				X = CalculateRandomPosition(randomGenerator, minX, maxX),
-				Y = CalculateRandomPosition(randomGenerator, minY, maxY)
-			};
+				CurrentPosition = new Point
+				{
+					X = CalculateRandomPosition(randomGenerator, minX, maxX),
+					Y = CalculateRandomPosition(randomGenerator, minY, maxY)
+				};
+			}
 		}
 
 		public void AddNearbyDataPoint(Point point)
