@@ -128,7 +128,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     }
                     else
                     {
-                        var distance = MathHelpers.DistanceBetweenPoints(closestRoadPoint, closestPoint);
+                        var distance = MathHelpers.DistanceBetweenPoints(junctionPoint, closestPoint);
 
                         if (distance < distanceToClosestPoint)
                         {
