@@ -83,7 +83,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 }
                 #endregion
 
-                foreach (KeyValuePair<double, double> kvp in result)
+                foreach (KeyValuePair<double, double> kvp in result.OrderBy(entry => entry.Key))
                 {
                     Scenario.LateralSlope lslope = new Scenario.LateralSlope()
                     {
