@@ -296,7 +296,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             // Which line counts as first depends on the road side. On the left and centre the
             // solid_broken type puts solid first, and on the right broken_solid does.
             bool solidFirst = ((lane.ID >= 0) ? (roadMark.type1 == e_roadMarkType.solid_broken) : (roadMark.type1 == e_roadMarkType.broken_solid));
-            bool innerSolid = !solidFirst || roadMark.type1 == e_roadMarkType.solid_solid;
+            bool innerSolid = (!solidFirst && roadMark.type1 != e_roadMarkType.broken_broken) || roadMark.type1 == e_roadMarkType.solid_solid;
             bool outerSolid = solidFirst || roadMark.type1 == e_roadMarkType.solid_solid;
             // The two lines sit at plus and minus the mark width from the lane edge. Broken lines
             // use a dash of 4 and a gap of 8, and solid lines use 0 for both.
