@@ -2,6 +2,7 @@ using torneTec.ModelDesk.PluginInterfaces.Enums;
 using torneTec.ModelDesk.RoadGenerator.OpenDrive16Import.Helpers;
 using torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import.Properties;
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
@@ -44,7 +45,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 var secondElement = connectedRoad.lateralProfile.superelevation.Length > 1 ? connectedRoad.lateralProfile.superelevation[1] : null;
                 // An unparsable length leaves 0, so the last polynomial then spans a negative
                 // length.
-                _ = double.TryParse(connectedRoad.length, out var roadProp);
+                _ = double.TryParse(connectedRoad.length, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var roadProp);
                 // When evaluating the last polynomial, it always runs to the road end.
                 var nextS = useFirstElement ? (secondElement?.s ?? roadProp) : roadProp;
 
@@ -90,7 +91,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 // get some basic data that are needed for the calculation of the evaluation points
                 var first = road.lateralProfile.superelevation.First();
                 var second = road.lateralProfile.superelevation.Length > 1 ? road.lateralProfile.superelevation[1] : null;
-                _ = double.TryParse(road.length, out var roadProp);
+                _ = double.TryParse(road.length, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var roadProp);
                 // The first polynomial ends where the second starts, or at the road end if there
                 // is only one.
                 var nextS = second?.s ?? roadProp;
