@@ -247,21 +247,22 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             if (objSetting.to != null && objSetting.to.Items.Length != 0)
             {
                 totypeobjectTarget to = objSetting.to.Items[0] as totypeobjectTarget;
-                foreach (ItemsChoiceType1 itemElement in objSetting.to.ItemsElementName)
+                for (int itemIndex = 0; itemIndex < objSetting.to.ItemsElementName.Length; itemIndex++)
                 {
+                    ItemsChoiceType1 itemElement = objSetting.to.ItemsElementName[itemIndex];
                     var item = objSetting.to.Items;
                     switch (itemElement)
                     {
                         case ItemsChoiceType1.RoadRunner:
-                            if (item != null && item.Length > 0)
+                            if (item != null && item.Length > itemIndex)
                             {
-                                guid = item[0].ToString();
+                                guid = item[itemIndex].ToString();
                             }
                             break;
                         case ItemsChoiceType1.PVGL:
-                            if (item != null && item.Length > 0)
+                            if (item != null && item.Length > itemIndex)
                             {
-                                relativePath = item[0].ToString();
+                                relativePath = item[itemIndex].ToString();
                             }
                             break;
                     }
@@ -533,7 +534,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 
                             RG54Model.RepeatingObject repeatObj = new()
                             {
-                                Distance = obj.repeat[0].distance,
+                                Distance = obj.repeat?.Length > 0 ? obj.repeat[0].distance : default,
                                 OffsetToOwner = obj.zOffset,
                                 RelativeAngleX = obj.rollSpecified ? MathHelpers.Radian2Degree(obj.roll) : 0,
                                 RelativeAngleY = obj.pitchSpecified ? MathHelpers.Radian2Degree(obj.pitch) : 0,
@@ -649,14 +650,12 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 
                         if (road != null)
                         {
-                            shapes.AddRange(road.ShapeList);
-                            shapes.Reverse();
+                            shapes.InsertRange(0, road.ShapeList);
                             road.ShapeList = [.. shapes];
                         }
                         else
                         {
-                            shapes.AddRange(junction.ShapeList);
-                            shapes.Reverse();
+                            shapes.InsertRange(0, junction.ShapeList);
                             junction.ShapeList = [.. shapes];
                         }
                         return;
