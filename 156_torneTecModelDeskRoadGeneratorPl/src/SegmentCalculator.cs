@@ -97,6 +97,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 
             case t_road_planView_geometry_line:
               roadGenSegment = new global::www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Straight();
+              inRadius = 0;
               break;
 
             case t_road_planView_geometry_arc arc:
@@ -116,7 +117,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
               // inRadius holds the radius at the end of the previous segment; a spiral starting
               // with another curvature would leave a kink, so a short circle with the start radius
               // is put in first.
-              if (Math.Abs(curStartRadius - inRadius) > MinimalDoubleValue)
+              if (Math.Abs((Math.Abs(curStartRadius) >= MaxRadius ? 0 : curStartRadius) - inRadius) > MinimalDoubleValue)
               {
                 SubmitMessage(string.Format(Resources.DifferentCurvatureTransition, curVertCount, openDriveRoad.id), PluginMessageTypes.Warning);
 
