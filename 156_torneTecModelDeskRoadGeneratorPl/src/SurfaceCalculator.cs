@@ -114,7 +114,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 // inside it, so this loop must follow the sorted order.
                 foreach (var leftLane in leftLaneList)
                 {
-                    if (leftLane.height != null)
+                    if (leftLane.height != null && leftLane.Width != null && leftLane.Width.Length != 0)
                     {
                         SurfaceCalculator surface = new SurfaceCalculator();
                         surface.GenerateCustomHeightMapForLane(leftLane,
@@ -146,7 +146,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 // Right lanes lie at negative offsets, so widths are subtracted from d.
                 foreach (var rightLane in rightLaneList)
                 {
-                    if (rightLane.height != null)
+                    if (rightLane.height != null && rightLane.Width != null && rightLane.Width.Length != 0)
                     {
                         SurfaceCalculator surface = new SurfaceCalculator();
                         surface.GenerateCustomHeightMapForLane(rightLane,
@@ -233,9 +233,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             {
                 if (!widthReached && (openDriveLane.height[heightIndex].sOffset > openDriveLane.Width[widthIndex].sOffset || heightReached))
                 {
-                    // While widthStart is still 0, a width entry ahead of the current height entry
-                    // only advances the index and adds no row.
-                    if (widthStart.Equals(0))
+                    // Until the first height row is added, or when it shares the offset of the last
+                    // height entry, a width entry only advances the index and adds no row.
+                    if (heightMapRows.Count == 0 || openDriveLane.Width[widthIndex].sOffset <= widthStart)
                     {
 
                         if (widthIndex < openDriveLane.Width.Length - 1)
@@ -272,7 +272,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     // leave them null for the interpolation below to fill.
                     widthStart = openDriveLane.height[heightIndex].sOffset;
                     var hmr = new HeightMapRow(widthStart, indexOfInnerAndOuter);
-                    hmr.SetIndexesOfInnerAndOuterValue(roadSide, openDriveLane.Width[widthIndex].a);
+                    var activeWidthIndex = widthIndex > 0 && openDriveLane.Width[widthIndex].sOffset > widthStart ? widthIndex - 1 : widthIndex;
+                    hmr.SetIndexesOfInnerAndOuterValue(roadSide, openDriveLane.Width[activeWidthIndex].a);
                     hmr.Inner = openDriveLane.height[heightIndex].inner;
                     hmr.Outer = openDriveLane.height[heightIndex].outer;
                     heightMapRows.Add(hmr);
@@ -327,17 +328,19 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                 // are already doubles
                 if (heightMapRows[indexOfNextRowWithInnerAndOuterValue] != null)
                 {
-                    // Linear blend between the nearest complete rows on either side, scaled by S
-                    // divided by the next row's S.
+                    // Linear blend between the nearest complete rows on either side, scaled by the
+                    // row's S position between those two rows.
                     heightMapRows[i].Inner = heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].Inner + 
                         (heightMapRows[indexOfNextRowWithInnerAndOuterValue].Inner - 
                         heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].Inner) * 
-                        heightMapRows[i].S / heightMapRows[indexOfNextRowWithInnerAndOuterValue].S;
+                        (heightMapRows[i].S - heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].S) /
+                        (heightMapRows[indexOfNextRowWithInnerAndOuterValue].S - heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].S);
 
                     heightMapRows[i].Outer = heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].Outer + 
                         (heightMapRows[indexOfNextRowWithInnerAndOuterValue].Outer - 
                         heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].Outer) * 
-                        heightMapRows[i].S / heightMapRows[indexOfNextRowWithInnerAndOuterValue].S;
+                        (heightMapRows[i].S - heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].S) /
+                        (heightMapRows[indexOfNextRowWithInnerAndOuterValue].S - heightMapRows[indexOfPreviousRowWithInnerAndOuterValue].S);
                 }
                 else
                 {
