@@ -147,12 +147,12 @@ namespace torneTec.XIL.Testbench.Controller
 
       string requestingAssemblyLocation = null;
 
-      if (args.RequestingAssembly != null)
+      if (args.RequestingAssembly != null && !args.RequestingAssembly.IsDynamic && !string.IsNullOrEmpty(args.RequestingAssembly.Location))
       {
         requestingAssemblyLocation = Path.GetDirectoryName(args.RequestingAssembly.Location);
       }
 
-      // Assemblies without a file location, such as ones loaded from bytes, give an empty
+      // Assemblies without a file location, such as ones loaded from bytes, give no
       // directory, so the runtime folder is used instead.
       if (string.IsNullOrEmpty(requestingAssemblyLocation))
       {
