@@ -188,6 +188,15 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
                 return false;
             }
 
+            foreach (var valueNode in initialValues)
+            {
+                if (valueNode.Type != InitialValueTreeNodeType.Number)
+                {
+                    messageSink?.ReportVariableValueTypeMismatch(containerPartId, valueNode.ToString(), valueNode.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
+                    return false;
+                }
+            }
+
             axis.InitialValues.AddRange(initialValues.Select(n =>
                 InitialValueSanitizer.SanitizeScalarValue(
                     n.Number!.Value,
@@ -231,6 +240,15 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             {
                 messageSink?.ReportVariableValueArrayLengthMismatch(containerPartId, node.ToString(), lineNumber);
                 return false;
+            }
+
+            foreach (var valueNode in elementNodes)
+            {
+                if (valueNode.Type != InitialValueTreeNodeType.Number)
+                {
+                    messageSink?.ReportVariableValueTypeMismatch(containerPartId, valueNode.ToString(), valueNode.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
+                    return false;
+                }
             }
 
             if (((IFunctionValuesComponent)lookupVariable.TypeInfo.Components[0]).MemoryLayout == MemoryLayout.FlatZMajor)
