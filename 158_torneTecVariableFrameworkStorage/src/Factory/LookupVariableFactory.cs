@@ -505,7 +505,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
                     {
                         Base = functionValuesData.Base,
                         Bitmask = functionValuesData.Bitmask,
-                        Kind = VariableKind.Axis,
+                        Kind = VariableKind.Data,
                         Limits = functionValuesData.Limits,
                     };
                     simpleVariableData.Base.TypeInfoId = functionValuesData.ArrayTypeInfoId;
