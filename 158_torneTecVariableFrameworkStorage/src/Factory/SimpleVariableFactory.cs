@@ -266,9 +266,8 @@ internal class SimpleVariableFactory : VariableFactoryBase, IScalarVariableFacto
         }
         else
         {
-            // Entries stored without a group would fail here, since Group.GetFullPath is called
-            // without a null check.
-            var result = arraysAboveThreshold.FirstOrDefault(x => x.Variable.Name == referenceData.Name && x.Group.GetFullPath() == referenceData.GroupPath);
+            // Entries stored without a group have no group path and are compared as a null path.
+            var result = arraysAboveThreshold.FirstOrDefault(x => x.Variable.Name == referenceData.Name && x.Group?.GetFullPath() == referenceData.GroupPath);
             return (result.Variable, result.Bitmask, result.Limits, result.InitialValueTree, result.InitialValueLineNumber);
         }
     }
