@@ -226,8 +226,8 @@ internal class VariablePathParser
             {
                 return false;
             }
-            // Negative indexes pass this check; only the upper bound is tested here.
-            if (indexes[i] >= array.Elements.DimensionSizes[i])
+            // Indexes outside the dimension's bounds are rejected here.
+            if (indexes[i] < 0 || indexes[i] >= array.Elements.DimensionSizes[i])
             {
                 return false;
             }
