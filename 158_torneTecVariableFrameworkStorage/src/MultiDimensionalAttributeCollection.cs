@@ -194,7 +194,7 @@ internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensional
 		set
 		{
 			int[] i = [index];
-			EnsureSize(i);
+			EnsureSize([index + 1]);
 			SetElementInternal(i, value);
 		}
 	}
@@ -228,7 +228,7 @@ internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensional
 		set
 		{
 			int[] i = [index1, index2];
-			EnsureSize(i);
+			EnsureSize([index1 + 1, index2 + 1]);
 			SetElementInternal(i, value);
 		}
 	}
@@ -265,7 +265,7 @@ internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensional
 		set
 		{
 			int[] i = [index1, index2, index3];
-			EnsureSize(i);
+			EnsureSize([index1 + 1, index2 + 1, index3 + 1]);
 			SetElementInternal(i, value);
 		}
 	}
@@ -294,7 +294,7 @@ internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensional
 		[DebuggerStepThrough]
 		set
 		{
-			EnsureSize(indices);
+			EnsureSize(indices.Select(x => x + 1).ToArray());
 			SetElementInternal(indices, value);
 		}
 	}
@@ -439,8 +439,8 @@ internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensional
 	/// </summary>
 	private void EnsureSize(IReadOnlyList<int> newDimensionSizes)
 	{
-		// The indexer setters pass the indices themselves here, so the first write creates an
-		// array sized exactly by those numbers; writing [2] first gives a length of 2, not 3.
+		// The indexer setters pass each index plus one here, so the first write creates an
+		// array just large enough for it; writing [2] first gives a length of 3.
 		if (array is null)
 		{
 			// Copies the sizes so later changes to the caller's list cannot change the stored
