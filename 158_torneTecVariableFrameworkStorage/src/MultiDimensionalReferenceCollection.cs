@@ -80,7 +80,7 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
             // A setter may create the storage. On an existing array, a larger size or a different
             // rank reaches Resize and throws; an index below the current size is accepted.
             int[] indices = { index };
-            EnsureSize(indices);
+            EnsureSize(new[] { index + 1 });
             SetElementInternal(indices, value);
         }
     }
@@ -104,7 +104,7 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
         set
         {
             int[] indices = { index1, index2 };
-            EnsureSize(indices);
+            EnsureSize(new[] { index1 + 1, index2 + 1 });
             SetElementInternal(indices, value);
         }
     }
@@ -128,7 +128,7 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
         set
         {
             int[] indices = { index1, index2, index3 };
-            EnsureSize(indices);
+            EnsureSize(new[] { index1 + 1, index2 + 1, index3 + 1 });
             SetElementInternal(indices, value);
         }
     }
@@ -151,7 +151,7 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
         [DebuggerStepThrough]
         set
         {
-            EnsureSize(indices);
+            EnsureSize(indices.Select(i => i + 1).ToArray());
             SetElementInternal(indices, value);
         }
     }
@@ -202,9 +202,15 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
 
         if (afterRemoveAction is not null)
         {
-            // Callbacks run before the storage is dropped, because ForEach reads elements through
-            // the live array.
-            ForEach((_, v) => afterRemoveAction(v));
+            // Callbacks run before the storage is dropped, because the ids are read from the live
+            // array; empty slots are skipped.
+            foreach (long id in array)
+            {
+                if (id != 0)
+                {
+                    afterRemoveAction(model.Get<TInterface>(id));
+                }
+            }
         }
 
         array = null;
