@@ -79,7 +79,9 @@ internal class GenericQueries : IGenericQueries
             // FindVariableByUniqueName.
             return default;
         }
-        return VariableReferenceDtoFactory.ToDto(identifierResolver.ResolveVariableReference(identifier, container.Model));
+        var reference = identifierResolver.ResolveVariableReference(identifier, container.Model);
+        if (reference is null) return null;
+        return VariableReferenceDtoFactory.ToDto(reference);
     }
 
     public VariableReferenceDto? GetVariableReferenceByUri(VariableUri variableUri)
