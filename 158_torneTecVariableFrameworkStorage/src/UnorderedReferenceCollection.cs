@@ -132,7 +132,7 @@ internal class UnorderedReferenceCollection<TOuterKey, TInnerKey, TValue>
             // Hooks run only after the whole batch is in, so a failing batch fires none.
             this.OnAfterAdd(items.Select(i => i.EntityId));
         }
-        catch (Exception ex)
+        catch
         {
             // The first 'processed' items are exactly the ones inserted, so removing their keys
             // restores the previous contents.
@@ -142,14 +142,7 @@ internal class UnorderedReferenceCollection<TOuterKey, TInnerKey, TValue>
                 this.dict!.Remove(this.innerKeySelector(this.outerKeySelector(processedItems.Current)));
             }
 
-            if (ex is ArgumentNullException)
-            {
-                throw new ArgumentNullException("key");
-            }
-            else
-            {
-                throw new ArgumentException("An entity with the same key already exists.");
-            }
+            throw;
         }
     }
 
@@ -272,10 +265,11 @@ internal class UnorderedReferenceCollection<TOuterKey, TInnerKey, TValue>
         }
 
         var key = this.innerKeySelector(this.outerKeySelector(item));
-        // The hook receives the passed item's id, while the entry is matched by key only.
-        if (this.dict.Remove(key))
+        // The entry is matched by key only, and the hook receives the id stored under the key.
+        if (this.dict.TryGetValue(key, out long storedId))
         {
-            this.OnAfterRemove(item.EntityId);
+            this.dict.Remove(key);
+            this.OnAfterRemove(storedId);
             return true;
         }
         return false;
@@ -320,6 +314,10 @@ internal class UnorderedReferenceCollection<TOuterKey, TInnerKey, TValue>
         var oldInnerKey = this.innerKeySelector(oldOuterKey);
         var newInnerKey = this.innerKeySelector(newOuterKey);
         long id = this.dict[oldInnerKey];
+        if (this.dict.Comparer.Equals(oldInnerKey, newInnerKey))
+        {
+            return;
+        }
         // Adding first means a clash with an existing new key throws before the old entry is
         // removed, leaving the collection unchanged. A missing old key throws at the lookup above.
         this.dict.Add(newInnerKey, id);
