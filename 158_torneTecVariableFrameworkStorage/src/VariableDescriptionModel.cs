@@ -84,7 +84,8 @@ namespace torneTec.VariableFramework.Storage.InMemory
 
 				// A clone from the current edit takes the place of the stored entity, so
 				// references added or removed in the edit are followed.
-				if (IsEditInProgress && currentEditor!.TryGetClonedEntity(nextId, out var modifiedEntity))
+				var editor = currentEditor;
+				if (editor != null && editor.TryGetClonedEntity(nextId, out var modifiedEntity))
 				{
 					currentEntity = (VariableDescriptionEntityBase)modifiedEntity!;
 				}
