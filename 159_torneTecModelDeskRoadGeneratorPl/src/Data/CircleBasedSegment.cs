@@ -136,7 +136,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
                 return true;
             }
 
-            if (Radius > MaxRadius)
+            if (Math.Abs(Radius) > MaxRadius)
             {
                 return true;
             }
