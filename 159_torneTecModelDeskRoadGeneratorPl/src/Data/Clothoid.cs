@@ -200,9 +200,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
             double angle = 2 * Math.Acos(1 - MathHelpers.MaximumResolutionMetre * actualCurvature);
 
             double length = (angle / actualCurvature);
-            if (Math.Abs(length) < MathHelpers.eps)
+            if (double.IsNaN(length) || Math.Abs(length) < MathHelpers.eps)
             {
-                // the step length is nearly zero, so take this value
+                // the step length is nearly zero or undefined, so take this value
                 return 0.1;
             }
 
