@@ -79,15 +79,15 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
 		/// <param name="newIndex">Target index within the list.</param>
 		public static void MoveItem<V>(ref List<V> list, int oldIndex, int newIndex)
 		{
-			// Lets oldIndex equal Count, which then fails in the indexer; newIndex == Count
+			// Rejects an oldIndex outside the list; a newIndex at or beyond the shortened Count
 			// appends after the removal.
-			if (list.Count >= oldIndex & list.Count >= newIndex & 0 <= oldIndex & 0 <= newIndex)
+			if (list.Count > oldIndex & list.Count >= newIndex & 0 <= oldIndex & 0 <= newIndex)
 			{
 
 				V tempElement = list[oldIndex];
 				list.RemoveAt(oldIndex);
 
-				if (newIndex == list.Count)
+				if (newIndex >= list.Count)
 				{
 					list.Add(tempElement);
 				}
