@@ -210,32 +210,34 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
 
 			// Find the first height segment after the given s-coordinate
 			var heightFound = roadObject.Heights.FirstOrDefault(item => item.S >= s);
-			// Last() throws if Heights is empty.
+			// With no heights defined, the base height stays 0.
 			if (heightFound == null)
 			{
 				// Use the most-right height, since no value is defined later on
-				heightFound = roadObject.Heights.Last();
+				heightFound = roadObject.Heights.LastOrDefault();
 			}
 
 			// Get height value as base height
-			height = heightFound.H;
+			height = heightFound?.H ?? 0;
 
 			// Find to given s position the lateral slope parameter
 			var lateralSlopeFound = roadObject.LateralSlopes.FirstOrDefault(item => item.S >= s);
 			if (lateralSlopeFound == null)
 			{
 				// Use the most-right lateral slope, since no value is defined later on
-				lateralSlopeFound = roadObject.LateralSlopes.Last();
+				lateralSlopeFound = roadObject.LateralSlopes.LastOrDefault();
 			}
+			// With no lateral slopes the road is flat across, so the base height is the result.
+			if (lateralSlopeFound == null)
+				return height;
 
 			// Calculate reference width, painting by lanewidth; since lane sections have no description for height value variation
 			LaneSection currentLaneSection = roadObject.LaneSections.Last();
 			double sectionRelativeS = 0;
-			// Picks the first section whose start is at or beyond s, otherwise the last; this
-			// compares section starts rather than containing ranges.
+			// Picks the section whose range contains s, otherwise the last.
 			foreach (var section in roadObject.LaneSections)
 			{
-				if (sectionRelativeS >= s)
+				if (s < sectionRelativeS + section.Length)
 				{
 					currentLaneSection = section;
 					break;
