@@ -338,9 +338,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
             double dDifference = nearerEnd.Y - nearerStart.Y;
             foreach (var s in sValueRelations)
             {
-                // The slope of d over normalised s, scaled by the offset change; it is converted
-                // to a heading below.
-                double dPrime = dDifference * MathHelpers.CalculateAngleInTransitionArea(s);
+                // The slope of d over real s, scaled by the offset change and divided by the span;
+                // it is converted to a heading below.
+                double dPrime = dDifference * MathHelpers.CalculateAngleInTransitionArea(s) / (maxS - minS);
                 double angle = CircleBasedSegment.Radian2Degree(Math.Atan(dPrime));
                 // For a falling d the heading is mirrored by FlipAngle, whose exact rule is not
                 // shown here.
