@@ -287,7 +287,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
             double crvDelta = DeviationRaddi / absolutecurvature;
             // Near-zero steps (for example on a straight part, where curvature is 0 and the
             // division gives NaN) fall back to a thousandth of the length.
-            if (Math.Abs(crvDelta) < 0.00000001)
+            if (double.IsNaN(crvDelta) || Math.Abs(crvDelta) < 0.00000001)
                 return Length / 1000.0;
             return crvDelta;
         }
