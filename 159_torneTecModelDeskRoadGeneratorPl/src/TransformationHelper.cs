@@ -105,7 +105,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
               {
                 var sourceChildInstance = sourceValue[i];
                 var targetChildInstance = CreateTargetInstance(ref sourceChildInstance);
-                targetValue.Add(recursive ? CopyContentInternal(ref sourceChildInstance, ref targetChildInstance) :
+                targetValue.Add(targetChildInstance == null && (sourceChildInstance is string || sourceChildInstance is ValueType) ?
+                  sourceChildInstance :
+                  recursive ? CopyContentInternal(ref sourceChildInstance, ref targetChildInstance) :
                   targetChildInstance);
               }
               targetProperty.SetValue(targetInstance, targetValue);
@@ -129,8 +131,10 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
 
                 // Adding a key that is already present throws, which ends the whole copy.
                 targetValue.Add(
+                  targetChildInstanceKey == null && (sourceItemKey is string || sourceItemKey is ValueType) ? sourceItemKey :
                   recursive ? CopyContentInternal(ref sourceItemKey, ref targetChildInstanceKey) :
                     targetChildInstanceKey,
+                  targetChildInstanceValue == null && (sourceItemValue is string || sourceItemValue is ValueType) ? sourceItemValue :
                   recursive ? CopyContentInternal(ref sourceItemValue, ref targetChildInstanceValue) :
                     targetChildInstanceValue
                 );
@@ -154,6 +158,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
                   var sourceChildInstance = sourceValue[i];
                   var targetChildInstance = CreateTargetInstance(ref sourceChildInstance);
                   targetValue[i] =
+                    targetChildInstance == null && (sourceChildInstance is string || sourceChildInstance is ValueType) ? sourceChildInstance :
                     recursive ? CopyContentInternal(ref sourceChildInstance, ref targetChildInstance) :
                       targetChildInstance;
                 }
@@ -169,7 +174,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
               // if property is a simple type use serialization
               var serializationResult = new StringBuilder(SerializeHelper.SerializeAsString(sourceProperty.GetValue(sourceInstance),
                 sourceProperty.PropertyType));
-              serializationResult.Replace(replaceThisText, withThisText);
+              if (!string.IsNullOrEmpty(replaceThisText))
+                serializationResult.Replace(replaceThisText, withThisText);
               targetChildInstance = SerializeHelper.DeserializeFromString(serializationResult.ToString(),
                 targetProperty.PropertyType);
               serializationResult.Clear();
@@ -220,13 +226,16 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
         Type type = source.GetType();
         // Example: replacing "Old" with "New" turns "X.Old.Road" into "X.New.Road", which is then
         // looked up in the target assembly.
-        string name = type.FullName.Replace(replaceThisText, withThisText);
+        string name = string.IsNullOrEmpty(replaceThisText) ? type.FullName : type.FullName.Replace(replaceThisText, withThisText);
         try
         {
           // Any failure, such as an unknown type or no parameterless constructor, gives null and
           // the caller skips or falls back.
           ObjectHandle targetHandle = Activator.CreateInstance(targetAssemblyName, name);
           targetInstance = targetHandle.Unwrap();
+          // An enum value keeps its value in the target enum type instead of the default member.
+          if (source is Enum && targetInstance is Enum)
+            targetInstance = Enum.ToObject(targetInstance.GetType(), source);
         }
         catch
         {
