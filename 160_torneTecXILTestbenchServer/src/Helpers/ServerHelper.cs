@@ -308,16 +308,16 @@ namespace torneTec.XIL.Testbench.Server.Helpers
                     throw new ArgumentException($"Could not find method with the given number of arguments.", nameof(request));
                 }
 
-                // The index i is shared across every candidate and is never reset, so it keeps
-                // counting from the end of the previous candidate's parameters. The types list is
-                // likewise never cleared, so a later candidate's lookup includes the types
-                // gathered for earlier candidates.
+                // The index i and the types list are reset for every candidate, so each lookup
+                // uses only the types gathered for that candidate's own parameters.
                 int i = 0;
                 List<Type> types = new List<Type>();
                 foreach (MethodInfo possibleMethodInfo in potentialMethodInfosByArgNumber)
                 {
                     try
                     {
+                        i = 0;
+                        types.Clear();
                         foreach (ParameterInfo parameterInfo in possibleMethodInfo.GetParameters())
                         {
                             // IBaseValue and enum parameters use their declared type directly.
@@ -344,9 +344,13 @@ namespace torneTec.XIL.Testbench.Server.Helpers
 
                         // GetMethod with exact parameter types can throw AmbiguousMatchException.
                         // The catch then moves on to the next candidate. The first lookup that
-                        // does not throw ends the loop, even if it returns null.
+                        // returns a method ends the loop; a null result moves on to the next
+                        // candidate.
                         methodInfo = objectType.GetMethod(request.MethodName, types.ToArray());
-                        break;
+                        if (methodInfo != null)
+                        {
+                            break;
+                        }
                     }
                     catch (AmbiguousMatchException)
                     {
