@@ -247,10 +247,10 @@ namespace torneTec.XIL.Testbench.Server
 
                         ServerHelper.Logger.Info("Starting server.");
                         MessageHandlerLogging.WriteInfo(2);
-                        // RunAsync is not awaited, so the server runs in the background while this
-                        // STA thread goes on into the Windows Forms loop. Startup errors from that
-                        // task are not caught by the surrounding try.
-                        app.RunAsync();
+                        // StartAsync returns once the server is listening, so the server runs in the
+                        // background while this STA thread goes on into the Windows Forms loop.
+                        // Startup errors are thrown here and caught by the surrounding try.
+                        app.StartAsync().GetAwaiter().GetResult();
                         ServerHelper.Logger.Info($"Server listening on port {port}.");
                         MessageHandlerLogging.WriteInfo(3);
 
