@@ -13,9 +13,9 @@ namespace torneTec.XIL.Testbench.Server.TestbenchMock.Common.Capturing;
 internal class CaptureDataGenerator
 {
     /// <summary>
-    /// Static, so all generators share one Random across threads.
+    /// Static, so all generators share one Random across threads; Random.Shared is thread-safe.
     /// </summary>
-    private static readonly Random Random = new();
+    private static readonly Random Random = System.Random.Shared;
     private CancellationTokenSource _cancelToken;
 
     private Thread _captureThread;
@@ -24,11 +24,11 @@ internal class CaptureDataGenerator
 
     public event EventHandler<CaptureDataEventArgs> DataReceived;
 
-    private void GenerateData()
+    private void GenerateData(CancellationToken cancelToken)
     {
         // Cancellation is checked only once per loop, so a stop can take up to one sleep interval
         // plus one block.
-        while (!_cancelToken.IsCancellationRequested)
+        while (!cancelToken.IsCancellationRequested)
         {
             var timeVector = new FloatVectorValue([]);
             var signalVectorList = new List<IVectorValue>();
@@ -71,9 +71,8 @@ internal class CaptureDataGenerator
             ;
             OnDataReceived(new CaptureDataEventArgs(signalGroup));
 
-            // The extra +1 leaves a one-step gap between blocks: with 100 samples the next block
-            // starts at 101, so time jumps from 0.099 to 0.101.
-            _stepCount += NumSamplesPerCycle + 1;
+            // With 100 samples the next block starts at 100, so time continues from 0.099 to 0.100.
+            _stepCount += NumSamplesPerCycle;
 
             Thread.Sleep(TimeSpan.FromMilliseconds(ThreadWaitTimeInMs));
         }
@@ -95,9 +94,10 @@ internal class CaptureDataGenerator
             throw new Exception("No variables available.");
         }
 
-        // Each Start makes a new token and thread, and the old token is no longer referenced.
+        // Each Start makes a new token and thread; a thread still running from before keeps its own token.
         _cancelToken = new CancellationTokenSource();
-        _captureThread = new Thread(GenerateData);
+        var cancelToken = _cancelToken.Token;
+        _captureThread = new Thread(() => GenerateData(cancelToken));
         _captureThread.Start();
     }
 
