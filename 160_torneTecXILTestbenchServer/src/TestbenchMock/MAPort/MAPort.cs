@@ -397,7 +397,7 @@ namespace torneTec.XIL.Testbench.Server.TestbenchMock.MAPort
         }
 
         /// <summary>
-        /// The variable is looked up by each value's Attributes.Name; variableNames is not read.
+        /// The variable for each value is looked up by the name at the same index in variableNames.
         /// Null values are accepted without checks.
         /// </summary>
         public void WriteSimultaneously(IList<string> variableNames, IList<IBaseValue> values, string taskName)
@@ -409,11 +409,12 @@ namespace torneTec.XIL.Testbench.Server.TestbenchMock.MAPort
 
             if (values != null)
             {
-                foreach (var value in values)
+                for (var i = 0; i < values.Count; i++)
                 {
-                    if (!_variableHelper.IsEqual(_variableHelper.GetDefaultValue(value.Attributes.Name), value))
+                    var value = values[i];
+                    if (!_variableHelper.IsEqual(_variableHelper.GetDefaultValue(variableNames[i]), value))
                     {
-                        throw new Exception("Given value does not match default value for variable: " + value.Attributes.Name);
+                        throw new Exception("Given value does not match default value for variable: " + variableNames[i]);
                     }
                 }
             }
