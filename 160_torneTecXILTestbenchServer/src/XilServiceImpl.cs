@@ -449,24 +449,29 @@ namespace torneTec.XIL.Testbench.Server
                 else
                 {
                     ServerHelper.Logger.Trace("Start writing error to response stream.");
-                    responseStream.WriteAsync(response);
+                    WaitForWrite(responseStream.WriteAsync(response));
                     ServerHelper.Logger.Trace("Writing error to response stream completed.");
                 }
+            }
+            catch (TimeoutException)
+            {
+                // The timed-out write is still pending, so no error response can be written.
+                throw;
             }
             catch (TestbenchPortException ex)
             {
                 response.Error = ServerHelper.CreateException(ex);
-                responseStream.WriteAsync(response);
+                WaitForWrite(responseStream.WriteAsync(response));
             }
             catch (TargetInvocationException ex)
             {
                 response.Error = ServerHelper.CreateException(ex);
-                responseStream.WriteAsync(response);
+                WaitForWrite(responseStream.WriteAsync(response));
             }
             catch (Exception ex)
             {
                 response.Error = ServerHelper.CreateException(ex);
-                responseStream.WriteAsync(response);
+                WaitForWrite(responseStream.WriteAsync(response));
             }
 
             ServerHelper.Logger.End("CallMethodStream");
@@ -572,7 +577,8 @@ namespace torneTec.XIL.Testbench.Server
 
                         var directoryPath = (string)request.Arguments[0].ConvertArgumentToObject();
                         TestbenchGuids.DocumentManagerGuids[guid] =
-                            TestbenchInjection.Container.Resolve<ICaptureResultWriter>();
+                            TestbenchInjection.Container.Resolve<ICaptureResultWriter>(
+                                new TypedParameter(typeof(string), directoryPath));
 
                         break;
 
@@ -583,7 +589,8 @@ namespace torneTec.XIL.Testbench.Server
 
                         directoryPath = (string)request.Arguments[0].ConvertArgumentToObject();
                         TestbenchGuids.DocumentManagerGuids[guid] =
-                            TestbenchInjection.Container.Resolve<ICaptureResultReader>();
+                            TestbenchInjection.Container.Resolve<ICaptureResultReader>(
+                                new TypedParameter(typeof(string), directoryPath));
 
                         break;
 
@@ -1650,14 +1657,14 @@ namespace torneTec.XIL.Testbench.Server
             lock (Lock)
             {
                 ClientCounter--;
-            }
 
-            ServerHelper.Logger.Info($"Client disconnected. Current client counter: {ClientCounter}");
+                ServerHelper.Logger.Info($"Client disconnected. Current client counter: {ClientCounter}");
 
-            if (ClientCounter <= 0)
-            {
-                ServerHelper.Logger.Info("Client counter reached zero. Invoking service stop.");
-                Exit?.Invoke(this, EventArgs.Empty);
+                if (ClientCounter <= 0)
+                {
+                    ServerHelper.Logger.Info("Client counter reached zero. Invoking service stop.");
+                    Exit?.Invoke(this, EventArgs.Empty);
+                }
             }
 
             ServerHelper.Logger.End("Disconnect");
@@ -2355,7 +2362,7 @@ namespace torneTec.XIL.Testbench.Server
                         case ArgumentType.Value:
                             sendResponse = new CommonResponse();
                             sendResponse.Arguments.Add(argument);
-                            responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                            WaitForWrite(responseStream.WriteAsync(sendResponse));
                             break;
 
                         case ArgumentType.Container:
@@ -2382,7 +2389,7 @@ namespace torneTec.XIL.Testbench.Server
                                                 }
                                             }
                                         });
-                                        responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                                        WaitForWrite(responseStream.WriteAsync(sendResponse));
 
                                         foreach (var item in valueContainer.Items)
                                         {
@@ -2392,7 +2399,7 @@ namespace torneTec.XIL.Testbench.Server
                                                 Type = ArgumentType.Container,
                                                 ValueContainers = { item }
                                             });
-                                            responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                                            WaitForWrite(responseStream.WriteAsync(sendResponse));
                                         }
 
                                         break;
@@ -2412,7 +2419,7 @@ namespace torneTec.XIL.Testbench.Server
                                                 }
                                             }
                                         }); 
-                                        responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                                        WaitForWrite(responseStream.WriteAsync(sendResponse));
                                         var chunkSize = valueContainer.Items.Count > 100 ? 100 : valueContainer.Items.Count;
                                         for(int i = 0; i < valueContainer.Items.Count; i += chunkSize)
                                         {
@@ -2423,7 +2430,7 @@ namespace torneTec.XIL.Testbench.Server
                                                 ValueContainers = { valueContainer.Items.Skip(i).Take(chunkSize) }
                                             };
                                             sendResponse.Arguments.Add(larg);
-                                            responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                                            WaitForWrite(responseStream.WriteAsync(sendResponse));
                                         }
                                         break;
                                     }
@@ -2434,7 +2441,7 @@ namespace torneTec.XIL.Testbench.Server
                                             Type = ArgumentType.Container,
                                             ValueContainers = { valueContainer }
                                         });
-                                        responseStream.WriteAsync(sendResponse).Wait(CommonSettings.Timeout);
+                                        WaitForWrite(responseStream.WriteAsync(sendResponse));
                                         break;
                                 }
                             }
@@ -2445,6 +2452,12 @@ namespace torneTec.XIL.Testbench.Server
                             throw new ArgumentOutOfRangeException();
                     }
                 }
+        }
+
+        private static void WaitForWrite(Task writeTask)
+        {
+            if (!writeTask.Wait(CommonSettings.Timeout))
+                throw new TimeoutException("Writing to response stream timed out.");
         }
 
         #endregion
