@@ -684,7 +684,7 @@ namespace Tornetec.Regfree.Utilities
 
                 if (string.IsNullOrEmpty(this.OriginalManifest.trustInfo[0].security.requestedPrivileges.requestedExecutionLevel.level))
                 {
-                    this.OriginalManifest.trustInfo[0].security.requestedPrivileges.requestedExecutionLevel.level = "AsInvoker";
+                    this.OriginalManifest.trustInfo[0].security.requestedPrivileges.requestedExecutionLevel.level = "asInvoker";
                 }
             }
         }
