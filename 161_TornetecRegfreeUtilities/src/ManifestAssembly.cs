@@ -316,10 +316,7 @@ namespace Tornetec.Regfree.Utilities
                 // text is kept in ManifestResource for display.
                 retVal = true;
 
-                if (currentAssembly == null)
-                {
-                    this.ManifestResource = new UTF8Encoding().GetString(rawManifest);
-                }
+                this.ManifestResource = new UTF8Encoding().GetString(rawManifest);
             }
 
             return retVal;
@@ -347,6 +344,8 @@ namespace Tornetec.Regfree.Utilities
                 }
             }
 
+            var internalResource = this.ManifestResource;
+
             this.HasExternalManifest =
                 this.ReadExternalManfest(
                     out var customManifest,
@@ -361,6 +360,8 @@ namespace Tornetec.Regfree.Utilities
                     this.ValidationError = customReason;
                 }
             }
+
+            var externalResource = this.ManifestResource;
 
             this.HasDotNetManifest =
                 this.ReadDotNetManifest(
@@ -377,6 +378,15 @@ namespace Tornetec.Regfree.Utilities
                 {
                     this.ValidationError = dotNetReason;
                 }
+            }
+
+            if (this.HasInternalManifest)
+            {
+                this.ManifestResource = internalResource;
+            }
+            else if (this.HasExternalManifest)
+            {
+                this.ManifestResource = externalResource;
             }
 
             if (this.HasNoManifest)
