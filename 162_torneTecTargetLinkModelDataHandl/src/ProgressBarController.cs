@@ -465,9 +465,10 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
                     taskWorker.CancelAsync();
                 }
 
-                if (currentTaskBatch != null)
+                var theCurrentTaskBatch = currentTaskBatch;
+                if (theCurrentTaskBatch != null)
                 {
-                    foreach (var task in currentTaskBatch.Tasks)
+                    foreach (var task in theCurrentTaskBatch.Tasks)
                     {
                         // Tasks flagged RunOnlyAfterCancel are not cancelled, so they can still
                         // run as cleanup.
