@@ -303,6 +303,13 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
             }
             finally
             {
+                if (this.Status.IsAsyncTask)
+                {
+                    ServiceProvider.Instance.Service<IEventAggregator>()
+                        .GetEvent<ProgressbarStatusMessageAggEvent>()
+                        .Unsubscribe(this.ProgressbarStatusMessageEventHandler);
+                }
+
                 // The run-finished action always runs, even after a throw; both results must be
                 // true for the method to return true.
                 result &= this.PerformRunFinishedTask();
