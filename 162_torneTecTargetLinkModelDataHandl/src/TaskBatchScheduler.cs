@@ -187,7 +187,12 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
         /// <inheritdoc />
         public void Dispose()
         {
-            // Does not shut down or dispose the controller; only Shutdown does that.
+            // Shuts down and disposes the controller through Shutdown, unless that already happened.
+            if (!this.hasShutdown)
+            {
+                this.Shutdown();
+            }
+
             System.GC.SuppressFinalize(this);
         }
 
