@@ -2052,7 +2052,10 @@ namespace torneTec.ModelDesk.ProcessingMD
                         MessageManagerAdapter.Instance.Submit(new MAIN_MDATA_LOAD_FAIL(Path.GetFileName(filepath)));
                     }
                 }
-                catch { }
+                catch
+                {
+                    MessageManagerAdapter.Instance.Submit(new MAIN_MDATA_LOAD_FAIL(Path.GetFileName(filepath)));
+                }
                 finally
                 {
                     Cursor.Current = Cursors.Default;
