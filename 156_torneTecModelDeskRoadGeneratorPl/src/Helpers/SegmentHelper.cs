@@ -438,9 +438,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import.Helpers
 
             foreach (var ratio in normalizedPoints)
             {
-                // The slope of the blend at this ratio times the total offset gives dY/ds, whose
-                // arctangent is the heading.
-                double angle = diffY * MathHelpers.CalculateAngleInTransitionArea(ratio);
+                // The slope of the blend at this ratio times the total offset, divided by the span,
+                // gives dY/ds, whose arctangent is the heading.
+                double angle = diffY * MathHelpers.CalculateAngleInTransitionArea(ratio) / (maximum - minimum);
 
                 double angleDegree = CircleBasedSegment.Radian2Degree(Math.Atan(angle));
                 // For falling offsets the heading is flipped by FlipAngle.
