@@ -129,7 +129,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                         {
                             line.GapLength = typeLine.space;
                             // The dash length is stored as a string and must parse as a number.
-                            line.LineLength = double.Parse(typeLine.length);
+                            line.LineLength = double.Parse(typeLine.length, System.Globalization.CultureInfo.InvariantCulture);
                             line.CutEndLine = true;
                         }
                     }
@@ -141,7 +141,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     connector.Line.Offset = typeLine.sOffset;
 
                     // An empty per-line width falls back to the mark's width.
-                    connector.Line.Width = !string.IsNullOrEmpty(typeLine.width) ? double.Parse(typeLine.width) : roadMark.width;
+                    connector.Line.Width = !string.IsNullOrEmpty(typeLine.width) ? double.Parse(typeLine.width, System.Globalization.CultureInfo.InvariantCulture) : roadMark.width;
                     connector.Line.LineColor = template.GetRoadMarkColor(typeLine.colorSpecified ? typeLine.color : roadMark.color);
                     if (property.LineConnector is null)
                     {
@@ -655,7 +655,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             {
                 // The road length string is parsed with double.Parse each iteration, so a
                 // non-numeric length throws here.
-                if (laneSectionStarts[i] - MinimalLaneSectionLength < lastValue || laneSectionStarts[i] > (double.Parse(openDriveRoad.length) - MinimalLaneSectionLength))
+                if (laneSectionStarts[i] - MinimalLaneSectionLength < lastValue || laneSectionStarts[i] > (double.Parse(openDriveRoad.length, System.Globalization.CultureInfo.InvariantCulture) - MinimalLaneSectionLength))
                 {
                     laneSectionStarts.RemoveAt(i);
                     --i;
@@ -1139,7 +1139,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             // The optional "MD_TransitionLength" user data overrides the section's transition
             // length. A value that does not parse is ignored.
             t_userData scaleUserdata = openDriveRoad.lanes.laneSection[currentLaneSectionIndex].userData?.FirstOrDefault(o => o.code == "MD_TransitionLength");
-            if (scaleUserdata?.value != null && Double.TryParse(scaleUserdata.value, out double scaleLength))
+            if (scaleUserdata?.value != null && Double.TryParse(scaleUserdata.value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double scaleLength))
             {
                 laneSection.TransitionLength = scaleLength;
             }
