@@ -98,6 +98,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     // A road model is generated here only to obtain the end position of the
                     // junction road's geometry.
                     Road road = importer.GenerateRoad(junctionRoad);
+                    if (road == null)
+                        continue;
 
                     Point roadStart = new Point() { X = junctionRoad.planView.geometry[0].x, Y = junctionRoad.planView.geometry[0].y };
                     Point roadEnd = new Point() { X = road.RoadEndPosition.X, Y = road.RoadEndPosition.Y };
