@@ -424,6 +424,7 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
             // once this method has returned.
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             image.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
 
             return System.Windows.Media.Imaging.BitmapFrame.Create(ms); 
         }

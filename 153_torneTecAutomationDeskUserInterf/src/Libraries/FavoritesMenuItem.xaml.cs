@@ -51,6 +51,7 @@ namespace torneTec.AutomationDesk.UserInterface.Libraries
             }
             var ms = new MemoryStream();
             image.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
             ImageSource imgSource = default(ImageSource);
             imgSource = BitmapFrame.Create(ms);
             return imgSource;
