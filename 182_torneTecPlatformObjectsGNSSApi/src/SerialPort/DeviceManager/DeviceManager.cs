@@ -299,7 +299,7 @@ namespace torneTec.PlatformObjects.GNSSApi.SerialPort.DeviceManager
 
 			// Get the handle to the device information set for installed COM ports. 
 			IntPtr hDevInfo = UnsafeFunctions.SetupDiGetClassDevs(ref guid, null, IntPtr.Zero, flags);
-			if (hDevInfo == IntPtr.Zero)
+			if (hDevInfo == IntPtr.Zero || hDevInfo == new IntPtr(-1))
 				throw new Win32Exception(Marshal.GetLastWin32Error());
 
 			try
