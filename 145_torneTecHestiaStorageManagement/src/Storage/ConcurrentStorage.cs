@@ -48,7 +48,7 @@ internal sealed class ConcurrentStorage : StorageBase
             {
                 // Returns a copy taken under the lock, so callers can enumerate it while other
                 // threads change the store.
-                return this.Store.Keys.ToHashSet();
+                return this.Store.Keys.ToHashSet(this.Store.Comparer);
             }
         }
     }

@@ -75,7 +75,7 @@ internal sealed class TransactionalStorage
         {
             lock (lockObject)
             {
-                return Store.Keys.ToHashSet();
+                return Store.Keys.ToHashSet(Store.Comparer);
             }
         }
     }
