@@ -110,9 +110,8 @@ internal sealed class TransactionalStorage
         {
             if (this.Store.TryGetValue(section, out Dictionary<string, IEntry>? nodes))
             {
-                // Returns the live inner dictionary, which later changes made under the lock will
-                // modify.
-                entries = nodes;
+                // Returns a copy taken under the lock, so later changes do not reach the caller.
+                entries = new Dictionary<string, IEntry>(nodes, nodes.Comparer);
                 return true;
             }
         }
