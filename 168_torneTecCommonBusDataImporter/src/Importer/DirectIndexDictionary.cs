@@ -245,7 +245,7 @@ public class DirectIndexDictionary<TK, TV> : IDictionary<TK, TV>, IDictionary
             return false;
         }
 
-        if (!item.Value.Equals(value))
+        if (!EqualityComparer<TV>.Default.Equals(item.Value, value))
         {
             return false;
         }
@@ -355,23 +355,24 @@ public class DirectIndexDictionary<TK, TV> : IDictionary<TK, TV>, IDictionary
         }
 
         indicesToKeep.Sort();
-        uint newsize = GetNextPrime((uint)indicesToKeep.Count);
-        Hashes = new int[newsize];
-        Rows = new Entry[newsize];
+        Entry[] oldRows = Rows;
+        int oldCount = Count;
+        Prepare((uint)oldRows.Length);
 
         var sourcePos = 0;
-        var targetRows = new Entry[newsize];
-        var targetHashes = new int[newsize];
-        var targetPos = 0;
         foreach (var index in indicesToKeep)
         {
-            if (index > 0)
+            for (int i = sourcePos; i < index; i++)
             {
-                Array.Copy(Rows, sourcePos, targetRows, targetPos, index - sourcePos);
-                Array.Copy(Hashes, sourcePos, targetHashes, targetPos, index - sourcePos);
-
-                targetPos = index + 1;
+                Add(oldRows[i].Key, oldRows[i].Value, false);
             }
+
+            sourcePos = index + 1;
+        }
+
+        for (int i = sourcePos; i < oldCount; i++)
+        {
+            Add(oldRows[i].Key, oldRows[i].Value, false);
         }
     }
 
