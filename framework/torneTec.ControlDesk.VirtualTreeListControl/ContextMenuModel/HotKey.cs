@@ -67,8 +67,8 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.ContextMenuModel
         public static string CombineShortcut(ModifierKeys mod, Key key)
         {
             StringBuilder str = new StringBuilder();
-            // GetFlags also yields ModifierKeys.None, because HasFlag(0) is always true. For
-            // Control plus S this gives "None + Control + S".
+            // GetFlags skips ModifierKeys.None, because HasFlag(0) is always true. For
+            // Control plus S this gives "Control + S".
             foreach (ModifierKeys flag in GetFlags(mod))
             {
                 str.Append(flag);
@@ -95,7 +95,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.ContextMenuModel
         /// <param name="input">The input bitmask.</param>
         private static IEnumerable<ModifierKeys> GetFlags(ModifierKeys input)
         {
-            return Enum.GetValues(typeof(ModifierKeys)).Cast<ModifierKeys>().Where(value => input.HasFlag(value));
+            return Enum.GetValues(typeof(ModifierKeys)).Cast<ModifierKeys>().Where(value => value != ModifierKeys.None && input.HasFlag(value));
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.ContextMenuModel
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash uses only the key. Hot keys that are equal by name alone can still hash
-            // differently.
-            return (int)Key;
+            // Equality holds by key and modifiers or by name alone, so only a shared constant
+            // keeps the hash consistent for all equal hot keys.
+            return 0;
         }
 
         /// <summary>
