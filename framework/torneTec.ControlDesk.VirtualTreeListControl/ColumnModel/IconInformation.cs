@@ -34,8 +34,10 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.ColumnModel
         /// <param name="otherIconInformation">The other icon information.</param>
         public int CompareTo(object otherIconInformation)
         {
-            // Icons order by ordinal name. Anything that is not an IconInformation, including
-            // null, makes this instance sort first.
+            // Icons order by ordinal name. Null sorts before this instance; anything else that
+            // is not an IconInformation makes this instance sort first.
+            if (otherIconInformation == null)
+                return 1;
             IconInformation other = (otherIconInformation as IconInformation);
             if (other != null)
                 return string.Compare(IconName, other.IconName, StringComparison.Ordinal);
