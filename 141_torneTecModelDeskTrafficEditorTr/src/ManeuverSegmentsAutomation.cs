@@ -339,8 +339,8 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
                 idSegment = (ManeuverSegmentAutomation)Id;
             }
 
-            // When InsertAfter is requested but the maneuver refuses it, control falls through to
-            // the insert-before attempt rather than failing.
+            // When InsertAfter is requested but the maneuver refuses it, the insert-before attempt
+            // is skipped and the call fails.
             if (Type == InsertTypesInternal.InsertAfter && this.maneuver.CanInsertAfter(idSegment.CurrentSegment))
             {
                 this.maneuver.InsertSegmentAfter(idSegment.CurrentSegment);
@@ -349,7 +349,7 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
                 return idSegment.Successor;
             }
 
-            if (this.maneuver.CanInsertBefore(idSegment.CurrentSegment))
+            if (Type != InsertTypesInternal.InsertAfter && this.maneuver.CanInsertBefore(idSegment.CurrentSegment))
             {
                 // The index is taken before the insert; the handler then places the new segment at
                 // this index, pushing idSegment one position back. Example: if idSegment is at 2,
@@ -362,8 +362,8 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
             }
         }
 
-        // Reached for unsupported Id types such as string or double, and when neither insert
-        // position is allowed.
+        // Reached for unsupported Id types such as string or double, and when the requested insert
+        // position is not allowed.
         throw new ArgumentNullException();
     }
 
