@@ -553,16 +553,19 @@ public class ManeuverSegmentsAutomation : ValidElement, IMAManeuverSegments, IMa
                 break;
             case (NotifyTreeChangedAction.Replace):
                 // An empty list means the start segment had no successor, so the replacement
-                // becomes the only entry.
-                if (segments.Count == 0)
+                // becomes the only entry if it belongs to this sequence.
+                if (segments.Count == 0 && this.FindSegment(this.encapsulatedObject.Branch.Target, (Segment<ManeuverActivity>)e.NewElement))
                 {
                     segments.Add(new ManeuverSegmentAutomation((Segment<ManeuverActivity>)e.NewElement, manager));
                 }
                 else
                 {
-                    this.segments[this.GetNewIndex((Segment<ManeuverActivity>)e.OldElement)].IsValid = false;
-                    this.segments[this.GetNewIndex((Segment<ManeuverActivity>)e.OldElement)] =
-                        new ManeuverSegmentAutomation((Segment<ManeuverActivity>)e.NewElement, this.manager);
+                    index = this.GetNewIndex((Segment<ManeuverActivity>)e.OldElement);
+                    if (index != this.Count)
+                    {
+                        this.segments[index].IsValid = false;
+                        this.segments[index] = new ManeuverSegmentAutomation((Segment<ManeuverActivity>)e.NewElement, this.manager);
+                    }
                 }
 
                 break;
