@@ -121,7 +121,7 @@ namespace torneTec.Common.VariableSelectionControl.Model
 
         /// <summary>
         /// Equal only for the exact same runtime type; Equals(VariableBaseColumn) then compares
-        /// visitors, properties and access manager.
+        /// properties and access manager.
         /// </summary>
         public override bool Equals ( object obj )
         {
@@ -152,10 +152,8 @@ namespace torneTec.Common.VariableSelectionControl.Model
         {
             unchecked
             {
-                // Mixes the cached visitor fields, which are null until first used, so the hash of
-                // a column can change after its visitors are created; avoid using columns as keys
-                // before that.
-                return ((((((iconVisitor != null ? iconVisitor.GetHashCode() : 0) * 397) ^ (lanranexVisitor != null ? lanranexVisitor.GetHashCode() : 0)) * 397 ^ (int)DisplayValueProperty) * 397 ^ (int)IconNameProperty) * 397 ^ (int)SortValueProperty) * 397 ^ (AccessManager != null ? AccessManager.GetHashCode() : 0);
+                // Excludes the lazily cached visitor fields, so the hash stays stable after rendering.
+                return ((((int)DisplayValueProperty * 397) ^ (int)IconNameProperty) * 397 ^ (int)SortValueProperty) * 397 ^ (AccessManager != null ? AccessManager.GetHashCode() : 0);
             }
         }
 
@@ -234,7 +232,7 @@ namespace torneTec.Common.VariableSelectionControl.Model
 
         protected bool Equals ( VariableBaseColumn other )
         {
-            return Equals(iconVisitor, other.iconVisitor) && Equals(lanranexVisitor, other.lanranexVisitor) && DisplayValueProperty == other.DisplayValueProperty && IconNameProperty == other.IconNameProperty && SortValueProperty == other.SortValueProperty && Equals(AccessManager, other.AccessManager);
+            return DisplayValueProperty == other.DisplayValueProperty && IconNameProperty == other.IconNameProperty && SortValueProperty == other.SortValueProperty && Equals(AccessManager, other.AccessManager);
         }
     }
 }

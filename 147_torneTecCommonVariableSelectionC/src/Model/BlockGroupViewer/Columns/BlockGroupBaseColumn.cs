@@ -24,11 +24,8 @@ namespace torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.Column
     /// <returns><c>true</c> if identical, <c> false </c> otherwise.</returns>
     protected bool Equals(BlockGroupBaseColumn other)
     {
-      // Equality depends on the lazily created visitors, so two columns compare differently before
-      // and after their visitors are first built.
-      return object.Equals(iconVisitor, other.iconVisitor)
-        && object.Equals(lanranexVisitor, other.lanranexVisitor)
-        && object.Equals(AccessManager, other.AccessManager);
+      // The lazily created visitors are left out, so equality does not change once they are built.
+      return object.Equals(AccessManager, other.AccessManager);
     }
 
     /// <summary>Determines whether the specified <see cref="System.Object" />, is equal to this instance.</summary>
@@ -59,12 +56,8 @@ namespace torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.Column
     /// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.</returns>
     public override int GetHashCode()
     {
-      // Combines the same three fields Equals uses, multiplying by the prime 397 between steps;
-      // unchecked overflow wraps silently.
-      int hashCode = iconVisitor != null ? iconVisitor.GetHashCode() : 0;
-      hashCode = (hashCode * 397) ^ (lanranexVisitor != null ? lanranexVisitor.GetHashCode() : 0);
-      hashCode = (hashCode * 397) ^ (AccessManager != null ? AccessManager.GetHashCode() : 0);
-      return hashCode;
+      // Uses the one field Equals uses, so the hash stays stable after the visitors are built.
+      return AccessManager != null ? AccessManager.GetHashCode() : 0;
     }
 
     #endregion
