@@ -174,6 +174,14 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.FilterEditDialog
                 throw new ApplicationException(Properties.Resources.FilterConfigurationDialogProvider_ShowDialog_NoExpression);
             }
             Boolean? dialogResult = this.FilterDialog.ShowDialog();
+            // A closed window cannot be shown again, so carry its state into a new one.
+            FilterEditDialog closedDialog = this.filterDialog;
+            this.filterDialog = null;
+            this.DialogCallback = closedDialog.DialogCallback;
+            this.DialogTitle = closedDialog.DialogTitle;
+            this.EnableDefaultFilterTypes = closedDialog.EnableDefaultFilterTypes;
+            this.FilterManagerState = closedDialog.FilterManagerState;
+            this.LogicalExpressionManager = closedDialog.LogicalExpressionManager;
             // A null result (closed without a result) is treated as Cancel, just like false.
             if (dialogResult == true)
             {
@@ -191,8 +199,8 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.FilterEditDialog
         {
             get
             {
-                // One dialog window per provider, created on first access. Every property on the
-                // provider is passed through to it.
+                // One dialog window at a time, created on first access and replaced after each
+                // ShowDialog. Every property on the provider is passed through to it.
                 return this.filterDialog ??= new FilterEditDialog();
             }
         }
