@@ -16,13 +16,13 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         public string Value { get; set; }
 
         /// <summary>
-        /// Compares with invariant culture, and two labels with null text are equal. The protected
-        /// overload below uses ordinal comparison instead.
+        /// Compares ordinally, like the protected overload below, and two labels with null text are
+        /// equal.
         /// </summary>
         public override bool Equals(object obj) // required by list control
         {
             var other = obj as LanranexLabelInfo;
-            return other != null && string.Compare(Value, other.Value, System.StringComparison.InvariantCulture) == 0;
+            return other != null && string.Equals(Value, other.Value, System.StringComparison.Ordinal);
 
         }
 
@@ -32,8 +32,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         }
 
         /// <summary>
-        /// The hash uses the default string hash; strings that are equal under the invariant
-        /// comparison but differ ordinally may hash differently.
+        /// The hash uses the default string hash, which agrees with the ordinal comparison.
         /// </summary>
         public override int GetHashCode()
         {
