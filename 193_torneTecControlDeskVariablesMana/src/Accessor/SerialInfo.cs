@@ -158,6 +158,12 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         public override int GetHashCode()
         {
+            // Dictionary types serialize as the identifier alone, so only it is hashed, as Equals compares.
+            if (this.identifierType == IdentifierType.Dictionary)
+            {
+                return this.identifier.GetHashCode();
+            }
+
             // Adding the hashes together is order-insensitive and may wrap on overflow, which is
             // allowed in an unchecked context.
             var hash = this.identifier.GetHashCode() + this.identifierType.GetHashCode() + this.version.GetHashCode();
