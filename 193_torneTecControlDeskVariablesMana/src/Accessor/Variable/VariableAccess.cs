@@ -41,9 +41,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 return;
             }
 
-            // With zero or one group held, any object type is accepted; beyond that a new group
-            // must match the object type of every held group.
-            bool add = this.groups.Count <= 1 || this.Groups.All((ILanranexBlockGroupNode c) => c.ObjectType == blockGroup.ObjectType);
+            // With no group held, any object type is accepted; otherwise a new group must match
+            // the object type of every held group.
+            bool add = this.groups.Count == 0 || this.Groups.All((ILanranexBlockGroupNode c) => c.ObjectType == blockGroup.ObjectType);
             if (add && blockGroup.Object is IGroup)
             {
                 // A group is kept if it lies on no held group's path, or, when collectSubGroups is
