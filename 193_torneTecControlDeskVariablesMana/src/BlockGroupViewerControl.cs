@@ -370,12 +370,12 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                         // result can be lower than the number of nodes passed in.
                         if (current.ObjectType == ObjectType.VariableDescriptionContainer)
                         {
-                            this.Select(current.Object as IVariableDescriptionContainer);
+                            this.Select(current.Object as IVariableDescriptionContainer, list.Count == 1);
                             count++;
                         }   
                         else if (current.ObjectType == ObjectType.VariableDescriptionContainerPart)
                         {
-                            this.SelectVariableDescription(current.Object as IVariableDescriptionContainerPart);
+                            this.SelectVariableDescription(current.Object as IVariableDescriptionContainerPart, list.Count == 1);
                             count++;
                         }
                         else if (current.ObjectType == ObjectType.Group)
@@ -739,6 +739,10 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     }
 
                     stopWatch.Stop();
+                }
+                else
+                {
+                    Mouse.OverrideCursor = oldCursor;
                 }
             }
         }
