@@ -44,6 +44,19 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             return str;
         }
 
+        /// <summary>
+        /// Routes conversion to string through the collection conversion above.
+        /// </summary>
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            if (destinationType == typeof(string))
+            {
+                return this.ConvertToString(context, culture, value);
+            }
+
+            return base.ConvertTo(context, culture, value, destinationType);
+        }
+
         public static string GetLocalizableEnumValueDescription(Type t, object enumValue)
         {
             var str = string.Empty;
