@@ -195,6 +195,10 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     // cannot be discarded, so cancel is disabled.
                     this.IsCancelEnabled = false;
                 }
+                else
+                {
+                    this.IsCancelEnabled = true;
+                }
 
                 this.OnPropertyChanged();
                 // The internal copy has no setter of its own, so its change is raised here for
