@@ -172,7 +172,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             set
             {
                 this.logicalExpression = value;
+                this.items.Clear();
                 OnPropertyChanged("LogicalExpression");
+                OnPropertyChanged("Items");
             }
         }
 
