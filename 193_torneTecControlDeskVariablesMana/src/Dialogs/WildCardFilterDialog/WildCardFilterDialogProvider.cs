@@ -48,8 +48,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         }
 
         /// <summary>
-        /// One dialog instance is created with the provider and reused for every property call and
-        /// ShowDialog call.
+        /// The provider owns the dialog; its title, callback and expression persist between calls.
         /// </summary>
         internal WildCardFilterDialog FilterDialog
         {
@@ -58,8 +57,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         private WildCardFilterDialog filterDialog = new WildCardFilterDialog();
         /// <summary>
-        /// A WPF window cannot be shown again after it has closed, so a second ShowDialog on this
-        /// same dialog throws.
+        /// A WPF window cannot be shown again after it has closed, so each call shows the dialog and
+        /// then carries its state into a new one.
         /// </summary>
         public FilterDialogResult ShowDialog()
         {
@@ -71,6 +70,13 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             }
 
             var dialogResult = FilterDialog.ShowDialog();
+
+            // A closed window cannot be shown again, so carry its state into a new one.
+            var closedDialog = filterDialog;
+            filterDialog = new WildCardFilterDialog();
+            filterDialog.DialogTitle = closedDialog.DialogTitle;
+            filterDialog.DialogCallback = closedDialog.DialogCallback;
+            filterDialog.LogicalExpression = closedDialog.LogicalExpression;
             // Both false and null, meaning closed without a result, are reported as Cancel.
             if (dialogResult != true)
             {
