@@ -173,12 +173,19 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     object unconvertedValue = ReadValue(readSettings, sectionPath, property.Name);
                     object convertedValue = ConvertValue(property.PropertyType, unconvertedValue);
 
-                    property.SetValue(objectToDeserialize, convertedValue);
+                    // Serialize writes get-only properties too; they cannot be set back.
+                    if (property.CanWrite)
+                    {
+                        property.SetValue(objectToDeserialize, convertedValue);
+                    }
                 }
                 else if (property.PropertyType.IsEnum)
                 {
                     // Enums are stored as Int32, and a missing value reads as 0.
-                    property.SetValue(objectToDeserialize, readSettings.ReadInt32(sectionPath, property.Name, 0));
+                    if (property.CanWrite)
+                    {
+                        property.SetValue(objectToDeserialize, readSettings.ReadInt32(sectionPath, property.Name, 0));
+                    }
                 }
                 else
                 {
