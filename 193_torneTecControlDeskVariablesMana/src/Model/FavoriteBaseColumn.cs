@@ -263,12 +263,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         {
             unchecked
             {
-                // The hash uses only the cached visitor fields and not the lazy properties. It can
-                // therefore change after the first access creates a visitor, and so can Equals.
-                int hashCode = (this.iconVisitor != null ? this.iconVisitor.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (this.lanranexVisitor != null ? this.lanranexVisitor.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (this.AccessManager != null ? this.AccessManager.GetHashCode() : 0);
-                return hashCode;
+                // The lazily cached visitors are left out, so the hash stays stable after rendering.
+                return this.AccessManager != null ? this.AccessManager.GetHashCode() : 0;
             }
         }
 
@@ -398,11 +394,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         /// </returns>
         protected bool Equals(FavoriteBaseColumn other)
         {
-            // Fields are compared directly, so two columns where only one has already created its
-            // visitors are unequal.
-            return Equals(this.iconVisitor, other.iconVisitor)
-                   && Equals(this.lanranexVisitor, other.lanranexVisitor)
-                   && Equals(this.AccessManager, other.AccessManager);
+            // The lazily created visitors are left out, so equality does not change once they are built.
+            return Equals(this.AccessManager, other.AccessManager);
         }
         #endregion
     }

@@ -329,11 +329,10 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         {
             unchecked
             {
-                int hashCode = (this.iconVisitor is null ? 0 : this.iconVisitor.GetHashCode());
-                hashCode = (hashCode * 397) ^ (this.lanranexVisitor is null ? 0 : this.lanranexVisitor.GetHashCode());
+                // The lazily cached visitors are left out, so the hash stays stable after rendering.
                 // Each property enum is cast to int and mixed with 397, for example a value of 3
                 // after a running hash h gives (h*397)^3; overflow is ignored through unchecked.
-                hashCode = (hashCode * 397) ^ (int)this.DisplayValueProperty;
+                int hashCode = (int)this.DisplayValueProperty;
                 hashCode = (hashCode * 397) ^ (int)this.IconNameProperty;
                 hashCode = (hashCode * 397) ^ (int)this.SortValueProperty;
                 hashCode = (hashCode * 397) ^ (this.AccessManager != null ? this.AccessManager.GetHashCode() : 0);
@@ -487,9 +486,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         /// </returns>
         protected bool Equals(VariableBaseColumn other)
         {
-            return Equals(this.iconVisitor, other.iconVisitor)
-                && Equals(this.lanranexVisitor, other.lanranexVisitor)
-                && this.DisplayValueProperty == other.DisplayValueProperty
+            return this.DisplayValueProperty == other.DisplayValueProperty
                 && this.IconNameProperty == other.IconNameProperty
                 && this.SortValueProperty == other.SortValueProperty
                 && Equals(this.AccessManager, other.AccessManager);

@@ -24,9 +24,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         protected bool Equals(BlockGroupBaseColumn other)
         {
-            // Visitors and access manager define equality, so two columns built over the same
-            // access manager with equal visitors compare equal even if their index differs.
-            return Equals(iconVisitor, other.iconVisitor) && Equals(lanranexVisitor, other.lanranexVisitor) && Equals(AccessManager, other.AccessManager);
+            // The access manager defines equality, so two columns built over the same access
+            // manager compare equal even if their index differs; the lazily created visitors are left out.
+            return Equals(AccessManager, other.AccessManager);
         }
 
         public override bool Equals(object obj)
@@ -44,7 +44,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             }
 
             // Exact type match, so a name column never equals a description column even when their
-            // visitors are equal.
+            // access managers are equal.
             if (obj.GetType() != GetType())
             {
                 return false;
@@ -58,8 +58,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             unchecked
             {
                 // Same fields as Equals, with null counting as 0, so equal columns hash alike.
-                return ((((iconVisitor != null ? iconVisitor.GetHashCode() : 0) * 397) ^ (lanranexVisitor != null ? lanranexVisitor.GetHashCode() : 0)) *
-                        397) ^ (AccessManager != null ? AccessManager.GetHashCode() : 0);
+                return AccessManager != null ? AccessManager.GetHashCode() : 0;
             }
         }
 
