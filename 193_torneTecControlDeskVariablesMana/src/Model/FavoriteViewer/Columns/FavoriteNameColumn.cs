@@ -72,9 +72,12 @@ public class FavoriteNameColumn : FavoriteBaseColumn
                 // When there is no resolved variable, the three rows are built from the stored
                 // names.
                 toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_VariableDescription, favorite.VariableDescriptionName));
-                // Every occurrence of the variable name is removed from the unique name, not just
-                // a trailing one. For example, "A/B/x" with name "x" gives "A/B/".
-                toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Path, favorite.VariableUniqueName.Replace(favorite.VariableName, string.Empty)));
+                // Only a trailing variable name is removed from the unique name. For example,
+                // "A/B/x" with name "x" gives "A/B/".
+                string path = !string.IsNullOrEmpty(favorite.VariableName) && favorite.VariableUniqueName.EndsWith(favorite.VariableName, System.StringComparison.Ordinal)
+                    ? favorite.VariableUniqueName.Substring(0, favorite.VariableUniqueName.Length - favorite.VariableName.Length)
+                    : favorite.VariableUniqueName;
+                toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Path, path));
                 toolTipInfos.Add(new ToolTipInfo(Resources.VariableShortNameColumn_ToolTip_Variable, favorite.VariableName));
             }
         }
