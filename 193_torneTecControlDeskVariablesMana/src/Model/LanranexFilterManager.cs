@@ -332,9 +332,12 @@ public class LanranexFilterManager : VariableFilterManager
         variableSelectionControl.UpdateLogicalConditionTypes();
 
         // The manager already holds the stored combined filters; the filter being edited is then
-        // added and made current, so the dialog always opens on it.
+        // added, unless it is already listed, and made current, so the dialog always opens on it.
         LogicalExpressionManager logicalExpressionManager = this.CreateLogicalExpressionManager();
-        logicalExpressionManager.LogicalExpressions.Add(currentFilterExpression.FilterExpression);
+        if (!logicalExpressionManager.LogicalExpressions.Contains(currentFilterExpression.FilterExpression))
+        {
+            logicalExpressionManager.LogicalExpressions.Add(currentFilterExpression.FilterExpression);
+        }
         logicalExpressionManager.CurrentLogicalExpression = currentFilterExpression.FilterExpression;
 
         FilterEditDialog dialog = new()
