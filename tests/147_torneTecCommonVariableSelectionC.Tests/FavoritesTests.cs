@@ -41,5 +41,22 @@ namespace torneTec.Common.VariableSelectionControl.Tests
             Assert.False(favorites.IsChecked(gain));
             Assert.Equal(new[] { 2, -1 }, changes);
         }
+
+        [Fact]
+        public void Favorites_of_different_variables_get_different_keys()
+        {
+            var meta = new FavoriteViewerMetaModel();
+            FavoriteAccessManager manager = meta.FavoriteAccessManager;
+            manager.FavoriteAccess.SetChecked(new LegacyMeasurement("engine_speed"), true, manager);
+            manager.FavoriteAccess.SetChecked(new LegacyVariable("Gain", VDVariableTypeConstants.V_SCALAR), true, manager);
+
+            var tree = new Tree<ILanranexFavoriteNode>(meta);
+            tree.ExpandRoot(true);
+            var keys = tree.All().Select(r => r.Tag).Where(n => n.Object is LanranexFavoriteInfo).Select(n => n.Key).ToList();
+
+            Assert.Equal(2, keys.Count);
+            Assert.DoesNotContain(string.Empty, keys);
+            Assert.Equal(2, keys.Distinct().Count());
+        }
     }
 }
