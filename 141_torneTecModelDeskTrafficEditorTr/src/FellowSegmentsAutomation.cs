@@ -448,13 +448,14 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     }
                     break;
                 case I.NotifyTreeChangedAction.Reset:
-                    // Every wrapper handed out so far becomes invalid. The list stays empty until
-                    // later Add events arrive.
+                    // Every wrapper handed out so far becomes invalid. The list is then refilled
+                    // from the current segment chain.
                     foreach (FellowSegmentAutomation segmentItem in this.segments)
                     {
                         segmentItem.IsValid = false;
                     }
                     this.segments.Clear();
+                    this.FillSegmentList(encapsulatedObject.Branch.Target);
                     break;
             }
         }
