@@ -89,11 +89,11 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 this.encapsulatedObject.CreateSequence();
                 return this.sequences[this.sequences.Count - 1];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure reaches the client as a plain Exception, and the original details
-                // are dropped.
-                throw new Exception();
+                // Any failure reaches the client as a plain Exception that keeps the original
+                // message and inner exception.
+                throw new Exception(ex.Message, ex);
             }
         }
 

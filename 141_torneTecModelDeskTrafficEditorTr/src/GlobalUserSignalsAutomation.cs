@@ -92,11 +92,11 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     return userSignals[userSignals.Count - 1];
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure, including a null result, reaches the script as a bare Exception
-                // without the original cause.
-                throw new Exception();
+                // Any failure reaches the script as an Exception that keeps the original message
+                // and inner exception; a null result gives a bare Exception below.
+                throw new Exception(ex.Message, ex);
             }
             throw new Exception();
         }

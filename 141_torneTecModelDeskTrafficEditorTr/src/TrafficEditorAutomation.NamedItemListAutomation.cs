@@ -133,9 +133,9 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 encapsulatedObject.Add(new V());
                 return items[items.Count - 1];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw new Exception();
+                throw new Exception(ex.Message, ex);
             }
         }
         
