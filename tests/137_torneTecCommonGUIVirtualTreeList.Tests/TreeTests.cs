@@ -191,6 +191,16 @@ namespace VirtualTreeList.Tests
     }
 
     [Fact]
+    public void Sorting_StringColumnWithNullValueSortsItFirst()
+    {
+      var tree = new Tree<Item>(new ItemMetaModel(new Item("root", 0, true, new Item("beta", 1), new Item(null, 2), new Item("alpha", 3))));
+
+      tree.SetSorting(new NameColumn(), SortOrder.Ascending);
+
+      Assert.Equal("root,,alpha,beta", Rows(tree));
+    }
+
+    [Fact]
     public void Sorting_ValueColumnAscending()
     {
       var tree = new Tree<Item>(new ItemMetaModel(Data.Make()));
