@@ -190,6 +190,21 @@ namespace OpenDrive16ImportTests
         }
 
         [Fact]
+        public void ConvertFile_TwoJunctionsSharingAnID_ImportsTheFirstOne()
+        {
+            var adapter = this.HostWith156();
+            string target = Path.Combine(this.root, "twice.rd");
+            string xodr = TwoRoadsAndAJunction.Replace("</OpenDRIVE>", @"  <junction name=""Copy"" id=""10"" />
+</OpenDRIVE>");
+
+            Assert.True(adapter.ConvertFile(this.Write("twice.xodr", xodr), target));
+
+            var network = DataRoad.RoadNetwork.DeSerializeRoadNetwork(target).Network;
+            Assert.Equal(2, network.Roads.Count);
+            Assert.Equal("J", Assert.Single(network.Junctions).Name);
+        }
+
+        [Fact]
         public void ConvertFile_MalformedXodr_IsReportedAsInvalidXmlAndNothingIsWritten()
         {
             var plugin = new IPluginConverterImpl();
