@@ -66,6 +66,16 @@ namespace RoadGeneratorHelpersTests
         }
 
         [Fact]
+        public void CopyContent_WithoutReplaceTexts_CopiesIntoTheSameTypeFamily()
+        {
+            var target = (Old.Net)TransformationHelper.CopyContent(Source(), new Old.Net());
+
+            Assert.Equal("net", target.Name);
+            Assert.Equal(1, target.Main.Value);
+            Assert.Equal(new[] { 2.0, 3.0 }, Array.ConvertAll(target.Items, i => i.Value));
+        }
+
+        [Fact]
         public void CopyContent_ObjectCopiedListenerCanReplaceTheTarget()
         {
             TransformationHelper.ObjectCopyEventHandler handler = e =>

@@ -77,6 +77,36 @@ namespace RoadGeneratorHelpersTests
         }
 
         [Fact]
+        public void CalculateHeight_TakesTheLaneWidthsOfTheLaneSectionThatHoldsS()
+        {
+            var mm = StraightThenQuarterCircle();
+            mm.Heights = new V55.HeightList { new V55.Height { S = 0, H = 2 } };
+            mm.LateralSlopes = new V55.LateralSlopeList { new V55.LateralSlope { S = 0, Angle = 30 } };
+            mm.LaneSections = new V55.LaneSectionList
+            {
+                new V55.LaneSection { Length = 100, CenterLane = new V55.CenterLane { Width = 0.2 }, Lanes = new V55.LaneList { new V55.Lane { LaneIndex = 1, Width = 3.5 } } },
+                new V55.LaneSection { Length = 100, CenterLane = new V55.CenterLane { Width = 0.2 }, Lanes = new V55.LaneList { new V55.Lane { LaneIndex = 1, Width = 1.9 } } },
+            };
+            var road = new Data.Road(mm);
+
+            Assert.Equal(2 + 3.6 * 0.5, road.CalculateHeight(50, 10), 9);
+            Assert.Equal(2 + 2.0 * 0.5, road.CalculateHeight(150, 10), 9);
+        }
+
+        [Fact]
+        public void CalculateHeight_OfARoadWithoutHeights_StartsFromZero()
+        {
+            var mm = StraightThenQuarterCircle();
+            mm.LateralSlopes = new V55.LateralSlopeList { new V55.LateralSlope { S = 0, Angle = 30 } };
+            mm.LaneSections = new V55.LaneSectionList
+            {
+                new V55.LaneSection { Length = 200, CenterLane = new V55.CenterLane { Width = 0.2 }, Lanes = new V55.LaneList { new V55.Lane { LaneIndex = 1, Width = 3.5 } } },
+            };
+
+            Assert.Equal(1 * 0.5, new Data.Road(mm).CalculateHeight(50, 1), 9);
+        }
+
+        [Fact]
         public void MathHelpers_AnglesAndDistances()
         {
             Assert.Equal(135, MathHelpers.AngleBetweenPoints(new Data.Point { X = 0, Y = 0 }, new Data.Point { X = -1, Y = 1 }), 9);
