@@ -104,6 +104,31 @@ namespace TrafficEditorAutomation.Tests
         }
 
         [Fact]
+        public void FellowIsRemovedByAnIndexThatArrivesAsDouble()
+        {
+            IMAActiveTrafficScenario active = Host(new TrafficScenario());
+            active.Fellows.Add();
+            active.Fellows.Add().Name = "Stays";
+
+            Assert.True(active.Fellows.Remove(0.0));
+
+            Assert.Equal(1, active.Fellows.Count);
+            Assert.Equal("Stays", active.Fellows.Item(0).Name);
+        }
+
+        [Fact]
+        public void DependencyTypeChangedInTheEditorIsSwitchedBackByScript()
+        {
+            var manager = new ReferencedVehicleManager { ReferenceType = torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces.ReferencedVehicleTypes.Absolute };
+            IMADependencyTypes types = new DependencyTypesAutomation(manager);
+            manager.ReferenceType = torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces.ReferencedVehicleTypes.Relative;
+
+            types.Activate("Absolute");
+
+            Assert.Equal(torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces.ReferencedVehicleTypes.Absolute, manager.ReferenceType);
+        }
+
+        [Fact]
         public void SaveAsRefusesToOverwriteAnExistingFileUnlessAskedTo()
         {
             var scenario = new TrafficScenario { Name = "Kept" };
