@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     
     [Guid("052b5d5a-808c-420f-8aef-4af98b42d567"), ComVisible(true)]
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    public interface IIdsMgrCustomTimestampNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.IServiceNeeds
+    public interface IIdsMgrCustomTimestampNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds
     {
         /// <summary>
         /// Gets the validation manager

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     
     [Guid("fad6db78-3a5a-489f-84da-098534651716"), ComVisible(true)]
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    public interface IIdsMgrNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.IServiceNeeds
+    public interface IIdsMgrNeeds : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds
     {
         /// <summary>
         /// Gets or sets gets or sets the optional UseSmartSensorApi element for IDS
