@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// <summary>
     /// This interface provides access to elements of the meta class SoConIPduGroup which is tagged with 'atpMixedString ATP-variation'.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("980d9141-37ce-43af-9beb-c00a78dd0187")]
      public interface ISoConIPduGroup {
     }

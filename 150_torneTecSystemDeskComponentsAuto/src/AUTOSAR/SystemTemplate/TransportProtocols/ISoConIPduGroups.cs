@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// <summary>
     /// This interface provides access to meta class elements of SoConIPduGroup.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("5b96a4b1-3642-47cf-843c-fab2ff56ffdd")]
     public interface ISoConIPduGroups {
     }

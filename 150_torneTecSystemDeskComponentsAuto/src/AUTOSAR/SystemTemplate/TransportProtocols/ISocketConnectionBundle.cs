@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// <summary>
     /// This interface provides access to elements of the meta class SocketConnectionBundle which is abstract in the AUTOSAR metamodel and tagged with 'atpVariation'.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("89e91666-2f8d-4f0b-bc45-155aa60f3631")]
      public interface ISocketConnectionBundle {
     }

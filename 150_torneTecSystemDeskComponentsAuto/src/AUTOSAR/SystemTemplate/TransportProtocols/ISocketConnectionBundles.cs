@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// <summary>
     /// This interface provides access to meta class elements of SocketConnectionBundle.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("f667e85c-e42b-463b-951e-9bd49b062bad")]
     public interface ISocketConnectionBundles {
     }
