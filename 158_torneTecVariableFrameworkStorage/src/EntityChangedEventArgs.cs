@@ -7,8 +7,8 @@ using torneTec.VariableFramework.Storage.ConsumerInterfaces;
 namespace torneTec.VariableFramework.Storage.InMemory
 {
 	/// <summary>
-	/// The event reuses the editor's clone collection, and that collection is cleared once
-	/// EditEntity returns. Handlers must copy it if they need it later.
+	/// The editor's clone collection is cleared once EditEntity returns, so the event keeps a
+	/// copy of it.
 	/// </summary>
 	[ExcludeFromCodeCoverage]
 	public class EntityChangedEventArgs : EventArgs
@@ -20,7 +20,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
 		                                IReadOnlyCollection<ChangedEntity> changedEntities)
 		{
 			Model = model;
-			ChangedEntities = changedEntities;
+			ChangedEntities = changedEntities == null ? null : new List<ChangedEntity>(changedEntities).AsReadOnly();
 		}
 	}
 }
