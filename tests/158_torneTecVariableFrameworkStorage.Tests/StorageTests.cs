@@ -126,6 +126,15 @@ public class StorageTests
     }
 
     [Fact]
+    public void Query_ArrayElementWithNegativeIndex_IsNotFound()
+    {
+        var queries = Import().GenericQueries;
+
+        Assert.Null(queries.GetVariableByUniqueName("grp/arr[-1]"));
+        Assert.NotNull(queries.GetVariableByUniqueName("grp/arr[0]"));
+    }
+
+    [Fact]
     public void Import_FailedOrRepeated_KeepsStorageState()
     {
         Assert.False(Import(success: false).IsDataLoaded);
