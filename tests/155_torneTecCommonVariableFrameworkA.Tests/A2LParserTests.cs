@@ -209,4 +209,45 @@ public class A2LParserTests : IDisposable
         Assert.Contains(result.Messages, m => m is UnbufferedParsingEnabled);
         Assert.Equal(8000, result.Document.Project.Modules.Single().Measurements["speed"].UpperLimit);
     }
+
+    [Fact]
+    public void Parse_IfDataWithRepeatedStructOfOnlyATaggedStruct_Finishes()
+    {
+        string text = "/begin PROJECT P \"\" /begin MODULE M \"\""
+            + " /begin A2ML block \"IF_DATA\" taggedunion if_data { block \"XCP\" (struct { taggedstruct { \"EVENT\" uint; }; })*; }; /end A2ML"
+            + " /begin MEASUREMENT m \"\" UBYTE NO_COMPU_METHOD 0 0 0 255 /begin IF_DATA XCP EVENT 3 /end IF_DATA /end MEASUREMENT"
+            + " /end MODULE /end PROJECT";
+        string path = Write("rep.a2l", text);
+
+        var parse = System.Threading.Tasks.Task.Run(() => new A2LParser().Parse(path));
+
+        Assert.True(parse.Wait(TimeSpan.FromSeconds(30)), "the IF_DATA parse does not end");
+        Assert.True(parse.Result.ParseSucceeded, string.Join("\n", parse.Result.Messages.Select(m => m.Text)));
+        Assert.NotNull(parse.Result.Document.Project.Modules.Single().Measurements["m"].IfData["XCP"]);
+    }
+
+    [Fact]
+    public void Parse_DecimalAddressAboveLongMaximum_KeepsTheUnsignedValue()
+    {
+        string text = "/begin PROJECT P \"\" /begin MODULE M \"\" /begin MOD_PAR \"\" ADDR_EPK 18446744073709551615 /end MOD_PAR /end MODULE /end PROJECT";
+
+        A2LParseResult result = new A2LParser().Parse(Write("epk.a2l", text));
+
+        Assert.True(result.IsWarningFree, string.Join("\n", result.Messages.Select(m => m.Text)));
+        Assert.Equal(ulong.MaxValue, result.Document.Project.Modules.Single().ModPar.AddrEpk.Single());
+    }
+
+    [Fact]
+    public void EditModel_ChangedEventArgsKeptByAHandler_StillListTheChangedEntity()
+    {
+        A2LParseResult result = new A2LParser().Parse(Write("a.a2l", Sample));
+        IModule module = result.Document.Project.Modules.Single();
+        var model = (A2LModel)module.Model;
+        EntityChangedEventArgs kept = null;
+        model.EntityChanged += (_, e) => kept = e;
+
+        model.EditModel(editor => editor.EditEntity<IMeasurement, Measurement>(module.Measurements["speed"], m => m.Name = "rpm"));
+
+        Assert.Contains(kept.ChangedEntities, c => c.NewEntity is IMeasurement m && m.Name == "rpm");
+    }
 }
