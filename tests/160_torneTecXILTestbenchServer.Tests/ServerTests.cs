@@ -415,3 +415,51 @@ public class MockCaptureResultTests
         Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => result.ExtractSignalValue("Raster", "Torque"));
     }
 }
+
+/// <summary>The method a request names, among same-arity overloads.</summary>
+public class MethodLookupTests
+{
+    public enum Mode { Off, On }
+
+    public class Switch
+    {
+        public void Set(string text) { }
+
+        public void Set(Mode mode) { }
+    }
+
+    [Fact]
+    public void GetMethodInfoFromRequest_FindsTheEnumOverloadAfterAStringOne()
+    {
+        var request = new CommonRequest { MethodName = "Set" };
+        request.Arguments.Add(1.ConvertObjectToArgument(new TestbenchGuids(DictionaryType.Strong)));
+
+        var method = Helpers.ServerHelper.GetMethodInfoFromRequest(request, typeof(Switch));
+
+        Assert.Equal(typeof(Mode), method.GetParameters().Single().ParameterType);
+    }
+}
+
+/// <summary>The time vector of the mock capture.</summary>
+public class MockCaptureTimeTests
+{
+    [Fact]
+    public void MockCapture_TimeRunsOnInMillisecondStepsAcrossBlocks()
+    {
+        using var port = new TestbenchMock.MAPort.MAPort("Mock");
+        var capture = (TestbenchMock.Common.Capturing.Capture)port.CreateCapture("Task10ms");
+        capture.Variables = new System.Collections.Generic.List<string> { "Speed" };
+        capture.MinBufferSize = 10;
+
+        capture.Start(null);
+        System.Threading.Thread.Sleep(500);
+        capture.Stop();
+        System.Threading.Thread.Sleep(200);
+        var result = (TestbenchMock.Common.CaptureResult.CaptureResult)capture.CaptureResult;
+        var time = ((ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IFloatVectorValue)result.ExtractSignalValue("Task10ms", "Speed").XVector).Value;
+        capture.Dispose();
+
+        Assert.True(time.Count >= 200, $"{time.Count} samples");
+        Assert.Equal(0.100, time[100], 9);
+    }
+}
