@@ -444,9 +444,11 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                 case NotifyCollectionChangedAction.Replace:
                     // Only the first new item is used and its cast is unchecked, so a replacement
-                    // that is not a Player throws here.
-                    this.fellows[e.OldStartingIndex].IsValid = false;
-                    this.fellows[e.OldStartingIndex] = new FellowAutomation((Player)e.NewItems[0], this.trafficScenario);
+                    // that is not a Player throws here. The model position is converted to a
+                    // position among the Player entries only.
+                    int replaced = this.encapsulatedObject.AvailableObjects.Take(e.OldStartingIndex).OfType<Player>().Count();
+                    this.fellows[replaced].IsValid = false;
+                    this.fellows[replaced] = new FellowAutomation((Player)e.NewItems[0], this.trafficScenario);
                     break;
 
                 case NotifyCollectionChangedAction.Reset:
