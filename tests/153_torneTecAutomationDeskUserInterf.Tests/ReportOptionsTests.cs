@@ -57,4 +57,18 @@ public sealed class ReportOptionsTests : IDisposable
         Assert.Equal("PDF", read.OutputType);
         Assert.Equal(2, read.LogoAlignment);
     }
+
+    [Fact]
+    public void AnHtmlTemplateWithALowerCaseOutputType_StaysChosenAfterTheSettingsAreReloaded()
+    {
+        WriteStylesheet(Path.Combine(productRoot, "python_modules", "resources", "report", "stylesheets", "web.xsl"), "Web report", "html");
+        var environment = new EnvironmentAccessor(Path.Combine(folder, "automationdesk.exe"));
+        var options = new ReportOptions(environment);
+        options.StylesheetIndex = options.StyleSheetDisplayNames.IndexOf("Web report");
+        options.WriteToUCD();
+
+        var read = new ReportOptions(environment);
+        Assert.Equal(1, read.StylesheetType);
+        Assert.Equal("Web report", read.StyleSheetDisplayNames[read.StylesheetIndex]);
+    }
 }

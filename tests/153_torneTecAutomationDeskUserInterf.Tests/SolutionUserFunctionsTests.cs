@@ -105,4 +105,49 @@ public sealed class SolutionUserFunctionsTests : IDisposable
             SolutionInfosManager.Deinitialize();
         }
     }
+
+    [Fact]
+    public void UserFunctions_OfTheReadableFiles_AreAddedAndRemoved_WhenAnotherFileIsMissing()
+    {
+        string config = Path.Combine(folder, "config");
+        Directory.CreateDirectory(config);
+        File.WriteAllText(Path.Combine(config, "ProductInformation.xml"),
+            "<ProductInformation><SingleProductInformation UniqueName='AutomationDesk'>" +
+            "<Versions><Version MajorVersion='24' MinorVersion='1' MaintenanceVersion='0' /></Versions>" +
+            "<GenericAttributes><GenericAttribute Name='UserFunctions' Value='missing.xml' />" +
+            "<GenericAttribute Name='UserFunctions' Value='tools.xml' /></GenericAttributes>" +
+            "</SingleProductInformation></ProductInformation>");
+        File.WriteAllText(Path.Combine(config, "tools.xml"),
+            "<Settings><Element Name='Frame'><Element Name='User Functions'>" +
+            "<Element Name='Flash'><Key Name='Tooltip'>Flashes</Key><Key Name='Executable'>flash.exe</Key></Element>" +
+            "</Element></Element></Settings>");
+        string guid = Guid.NewGuid().ToString();
+        var installation = new InstallationSet { Type = InstallationSetKind.Host, GUID = guid, Version = "24.1.0.7" };
+        var extension = new AppExtension { ApplicationName = "AutomationDesk", MinimumVersion = new Version(24, 0), RootPath = folder, RelConfigPath = "config" };
+        SessionManagerFactory.Installations.Add(installation);
+        SessionManagerFactory.AppExtensions.Add(extension);
+        var frameFunctions = new FrameUserFunctions();
+        var frame = new FrameComponentHost("AutomationDesk", "24.1", folder, new string[0]);
+        frame.Exports[typeof(IUserFunctionsManager)] = frameFunctions;
+        var component = new SiteRecorder();
+        frame.Start(new IFrameComponent[] { component });
+        try
+        {
+            SolutionInfosManager manager = SolutionInfosManager.GetSingleton();
+            manager.Initialize(guid);
+
+            manager.AddUserFunctions(component.Site);
+            IUserFunction flash = Assert.Single(frameFunctions.Functions);
+            Assert.Equal("flash.exe", flash.Command);               // the key after an unknown one is read
+
+            manager.RemoveUserFunctions(component.Site);            // no description or arguments
+            Assert.Empty(frameFunctions.Functions);
+        }
+        finally
+        {
+            SessionManagerFactory.Installations.Remove(installation);
+            SessionManagerFactory.AppExtensions.Remove(extension);
+            SolutionInfosManager.Deinitialize();
+        }
+    }
 }
