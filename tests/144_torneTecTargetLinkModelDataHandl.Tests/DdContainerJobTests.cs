@@ -137,6 +137,24 @@ namespace ModelElementDdDataContainer.Tests
         }
 
         [Fact]
+        public void SenderReceiverPort_ReadsBackEachComSpecOnce()
+        {
+            var port = new DdRefDataSenderReceiverPort("/Pool/SWC/P", 3) { IndirectApi = true };
+            port.DataReceiverComSpecsWithEnableUpdateOn.Add(new DdRefDataReceiverComSpec("a", 3) { DdRelPathOfDataElementRef = "A" });
+            port.DataReceiverComSpecsWithEnableUpdateOn.Add(new DdRefDataReceiverComSpec("b", 3) { DdRelPathOfDataElementRef = "B" });
+            var stream = port.GetByteStream().ToArray();
+
+            var read = new DdRefDataSenderReceiverPort();
+            int offset = 0;
+            Assert.True(read.PutByteStream(stream, ref offset));
+            offset = 0;
+            Assert.True(read.PutByteStream(stream, ref offset));
+
+            Assert.True(read.IndirectApi);
+            Assert.Equal(new[] { "A", "B" }, read.DataReceiverComSpecsWithEnableUpdateOn.Select(x => x.DdRelPathOfDataElementRef));
+        }
+
+        [Fact]
         public void TreeNode_TellsWhyItCannotBeSelected()
         {
             var node = new DdTreeData("v", "Variable", Selectable.NotFloat, 0, 1, 0);
