@@ -122,6 +122,32 @@ public class ProgressBarTests : IDisposable
         Assert.Equal(CancelReason.None, batch.CancelReason);
     }
 
+    [Fact]
+    public void AsyncTask_WhoseRunThrows_StopsListeningToStatusMessages()
+    {
+        IProgressBarStatus seen = null;
+        this.RunBatch(b => b.AddTask(
+            this.Step("init", s => { s.IsAsyncTask = true; s.EndValue = 10; return true; }),
+            this.Step("run", s => { seen = s; throw new InvalidOperationException("MATLAB did not start"); }),
+            this.Step("finish")));
+        var before = seen.CurrentValue;
+
+        ServiceProvider.Instance.Service<IEventAggregator>().GetEvent<ProgressbarStatusMessageAggEvent>()
+            .Publish(new ProgressbarStatusMessageData { TsId = seen.TsId, Counter = 4 });
+
+        Assert.Equal(before, seen.CurrentValue);
+    }
+
+    [Fact]
+    public void Dispose_ShutsTheSchedulerDown()
+    {
+        var other = new TaskBatchScheduler(null);
+        other.Dispose();
+
+        Assert.True(other.HasShutdown);
+        Assert.False(other.AddTaskBatch(other.CreateTaskBatch(b => { }, TaskBatchType.MatlabTask)));
+    }
+
     [Theory]
     [InlineData(false, true)]
     [InlineData(true, false)]
