@@ -87,5 +87,32 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
             Assert.Equal("% general settings", File.ReadAllText(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Setting) + ProcExecAdapter.Instance.GeneralSettingsFile));
             Assert.Equal(conversion, File.ReadAllText(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Conversions, "Units.mmc")));
         }
+
+        [Fact]
+        public void AMeasurementTypeThatCannotBeWrittenMakesTheImportReportFailure()
+        {
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), new ProjectDataSupply(Path.Combine(this.root, "Project"), "Experiment1"));
+            var configuration = new ParameterSetConfiguration(new ModelConfiguration());
+            configuration.ParameterSetInfos.AddByName("Wet").Active = true;
+            configuration.UpdateParameterSets();
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), new ParameterizationComponent(configuration));
+            ServiceProvider.Instance.AddService(typeof(IParametersetConfiguration), configuration);
+            string archive = Path.Combine(this.root, "Archive");
+            Directory.CreateDirectory(Path.Combine(archive, "Processing"));
+            Assert.True(MType.SerializeMType(new MType(), Path.Combine(archive, "Processing", "Engine.xml"), true));
+            // A file stands where the folder of the imported measurement type would be made.
+            string types = Path.GetDirectoryName(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Engine.xml"));
+            Directory.CreateDirectory(Path.GetDirectoryName(types));
+            File.WriteAllText(types, string.Empty);
+            IParameterSetImportExportSupport import = new ProcessingMD();
+            import.StartImport(archive);
+            while (import.AddImportWizardStep() != null)
+            {
+            }
+
+            Assert.False(import.ExecuteImport());
+            import.EndImport(false);
+        }
     }
 }

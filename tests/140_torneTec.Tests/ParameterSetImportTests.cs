@@ -78,6 +78,28 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
         }
 
         [Fact]
+        public void TheMeasurementTypeStepIsShownAgainWhenClearingTheSuffixBringsTheConflictBack()
+        {
+            string existing = ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Engine.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(existing));
+            Assert.True(MType.SerializeMType(Type("rpm"), existing, true));
+            string archive = Path.Combine(this.root, "Archive");
+            Directory.CreateDirectory(Path.Combine(archive, "Processing"));
+            Assert.True(MType.SerializeMType(Type("rpm", "torque"), Path.Combine(archive, "Processing", "Engine.xml"), true));
+            IParameterSetImportExportSupport processing = new ProcessingMD();
+            processing.StartImport(archive);
+            IParameterSetImportStep step = processing.AddImportWizardStep();
+
+            step.SecondaryInputText = "_new";
+            Assert.False(step.ShowStep);
+            step.SecondaryInputText = string.Empty;
+
+            Assert.True(step.ShowStep);
+            Assert.Equal(ParameterSetImportStates.ReadyAndConflicts, step.ImportState);
+            processing.EndImport(false);
+        }
+
+        [Fact]
         public void AnImportedMeasurementTypeOfAnOlderFileVersionIsReportedAsNotMigratableAndNotImported()
         {
             string archive = Path.Combine(this.root, "Archive");
