@@ -164,6 +164,33 @@ namespace RealTimeTestingTests
         }
 
         [Fact]
+        public void Server_CommonMessagesOfTheCore_ReadTheTextsOfTheMainModule()
+        {
+            string copy = Directory.CreateDirectory(Path.Combine(dir, "server")).FullName;
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(RealTimeTestManagerServer).Assembly.Location)))
+            {
+                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
+            }
+            File.WriteAllText(Path.Combine(copy, "Messages_72.txt"), "5=Two sequences in {0} and {1}\n");
+            var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(copy, "RTTManagerServer.dll")}\"")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                UseShellExecute = false,
+                WorkingDirectory = dir,
+            };
+            start.Environment["TORNETEC_PRODUCT_ROOT"] = dir;
+
+            using var process = Process.Start(start);
+            process.StandardInput.Write("log common-error 5 x y\nshutdown\n");
+            process.StandardInput.Close();
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+
+            Assert.Contains("message: Two sequences in x and y", output);
+        }
+
+        [Fact]
         public void RegistrationSwitches_EndTheProgramWithoutStartingTheCore()
         {
             foreach (string option in new[] { "/RegServer", "/unregserver" })
