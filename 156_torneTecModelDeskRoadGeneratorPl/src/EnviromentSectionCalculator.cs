@@ -231,22 +231,13 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             var newSections = new List<EnvironmentSection>();
             var outerLaneRoadMarksDictionary = new Dictionary<double, (bool isLeftSide, List<t_road_lanes_laneSection_lcr_lane_roadMark> roadMarks)[]>();
             SortedSet<double> sValues;
-            List<t_road_lanes_laneSection_lcr_lane_roadMark> leftRoadMarks;
-            List<t_road_lanes_laneSection_lcr_lane_roadMark> rightRoadMarks;
 
             // Gets the correct road mark that covers relativeSValue
             t_road_lanes_laneSection_lcr_lane_roadMark GetRoadMarkAtS(bool isLeftSide, double relativeSValue)
             {
                 double sectionS = outerLaneRoadMarksDictionary.Keys.Where(key => key <= relativeSValue)
                     .DefaultIfEmpty(outerLaneRoadMarksDictionary.Keys.Min()).Max();
-                if (isLeftSide)
-                {
-                    return outerLaneRoadMarksDictionary[sectionS][0].roadMarks.OrderBy(roadMark => roadMark.sOffset).LastOrDefault(roadMark => sectionS + roadMark.sOffset <= relativeSValue);
-                }
-                else
-                {
-                    return outerLaneRoadMarksDictionary[sectionS][1].roadMarks.OrderBy(roadMark => roadMark.sOffset).LastOrDefault(roadMark => sectionS + roadMark.sOffset <= relativeSValue);
-                }
+                return outerLaneRoadMarksDictionary[sectionS][isLeftSide ? 0 : 1].roadMarks.OrderBy(roadMark => roadMark.sOffset).LastOrDefault(roadMark => sectionS + roadMark.sOffset <= relativeSValue);
             }
 
             // Step 1:
@@ -360,10 +351,6 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             // Store all sections in OpenDrive sorting them by their s-values
             sValues = new SortedSet<double>();
 
-            // Collect all road marks for the left and right side
-            leftRoadMarks = new List<t_road_lanes_laneSection_lcr_lane_roadMark>();
-            rightRoadMarks = new List<t_road_lanes_laneSection_lcr_lane_roadMark>();
-
             // Collect all s-values for the outer road marks
             foreach (double absoluteSValue in outerLaneRoadMarksDictionary.Keys)
             {
@@ -377,10 +364,6 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                         sValues.Add(absoluteSValue + roadMark.sOffset);
                     }
                 }
-
-                // Add all road marks from the current lane section sOffset to the reference lists
-                leftRoadMarks.AddRange(outerLaneRoadMarksDictionary[absoluteSValue][0].roadMarks);
-                rightRoadMarks.AddRange(outerLaneRoadMarksDictionary[absoluteSValue][1].roadMarks);
 
                 // Add the s-value of the start of the current lane sections
                 sValues.Add(absoluteSValue);

@@ -1142,12 +1142,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                     }
 
                     jshape.Name = shape.Name;
-                    // The new shape is put first, the earlier shapes follow in reverse, and the list is then reversed, so shapes keep the
-                    // order in which they were added, with the newest last.
-                    var arrayOfPossibleJunctionShapes = new List<www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Shape> { jshape };
-                    arrayOfPossibleJunctionShapes.AddRange(junction.ShapeList.Reverse());
-                    arrayOfPossibleJunctionShapes.Reverse();
-                    junction.ShapeList = arrayOfPossibleJunctionShapes.ToArray();
+                    // The new shape is appended, so shapes keep the order in which they were added, with the newest last.
+                    junction.ShapeList = [.. junction.ShapeList, jshape];
                 }
 
                 //Add Signals (e.g. traffic lights, stop signs)

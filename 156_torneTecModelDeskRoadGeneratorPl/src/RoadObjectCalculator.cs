@@ -646,17 +646,13 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                         shape.Name = obj.name;
 
                         //add shape to road
-                        List<RG54Model.Shape> shapes = [shape];
-
                         if (road != null)
                         {
-                            shapes.InsertRange(0, road.ShapeList);
-                            road.ShapeList = [.. shapes];
+                            road.ShapeList = [.. road.ShapeList, shape];
                         }
                         else
                         {
-                            shapes.InsertRange(0, junction.ShapeList);
-                            junction.ShapeList = [.. shapes];
+                            junction.ShapeList = [.. junction.ShapeList, shape];
                         }
                         return;
                     }
