@@ -157,6 +157,21 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             return true;
         }
 
+        // Reports the first node that is not a number as a type mismatch.
+        private bool AllNodesAreNumbers(Global.VariableDescriptionContainerPartData.Id containerPartId, InitialValueTreeNode[] nodes, int lineNumber)
+        {
+            foreach (var valueNode in nodes)
+            {
+                if (valueNode.Type != InitialValueTreeNodeType.Number)
+                {
+                    messageSink?.ReportVariableValueTypeMismatch(containerPartId, valueNode.ToString(), valueNode.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
         private bool CreateAxisValue(Global.VariableDescriptionContainerPartData.Id containerPartId, CalibratableAxis axis, in InitialValueTreeNode node, int lineNumber)
         {
             // A bare number is allowed only for an axis with a single point; every other axis
@@ -188,13 +203,9 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
                 return false;
             }
 
-            foreach (var valueNode in initialValues)
+            if (!AllNodesAreNumbers(containerPartId, initialValues, lineNumber))
             {
-                if (valueNode.Type != InitialValueTreeNodeType.Number)
-                {
-                    messageSink?.ReportVariableValueTypeMismatch(containerPartId, valueNode.ToString(), valueNode.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
-                    return false;
-                }
+                return false;
             }
 
             axis.InitialValues.AddRange(initialValues.Select(n =>
@@ -242,13 +253,9 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
                 return false;
             }
 
-            foreach (var valueNode in elementNodes)
+            if (!AllNodesAreNumbers(containerPartId, elementNodes, lineNumber))
             {
-                if (valueNode.Type != InitialValueTreeNodeType.Number)
-                {
-                    messageSink?.ReportVariableValueTypeMismatch(containerPartId, valueNode.ToString(), valueNode.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
-                    return false;
-                }
+                return false;
             }
 
             if (((IFunctionValuesComponent)lookupVariable.TypeInfo.Components[0]).MemoryLayout == MemoryLayout.FlatZMajor)
