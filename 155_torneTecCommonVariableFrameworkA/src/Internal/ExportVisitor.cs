@@ -233,18 +233,19 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
 
 
         /// <summary>
-        /// Returns true when the path ends with any recorded no-A2ML path. The match is ordinal and
-        /// case-sensitive, and the recorded paths are stored in upper case.
+        /// Returns true when the path ends with any recorded no-A2ML path. The recorded paths are
+        /// stored in upper case and the path is upper-cased once, so the match ignores case.
         /// </summary>
         private bool IsNoAmlBlock(string fullName)
         {
+            string upperName = fullName.ToUpperInvariant();
             // A linear scan over all recorded paths, because the lookup is by suffix and cannot
             // use set membership.
             foreach (string full in this.noAmlBlocks)
             {
                 // A suffix match lets a recorded path such as "/A/B" match a longer IF_DATA path
                 // such as "/X/A/B".
-                if (fullName.ToUpperInvariant().EndsWith(full, StringComparison.InvariantCulture))
+                if (upperName.EndsWith(full, StringComparison.InvariantCulture))
                 {
                     return true;
                 }
