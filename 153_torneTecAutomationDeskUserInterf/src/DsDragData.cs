@@ -268,7 +268,8 @@ namespace torneTec.AutomationDesk.UserInterface
                dataType |= DSDragDataTypes.TamItem;
             }
             
-            if( dataObject.GetDataPresent(AUDText) == true )
+            bool hasText = dataObject.GetDataPresent(AUDText) == true;
+            if( hasText )
             {
                tamUnicode = dataObject.GetData(AUDText) as String;
                dataType |= DSDragDataTypes.UnicodeText;
@@ -277,7 +278,7 @@ namespace torneTec.AutomationDesk.UserInterface
             // No ID payload resets everything, unless text was read just before.
             if( ret == null )
             {
-               string text = dataObject.GetDataPresent(AUDText) ? tamUnicode : null;
+               string text = hasText ? tamUnicode : null;
                Reset();
                if( text != null )
                {
