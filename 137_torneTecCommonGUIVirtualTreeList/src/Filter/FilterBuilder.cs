@@ -101,8 +101,6 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
                     var variables = replacements
                        .ToDictionary(p => p.Key, p => Expression.Parameter(typeof(IComparable), p.Value));
 
-                    var parameters = variables.Values;
-
                     var assignStatements = variables
                        .Select(p => Expression.Assign(p.Value, CreateGetPropertyExpression<T>(p.Key)));
 
@@ -110,7 +108,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
 
                     // The assignments come before the rewritten body, and a block yields its last
                     // expression, so the filter result is the block's value.
-                    return Expression.Block(parameters, assignStatements.Cast<Expression>().Union(new[] { newExpression }));
+                    return Expression.Block(variables.Values, assignStatements.Cast<Expression>().Union(new[] { newExpression }));
                 }
             }
 
