@@ -619,13 +619,13 @@ namespace torneTec.ModelDesk.ProcessingMD
                                             if (!ProjectExperimentAdapter.RemoveSilently)
                                                 MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name));
                                         }
-                                        else if (System.IO.Directory.Exists(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name))
+                                        else if (System.IO.Directory.Exists(itemName))
                                         {
-                                            System.IO.Directory.Delete(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name, true);
+                                            System.IO.Directory.Delete(itemName, true);
 
                                             // Success is reported only for interactive removals.
                                             if (!ProjectExperimentAdapter.RemoveSilently)
-                                                MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name));
+                                                MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(itemName));
                                         }
                                     }
                                     catch
