@@ -380,6 +380,14 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
         #region Simulation Model Binding
         /// <summary>
+        /// Converts a position in the model's object list into a position among its Player entries only.
+        /// </summary>
+        private int PlayerPosition(int modelIndex)
+        {
+            return this.encapsulatedObject.AvailableObjects.Take(modelIndex).OfType<Player>().Count();
+        }
+
+        /// <summary>
         /// Handles collection change events of automotive objects.
         /// </summary>
         /// <param name="sender">The sender.</param>
@@ -393,7 +401,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 case NotifyCollectionChangedAction.Add:
                     // Insertion starts at the number of Player entries before the model's index and
                     // moves forward only for Player items, so wrappers stay in model order.
-                    int index = this.encapsulatedObject.AvailableObjects.Cast<object>().Take(e.NewStartingIndex).OfType<Player>().Count();
+                    int index = this.PlayerPosition(e.NewStartingIndex);
                     foreach (object item in e.NewItems)
                     {
                         Player fellow = item as Player;
@@ -433,7 +441,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     if (moved != null)
                     {
                         int oldPosition = this.fellows.IndexOf(this.fellows.FirstOrDefault(f => f.Index == ((UniqueID)moved).ID));
-                        int newPosition = this.encapsulatedObject.AvailableObjects.Cast<object>().Take(e.NewStartingIndex).OfType<Player>().Count();
+                        int newPosition = this.PlayerPosition(e.NewStartingIndex);
                         if (oldPosition >= 0)
                         {
                             this.fellows.Move(oldPosition, newPosition);
@@ -446,7 +454,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                     // Only the first new item is used and its cast is unchecked, so a replacement
                     // that is not a Player throws here. The model position is converted to a
                     // position among the Player entries only.
-                    int replaced = this.encapsulatedObject.AvailableObjects.Take(e.OldStartingIndex).OfType<Player>().Count();
+                    int replaced = this.PlayerPosition(e.OldStartingIndex);
                     this.fellows[replaced].IsValid = false;
                     this.fellows[replaced] = new FellowAutomation((Player)e.NewItems[0], this.trafficScenario);
                     break;
