@@ -308,16 +308,14 @@ namespace torneTec.XIL.Testbench.Server.Helpers
                     throw new ArgumentException($"Could not find method with the given number of arguments.", nameof(request));
                 }
 
-                // The index i and the types list are reset for every candidate, so each lookup
-                // uses only the types gathered for that candidate's own parameters.
-                int i = 0;
-                List<Type> types = new List<Type>();
+                // The index i and the types list belong to one candidate, so each lookup uses only
+                // the types gathered for that candidate's own parameters.
                 foreach (MethodInfo possibleMethodInfo in potentialMethodInfosByArgNumber)
                 {
                     try
                     {
-                        i = 0;
-                        types.Clear();
+                        int i = 0;
+                        List<Type> types = new List<Type>();
                         foreach (ParameterInfo parameterInfo in possibleMethodInfo.GetParameters())
                         {
                             // IBaseValue and enum parameters use their declared type directly.
