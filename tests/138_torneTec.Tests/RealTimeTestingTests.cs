@@ -136,8 +136,11 @@ namespace RealTimeTestingTests
             Assert.Contains("RTT core stand-in shut down", output);
         }
 
-        [Fact]
-        public void Server_ReadsItsMessageTextsFromTheFileBesideTheProgram()
+        [Theory]
+        [InlineData("log error 5 x y")]
+        // The core's common messages read the texts of the main module.
+        [InlineData("log common-error 5 x y")]
+        public void Server_ReadsItsMessageTextsFromTheFileBesideTheProgram(string command)
         {
             string copy = Directory.CreateDirectory(Path.Combine(dir, "server")).FullName;
             foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(RealTimeTestManagerServer).Assembly.Location)))
@@ -155,34 +158,7 @@ namespace RealTimeTestingTests
             start.Environment["TORNETEC_PRODUCT_ROOT"] = dir;
 
             using var process = Process.Start(start);
-            process.StandardInput.Write("log error 5 x y\nshutdown\n");
-            process.StandardInput.Close();
-            string output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-
-            Assert.Contains("message: Two sequences in x and y", output);
-        }
-
-        [Fact]
-        public void Server_CommonMessagesOfTheCore_ReadTheTextsOfTheMainModule()
-        {
-            string copy = Directory.CreateDirectory(Path.Combine(dir, "server")).FullName;
-            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(RealTimeTestManagerServer).Assembly.Location)))
-            {
-                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
-            }
-            File.WriteAllText(Path.Combine(copy, "Messages_72.txt"), "5=Two sequences in {0} and {1}\n");
-            var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(copy, "RTTManagerServer.dll")}\"")
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                UseShellExecute = false,
-                WorkingDirectory = dir,
-            };
-            start.Environment["TORNETEC_PRODUCT_ROOT"] = dir;
-
-            using var process = Process.Start(start);
-            process.StandardInput.Write("log common-error 5 x y\nshutdown\n");
+            process.StandardInput.Write(command + "\nshutdown\n");
             process.StandardInput.Close();
             string output = process.StandardOutput.ReadToEnd();
             process.WaitForExit();
