@@ -92,7 +92,9 @@ namespace torneTec.ModelDesk.TestingMD.FrameSupport
                 string backupTarget = Path.ChangeExtension(filepath, Properties.Resources.File_Test_Extension);
                 // A temporary file is created first and then renamed by extension, so the migrator
                 // writes to a fresh path and never to the source.
-                string tempfilepath = Path.ChangeExtension(Path.GetTempFileName(), Properties.Resources.File_Test_Extension);
+                string tempbasepath = Path.GetTempFileName();
+                string tempfilepath = Path.ChangeExtension(tempbasepath, Properties.Resources.File_Test_Extension);
+                try { File.Delete(tempbasepath); } catch { }
 
                 bool isValid = this.migrationManager.IsValid(filepath);
                 // Files already in the current format are left untouched but still logged as
@@ -109,6 +111,7 @@ namespace torneTec.ModelDesk.TestingMD.FrameSupport
                     WriteToLogfile(Info.LogFilePath, string.Format(Resources.Project_Migration_Fail, eef, Info.VersionStep.TargetVersion.VersionString));
                     // The first failed conversion stops the loop, so later files stay unmigrated
                     // and the success line is never written.
+                    try { File.Delete(tempfilepath); } catch { }
                     return false;
                 }
 
@@ -123,6 +126,7 @@ namespace torneTec.ModelDesk.TestingMD.FrameSupport
                 catch
                 {
                     WriteToLogfile(Info.LogFilePath, string.Format(Resources.Project_Migration_Fail, eef, Info.VersionStep.TargetVersion.VersionString));
+                    try { File.Delete(tempfilepath); } catch { }
                     return false;
                 }
 
