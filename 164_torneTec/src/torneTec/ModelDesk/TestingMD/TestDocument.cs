@@ -89,7 +89,7 @@ namespace torneTec.ModelDesk.TestingMD
 			}
 			else
 			{
-				// A null model is rejected here, because IsModified and Close dereference
+				// A null model is rejected here, because IsModified dereferences
 				// TestModel without checking it.
 				throw new ArgumentNullException();
 			}
@@ -243,13 +243,12 @@ namespace torneTec.ModelDesk.TestingMD
 					return this.PromptSaveFile();
 				case SaveBehavior.Save:
 					return this.SaveFile();
-				// SaveAs takes the same path as Save, so the file-name dialog appears only when no
-				// document path exists yet.
+				// SaveAs always shows the file-name dialog.
 				case SaveBehavior.SaveAs:
-					return this.SaveFile();
+					return this.SaveFile(true);
 				case SaveBehavior.DontSave:
-					// DontSave returns false, which by the contract above lets the window close.
-					return false;
+					// DontSave returns true, which by the contract above lets the window close.
+					return true;
 			}
 
 			return false;
@@ -320,7 +319,7 @@ namespace torneTec.ModelDesk.TestingMD
             }
 
             // Adjust whether this document may really be closed.
-            bool mayClose = TestModel.IsModified;
+            bool mayClose = TestModel != null && TestModel.IsModified;
 
 			// Only a modified model triggers the save prompt. With force set, the prompt offers
 			// just Yes and No, because suppressCancel switches the dialog to YesNo. A declined or
@@ -573,9 +572,12 @@ namespace torneTec.ModelDesk.TestingMD
 
 			this.UpdatePropertyGrid();
 
-			// The timestamp is set before either branch. A plain save keeps it, while Save As
-			// restores the earlier value afterwards.
-			TestModel.LastModification = DateTime.Now;
+			// The timestamp is set unless Save As was requested, so Save As can restore the
+			// earlier value afterwards.
+			if (!askForFileName)
+			{
+				TestModel.LastModification = DateTime.Now;
+			}
 
 			// Execute actual SaveAs if the file name has not been specified yet
 			// OR the specification has been set to ON - or at least called once.
@@ -696,7 +698,7 @@ namespace torneTec.ModelDesk.TestingMD
 							if (match != null && match.Success)
 							{
 								//Overwrite-Checks (file must not exist, but may exist if document file path is the same)
-								if (!File.Exists(filename))
+								if (!File.Exists(filename) || filename.Equals(this.DocumentFilePath))
 								{
 									if (filename.Equals(this.DocumentFilePath))
                                     {
@@ -709,8 +711,8 @@ namespace torneTec.ModelDesk.TestingMD
 								}
                                 else
                                 {
-									// Any existing file is refused, including the document's own
-									// current path, so Save As can never overwrite a file.
+									// Any other existing file is refused, so Save As never
+									// overwrites another file.
 									MessageManagerAdapter.Instance.Submit(new MAIN_OVERWRITE_TEST_NOT_ALLOWED());
 									confirmed = false;
 								}
@@ -770,6 +772,7 @@ namespace torneTec.ModelDesk.TestingMD
 						//reset DocumentFilePath
 						this.DocumentFilePath = oldDocumentFilePath;
 						TestModel.Name = oldDocumentName;
+						this.DocumentName = oldDocumentName;
 						TestModel.AbsFilePath = this.DocumentFilePath;
 						TestModel.LastModification = originalModificationDate;
 						result = FileOperationResults.Failed;
