@@ -57,13 +57,18 @@ namespace torneTec.ModelDesk.TestingMD {
         /// </summary>
         public void ActivateTest(string Test) {
             MessageManagerAdapter.Instance.IsAutomated = true;
-            // using relatively localized file path
-            var contentRelativeFolderPath = FactoryManager.Instance.GetFactory<IProjectExperimentAdapterHolder>().Instance.GetAbsoluteFolderPath(ExperimentContentType.Test);
-            var contentFileName = Path.GetFileNameWithoutExtension(Test);
-            var contentAbsoluteFilePath = Path.Combine(contentRelativeFolderPath, contentFileName + Resources.File_Test_Extension);
-            var contentRelativeFilePath = OperatingSystemHelper.MakeRelativePath(contentRelativeFolderPath, contentAbsoluteFilePath);
-            var opened = DocumentManager.ActivateTestFromRelativePath(contentRelativeFilePath);
-            MessageManagerAdapter.Instance.ResetAutomationFlag();
+            bool opened;
+            try {
+                // using relatively localized file path
+                var contentRelativeFolderPath = FactoryManager.Instance.GetFactory<IProjectExperimentAdapterHolder>().Instance.GetAbsoluteFolderPath(ExperimentContentType.Test);
+                var contentFileName = Path.GetFileNameWithoutExtension(Test);
+                var contentAbsoluteFilePath = Path.Combine(contentRelativeFolderPath, contentFileName + Resources.File_Test_Extension);
+                var contentRelativeFilePath = OperatingSystemHelper.MakeRelativePath(contentRelativeFolderPath, contentAbsoluteFilePath);
+                opened = DocumentManager.ActivateTestFromRelativePath(contentRelativeFilePath);
+            }
+            finally {
+                MessageManagerAdapter.Instance.ResetAutomationFlag();
+            }
             // The automation flag is already reset at this point, so a failed activation reaches
             // the caller as an exception without leaving automation mode switched on.
             if (!opened)
