@@ -359,9 +359,9 @@ namespace torneTec.BusAccess.Ethernet
 			IntPtr intPtr = Utilities.StringToHGlobalAnsi(SearchAttribute);
 			fixed (byte* ptr = &@ref.SearchAttribute)
 			{
-				// The whole string length is copied into the 256-byte inline buffer, starting at
-				// the first byte of SearchAttribute.
-				Utilities.CopyMemory((IntPtr)ptr, intPtr, SearchAttribute.Length);
+				// At most 256 bytes of the string are copied into the 256-byte inline buffer,
+				// starting at the first byte of SearchAttribute.
+				Utilities.CopyMemory((IntPtr)ptr, intPtr, Math.Min(SearchAttribute.Length, 256));
 			}
 			// The unmanaged ANSI copy is freed only after CopyMemory has read it. Moving this line
 			// above the copy would read freed memory.
