@@ -296,7 +296,7 @@ namespace com.teldevel.cps.rt
             int len = System.Runtime.InteropServices.Marshal.SizeOf(obj);
             byte[] arr = new byte[len];
             IntPtr ptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len);
-            System.Runtime.InteropServices.Marshal.StructureToPtr(obj, ptr, true);
+            System.Runtime.InteropServices.Marshal.StructureToPtr(obj, ptr, false);
             System.Runtime.InteropServices.Marshal.Copy(ptr, arr, 0, len);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             return arr;
@@ -367,8 +367,9 @@ namespace com.teldevel.cps.rt
             }
             catch
             {
-                // A marshalling failure is not rethrown; Release is called instead.
+                // A marshalling failure calls Release and is then rethrown.
                 Release();
+                throw;
             }
         }
 
