@@ -702,8 +702,8 @@ namespace torneTec.Common.BusData.Importer
         }
 
         /// <summary>
-        /// Reports a cycle when the root container, or a container already visited, is reached
-        /// again through nested containers or a secured PDU's payload.
+        /// Reports a cycle when the root container, or a container on the current path, is
+        /// reached again through nested containers or a secured PDU's payload.
         /// </summary>
         private bool DetermineCyclicReference(IContainerIPDU rootContainerPdu, IContainerIPDU containerPdu, ref ICollection<IIPDU> references)
         {
@@ -718,9 +718,9 @@ namespace torneTec.Common.BusData.Importer
             {
                 if (iPduTriggering?.IPDU is IContainerIPDU temp)
                 {
-                    if (!(retVal = temp.Equals(rootContainerPdu)))
+                    if (temp.Equals(rootContainerPdu) || DetermineCyclicReference(rootContainerPdu, temp, ref references))
                     {
-                        retVal = DetermineCyclicReference(rootContainerPdu, temp, ref references);
+                        retVal = true;
                         break;
                     }
                 }
@@ -737,6 +737,7 @@ namespace torneTec.Common.BusData.Importer
                 }
             }
 
+            references.Remove(containerPdu);
             return retVal;
         }
 
@@ -1812,7 +1813,7 @@ namespace torneTec.Common.BusData.Importer
                                 // FLOAT32 is chosen only when the feature is on and the physical
                                 // range computed from factor and offset lies within the float
                                 // range. Otherwise DOUBLE is used.
-                                if (IsFeatureEnabled(Importer.Features.DerivePhysicalTypeFloat32InsteadOfFloat64IfPossible) && CalculateCodedLimits(coding, calculatedFactor, calculatedOffset, out double codedLowerLimit, out double codedUpperLimit) && codedLowerLimit >= float.MinValue && codedUpperLimit <= float.MaxValue)
+                                if (IsFeatureEnabled(Importer.Features.DerivePhysicalTypeFloat32InsteadOfFloat64IfPossible) && CalculateCodedLimits(coding, calculatedFactor, calculatedOffset, out double codedLowerLimit, out double codedUpperLimit) && Math.Min(codedLowerLimit, codedUpperLimit) >= float.MinValue && Math.Max(codedLowerLimit, codedUpperLimit) <= float.MaxValue)
                                 {
                                     derivedPhysicalDataType = EDataType.eFLOAT32;
                                 }
@@ -2100,7 +2101,7 @@ namespace torneTec.Common.BusData.Importer
                                 upperLimit = (double)(rangeSize - 1);
                             }
                             // A negative factor leaves lowerLimit above upperLimit. The float32
-                            // check in DerivePhysicalBaseDataTypeLinear compares them one-sidedly.
+                            // check in DerivePhysicalBaseDataTypeLinear compares them regardless of order.
                             lowerLimit = (lowerLimit * factor) + offset;
                             upperLimit = (upperLimit * factor) + offset;
 
