@@ -190,11 +190,12 @@ internal class BusDataExporter : IBusDataExporter, IExportConfiguration, IFeatur
                                 }
                             }
                             var fullFileName = Path.Combine(exportDirectoryName, fileName + ".dbc");
+                            DateTime? previousWriteTime = File.Exists(fullFileName) ? File.GetLastWriteTimeUtc(fullFileName) : null;
                             ProcessExport(canCluster, fullFileName);
                             // Only files that really got written are reported, because the cluster
                             // overload returns silently for J1939 clusters or CAN clusters without
                             // exactly one channel.
-                            if (File.Exists(fullFileName))
+                            if (File.Exists(fullFileName) && File.GetLastWriteTimeUtc(fullFileName) != previousWriteTime)
                             {
                                 fullFileNames.Add(fullFileName);
                             }
