@@ -262,10 +262,8 @@ namespace torneTec.Common.BusData.Importer
                             }
                             // searching for all regards BoRawId and SigGroupName
                             string msb = string.Empty;
-                            // This dereferences the model extension without a null check. A null
-                            // extension here throws, and ExportCluster wraps that in
-                            // ExportFailedException.
-                            if((busDataModelExtension.DbcFileContext_BoRawIdToSignalGroupInfos != null) 
+                            // The group number is read from the model extension when one is given.
+                            if((busDataModelExtension != null) && (busDataModelExtension.DbcFileContext_BoRawIdToSignalGroupInfos != null) 
                                 && busDataModelExtension.DbcFileContext_BoRawIdToSignalGroupInfos.TryGetValue((ulong)rawFrameId, out List<Tuple<string, ulong>> groupInfos))
                             {
                                 foreach(Tuple<string, ulong> groupInfo in groupInfos)
@@ -579,9 +577,8 @@ namespace torneTec.Common.BusData.Importer
                                 if (frameDescr.Description_isSet)
                                 {
                                     // Each set description overwrites the previous one, so only
-                                    // the last one is kept. No space is written between the id and
-                                    // the opening quote.
-                                    Comment_BO__ = "CM_ BO_ " + frameRawIdentifier.ToString() + "\"" + frameDescr.Description + "\";\r\n";
+                                    // the last one is kept.
+                                    Comment_BO__ = "CM_ BO_ " + frameRawIdentifier.ToString() + " \"" + frameDescr.Description + "\";\r\n";
                                 }
                             }
                         }
@@ -794,9 +791,8 @@ namespace torneTec.Common.BusData.Importer
                 {
                     streamWriter.WriteLine($" SG_ {muxSwitch.ShortName} M : {startBit}|{bitLength}@{valueEndianness}- (1,0) [0|0] \"\"  {receivingEcuS}");
                 }
-                // This dereferences the model extension without a null check, so an export without
-                // it throws here and the error is wrapped by ExportCluster.
-                if(muxSwitch.ShortName_isSet && busDataModelExtension.DbcFileContext_BoRawIdToSignalLongSymbols.TryGetValue((ulong)frameRawIdentifier, out List<Tuple<string, string>> rawIdToSgLongSymbols))
+                // The long symbol is read from the model extension when one is given.
+                if(muxSwitch.ShortName_isSet && (busDataModelExtension != null) && busDataModelExtension.DbcFileContext_BoRawIdToSignalLongSymbols.TryGetValue((ulong)frameRawIdentifier, out List<Tuple<string, string>> rawIdToSgLongSymbols))
                 {
                     foreach (Tuple<string,string> sgRawIdToSgLongSymbol in rawIdToSgLongSymbols)
                     {
@@ -1260,16 +1256,14 @@ namespace torneTec.Common.BusData.Importer
                 iSignalBaseShortName = iSignalBase.ShortName;
                 return true;
             }
-            string frameRawIdentifierString = frameRawIdentifier.ToString();
             List<IFrameTriggering> frameTriggerings;
             if ((cluster == null) || (!cluster.Channels.Any()) || 
                 cluster.Channels[0] is not ICANChannel iChannel ||
                 !(frameTriggerings = iChannel.FrameTriggerings.ToList().FindAll(delegate (IFrameTriggering triggering) 
                                                                 {
-                                                                    // This is a substring match on the triggering ID, so
-                                                                    // id "10" also matches a triggering whose ID
-                                                                    // contains "100".
-                                                                    return triggering.ID.Contains(frameRawIdentifierString);
+                                                                    // Matches triggerings whose raw frame id equals the given one.
+                                                                    return TryGetFrameRawIdentifier(cluster, triggering, out IFrame _, out long triggeringRawIdentifier)
+                                                                        && (triggeringRawIdentifier == frameRawIdentifier);
                                                                 })).Any())
             {
                 return false;
