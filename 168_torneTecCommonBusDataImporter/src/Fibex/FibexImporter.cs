@@ -277,7 +277,7 @@ namespace torneTec.Common.BusData.Importer.Fibex
 				}
 				if (XmlSchemaSets.ContainsKey(schemaResourceNamespace))
 					schemaSet = XmlSchemaSets[schemaResourceNamespace];
-				return XmlSchemaSets.ContainsKey(schemaResourceNamespace);
+				return XmlSchemaSets.ContainsKey(schemaResourceNamespace) && schemaSet.Count > 0;
 			}
 			finally
 			{
