@@ -393,7 +393,9 @@ namespace torneTec.Common.BusData.Importer
                     }
 
                     List<string> enumerators = new();
-                    foreach (Tuple<string, string> enumeratorInfo in enumeratorInfos)
+                    List<Tuple<string, string>> sortedEnumeratorInfos = new(enumeratorInfos);
+                    sortedEnumeratorInfos.Sort(DiscriminatorInfosComparison);
+                    foreach (Tuple<string, string> enumeratorInfo in sortedEnumeratorInfos)
                     {
                         // Entries without a name are dropped. If every entry is dropped, this
                         // still writes an enum with an empty body.
