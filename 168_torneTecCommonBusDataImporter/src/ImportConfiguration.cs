@@ -102,10 +102,16 @@ namespace torneTec.Common.BusData.Importer
             }
 
             // Assigning a model that implements IModel subscribes the message handler to its
-            // DataModelMessage event. Setting the property again subscribes again without removing
-            // the handler from the earlier model.
+            // DataModelMessage event. Setting the property again first removes the handler from
+            // the earlier model.
             set
             {
+                // unregister the message event handler from the earlier model
+                if (this.targetModel is IModel previousModel && this.dataModelMessageHandler != null)
+                {
+                    previousModel.DataModelMessage -= this.dataModelMessageHandler;
+                }
+
                 this.targetModel = value;
 
                 // register the message event handler
