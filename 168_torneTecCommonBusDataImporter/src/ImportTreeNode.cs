@@ -105,9 +105,10 @@ namespace torneTec.Common.BusData.Importer
 				{
 					// All children are visited even after a match, so every occurrence of the
 					// entity in the tree is activated.
-					if (childNode.ActivatePathToEntity(entityToImport) && !isRoot)
+					if (childNode.ActivatePathToEntity(entityToImport))
 					{
-						needsToBeImported = true;
+						if (!isRoot)
+							needsToBeImported = true;
 						resultOfCurrentNode |= activateCurrentNode;
 					}
 				}
