@@ -332,10 +332,13 @@ namespace torneTec.Common.BusData.Importer.Importer
 
             // Remove Arguments which dont belong to any of the services
             ICollection<string> argumentIds;
-            // The MethodAndArgument map itself is not pruned by method id here. Its values are
-            // taken as they stand.
+            // The MethodAndArgument map is first pruned by method id, so only arguments of
+            // surviving methods are kept.
+            ConnectionContainerStorage.MethodAndArgument.RemoveAllExcept(methodIds);
             TryGetValues(ConnectionContainerStorage.MethodAndArgument.Values, out argumentIds);
             CreationContainerStorage.Arguments.RemoveAllExcept(argumentIds);
+            ConnectionContainerStorage.ArgumentAndApplicationDataType.RemoveAllExcept(argumentIds);
+            ConnectionContainerStorage.ArgumentAndImplementationDataType.RemoveAllExcept(argumentIds);
 
             // collecting references datatypes of available events
             List <string> referencedApplicationDataTypeIds;
@@ -1043,7 +1046,17 @@ namespace torneTec.Common.BusData.Importer.Importer
             var specialDataGroupElementPath = $"{adminDataElementPath}/SDG_DdsInfo";
 
             // avoid creation of duplicate specialDataGroup
-            if (dataModel.GetSpecialDataGroup(specialDataGroupElementPath) == null)
+            bool create;
+            if (IsFilteringRequired)
+            {
+                create = !this.CreationContainerStorage.SpecialDataGroups.ContainsKey(specialDataGroupElementPath);
+            }
+            else
+            {
+                create = dataModel.GetSpecialDataGroup(specialDataGroupElementPath) == null;
+            }
+
+            if (create)
             {
                 var sdg = new SpecialDataGroupParams
                 {
@@ -1054,8 +1067,16 @@ namespace torneTec.Common.BusData.Importer.Importer
                     }
                 };
 
-                dataModel.CreateSpecialDataGroup(specialDataGroupElementPath, sdg);
-                dataModel.ConnectAdminDataAndSpecialDataGroup(adminDataElementPath, specialDataGroupElementPath);
+                if (IsFilteringRequired)
+                {
+                    this.CreationContainerStorage.SpecialDataGroups.Add(specialDataGroupElementPath, sdg);
+                }
+                else
+                {
+                    dataModel.CreateSpecialDataGroup(specialDataGroupElementPath, sdg);
+                }
+
+                this.ConnectionContainerStorage.AdminDataAndSpecialDataGroup.Add(adminDataElementPath, specialDataGroupElementPath);
             }
 
             // The first annotation uses SDE_DdsAnnotation, and later ones get _1, _2 and so on.
