@@ -262,13 +262,13 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
             // For example, cluster "Eth1" and channel "Vlan2" give
             // "Eth1_Vlan2_DS_UnknownEthernetECU_Connector_", followed by the address hash.
             string connectorNamePrefix = channel.Cluster.ShortName + "_" + channel.ShortName + "_DS_UnknownEthernetECU_Connector_";
-            // A set, so each connector is wired once per event. It is declared outside the PSI
-            // loop, so connectors collected for earlier PSIs also receive the triggerings of later
-            // PSIs.
+            // A set, so each connector is wired once per event. It is cleared for each PSI, so
+            // only the connectors collected for that PSI receive its triggerings.
             ICollection<IEthernetECUConnector> usedEthEcuConnectors = new HashSet<IEthernetECUConnector>();
 
             foreach (IProvidedSomeipServiceInstance unknownPsi in psiAndLocalUnicastAddressesNotConnected.Keys)
             {
+                usedEthEcuConnectors.Clear();
                 foreach (IApplicationEndpoint aep in psiAndLocalUnicastAddressesNotConnected[unknownPsi])
                 { 
                     var nep = aep.NetworkEndpoint;
