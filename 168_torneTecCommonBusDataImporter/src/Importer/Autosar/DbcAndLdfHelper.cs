@@ -332,7 +332,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
         /// </summary>
         internal static string GetMaskedAreaOfIpv6Address(string ipv6AddressString, uint prefixLength)
         {
-            System.Net.IPAddress.TryParse(ipv6AddressString, out var ipv6Address);
+            if (!System.Net.IPAddress.TryParse(ipv6AddressString, out var ipv6Address))
+            {
+                return string.Empty;
+            }
             var ipv4Address = ipv6Address.GetAddressBytes();
             var prefixLengthArray = new int[ipv4Address.Length];
             // Builds a 16-byte mask that has the first prefixLength bits set. For example, prefix
