@@ -198,9 +198,9 @@ internal static class EthernetCounterpartHelper
                 else
                 {
                     // Any later pass, or a prefix of 128 with no host bits, ends here. The method
-                    // then returns true with IPAddress(0), not null.
-                    unusedIpv6Address = new IPAddress(0);
-                    return true;
+                    // then returns false with a null address.
+                    unusedIpv6Address = null;
+                    return false;
                 }
 
                 byte byteValue = potentialIpAddressBytes[(7 - byteIndex) * 2 + 1];
@@ -540,7 +540,10 @@ internal static class EthernetCounterpartHelper
 
             // Registering the new instance makes later copies into the same collection avoid its
             // minor version.
-            psiInChannel.Add(targetInstance as IProvidedSomeipServiceInstance);
+            if (targetInstance is IProvidedSomeipServiceInstance providedTargetInstance)
+            {
+                psiInChannel.Add(providedTargetInstance);
+            }
         }
     }
 
