@@ -279,8 +279,9 @@ internal static partial class EthernetEcuCounterpart
                         // skipped.
                         if (someipEvent.EventId_isSet && someipEvent.ShortName_isSet)
                         {
-                            if (counterpartEventGroup.Events.FirstOrDefault(someipEventX =>
-                              someipEventX.EventId_isSet && someipEventX.EventId == someipEvent.EventId) == null)
+                            ISomeipEvent? counterpartSomeipEvent;
+                            if ((counterpartSomeipEvent = counterpartEventGroup.Events.FirstOrDefault(someipEventX =>
+                              someipEventX.EventId_isSet && someipEventX.EventId == someipEvent.EventId)) == null)
                             {
                                 // Event has not been created yet
                                 string newRsiElementShortName = "DS_" + someipEvent.ShortName + "_" + someipEvent.EventId.ToString();
@@ -296,7 +297,7 @@ internal static partial class EthernetEcuCounterpart
                             else
                             {
                                 // Event exists: set/OR transport protocol flag
-                                someipEvent.TransportProtocol |= transportProtocol;
+                                counterpartSomeipEvent.TransportProtocol |= transportProtocol;
                             }
                         }
                     }
