@@ -24,6 +24,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
             //create unknown ethernet ecu connector for each local unicast address and trigger path
             foreach (var rsi in rsiAndLocalUnicastAddressesNotConnected.Keys)
             {
+                allConnectorsOfUnknownEthernetEcu.Clear();
                 //need to connect all local unicast addresses explicit
                 foreach (var localUnicastAddress in rsiAndLocalUnicastAddressesNotConnected[rsi])
                 {
@@ -62,9 +63,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
                                 ethEcuConnectorUnknownCounterpart.ID, localUnicastAddress.ID);
                         }
 
-                        // This set is never cleared between service instances, so the triggerings
-                        // of each later instance are also linked to the connectors collected for
-                        // earlier instances.
+                        // This set is cleared for each service instance, so its triggerings are
+                        // linked only to the connectors collected for that instance.
                         allConnectorsOfUnknownEthernetEcu.Add(ethEcuConnectorUnknownCounterpart);
                     }
                 }
