@@ -239,7 +239,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
                     var shortName = $"DS_RequiredEventGroup_{(evtGrp.EventGroupId_isSet ? evtGrp.EventGroupId.ToString() : "unknown")}";
                     var counterpartElementPathEG = $"{counterpartElementPath}/{shortName}";
                     // Inside this call a null connector makes it return before anything is
-                    // created. The connect and config steps below still run for that path.
+                    // created, so the connect and config steps are skipped for that path.
+                    if (unknownEcuConnector == null) { continue; }
                     CreateCounterpartForProvidedSomeipEventGroup(importer, dataModel, evtGrp, counterpartElementPathEG, shortName, unknownEcuConnector);
                     dataModel.ConnectRequiredSomeipServiceInstanceAndRequiredSomeipEventGroup(counterpartElementPath, counterpartElementPathEG);
 
