@@ -129,7 +129,7 @@ internal static partial class EthernetEcuCounterpart
                                             }
                                         }
                                     }
-                                    else if (!localAp.EthernetECUConnectors.Any() && !remoteAp.EthernetECUConnectors.Any(conn => conn.ID.Contains("DS_UnknownEthernetECU_Connector")) && remoteAp.NetworkEndpoint != null && EthernetCounterpartHelper.TryCalculateHashValue(channel, remoteAp.NetworkEndpoint.NetworkEndpointAddresses, out var networkEndPointAddresses, out string consecNumber))
+                                    else if (!localAp.EthernetECUConnectors.Any() && !remoteAp.EthernetECUConnectors.Any(conn => conn.ID.Contains("DS_UnknownEthernetECU_Connector")) && localAp.NetworkEndpoint != null && EthernetCounterpartHelper.TryCalculateHashValue(channel, localAp.NetworkEndpoint.NetworkEndpointAddresses, out var networkEndPointAddresses, out string consecNumber))
                                     {
                                         var socketConnectionRemoteAddress = localAp;
                                         var unknownEthernetEcuShortName = $"{channel.Cluster.ShortName}_{channel.ShortName}_{DsUnknownEthernetEcu}_Connector_{consecNumber}";
