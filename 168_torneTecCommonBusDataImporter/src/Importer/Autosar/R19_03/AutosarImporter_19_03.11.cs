@@ -53,6 +53,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                     {
                         switch (xmlReader.LocalName)
                         {
+                            case XmlElementNames.Desc:
+                                ImportDescription(xmlReader, ref parameter.SomeipEventGroupParams.NamedElementParams);
+                                break;
                             case XmlElementNames.EventGroupIdentifier:
 
                                 // When parsing fails the identifier keeps its default value and
