@@ -889,9 +889,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                             }
                         }
 
-                        // The flag is reset, but portRef and dataUpdatePeriodValue carry over into
-                        // the next provided com spec unless overwritten there.
+                        // The flag, portRef and dataUpdatePeriodValue are reset so they do not
+                        // carry over into the next provided com spec.
                         isInProvidedComSpecs = false;
+                        portRef = null;
+                        dataUpdatePeriodValue = null;
                     }
                 }
             }
