@@ -684,7 +684,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                                         // spec names the same event the signal resolved to.
                                         if (this.CachedSystemSignalToPPortPrototypeAndEvent.TryGetValue(systemSignalBase.ID, out Tuple<string, string> pPortPrototypePathAndEvent)
                                             && this.CachedPPortPrototypeToSenderComSpec.TryGetValue(pPortPrototypePathAndEvent.Item1, out Tuple<string, string, string, string> senderComSpec)
-                                            && senderComSpec.Item1.Equals(pPortPrototypePathAndEvent.Item2) && placeHolderBusEntityId.Equals(pPortPrototypePathAndEvent.Item2))
+                                            && senderComSpec.Item1.Equals(pPortPrototypePathAndEvent.Item2) && string.Equals(placeHolderBusEntityId, pPortPrototypePathAndEvent.Item2))
                                         {
                                             string updatePeriodValue = senderComSpec.Item2;
                                             // Values that are empty or fail to parse leave the
