@@ -412,8 +412,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                             break;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        HandleChildElementImportException(ex, xmlReader, uniqueName, ref readNext, EEntity.eSecOcSecureProps);
+                        return false;
                     }
                 }
             }
