@@ -184,17 +184,30 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                 const string baseEventMulticastAddessAppEndpointName = "EventMultcastAddress_AEP_";
                 // The port number is part of the name. For port 30490 this gives
                 // "EventMultcastAddress_AEP_30490", with "UDP_30490" and "TpPort_30490" below it.
-                // All events using the same port on a channel resolve to one application endpoint.
+                // Events using the same port and network endpoint on a channel resolve to one
+                // application endpoint.
                 string eventMulticastAddessAppEndpointName = baseEventMulticastAddessAppEndpointName + applicationEndpointPortNumber;
                 aepElementPath = ethernetChannelElementPath + "/GeneratedApplicationEndpoints/" + eventMulticastAddessAppEndpointName;
-                // If the application endpoint already exists, the method returns true with its
-                // path at once. The connection entries and the UDP/port children are then not
-                // added again for this call.
-                if (IsFilteringRequired
-                    ? CreationContainerStorage.ApplicationEndpoints.ContainsKey(aepElementPath)
-                    : dataModel.GetApplicationEndpoint(aepElementPath) != null)
+                // If an application endpoint of this port (under its plain name or a numbered
+                // one) already exists and is linked to this network endpoint, the connector is
+                // linked to it and the method returns true with its path at once. The UDP/port
+                // children are then not added again for this call.
+                string existingAepElementPath = aepElementPath;
+                for (uint aepReusePostfix = 1; IsFilteringRequired
+                    ? CreationContainerStorage.ApplicationEndpoints.ContainsKey(existingAepElementPath)
+                    : dataModel.GetApplicationEndpoint(existingAepElementPath) != null; aepReusePostfix++)
                 {
-                    return true;
+                    // The link is looked up in the cache of this import, and for an endpoint
+                    // already connected in the model (an earlier import), in the model.
+                    if ((ConnectionContainerStorage.ApplicationEndpointAndNetworkEndpoint.ContainsKey(existingAepElementPath)
+                        && ConnectionContainerStorage.ApplicationEndpointAndNetworkEndpoint[existingAepElementPath].Contains(eventMulticastAddessNetworkEndpointElementPath))
+                        || (!IsFilteringRequired && dataModel.GetApplicationEndpoint(existingAepElementPath).NetworkEndpoint?.ID == eventMulticastAddessNetworkEndpointElementPath))
+                    {
+                        aepElementPath = existingAepElementPath;
+                        ConnectionContainerStorage.EthernetECUConnectorAndApplicationEndpoint.Add(ethernetEcuConnectorElementPath, aepElementPath);
+                        return true;
+                    }
+                    existingAepElementPath = ethernetChannelElementPath + "/GeneratedApplicationEndpoints/" + eventMulticastAddessAppEndpointName + "_" + aepReusePostfix.ToString();
                 }
                 ApplicationEndpointParams applicationEndpointParams = new ApplicationEndpointParams { NamedElementParams = { ShortName = eventMulticastAddessAppEndpointName } };
                 bool applicationEndpointCreated = false;
