@@ -128,6 +128,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
 
             // Try to find or create an appropriate SocketConnectionIpduIdentifier
             this.AdaptiveImportTryGetOrCreateSocketConnectionIPduIdentifier(dataModel, iPduTriggeringElementPath, headerId, staticSocketConnectionElementPath, out string socketConnectionIPduIdentifierElementPath);
+            if (string.IsNullOrEmpty(socketConnectionIPduIdentifierElementPath))
+            {
+                return;
+            }
 
             // store the values in the cache. 
             if (!this.ConnectionContainerStorage.StaticSocketConnectionAndSocketConnectionIpduIdentifier.ContainsKey(staticSocketConnectionElementPath)
