@@ -453,7 +453,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03 {
                                 }
                             }
                             // Configure the SOME/IP service properties from the IPdu
-                            if (!string.IsNullOrEmpty(someipServicePropertiesElementPath)) {
+                            if (!string.IsNullOrEmpty(someipServicePropertiesElementPath) &&
+                                !string.IsNullOrEmpty(adaptIPduTriggeringElementPath)) {
                                 uint? someipHeaderId = null;
                                 string? someipShortName, someipSecuredShortName;
                                 long? someipPayloadLength;
@@ -500,10 +501,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03 {
                                 someipPayloadLength = null;
                                 someipUnusedBitPattern = null;
                                 someipSecuredShortName = null;
-                                // This runs even when no IPdu triggering was found, so the key is
-                                // the null-forgiven adaptIPduTriggeringElementPath; the dictionary
-                                // lookup throws on a null key, so callers rely on at least one
-                                // triggering being resolved whenever service properties are given.
+                                // This runs only when an IPdu triggering was found, so the key is
+                                // the resolved adaptIPduTriggeringElementPath and never null.
                                 if (!this.AdaptiveImportCacheIPduTriggeringToComBasedSomeipServiceProperties.ContainsKey(adaptIPduTriggeringElementPath!)) {
                                     this.AdaptiveImportCacheIPduTriggeringToComBasedSomeipServiceProperties.Add(
                                         adaptIPduTriggeringElementPath!, new HashSet<string>());
