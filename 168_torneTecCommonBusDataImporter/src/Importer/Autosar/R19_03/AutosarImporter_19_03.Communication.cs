@@ -519,9 +519,14 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                 }
                 catch
                 {
-                    // Any failure while recording or creating the connection only gives false;
-                    // unlike the endpoint code it is never thrown again, even for a single-file
-                    // import.
+                    // As in the endpoint code, a failure while recording or creating the
+                    // connection is thrown again for a single-file import and only gives false
+                    // for a multiple-file import.
+                    if (!IsMultipleFileImportEnabled)
+                    {
+                        throw;
+                    }
+
                     retVal = false;
                 }
 
