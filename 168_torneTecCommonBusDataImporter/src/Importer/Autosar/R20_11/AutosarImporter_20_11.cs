@@ -1955,7 +1955,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R20_11
                                             }
                                             // Any-minor-version required instances use "_Any" in
                                             // place of the minor version.
-                                            if (required.IsAnyMinorVersion_isSet)
+                                            if (required.IsAnyMinorVersion_isSet && required.IsAnyMinorVersion)
                                             {
                                                 methodUniqueNameStub += "_Any";
                                             }
@@ -2256,7 +2256,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R20_11
                                                     // The field path is the element path plus "_Getter",
                                                     // for example "/Pkg/Op_Getter". The matcher relies
                                                     // on this suffix.
-                                                    var fieldShortName = methodShortname + addGetterSetterMethods;
+                                                    var fieldShortName = (method.ShortName_isSet ? method.ShortName : methodShortname) + addGetterSetterMethods;
                                                     methodElementPath = systemSignalElementPath + addGetterSetterMethods;
                                                     if ((field = dataModel.GetField(methodElementPath)) == null)
                                                     {
@@ -2302,7 +2302,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R20_11
                                                 if (isFieldSetter)
                                                 {
                                                     addGetterSetterMethods = "_Setter";
-                                                    var fieldShortName = methodShortname + addGetterSetterMethods;
+                                                    var fieldShortName = (method.ShortName_isSet ? method.ShortName : methodShortname) + addGetterSetterMethods;
                                                     methodElementPath = systemSignalElementPath + addGetterSetterMethods;
                                                     if ((field = dataModel.GetField(methodElementPath)) == null)
                                                     {
