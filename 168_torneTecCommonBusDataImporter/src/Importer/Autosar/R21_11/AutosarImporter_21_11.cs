@@ -214,7 +214,7 @@ internal class AutosarImporter_21_11 : R20_11.AutosarImporter_20_11
             {
                 IPDUParams = {
                     PDUType = EPDUType.Container,
-                    PDUEntityType = EPDUEntityType.ContainedIPDU
+                    PDUEntityType = EPDUEntityType.ContainerIPDU
                 }
             };
             string shortName = ImportShortName(xmlReader, ref param.IPDUParams.RevisedElementParams.NamedElementParams);
