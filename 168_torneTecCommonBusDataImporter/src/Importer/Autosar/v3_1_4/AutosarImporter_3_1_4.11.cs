@@ -184,9 +184,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
       cachedRsiToUdpApe = new Dictionary<string, ICollection<Tuple<string, string>>>();
       cachedRsiToTcpApe = new Dictionary<string, ICollection<Tuple<string, string>>>();
      
-      // Without any cached PSI-to-TCP entries both caches are returned empty, so no required
-      // service instance gets combined, even over UDP.
-      if (!this.CachedPsiToTcpApes.Any())
+      // Without any cached PSI-to-UDP or PSI-to-TCP entries both caches are returned empty, so no
+      // required service instance gets combined.
+      if (!this.CachedPsiToTcpApes.Any() && !this.CachedPsiToUdpApes.Any())
       {
         return;
       }
