@@ -342,11 +342,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                 if (CachedImplementationDataTypePathToApplicationDataTypePaths.TryGetValue(iDataTypePath, out var appDataTypePath))
                                 {
                                     var appDataType = dataModel.GetApplicationRecordDataType(appDataTypePath);
-                                    if (appDataType is not null)
+                                    if (appDataType is not null && appDataType.Elements.Count - 1 >= index)
                                     {
-                                        // Unlike the reverse branch below, the element count of
-                                        // the application type is not checked. An application type
-                                        // with fewer elements makes ElementAt throw.
+                                        // Like the reverse branch below, the element count of
+                                        // the application type is checked. An application type
+                                        // with fewer elements gives no match.
                                         foundRecordElement = appDataType.Elements.ElementAt(index);
                                     }
                                 }
@@ -558,7 +558,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                     if (addressBytes is not null and [_, ..] )
                     {
                         // see https://de.wikipedia.org/wiki/Multicast_Address_Dynamic_Client_Allocation_Protocol#Klassenwahlprinzip
-                        return ((addressBytes[0] >> 4) & 0xE) == 0xE;
+                        return (addressBytes[0] >> 4) == 0xE;
                     }
                 }
             }
