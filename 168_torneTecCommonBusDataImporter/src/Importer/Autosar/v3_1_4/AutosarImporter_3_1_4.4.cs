@@ -469,7 +469,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                                 // Any minor version wins over an explicit minor
                                                 // version, so an any-minor-version instance is named
                                                 // _Any even when it also has a minor version set.
-                                                if (requiredSomeipServiceInstance.IsAnyMinorVersion_isSet)
+                                                if (requiredSomeipServiceInstance.IsAnyMinorVersion_isSet && requiredSomeipServiceInstance.IsAnyMinorVersion)
                                                     someipMethodName += "_Any";
                                                 else if (requiredSomeipServiceInstance.MinorVersion_isSet)
                                                     someipMethodName += $"_{requiredSomeipServiceInstance.MinorVersion}";
