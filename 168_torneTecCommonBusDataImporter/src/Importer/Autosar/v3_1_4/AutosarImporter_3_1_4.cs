@@ -109,7 +109,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                                                 var masterConnectorShortName = $"{ecuRef.Split('/').LastOrDefault()}_{masterConnectorName}_IN";
                                                                 var masterConnectorOutShortName = $"{ecuRef.Split('/').LastOrDefault()}_{masterConnectorName}_OUT";
                                                                 var masterFrameTriggers = new List<string>();
-                                                                foreach (var masterOutPort in outPortsMaster)
+                                                                foreach (var masterOutPort in outPortsMaster ?? Enumerable.Empty<string>())
                                                                 {
                                                                     foreach (var trigger in ConnectionContainerStorage.FrameTriggeringAndPort.Where(x => x.Value.Contains(masterOutPort)).Select(y => y.Key).ToList())
                                                                     {
