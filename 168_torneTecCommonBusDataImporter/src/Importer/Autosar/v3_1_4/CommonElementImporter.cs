@@ -1021,11 +1021,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                     // Fetch SDG parameters and gid
                     var sdgParams = sdgTuple.Item3;
                     string gidValue = sdgParams.SpecialDataEntityBaseParams.GID;
-                    // Groups without a GID are never imported from the cache, so the later check
-                    // for an empty gid never takes effect.
+                    // Groups without a GID are kept with an empty gid, so the later check for an
+                    // empty gid imports them.
                     if (IsNullOrEmpty(gidValue))
                     {
-                        continue;
+                        gidValue = Empty;
                     }
 
                     // Import AdminData decision
@@ -1923,9 +1923,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                 case "I-SIGNAL-PORT":
                     if (ecuConnectorReferences.IsCommunicationControllerProtocolConfigured || !this.IsFilteringRequired)
                     {
-                        // The result is inverted because ImportPort returns true when it consumed
+                        // The result is passed on because ImportPort returns true when it consumed
                         // the element itself; false tells the caller to skip it.
-                        isProperty = !this.ImportPort(xmlReader, path);
+                        isProperty = this.ImportPort(xmlReader, path);
                     }
                     else
                     {
