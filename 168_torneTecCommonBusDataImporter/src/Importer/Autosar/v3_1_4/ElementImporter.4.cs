@@ -204,8 +204,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                             {
                                 case "FRAME-TRIGGERING-REF":
                                     // The frame triggering link is only recorded for required
-                                    // imports, and not every reference below is guarded this way:
-                                    // the signal triggering reference is always added.
+                                    // imports, and the signal triggering reference below is
+                                    // guarded the same way.
                                     if (importReason == EImportReason.Required)
                                     {
                                         string linFrameTriggeringReference = ResolveReference(xmlReader);
@@ -227,7 +227,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                     if (string.IsNullOrEmpty(iSignalTriggeringReference))
                                         break;
 
-                                    ConnectionContainerStorage.LINErrorResponseAndISignalTriggering.Add(uniqueName, iSignalTriggeringReference);
+                                    if (importReason == EImportReason.Required)
+                                        ConnectionContainerStorage.LINErrorResponseAndISignalTriggering.Add(uniqueName, iSignalTriggeringReference);
                                     break;
                                 default:
                                     // Unknown children of the error response are skipped as a
@@ -454,11 +455,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                         skip = false;
                         if (xmlReader.NodeType == XmlNodeType.Element && !xmlReader.IsEmptyElement)
                         {
-                            // Each child may overwrite scheduleTableReference through the out
-                            // parameter, so a schedule table reference is kept only if no other
-                            // child follows it.
+                            // Only a child that yields a schedule table reference through the out
+                            // parameter updates scheduleTableReference, so other children keep it.
                             skip = !ImportLINScheduleTableEntryProperties(xmlReader, parentElementPath, parentElementXmlType, 
-                                ref applicationEntryParams.LINScheduleTableEntryParams, out scheduleTableReference);
+                                ref applicationEntryParams.LINScheduleTableEntryParams, out string entryScheduleTableReference);
+                            if (entryScheduleTableReference != null)
+                                scheduleTableReference = entryScheduleTableReference;
                             if (skip)
                                 xmlReader.Skip();
                         }
@@ -587,7 +589,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
             if (xmlReader.LocalName == "SCHEDULE-TABLE-REF")
             {
                 // The reference is returned through the out parameter, and every other element
-                // resets it to null, so the caller keeps only the value of the last child read.
+                // resets it to null, so callers keep their previous value when it is null.
                 scheduleTableReference = ResolveReference(xmlReader);
             }
             else
@@ -642,11 +644,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                     linSlaveConfigReference = ResolveReference(xmlReader);
                                     break;
                                 default:
-                                    // Each child handled here resets scheduleTableReference, so if
-                                    // the reference is not the last such child the entry ends up
-                                    // without a schedule table and is dropped with a warning.
+                                    // Only a child handled here that yields a reference updates
+                                    // scheduleTableReference, so later children do not clear it.
                                     skip = !ImportLINScheduleTableEntryProperties(xmlReader, parentElementPath, parentElementXmlType, 
-                                        ref assignFrameIdEntryParams.LINConfigurationEntryParams.LINScheduleTableEntryParams, out scheduleTableReference);
+                                        ref assignFrameIdEntryParams.LINConfigurationEntryParams.LINScheduleTableEntryParams, out string entryScheduleTableReference);
+                                    if (entryScheduleTableReference != null)
+                                        scheduleTableReference = entryScheduleTableReference;
                                     break;
                             }
                             if (skip)
@@ -741,7 +744,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                 default:
                                     skip = !ImportLINScheduleTableEntryProperties(xmlReader, parentElementPath, parentElementXmlType, 
                                         ref unAssignFrameIdEntryParams.LINConfigurationEntryParams.LINScheduleTableEntryParams,
-                                        out scheduleTableReference);
+                                        out string entryScheduleTableReference);
+                                    if (entryScheduleTableReference != null)
+                                        scheduleTableReference = entryScheduleTableReference;
                                     break;
                             }
                             if (skip)
@@ -831,7 +836,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                     break;
                                 default:
                                     skip = !ImportLINScheduleTableEntryProperties(xmlReader, parentElementPath, parentElementXmlType, 
-                                        ref assignNadEntryParams.LINConfigurationEntryParams.LINScheduleTableEntryParams, out scheduleTableReference);
+                                        ref assignNadEntryParams.LINConfigurationEntryParams.LINScheduleTableEntryParams, out string entryScheduleTableReference);
+                                    if (entryScheduleTableReference != null)
+                                        scheduleTableReference = entryScheduleTableReference;
                                     break;
                             }
                             if (skip)
@@ -922,7 +929,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                     break;
                                 default:
                                     skip = !ImportLINScheduleTableEntryProperties(xmlReader, parentElementPath, parentElementXmlType, 
-                                        ref freeFormatEntryParams.LINScheduleTableEntryParams, out scheduleTableReference);
+                                        ref freeFormatEntryParams.LINScheduleTableEntryParams, out string entryScheduleTableReference);
+                                    if (entryScheduleTableReference != null)
+                                        scheduleTableReference = entryScheduleTableReference;
                                     break;
                             }
                             if (skip)
@@ -1030,7 +1039,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
             string scheduleTableReference, ref LINScheduleTableEntryParams linScheduleTableEntryParams, ref bool skipped)
         {
             // for error reporting and connection creation: try to create path
-            string uniqueName = CreateLINScheduleTableEntryName(scheduleTableReference, ref linScheduleTableEntryParams);
+            string uniqueName = null;
+            if (!string.IsNullOrEmpty(scheduleTableReference) && linScheduleTableEntryParams.PositionInTable_isSet)
+                uniqueName = $"{scheduleTableReference}/{linScheduleTableEntryParams.PositionInTable}";
             // Without a schedule table reference or position no entry name exists, so the error is
             // reported under a placeholder below the parent path, for example
             // "/Bus/Trig1/UNKNOWN".
@@ -1038,8 +1049,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
             {
                 uniqueName = $"{path}/UNKNOWN";
             }
-            // This name creation counts as another entry in the duplicate numbering, so a later
-            // successful entry at the same position receives a suffix.
+            // This name is built without counting in the duplicate numbering, so a later
+            // successful entry at the same position keeps its name.
             HandleAbstractChildElementImportException(exception, xmlReader, uniqueName, ref skipped, EAbstractEntity.LINScheduleTableEntry);
         }
     }
