@@ -627,7 +627,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                   break;
               }
             }
-            else if (xmlReader.NodeType == XmlNodeType.EndElement)
+            else if (xmlReader.NodeType == XmlNodeType.EndElement && xmlReader.LocalName == elementName)
             {
               break;
             }
@@ -728,20 +728,22 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
         }
 
         // CAN is only the initial value. TryGetValue overwrites it when the lookup is attempted,
-        // and the branch below uses it only when the lookup succeeded.
+        // and the branch below uses it only when the lookup succeeded or the references carry a
+        // protocol.
         var protocol = EProtocol.CAN;
         var communicationControllerProtocolAvailable = controllerToProtocolMapping != null &&
                                                        !string.IsNullOrEmpty(references.CommunicationControllerReference) &&
                                                        controllerToProtocolMapping.TryGetValue(references.CommunicationControllerReference, out protocol);
 
-        // A protocol carried on the references is used only as a fallback value. Entry into the
-        // typed branches still requires the mapping lookup to succeed.
+        // A protocol carried on the references is used as a fallback when the mapping lookup
+        // does not succeed, and also leads into the typed branches.
         if (!communicationControllerProtocolAvailable && references.IsCommunicationControllerProtocolAvailable)
         {
           protocol = references.CommunicationControllerProtocol;
+          communicationControllerProtocolAvailable = true;
         }
 
-        // A protocol found in the map but not Required for its kind creates nothing, and does not
+        // A protocol found but not Required for its kind creates nothing, and does not
         // fall back to an unspecified connector.
         if (communicationControllerProtocolAvailable)
         {
