@@ -30,7 +30,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 
             string strCurrentPath = path + "/" + shortName;
 
-            bool bNeedToSkip = false;
+            bool bNeedToSkip = !compuScaleParams.ShortLabel_isSet && xmlReader.NodeType == XmlNodeType.Element;
             // After Skip() the reader already sits on the next node, so Read() must not be called
             // again. The loop only reuses the current node while the reader is still Interactive.
             while ((bNeedToSkip && xmlReader.ReadState == System.Xml.ReadState.Interactive) || xmlReader.Read())
