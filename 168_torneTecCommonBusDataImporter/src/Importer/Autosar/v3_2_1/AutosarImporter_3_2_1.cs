@@ -311,10 +311,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_2_1
                                     break;
 
                                 case "MAPPING":
-                                    // The short name is appended without a separator, so the
-                                    // prefix grows across successive MAPPING elements, and PNC
-                                    // mappings read afterwards get the longer path.
-                                    mappingTablePath += ImportShortName(xmlReader);//Preparation for nested mapping tables
+                                    // The prefix is rebuilt from the system path and the current
+                                    // MAPPING short name, so PNC mappings read afterwards get
+                                    // that mapping's path.
+                                    mappingTablePath = uniqueName + "/" + ImportShortName(xmlReader);//Preparation for nested mapping tables
                                     break;
 
                                 case "ADMIN-DATA":
