@@ -1115,7 +1115,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                 }
                 catch (Exception ex)
                 {
-                    HandleChildElementImportException(ex, xmlReader, uniqueName, ref exitLoop, EEntity.Frame);
+                    HandleChildElementImportException(ex, xmlReader, uniqueName, ref exitLoop, parentEntity);
                 }
             } // end read loop
         }
