@@ -220,6 +220,13 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                 }
                 catch (Exception ex)
                 {
+                    if (xmlReader.NodeType == XmlNodeType.EndElement && xmlReader.LocalName == "SDG")
+                    {
+                        transmissionModeConditionUniqueName = null;
+                        signalUniqueName = null;
+                        dependentSignalUniqueName = null;
+                        dependentSignals.Clear();
+                    }
                     HandleChildElementImportException(ex, xmlReader, uniqueName, ref hasErrorOccurred, EEntity.TransmissionMode);
                 }
             }
