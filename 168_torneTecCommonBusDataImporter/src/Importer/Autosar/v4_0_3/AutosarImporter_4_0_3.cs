@@ -363,10 +363,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                                         break;
 
                                     default:
-                                        // Unlike the other cluster types, the
-                                        // unrecognised-property handler gets the parent path here
-                                        // instead of the cluster's unique name.
-                                        hasUceError = !this.ImportCANClusterPropertiesDefault(xmlReader, path, startElementName, ref canClusterParams);
+                                        // As with the other cluster types, the
+                                        // unrecognised-property handler gets the cluster's
+                                        // unique name.
+                                        hasUceError = !this.ImportCANClusterPropertiesDefault(xmlReader, uniqueName!, startElementName, ref canClusterParams);
                                         break;
                                 }
                             }
