@@ -178,7 +178,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_1
                                 case "INVALID-VALUE":
                                     // The result of ImportInvalidValue decides whether the rest of
                                     // the element must be skipped.
-                                    skip = ImportInvalidValue(xmlReader, codingSignalPathUniqueName, false);
+                                    skip = !ImportInvalidValue(xmlReader, codingSignalPathUniqueName, false);
                                     break;
 
                                 case "COMPU-METHOD-REF":
