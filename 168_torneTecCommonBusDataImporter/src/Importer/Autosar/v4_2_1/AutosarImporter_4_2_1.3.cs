@@ -1187,7 +1187,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                     {
                                         protocolTypeToApeSet = CachedPsiToUdpApes;
                                     }
-                                    if (isTcp)
+                                    else if (isTcp)
                                     {
                                         protocolTypeToApeSet = CachedPsiToTcpApes;
                                     }
