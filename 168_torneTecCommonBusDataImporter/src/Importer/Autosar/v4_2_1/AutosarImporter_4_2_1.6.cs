@@ -289,20 +289,20 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
 
                     EDataType? baseDataType = null;
                     // The bit length selects a fixed-width integer type by range. Lengths of 0 or
-                    // less, and of 64 or more, match no range and leave the base data type unset.
-                    if (implementationDataType.BaseType.BitLength > 0 && implementationDataType.BaseType.BitLength < 8)
+                    // less, and of more than 64, match no range and leave the base data type unset.
+                    if (implementationDataType.BaseType.BitLength > 0 && implementationDataType.BaseType.BitLength <= 8)
                     {
                         baseDataType = signed ? EDataType.t_sint8 : EDataType.t_uint8;
                     }
-                    else if (implementationDataType.BaseType.BitLength >= 8 && implementationDataType.BaseType.BitLength < 16)
+                    else if (implementationDataType.BaseType.BitLength > 8 && implementationDataType.BaseType.BitLength <= 16)
                     {
                         baseDataType = signed ? EDataType.t_sint16 : EDataType.t_uint16;
                     }
-                    else if (implementationDataType.BaseType.BitLength >= 16 && implementationDataType.BaseType.BitLength < 32)
+                    else if (implementationDataType.BaseType.BitLength > 16 && implementationDataType.BaseType.BitLength <= 32)
                     {
                         baseDataType = signed ? EDataType.t_sint32 : EDataType.t_uint32;
                     }
-                    else if (implementationDataType.BaseType.BitLength >= 32 && implementationDataType.BaseType.BitLength < 64)
+                    else if (implementationDataType.BaseType.BitLength > 32 && implementationDataType.BaseType.BitLength <= 64)
                     {
                         baseDataType = signed ? EDataType.t_sint64 : EDataType.t_uint64;
                     }
