@@ -281,8 +281,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                     }
 
                     // The sets may also hold values from before a Float64 break. In that case this
-                    // check replaces Float64 with the range-based type.
-                    if (allLowerLimits.Count > 0 && allUpperLimits.Count > 0)
+                    // check is skipped and Float64 is kept.
+                    if (successfulDetectedPhysicalBaseDataType != EDataType.Float64
+                        && allLowerLimits.Count > 0 && allUpperLimits.Count > 0)
                     {
                         // For example, scales mapping to 0..255 and 256..1000 give a combined
                         // range of 0..1000.
