@@ -463,9 +463,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_2
                         break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // ignore, continue reading
+                    this.HandleChildElementImportException(ex, xmlReader, tpAddressUniqueName, ref unexpectedElementFound, entity: EEntity.J1939TpConfig);
                 }
             }
 
@@ -785,10 +785,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_2
                             switch (xmlReader.LocalName)
                             {
                                 case Config.XmlElementTagNames.J1939NMCLUSTER:
-                                    // The NM cluster result is used directly as "unexpected". A
-                                    // created cluster is therefore followed by Skip, while a
-                                    // disabled one is not skipped.
-                                    unexpectedElementFound = this.ImportJ1939NmCluster(xmlReader, uniqueName);
+                                    // The negated NM cluster result is used as "unexpected". A
+                                    // disabled cluster is therefore followed by Skip, while a
+                                    // created one is not skipped.
+                                    unexpectedElementFound = !this.ImportJ1939NmCluster(xmlReader, uniqueName);
                                     break;
 
                                 case Config.XmlElementTagNames.ADMINDATA: // Admin-Data
@@ -1310,7 +1310,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_2
                     }
                     catch (Exception ex)
                     {
-                        this.HandleChildElementImportException(ex, xmlReader, uniqueName, ref unexpectedElementFound, entity: EEntity.NmConfig);
+                        this.HandleChildElementImportException(ex, xmlReader, uniqueName, ref unexpectedElementFound, entity: EEntity.J1939DcmIPDU);
                     }
                 }
 
@@ -1380,10 +1380,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_2
 
                         if (iPduTriggering.IPDU == null)
                         {
-                            // This ends the whole method, not just this triggering. Remaining
-                            // triggerings, channels and clusters are not processed after the first
-                            // triggering without a PDU.
-                            return;
+                            // Only this triggering is skipped. Remaining triggerings, channels
+                            // and clusters are still processed.
+                            continue;
                         }
 
                         if (iPduTriggering.IPDU is not IStandardIPDU standardIPDU)
@@ -2271,7 +2270,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_2
             {
                 case Config.XmlElementTagNames.ISDYNAMICLENGTHFIELDSIZE:
                     someipTransformationISignalPropsParams.IsDynamicLengthFieldSize =
-                        Convert.ToBoolean(xmlReader.ReadString());
+                        XmlConvert.ToBoolean(xmlReader.ReadString().ToLowerInvariant());
                     break;
 
                 case Config.XmlElementTagNames.MESSAGETYPE:
