@@ -3532,15 +3532,18 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_3_0
                                     // The cluster importers return whether the entity was
                                     // imported. A true return Skip()s from the cluster's closing
                                     // tag, which moves to the next node without a second Read(). A
-                                    // false return lets the loop walk through the cluster's
-                                    // children.
-                                    setAttributes = ImportJ1939NmCluster(xmlReader, uniqueName);
+                                    // false return leaves the reader on the cluster's start tag,
+                                    // so Skip() passes over the whole cluster.
+                                    ImportJ1939NmCluster(xmlReader, uniqueName);
+                                    setAttributes = true;
                                     break;
                                 case "CAN-NM-CLUSTER":
-                                    setAttributes = ImportCanNmCluster(xmlReader, uniqueName);
+                                    ImportCanNmCluster(xmlReader, uniqueName);
+                                    setAttributes = true;
                                     break;
                                 case "UDP-NM-CLUSTER":
-                                    setAttributes = ImportUdpNmCluster(xmlReader, uniqueName);
+                                    ImportUdpNmCluster(xmlReader, uniqueName);
+                                    setAttributes = true;
                                     break;
                                 case "ADMIN-DATA":
                                     ImportAdminData(xmlReader, uniqueName, ESpecialDataGroupEntity.NmConfig);
@@ -3598,9 +3601,8 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_3_0
             {
                 var startElementName = xmlReader.LocalName;
                 CANNmClusterParams canNmClusterParams = new();
-                // Node params are created once per cluster and passed by ref. Each CAN-NM-NODE
-                // writes into the same struct, so a later node starts with the values left by the
-                // previous one.
+                // Node params are passed by ref and reset before each CAN-NM-NODE, so a later
+                // node does not start with the values left by the previous one.
                 CANNmNodeParams canNmNodeParams = new();
                 var shortName = ImportShortName(xmlReader,
                     ref canNmClusterParams.NmClusterParams.RevisedElementParams.NamedElementParams);
@@ -3728,6 +3730,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_3_0
                                     }
                                     break;
                                 case "CAN-NM-NODE":
+                                    canNmNodeParams = new();
                                     ImportCanNmNode(xmlReader, uniqueName, ref canNmNodeParams);
                                     break;
                                 case "ADMIN-DATA":
