@@ -432,10 +432,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_4_0
             // handler.
             if (xmlReader.LocalName == "IS-DYNAMIC-LENGTH-FIELD-SIZE")
             {
-                // Convert.ToBoolean accepts only "True" or "False" in any case, with surrounding
-                // whitespace. The XML form "1" or "0" throws a FormatException, which reaches the
-                // caller's exception handler.
-                someipTransformationISignalPropsParams.IsDynamicLengthFieldSize = Convert.ToBoolean(xmlReader.ReadString());
+                // The XML form "1" or "0" is accepted. Otherwise Convert.ToBoolean accepts only
+                // "True" or "False" in any case, with surrounding whitespace. Any other text throws
+                // a FormatException, which reaches the caller's exception handler.
+                string dynamicLengthFieldSizeText = xmlReader.ReadString().Trim();
+                someipTransformationISignalPropsParams.IsDynamicLengthFieldSize = dynamicLengthFieldSizeText == "1" ||
+                    (dynamicLengthFieldSizeText != "0" && Convert.ToBoolean(dynamicLengthFieldSizeText));
             }
             else
             {
