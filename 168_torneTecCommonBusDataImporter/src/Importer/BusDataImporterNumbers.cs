@@ -104,7 +104,7 @@ namespace torneTec.Common.BusData.Importer.Importer
             else if (!isOverflow)
             {
                 // parse as float number: DIVA may contain decimal numbers for integer parameters in older DSVs
-                return int.TryParse(stringValue, NumberStyles.Any, FormatProvider, out int32Value);
+                return int.TryParse(stringValue, NumberStyles.Float, FormatProvider, out int32Value);
             }
             else
             {
