@@ -1225,7 +1225,7 @@ internal class DBCImportStateAll : DBCImportStateBase, ICallbackBasedImportState
                 uint? cPgTOSignal = null;
                 uint? cPgTFSignal = null;
                 // With neither a per-frame nor a default TOS value, 2 is stored in the TOS field.
-                uint cPgTOSignalToStore = 2;
+                uint cPgTOSignalToStore = 2u << 21;
 
                 if (this.J1939CPgTOSs.TryGetValue(frameIdString, out uint cPgTOSignalComputed))
                 {
