@@ -343,8 +343,8 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
                 {
                     // A signal is attached to the most recent frame. When no frame has been parsed
                     // yet, CurrentFrameSignalStorage is null and the signal is dropped. Signals
-                    // that follow the independent-signal frame still go to the frame before it,
-                    // because that frame does not replace CurrentFrameSignalStorage.
+                    // that follow the independent-signal frame are dropped as well,
+                    // because that frame clears CurrentFrameSignalStorage.
                     CurrentFrameSignalStorage?.Signals.Add(eventArgs);
                 }
             }
@@ -373,6 +373,7 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
                     if (eventArgs.Name.Equals("VECTOR__INDEPENDENT_SIG_MSG"))
                     {
                         UnsupportedFrameId = eventArgs.Id;
+                        CurrentFrameSignalStorage = null;
                     }
                     else
                     {
