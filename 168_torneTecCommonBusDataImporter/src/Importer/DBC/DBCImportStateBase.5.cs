@@ -41,7 +41,7 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
 
                 // Read after E2EDataId, so a valid E2EDataIdList on the same signal replaces the
                 // single id. An empty or unparsable list leaves the earlier value in place.
-                if (TryGetCustomAttributeValue("E2EDataIdList", iSignal.CustomAttributes, out attributeValue) && TryGetDataIdArray((attributeValue as string), out uint[] dataIdArray))
+                if (TryGetCustomAttributeValue("E2EDataIdList", iSignal.CustomAttributes, out attributeValue) && TryGetDataIdArray(attributeValue.ToString(), out uint[] dataIdArray))
                 {
                     transformationISignalPropsParams.DataIDs = dataIdArray;
                 }
