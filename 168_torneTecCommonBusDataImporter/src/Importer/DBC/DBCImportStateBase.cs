@@ -570,6 +570,8 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
 
 			IsJ1939VFrameFormatDefault=false;
 
+			J1939VFrameFormatIndex = J1939VFrameFormatIndexDefault;
+
 			J1939NmStationAddresses.Clear();
 
 			J1939NmStationAddressDefault = null;
