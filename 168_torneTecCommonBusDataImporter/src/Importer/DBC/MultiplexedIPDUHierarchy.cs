@@ -86,9 +86,9 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
 
                 if (multiplexedIpdu.StaticPart != null && multiplexedIpdu.StaticPart.Signals != null)
                 {
-                    // At the root, static-part bits are marked Dynamic as the code stands; nested
+                    // At the root, static-part bits are marked Static; nested
                     // static bits get both flags.
-                    var muxSignalType = isRoot ? MuxIPDUBitType.Dynamic : MuxIPDUBitType.Dynamic | MuxIPDUBitType.Static;
+                    var muxSignalType = isRoot ? MuxIPDUBitType.Static : MuxIPDUBitType.Dynamic | MuxIPDUBitType.Static;
                     foreach (var signal in multiplexedIpdu.StaticPart.Signals)
                     {
                         SetPDUBitsForCurrentSignal(signal, muxSignalType, ref usedIPDUBits);
