@@ -42,14 +42,14 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex
 					{
 						// The XML declaration is reported as a node named "xml", so one extra Read
 						// moves to the root element.
-						if (xmlReader.LocalName.ToLower() == "xml")
+						if (xmlReader.LocalName.ToLowerInvariant() == "xml")
 						{
 							xmlReader.Read();
 						}
 
 						// Match is case-insensitive, so "FIBEX" and "fibex" roots are both
 						// accepted.
-						if (xmlReader.LocalName is not null && "fibex" == xmlReader.LocalName.ToLower())
+						if (xmlReader.LocalName is not null && "fibex" == xmlReader.LocalName.ToLowerInvariant())
 						{
 							busDataFileInformation.FileFormat = EBusFileFormat.FIBEX;
 						}
