@@ -326,11 +326,15 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                         p.PhysicalVersion = node.InnerText.Trim();
                         break;
                     case "IS-HIGH-LOW-BIT-ORDER":
-                        p.IsHighLowBitOrder = bool.Parse(node.InnerText.Trim());
-                        // The bit order is also kept on the importer, so later parsing of frames
-                        // and signals in this cluster uses the value read here, not one passed
-                        // along separately.
-                        this.isCurrentBitorderHighLow = p.IsHighLowBitOrder;
+                        // A value that does not parse as a boolean leaves the default in place.
+                        if (BusDataImporterNumbers.TryParseBool(node.InnerText, out bool isHighLowBitOrder))
+                        {
+                            p.IsHighLowBitOrder = isHighLowBitOrder;
+                            // The bit order is also kept on the importer, so later parsing of frames
+                            // and signals in this cluster uses the value read here, not one passed
+                            // along separately.
+                            this.isCurrentBitorderHighLow = p.IsHighLowBitOrder;
+                        }
                         break;
                     case "BIT-COUNTING-POLICY":
                         if (node.InnerText.Trim().ToUpper().Equals("MONOTONE"))
@@ -481,7 +485,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                     }))
             {
                 string? scheduleTableId = GetXmlAttributeInnerText(xmlScheduleTable, "ID");
-                if (!string.IsNullOrEmpty(scheduleTableId) && ImportEntity(EEntity.eSCHEDULE_TABLE_LIN))
+                if (!string.IsNullOrEmpty(scheduleTableId))
                 {
                     LINScheduleTableParams scheduleTableParams = new LINScheduleTableParams();
                     // Position is the zero-based order of the table within its channel, as counted
@@ -515,9 +519,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                     // The table is created before its entries, and the link to the channel is only
                     // recorded here. The actual connections are built later, once every referenced
                     // entity exists.
-                    TargetModel.CreateLINScheduleTable(scheduleTableId ?? "", scheduleTableParams);
-                    // Store information on connections between the schedule table, channels and schedule table entries to be able to create them later on
-                    RememberEntityReference(ConnectionContainerStorage.LINChannelAndLINScheduleTable, channelId, scheduleTableId);
+                    if (ImportEntity(EEntity.eSCHEDULE_TABLE_LIN))
+                    {
+                        TargetModel.CreateLINScheduleTable(scheduleTableId ?? "", scheduleTableParams);
+                        // Store information on connections between the schedule table, channels and schedule table entries to be able to create them later on
+                        RememberEntityReference(ConnectionContainerStorage.LINChannelAndLINScheduleTable, channelId, scheduleTableId);
+                    }
                     XmlNodeList? xmlScheduleTableEntries = xmlScheduleTable.SelectNodes("./lin:SCHEDULE-TABLE-ENTRIES/lin:SCHEDULE-TABLE-ENTRY", XmlNamespaceManager);
                     if (xmlScheduleTableEntries != null)
                     {
