@@ -195,7 +195,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
 
         private void ImportFlexRayChannel(XmlNode xmlChannel, string id)
         {
-            if (ImportEntity(EEntity.FLEXRAY_CLUSTER))
+            if (ImportEntity(EEntity.FLEXRAY_CHANNEL))
             {
                 FlexRayChannelParams parameters = new FlexRayChannelParams();
                 string oid = GetOidOfElement(xmlChannel);
