@@ -147,9 +147,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                     // When WAKE-UP-CHANNEL repeats, the last value wins.
                     if (childNode.LocalName == "WAKE-UP-CHANNEL")
                     {
-                        // bool.Parse accepts only "true" or "false", in any letter case, after
-                        // trimming.
-                        c.PWakeupChannel = bool.Parse(childNode.InnerText.Trim());
+                        // A value that does not parse as a boolean leaves the default in place.
+                        if (BusDataImporterNumbers.TryParseBool(childNode.InnerText, out bool wakeUp))
+                        {
+                            c.PWakeupChannel = wakeUp;
+                        }
                     }
                 }
 
