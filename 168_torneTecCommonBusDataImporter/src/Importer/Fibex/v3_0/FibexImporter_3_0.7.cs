@@ -669,8 +669,7 @@ internal partial class FibexImporter_3_0 : torneTec.Common.BusData.Importer.Fibe
             {
                 int num = 0;
                 // The array is sized to the DESC count, but only descriptions that
-                // ImportDescription accepts are stored, so rejected ones leave default entries at
-                // the tail.
+                // ImportDescription accepts are stored, and the array is then cut to that number.
                 DescriptionStruct[] array = new DescriptionStruct[count];
                 foreach (XmlNode item in xmlNodeList)
                 {
@@ -679,6 +678,7 @@ internal partial class FibexImporter_3_0 : torneTec.Common.BusData.Importer.Fibe
                         array[num++] = value;
                     }
                 }
+                Array.Resize(ref array, num);
                 compuScaleParams.Description = array;
                 compuScaleParams.Description_isSet = true;
             }
