@@ -249,8 +249,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_1_1
 													value = result;
 												}
 
-												// suppose that both values are existing. definition in the xsd dfinition is mandatory
-												orderToValueMapping.Add(index.Value, value!.Value);
+												// both values are mandatory in the xsd definition; entries without a parsable value are skipped
+												if (value.HasValue)
+												{
+													orderToValueMapping[index.Value] = value.Value;
+												}
 											}
 
 											break;
