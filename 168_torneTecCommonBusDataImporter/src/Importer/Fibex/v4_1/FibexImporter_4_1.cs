@@ -262,6 +262,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v4_1
 				switch (childNode.LocalName)
 				{
 					case "MAX-NUMER-OF-TIME-QUANTA-PER-BIT":
+					case "MAX-NUMBER-OF-TIME-QUANTA-PER-BIT":
 					{
 						if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int result))
 						{
