@@ -1386,7 +1386,7 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
                                 // refers to it by that name.
                                 var secondShortName = memberShortName + "_VSA";
                                 string stringDynamicArray;
-                                CreateStringDynamicArray(DataModel, secondShortName, memberShortName, shortNameInternal, subArraySize, subelementArraySize, out stringDynamicArray);
+                                CreateStringDynamicArray(DataModel, secondShortName, memberInnerType, shortNameInternal, subArraySize, subelementArraySize, out stringDynamicArray);
                                 CreateFixedArrayImplementationDataType(DataModel, memberShortName, secondShortName, shortNameInternal, false, arraySize, out elementPathImplementationSubItem);
                                 break;
                             case EDataTypeInfo.AbstractDynamicArrayFixedArray:
@@ -1957,10 +1957,11 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
             constValue = null;
             constVariableName = null;
             constType = null;
-            // The lookup matches the first const key that contains the case text anywhere,
-            // ignoring case, so a short case label such as "A" can match a longer const name.
+            // The lookup matches the first const key that ends with the case text as a whole
+            // identifier, ignoring case, so a scope prefix may precede the name.
             // Item5 is taken as the value, Item3 as the variable name and Item4 as the type.
-            var key = IdlConstTypes.Keys.FirstOrDefault(k => k.IndexOf(constName, StringComparison.OrdinalIgnoreCase) >= 0);
+            var key = IdlConstTypes.Keys.FirstOrDefault(k => k.EndsWith(constName, StringComparison.OrdinalIgnoreCase)
+                && (k.Length == constName.Length || !(char.IsLetterOrDigit(k[k.Length - constName.Length - 1]) || k[k.Length - constName.Length - 1] == '_')));
             if (key!=null && IdlConstTypes.TryGetValue(key, out Tuple<string, string, string, string,string> idlType))
             {
                 constValue = idlType.Item5;
