@@ -648,10 +648,10 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
 
             var memberPropsInfos = structDefaultTupleChild.Item5;
             // && binds tighter than ||. The struct is processed when it is a topic not yet in
-            // IdlTopicStructs, or when it is not yet in IdlStructs. Topic structs go only into
-            // IdlTopicStructs.
+            // IdlTopicStructs, or when it is not a topic and not yet in IdlStructs. Topic structs
+            // go only into IdlTopicStructs.
             if (isTopicStruct && !IdlTopicStructs.ContainsKey(idlStructKey) ||
-                !IdlStructs.ContainsKey(idlStructKey))
+                !isTopicStruct && !IdlStructs.ContainsKey(idlStructKey))
             {
                 var memberPropsList =
                     new List<Tuple<string, EDataTypeInfo, string, string, uint, uint>>();
@@ -824,7 +824,7 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
                 }
 
                 // A union already registered under this name is not registered again.
-                if (!IdlUnions.ContainsKey(unionDefaultTuple.Item1))
+                if (!IdlUnions.ContainsKey(unionKey))
                 {
                     IdlUnions.Add(unionKey,
                         Tuple.Create(annotations, unionShortName, unionParentModulesPath,
@@ -2204,9 +2204,11 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
             switch (lowerDataTypeName)
             {
                 case "sint8":
-                case "octet":
                 case "int8":
                     primitiveDataTypeShortName = "sint8";
+                    break;
+                case "octet":
+                    primitiveDataTypeShortName = "uint8";
                     break;
                 case "int16":
                 case "short":
@@ -4025,7 +4027,7 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
                                     }
                                 }
 
-                                if (string.IsNullOrEmpty(structElementPath) && string.IsNullOrEmpty(unionElementPath))
+                                if (string.IsNullOrEmpty(structElementPath) || string.IsNullOrEmpty(unionElementPath))
                                 {
                                     for (var i = 0; i < subElementsCount; i++)
                                     {
