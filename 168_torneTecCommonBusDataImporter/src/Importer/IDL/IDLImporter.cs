@@ -210,14 +210,16 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
 
             return fileInfosToMove.Any();
 
-            // Include names are matched case-insensitively as a suffix of the full file name. For
-            // example, "types.idl" matches "C:\x\Types.IDL", but it also matches
-            // "C:\x\mytypes.idl".
+            // Include names are matched case-insensitively as a suffix of the full file name that
+            // starts at a path separator. For example, "types.idl" matches "C:\x\Types.IDL", but
+            // not "C:\x\mytypes.idl".
             bool AllFilesContained(List<string> filesToCheck, List<IBusDataFileInformation> idlFileInfos)
             {
                 foreach (string fileName in filesToCheck)
                 {
-                    if (idlFileInfos.FirstOrDefault(information => information.FileName.ToLower().EndsWith(fileName.ToLower())) is null)
+                    if (idlFileInfos.FirstOrDefault(information => information.FileName.ToLower() == fileName.ToLower()
+                        || information.FileName.ToLower().EndsWith("\\" + fileName.ToLower())
+                        || information.FileName.ToLower().EndsWith("/" + fileName.ToLower())) is null)
                         return false;
                 }
 
