@@ -101,10 +101,13 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
                                             }
                                             else
                                             {
-                                                // This only affects the result if it happens before
-                                                // the first IDL keyword, because the value is copied
-                                                // when the format is set.
+                                                // The value is copied when the format is set, and
+                                                // applied directly if the format is already set.
                                                 fileSupportInfo = Interfaces.EFileSupportInfo.Not_supported_includes;
+                                                if (busDataFileInformation.FileFormat == Interfaces.EBusFileFormat.IDL)
+                                                {
+                                                    busDataFileInformation.FileSupportInfo = fileSupportInfo;
+                                                }
                                             }
                                         }
                                     } // end if is include 
