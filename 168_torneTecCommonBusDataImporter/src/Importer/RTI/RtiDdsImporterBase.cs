@@ -440,7 +440,10 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI
                         // A missing entry imports nothing and produces no message.
                         if (zipArchive.GetEntry(busDataFileInformation.ZipEntryName) is ZipArchiveEntry zipEntry)
                         {
-                            PerformImport(zipEntry.Open());
+                            using (Stream entryStream = zipEntry.Open())
+                            {
+                                PerformImport(entryStream);
+                            }
                         }
 
                         // The entry stream is read completely before the archive is disposed when
