@@ -668,10 +668,9 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI.v7_3_0
                                  */
                                 case "history":
                                     {
-                                        // history is collected only inside datareader_qos or
-                                        // datawriter_qos. Under topic_qos alone it adds nothing to
-                                        // the path.
-                                        if (!(isDataReaderQoSPart || isDataWriterQoSPart))
+                                        // history is collected inside topic_qos, datareader_qos or
+                                        // datawriter_qos. Outside them it adds nothing to the path.
+                                        if (!(isTopicQoSPart || isDataReaderQoSPart || isDataWriterQoSPart))
                                         {
                                             break;
                                         }
