@@ -42,9 +42,9 @@ namespace torneTec.Common.BusData.Importer
 		/// <returns>Hash code for current object.</returns>
 		public override int GetHashCode()
 		{
-			// The hash is unrelated to the overlap test, so overlapping ranges can get different
-			// hashes; hashed collections will not group them as equal.
-			return base.GetHashCode();
+			// Overlapping ranges compare equal, so all ranges share one hash; hashed collections
+			// then fall back to the overlap test to tell entries apart.
+			return 0;
 		}
 	}
 }
