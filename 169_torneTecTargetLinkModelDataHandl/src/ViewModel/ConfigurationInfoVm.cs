@@ -71,12 +71,13 @@ public class ConfigurationInfoVm : IConfigurationInfo, INotifyPropertyChanged
             }
             _name = value;
             OnPropertyChanged(nameof(Name));
+            OnPropertyChanged(nameof(DisplayName));
         }
     }
 
     /// <summary>
-    /// Computed on every read and not announced through PropertyChanged; since IsAutosaved is fixed
-    /// and only Name can change, bindings to DisplayName do not update after a rename.
+    /// Computed on every read; since IsAutosaved is fixed and only Name can change, the Name setter
+    /// also announces DisplayName through PropertyChanged.
     /// </summary>
     public string DisplayName => IsAutosaved ? $"{_name} [Autosaved]" : _name;
 
