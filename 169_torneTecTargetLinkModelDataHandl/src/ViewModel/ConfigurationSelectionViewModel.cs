@@ -77,8 +77,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.Configuration
 		
 		/// <summary>
 		/// Strips a known copy prefix from a name so that repeated Save As does not stack prefixes.
-		/// The simple pattern is tried before the numbered one. If neither pattern yields non-blank
-		/// text, the name is returned unchanged.
+		/// The numbered pattern is tried before the simple one, whose prefix it shares. If neither
+		/// pattern yields non-blank text, the name is returned unchanged.
 		/// </summary>
 		private static string ExtractNameBase(string name)
 		{
@@ -86,8 +86,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.Configuration
 			// with "{0}" the first fragment is then the text after the placeholder, not a prefix.
 			string[] separator = new string[] { "{0}", "{1}" };
 
-			// Try if the configuration name is a valid DialogConfigurationInfo_PreDefinedPatternSimple_Name
-			string[] patternParts = Resources.DialogConfigurationInfo_PreDefinedPatternSimple_Name.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+			// Try if the configuration name is a valid DialogConfigurationInfo_PreDefinedPattern_Name
+			string[] patternParts = Resources.DialogConfigurationInfo_PreDefinedPattern_Name.Split(separator, StringSplitOptions.RemoveEmptyEntries);
 			string nameBase = ExtractNameBase(name, patternParts);
 
 			if (!string.IsNullOrWhiteSpace(nameBase))
@@ -95,8 +95,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.Configuration
 				return nameBase;
 			}
 
-			// It is not, try the version with number
-			patternParts = Resources.DialogConfigurationInfo_PreDefinedPattern_Name.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+			// It is not, try the version without number
+			patternParts = Resources.DialogConfigurationInfo_PreDefinedPatternSimple_Name.Split(separator, StringSplitOptions.RemoveEmptyEntries);
 			nameBase = ExtractNameBase(name, patternParts);
 
 			if (!string.IsNullOrWhiteSpace(nameBase))
@@ -108,22 +108,26 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.Configuration
 		}
 
 		/// <summary>
-		/// Returns the part of the name that follows the last literal fragment of the pattern, or
-		/// null when the name does not start with the first fragment. Take fragments "Copy of " and
-		/// " (" for a pattern such as "Copy of {0} ({1})". Then "Copy of Main (2)" yields "2)",
-		/// because the text after the last fragment is kept, not the text between the fragments.
+		/// Returns the part of the name between the first and the second literal fragment of the
+		/// pattern, or after the first one when there is no second, or null when the name does not
+		/// match. Take fragments "Copy of " and " (" for a pattern such as "Copy of {0} ({1})".
+		/// Then "Copy of Main (2)" yields "Main".
 		/// </summary>
 		private static string ExtractNameBase(string name, string[] patternParts)
 		{
 			if (patternParts.Length > 0 &&
 				name.StartsWith(patternParts[0], StringComparison.CurrentCultureIgnoreCase))
 			{
-				string lastPart = patternParts[patternParts.Length - 1];
-				// If the last fragment is not found, IndexOf returns -1 and the substring starts
-				// at lastPart.Length - 1, so part of the name is still returned. An empty string
-				// is returned when the name ends with the last fragment, and the caller treats
-				// that like no match.
-				return name.Substring(name.IndexOf(lastPart, StringComparison.CurrentCultureIgnoreCase) + lastPart.Length);
+				int start = patternParts[0].Length;
+				// An empty string is returned when nothing stands at the placeholder, and the
+				// caller treats that like no match.
+				if (patternParts.Length == 1)
+				{
+					return name.Substring(start);
+				}
+
+				int end = name.IndexOf(patternParts[1], start, StringComparison.CurrentCultureIgnoreCase);
+				return end < 0 ? null : name.Substring(start, end - start);
 			}
 
 			return null;
@@ -457,7 +461,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.Configuration
         {
             return this.CurrentItem != null &&
                    this.ContextId != null &&
-                   this.CurrentItem != this.configurationManager.GetCurrent(this.ContextId);
+                   !this.CurrentItem.UniqueIdentifierEquals(this.configurationManager.GetCurrent(this.ContextId));
         }
 		
         /// <summary>
