@@ -432,9 +432,10 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
                 max += maxDelta;
             }
 
-            // An empty or inverted range lying entirely below zero is extended up to zero; this
-            // also overwrites the stored maximum.
-            if (max - min < 1e-30 && max < 0d)
+            // An empty or inverted range lying entirely below zero is extended up to zero; an empty
+            // range at or above zero is extended down to zero. An inverted range above zero is left
+            // alone, as it arises while Min is set before Max. This also overwrites the stored bound.
+            if (max - min < 1e-30 && (max < 0d || max >= min))
             {
                 if (max < 0)
                 {
