@@ -230,10 +230,9 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Example: with 5 rows, cell (2, 3) hashes to 2 * 5 + 3 = 13. The hash reads the live
-            // row count, so it changes when rows are added or removed; such cells should not sit
-            // in a hash set across that change.
-            return Row * grid.Rows.Count + Column;
+            // Example: cell (2, 3) hashes to 2 * 31 + 3 = 65. The hash uses only the position,
+            // matching Equals, so it stays the same when rows are added or removed.
+            return unchecked(Row * 31 + Column);
         }
 
         /// <summary>
