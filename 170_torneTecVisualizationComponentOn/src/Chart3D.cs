@@ -17,6 +17,8 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
 
         private Font font = new Font("Arial", 8);
 
+        private Font axisFont;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Chart3D"/> class.
         /// </summary>
@@ -633,6 +635,9 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
                 // together.
                 chart3D.ChartArea.Axes.AxisFont = newFont;
                 chart3D.ChartArea.Axes.AxisTitleFont = newFont;
+                Font oldFont = axisFont;
+                axisFont = newFont;
+                oldFont?.Dispose();
             }
         }
     }
