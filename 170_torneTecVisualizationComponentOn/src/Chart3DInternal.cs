@@ -91,7 +91,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
 
                 // Overlays are clipped to the chart area so markers near the border do not paint
                 // outside the plot.
-                g.Clip = new Region(new Rectangle(ChartArea.Location.X, ChartArea.Location.Y, ChartArea.Size.Width, ChartArea.Size.Height));
+                g.SetClip(new Rectangle(ChartArea.Location.X, ChartArea.Location.Y, ChartArea.Size.Width, ChartArea.Size.Height));
 
                 // Overlays are painted after the base render, in this order: mesh lines, then
                 // points, then working points on top.
