@@ -170,8 +170,11 @@ public sealed class DataGrid : Wrapper, IDataGrid
           {
             textBox.Text = textBox.Text.Substring(0, textBox.Text.IndexOf("\n\r"));
           }
-          // These handlers are attached on every editor setup and never detached here. If the grid
-          // reuses one editor instance, the same handler is attached again for each edit.
+          // These handlers are detached before being attached on every editor setup. If the grid
+          // reuses one editor instance, each handler stays attached only once.
+          textBox.LostFocus -= Editor_LostFocus;
+          textBox.KeyDown -= Editor_KeyDown;
+          textBox.MouseDown -= TextEditor_MouseDown;
           textBox.LostFocus += Editor_LostFocus;
           textBox.KeyDown += Editor_KeyDown;
           textBox.MouseDown += TextEditor_MouseDown;
@@ -179,7 +182,10 @@ public sealed class DataGrid : Wrapper, IDataGrid
       }
 
       if (C1FlexGrid?.Editor is ComboBox comboBoxEditor)
+      {
+        comboBoxEditor.DropDownClosed -= ComboBoxEditor_DropDownClosed;
         comboBoxEditor.DropDownClosed += ComboBoxEditor_DropDownClosed;
+      }
 
       // Read after the clean-up above, so it holds the stripped text. AfterEdit compares against
       // it.
