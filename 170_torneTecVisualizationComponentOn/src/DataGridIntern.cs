@@ -24,9 +24,8 @@ internal class DataGridIntern : C1FlexGrid
       int scrollDelta = (short)((long)m.WParam >> 16);
       Point clientMousePosition = PointToClient(mousePosition);
 
-      // Bounds is in parent coordinates while the point is client-relative, so the test is exact
-      // only when the control sits at its parent's origin.
-      if (!Bounds.Contains(clientMousePosition))
+      // The point is client-relative, so it is tested against the client rectangle.
+      if (!ClientRectangle.Contains(clientMousePosition))
       {
         MouseEventArgs args = new MouseEventArgs(MouseButtons.None, 0, mousePosition.X, mousePosition.Y, scrollDelta);
         OnMouseWheelOutSide(args);
