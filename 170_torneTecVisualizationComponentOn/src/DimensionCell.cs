@@ -129,7 +129,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper {
 
         /// <inheritdoc/>
         public override bool Equals(object obj) {
-            var other = obj as Cell;
+            var other = obj as DimensionCell;
             return other != null &&
                 Column == other.Column &&
                 Row == other.Row;
