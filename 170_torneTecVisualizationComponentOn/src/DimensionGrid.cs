@@ -587,12 +587,15 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
 
                         // addhandler needs to be here and not in the styles so that the numeric edit style degrades to a standard editing
                         // the event is necessary for leaving the cell if we are our of bounds, unit missing, no convertible value...									
+                        textBox.LostFocus -= Editor_LostFocus;
                         textBox.LostFocus += Editor_LostFocus;
 
                         // needed because up/down key changes of data cell confuse the flexgrid's edit mode
+                        textBox.KeyDown -= Editor_KeyDown;
                         textBox.KeyDown += Editor_KeyDown;
 
                         // same for the textbox's right-click context menu as the first column
+                        textBox.MouseDown -= TextEditor_MouseDown;
                         textBox.MouseDown += TextEditor_MouseDown;
                     }
                 }
@@ -606,6 +609,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
                 // combobox causes trouble...
                 if (C1FlexGrid?.Editor is ComboBox comboBox)
                 {
+                    comboBox.DropDownClosed -= ComboBoxEditor_DropDownClosed;
                     comboBox.DropDownClosed += ComboBoxEditor_DropDownClosed;
                 }
 
