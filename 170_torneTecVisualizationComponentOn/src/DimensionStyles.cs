@@ -334,6 +334,9 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
                 ConfigureBasicCellStyle(functionValueDownWPSelectionStyle, downColor, selectionColor, TextAlignEnum.RightCenter);
                 ConfigureCellBorder(functionValueDownWPSelectionStyle, BorderStyle.WorkingPoint);
                 functionValueDownWPSelectionStyles.Add(functionValueDownWPSelectionStyle);
+
+                UpdateFunctionValuesComboList();
+                UpdateFunctionValueReadOnly();
             }
         }
 
