@@ -14,6 +14,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
         internal PlotCube(Chart3DView view) 
         {
             this.view = view;
+            color = view?.BackColor ?? default;
         }
 
         public System.Drawing.Color Color 
