@@ -47,7 +47,7 @@ public class RowCollection : IRowCollection, IEnumerable<IRow>
 
   public IRow this[int index]
   {
-    get => rows[index];
+    get => new Row(grid.C1FlexGrid!.Rows[index]);
   }
 
   public void Add()
