@@ -24,6 +24,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
         /// </summary>
         private readonly Dictionary<int, SignalDescriptionSet> dictionary;
 
+        private readonly List<int> insertionOrder = new List<int>();
+
         STAInvoker m_STAInvoker = new STAInvoker();
 
         /// <summary>
@@ -49,6 +51,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
             var automationObject = new SignalDescriptionSet(item);
             // Add throws on a duplicate ID, so each navigation item may be registered only once.
             dictionary.Add(keyValue, automationObject);
+            insertionOrder.Add(keyValue);
         }
 
         internal void RemoveItem(IDSNavigatorItem item) {
@@ -58,6 +61,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
             if(dictionary.TryGetValue(keyValue, out var automationObject)) {
                 automationObject.Invalidate();
                 dictionary.Remove(keyValue);
+                insertionOrder.Remove(keyValue);
             }
         }
 
@@ -156,7 +160,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
         System.Collections.IEnumerator IXaSignalDescriptionSetsInternal.GetEnumerator() {
             // Enumerates the live values; adding or removing sets while a client enumerates
             // invalidates the enumerator.
-            return new AutomationEnumerator(dictionary.Values.GetEnumerator());
+            return new AutomationEnumerator(insertionOrder.Select(key => dictionary[key]).GetEnumerator());
         }
 
         IXaSignalDescriptionSet IXaSignalDescriptionSetsInternal.Import(string fullPath) {
@@ -178,7 +182,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
             if(AutomationHelper.IsInteger(index)) {
                 // Positions are zero-based over the key order, e.g. with keys 7, 3, 9 index 1
                 // yields the set with ID 3; the copy costs a full pass per call.
-                var lookup = dictionary.Keys.ToArray();
+                var lookup = insertionOrder.ToArray();
                 // Assumes the helper only accepts values unboxable as int; other integral boxes
                 // would fail this cast.
                 int position = (int)index;
