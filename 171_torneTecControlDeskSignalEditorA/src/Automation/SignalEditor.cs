@@ -446,7 +446,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
         public void FireSignalGeneratorStateChanging(IDSNavigatorItem item, SignalGeneratorState newState)
         {
             IXaSignalGenerator sigGen = this.SignalGenerators.GetAutomationObject(item);
-            OnSignalGeneratorStateChanging(sigGen, newState);
+            if (null != sigGen)
+                OnSignalGeneratorStateChanging(sigGen, newState);
         }
         #endregion
     }
