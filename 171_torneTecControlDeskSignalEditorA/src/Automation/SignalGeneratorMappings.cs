@@ -158,7 +158,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
     private bool CheckValid()
     {
       bool result = true;
-      List<string> list = Controller.Instance.GetAllLinkableSymbols(navigatorItemId);
+      List<string> list = Controller.Instance.GetAllLinkableSymbols(navigatorItemId) ?? new List<string>();
       result &= (list.Count == mappingList.Count);
       foreach (IXaSignalGeneratorMappingInternal item in mappingList)
       {
