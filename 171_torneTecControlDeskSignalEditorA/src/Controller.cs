@@ -1265,9 +1265,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                         // throws because the target exists or the source is locked, the item keeps
                         // its old name.
                         File.Move(oldFilePath, newFilePath);
-                        // Name takes the full new path while DisplayName takes the bare file name.
+                        // Name and DisplayName both take the bare file name.
                         // UpdateItem then may add the platform suffix for generators.
-                        item.Name = newFilePath;
+                        item.Name = newFileName;
                         item.DisplayName = newFileName;
                         this.UpdateItem(item);
                         // The data folder shares the old file's name without extension, for
