@@ -102,6 +102,14 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
         private readonly torneTec.Common.Automation.STAInvoker staInvoker = new torneTec.Common.Automation.STAInvoker();
 
         /// <summary>
+        /// Destroys an icon handle.
+        /// </summary>
+        /// <param name="handle">The icon handle.</param>
+        /// <returns>True if the icon was destroyed.</returns>
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr handle);
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="ExportStatusProgressForm" /> class.
         /// </summary>
         /// <param name="projectExperiment">The project instance.</param>
@@ -117,7 +125,17 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             this.projectExperiment = projectExperiment;
             HResult = 0;
             this.InitializeComponent();
-            this.Icon = Icon.FromHandle(Resource.Save.GetHicon());
+            IntPtr iconHandle = Resource.Save.GetHicon();
+            using (Icon sharedIcon = Icon.FromHandle(iconHandle))
+            {
+                this.Icon = (Icon)sharedIcon.Clone();
+            }
+
+            // Only on Windows is the handle a user32 icon; Mono has no user32.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                DestroyIcon(iconHandle);
+            }
             // InitializeComponent already created a worker; this fresh one replaces it so that the
             // handlers below are wired to the instance that StartWork runs.
             this.backgroundWorker_Export = new BackgroundWorker();
@@ -414,11 +432,11 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                     ISignalValue signalValue = signalDescription.CreateSignalValue(resolution);
                     if (signalValue.Length > 0)
                     {
-                        signalNames.Add(signalDescription.Name);
-                        // Signals whose axis or values are not float vectors are still counted in
-                        // signalNames, but they add no values column.
+                        // Signals whose axis or values are not float vectors are not counted in
+                        // signalNames and add no values column.
                         if (signalValue.XVector is IFloatVectorValue timeAxis && signalValue.FcnValues is IFloatVectorValue expectedValues)
                         {
+                            signalNames.Add(signalDescription.Name);
                             // The longest time axis becomes the shared axis for the file. For
                             // example, axes with 100 and 250 samples give numberOfSamples = 250.
                             if (timeAxisValues == null || timeAxisValues.Count < timeAxis.Value.Count)
@@ -471,9 +489,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             }
             else
             {
-                // When no signal is usable, the worker cancels itself by going through the cancel
-                // handler. CancellationPending is then true, which marks the run as failed.
-                this.OnCancelButtonClick(this, System.EventArgs.Empty);
+                // When no signal is usable, the worker cancels itself. CancellationPending is then
+                // true, which marks the run as failed.
+                this.backgroundWorker_Export.CancelAsync();
                 if (this.backgroundWorker_Export.CancellationPending)
                 {
                     e.Cancel = true;
@@ -542,6 +560,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             // Start export
             MessageHandlerAccess.SubmitAndDisplay(new torneTec.ControlDesk.SignalEditorAdapter.Messages.I_EXPORT_TO_CSV_STARTED());
             var resetEvent = new AutoResetEvent(false);
+            DateTime previousWriteTime = File.GetLastWriteTimeUtc(filePath);
             ExportStatusProgressForm frm = new ExportStatusProgressForm(projectExperiment, signalDescriptions, filePath, sourceFileName, type, resetEvent);
             frm.StartWork();
 
@@ -566,7 +585,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                 returnValue = false;
 
                 // Delete created file on cancel
-                if (File.Exists(filePath))
+                if (File.Exists(filePath) && File.GetLastWriteTimeUtc(filePath) != previousWriteTime)
                 {
                     File.Delete(filePath);
                 }
@@ -578,6 +597,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                 MessageHandlerAccess.SubmitAndDisplay(new torneTec.ControlDesk.SignalEditorAdapter.Messages.I_EXPORT_TO_CSV_FINISHED());
             }
 
+            frm.Dispose();
             return returnValue;
         }
 
@@ -791,8 +811,10 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                             rectangle.Width = 1;
                         }
 
-                        LinearGradientBrush brush = new LinearGradientBrush(rectangle, this.BackColor, this.ForeColor, LinearGradientMode.Vertical);
-                        graphics.FillRectangle(brush, 2, 2, rectangle.Width, rectangle.Height);
+                        using (LinearGradientBrush brush = new LinearGradientBrush(rectangle, this.BackColor, this.ForeColor, LinearGradientMode.Vertical))
+                        {
+                            graphics.FillRectangle(brush, 2, 2, rectangle.Width, rectangle.Height);
+                        }
                         e.Graphics.DrawImage(image, 0, 0);
                         image.Dispose();
                         return;
