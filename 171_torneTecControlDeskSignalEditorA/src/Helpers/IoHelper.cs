@@ -28,8 +28,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Helpers
         internal static bool AdjustStzFileName(string storagePath, string oldFileName, ref string newFileName)
         {
             bool adjustStz = true;
-            // The new name is checked against path characters, not file name characters.
-            if (newFileName.Any(PathUtility.GetInvalidPathChars().Contains))
+            // The new name is checked against file name characters.
+            if (newFileName.Any(PathUtility.GetInvalidFileNameChars().Contains))
             {
                 // The name keeps its value when it is rejected; only a valid name is trimmed and
                 // given the extension.
