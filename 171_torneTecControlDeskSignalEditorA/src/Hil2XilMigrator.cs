@@ -16,10 +16,10 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
         /// <param name="strProjectPath">The string project path.</param>
         public void MigrateProject(string strProjectVersion, string strProjectPath)
         {
-            // Only the last digit of the first part and the first digit of the second part are
-            // kept. For example, "10.3" becomes "0.3" and "5.40" becomes "5.4".
+            // Only the trailing digits of the first part and the first digit of the second part are
+            // kept. For example, "10.3" stays "10.3" and "5.40" becomes "5.4".
             string[] strVersionSplitted = strProjectVersion.Split('.');
-            strProjectVersion = strVersionSplitted[0].Substring(strVersionSplitted[0].Length - 1) + "." + strVersionSplitted[1].Substring(0, 1);
+            strProjectVersion = TrailingDigits(strVersionSplitted[0]) + "." + strVersionSplitted[1].Substring(0, 1);
             System.Version projetVersion;
             if (System.Version.TryParse(strProjectVersion, out projetVersion))
             {
@@ -70,9 +70,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
         public void MigrateExperiment(string strExperimentVersion, string strExperimentPath)
         {
             string[] strVersionSplitted = strExperimentVersion.Split('.');
-            // This is the same two-digit reduction as in MigrateProject. For example, "4.20"
+            // This is the same reduction as in MigrateProject. For example, "4.20"
             // becomes "4.2".
-            strExperimentVersion = strVersionSplitted[0].Substring(strVersionSplitted[0].Length - 1) + "." + strVersionSplitted[1].Substring(0, 1);
+            strExperimentVersion = TrailingDigits(strVersionSplitted[0]) + "." + strVersionSplitted[1].Substring(0, 1);
             System.Version projectVersion;
             if (System.Version.TryParse(strExperimentVersion, out projectVersion))
             {
@@ -109,6 +109,17 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             }
 
             MessageHandlerAccess.SubmitAndForget();
+        }
+
+        private static string TrailingDigits(string s)
+        {
+            int start = s.Length;
+            while (start > 0 && char.IsDigit(s[start - 1]))
+            {
+                start--;
+            }
+
+            return s.Substring(start);
         }
     }
 }
