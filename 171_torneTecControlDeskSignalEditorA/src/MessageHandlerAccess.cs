@@ -226,7 +226,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                     }
                     else
                     {
-                        throw Marshal.GetExceptionForHR(messageStack);
+                        throw Marshal.GetExceptionForHR(messageStack) ?? new COMException(null, messageStack);
                     }
                 }
             }
