@@ -233,9 +233,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                                 }
                             }
 
-                            // Result is never set here, so these platforms return false even when
-                            // an ID was built; a missing phase leaves a trailing "/".
+                            // A missing phase leaves a trailing "/".
                             deviceConnectionId = deviceConnectionId + "/" + linkName;
+                            result = !string.IsNullOrEmpty(deviceConnectionId);
                             break;
                         }
                     }
