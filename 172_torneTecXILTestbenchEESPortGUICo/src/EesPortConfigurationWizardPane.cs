@@ -147,6 +147,9 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
 
         public void PaneLeft()
         {
+            ParentWizardView.PortConfigurationViewModel.PropertyChanged -= PortConfigurationViewModelOnPropertyChanged;
+            ParentWizardView.PortConfigurationViewModel.ConfigurationBaseViewModel.PropertyChanged -=
+                PortConfigurationViewModelOnPropertyChanged;
         }
 
         public void WizardCanceled()
