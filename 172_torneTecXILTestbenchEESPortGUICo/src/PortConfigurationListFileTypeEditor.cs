@@ -13,7 +13,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
             var filter = "PortConfig Files (.portconfig)|*.portconfig" + "|" + "All files (*.*)|*.*";
-            // The grid passes its selected objects as an array. The .portconfig filter is dropped
+            // The grid passes a single selected object directly, or its selected objects as an array. The .portconfig filter is dropped
             // only when exactly one EesPortInfo with a vendor other than the in-house one is being
             // edited. Any other case keeps it.
             if (context.Instance is object[] eesPortInfos)
@@ -28,6 +28,10 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
                         }
                     }
                 }
+            }
+            else if (context.Instance is EesPortInfo singlePortInfo && singlePortInfo.VendorName != "torneTec GmbH")
+            {
+                filter = "All files (*.*)|*.*";
             }
 
             using var ofd = new OpenFileDialog {CheckFileExists = true, Filter = filter};
