@@ -20,6 +20,8 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
 
         private Control control;
 
+        private Font labelFont;
+
         #endregion
 
         #region Constructors
@@ -101,7 +103,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
             this.Control.Focus();
             // Each call builds a new Font from the current one; only the style changes, so family
             // and size stay as the label had them.
-            this.Label.Font = new Font(this.Label.Font, FontStyle.Bold);
+            this.SetLabelFont(FontStyle.Bold);
         }
 
         /// <summary>
@@ -110,7 +112,22 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
         public void PaneDeselected()
         {
             this.Control.Visible = false;
-            this.Label.Font = new Font(this.Label.Font, FontStyle.Regular);
+            this.SetLabelFont(FontStyle.Regular);
+        }
+
+        /// <summary>
+        /// Sets the label font to the given style and frees the font this instance set before.
+        /// </summary>
+        /// <param name="style">The font style.</param>
+        private void SetLabelFont(FontStyle style)
+        {
+            Font previous = this.labelFont;
+            this.labelFont = new Font(this.Label.Font, style);
+            this.Label.Font = this.labelFont;
+            if (previous != null)
+            {
+                previous.Dispose();
+            }
         }
 
         #endregion
@@ -125,6 +142,11 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
             // Only the label is disposed; the pane control stays with whoever added it to the
             // dialog.
             this.label.Dispose();
+            if (this.labelFont != null)
+            {
+                this.labelFont.Dispose();
+                this.labelFont = null;
+            }
         }
 
         #endregion
