@@ -99,9 +99,9 @@ namespace torneTec.Visualization.Instruments.Plotter
 
             set
             {
-                // The last requested name is cached, so after a lookup that fails, a retry with
-                // the same name does nothing.
-                if (this.leadingRasterName != value)
+                // The request is skipped only when the name matches the current leading raster,
+                // so a retry with the same name after a failed lookup is sent again.
+                if (this.daqManager.GetRasterDisplayName(this.daqManager.LeadingRaster?.InternalRaster) != value)
                 {
                     this.leadingRasterName = value;
                     // Goes from the display name to the measurement raster, then to the plotter's
