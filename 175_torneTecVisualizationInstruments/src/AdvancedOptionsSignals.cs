@@ -79,6 +79,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (PlotComponents.Plot.SignalManager.UseCustomSettingsForNewSignals != value)
                 {
                     PlotComponents.Plot.SignalManager.UseCustomSettingsForNewSignals = value;
+                    OnPropertyChanged(nameof(UseCustomSettingsForNewSignals));
                     // The three custom-value properties carry a DependencyInvokeBinding on this
                     // flag, so they are notified here to re-evaluate their state in the grid.
                     OnPropertyChanged(nameof(CustomSignalColorForNewSignals));
