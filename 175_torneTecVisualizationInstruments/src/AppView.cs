@@ -262,6 +262,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 this.AppViewContainer.Dispose();
                 this.AppViewContainer = null;
+                this.appControls.Clear();
                 // The icon is updated only after AppViewContainer is null, because the button
                 // reads that state to choose its image.
                 this.openCloseButton.UpdateOpenCloseIcon();
@@ -301,7 +302,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     this.activeSignal = value;
 
                     if (this.DataAnalyser != null)
-                        this.DataAnalyser.SignalToAnalyse = activeSignal.ChartSignal;
+                        this.DataAnalyser.SignalToAnalyse = activeSignal?.ChartSignal;
 
                 }
             }
