@@ -791,7 +791,16 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 // The duration is converted with the sampling period calculated by the analyser.
                 // For example, 5 s / 0.0005 s = 10000 samples.
-                int sampleCount = (int)(duration / DataAnalyser.SamplingPeriodCalculated);
+                double samplingPeriod = DataAnalyser.SamplingPeriodCalculated;
+                if (samplingPeriod <= 0)
+                {
+                    samplingPeriod = triggeredSignal.DefaultVariable.SamplingRate;
+                }
+                if (samplingPeriod <= 0)
+                {
+                    samplingPeriod = triggeredSignal.Raster.InternalRaster.MinimumSamplingPeriod;
+                }
+                int sampleCount = (int)(duration / samplingPeriod);
                 PlotLog.MeasurementConfiguration.LogInformation(
                     "Automatic trigger: Setting SampleCount to {sampleCount}", sampleCount);
 
@@ -821,6 +830,11 @@ namespace torneTec.Visualization.Instruments.Plotter
         private void Stop()
         {
             this.DisconnectFromDataAnalyser();
+            if (noDataTimer != null)
+            {
+                noDataTimer.Dispose();
+                noDataTimer = null;
+            }
             triggerAnalysisState = TriggerAnalysisState.Inactive;
 
             if (restoreSignalDrawingModeToOnNewCapture)
