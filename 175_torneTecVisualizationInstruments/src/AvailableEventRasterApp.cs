@@ -111,7 +111,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             set
             {
                 foreach (var uiControl in this.UIControls)
-                    uiControl.ControlBackColor = value;
+                    if(uiControl != null)
+                        uiControl.ControlBackColor = value;
             }
         }
 
@@ -120,7 +121,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             set
             {
                 foreach (var uiControl in this.UIControls)
-                    uiControl.TextColor = value;
+                    if(uiControl != null)
+                        uiControl.TextColor = value;
             }
         }
 
