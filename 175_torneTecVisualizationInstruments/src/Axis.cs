@@ -2002,8 +2002,8 @@ namespace torneTec.Visualization.Instruments.Plotter
         private void ScalingModeFixedCurrentRange_Click(object sender, EventArgs e)
         {
             chartAxis.Lock();
-            chartAxis.DataRangeManager.FixedMaxValue = Max;
-            chartAxis.DataRangeManager.FixedMinValue = Min;
+            chartAxis.DataRangeManager.FixedMaxValue = chartAxis.MaxValue;
+            chartAxis.DataRangeManager.FixedMinValue = chartAxis.MinValue;
             chartAxis.Unlock(true);
             chartAxis.DataRangeManager.ScalingMode = AxisScalingMode.FixedLimit;
         }
