@@ -72,9 +72,15 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (value == true)
                 {
                     plotComponents.Plot.LockChart();
-                    InitializeAxisScaleRangeItems();
-                    UpdateRangeElementPosition();
-                    plotComponents.Plot.UnlockChart();
+                    try
+                    {
+                        InitializeAxisScaleRangeItems();
+                        UpdateRangeElementPosition();
+                    }
+                    finally
+                    {
+                        plotComponents.Plot.UnlockChart();
+                    }
                 }
                 else
                 {
