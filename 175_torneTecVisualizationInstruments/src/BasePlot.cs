@@ -1621,8 +1621,11 @@ namespace torneTec.Visualization.Instruments.Plotter
             signalManager.MeasurementRunning = value;
 
             //Scroll-Lock-Button muss zurückgesetzt werden, wenn die Messung startet/stoppt
-            autoScrollLockButton.Visible = false;
-            autoScrollLockButton.UserInputVisible = false;
+            if (autoScrollLockButton != null)
+            {
+               autoScrollLockButton.Visible = false;
+               autoScrollLockButton.UserInputVisible = false;
+            }
             if (timeCursor != null)
             {
                timeCursor.MeasurentRunning = value;
@@ -2906,7 +2909,7 @@ namespace torneTec.Visualization.Instruments.Plotter
       {
          get
          {
-            if (yAxesManagerManager.IsAutoScalingModeEnabledForAnyAxes || yAxesManagerManager.IsAutoScalingModeEnabledForAnyAxes)
+            if (xAxesManager.IsAutoScalingModeEnabledForAnyAxes || yAxesManagerManager.IsAutoScalingModeEnabledForAnyAxes)
             {
                return true;
             }
