@@ -291,9 +291,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
                 // Create bookmark manager
                 chartBookmarkManager = new ChartBookmarkManager(layer, (HorizontalAxis)xAxis.ChartAxis);
+                chartBookmarkManager.BookmarkSize = bookmarkSize;
 
                 // Update values in bookmark
-                BookmarkPosition = (xAxis.ChartAxis).Position.Y + plotComponents.Instrument.Toolbar.NeededHeight - 7;
+                BookmarkPosition = (xAxis.ChartAxis).Position.Y + plotComponents.Instrument.Toolbar.NeededHeight - bookmarkSize / 2 + 3;
                 // Applies the border color for the current background at once, because later
                 // background changes only arrive through BackgroundColorChanged.
                 BackgroundColorChanged(plotComponents.Instrument.InstrumentBackground.Color);
@@ -1435,8 +1436,11 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 //New bookmark or deleted bookmarks, synchronize all again
                 DeleteBookmarks(bookmarks);
-                // The counter is reset here even when the synchronized collection is a recording.
-                liveDataBookmarkCount = 0;
+                // The counter is reset only when the synchronized collection is the ytd measurement.
+                if (liveDataBookmark)
+                {
+                    liveDataBookmarkCount = 0;
+                }
 
                 for (int j = 0; j < bookmarks.Count; j++)
                 {
@@ -1455,7 +1459,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
                         // Hidden bookmarks are counted too, so the counter matches the index
                         // positions of the source collection.
-                        liveDataBookmarkCount++;
+                        if (liveDataBookmark)
+                        {
+                            liveDataBookmarkCount++;
+                        }
                     }
                 }
 
@@ -1487,8 +1494,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                           new PlotterBookmark(bookmarks, bookmark, this, chartBookmarkManager, bookmark.Time);
                         newBookmark.Color = ConversionHelper.ConvertUintToColor(bookmark.Color);
                         newBookmark.Symbol = IDSMeasurementSymbolToBookmarkSymbol(bookmark.Symbol);
-                        // Unlike the other creation paths, UseXAxisTranslation is left at the
-                        // value PlotterBookmark starts with.
+                        // Live bookmarks use the X axis translation, recorded ones do not.
+                        newBookmark.UseXAxisTranslation = liveDataBookmark;
                         chartBookmarkManager.Bookmarks.Add(newBookmark);
                     }
 
@@ -1600,10 +1607,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             if (bookmarkIndex >= 0)
             {
                 // Measurement index -1 selects the ytd measurement; it is read through the
-                // Measurements collection cast to IDSMeasurementBookmarks.
+                // measurement access cast to IDSMeasurementBookmarks.
                 if (measurementIndex == -1)
                 {
-                    var mainMeasurement = measurementAccess.Measurements as IDSMeasurementBookmarks;
+                    var mainMeasurement = measurementAccess as IDSMeasurementBookmarks;
 
                     if (mainMeasurement != null && mainMeasurement.Count > bookmarkIndex)
                     {
