@@ -69,7 +69,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         public string CaptionText
         {
             get { return this.captionText; }
-            set { this.captionText = value; }
+            set { this.captionText = value; if (this.captionControl != null) this.captionControl.Text = value; }
         }
 
         public bool AllowDragDrop
