@@ -95,7 +95,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             string currentPath = this.selectedPath;
             if (currentPath != null && File.Exists(currentPath))
             {
-                openFileDialog.InitialDirectory = currentPath;
+                openFileDialog.InitialDirectory = Path.GetDirectoryName(currentPath);
             }
             openFileDialog.Filter = "Bitmap Files|*.bmp;*.dib|JPEG|*.jpg;*.jpeg;*.jif;*.jfif|GIF|*.gif|WMF|*.wmf|PNG|*.png|All Picture Files|*.bmp;*.dib;*.jpg;*.jpeg;*.jif;*.jfif;*.gif;*.wmf;*.png|All Files|*.*";
             // FilterIndex is 1-based, so 6 selects "All Picture Files".
@@ -107,10 +107,13 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 selectedPath = openFileDialog.FileName;
                 Bitmap b;
-                // Any load or cast failure leaves b null, and the file is not added.
+                // Any load failure leaves b null, and the file is not added.
                 try
                 {
-                    b = (Bitmap)Image.FromFile(selectedPath);
+                    using (Image image = Image.FromFile(selectedPath))
+                    {
+                        b = new Bitmap(image);
+                    }
                 }
                 catch (Exception)
                 {
@@ -134,6 +137,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 }
             }
             this.windowsFormsAditorService.PreventCloseOnDeactivate = false;
+            openFileDialog.Dispose();
         }
 
         private void listView_SelectedIndexChanged(object sender, EventArgs e)
@@ -253,6 +257,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && imageList != null)
+            {
+                imageList.Dispose();
             }
             base.Dispose(disposing);
         }
