@@ -226,11 +226,9 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             if (this.startTriggerTimeVisible && daqManager.PlotterMode == PlotterMode.Triggered)
             {
-                if (this.daqModeVisible || this.leadingRasterVisible)
+                if (!string.IsNullOrEmpty(this.infoString))
                 {
-                    // The newline goes in only when the mode or raster line may be shown. The
-                    // raster flag can be true while no raster line is written, which still leaves
-                    // a leading blank line.
+                    // The newline goes in only when a mode or raster line has been written above.
                     this.startTriggerTimeString = "\n";
                 }
                 else
