@@ -3069,7 +3069,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                                     ++useCount;
                                 }
                             }
-                            if (bufferVariableInfo.Signal.Raster == tmpRaster)
+                            if (bufferVariableInfo.Signal != null && bufferVariableInfo.Signal.Raster == tmpRaster)
                             {
                                 ownSignalFound = true;
                             }
