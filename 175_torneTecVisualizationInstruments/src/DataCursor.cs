@@ -637,7 +637,12 @@ namespace torneTec.Visualization.Instruments.Plotter
                     // most are bound to CursorEnabled.
                     this.OnPropertyChanged(string.Empty);
                     this.SetModified();
-                    this.plotComponents.Instrument.Synchronizer?.UpdateDataCursorEnabled(value);
+                    // While a layout loads, its own Enabled entry is read last and decides; the
+                    // switch-on by Mode must not overwrite it.
+                    if (!this.plotComponents.Instrument.IsCurrentlyDeserializingFromXml)
+                    {
+                        this.plotComponents.Instrument.Synchronizer?.UpdateDataCursorEnabled(value);
+                    }
                     // On switch-off the positions are cleared, and the signals get a NaN/NaN
                     // update, so the legend columns stop showing old values.
                     if (!value)
@@ -665,8 +670,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                     return DataCursorMode.DeltaCursor;
             }
             // Values outside the enum are ignored without any notification. Picking either mode
-            // also switches the chart cursor on, but it goes around CursorEnabled, so no enable
-            // sync or full refresh is sent.
+            // also switches the cursor on through CursorEnabled, which sends the enable sync and
+            // full refresh when it was off.
             set
             {
                 if (Enum.IsDefined(typeof(DataCursorMode), value))
@@ -674,11 +679,11 @@ namespace torneTec.Visualization.Instruments.Plotter
                     switch (value)
                     {
                         case DataCursorMode.SingleCursor:
-                            this.ChartCursor.Enabled = true;
+                            this.CursorEnabled = true;
                             this.ChartCursor.DeltaMode = false;
                             break;
                         case DataCursorMode.DeltaCursor:
-                            this.ChartCursor.Enabled = true;
+                            this.CursorEnabled = true;
                             this.ChartCursor.DeltaMode = true;
                             break;
                     }
@@ -1131,17 +1136,16 @@ namespace torneTec.Visualization.Instruments.Plotter
                     this.plotComponents.Plot.SignalManager.ExecuteSignalCommand(new SignalCmdDataCursorPositionChanged(true, this.leftCursorXValue, this.rightCursorXValue, changedPositionLeft, !changedPositionLeft, deltaModeEnabled));
                     if (this.plotComponents.Instrument.InstrumentSupportsSectionLoading)
                     {
-                        // The request goes by the raw firstCursorChanged flag, not
-                        // changedPositionLeft; after a swap in delta mode the first cursor's
-                        // position is held in rightCursorXValue, yet the request is sent with
-                        // leftCursorXValue and FirstCursor.
+                        // The cursor type follows the raw firstCursorChanged flag, while the
+                        // timestamp is taken from the side that changedPositionLeft names, so a
+                        // swap in delta mode still sends the moved cursor's own position.
                         if (firstCursorChanged)
                         {
-                            this.plotComponents.Plot.ExecuteConditionalSignalCommand(new SignalRequestValueForTimestampCmd(this.leftCursorXValue, CursorType.FirstCursor));
+                            this.plotComponents.Plot.ExecuteConditionalSignalCommand(new SignalRequestValueForTimestampCmd(changedPositionLeft ? this.leftCursorXValue : this.rightCursorXValue, CursorType.FirstCursor));
                         }
                         else
                         {
-                            this.plotComponents.Plot.ExecuteConditionalSignalCommand(new SignalRequestValueForTimestampCmd(this.rightCursorXValue, CursorType.SecondCursor));
+                            this.plotComponents.Plot.ExecuteConditionalSignalCommand(new SignalRequestValueForTimestampCmd(changedPositionLeft ? this.leftCursorXValue : this.rightCursorXValue, CursorType.SecondCursor));
                         }
                     }
                     this.SetModified();
