@@ -508,9 +508,13 @@ namespace torneTec.Visualization.Instruments.Plotter
             get => this.activeSignal;
             set
             {
-                // Each assignment adds another ValueChanged subscription without removing the one
-                // for the previous signal. Only the current active signal is unsubscribed on
-                // dispose.
+                // The ValueChanged subscription of the previous signal is removed before the new
+                // signal is subscribed. The current active signal is unsubscribed on dispose.
+                if (this.activeSignal?.DefaultVariable != null)
+                {
+                    this.activeSignal.DefaultVariable.VariableManager.ValueChanged -=
+                        VariableManagerOnValueChanged;
+                }
                 this.activeSignal = value;
                 if (this.activeSignal?.DefaultVariable != null)
                 {
@@ -605,7 +609,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         internal void ConnectSignal(IVaVariableInfo varInfo)
         {
             // BlockClearStack keeps the reconnect from wiping the user's zoom history. It is reset
-            // at the end of the method, and the early return above the reset skips it.
+            // at the end of the method and before the early return.
             var zoomStackManager = this.plotComponents.Plot.ZoomStackManager;
             if (zoomStackManager != null)
             {
@@ -626,6 +630,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (this.plotComponents.Instrument.ToolStates.MeasurementRunning == true
                     || ShowPreviewSignal == false)
                 {
+                    if (zoomStackManager != null)
+                    {
+                        zoomStackManager.BlockClearStack = false;
+                    }
                     return;
                 }
 
@@ -931,7 +939,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         private void CalculateDataRangeForScrollbar()
         {
-            if (this.activeSignal == null)
+            if (this.activeSignal == null || this.dataNavigationbar == null)
             {
                 return;
             }
