@@ -206,6 +206,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         public override void Dispose()
         {
+            this.DataAnalyser = null;
             base.Dispose();
         }
         public override Size NeededSize
