@@ -201,8 +201,11 @@ namespace torneTec.Visualization.Instruments.Plotter
                 // While active, signals and cursors keep their own colours, and only axes and
                 // grids follow the profile, unless custom colours are on.
                 UpdateColorProfileState(!GlobalProperties.UseCustomColors, false);
-                instrument.ChartContainer.ColorProfileManager.ColorProfileType = ColorProfileType.Normal;
-                instrument.ChartContainer.ColorProfileManager.SetColor(GlobalProperties.PlotterBackgroundColor, GlobalProperties.PlotterForegroundColor, applyChanges: true);
+                if (instrument.ChartContainer.ColorProfileManager != null)
+                {
+                    instrument.ChartContainer.ColorProfileManager.ColorProfileType = ColorProfileType.Normal;
+                    instrument.ChartContainer.ColorProfileManager.SetColor(GlobalProperties.PlotterBackgroundColor, GlobalProperties.PlotterForegroundColor, applyChanges: true);
+                }
                 instrument.PlotterBackground.UpdateColors();
             }
             else // disabled state
