@@ -71,6 +71,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
             else
             {
+                info.AddValue("GridVersion", 2);
                 info.AddValue("ChartGrid", this.chartGrid);
                 info.AddValue("enabled", this.enabled);
             }
@@ -90,11 +91,11 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
             set
             {
+                // Counts above 4 are lowered to 4. The check is made on the lowered value, so
+                // setting 7 when the count is already 4 raises no event.
+                if (value > 4) value = 4;
                 if (this.plotComponents.Plot.YAxesManager.MinorTicCount != value)
                 {
-                    // Counts above 4 are lowered to 4. The check is made on the raw value, so
-                    // setting 7 when the count is already 4 still raises the event.
-                    if (value > 4) value = 4;
                     this.plotComponents.Plot.YAxesManager.MinorTicCount = value;
                     // The X and Y axes managers get the same count. The getter reads only the Y
                     // value.
