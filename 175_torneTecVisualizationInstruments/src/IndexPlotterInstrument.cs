@@ -890,7 +890,10 @@ public class IndexPlotterInstrument : PlotterInstrument, IViPlotter2InstrumentEv
         if (!this.IsActive)
         {
             System.Drawing.Rectangle innerExtent = this.InnerExtent;
-            e.Graphics.FillRectangle(new SolidBrush(this.ColorProvider.BackgroundDisabledUnsel), innerExtent);
+            using (SolidBrush brush = new SolidBrush(this.ColorProvider.BackgroundDisabledUnsel))
+            {
+                e.Graphics.FillRectangle(brush, innerExtent);
+            }
             e.Graphics.DrawIcon(Properties.Resources.IndexPlotterIcon, innerExtent.X, innerExtent.Y);
         }
     }
