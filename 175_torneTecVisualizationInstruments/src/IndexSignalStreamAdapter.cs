@@ -450,7 +450,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
                 double delay = this.signal.Raster.StartTrigger.Delay;
                 minValue = delay;
-                maxValue = this.lastSampleCount - delay;
+                maxValue = this.lastSampleCount + delay;
             }
         }
 
@@ -1332,7 +1332,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             firstItemLastCaptureVS = firstItemLastCaptureVS + offsetVS;
 
             // The start is wrapped back into the buffer after moving by the visible offset.
-            if (firstItemLastCaptureVS > bufferSizeVS)
+            if (firstItemLastCaptureVS >= bufferSizeVS)
             {
                 firstItemLastCaptureVS = firstItemLastCaptureVS - bufferSizeVS;
             }
@@ -1453,10 +1453,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
 
             double value = double.NaN;
-            // The X value maps into the ring buffer modulo its size; index zero is never read
-            // here.
+            // The X value maps into the ring buffer modulo its size; only indices of stored
+            // samples are read here.
             long index = (long)xValue % this.signalStreamAccess.BufferSize;
-            if ((index > 0) && (index <= this.signalStreamAccess.AbsoluteNumberOfSamples))
+            if ((index >= 0) && (index < this.signalStreamAccess.AbsoluteNumberOfSamples))
             {
                 value = (this.signalStreamAccess.GetYValue(index) * this.ChartSignal.YConversionFactor) + this.ChartSignal.YConversionOffset;
             }
@@ -1512,8 +1512,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 xValues = new double[visibleNumberOfItems];
 
-                // The delay is added on top of the range start, so X values here include it.
-                long timeOffset = firstItemIndexRange + this.lastDelay + (long)this.signal.XOffset;
+                // The range start already includes the delay, so X values here include it.
+                long timeOffset = firstItemIndexRange + (long)this.signal.XOffset;
                 for (long index = 0; index < visibleNumberOfItems; index++)
                 {
                     xValues[index] = timeOffset;
