@@ -376,9 +376,11 @@ namespace torneTec.Visualization.Instruments.Plotter
                 }
 
                 // The conversion is applied to the raw minimum and maximum. With a negative
-                // factor, minValue ends up greater than maxValue.
+                // factor, the two results are swapped so that minValue stays the lower one.
                 minValue = tmin * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
                 maxValue = tmax * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
+                if (ChartSignal.YConversionFactor < 0)
+                    (minValue, maxValue) = (maxValue, minValue);
             }
             else if (bufferType == SourceBufferType.XBuffer)
             {
@@ -1175,9 +1177,9 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
 
             firstItemLastCaptureVS += minMaxOffset;
-            // This wraps the shifted ring index back into the buffer. The test uses greater-than,
-            // so an index exactly equal to bufferSizeVS is left as is.
-            if (firstItemLastCaptureVS > (bufferSizeVS))
+            // This wraps the shifted ring index back into the buffer. An index exactly equal to
+            // bufferSizeVS wraps to 0.
+            if (firstItemLastCaptureVS >= (bufferSizeVS))
                 firstItemLastCaptureVS -= bufferSizeVS;
 
             return (lastItemIndexRange - firstItemIndexRange) + 1;
@@ -1265,10 +1267,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
             double yValue = double.NaN;
 
-            // The index is taken modulo the buffer size, and slot 0 is treated as having no value,
-            // so it yields NaN.
+            // The index is taken modulo the buffer size, and slots beyond the measured data
+            // yield NaN.
             long xValueIndex = (long)xValue % valueStoreAccess.BufferSize;
-            if (xValueIndex > 0 && xValueIndex <= valueStoreAccess.NumberOfMeasuredItems)
+            if (xValueIndex >= 0 && xValueIndex < valueStoreAccess.NumberOfMeasuredItems)
                 yValue = valueStoreAccess.GetYValue(xValueIndex) * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
 
             return yValue;
