@@ -434,9 +434,9 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
             else
             {
-                // This is cleared before the replay so each Update method below is past its
-                // throttle gate. Each one then sets the flag again, which opens a new 200 ms
-                // window.
+                // This is cleared before the replay so the first Update method below that applies
+                // a value is past its throttle gate. It then sets the flag again, which opens a new
+                // 200 ms window, and later values stay stored for the next tick.
                 triggerSettingsModified = false;
                 if (!double.IsNaN(lastStartTriggerLevel))
                 {
@@ -445,17 +445,20 @@ namespace torneTec.Visualization.Instruments.Plotter
                 }
                 if (!double.IsNaN(lastStartPreTriggerValue))
                 {
-                    UpdateStartPreTrigger(lastStartPreTriggerValue);
+                    double preTriggerValue = lastStartPreTriggerValue;
                     lastStartPreTriggerValue = double.NaN;
+                    UpdateStartPreTrigger(preTriggerValue);
                 }
                 // Duration and level go through together because UpdateStopTriggerCondition takes
                 // both. Either one being set is enough to replay the pair.
                 if (!double.IsNaN(lastStopTriggerDuration) ||
                     !double.IsNaN(lastStopTriggerLevel))
                 {
-                    UpdateStopTriggerCondition(lastStopTriggerDuration, lastStopTriggerLevel);
+                    double stopDuration = lastStopTriggerDuration;
+                    double stopLevel = lastStopTriggerLevel;
                     lastStopTriggerDuration = double.NaN;
                     lastStopTriggerLevel = double.NaN;
+                    UpdateStopTriggerCondition(stopDuration, stopLevel);
                 }
             }
         }
@@ -761,7 +764,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             double minSamplePeriod = daqManager.LeadingRaster.InternalRaster.MinimumSamplingPeriod;
             // Stays 0 when no branch below matches, for example a platform stop trigger on an
-            // event raster. In that case the axis maximum below is set to 0.
+            // event raster.
             double stopConditionXAxisPosition = 0;
             if (activeSignal.Raster.IsEventRaster)
             {
@@ -798,10 +801,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                     daqManager.PlotStartTrigger.Delay = delay;
                 }
             }
-            // In the sample-count branches, the axis maximum gets stopConditionXAxisPosition after
-            // division, in samples. The minimum stays in seconds.
+            // The axis minimum and maximum both stay in seconds.
             activeSignal.XAxis.ChartAxis.DataRangeManager.FixedMinValue = startPreTriggerValue;
-            activeSignal.XAxis.ChartAxis.DataRangeManager.FixedMaxValue = stopConditionXAxisPosition;
+            activeSignal.XAxis.ChartAxis.DataRangeManager.FixedMaxValue = stopConditionSlider.XAxisPosition;
         }
 
         /// <summary>
@@ -815,7 +817,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 return;
             }
-            if (blockExternalSliderUpdate)
+            if ((activeSignal == null) || blockExternalSliderUpdate)
             {
                 return;
             }
@@ -997,6 +999,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             //Try to find out if the stop trigger has changed.
             if ((daqManager.PlotStopTrigger.IsPlatformTrigger ? 1 : 0) != (int)interactiveTriggerMode)
             {
+                interactiveTriggerMode = (daqManager.PlotStopTrigger.IsPlatformTrigger) ?
+                    InteractiveTriggerMode.StartAndStop : InteractiveTriggerMode.StartOnly;
                 UpdateStopTriggerType();
             }
 
@@ -1089,6 +1093,13 @@ namespace torneTec.Visualization.Instruments.Plotter
                 plotComponents.Instrument.LegendManager.LegendAlignment == LegendAlignment.OutsidePlotArea)
             {
                 plotComponents.Instrument.LegendManager.LegendButton.UserInputVisible = true;
+            }
+
+            if (blockEventTimer != null)
+            {
+                blockEventTimer.Tick -= TimeFilterEventTimer_Tick;
+                blockEventTimer.Dispose();
+                blockEventTimer = null;
             }
 
             if (yTriggerLevelSlider != null)
