@@ -1151,6 +1151,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                             ImageAttributes ia = new ImageAttributes();
                             ia.SetColorMatrix(cm, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
                             e.Graphics.DrawImage(iconBitmap, new Rectangle(r.X, r.Y, width, width), 0, 0, 13, 13, GraphicsUnit.Pixel, ia);
+                            ia.Dispose();
                             e.Graphics.DrawRectangle(Pens.Gray, r);
                         }
                         else
@@ -1172,6 +1173,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
                             e.Graphics.SetClip(new Rectangle(r.X, r.Y, width, width / 2));
                             e.Graphics.DrawImage(iconBitmap, new Rectangle(r.X, r.Y, width, width), 0, 0, 13, 13, GraphicsUnit.Pixel, ia);
+                            ia.Dispose();
                             //Second Color
                             nr = color1.R / 255f;
                             ng = color1.G / 255f;
@@ -1186,6 +1188,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                             ia.SetColorMatrix(cm, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
                             e.Graphics.SetClip(new Rectangle(r.X, r.Y + width / 2, width, width / 2));
                             e.Graphics.DrawImage(iconBitmap, new Rectangle(r.X, r.Y, width, width), 0, 0, 13, 13, GraphicsUnit.Pixel, ia);
+                            ia.Dispose();
                             e.Graphics.ResetClip();
                             e.Graphics.DrawRectangle(Pens.Gray, r);
 
@@ -1239,6 +1242,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         {
                             Rectangle r = e.Bounds;
                             e.Graphics.DrawImage(LeadingRasterSymbol, r.Location);
+                            e.Handled = true;
                             return;
                         }
                     }
@@ -1486,11 +1490,17 @@ namespace torneTec.Visualization.Instruments.Plotter
                     Rectangle r = e.Bounds;
                     if ((e.State & DrawItemState.Selected) > 0)
                     {
-                        e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(0xEF, 0xF0, 0xF2)), r);
-                        e.Graphics.DrawRectangle(new Pen(Color.FromArgb(0xD9, 0xD9, 0xD9)), new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 1));
+                        using (var brush = new SolidBrush(Color.FromArgb(0xEF, 0xF0, 0xF2)))
+                        using (var pen = new Pen(Color.FromArgb(0xD9, 0xD9, 0xD9)))
+                        {
+                            e.Graphics.FillRectangle(brush, r);
+                            e.Graphics.DrawRectangle(pen, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 1));
+                        }
                     }
-                    Font font = new Font(AppearanceObject.DefaultFont, FontStyle.Bold);
-                    e.Graphics.DrawString(item.ToString(), font, Brushes.Black, r.Location);
+                    using (Font font = new Font(AppearanceObject.DefaultFont, FontStyle.Bold))
+                    {
+                        e.Graphics.DrawString(item.ToString(), font, Brushes.Black, r.Location);
+                    }
                     e.Handled = true;
                 }
             }
@@ -1537,6 +1547,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                 legendManager.Instrument.GlobalProperties.GlobalTextFontChanged -= GlobalProperties_GlobalTextFontChanged;
             }
             DisposeMeasurementTimer();
+            DisposeCloseButtonTimer();
+            DisposeGroupPanelTimer();
             if (columns != null)
             {
                 columns.Clear();
@@ -1596,6 +1608,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         private void OnColumnFilterChanged(object sender, EventArgs e)
         {
+            if (legendManager.LegendSettings == null)
+            {
+                return;
+            }
             legendManager.LegendSettings.FindFilterText = gridView.FindFilterText;
             legendManager.SetModified();
         }
@@ -1713,6 +1729,10 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         private void UpdateColumnSettings()
         {
+            if (legendManager.LegendSettings == null)
+            {
+                return;
+            }
             SerializeColumnsIntoLegendSettings(legendManager.LegendSettings);
             legendManager.LegendSettings.Synchronizer?.UpdateLegendColumnsAndSettings(legendManager.LegendSettings);
             legendManager.SetModified();
