@@ -22,7 +22,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
     {
       string path = null;
-      OpenFileDialog fileDialog = new OpenFileDialog();
+      using OpenFileDialog fileDialog = new OpenFileDialog();
 
       string directory = value?.ToString();
 
@@ -30,7 +30,7 @@ namespace torneTec.Visualization.Instruments.Plotter
       // its default location.
       if (directory is not null && File.Exists(directory))
       {
-        fileDialog.InitialDirectory = value.ToString();
+        fileDialog.InitialDirectory = Path.GetDirectoryName(directory);
       }
 
       fileDialog.Filter = this.Filter;
