@@ -424,7 +424,8 @@ public class OverlayElementManager : MarshalByRefObject, IViOverlayElements, IOv
             overlayElement.AxisRectangle.BottomAxisPosition = yaxis.Max - (100 / yaxis.ChartAxis.AxisToPixelFactor);
             this.overlayElements.Add(overlayElement);
             this.BottomLayer.VisualElements.MoveToBottom(overlayElement.AxisRectangle);
-            // Unlike Add(), this overload does not mark the plot modified.
+            // Like Add(), this overload marks the plot modified.
+            this.PlotComponents?.SetModified();
             this.UnlockChart();
 
             this.Synchronizer?.AddOverlayElement(overlayElement);
