@@ -62,7 +62,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     // With the time axis hidden, the value axis reaches down to the navigation bar
                     // if it is enabled. For example, a 30 pixel bar gives an offset of -30; a
                     // disabled bar gives 0. The scrollbar then moves inside the view.
-                    int bottomOffset = basePlot.DataNavigationbarPlotter.Enabled ? -basePlot.DataNavigationbarPlotter.Height : 0;
+                    int bottomOffset = basePlot.DataNavigationbarPlotter is { Enabled: true } ? -basePlot.DataNavigationbarPlotter.Height : 0;
                     leftYAxesView.AlignmentElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.PixelBasedValueToParentBottom, bottomOffset);
                     leftYAxesView.ScrollbarInsideView = true;
                 }
@@ -90,8 +90,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                     leftYAxesView.AlignmentElement.Alignment.Width = new AlignmentDataElement(AlignmentType.FixedPixelValue, 0);
                 }
 
-                // Unlike line 59, this uses a null-checked pattern, so a missing navigation bar
-                // counts as height 0.
+                // Like the hidden-axis branch above, this uses a null-checked pattern, so a missing
+                // navigation bar counts as height 0.
                 int bottomNavigationBarOffset = basePlot.DataNavigationbarPlotter is
                     { Enabled: true } ? basePlot.DataNavigationbarPlotter.Height : 0;
 
