@@ -765,11 +765,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             }
           }
 
-          // Ends the loop when both indices reach the needed count, or when either runs past it;
-          // after several invalid signals in a row the signal index can exceed the needed count
-          // while connection infos remain, and without the second test the loop would keep adding
-          // signals.
-          if ((connectionInfoIndex == numberOfNeeded && signalIndex == numberOfNeeded) || (connectionInfoIndex > numberOfNeeded || signalIndex > numberOfNeeded)) //Second part needed if multiple invalid connections in a row
+          // Ends the loop once every connection info has been handled; after several invalid
+          // signals in a row the signal index can exceed the needed count while connection infos
+          // remain, so only the connection info index decides.
+          if (connectionInfoIndex >= numberOfNeeded)
             finished = false;
         }
 
