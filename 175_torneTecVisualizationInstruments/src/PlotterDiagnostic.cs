@@ -236,8 +236,9 @@ namespace torneTec.Visualization.Instruments.Plotter {
 		}
 
 		public void Dispose() {
-			// Measurement is not stopped here, unlike when ShowProfilerView is set to false.
+			// Measurement is stopped here, as when ShowProfilerView is set to false.
 			if(profilerView != null) {
+				PlotChart.Profiler.StopMeasurement();
 				profilerView.Dispose();
 				profilerView = null;
 			}
@@ -245,6 +246,10 @@ namespace torneTec.Visualization.Instruments.Plotter {
 				profilerViewUpdateInterval.Dispose();
 				profilerViewUpdateInterval = null;
 				PlotterInstrument.SignalUpdateController.ProfileView = null;
+			}
+			if(frequencyView != null) {
+				frequencyView.Dispose();
+				frequencyView = null;
 			}
 			plotComponents = null;
 		}
