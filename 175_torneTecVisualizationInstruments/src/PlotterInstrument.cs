@@ -1286,14 +1286,14 @@ namespace torneTec.Visualization.Instruments.Plotter
         public BasePlot ActivePlot
         {
             // The local copy keeps a concurrent Dispose from nulling the field between the check
-            // and the use; the indexer still reads the field, though.
+            // and the use.
             get
             {
                 PlotManager plotManagerTmp = plotManager;
                 // Returns null when there are no plots; the first plot is treated as the active
                 // one.
                 if (plotManagerTmp != null && plotManagerTmp.Count > 0)
-                    return plotManager[0];
+                    return plotManagerTmp[0];
                 return null;
             }
         }
@@ -2547,21 +2547,21 @@ namespace torneTec.Visualization.Instruments.Plotter
         #region Measurement
 
         /// <summary>
-        /// The stream controller is started before the thread check; otherwise the re-run on the
-        /// main thread would start it a second time.
+        /// The stream controller is started after the thread check, so the re-run on the main
+        /// thread starts it only once.
         /// </summary>
         internal void AfterMeasurementStarted(object sender, bool freezeModeEnabled)
         {
-            if (useSignalStream)
-            {
-                StartSignalUpdateController();
-            }
-
             if (!IsMainThread)
             {
                 // Synchronous marshal; if there is no render window the call is silently dropped.
                 RenderWindow?.Invoke(new Action(() => AfterMeasurementStarted(sender, freezeModeEnabled)));
                 return;
+            }
+
+            if (useSignalStream)
+            {
+                StartSignalUpdateController();
             }
 
             chartContainer.OnMeasurementStarted(freezeModeEnabled);
@@ -2767,10 +2767,13 @@ namespace torneTec.Visualization.Instruments.Plotter
                         CreatePlotterInfoElement();
                         infoTextRemoveDelay = time;
 
-                        infoTextTimer = new System.Windows.Forms.Timer();
-                        infoTextTimer.Interval = 250;
-                        infoTextTimer.Tick += InfoTextTimer_Tick;
-                        infoTextTimer.Enabled = true;
+                        if (infoTextTimer == null)
+                        {
+                            infoTextTimer = new System.Windows.Forms.Timer();
+                            infoTextTimer.Interval = 250;
+                            infoTextTimer.Tick += InfoTextTimer_Tick;
+                            infoTextTimer.Enabled = true;
+                        }
                     }
 
                     plotterInfoElement.Text = text;
@@ -3006,6 +3009,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 Caption = Plotter.Properties.Resources.AxesSignals_DisplayName
             };
             configurationDialog.ShowDialog();
+            configurationDialog.Dispose();
         }
 
         #endregion
@@ -3134,9 +3138,11 @@ namespace torneTec.Visualization.Instruments.Plotter
 
             double zoomFactor = 1.0;
             Position = new Rectangle(0, 0, (int)(savedPosition.Width * zoomFactor), (int)(savedPosition.Height * zoomFactor)); 
-            Bitmap bitmap = chartContainer.RenderToBitmap();
-            if(bitmap != null)
-                e.Graphics.DrawImage(bitmap, savedPosition);
+            using (Bitmap bitmap = chartContainer.RenderToBitmap())
+            {
+                if(bitmap != null)
+                    e.Graphics.DrawImage(bitmap, savedPosition);
+            }
         }
 
         protected override void OnBeforeShowContextMenuInternal(ref ContextMenuStrip cms)
