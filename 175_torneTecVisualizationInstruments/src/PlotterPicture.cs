@@ -526,16 +526,17 @@ namespace torneTec.Visualization.Instruments.Plotter
                     if (FileExtensionSupported(Path.GetExtension(this.picturePath)))
                     {
                         CheckBackgroundElement();
-                        this.backgroundElement.BaseStyle.Image.ResourceIdentifier = this.picturePath;
-                        this.backgroundElement.BaseStyle.Image.ImageDrawingEnabled = true;
+                        if (this.backgroundElement != null)
+                        {
+                            this.backgroundElement.BaseStyle.Image.ResourceIdentifier = this.picturePath;
+                            this.backgroundElement.BaseStyle.Image.ImageDrawingEnabled = true;
+                        }
                         plotterBackground.Instrument.UpdateResourceDictionary();
                     }
                     else
                     {
-                        // An unsupported extension overwrites the stored path with this message,
-                        // so the property grid shows it in place of the path. The path the user
-                        // entered is lost and is not restored when the format check later passes.
-                        this.picturePath = "File format not supported.";
+                        // An unsupported extension removes the picture; the path the user
+                        // entered is kept.
                         DisposePicture();
                     }
                 }
@@ -549,8 +550,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 DisposePicture();
             }
-            // Raised on every call, because the path text may have been replaced above even when
-            // the caller changed some other property.
+            // Raised on every call, so the path text is refreshed even when the caller changed
+            // some other property.
             OnPropertyChanged(nameof(PicturePath));
             return false;
         }
