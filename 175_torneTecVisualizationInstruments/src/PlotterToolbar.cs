@@ -510,10 +510,12 @@ namespace torneTec.Visualization.Instruments.Plotter
         #region ToolStrippProvider
         public ToolStrip GetToolStrip(string name)
         {
-            // Every call replaces toolbarStrips with a new instance without disposing the previous
-            // one. The null check below therefore always passes, and names other than "DAQ" and
-            // "Cursor" return null.
-            toolbarStrips = new ToolbarStrips(plotComponents);
+            // The strips are created on the first call and shared by later calls, and names other
+            // than "DAQ" and "Cursor" return null.
+            if (toolbarStrips == null)
+            {
+                toolbarStrips = new ToolbarStrips(plotComponents);
+            }
             ToolStrip toolStrip = null;
             if (toolbarStrips != null)
             {
