@@ -405,9 +405,11 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             if (this.raster != null)
             {
-                // Disconnect also clears daqManager and disposes the deferred start timer. A
-                // raster that is reconnected therefore no longer has a manager.
+                // Disconnect also clears daqManager and disposes the deferred start timer. The
+                // manager is therefore kept and restored for the reconnected raster.
+                DAQManager manager = this.daqManager;
                 this.Disconnect();
+                this.daqManager = manager;
             }
 
             // A null argument is accepted and leaves the raster unconnected.
@@ -580,8 +582,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                     this.StopCaptureInternal();
                 }
 
-                // The diagnostics check was already passed, so forceStop is not passed on here.
-                this.StartCaptureDeferred(false);
+                // The diagnostics check was already passed, so the start is forced here.
+                this.StartCaptureDeferred(true);
             }
         }
 
