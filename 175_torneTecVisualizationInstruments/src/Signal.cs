@@ -559,7 +559,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     {
                         // The file is loaded only to check that it is an image; any load error is
                         // reported as an ArgumentException.
-                        Image.FromFile(value);
+                        Image.FromFile(value).Dispose();
                     }
 
                     catch (Exception)
@@ -4508,7 +4508,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         [Browsable(false)]
         public bool Removed
         {
-            get { return this.isValid; }
+            get { return !this.isValid; }
         }
 
         /// <summary>
