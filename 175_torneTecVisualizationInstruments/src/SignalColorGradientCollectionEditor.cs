@@ -47,8 +47,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 
           // The first and last points define the value range. Values 0, 5 and 10 give positions 0,
           // 0.5 and 1.
-          double start = ((SignalColoringPoint)colorGradient[0]).Value;
-          double range = ((SignalColoringPoint)colorGradient[colorGradient.Count - 1]).Value - start;
+          double start = colorGradient.Count > 0 ? ((SignalColoringPoint)colorGradient[0]).Value : 0;
+          double range = colorGradient.Count > 0 ? ((SignalColoringPoint)colorGradient[colorGradient.Count - 1]).Value - start : 0;
           // The enumerator yields points in reverse, so counting down from Count - 1 puts each
           // point back at its own index.
           int i2 = colorGradient.Count - 1;
