@@ -1490,9 +1490,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                     //// if a selected signal has no variable assigned the feature can not be used
                     if (signal.DefaultVariable == null)
                     {
-                        // This only leaves the loop: equalConversionMode stays true, so the active
-                        // signal's mode can still be checked.
-                        break;
+                        // Such a signal is skipped, so only the modes of signals with a variable
+                        // are compared.
+                        continue;
                     }
                     else
 					{
