@@ -452,7 +452,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 double signalUpdateInterval = PlotterInstrument.SignalUpdateController.RefreshInterval;
                 int sampleCount = 1;
-                if (!signalStreamAdapter.DefaultSignal.ForceSingleUpdate)
+                if (!(signalStreamAdapter.DefaultSignal?.ForceSingleUpdate ?? false))
                 {
                     // Example: interval 100 and refresh interval 25 gives 4 steps. An interval
                     // shorter than one refresh truncates to 0, and everything is revealed at once
@@ -469,7 +469,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     long restSamples = cachedSamples % sampleCount;
 
                     var lastSample = lastProcessedSample;
-                    var restInc = 1;
+                    var restInc = restSamples > 0 ? 1 : 0;
                     for (int i = 0; i < sampleCount; i++)
                     {
                         lastSample += (samplesPerStep + restInc);
