@@ -426,6 +426,11 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             // The per-axis index is translated to a manager position, so the item lands in front
             // of the signal currently at that per-axis position.
+            if (index == Count)
+            {
+                Add(item);
+                return;
+            }
             int listIndex = GetListIndexFromIndexInternal(index);
             signalManager.Insert(listIndex, item);
             SignalAdded();
@@ -462,7 +467,12 @@ namespace torneTec.Visualization.Instruments.Plotter
             set
             {
                 int listIndex = GetListIndexFromIndexInternal(index);
-                signalManager[listIndex == -1 ? 0 : listIndex] = value;
+                if (listIndex == -1)
+                {
+                    throw new ArgumentOutOfRangeException(nameof(index));
+                }
+                signalManager[listIndex] = value;
+                signalCount = -1;
             }
         }
 
@@ -544,7 +554,10 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <param name="arrayIndex">The first index of the array area to be filled</param>
         public void CopyTo(Signal[] array, int arrayIndex)
         {
-            signalManager.CopyTo(array, arrayIndex);
+            foreach (Signal signal in (IEnumerable<Signal>)this)
+            {
+                array[arrayIndex++] = signal;
+            }
         }
 
         /// <summary>
