@@ -55,8 +55,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         System.Windows.Forms.Timer performanceTestTimer;
         /// <summary>
-        /// Starts at MaxValue, so the first tick's gap is negative and is folded into the min/max
-        /// stats.
+        /// Starts at MaxValue and is set to the current time when the performance timer starts.
         /// </summary>
         double lastTimerTime = double.MaxValue;
         double timerMessageMaxTime;
@@ -127,7 +126,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         /// <summary>
         /// Clamps to 1 to 5000 and resets the averaging window. For example, at 25 ms the window is
-        /// 100 / 25 * 2 = 8 updates. Any interval above 100 gives 0.
+        /// 100 / 25 * 2 = 8 updates. Any interval above 100 gives 1.
         /// </summary>
         public int RefreshInterval
         {
@@ -137,7 +136,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (value < minRefreshIntervalUserDefined) value = minRefreshIntervalUserDefined;
                 if (value > maxRefreshIntervalUserDefined) value = maxRefreshIntervalUserDefined;
                 refreshInterval = value;
-                averageCount = maxRefreshIntervalAutomaticMode / refreshInterval * 2;
+                averageCount = Math.Max(1, maxRefreshIntervalAutomaticMode / refreshInterval * 2);
             }
         }
 
@@ -231,7 +230,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         void TimerThread()
         {
             keepRunning = true;
-            while (keepRunning)
+            while (keepRunning && timerThread == Thread.CurrentThread)
             {
                 if (realIntervalModeEnable)
                 {
@@ -359,7 +358,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             timerMessageMinTime = double.MaxValue;
 
             lastUpdateTime = ChartContainer.ChartTime;
-            lastUpdateTime = ChartContainer.ChartTime;
+            lastTimerTime = ChartContainer.ChartTime;
             if (performanceTestTimer == null)
             {
                 performanceTestTimer = new System.Windows.Forms.Timer
@@ -531,13 +530,13 @@ namespace torneTec.Visualization.Instruments.Plotter
         }
 
         /// <summary>
-        /// When the instrument list is already empty, nothing is stopped.
+        /// Stops updates even when the instrument list is already empty.
         /// </summary>
         internal void Stop()
         {
             if (ThreadRunning)
             {
-                if (instruments?.Count > 0)
+                if (instruments != null)
                 {
                     StopUpdateThread();
                     if (refreshRateMode == RefreshRateMode.Automatic)
