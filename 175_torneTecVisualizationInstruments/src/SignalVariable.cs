@@ -609,9 +609,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                         signal.PlotComponents.Plot.DaqManager.SignalRemoved(rasterNameOfPreviousVariable);
                     }
 
-                    // idfFileName was already refreshed from the sender above, so this is the name
-                    // reported after the disconnection, not oldIdfFileName.
-                    signal.PlotComponents.Plot.MeasurementRemoved(idfFileName);
+                    // idfFileName was already refreshed from the sender above, so the name
+                    // saved before the change, oldIdfFileName, is removed.
+                    signal.PlotComponents.Plot.MeasurementRemoved(oldIdfFileName);
                 }
 
                 signal.CheckRequestValueAccess(this);
