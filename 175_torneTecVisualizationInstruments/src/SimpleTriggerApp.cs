@@ -306,11 +306,13 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             set
             {
-                // No null check here, unlike ControlTransparency, so a null entry such as a
-                // missing caption throws.
+                // Null entries such as a missing caption are skipped, as in ControlTransparency.
                 foreach (ChartUIControl element in UIControls)
                 {
-                    element.ControlBackColor = value;
+                    if (element != null)
+                    {
+                        element.ControlBackColor = value;
+                    }
                 }
             }
         }
@@ -321,7 +323,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 foreach (ChartUIControl element in UIControls)
                 {
-                    element.TextColor = value;
+                    if (element != null)
+                    {
+                        element.TextColor = value;
+                    }
                 }
             }
         }
