@@ -119,9 +119,9 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         public override void CloseInternalControls()
         {
-            // Only the button is handed DisposeInternalControlIfNecessary; the period field is
-            // not.
+            // The button and the period field are handed DisposeInternalControlIfNecessary.
             buttonAutoTrigger?.DisposeInternalControlIfNecessary();
+            numericUpDownPeriodCount?.DisposeInternalControlIfNecessary();
         }
         public override void Dispose()
         {
