@@ -563,7 +563,11 @@ namespace torneTec.Visualization.Instruments.Plotter
           ChartCursor.Enabled = true;
           // Profile colour is used only while the instrument is not active.
           ChartCursor.UseProfileColor = !((InstrumentCore)plotComponents.Instrument).IsActive;
-          ChartCursor.CursorPosition = toolStates.TimeCursorPosition;
+          // In Y(t) mode the time cursor position is valuestore time - (valuestore) trigger time
+          if (plotComponents.Plot.DaqManager?.PlotterMode == PlotterMode.YT)
+            ChartCursor.CursorPosition = toolStates.TimeCursorPosition - plotComponents.Plot.DaqManager.StartTriggerTime;
+          else
+            ChartCursor.CursorPosition = toolStates.TimeCursorPosition;
           if (plotComponents.Instrument.InstrumentSupportsSectionLoading)
             plotComponents.Plot.ExecuteConditionalSignalCommand(new SignalRequestValueForTimestampCmd(plotComponents.Instrument.ToolStates.TimeCursorPosition, torneTec.Visualization.Instruments.PlotChart.CursorType.Show));
           // Pulling the position into range is done only for the main, visible instrument.
@@ -990,7 +994,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// </summary>
     public void SignalAdded(Signal signal)
     {
-      if (CursorEnabled && chartTimeCursor.ShowSignalInfos)
+      if (CursorEnabled && chartTimeCursor?.ShowSignalInfos == true)
         chartTimeCursor.SignalAdded(signal);
     }
 
