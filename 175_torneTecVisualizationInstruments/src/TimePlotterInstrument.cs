@@ -668,7 +668,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                 // The inactive state is shown by painting over the whole inner area with the
                 // disabled background colour, so the plot content is hidden while the I/O state is
                 // off.
-                e.Graphics.FillRectangle(new SolidBrush(ColorProvider.BackgroundDisabledUnsel), rect);
+                using (SolidBrush brush = new SolidBrush(ColorProvider.BackgroundDisabledUnsel))
+                {
+                    e.Graphics.FillRectangle(brush, rect);
+                }
                 // The icon is drawn after the fill, at the top left corner of the inner area, so
                 // it stays visible on top of the background.
                 e.Graphics.DrawIcon(Plotter.Properties.Resources.TimePlotterIcon, rect.X, rect.Y);
