@@ -1261,7 +1261,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
 						// Stream access is initialised only once the variable has a raster name.
 						// Without one, the adapter is created but left uninitialised.
-						if(variable != null && !string.IsNullOrEmpty(variable.VariableManager.RasterName)) {
+						if(variable != null && variable.VariableManager != null && !string.IsNullOrEmpty(variable.VariableManager.RasterName)) {
 							SignalBufferAdapter.DefaultValueAccess.Initialize(variable.VariableManager);
 					    }	
 					}
