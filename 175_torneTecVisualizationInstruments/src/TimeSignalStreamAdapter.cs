@@ -122,11 +122,16 @@ namespace torneTec.Visualization.Instruments.Plotter
 				{
 					signalStreamAccess.SetBlockData(DataBlockAccess);
 					// Section requests are suppressed during the incremental continuous update and
-					// turned back on afterward. An exception thrown inside skips the restore,
-					// because the catch only swallows the error.
+					// turned back on afterward, also when an exception is thrown inside.
 					AllowSectionRequest = false;
-					ValueChangedContinuousMode();
-					AllowSectionRequest = true;
+					try
+					{
+						ValueChangedContinuousMode();
+					}
+					finally
+					{
+						AllowSectionRequest = true;
+					}
 				}
 			}
 			catch (IndexOutOfRangeException)
@@ -405,8 +410,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 		/// </summary>
 		public override long IndexOfFirstItem
 		{
-			// The sample index is truncated to int, so indices past int range wrap around.
-			get { return (int)signalStreamAccess.FirstSample; }
+			get { return signalStreamAccess.FirstSample; }
 		}
 
 		/// <summary>
@@ -414,7 +418,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 		/// </summary>
 		public override long IndexOfLastItem
 		{
-			get { return (int)signalStreamAccess.LastSample; }
+			get { return signalStreamAccess.LastSample; }
 		}
 
 		/// <summary>
@@ -1059,6 +1063,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 				// search downsampling interval only after true visible range search
 				if (base.ChartSignal.DownsamplingNecessary)
 				{
+					GetDataBufferIndexLinearSearch(signalStreamAccess, ref searchInfoArray[0]);
 					double timeDownsamplingDistance = base.ChartSignal.Downsampling.TimeInterval;
 					searchInfoArray[1].Time = (int)(searchInfoArray[1].Time / timeDownsamplingDistance) *
 											  timeDownsamplingDistance + 2 * timeDownsamplingDistance;
