@@ -137,8 +137,8 @@ namespace torneTec.Visualization.ComponentOne_Wrapper {
 
         /// <inheritdoc/>
         public override int GetHashCode() {
-            // Row times row count plus column; e.g. with 4 rows, cell (2, 3) gives 11.
-            return Row * grid.Rows.Count + Column;
+            // From the position only, matching Equals; e.g. cell (2, 3) gives 2 * 31 + 3 = 65.
+            return unchecked(Row * 31 + Column);
         }
 
         internal void UpdateCellStyle() {
