@@ -537,6 +537,8 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
                 this.functionValueDownWPSelectionStyles.Add(table.Styles.Add("functionValueDownWPSelectionStyle" + this.functionValueNormalWPStyles.Count.ToString()));
                 this.ConfigureBasicCellStyle(this.functionValueDownWPSelectionStyles.Last(), this.downColor, this.selectionColor);
                 this.ConfigureCellBorder(this.functionValueDownWPSelectionStyles.Last(), BorderStyle.WorkingPoint);
+
+                this.UpdateFunctionValuesComboList();
             }
         }
 
