@@ -1873,9 +1873,7 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI
             switch (dataTypeName.ToLower())
             {
                 case "sint8":
-                case "octet":
                 case "int8":
-                case "byte":
                     baseDataTypeShortName = "sint8";
                     break;
                 case "short":
@@ -1914,6 +1912,8 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI
                 case "float64":
                     baseDataTypeShortName = "float64";
                     break;
+                case "octet":
+                case "byte":
                 case "char8":
                 case "char":
                     baseDataTypeShortName = "uint8";
