@@ -2312,9 +2312,7 @@ namespace torneTec.Common.BusData.Importer
                     }
                     break;
                 case EDataType.eSINT32:
-                    // Unlike the other signed cases, this one parses with NumberStyles.Any, so it
-                    // also accepts currency symbols and thousands separators in the given format.
-                    result = int.TryParse(value, NumberStyles.Any, formatProvider, out int int32Value);
+                    result = int.TryParse(value, NumberStyles.Float, formatProvider, out int int32Value);
                     if (codedBitLength > 32 || codedBitLength < 1)
                     {
                         result = false;
