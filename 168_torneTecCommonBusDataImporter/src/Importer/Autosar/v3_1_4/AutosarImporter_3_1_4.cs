@@ -118,7 +118,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 
                                                                 }
 
-                                                                foreach (var masterInPort in inPortsMaster)
+                                                                foreach (var masterInPort in inPortsMaster ?? Enumerable.Empty<string>())
                                                                 {
                                                                     foreach (var trigger in ConnectionContainerStorage.FrameTriggeringAndPort.Where(x => x.Value.Contains(masterInPort)).Select(y => y.Key).ToList())
                                                                     {
