@@ -15,7 +15,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
         /// </summary>
         protected void HandleLINScheduleTableElementImportException(Exception e, XmlReader xmlReader, string scheduleTableReference, ref LINScheduleTableEntryParams linScheduleTableEntryParams, ref bool skipped)
         {
-            string eventName = CreateLINScheduleTableEntryName(scheduleTableReference, ref linScheduleTableEntryParams);
+            // The name is built without counting in the duplicate numbering, so the entry keeps
+            // its own name when it is stored after the error.
+            string eventName = null;
+            if (!string.IsNullOrEmpty(scheduleTableReference) && linScheduleTableEntryParams.PositionInTable_isSet)
+                eventName = $"{scheduleTableReference}/{linScheduleTableEntryParams.PositionInTable}";
 
             // When no name can be built from the entry parameters, "/UNKNOWN" is appended to the
             // table reference so the report still points at the owning schedule table.
