@@ -194,7 +194,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                             switch (xmlReader.LocalName)
                             {
                                 case ElementName.InvalidValue:
-                                    bNeedToSkip = ImportInvalidValue(xmlReader, uniqueName, false);
+                                    bNeedToSkip = !ImportInvalidValue(xmlReader, uniqueName, false);
                                     break;
                                 case ElementName.LowerLimit:
                                     bWasLimitFound = true;
@@ -613,7 +613,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                             switch (xmlReader.LocalName)
                             {
                                 case ElementName.InvalidValue:
-                                    bNeedToSkip = ImportInvalidValue(xmlReader, uniqueName, true);
+                                    bNeedToSkip = !ImportInvalidValue(xmlReader, uniqueName, true);
                                     break;
                                 default:
                                     bNeedToSkip = !ImportDataType(xmlReader, uniqueName, reason, ref codingParams);
