@@ -399,10 +399,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                             {
                                 case "INVALID-VALUE":
                                     // ImportInvalidValue returns whether invalid values are
-                                    // requested; true then causes the element to be skipped even
-                                    // after it was processed, because the reader is already past
-                                    // its contents.
-                                    skipped = ImportInvalidValue(xmlReader, uniqueName, false);
+                                    // requested and it read the element; otherwise the element is
+                                    // skipped.
+                                    skipped = !ImportInvalidValue(xmlReader, uniqueName, false);
                                     break;
 
                                 case "DATA-CONSTR-REF":

@@ -987,9 +987,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                             switch (xmlReader.LocalName)
                             {
                                 case "INVALID-VALUE":
-                                    // Here a true result from ImportInvalidValue requests a skip,
-                                    // the opposite sense of the other import helpers.
-                                    skipElement = this.ImportInvalidValue(xmlReader, uniqueName, false);
+                                    // A false result from ImportInvalidValue requests a skip,
+                                    // as with the other import helpers.
+                                    skipElement = !this.ImportInvalidValue(xmlReader, uniqueName, false);
                                     break;
                                 case "DATA-CONSTR-REF":
                                     if (importReason == EImportReason.Required)
