@@ -318,7 +318,7 @@ internal partial class AutosarImporter_19_03 : AutosarImporter_4_4_0
                             break;
 
                         case "IS-DYNAMIC-LENGTH-FIELD-SIZE":
-                            if (!bool.TryParse(xmlReader.ReadString(), out var isDynamicLengthFiledSize))
+                            if (!BusDataImporterNumbers.TryParseBool(xmlReader.ReadString(), out var isDynamicLengthFiledSize))
                             {
                                 break;
                             }
