@@ -89,7 +89,9 @@ namespace torneTec.ModelDesk.TrafficObjectManager
                 string destination = Path.ChangeExtension(source, Resources.Document_TrafficObject_FileExtension);
                 // The conversion writes to a temporary path, so a stored file is only overwritten
                 // after its conversion has fully succeeded.
-                string tempDestination = Path.ChangeExtension(Path.GetTempFileName(), Resources.Document_TrafficObject_FileExtension);
+                string tempFile = Path.GetTempFileName();
+                string tempDestination = Path.ChangeExtension(tempFile, Resources.Document_TrafficObject_FileExtension);
+                try { File.Delete(tempFile); } catch { }
 
                 // Try to migrate the file if the version is not matching the expected version
                 if (!this.migrationManager.IsValid(source))
@@ -104,6 +106,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager
                         if (File.Exists(source))
                         {
                             WriteToLogfile(info.LogFilePath, string.Format(Resources.Project_Migration_Fail, trafficObjectExperimentDataName, info.VersionStep.TargetVersion.VersionString));
+                            try { File.Delete(tempDestination); } catch { }
                             return false;
                         }
                     }
@@ -118,9 +121,10 @@ namespace torneTec.ModelDesk.TrafficObjectManager
                         }
                         catch
                         {
-                            // A failed copy ends the migration at once. The temporary file is left
-                            // in place.
+                            // A failed copy ends the migration at once, after the temporary file
+                            // is removed.
                             WriteToLogfile(info.LogFilePath, string.Format(Resources.Project_Migration_Fail, trafficObjectExperimentDataName, info.VersionStep.TargetVersion.VersionString));
+                            try { File.Delete(tempDestination); } catch { }
                             return false;
                         }
                     }
