@@ -312,7 +312,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         public override Color ControlBackgroundColor
         {
-            set { foreach (var control in UIControls) control.ControlBackColor = value; }
+            set { foreach (var control in UIControls) if (control != null) control.ControlBackColor = value; }
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         public override Color ControlForegroundColor
         {
-            set { foreach (var control in UIControls) control.TextColor = value; }
+            set { foreach (var control in UIControls) if (control != null) control.TextColor = value; }
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         public override byte ControlTransparency
         {
-            set { foreach (var control in UIControls) control.BaseStyle.Image.ImageTransparency = value; }
+            set { foreach (var control in UIControls) if (control != null) control.BaseStyle.Image.ImageTransparency = value; }
         }
 
         public ContextMenuStrip GetContextMenuDragDrop(DragEventArgs dragEventArgs)
