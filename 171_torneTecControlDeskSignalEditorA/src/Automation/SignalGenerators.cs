@@ -159,6 +159,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
     /// </summary>
     private readonly Dictionary<int, SignalGenerator> dictionary;
 
+    private readonly List<int> insertionOrder = new List<int>();
+
     public SignalGenerators()
     {
       dictionary = new Dictionary<int, SignalGenerator>();
@@ -172,6 +174,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
       int key = ((IDSNavigatorItem3)item).UniqueID;
       SignalGenerator signalGenerator = new SignalGenerator(item);
       dictionary.Add(key, signalGenerator);
+      insertionOrder.Add(key);
     }
     /// <summary>
     /// Existing automation objects are invalidated before removal, so references still held by
@@ -184,6 +187,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
       {
         signalGenerator.Invalidate();
         dictionary.Remove(key);
+        insertionOrder.Remove(key);
       }
     }
     /// <summary>
@@ -207,7 +211,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
     }
     IEnumerator IXaSignalGeneratorsInternal.GetEnumerator()
     {
-      return new AutomationEnumerator(dictionary.Values.GetEnumerator());
+      return new AutomationEnumerator(insertionOrder.Select(key => dictionary[key]).GetEnumerator());
     }
     IXaSignalGenerator IXaSignalGeneratorsInternal.Import(string fullPath)
     {
@@ -229,13 +233,13 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
     {
       // Depending on the index type, use both for element access
       IXaSignalGenerator element = null;
-      // Integer positions follow the dictionary's enumeration order, which is not tied to
-      // insertion order once items have been removed. Positions can shift between calls.
+      // Integer positions follow the order in which the items were added; removing an item
+      // moves the later ones up by one.
       if (AutomationHelper.IsInteger(index))
       {
         // Keys are copied on every call, so a lookup by position costs time proportional to the
         // collection size.
-        int[] keys = dictionary.Keys.ToArray();
+        int[] keys = insertionOrder.ToArray();
         int i = (int)index;
         // Out-of-range accesses should result in an error code
         if (0 <= i && i < keys.Length)
