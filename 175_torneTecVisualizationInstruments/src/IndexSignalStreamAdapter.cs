@@ -434,10 +434,14 @@ namespace torneTec.Visualization.Instruments.Plotter
                     }
                 }
 
-                // The raw extremes are converted only after the scan, which assumes a non-negative
-                // conversion factor; a negative factor would swap which value is the minimum.
+                // The raw extremes are converted only after the scan; with a negative conversion
+                // factor the two results are swapped so that minValue stays the lower one.
                 minValue = (minimum * this.ChartSignal.YConversionFactor) + this.ChartSignal.YConversionOffset;
                 maxValue = (maximum * this.ChartSignal.YConversionFactor) + this.ChartSignal.YConversionOffset;
+                if (this.ChartSignal.YConversionFactor < 0)
+                {
+                    (minValue, maxValue) = (maxValue, minValue);
+                }
                 return;
             }
 
