@@ -286,10 +286,14 @@ namespace torneTec.Visualization.Instruments.Plotter
                         }
                     }
 
-                    // The raw extremes are converted with the chart's linear y conversion. The
-                    // factor is assumed positive; a negative factor would swap min and max.
+                    // The raw extremes are converted with the chart's linear y conversion. A
+                    // negative factor swaps the two results back so that minValue stays the lower one.
                     minValue = currentMin * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
                     maxValue = currentMax * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
+                    if (ChartSignal.YConversionFactor < 0)
+                    {
+                        (minValue, maxValue) = (maxValue, minValue);
+                    }
                 }
             }
             else if (bufferType == SourceBufferType.XBuffer) // ChartSignal.Xaxis.axisrangecurrent 
