@@ -535,7 +535,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
                                                         if (CachedSystemSignalToPPortPrototypeAndEvent.TryGetValue(systemSignalBase.ID, out var pPortPrototypeAndEvent)
                                                             && CachedPPortPrototypeToSenderComSpec.TryGetValue(pPortPrototypeAndEvent.Item1, out var senderComSpec)
                                                             && senderComSpec.Item1.Equals(pPortPrototypeAndEvent.Item2)
-                                                            && senderReceiverTriggerEventPath.Equals(pPortPrototypeAndEvent.Item2))
+                                                            && string.Equals(senderReceiverTriggerEventPath, pPortPrototypeAndEvent.Item2))
                                                         {
                                                             var updatePeriodSenderComSpec = senderComSpec.Item2;
                                                             double transmissionComSpecDataUpdatePeriod;
