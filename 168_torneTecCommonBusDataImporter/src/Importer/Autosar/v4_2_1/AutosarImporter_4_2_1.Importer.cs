@@ -656,6 +656,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                     }
                     break;
                   }
+                case "DESC":
+                  {
+                    ImportDescription(xmlReader, ref newProvidedSomeipEventGroupParams.SomeipEventGroupParams.NamedElementParams);
+                    break;
+                  }
                 case "SD-SERVER-CONFIG":
                   {
                     if (ImportSdServerEventGroupConfig(xmlReader, newProvidedSomeipEventGroupId, out string sdServerConfigId))
