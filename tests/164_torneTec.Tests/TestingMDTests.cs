@@ -219,6 +219,16 @@ namespace TestingMDTests
         }
 
         [Fact]
+        public void ActivateTest_ThatFails_LeavesAutomationModeOff()
+        {
+            Component component = Load(new FrameComponentSite());   // no document manager under Mono: activation throws
+
+            Assert.ThrowsAny<Exception>(() => component.ActivateTest("Missing"));
+
+            Assert.False(torneTec.ModelDesk.TestingMD.Messages.MessageManagerAdapter.Instance.IsAutomated);
+        }
+
+        [Fact]
         public void MigrationStatus_IsAlwaysRequiredAndReady()
         {
             IDsMigrationStatusInfo status = new Component().GetStatusInfo(null);
