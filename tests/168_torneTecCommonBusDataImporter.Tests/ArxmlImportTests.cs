@@ -193,5 +193,22 @@ namespace torneTec.Common.BusData.Importer.Tests
             Assert.Empty(model.GetCANClusters());
             Assert.Empty(model.GetFrames());
         }
+
+        [Theory]
+        [InlineData("AUTOSAR_00046.xsd")]
+        [InlineData("AUTOSAR_00050.xsd")]
+        public void ImportAllBusInformation_ArxmlFileWithAContainerPdu_GivesAPduOfTheContainerKind(string schemaFile)
+        {
+            // 4.4.0 and 21-11 (which reads container PDUs its own way) classify a container PDU alike
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            string file = Write("container.arxml", Arxml.Replace("AUTOSAR_4-0-3.xsd", schemaFile).Replace("<I-SIGNAL-I-PDU><SHORT-NAME>GearData",
+                "<CONTAINER-I-PDU><SHORT-NAME>Bundle</SHORT-NAME><LENGTH>64</LENGTH><HEADER-TYPE>SHORT-HEADER</HEADER-TYPE></CONTAINER-I-PDU>\n<I-SIGNAL-I-PDU><SHORT-NAME>GearData"));
+
+            CreateImporter(model, new List<MessageEventArguments>()).ImportAllBusInformation(file);
+
+            var bundle = Assert.Single(model.GetContainerIPDUs());
+            Assert.Equal("Bundle", bundle.ShortName);
+            Assert.Equal(EPDUEntityType.ContainerIPDU, bundle.PDUEntityType);
+        }
     }
 }
