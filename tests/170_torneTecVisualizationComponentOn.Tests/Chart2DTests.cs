@@ -112,6 +112,17 @@ namespace ComponentOneWrapper.Tests
             Assert.Equal(2 * (b - a), b2 - a2, 6);
         }
 
+        [Theory]
+        [InlineData(5d, 5d, 0d, 5d)]
+        [InlineData(-5d, -5d, -5d, 0d)]
+        [InlineData(20d, 30d, 20d, 30d)]
+        public void Axis_ExtendsAnEmptyRangeToZeroAndKeepsARangeSetMinFirst(double min, double max, double shownMin, double shownMax)
+        {
+            using var chart = NewChart(0, 10, min, max);
+            Assert.Equal(shownMin, chart.YAxis.Min);
+            Assert.Equal(shownMax, chart.YAxis.Max);
+        }
+
         [Fact]
         public void WorkingPoints_AddSetRemove()
         {

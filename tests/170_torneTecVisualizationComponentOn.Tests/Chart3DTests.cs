@@ -112,6 +112,17 @@ namespace ComponentOneWrapper.Tests
         }
 
         [Fact]
+        public void PlotCube_ShownAgainRestoresTheViewBackground()
+        {
+            using var form = new Form();
+            Chart3D chart = NewChart(form);
+            Color background = chart.PlotCube.Color;
+            chart.PlotCube.Visible = false;
+            chart.PlotCube.Visible = true;
+            Assert.Equal(background, chart.PlotCube.Color);
+        }
+
+        [Fact]
         public void SurfaceColor_InterpolatesTheContourLevels()
         {
             using var form = new Form();

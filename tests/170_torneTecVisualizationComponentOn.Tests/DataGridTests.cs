@@ -131,6 +131,16 @@ namespace ComponentOneWrapper.Tests
         }
 
         [Fact]
+        public void Cells_StayFoundInAHashSetWhenRowsAreAdded()
+        {
+            using var form = new Form();
+            DataGrid grid = NewGrid(form);
+            var cells = new System.Collections.Generic.HashSet<ICell> { grid.Cells[1, 1] };
+            grid.Rows.Add(1);
+            Assert.Contains(grid.Cells[1, 1], cells);
+        }
+
+        [Fact]
         public void SizesAndAutoSize_GoToTheCellBounds()
         {
             using var form = new Form();
@@ -146,6 +156,17 @@ namespace ComponentOneWrapper.Tests
         }
 
         [Fact]
+        public void WorkingPoints_AddedAfterTheComboListGetItToo()
+        {
+            using var form = new Form();
+            DataGrid grid = NewGrid(form);
+            grid.FunctionValueComboList = "|1|2";
+            grid.WorkingPoints.Add();
+            grid.Cells[1, 1].WorkingPointIndex = 0;
+            Assert.Equal("|1|2", FlexGrid(form).GetCellStyle(1, 1).ComboList);
+        }
+
+        [Fact]
         public void Selection_MovesOnlyThroughSetFocusCell()
         {
             using var form = new Form();
@@ -155,6 +176,33 @@ namespace ComponentOneWrapper.Tests
 
             FlexGrid(form).Select(1, 1);   // what a click on a cell does
             Assert.Equal("21", grid.FocusCell.Text);
+        }
+
+        [Fact]
+        public void MouseWheel_IsReportedAsOutsideOnlyAwayFromTheGrid()
+        {
+            using var form = new Form { ClientSize = new Size(400, 300) };
+            DataGrid grid = NewGrid(form);
+            grid.Dock = DockStyle.None;
+            grid.Bounds = new Rectangle(100, 80, 200, 150);
+            int outside = 0;
+            grid.MouseWheelOutSide += (s, e) => outside++;
+
+            // WM_MOUSEWHEEL carries the screen point in LParam and the wheel delta in the high word
+            // of WParam.
+            var flex = FlexGrid(form);
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            void Wheel(Point client)
+            {
+                Point screen = flex.PointToScreen(client);
+                var m = Message.Create(flex.Handle, 522, (System.IntPtr)(120 << 16), (System.IntPtr)((screen.Y << 16) | (screen.X & 0xFFFF)));
+                wndProc.Invoke(flex, new object[] { m });
+            }
+
+            Wheel(new Point(10, 10));
+            Assert.Equal(0, outside);
+            Wheel(new Point(-20, -20));
+            Assert.Equal(1, outside);
         }
 
         [Fact]

@@ -92,6 +92,29 @@ namespace ComponentOneWrapper.Tests
         }
 
         [Fact]
+        public void Cells_EqualByPositionAndStayFoundInAHashSetWhenRowsAreAdded()
+        {
+            using var form = new Form();
+            DimensionGrid grid = NewGrid(form);
+            IDimensionCell cell = grid.Cells[1, 1];
+            Assert.True(cell.Equals(cell));
+            var cells = new System.Collections.Generic.HashSet<IDimensionCell> { cell };
+            grid.Rows.Add(1);
+            Assert.Contains(grid.Cells[1, 1], cells);
+        }
+
+        [Fact]
+        public void WorkingPoints_AddedWhileReadOnlyGetTheReadOnlyBackground()
+        {
+            using var form = new Form();
+            DimensionGrid grid = NewGrid(form);
+            grid.ValueReadOnly = true;
+            grid.WorkingPoints.Add();
+            grid.Cells[1, 1].WorkingPointIndex = 0;
+            Assert.Equal(SystemColors.Control, FlexGrid(form).GetCellStyle(1, 1).BackColor);
+        }
+
+        [Fact]
         public void Columns_InsertAndRemove_RebuildTheCells()
         {
             using var form = new Form();
