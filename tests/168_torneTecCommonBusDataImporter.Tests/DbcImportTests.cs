@@ -101,6 +101,36 @@ VAL_ 200 Status 0 ""Off"" 1 ""On"" ;
         }
 
         [Fact]
+        public void ImportBusInformation_DbcMultiplexedMessageWithAPlainSignal_PutsItsBitsIntoTheStaticSegment()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            string dbc = "VERSION \"\"\n\nBU_: A B\n\nBO_ 300 Mux: 8 A\n SG_ Selector M : 0|8@1+ (1,0) [0|255] \"\" B\n SG_ ValueA m0 : 8|16@1+ (1,0) [0|65535] \"\" B\n" +
+                " SG_ ValueB m1 : 8|16@1+ (1,0) [0|65535] \"\" B\n SG_ Fixed : 24|8@1+ (1,0) [0|255] \"\" B\n";
+
+            importer.ImportBusInformation(Write("mux.dbc", dbc));
+
+            var multiplexed = Assert.Single(model.GetIPDUs().OfType<IMultiplexedIPDU>());
+            Assert.Contains(multiplexed.StaticDataSegment.DataSegmentPositions, position => position.Layout.StartBitPosition == 24 && position.BitLength == 8);
+            Assert.DoesNotContain(multiplexed.DynamicDataSegment.DataSegmentPositions, position => position.Layout.StartBitPosition + position.BitLength > 24);
+        }
+
+        [Fact]
+        public void ImportBusInformation_SignalsOfTheIndependentSignalFrame_StayOutOfTheFrameBeforeIt()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            // the placeholder frame that CANdb++ writes for signals that belong to no frame
+            string dbc = "VERSION \"\"\n\nBU_: A B\n\nBO_ 100 Engine: 8 A\n SG_ Speed : 0|8@1+ (1,0) [0|255] \"\" B\n\n" +
+                "BO_ 3221225472 VECTOR__INDEPENDENT_SIG_MSG: 0 Vector__XXX\n SG_ Loose : 8|8@1+ (1,0) [0|255] \"\" Vector__XXX\n";
+
+            importer.ImportBusInformation(Write("independent.dbc", dbc));
+
+            Assert.Equal(new[] { "Engine" }, model.GetFrames().Select(frame => frame.ShortName));
+            Assert.Equal(new[] { "Speed" }, model.GetSignalInstances().Select(instance => instance.Signal?.ShortName));
+        }
+
+        [Fact]
         public void ImportClustersAndRelatedChannels_DbcFile_GivesClusterAndChannelButNoFrames()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();
