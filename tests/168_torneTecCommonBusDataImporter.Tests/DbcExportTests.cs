@@ -50,5 +50,22 @@ BO_ 300 Drive: 8 Engine
             Assert.Contains(signals, line => line.Contains("Torque : 7|16@0+"));
             Assert.Contains(signals, line => line.Contains("Gear : 16|4@1+"));
         }
+
+        [Fact]
+        public void ProcessExport_FrameWithDescription_WritesItsCommentLine()
+        {
+            string source = Path.Combine(folder, "described.dbc");
+            File.WriteAllText(source, Dbc);
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN }).ImportBusInformation(source);
+            var frame = model.GetFrames().Single();
+            frame.Description = new[] { new DescriptionStruct { Description = "Drive values" } };
+            frame.Description_isSet = true;
+            string target = Path.Combine(folder, "export.dbc");
+
+            BusDataExporterFactory.CreateBusDataExporter(model, EExportFormat.Dbc).ProcessExport(model.GetCANClusters().Single(), target);
+
+            Assert.Contains("CM_ BO_ 300 \"Drive values\";", File.ReadAllLines(target));
+        }
     }
 }
