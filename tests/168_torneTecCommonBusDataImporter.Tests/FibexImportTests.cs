@@ -152,6 +152,20 @@ namespace torneTec.Common.BusData.Importer.Tests
             Assert.Same(channel, Assert.Single(ecu.EcuConnectors).Channel);
         }
 
+        [Theory]
+        [InlineData("1")]       // the numeric form of xs:boolean
+        [InlineData("True")]
+        public void ImportAllBusInformation_ClusterBitOrderWrittenAsTrue_GivesAHighLowBitOrderCluster(string text)
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            string fibex = Fibex.Replace("<fx:IS-HIGH-LOW-BIT-ORDER>false<", "<fx:IS-HIGH-LOW-BIT-ORDER>" + text + "<");
+
+            importer.ImportAllBusInformation(Write("order.xml", fibex));
+
+            Assert.True(Assert.Single(model.GetCANClusters()).IsHighLowBitOrder);
+        }
+
         [Fact]
         public void ImportAllBusInformation_FibexFileThatIsNoWellFormedXml_FailsWithTheParserMessage()
         {
