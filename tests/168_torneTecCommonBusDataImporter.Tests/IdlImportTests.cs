@@ -147,6 +147,16 @@ module Vehicle {
         }
 
         [Fact]
+        public void GetFileInfo_NonIdlIncludeAfterTheFirstModule_RefusesTheInclude()
+        {
+            var info = torneTec.Common.BusData.Importer.Helper.BusDataImporterHelper.GetFileInfo(
+                Write("late.idl", "module M { struct S { long a; }; };\n#include <types.h>\n"));
+
+            Assert.Equal(torneTec.Common.BusData.Importer.Interfaces.EBusFileFormat.IDL, info.FileFormat);
+            Assert.Equal(torneTec.Common.BusData.Importer.Interfaces.EFileSupportInfo.Not_supported_includes, info.FileSupportInfo);
+        }
+
+        [Fact]
         public void IdlImporterAdapter_ReadsUnionsTypedefsNestedModulesAndInterfaces()
         {
             var adapter = new torneTec.Common.BusData.IdlImporter.IdlImporterAdapter();
