@@ -172,7 +172,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 foreach (ChartUIControl element in UIControls)
                 {
-                    element.ControlBackColor = value;
+                    if (element != null)
+                    {
+                        element.ControlBackColor = value;
+                    }
                 }
             }
         }
@@ -183,7 +186,10 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 foreach (ChartUIControl element in UIControls)
                 {
-                    element.TextColor = value;
+                    if (element != null)
+                    {
+                        element.TextColor = value;
+                    }
                 }
             }
         }
@@ -191,10 +197,13 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             set
             {
-                // No null check; throws if the caption control was never created.
+                // A caption control that was never created is skipped.
                 foreach (ChartUIControl element in UIControls)
                 {
-                    element.BaseStyle.Image.ImageTransparency = value;
+                    if (element != null)
+                    {
+                        element.BaseStyle.Image.ImageTransparency = value;
+                    }
                 }
             }
         }
