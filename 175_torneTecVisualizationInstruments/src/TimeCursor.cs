@@ -1013,7 +1013,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
     public void SignalRemoved(Signal signal)
     {
-      if (CursorEnabled && chartTimeCursor.ShowSignalInfos)
+      if (CursorEnabled && chartTimeCursor?.ShowSignalInfos == true)
         chartTimeCursor.SignalsRemoved(signal);
     }
 
