@@ -1203,10 +1203,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
 						SignalBufferAdapter = new TimeSignalStreamAdapter(this, ChartSignal);
 
-						// Only stream adapters need the variable manager. Here variable is
-						// dereferenced without a null check, so a variable must exist before
-						// switching.
-						SignalBufferAdapter.DefaultValueAccess.Initialize(variable.VariableManager);
+						// Only stream adapters need the variable manager. A custom variable has
+						// none, and its adapter is left uninitialised.
+						if (variable.VariableManager != null)
+							SignalBufferAdapter.DefaultValueAccess.Initialize(variable.VariableManager);
                     }
                     else
                     {
@@ -1229,7 +1229,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 						}
 						SignalBufferAdapter = new IndexSignalStreamAdapter(this, ChartSignal);
 
-						SignalBufferAdapter.DefaultValueAccess.Initialize(variable.VariableManager);
+						if (variable.VariableManager != null)
+							SignalBufferAdapter.DefaultValueAccess.Initialize(variable.VariableManager);
 					}
 					else
 					{
