@@ -103,10 +103,17 @@ namespace torneTec.Visualization.Instruments.Plotter
                 {
                     this.valueStoreAccess.SetBlockData(DataBlockAccess);
                     // Section requests are suspended during the continuous append so range queries
-                    // read the local store and not the requested section.
+                    // read the local store and not the requested section; they are turned back on
+                    // also when an exception is thrown inside.
                     this.AllowSectionRequest = false;
-                    ValueChangedContinuousMode();
-                    this.AllowSectionRequest = true;
+                    try
+                    {
+                        ValueChangedContinuousMode();
+                    }
+                    finally
+                    {
+                        this.AllowSectionRequest = true;
+                    }
                 }
             }
             catch (IndexOutOfRangeException)
