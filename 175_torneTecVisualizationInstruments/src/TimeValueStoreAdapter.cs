@@ -1264,8 +1264,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                     if (this.ChartSignal.DownsamplingNecessary)
                     {
                         double downSamplingTimeInterval = this.ChartSignal.Downsampling.TimeInterval;
-                        // With downsampling only the upper bound is snapped and searched;
-                        // firstItemVS keeps its passed value.
+                        // With downsampling the lower bound is searched first, then the upper
+                        // bound is snapped and searched.
+                        GetDataBufferIndexLinearSearch(this.valueStoreAccess, indexOfFirstItemVS,
+                            indexOfLastItemVS, ref timeSearchInfoArr[0]);
                         timeSearchInfoArr[1].Time = ((long)(timeSearchInfoArr[1].Time / downSamplingTimeInterval)
                                                      * downSamplingTimeInterval) + (2 * downSamplingTimeInterval);
 
