@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using ModelDeskFrame.Stub;
 using torneTec.Common.Types.Utilities;
@@ -28,6 +29,37 @@ public partial class SignalEditorAdapterTests
 
         Assert.Equal(sets, signalEditor.SignalDescriptionSets.Count);
         Assert.Null(((IDSProject5)projectManager.GetActiveProject()).GetItem(item, (int)NavigatorItemFilterFlags.NIIFLByID, 0));
+    });
+
+    /// <summary>A set added to the navigator after another was removed from it comes last in the editor's automation: the sets'
+    /// integer positions follow the order in which they were added.</summary>
+    [Fact]
+    public void ASignalSetAddedAfterARemovalTakesTheLastPositionOfTheEditorsSignalSets() => this.OnTheFramesProject((access, projectManager, signalEditor) =>
+    {
+        IDSNavigatorItem folder = access.EnsureSignalSetsItem();
+        IDSNavigatorItem Add(string name)
+        {
+            string file = Path.Combine(this.root, "SignalDescriptions", name + ".cdsig");
+            StimulusAccess.SaveSignalDescriptionSet(TwoSegmentSet(name), file, out _);
+            return access.AddSignalSetItem(file, folder);
+        }
+
+        var items = new[] { Add("First"), Add("Second"), Add("Third") };
+        try
+        {
+            access.RemoveItemFromNavigator(items[0]);
+            items[0] = Add("Fourth");
+
+            int count = signalEditor.SignalDescriptionSets.Count;
+            Assert.Equal(new[] { "Second", "Third", "Fourth" }, new[] { count - 3, count - 2, count - 1 }.Select(i => signalEditor.SignalDescriptionSets.Item(i).Name));
+        }
+        finally
+        {
+            foreach (IDSNavigatorItem item in items)
+            {
+                access.RemoveItemFromNavigator(item);
+            }
+        }
     });
 
     /// <summary>Runs a test with a project loaded in the frame's project manager, which the adapter's project access then reads
