@@ -29,6 +29,25 @@ public partial class SignalEditorAdapterTests
         Assert.Equal(new[] { "1.00 ms,Speed,Pause", "0,2,0" }, new[] { lines[0], lines[1] });
     }
 
+    /// <summary>An export to an existing file that fails before anything is written (no signal of the set has values) leaves
+    /// that file as it was.</summary>
+    [Fact]
+    public void AFailedCsvExportLeavesTheExistingTargetFile()
+    {
+        ISignalDescriptionSet set = DataController.Instance.CreateSignalDescriptionSet();
+        DSSignalDescriptionSet.SetName(set, "Empty");
+        ISegmentSignalDescription empty = DataController.Instance.SignalFactory.CreateSegmentSignalDescription();
+        empty.Name = "Empty";
+        DSSignalDescriptionSet.CallAdd(set, empty);
+        StimulusAccess.SaveSignalDescriptionSet(set, Path.Combine(this.root, "Empty.stz"), out _);
+        string csv = Path.Combine(this.root, "Kept.csv");
+        File.WriteAllText(csv, "earlier export");
+
+        Assert.False(Controller.Instance.ExportItem(Item("Empty.stz", ItemType.cDSSignalDescriptionSetNavItemType, 8), csv));
+
+        Assert.Equal("earlier export", File.ReadAllText(csv));
+    }
+
     /// <summary>A signal set exported to CSV through the editor's automation, called on the application's UI thread (with its
     /// message loop's context), returns once the export's worker has written the file; a signal without values is left out.</summary>
     [Fact]
