@@ -308,6 +308,35 @@ public partial class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSig
     }
 
     [Fact]
+    public void SignalDescriptionSetsOfProjectsOfVersion10AreLeftAsTheyAre()
+    {
+        string sets = Path.Combine(this.root, "Signal Description Sets");
+        Directory.CreateDirectory(sets);
+        string file = Path.Combine(sets, "New.stz");
+        StimulusAccess.SaveSignalDescriptionSet(TwoSegmentSet("New"), file, out _);
+        File.WriteAllText(file, File.ReadAllText(file).Replace(Environment.NewLine, string.Empty));
+
+        new Hil2XilMigrator().MigrateProject("10.3", this.root);
+
+        Assert.Single(File.ReadAllLines(file));
+    }
+
+    /// <summary>A new name for an item's file is refused when it holds a character that no file name may hold, a folder
+    /// separator among them, on every platform; the refusal names it.</summary>
+    [Theory]
+    [InlineData("Sub\\New")]
+    [InlineData("Sub/New")]
+    [InlineData("New:Set")]
+    public void ANewFileNameWithACharacterNoFileNameMayHoldIsRefused(string newFileName)
+    {
+        string name = newFileName;
+
+        Assert.False(torneTec.ControlDesk.SignalEditorAdapter.Helpers.IoHelper.AdjustStzFileName(this.root, "Old.stz", ref name));
+        Assert.Equal(newFileName, name);
+        Assert.Contains(ShownTexts(), t => t == newFileName);
+    }
+
+    [Fact]
     public void TheMappingOfAGeneratorItemNamesItsLinkableSymbolsAndTheirVariables()
     {
         ISignalGenerator generator = StimulusAccess.CreateSignalGenerator();
