@@ -714,12 +714,12 @@ namespace torneTec.Visualization.Instruments.Plotter
                         ref variableDataBlockAccessIndexOfLastBlock, SignalUpdateMode.FullUpdate);
 
                     // **** test ****
-                    if (indexOfLastItem != xValues.Length - 1)
+                    if (variableBufferIndexOfLastItem != xValues.Length - 1)
                     {
-                        double[] temp = new double[indexOfLastItem + 1];
-                        double[] tempY = new double[indexOfLastItem + 1];
-                        Array.Copy(xValues, temp, indexOfLastItem + 1);
-                        Array.Copy(yValues, tempY, indexOfLastItem + 1);
+                        double[] temp = new double[variableBufferIndexOfLastItem + 1];
+                        double[] tempY = new double[variableBufferIndexOfLastItem + 1];
+                        Array.Copy(xValues, temp, variableBufferIndexOfLastItem + 1);
+                        Array.Copy(yValues, tempY, variableBufferIndexOfLastItem + 1);
                         xValues = temp;
                         yValues = tempY;
                     }
@@ -777,11 +777,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                 {
                     timeInterval = ChartSignal.Downsampling.TimeInterval;
 
-                    // This uses an int cast, unlike the long cast in
-                    // GetDownsamplingValuesForVisibleRange. Times divided by the interval must fit
-                    // in an int. The widening is the same: one interval before and two after.
-                    firstTime = (((int)(firstTime / timeInterval)) * timeInterval) - timeInterval;
-                    lastTime = (((int)(lastTime / timeInterval)) * timeInterval) + (2 * timeInterval);
+                    // This uses a long cast, as in GetDownsamplingValuesForVisibleRange.
+                    // The widening is the same: one interval before and two after.
+                    firstTime = (((long)(firstTime / timeInterval)) * timeInterval) - timeInterval;
+                    lastTime = (((long)(lastTime / timeInterval)) * timeInterval) + (2 * timeInterval);
 
                     searchInfos[0] = new BufferIndexSearchInfo(firstTime, BufferIndexSearchConstants.NearestMinimumTime);
                     searchInfos[1] = new BufferIndexSearchInfo(lastTime, BufferIndexSearchConstants.NearestMaximumTime);
@@ -1644,10 +1643,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                         newBlockStartIndex = 0;
                     }
 
-                    // This reads the time at the previous block's end, not at the new block's
-                    // start. The time therefore counts as in the gap when it lies before the end
-                    // of the block just left.
-                    double newBlockStartTime = GetValue(SourceBufferType.VisibleRangeMasterBuffer, newBlockEndIndex);
+                    // This reads the time at the new block's start. The time counts as in the gap
+                    // when it lies before that start.
+                    double newBlockStartTime = GetValue(SourceBufferType.VisibleRangeMasterBuffer, newBlockStartIndex);
                     if (searchTime < newBlockStartTime)
                     {
                         // searchTime is lying between currentBlockStartIndex and newBlockStartIndex
