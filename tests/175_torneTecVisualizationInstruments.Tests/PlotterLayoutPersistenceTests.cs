@@ -28,6 +28,15 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Assert.Equal(4, copy.AxisSignalCount);
         }
 
+        [Fact]
+        public void GridIsCopiedByTheCloneRoundTrip()
+        {
+            Grid copy = Utils.CloneObject(new Grid(null));
+
+            Assert.NotNull(copy);
+            Assert.True(copy.Enabled);
+        }
+
         [Theory]
         [InlineData(0)]
         [InlineData(-3)]

@@ -81,6 +81,40 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Assert.Equal(1, ((IViPlotter2Instrument)plotter).Plots.Count);
         }
 
+        [Theory]
+        [InlineData("Single", false)]
+        [InlineData("Delta", true)]
+        public void TimePlotterLoadedFromItsLayoutElement_KeepsTheDataCursorStateItStores(string mode, bool enabled)
+        {
+            IServiceProvider services = LiveCurveTests.StartProgram();
+            var layout = XElement.Parse("<TimePlotter><Name>Cursor</Name><SizeAndPosition><X>0</X><Y>0</Y><Width>400</Width><Height>300</Height></SizeAndPosition>" +
+                "<Border><Enabled>true</Enabled></Border><Background><Color>#FFFFFFFF</Color><Picture /></Background><CaptionsAndOperatingElements />" +
+                "<DataCursor><Mode>" + mode + "</Mode><Enabled>" + (enabled ? "true" : "false") + "</Enabled></DataCursor></TimePlotter>");
+            var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer() };
+
+            services.GetServices<torneTec.Visualization.XMLSerialization.IVisualizationSerializer>().Single(s => s.ElementName == "TimePlotter").CreateFromElement(layout, plotter);
+            plotter.FinishCreating();
+            ((torneTec.Visualization.XMLSerialization.IOnEndCreatingSerializer)plotter.Synchronizer).CreateFromElementOnEndCreating();
+
+            Assert.Equal(enabled, plotter.ActivePlot.DataCursor.CursorEnabled);
+        }
+
+        [Fact]
+        public void ChoosingADataCursorModeWhileTheCursorIsOff_SwitchesItOnAndRefreshesItsRows()
+        {
+            LiveCurveTests.StartProgram();
+            TimePlotterInstrument plotter = PlaceTimePlotter();
+            DataCursor cursor = plotter.ActivePlot.DataCursor;
+            cursor.CursorEnabled = false;
+            var changed = new List<string>();
+            cursor.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+            cursor.Mode = torneTec.Common.Automation.Enums.DataCursorMode.Delta;
+
+            Assert.True(cursor.CursorEnabled);
+            Assert.Contains(string.Empty, changed);   // the rows bound to CursorEnabled are refreshed
+        }
+
         [Fact]
         public void XYPlotterPlacedInALayout_CreatesAnXYPlotWhoseSignalsHaveAnXAndAYVariable()
         {
