@@ -369,10 +369,14 @@ namespace torneTec.Visualization.Instruments.Plotter
 						if (yValue > maxValueRaw)
 							maxValueRaw = yValue;
 					}
-					// Raw extremes are converted to display units with a linear map. When the
-					// factor is negative, min and max swap.
+					// Raw extremes are converted to display units with a linear map. A negative
+					// factor swaps the two results back so that minValue stays the lower one.
 					minValue = minValueRaw * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
 					maxValue = maxValueRaw * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
+					if (ChartSignal.YConversionFactor < 0)
+					{
+						(minValue, maxValue) = (maxValue, minValue);
+					}
 				}
 			}
 			else if ((bufferType == SourceBufferType.XValue) && ChartSignal.XAxisScalingEnabled)
