@@ -489,6 +489,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
                 minValue = min * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
                 maxValue = max * ChartSignal.YConversionFactor + ChartSignal.YConversionOffset;
+                if (ChartSignal.YConversionFactor < 0)
+                {
+                    (minValue, maxValue) = (maxValue, minValue);
+                }
 
             }
             else if (bufferType == SourceBufferType.XBuffer)
