@@ -682,7 +682,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                                 // preparation runs, the tracking lists keep their earlier contents
                                 // and the port completion strategy stays unset for the rest of the
                                 // import.
-                                PrepareImport(zipEntry.Open());
+                                using (Stream entryStream = zipEntry.Open())
+                                {
+                                    PrepareImport(entryStream);
+                                }
                                 break;
                             }
                         }
