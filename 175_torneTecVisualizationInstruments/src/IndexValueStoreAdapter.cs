@@ -391,7 +391,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 // are non-null.
                 double dx = signal.Raster.StartTrigger.Delay;
                 minValue = dx;
-                maxValue = lastSampleCount - dx;
+                maxValue = lastSampleCount + dx;
             }
         }
 
