@@ -1622,16 +1622,15 @@ namespace torneTec.Common.BusData.Importer
 
                                 else
                                 {
-                                    // The break leaves only the foreach loop. The range check
-                                    // below can still replace DOUBLE if limits were already
-                                    // collected from earlier scales.
+                                    // The break leaves only the foreach loop; the range check
+                                    // below is then skipped and DOUBLE is kept.
                                     derivedPhysicalDataType = EDataType.eDOUBLE;
                                     break;
                                 }
                             }
                         }
 
-                        if (lowPhysicalLimits.Count > 0 && highPhysicalLimits.Count > 0)
+                        if (derivedPhysicalDataType != EDataType.eDOUBLE && lowPhysicalLimits.Count > 0 && highPhysicalLimits.Count > 0)
                         {
                             // The union spans the smallest lower limit and the largest upper
                             // limit. For example, scales giving 0..100 and -20..50 yield -20..100,
