@@ -587,10 +587,13 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R20_11
                                 }
                             }
                         }
-                        // The flag is reset, but the data element reference and transmission
-                        // values are not. A later provided com specs block without its own values
-                        // reuses the previous ones.
+                        // The flag, the data element reference and the transmission values are
+                        // reset so they do not carry over into the next provided com specs block.
                         providedComSpecsFlag = false;
+                        dataElementRef = null;
+                        dataUpdatePeriod = null;
+                        minimumSendInterval = null;
+                        transmissionMode = null;
                     }
                 }
             }
