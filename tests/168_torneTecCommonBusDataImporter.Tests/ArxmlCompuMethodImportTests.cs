@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
@@ -8,11 +6,11 @@ using Xunit;
 
 namespace torneTec.Common.BusData.Importer.Tests
 {
-    public sealed class ArxmlCompuMethodImportTests : IDisposable
+    public sealed partial class ArxmlImportTests
     {
         // an AUTOSAR 4.0.3 file with a text table compu method: each scale maps one raw value to a text and gives the raw
         // value back as its inverse value; the first scale has no short label, the second has one
-        private const string Arxml = @"<?xml version=""1.0"" encoding=""UTF-8""?>
+        private const string CompuMethodArxml = @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <AUTOSAR xmlns=""http://autosar.org/schema/r4.0"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance""
          xsi:schemaLocation=""http://autosar.org/schema/r4.0 AUTOSAR_4-0-3.xsd"">
   <AR-PACKAGES>
@@ -50,29 +48,13 @@ namespace torneTec.Common.BusData.Importer.Tests
 </AUTOSAR>
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "arxml_compu_" + Guid.NewGuid().ToString("N"));
-
-        public ArxmlCompuMethodImportTests()
-        {
-            Directory.CreateDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void ImportAllBusInformation_TextTableScalesWithInverseValues_GivesEachScaleItsInverseValue()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();
             var messages = new List<MessageEventArguments>();
-            string file = Path.Combine(folder, "gears.arxml");
-            File.WriteAllText(file, Arxml);
-            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
-            importer.ImportMessage += (sender, message) => messages.Add(message);
 
-            importer.ImportAllBusInformation(file);
+            CreateImporter(model, messages).ImportAllBusInformation(Write("gears.arxml", CompuMethodArxml));
 
             Assert.Contains(messages, message => message.MessageId == 102);
             var compuMethod = Assert.Single(model.GetCompuMethods());

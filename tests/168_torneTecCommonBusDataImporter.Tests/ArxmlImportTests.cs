@@ -8,7 +8,7 @@ using Xunit;
 
 namespace torneTec.Common.BusData.Importer.Tests
 {
-    public sealed class ArxmlImportTests : IDisposable
+    public sealed partial class ArxmlImportTests : IDisposable
     {
         // an AUTOSAR 4.0.3 file: one CAN cluster with its channel, two frames (0x100 with EngineSpeed, a 12-bit signal at bit 4
         // that spans bytes 0 and 1; 0x101 with Gear), their I-SIGNAL-I-PDUs and PDU triggerings

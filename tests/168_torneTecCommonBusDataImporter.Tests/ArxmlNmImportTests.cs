@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
@@ -8,9 +6,9 @@ using Xunit;
 
 namespace torneTec.Common.BusData.Importer.Tests
 {
-    public sealed class ArxmlNmImportTests : IDisposable
+    public sealed partial class ArxmlImportTests
     {
-        // an AUTOSAR 4.3.0 file (schema AUTOSAR_4-3-0.xsd) with the CAN cluster of ArxmlImportTests and an NM configuration: a
+        // an AUTOSAR 4.3.0 file (schema AUTOSAR_4-3-0.xsd) with the CAN cluster of Arxml and an NM configuration: a
         // CAN NM cluster of that cluster with two nodes, the first with a node id, the second without one
         private const string NmConfig = @"
         <NM-CONFIG>
@@ -33,31 +31,16 @@ namespace torneTec.Common.BusData.Importer.Tests
         </NM-CONFIG>
 ";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "arxml_nm_" + Guid.NewGuid().ToString("N"));
-
-        public ArxmlNmImportTests()
-        {
-            Directory.CreateDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void ImportAllBusInformation_CanNmClusterWithTwoNodes_GivesEachNodeOnlyItsOwnValues()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();
             var messages = new List<MessageEventArguments>();
-            string file = Path.Combine(folder, "car_nm.arxml");
-            File.WriteAllText(file, ArxmlImportTests.Arxml
+            string file = Write("car_nm.arxml", Arxml
                 .Replace("AUTOSAR_4-0-3.xsd", "AUTOSAR_4-3-0.xsd")
                 .Replace("</ELEMENTS>", NmConfig + "</ELEMENTS>"));
-            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
-            importer.ImportMessage += (sender, message) => messages.Add(message);
 
-            importer.ImportAllBusInformation(file);
+            CreateImporter(model, messages).ImportAllBusInformation(file);
 
             Assert.Contains(messages, message => message.MessageId == 102);
             var nodes = model.GetCANNmNodes();

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
@@ -8,9 +6,9 @@ using Xunit;
 
 namespace torneTec.Common.BusData.Importer.Tests
 {
-    public sealed class ArxmlSomeipTransformationImportTests : IDisposable
+    public sealed partial class ArxmlImportTests
     {
-        // the SOME/IP transformation props of the signal Gear (ArxmlImportTests' file), whose dynamic length field size flag is
+        // the SOME/IP transformation props of the signal Gear (the file Arxml), whose dynamic length field size flag is
         // given in the numeric form of an XML boolean
         private const string SomeipProps = @"<TRANSFORMATION-I-SIGNAL-PROPSS>
             <SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS>
@@ -22,18 +20,6 @@ namespace torneTec.Common.BusData.Importer.Tests
             </SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS>
           </TRANSFORMATION-I-SIGNAL-PROPSS>";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "arxml_someip_" + Guid.NewGuid().ToString("N"));
-
-        public ArxmlSomeipTransformationImportTests()
-        {
-            Directory.CreateDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         // AUTOSAR 4.2.2 and 4.4.0 (AUTOSAR_00046.xsd) read the flag in their own importers
         [Theory]
         [InlineData("AUTOSAR_4-2-2.xsd")]
@@ -42,15 +28,12 @@ namespace torneTec.Common.BusData.Importer.Tests
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();
             var messages = new List<MessageEventArguments>();
-            string file = Path.Combine(folder, "car_someip.arxml");
-            File.WriteAllText(file, ArxmlImportTests.Arxml
+            string file = Write("car_someip.arxml", Arxml
                 .Replace("AUTOSAR_4-0-3.xsd", schemaFile)
                 .Replace("<SYSTEM-SIGNAL-REF DEST=\"SYSTEM-SIGNAL\">/Car/GearSys</SYSTEM-SIGNAL-REF>",
                          "<SYSTEM-SIGNAL-REF DEST=\"SYSTEM-SIGNAL\">/Car/GearSys</SYSTEM-SIGNAL-REF>" + SomeipProps));
-            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
-            importer.ImportMessage += (sender, message) => messages.Add(message);
 
-            importer.ImportAllBusInformation(file);
+            CreateImporter(model, messages).ImportAllBusInformation(file);
 
             Assert.Contains(messages, message => message.MessageId == 102);
             Assert.DoesNotContain(messages, message => message.MessageId == 313);
