@@ -25,9 +25,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         private static IViPlotter2Plot PlaceTimePlotter()
         {
             LiveCurveTests.StartProgram();
-            var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
-            plotter.FinishCreating();
-            return ((IViPlotter2Instrument)plotter).ActivePlot;
+            return ((IViPlotter2Instrument)PlotterStartTests.PlaceTimePlotter()).ActivePlot;
         }
 
         [Fact]

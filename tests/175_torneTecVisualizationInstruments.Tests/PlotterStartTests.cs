@@ -41,7 +41,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             MessageHandlerAccess.Instance = null;
         }
 
-        private static TimePlotterInstrument PlaceTimePlotter()
+        internal static TimePlotterInstrument PlaceTimePlotter()
         {
             var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
             plotter.FinishCreating();
