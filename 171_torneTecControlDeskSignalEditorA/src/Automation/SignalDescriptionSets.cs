@@ -181,13 +181,12 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation {
             IXaSignalDescriptionSet? result = null;
             if(AutomationHelper.IsInteger(index)) {
                 // Positions are zero-based over the key order, e.g. with keys 7, 3, 9 index 1
-                // yields the set with ID 3; the copy costs a full pass per call.
-                var lookup = insertionOrder.ToArray();
+                // yields the set with ID 3.
                 // Assumes the helper only accepts values unboxable as int; other integral boxes
                 // would fail this cast.
                 int position = (int)index;
-                if(0 <= position && position < lookup.Length) {
-                    int key = lookup[position];
+                if(0 <= position && position < insertionOrder.Count) {
+                    int key = insertionOrder[position];
                     result = dictionary[key];
                 }
             }

@@ -237,14 +237,11 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
       // moves the later ones up by one.
       if (AutomationHelper.IsInteger(index))
       {
-        // Keys are copied on every call, so a lookup by position costs time proportional to the
-        // collection size.
-        int[] keys = insertionOrder.ToArray();
         int i = (int)index;
         // Out-of-range accesses should result in an error code
-        if (0 <= i && i < keys.Length)
+        if (0 <= i && i < insertionOrder.Count)
         {
-          int key = keys[i];
+          int key = insertionOrder[i];
           element = dictionary[key];
         }
       }
