@@ -236,21 +236,10 @@ namespace torneTec.Visualization.Instruments.Plotter {
 		}
 
 		public void Dispose() {
-			// Measurement is stopped here, as when ShowProfilerView is set to false.
-			if(profilerView != null) {
-				PlotChart.Profiler.StopMeasurement();
-				profilerView.Dispose();
-				profilerView = null;
-			}
-			if(profilerViewUpdateInterval != null) {
-				profilerViewUpdateInterval.Dispose();
-				profilerViewUpdateInterval = null;
-				PlotterInstrument.SignalUpdateController.ProfileView = null;
-			}
-			if(frequencyView != null) {
-				frequencyView.Dispose();
-				frequencyView = null;
-			}
+			// The views are switched off as by their properties, so measurement stops too.
+			ShowProfilerView = false;
+			ShowUpdateIntervalView = false;
+			FrequencyViewEnabled = false;
 			plotComponents = null;
 		}
 	}
