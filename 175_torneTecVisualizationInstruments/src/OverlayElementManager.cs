@@ -362,37 +362,7 @@ public class OverlayElementManager : MarshalByRefObject, IViOverlayElements, IOv
     /// </returns>
     public OverlayElement Add()
     {
-        var plot = this.PlotComponents?.Plot;
-        var axis = plot?.ActiveXAxis;
-        var yaxis = plot?.ActiveYAxis;
-
-        if (axis != null && yaxis != null)
-        {
-            this.LockChart();
-            var overlayElement = new OverlayElement(this.PlotComponents, new Rectangle(0, 0, 100, 100), false, yaxis);
-            overlayElement.AxisRectangle.LeftAxisPosition = axis.Min;
-            overlayElement.AxisRectangle.TopAxisPosition = yaxis.Max;
-            // Right and bottom edges lie 100 pixels from the top-left corner, converted to axis
-            // units; for example with an X factor of 2 pixels per unit and Min 0, the right edge
-            // is at 50.
-            overlayElement.AxisRectangle.RightAxisPosition = axis.Min + (100 / axis.ChartAxis.AxisToPixelFactor);
-            // The Y edge is subtracted because the element starts at the axis maximum and grows
-            // downward on screen.
-            overlayElement.AxisRectangle.BottomAxisPosition = yaxis.Max - (100 / yaxis.ChartAxis.AxisToPixelFactor);
-            this.overlayElements.Add(overlayElement);
-            // New elements go to the lowest slot of the bottom layer, matching their append at the
-            // end of the list.
-            this.BottomLayer.VisualElements.MoveToBottom(overlayElement.AxisRectangle);
-            this.PlotComponents?.SetModified();
-            this.UnlockChart();
-
-            // The synchronizer is told only after the chart is unlocked, once the element is fully
-            // placed.
-            this.Synchronizer?.AddOverlayElement(overlayElement);
-            return overlayElement;
-        }
-
-        return null;
+        return this.Add(this.PlotComponents?.Plot?.ActiveYAxis);
     }
 
     /// <summary>Gets or sets the OverlayElementsSynchronizer.</summary>
@@ -416,18 +386,25 @@ public class OverlayElementManager : MarshalByRefObject, IViOverlayElements, IOv
         if (axis != null && yaxis != null)
         {
             this.LockChart();
-            // Same placement as Add(), but on the given Y axis.
             var overlayElement = new OverlayElement(this.PlotComponents, new Rectangle(0, 0, 100, 100), false, yaxis);
             overlayElement.AxisRectangle.LeftAxisPosition = axis.Min;
             overlayElement.AxisRectangle.TopAxisPosition = yaxis.Max;
+            // Right and bottom edges lie 100 pixels from the top-left corner, converted to axis
+            // units; for example with an X factor of 2 pixels per unit and Min 0, the right edge
+            // is at 50.
             overlayElement.AxisRectangle.RightAxisPosition = axis.Min + (100 / axis.ChartAxis.AxisToPixelFactor);
+            // The Y edge is subtracted because the element starts at the axis maximum and grows
+            // downward on screen.
             overlayElement.AxisRectangle.BottomAxisPosition = yaxis.Max - (100 / yaxis.ChartAxis.AxisToPixelFactor);
             this.overlayElements.Add(overlayElement);
+            // New elements go to the lowest slot of the bottom layer, matching their append at the
+            // end of the list.
             this.BottomLayer.VisualElements.MoveToBottom(overlayElement.AxisRectangle);
-            // Like Add(), this overload marks the plot modified.
             this.PlotComponents?.SetModified();
             this.UnlockChart();
 
+            // The synchronizer is told only after the chart is unlocked, once the element is fully
+            // placed.
             this.Synchronizer?.AddOverlayElement(overlayElement);
             return overlayElement;
         }
