@@ -16,7 +16,6 @@ namespace torneTec.Visualization.Instruments.Plotter
         private readonly DAQManager daqManager;
         private readonly ButtonCellConfigProvider buttonAutoSetTrigger;
         private readonly ButtonCellConfigProvider buttonCaptureState;
-        private string leadingRasterName;
 
         public AcquisitionView(DAQManager daqManager)
         {
@@ -103,10 +102,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                 // so a retry with the same name after a failed lookup is sent again.
                 if (this.daqManager.GetRasterDisplayName(this.daqManager.LeadingRaster?.InternalRaster) != value)
                 {
-                    this.leadingRasterName = value;
                     // Goes from the display name to the measurement raster, then to the plotter's
                     // own Raster; both steps can fail.
-                    IRaster leadingRaster = this.daqManager.GetRasterFromDisplayName(this.leadingRasterName);
+                    IRaster leadingRaster = this.daqManager.GetRasterFromDisplayName(value);
                     if (leadingRaster != null)
                     {
                         Raster rasterVis = this.daqManager.FindRaster(leadingRaster);
