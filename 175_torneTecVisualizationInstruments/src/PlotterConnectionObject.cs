@@ -711,16 +711,15 @@ namespace torneTec.Visualization.Instruments.Plotter
       if (keepInvalidConnections)
       {
         //Initialize all VarManagers of the signals
-        bool finished = true;
         int signalIndex = 0;
         int connectionInfoIndex = 0;
         bool createdNewSignal = false;
 
-        while (finished)
+        // Ends once every connection info has been handled; after several invalid signals in a
+        // row the signal index can exceed the needed count while connection infos remain, so only
+        // the connection info index decides.
+        while (connectionInfoIndex < numberOfNeeded)
         {
-          if (connectionInfoIndex >= numberOfNeeded)
-            break;
-
           Signal currentSignal;
 
           if (signalIndex < yAxis.SignalsSubCollection.Count)
@@ -764,12 +763,6 @@ namespace torneTec.Visualization.Instruments.Plotter
               }
             }
           }
-
-          // Ends the loop once every connection info has been handled; after several invalid
-          // signals in a row the signal index can exceed the needed count while connection infos
-          // remain, so only the connection info index decides.
-          if (connectionInfoIndex >= numberOfNeeded)
-            finished = false;
         }
 
         //Remanining new created signals with valid connections are not needed and deleted
