@@ -611,13 +611,13 @@ namespace torneTec.ModelDesk.ProcessingMD
                                 {
                                     try
                                     {
-                                        if (System.IO.File.Exists(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name))
+                                        if (System.IO.File.Exists(itemName))
                                         {
-                                            System.IO.File.Delete(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name);
+                                            System.IO.File.Delete(itemName);
 
                                             // Success is reported only for interactive removals.
                                             if (!ProjectExperimentAdapter.RemoveSilently)
-                                                MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(item.StoragePath + System.IO.Path.DirectorySeparatorChar + item.Name));
+                                                MessageManagerAdapter.Instance.Submit(new Messages.MAIN_REMOVE_MFILE_SUCCEEDED(itemName));
                                         }
                                         else if (System.IO.Directory.Exists(itemName))
                                         {
