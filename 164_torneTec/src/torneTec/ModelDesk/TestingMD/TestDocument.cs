@@ -700,14 +700,7 @@ namespace torneTec.ModelDesk.TestingMD
 								//Overwrite-Checks (file must not exist, but may exist if document file path is the same)
 								if (!File.Exists(filename) || filename.Equals(this.DocumentFilePath))
 								{
-									if (filename.Equals(this.DocumentFilePath))
-                                    {
-										confirmed = true;
-                                    }
-                                    else
-                                    {
-										confirmed = true;
-									}
+									confirmed = true;
 								}
                                 else
                                 {
