@@ -1021,12 +1021,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                     // Fetch SDG parameters and gid
                     var sdgParams = sdgTuple.Item3;
                     string gidValue = sdgParams.SpecialDataEntityBaseParams.GID;
-                    // Groups without a GID are kept with an empty gid, so the later check for an
-                    // empty gid imports them.
-                    if (IsNullOrEmpty(gidValue))
-                    {
-                        gidValue = Empty;
-                    }
+                    // Groups without a GID are kept: the check for an empty gid below imports them.
 
                     // Import AdminData decision
                     // Import only if mentioned in IC
