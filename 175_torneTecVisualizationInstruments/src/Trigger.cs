@@ -435,7 +435,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     {
                         var levelIndexBegin = condition.IndexOf(",") + 1;
                         var levelIndexEnd = condition.IndexOf(")");
-                        return Convert.ToDouble(condition.Substring(levelIndexBegin, levelIndexEnd - levelIndexBegin).Trim());
+                        return Convert.ToDouble(condition.Substring(levelIndexBegin, levelIndexEnd - levelIndexBegin).Trim(), System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 return level;
@@ -547,7 +547,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             // Looking up the symbol may add a new mapping or symbol assignment to the trigger as a
             // side effect.
             var variableName = GetVariableSymbolName(triggerSignal);
-            if (variableName != null)
+            if (!string.IsNullOrEmpty(variableName))
             {
                 var internalTrigger = trigger;
                 if (internalTrigger is IPlatformTrigger || internalTrigger is IDomainPlatformTrigger)
@@ -555,7 +555,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     var edgeKeyWord = posEdge == true ? "posedge" : "negedge";
                     // The condition has the form "posedge ( symbol,level )". The level and edge
                     // getters parse exactly this form back.
-                    SimpleCondition = edgeKeyWord + " ( " + variableName + "," + level.ToString() + " )";
+                    SimpleCondition = edgeKeyWord + " ( " + variableName + "," + level.ToStringOverride().Replace(',', '.') + " )";
                 }
             }
             // Listeners are notified even when no condition could be built, for example when no
@@ -612,7 +612,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     // The current edge and level are read from the existing condition before it is
                     // replaced, so only the variable changes.
                     var edgeKeyWord = PosEdge == true ? "posedge" : "negedge";
-                    SimpleCondition = edgeKeyWord + " ( " + symbolName + "," + Level.ToString() + " )";
+                    SimpleCondition = edgeKeyWord + " ( " + symbolName + "," + Level.ToStringOverride().Replace(',', '.') + " )";
                 }
 
                 return;
@@ -651,7 +651,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                     ((ILogger)PlotLog.MeasurementConfiguration).LogInformation("SetTriggeredVariableInMeasurementConfiguration: Setting new trigger condition", Array.Empty<object>());
 
                     var edgeKeyWord = PosEdge == true ? "posedge" : "negedge";
-                    SimpleCondition = edgeKeyWord + " ( " + symbolName + "," + Level.ToString() + " )";
+                    SimpleCondition = edgeKeyWord + " ( " + symbolName + "," + Level.ToStringOverride().Replace(',', '.') + " )";
                 }
             }
         }
@@ -704,7 +704,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         {
                             // The domain assignment is resolved through its URI to get the
                             // variable's unique name.
-                            variableName = raster.DaqManager.PlotComponents.Instrument.ConnectionObjectPlotter.VarAccessManager.GetVariableInfo(mapping.Uri).UniqueName;
+                            variableName = raster.DaqManager.PlotComponents.Instrument.ConnectionObjectPlotter.VarAccessManager.GetVariableInfo(mapping.Uri)?.UniqueName ?? string.Empty;
                             break;
                         }
                     }
