@@ -279,7 +279,7 @@ public class ValueStoreAccess : DataStoreAccess
     /// The buffer counts as overrun when the computed last index has wrapped to a position before
     /// the first index.
     /// </summary>
-    public bool RingBufferOverrun => IndexOfLastItem > 0L && IndexOfLastItem < IndexOfFirstItem;
+    public bool RingBufferOverrun => IndexOfLastItem >= 0L && IndexOfLastItem < IndexOfFirstItem;
 
     public bool CompletlyFilled => this.NumberOfMeasuredItems >= this.BufferSize;
 
