@@ -424,11 +424,11 @@ namespace torneTec.Visualization.Instruments.Plotter
                     currentStartIndex = 0;
                 }
 
-                double previousEndTimeStamp = GetValue(SourceBufferType.Time, endIndexPrevBlock);
+                double nextStartTimeStamp = GetValue(SourceBufferType.Time, currentStartIndex);
 
                 // A time that falls in the gap between two blocks goes to the previous block end
                 // for the left edge and to the next block start otherwise.
-                if (searchInfoTime < previousEndTimeStamp)
+                if (searchInfoTime < nextStartTimeStamp)
                 {
                     if (searchInfo.SearchMode == BufferIndexSearchConstants.MinXOfCurrentAdaptionRange)
                     {
