@@ -390,8 +390,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                     if (value)
                     {
                         // Enabling is refused without notice if the inner area is too small.
-                        // IsLegendAllowed requires a width of at least 25 and a height of at least
-                        // 35.
+                        // IsLegendAllowed requires a width of at least 25 (28 for a Left or Right
+                        // legend) and a height of at least 35.
                         if (!this.IsLegendAllowed(this.Instrument.InnerExtent.Size))
                             return;
                     }
@@ -619,8 +619,8 @@ namespace torneTec.Visualization.Instruments.Plotter
             get
             {
                 // The splitter strip is included on the legend's side. For Bottom and Right, the
-                // bounds grow by 3 toward the render window. For Top and Left, only the width
-                // grows by 3, whatever the orientation. A disabled legend gives an empty
+                // bounds grow by 3 toward the render window. For Top the height and for Left the
+                // width grows by 3. A disabled legend gives an empty
                 // rectangle.
                 Rectangle r = Rectangle.Empty;
                 if (legendEnabled)
@@ -639,7 +639,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                             break;
                         case CmnAut.Enums.LegendAlignment.Top:
                             r = splitContainer.Panel1.Bounds;
-                            r.Width += SplitterWidth;
+                            r.Height += SplitterWidth;
                             break;
                         case CmnAut.Enums.LegendAlignment.Left:
                             r = splitContainer.Panel1.Bounds;
@@ -851,10 +851,11 @@ namespace torneTec.Visualization.Instruments.Plotter
             if (this.Instrument?.IsActive == false)
                 return null;
 
-            // Points left of the render window's client origin are never drop targets.
+            // Points left of the render window's client origin are drop targets only over a
+            // legend aligned to the left.
             Point renderPoint = this.RenderWindow.PointToClient(new Point(e.X, e.Y));
 
-            if (renderPoint.X >= 1)
+            if (renderPoint.X >= 1 || (this.legendEnabled && this.legendAlignment == CmnAut.Enums.LegendAlignment.Left))
             {
                 if (this.RenderWindow.ClientRectangle.Contains(renderPoint))
                 {
@@ -956,9 +957,10 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         internal bool IsLegendAllowed(Size size)
         {
-            // A width of at least MinRenderWindowSize and a height of at least 35 are needed
-            // before a legend may be shown.
-            return size.Width >= MinRenderWindowSize && size.Height >= 35;
+            // A width of at least MinRenderWindowSize, plus the splitter width for a Left or Right
+            // legend, and a height of at least 35 are needed before a legend may be shown.
+            bool sideways = legendAlignment == CmnAut.Enums.LegendAlignment.Left || legendAlignment == CmnAut.Enums.LegendAlignment.Right;
+            return size.Width >= MinRenderWindowSize + (sideways ? SplitterWidth : 0) && size.Height >= 35;
         }
         internal void SignalAdded(Signal signal)
         {
@@ -1084,9 +1086,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                 this.splitContainer.Panel1MinSize = MinRenderWindowSize;
                 this.splitContainer.Panel2MinSize = MinRenderWindowSize;
 
-                // The splitter distance is set while both panels still have the
-                // MinRenderWindowSize minimum, before the alignment-specific minimum is relaxed.
-                SetSplitterDistance();
+                // The splitter distance is set at the end, once the orientation and the
+                // alignment-specific minimum are in place.
 
                 switch (this.legendAlignment)
                 {
@@ -1096,7 +1097,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         this.splitContainer.Panel2.Controls.Add(this.legend.UserControl);
                         this.splitContainer.FixedPanel = FixedPanel.Panel2;
                         // Panel2MinSize was set to MinRenderWindowSize a few lines up, and
-                        // SetSplitterDistance ran while that limit was in force. Dropping the
+                        // SetSplitterDistance runs after that limit is lifted. Dropping the
                         // legend panel's minimum to 0 afterwards lets the user drag the legend
                         // fully closed. Only the render panel keeps its minimum.
                         this.splitContainer.Panel2MinSize = 0; //otherwise user can not hide the legend again
@@ -1125,6 +1126,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                         this.splitContainer.Panel1MinSize = 0; //otherwise user can not hide the legend again
                         break;
                 }
+
+                SetSplitterDistance();
 
                 if (visible) this.splitContainer.Visible = true;
             }
