@@ -485,8 +485,13 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         public void Dispose()
         {
-            // Axes and views are not disposed here; clearing the components reference is enough to
-            // make IsValid false.
+            // The bottom view is disposed together with its axis; other axes are not disposed
+            // here. Clearing the components reference is enough to make IsValid false.
+            if (bottomXAxesView is not null)
+            {
+                bottomXAxesView.Dispose();
+                bottomXAxesView = null;
+            }
             plotComponents = null;
             activeAxis = null;
         }
