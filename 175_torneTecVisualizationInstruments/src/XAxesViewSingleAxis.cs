@@ -146,10 +146,14 @@ namespace torneTec.Visualization.Instruments.Plotter
                     if ((action == AxisScalingChangedAction.ScalingChanged) || (action == AxisScalingChangedAction.ZoomScrollRangeChanged))
                     {
                         ToolStates toolStates = PlotComponents.Instrument.ToolStates;
-                        // While a measurement runs, the navigation bar is left alone. This return
-                        // also skips the legend update further down.
+                        // While a measurement runs, the navigation bar is left alone. The legend
+                        // is still updated before returning.
                         if (toolStates != null && toolStates.MeasurementRunning)
                         {
+                            if (plotPlotter.LegendManager != null)
+                            {
+                                plotPlotter.LegendManager.XAxisScalingChanged(axis.AxisRange);
+                            }
                             return;
                         }
                         if (action == AxisScalingChangedAction.ScalingChanged)
