@@ -768,8 +768,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 
 		internal bool AxisCouldBeInvisible()
 		{
-			// Returns true whenever at least one axis is visible.
-			return this.NumberOfVisibleAxes > 0;
+			// Returns true only while more than one axis is visible.
+			return this.NumberOfVisibleAxes > 1;
 		}
 
 		internal bool AxisNeedsOwnGrid()
@@ -2290,6 +2290,11 @@ namespace torneTec.Visualization.Instruments.Plotter
 				// A single empty axis gets one region covering the whole axis, with position 1.
 				if (axes.Count == 1 && axes[0].SignalsSubCollection.Count == 0)
 				{
+					if (dropInsertRegions != null)
+					{
+						return;
+					}
+
 					PlotComponents.Plot.LockChart();
 
 					dropInsertRegions = new List<AxisDropInsertRegion>();
