@@ -457,8 +457,8 @@ public class YAxesViewVerticalScroll : YAxesView
                 if (sender.Position.Width > 0)
                 {
                     // This is integer division. A width of 250 with AxisWidth 60 gives 4 visible
-                    // axes. Widths below one axis give 0 and are then clamped by the check below.
-                    this.YAxesManager.ViewSettings.NumberOfVisisbleAxisScroll = sender.Position.Width / this.AxisWidth;
+                    // axes. Widths below one axis are raised to 1.
+                    this.YAxesManager.ViewSettings.NumberOfVisisbleAxisScroll = Math.Max(1, sender.Position.Width / this.AxisWidth);
                     this.YAxesManager.PlotComponents.Instrument.Synchronizer?.UpdateViewNumberOfVisibleYAxes(this.YAxesManager.ViewSettings.NumberOfVisisbleAxisScroll);
                 }
             }
@@ -554,7 +554,7 @@ public class YAxesViewVerticalScroll : YAxesView
 
     public override void Dispose()
     {
-        if (this.YAxesManager != null)
+        if (this.YAxesManager != null && this.stackedContainer != null)
         {
             // The scroll position is saved into the view settings before the container is
             // released, so InitializeView can restore it.
