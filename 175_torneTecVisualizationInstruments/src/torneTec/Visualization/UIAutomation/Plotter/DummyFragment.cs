@@ -85,7 +85,7 @@ namespace torneTec.Visualization.UIAutomation.Plotter
             }
         }
 
-        public ProviderOptions ProviderOptions => ProviderOptions.NonClientAreaProvider;
+        public ProviderOptions ProviderOptions => ProviderOptions.ServerSideProvider;
 
         public IRawElementProviderSimple HostRawElementProvider => null;
 
