@@ -97,7 +97,7 @@ namespace torneTec.Visualization.UIAutomation.Plotter
             return null;
         }
 
-        public ProviderOptions ProviderOptions => ProviderOptions.NonClientAreaProvider;
+        public ProviderOptions ProviderOptions => ProviderOptions.ServerSideProvider;
 
         public virtual IRawElementProviderSimple HostRawElementProvider
         {
