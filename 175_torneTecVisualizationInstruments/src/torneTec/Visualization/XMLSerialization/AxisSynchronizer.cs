@@ -187,8 +187,8 @@ namespace torneTec.Visualization.XMLSerialization
             var minScrollElement = Element?.XPathSelectElement("./MinimumScrolling");
             if (minScrollElement != null)
             {
-                // An int has no decimal separator, so the current culture is not used here.
-                minScrollElement.Value = value.ToString();
+                // Invariant culture keeps the minus sign plain ASCII, so the value parses on any system.
+                minScrollElement.Value = value.ToString(CultureInfo.InvariantCulture);
             }
         }
 
