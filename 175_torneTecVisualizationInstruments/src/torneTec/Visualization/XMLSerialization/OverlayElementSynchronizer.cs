@@ -238,8 +238,9 @@ namespace torneTec.Visualization.XMLSerialization
 
         public void UpdateYAxis(string yAxisName)
         {
-            // A null name sets the element's Value to null, and LINQ to XML throws on that.
-            Element?.XPathSelectElement("./YAxis")?.Value = yAxisName;
+            // A null name is stored as an empty element, because setting Value to null would
+            // throw.
+            Element?.XPathSelectElement("./YAxis")?.Value = yAxisName ?? string.Empty;
         }
 
         public void UpdateCaptionText(string text)
