@@ -2,6 +2,7 @@ using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments.Plotter;
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Xml.XPath;
 
@@ -76,8 +77,8 @@ namespace torneTec.Visualization.XMLSerialization
                     var x = oeElement.XPathSelectElement("./SizeAndPosition/None/X");
                     if (x != null)
                     {
-                        // int.Parse and double.Parse below use the current culture, while the axis
-                        // values are written with invariant culture.
+                        // int.Parse below uses the current culture, while the axis values are
+                        // written and read with invariant culture.
                         overlayElementObject.Position.PixelPositionLeft = int.Parse(x.Value);
                     }
 
@@ -104,25 +105,25 @@ namespace torneTec.Visualization.XMLSerialization
                     {
                         // The X maximum is the right edge and the Y maximum is the top edge,
                         // because the Y axis rises upward.
-                        overlayElementObject.Position.AxisPositionRight = double.Parse(xAxisMaximumValue.Value);
+                        overlayElementObject.Position.AxisPositionRight = double.Parse(xAxisMaximumValue.Value, CultureInfo.InvariantCulture);
                     }
 
                     var xAxisMinimumValue = oeElement.XPathSelectElement("./SizeAndPosition/Axes/XAxisMinimumValue");
                     if (xAxisMinimumValue != null)
                     {
-                        overlayElementObject.Position.AxisPositionLeft = double.Parse(xAxisMinimumValue.Value);
+                        overlayElementObject.Position.AxisPositionLeft = double.Parse(xAxisMinimumValue.Value, CultureInfo.InvariantCulture);
                     }
 
                     var yAxisMaximumValue = oeElement.XPathSelectElement("./SizeAndPosition/Axes/YAxisMaximumValue");
                     if (yAxisMaximumValue != null)
                     {
-                        overlayElementObject.Position.AxisPositionTop = double.Parse(yAxisMaximumValue.Value);
+                        overlayElementObject.Position.AxisPositionTop = double.Parse(yAxisMaximumValue.Value, CultureInfo.InvariantCulture);
                     }
 
                     var yAxisMinimumValue = oeElement.XPathSelectElement("./SizeAndPosition/Axes/YAxisMinimumValue");
                     if (yAxisMinimumValue != null)
                     {
-                        overlayElementObject.Position.AxisPositionBottom = double.Parse(yAxisMinimumValue.Value);
+                        overlayElementObject.Position.AxisPositionBottom = double.Parse(yAxisMinimumValue.Value, CultureInfo.InvariantCulture);
                     }
 
                     var captionText = oeElement.XPathSelectElement("./Caption/Text");
