@@ -16,7 +16,6 @@ internal class ProgressManager
     private readonly TrcParseProgress[] progresses;
     private readonly long totalSizeOfTrcFiles;
     private readonly IReadOnlyDictionary<FileInfo, int> indices;
-    private readonly SdfImportProgress progress = new() { CurrentProgress = 0, CurrentFile = string.Empty };
     private double lastGlobalProgress;
 
     public ProgressManager(IProgress<SdfImportProgress> progressHandler, IEnumerable<FileInfo> trcFiles)
@@ -66,7 +65,7 @@ internal class ProgressManager
 
         // Reports that would not raise the overall fraction are dropped, so listeners never see
         // progress go backwards or repeat.
-        if (weightedProgress <= this.lastGlobalProgress)
+        if (!(weightedProgress > this.lastGlobalProgress))
         {
             return;
         }
@@ -74,13 +73,12 @@ internal class ProgressManager
         this.lastGlobalProgress = weightedProgress;
         var currentLine = this.progresses[this.indices[currentTrcFile]].CurrentLine;
 
-        this.progress.CurrentProgress = weightedProgress;
-        this.progress.CurrentFile = currentTrcFile.Name;
+        var progress = new SdfImportProgress { CurrentProgress = weightedProgress, CurrentFile = currentTrcFile.Name };
         // Line numbers of zero or below, including the -1 set for finished files, are reported as
         // no line.
-        this.progress.CurrentLine = currentLine > 0 ? currentLine : null;
+        progress.CurrentLine = currentLine > 0 ? currentLine : null;
 
-        // The same progress instance is reused and mutated for every report.
-        this.progressHandler.Report(this.progress);
+        // A fresh progress instance is created for every report.
+        this.progressHandler.Report(progress);
     }
 }
