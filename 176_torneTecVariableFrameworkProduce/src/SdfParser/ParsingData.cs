@@ -191,14 +191,27 @@ namespace torneTec.VariableFramework.Producer.SdfConverter.SdfParser
 
                     break;
                 case "SYSTEMTYPE":
-                    doc.SystemType = (SdfSystemType)Enum.Parse(typeof(SdfSystemType), value);
+                    // A value that is not a member leaves Unknown, which CheckSystemSection reports.
+                    doc.SystemType = Enum.TryParse(value, out SdfSystemType systemType) ? systemType : SdfSystemType.Unknown;
                     break;
                 case "CYVANIX":
                     // Type starts empty so that an CYVANIX section without a Type key still has a
                     // non-null value.
+                    if (doc.CyvanixSections.ContainsKey(value))
+                    {
+                        result.AddMessage(new Sdf_DuplicateSection(value, line));
+                        break;
+                    }
+
                     doc.CyvanixSections.Add(value, new SdfCyvanixSection { Name = value, Index = cyvanixIndex++, Type = string.Empty });
                     break;
                 case "BOARD":
+                    if (doc.BoardSections.ContainsKey(value))
+                    {
+                        result.AddMessage(new Sdf_DuplicateSection(value, line));
+                        break;
+                    }
+
                     doc.BoardSections.Add(value, new SdfBoardSection { Name = value });
                     break;
                 case "FILE":
@@ -237,7 +250,7 @@ namespace torneTec.VariableFramework.Producer.SdfConverter.SdfParser
                 result.AddMessage(new Sdf_SystemVersionMissing());
             }
 
-            // Unknown is the enum default, so it means that no SystemType key was read.
+            // Unknown is the enum default: no SystemType key was read, or its value is no member.
             if (doc.SystemType == SdfSystemType.Unknown)
             {
                 result.AddMessage(new Sdf_SystemSystemTypeMissing());
@@ -320,13 +333,20 @@ namespace torneTec.VariableFramework.Producer.SdfConverter.SdfParser
                                 }
                             }
 
-                            var port = new SdfPort
+                            if (!int.TryParse(probLink[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out var portNumber))
                             {
-                                Processor = probLink[0],
-                                Port = int.Parse(probLink[1], CultureInfo.InvariantCulture),
-                                Direction = direction,
-                            };
-                            section.Ports.Add(port);
+                                result.AddMessage(new Sdf_CyvanixInvalidPortSyntax(line));
+                            }
+                            else
+                            {
+                                var port = new SdfPort
+                                {
+                                    Processor = probLink[0],
+                                    Port = portNumber,
+                                    Direction = direction,
+                                };
+                                section.Ports.Add(port);
+                            }
                         }
                     }
                     else
