@@ -141,6 +141,13 @@ namespace torneTec.Common.AssemblyLoader.AssemblyLoader
                 value = GetMethodValue(member);
             }
 
+            FieldInfo field = member as FieldInfo;
+
+            if (field != null)
+            {
+                value = field.GetValue(null);
+            }
+
             return value;
         }
 
