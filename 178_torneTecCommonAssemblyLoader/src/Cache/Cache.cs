@@ -41,7 +41,8 @@ namespace torneTec.Common.AssemblyLoader.Cache
 
         private static string NormalizeDirectoryName(string directory)
         {
-            return directory.Trim(new[] { '\\', '/' }).ToLowerInvariant();
+            var trimmed = directory.TrimEnd(new[] { '\\', '/' });
+            return (trimmed.Length == 0 || trimmed.EndsWith(":") ? directory : trimmed).ToLowerInvariant();
         }
 
         /// <summary>
