@@ -41,11 +41,28 @@ internal class LoggerAccessService :
             var shiftedSyncPoint = DataFlow.DataAquisition.DataAquisition.DatePerformanceCounterSynchronizationPoint;
             var defaultSyncPoint = new Tuple<DateTime, long>(shiftedSyncPoint.Item1, (long)shiftedSyncPoint.Item2);
             var loggingClient = new LoggingClient(logging, defaultSyncPoint);
-            // The entry is stored before AddMonitoringClient runs, so it stays in the dictionary
-            // even when that call returns false or throws. Calling this again for the same logging
-            // then throws on the duplicate key.
-            loggerDict.Add(logging, new Tuple<Platform.Platform, LoggingClient>(platform, loggingClient));
-            isSuccess = DataFlow.DataAquisitionService.GetInstance().AddMonitoringClient(platform, loggingClient, platformKey, logging);
+            // The entry is stored before AddMonitoringClient runs. When storing it or that call
+            // fails, the platform is disconnected and only an entry stored here is removed again;
+            // an entry kept by a failed deactivation stays.
+            var added = false;
+            isSuccess = false;
+            try
+            {
+                loggerDict.Add(logging, new Tuple<Platform.Platform, LoggingClient>(platform, loggingClient));
+                added = true;
+                isSuccess = DataFlow.DataAquisitionService.GetInstance().AddMonitoringClient(platform, loggingClient, platformKey, logging);
+            }
+            finally
+            {
+                if (!isSuccess)
+                {
+                    if (added)
+                    {
+                        _ = loggerDict.Remove(logging);
+                    }
+                    platform.Disconnect();
+                }
+            }
             // Platform states are initialized only after the acquisition service has accepted the
             // client.
             if (isSuccess)
@@ -84,13 +101,13 @@ internal class LoggerAccessService :
             // catch reports that as an error.
             var platform = loggerDict[logging].Item1;
             var loggerClient = loggerDict[logging].Item2;
-            // The entry is removed before any teardown, so if a later step throws, the platform
-            // and client are no longer reachable through this service.
-            _ = loggerDict.Remove(logging);
+            // The entry is removed only after teardown, so if a step throws, the platform
+            // and client stay reachable through this service.
             platform.PrepareRemove();
             platform.Disconnect();
             isSuccess = DataFlow.DataAquisitionService.GetInstance().RemoveMonitoringClient(loggerClient);
             loggerClient.Deinitialize();
+            _ = loggerDict.Remove(logging);
         }
         catch (Exception ex)
         {
@@ -107,7 +124,7 @@ internal class LoggerAccessService :
             _ = BusNavigatorCommonTypes.BusNavigatorServiceProvider.GetService<Services.ErrorService.IErrorMessageService>()
                 .Show(Convert.ToInt32(Services.ErrorService.CommonError.Message),
                       Services.ErrorService.Severity.Error,
-                      Services.ErrorService.DialogFormat.OkCancel,
+                      Services.ErrorService.DialogFormat.Ok,
                       [ex.Message]);
         }
         return isSuccess;
