@@ -343,6 +343,8 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems
         public bool DeInit()
         {
             this.eventSourceBase.ProjectToBeAdded -= this.OnProjectToBeAdded;
+            this.eventSourceBase.ProjectAdded -= this.OnProjectAdded;
+            this.eventSourceBase.ProjectToBeClosed -= this.OnProjectToBeClosed;
             this.eventSourceBase.ProjectClosed -= this.OnProjectClosed;
             this.eventSourceBase.ProjectSaved -= this.OnProjectSaved;
             this.eventSourceBase.Disconnect();
