@@ -119,7 +119,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 				Data.CAN.CanFrameType.Data => CanFrameType.Data,
 				Data.CAN.CanFrameType.ErrorFrame => CanFrameType.ErrorFrame,
 				Data.CAN.CanFrameType.ProtocolMessage => CanFrameType.NetworkManagement,
-				Data.CAN.CanFrameType.DiagnosticMessage => CanFrameType.BusState,
+				Data.CAN.CanFrameType.DiagnosticMessage => CanFrameType.Data,
 				_ => throw new ArgumentOutOfRangeException(nameof(type), "Invalid frame type")
 			};
 		}
