@@ -87,6 +87,11 @@ namespace torneTec.BusNavigator.DataFlow
           interfaceFactory);
       IDataAquisitionStateHandler handler = new DataAquisitionStateHandler(aquisition, platform);
 
+      if (clientHandlerMapping.TryGetValue(monitoringClient, out var previousHandler))
+      {
+        previousHandler.Dispose();
+      }
+
       clientHandlerMapping[monitoringClient] = handler;
 
 
@@ -124,9 +129,8 @@ namespace torneTec.BusNavigator.DataFlow
       filterSetters[monitoringClient] = pr => { filterBlock.Predicate = pr; };
 
 
-      // Add rather than the indexer: registering the same client twice without removing it throws
-      // here, after the other maps have already been overwritten.
-      idsCountDict.Add(monitoringClient, new ConcurrentDictionary<long, uint>());
+      // Indexer like the other maps: registering the same client again replaces its counts.
+      idsCountDict[monitoringClient] = new ConcurrentDictionary<long, uint>();
 
       ActionBlock<DeltaTimedFrame> countIdOccurrences;
 
