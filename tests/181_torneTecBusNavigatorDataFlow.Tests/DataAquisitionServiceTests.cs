@@ -177,7 +177,7 @@ namespace torneTec.BusNavigator.DataFlow.Tests
                 platform.StopOnlineCalibration();
                 DataAquisitionService.GetInstance().StopMonitor(client);
 
-                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring, EventType.Synchronization, EventType.MeasurementStart, EventType.Synchronized, EventType.MeasurementStop, EventType.Connected },
+                Assert.Equal(new[] { EventType.Connect, EventType.Aquiring, EventType.Synchronization, EventType.MeasurementStart, EventType.MeasurementStop, EventType.Synchronized, EventType.Connected },
                     StateEvents(client));
             });
         }

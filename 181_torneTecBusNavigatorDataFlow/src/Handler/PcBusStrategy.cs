@@ -35,7 +35,7 @@ internal class PcBusStrategy : IDaqStateStrategy
     public void PlatformOnlineCalibrationStopped()
     {
         toolOnline = false;
-        if (dataAcquisition.State == AquisitionState.Monitoring)
+        if (dataAcquisition.State == AquisitionState.Monitoring && !isMeasuringGlobal)
         {
             dataAcquisition.DemoteTo(AquisitionState.MonitoringStarted);
         }
@@ -102,6 +102,10 @@ internal class PcBusStrategy : IDaqStateStrategy
         }
 
         dataAcquisition.FireStopMeasurementEvent();
+        if (!toolOnline && dataAcquisition.State == AquisitionState.Monitoring)
+        {
+            dataAcquisition.DemoteTo(AquisitionState.MonitoringStarted);
+        }
     }
 
     /// <summary>
