@@ -48,6 +48,8 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
         private readonly IMonitoringDataRegistry monitoringDataRegistry;
         private IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>> canProtocolDetectors;
         private IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>> canProtocolDetectorsLogFile;
+        private readonly Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>> clientCanProtocolDetectors = new Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>>();
+        private readonly Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>> clientCanProtocolDetectorsLogFile = new Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>>();
 
         public IDataSink<IDatagram> LogFileSink { get; set; }
 
@@ -105,16 +107,22 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             var _ = monitoringDataRegistry.ClientHandlerMapping[c].Platform;
             monitoringDataRegistry.ClientHandlerMapping[c].Dispose();
             monitoringDataRegistry.ClientHandlerMapping.Remove(c);
-            // The detectors come from the most recent pipeline built, not necessarily this
-            // client's. This throws if no pipeline was ever created, because the fields are still
-            // null.
-            foreach (var (busProtocolSupport, protocolDetector) in canProtocolDetectors)
+            // The detectors disposed here are the ones built for this client's pipeline.
+            if (clientCanProtocolDetectors.TryGetValue(c, out var clientDetectors))
             {
-                protocolDetector.Dispose();
+                clientCanProtocolDetectors.Remove(c);
+                foreach (var (busProtocolSupport, protocolDetector) in clientDetectors)
+                {
+                    protocolDetector.Dispose();
+                }
             }
-            foreach (var (busProtocolSupport, protocolDetector) in canProtocolDetectorsLogFile)
+            if (clientCanProtocolDetectorsLogFile.TryGetValue(c, out var clientDetectorsLogFile))
             {
-                protocolDetector.Dispose();
+                clientCanProtocolDetectorsLogFile.Remove(c);
+                foreach (var (busProtocolSupport, protocolDetector) in clientDetectorsLogFile)
+                {
+                    protocolDetector.Dispose();
+                }
             }
             return true;
         }
@@ -168,6 +176,7 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             DataFlow.Flow.IdentityBlock<IDatagram> datagramBlockLogFileSink = new IdentityBlock<IDatagram>();
             var canFrameModelCreatorLogFileSink = new CanFrameModelCreator(canDecoderWrapper, pduModelBuilder);
             canProtocolDetectorsLogFile = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
+            clientCanProtocolDetectorsLogFile[monitoringClient] = canProtocolDetectorsLogFile;
             var multipleProtocolPipelineforLogFile = new MultipleProtocolPipelineCreator(canProtocolDetectorsLogFile, canFrameModelCreatorLogFileSink);
             var canBusDataPipelineEndCreatorLogFileSink = new CanBusDataPipelineEndCreator(multipleProtocolPipelineforLogFile, outerLogFileSink);
             // Connects the protocol pipeline's end node to the outer log file sink. The identity
@@ -179,6 +188,7 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             // A second, separate detector set is made for live data. Reusing the log file set
             // would mix J1939 session state between the two sources.
             canProtocolDetectors = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
+            clientCanProtocolDetectors[monitoringClient] = canProtocolDetectors;
             var canBusDataPipelineEndCreator = new CanBusDataPipelineEndCreator(new MultipleProtocolPipelineCreator(canProtocolDetectors, canFrameModelCreator), outerDataSink);
             //Queue
             StatisticQueue statisticQueue = new StatisticQueue();
