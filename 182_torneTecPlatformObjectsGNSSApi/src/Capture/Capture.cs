@@ -62,7 +62,13 @@ namespace torneTec.PlatformObjects.GNSSApi.Capture
             }
             catch (Exception)
             {
-                Stop();
+                lock (locker)
+                {
+                    if (CaptureState == CaptureState.Running)
+                    {
+                        Stop();
+                    }
+                }
                 throw;
             }
         }
