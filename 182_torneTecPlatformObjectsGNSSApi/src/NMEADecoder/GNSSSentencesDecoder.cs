@@ -113,7 +113,7 @@ namespace torneTec.PlatformObjects.GNSSApi.NMEADecoder
     private Sentence GetSentence(string identifier)
     {
       Sentence foundSentence = null;
-      if (identifier.Length != 5)
+      if (identifier.Length != 5 && identifier.Length >= 3)
       {
         // The first three characters are dropped before comparing with the configured identifier,
         // e.g. "$GPGGA" is compared as "GGA".
