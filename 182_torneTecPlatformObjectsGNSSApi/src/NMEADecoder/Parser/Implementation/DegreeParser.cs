@@ -71,7 +71,7 @@ namespace torneTec.PlatformObjects.GNSSApi.NMEADecoder.Parser.Implementation
       double result = this.ConvertToDezimalDegree(values[0]);
       string directionValue = values[1];
 
-      if (this.Direction.IsValidDirection(directionValue))
+      if (!this.Direction.IsValidDirection(directionValue))
       {
         throw new GNSSApiException(
           string.Format(
@@ -127,7 +127,7 @@ namespace torneTec.PlatformObjects.GNSSApi.NMEADecoder.Parser.Implementation
 
     public bool IsValidDirection(string direction)
     {
-      if (this.negativeDirection != direction || this.positiveDirection != direction)
+      if (this.negativeDirection != direction && this.positiveDirection != direction)
       {
         return false;
       }
