@@ -52,8 +52,16 @@ namespace torneTec.PlatformObjects.GNSSApi.NMEADecoder.Parser
     private void CheckNumberOfElements(string[] parts)
     {
       int necesarryLenght = this.dataFields.Count;
-      // One is subtracted for the identifier element. The check compares against the number of
-      // fields, not the highest index, so a large index can still go out of range.
+      foreach (var field in this.dataFields)
+      {
+        if (field + 1 > necesarryLenght)
+        {
+          necesarryLenght = field + 1;
+        }
+      }
+
+      // One is subtracted for the identifier element. The check compares against the highest
+      // field index as well as the number of fields.
       if ((parts.Length - 1) < necesarryLenght)
       {
         throw new GNSSApiException(
