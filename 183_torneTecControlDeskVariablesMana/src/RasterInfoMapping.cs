@@ -30,7 +30,15 @@ class RasterInfoMapping
     public void Add(IVDRasterInfo legacyRaster, IRasterDefinition raster)
     {
         _rasterInfoToRasterDefinition.Add(legacyRaster, raster);
-        _rasterDefinitionToRasterInfo.Add(raster, legacyRaster);
+        try
+        {
+            _rasterDefinitionToRasterInfo.Add(raster, legacyRaster);
+        }
+        catch
+        {
+            _rasterInfoToRasterDefinition.Remove(legacyRaster);
+            throw;
+        }
     }
 
     public IVDRasterInfo Get(IRasterDefinition raster)
