@@ -272,11 +272,11 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
             /// Hence, it is sufficient to retrieve the composite elements when processing such a connector.
             this.UpdateCompositeElements(targetPort);
 
-            foreach (var newCompositeElem in newCompositeElems)
+            foreach (var newCompositeElem in newCompositeElems.Where(x => !this.CompositeElements.ContainsKey(x)))
             {
                 // An empty value marks a composite that was reached only through the mapping, with
                 // no original element behind it yet. UpdateCompositeElements treats an empty set
-                // as "map to itself". Add throws if the key is already present.
+                // as "map to itself". Composites already tracked keep their existing entry.
                 this.CompositeElements.Add(newCompositeElem, new EmptySet<CompositeElementInstance>());
             }
 
