@@ -10,8 +10,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
     public class ConnectedPortsConnectionStrategy: ConnectionStrategyBase
     {
         /// <summary>
-        /// A list, so a port reached along more than one path is added once per arrival and may
-        /// appear repeatedly.
+        /// A list in which a port reached along more than one path is added only once.
         /// </summary>
         private readonly IList<PortInstance> ports;
 
@@ -31,7 +30,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
         {
             // Filters by component, not by port, so every port of the start component is left out,
             // not only the start port itself.
-            if (endPort.Component != StartPort.Component)
+            if (endPort.Component != StartPort.Component && !ports.Contains(endPort))
             {
                 ports.Add(endPort);
             }
