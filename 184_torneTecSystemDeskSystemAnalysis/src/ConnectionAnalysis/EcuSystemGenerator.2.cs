@@ -294,18 +294,21 @@ public partial class EcuSystemGenerator
             }
 
             var versionNumber = 998; // default
-            // If parsing throws, the finally block still runs, but the exception then propagates
-            // and the version is not written.
+            // If the second part is not a plain integer, the default is raised and written instead.
             try
             {
                 versionNumber = int.Parse(versionNumbers[1]);
             }
-            finally
+            catch (System.FormatException)
             {
-                versionNumber++;
-                versionNumbers[1] = versionNumber.ToString(CultureInfo.InvariantCulture);
-                version = string.Join(".", versionNumbers);
             }
+            catch (System.OverflowException)
+            {
+            }
+
+            versionNumber++;
+            versionNumbers[1] = versionNumber.ToString(CultureInfo.InvariantCulture);
+            version = string.Join(".", versionNumbers);
         }
 
         ecuSys.EcuExtractVersion.TrySet(version);
