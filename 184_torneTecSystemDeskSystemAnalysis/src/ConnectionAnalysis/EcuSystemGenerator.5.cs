@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
         }
 
         /// <summary>
-        /// Copies each implementation mapping of the instance onto the flat copy, but only while
+        /// Copies each implementation mapping of the instance onto the flat copy, but only where
         /// the mapped behavior belongs to the flat copy's type.
         /// </summary>
         private static void TakeOverImplMapping(ComponentInstance swc, ISwComponentPrototype flatSwcProto, FlatImplMappings flatImplMappings)
@@ -85,10 +85,9 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
                 }
                 else if (flatSwImplementation.BehaviorRef.Value == null || flatSwImplementation.BehaviorRef.Value.Owner != flatSwcProto.TypeTref.Value)
                 {
-                    // This returns instead of continuing. The first implementation whose behavior
-                    // is missing or belongs to another type stops the transfer of all later
-                    // mappings for this instance.
-                    return;
+                    // An implementation whose behavior is missing or belongs to another type is
+                    // skipped, and the remaining mappings for this instance are still processed.
+                    continue;
                 }
 
                 // Flat implementation mappings are keyed by the source mapping, so several
