@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
 
             if (StartPort.AbstractRPrototype != null)
             {
-                if (startElems.Length == 0 || startElems.All(elem => elem.RPortComSpec != null))
+                if (startElems.Length == 0 || startElems.Any(elem => elem.RPortComSpec == null))
                 {
                     CheckForInvalidComSpecs(targetPort, targetPort.RPortComSpecs);
                 }
