@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
         {
 
             // Skips PR end ports whose recorded pre-merge connector is already on this path.
-            if (StartPort.PRPrototype != null && endPort.PreMergeConnectors.Any(c => TraversedConnectors.Contains(c)))
+            if (endPort.PRPrototype != null && endPort.PreMergeConnectors.Any(c => TraversedConnectors.Contains(c)))
             {
                 // ignore PReceivers which connector already visited
                 return;
