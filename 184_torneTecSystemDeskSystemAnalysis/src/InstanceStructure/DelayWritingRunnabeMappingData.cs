@@ -88,6 +88,8 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
                 return;
             }
 
+            try
+            {
             using (ecuConf.DelayAbstractionErrors(DelayedAbstractionErrors.AccessType.CreateExternalModuleException))
             {
                 using ProgressHelper pg = showProgress ? new ProgressHelper(EventMappingResources.WritingRunnableMappingData) : null;
@@ -128,9 +130,13 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
                 }
             }
 
-            // Clears the batch only after everything is written, so the next outermost scope
+            }
+            finally
+            {
+            // Clears the batch after the write attempt, even when it fails, so the next outermost scope
             // starts empty.
             Reset();
+            }
         }
 
         private static void Reset()
