@@ -423,7 +423,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             {
                 return;
             }
-            if (gw.IPduMappings.Count > 0 && gw.SignalMappings.Count > 0)
+            if (gw.IPduMappings.Count == 0 && gw.SignalMappings.Count == 0)
             {
                 return;
             }
