@@ -1854,7 +1854,7 @@ public class EventInstance : IEventInstance
                 {
                     yield return "OnExit events must be positioned before OnEntry events of the same internal behavior for a mode group with asynchronous mode switching [SWS_Rte_07157].";
                 }
-                else if ((Activation == ModeActivationKindEnum.OnTransition) && (evt.Activation == ModeActivationKindEnum.OnExit))
+                else if ((Activation == ModeActivationKindEnum.OnTransition) && (evt.Activation == ModeActivationKindEnum.OnEntry))
                 {
                     yield return "OnTransition events must be positioned before OnEntry events of the same internal behavior for a mode group with asynchronous mode switching [SWS_Rte_07157].";
                 }
