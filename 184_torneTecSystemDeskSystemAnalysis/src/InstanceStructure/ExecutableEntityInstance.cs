@@ -312,13 +312,13 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure {
         /// </summary>
         public bool IsImplementedEntryWhichIsNotCalled {
             get {
-                // True only for implemented BSW entries that some BSW implementation of the same
+                // True only for implemented BSW entries that no BSW implementation of the same
                 // ECU lists among its expected entries. ImplementedEntry is non-null here because
                 // IsImplementedBswEntry already checked it.
                 return this.isImplementedEntryWhichIsNotCalled
                     ?? (this.isImplementedEntryWhichIsNotCalled =
                            this.IsImplementedBswEntry
-                           && this.EcuConfiguration.BswImplementations.Values.Any(
+                           && !this.EcuConfiguration.BswImplementations.Values.Any(
                                   x => x.ExpectedEntries.ContainsKey(this.ImplementedEntry))).Value;
             }
         }
@@ -331,10 +331,12 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure {
         /// implements a provided BSW service; otherwise <c>false</c>.
         /// </param>
         public bool IsNotExecuted (bool ignoreProvidedBswEntries = true) {
-            // The result is cached after the first call, together with the argument passed to that
-            // call.
-            return (bool) (this.isNotExecuted
-                         ?? (this.isNotExecuted = this.IsNotExecutedInternal(ignoreProvidedBswEntries, true)));
+            // The result for the default argument is cached after the first such call; the other
+            // argument value is computed on each call.
+            return ignoreProvidedBswEntries
+                ? (bool) (this.isNotExecuted
+                         ?? (this.isNotExecuted = this.IsNotExecutedInternal(true, true)))
+                : this.IsNotExecutedInternal(false, true);
         }
 
         private bool IsNotExecutedInternal (bool ignoreProvidedBswEntries, bool checkMappedExecutableEntities) {
