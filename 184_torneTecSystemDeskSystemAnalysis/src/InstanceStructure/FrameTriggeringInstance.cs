@@ -24,6 +24,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
         /// not by this class itself.
         /// </summary>
         private DefaultValueDictionary<LinScheduleTableInstance, ISet<Fibex.Fibex4Lin.IScheduleTableEntry>> linScheduleTables;
+        private bool linScheduleTablesIterated;
 
         /// <summary>
         /// Create new instance object
@@ -190,14 +191,15 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             get
             {
                 // Returns null, not an empty map, for a non-LIN triggering.
-                if (linScheduleTables != null || LIN == null)
+                if (linScheduleTablesIterated || LIN == null)
                 {
                     return linScheduleTables;
                 }
 
                 // force iteration over all schedule tables
-                linScheduleTables = new DefaultValueDictionary<LinScheduleTableInstance, ISet<Fibex.Fibex4Lin.IScheduleTableEntry>>(
+                linScheduleTables = linScheduleTables ?? new DefaultValueDictionary<LinScheduleTableInstance, ISet<Fibex.Fibex4Lin.IScheduleTableEntry>>(
                     new Dictionary<LinScheduleTableInstance, ISet<Fibex.Fibex4Lin.IScheduleTableEntry>>(), new EmptySet<Fibex.Fibex4Lin.IScheduleTableEntry>());
+                linScheduleTablesIterated = true;
                 foreach (var scheduleTable in Channel.LinScheduleTables.Values)
                 {
                     // Reading each table's FrameTriggerings is what registers its entries here
