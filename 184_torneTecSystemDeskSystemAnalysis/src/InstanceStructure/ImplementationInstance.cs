@@ -430,7 +430,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 
     /// <summary>
     /// Same read-only, null-default map as ExternalTriggerConfigQueueLengths, keyed by triggering
-    /// point. Unlike the external variant it does not check ComponentInstance for null first.
+    /// point. Like the external variant it returns the empty map when ComponentInstance is null.
     /// </summary>
     public DefaultValueDictionary<IInternalTriggeringPoint, long?> InternalTriggerConfigQueueLengths
     {
@@ -440,6 +440,8 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
           return this.internalTriggerConfigQueueLengths;
         Dictionary<IInternalTriggeringPoint, long?> source = new Dictionary<IInternalTriggeringPoint, long?>();
         this.internalTriggerConfigQueueLengths = new DefaultValueDictionary<IInternalTriggeringPoint, long?>((IDictionary<IInternalTriggeringPoint, long?>) new System.Collections.ObjectModel.ReadOnlyDictionary<IInternalTriggeringPoint, long?>((IDictionary<IInternalTriggeringPoint, long?>) source), new long?());
+        if (this.ComponentInstance == null)
+          return this.internalTriggerConfigQueueLengths;
         IEnumerable<AbstractionAccess.ContainerToken> rteInternalTriggers = this.EcuConfiguration.RunnableMappingAccess?.GetRteInternalTriggers(this.ComponentInstance.Prototype);
         if (rteInternalTriggers == null)
           return this.internalTriggerConfigQueueLengths;
