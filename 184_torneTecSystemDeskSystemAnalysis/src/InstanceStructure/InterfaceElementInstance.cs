@@ -521,8 +521,14 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             {
                 //The isSource flag has to be true if this elements PRPortPrototype represents a R-port
                 bool isSource = this.Interface.Port.AbstractRPrototype != null;
-                return new HashSet<Tuple<InterfaceElementInstance, InterfaceElementInstance>>(
-                    this.GetConnectionEndpoints(isSource, condition));
+                var insideConnections = new HashSet<Tuple<InterfaceElementInstance, InterfaceElementInstance>>();
+
+                foreach (InterfaceElementInstance insideConn in this.InsideConnectedElements)
+                {
+                    insideConnections.UnionWith(insideConn.GetConnectionEndpoints(!isSource, condition));
+                }
+
+                return insideConnections;
             }
 
             // With partners on both sides, the element is a delegation point. The walk starts from
