@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 
             // These go through the setters, which return early on equal values. A name left null
             // keeps the default name that CreateType may have set.
-            Name = name;
+            Name = name ?? Name;
             Priority = priority;
             Schedule = schedule;
             if (EcuConfiguration.IsTaskTypeEditable)
@@ -343,7 +343,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             {
                 if (!double.IsNaN(timingEvent.Period.Value) && !double.IsNaN(ExpectedTickDuration.Value) && !double.IsInfinity(timingEvent.Period.Value))
                 {
-                    if (!double.IsInfinity(ExpectedTickDuration.Value))
+                    if (!double.IsInfinity(ExpectedTickDuration.Value) && (decimal)ExpectedTickDuration.Value != decimal.Zero)
                     {
                         // The decimal conversion lets a modulo like 0.03 % 0.01 come out as
                         // exactly zero, which double arithmetic would not. A zero tick duration
