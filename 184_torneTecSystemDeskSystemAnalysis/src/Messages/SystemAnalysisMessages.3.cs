@@ -440,7 +440,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.Messages
                                             100,
                                             420,
                                             3008,
-                                            Severity.Error);
+                                            Severity.Warning);
         }
 
         /// <summary>
