@@ -364,9 +364,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         public static IISignalGroup CreateISignalGroup(this ISystem system, ISenderReceiverToSignalGroupMapping mapping,
             ref SystemInstance systemInstance, ref string name)
         {
-            // Only a null mapping is rejected here. A mapping without a signal group reference is
-            // not checked.
-            if (mapping == null)
+            // A null mapping or a mapping without a signal group reference is rejected here.
+            if (mapping == null || mapping.SignalGroupRef.Value == null)
             {
                 return null;
             }
