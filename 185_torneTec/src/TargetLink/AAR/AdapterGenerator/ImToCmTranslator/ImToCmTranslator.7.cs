@@ -411,7 +411,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 }
                 else if (module.HFileIncludesNotSilList?.Count > 0)
                 {
-                    this.AppendInclude(module.HFileIncludesNotSilList, cmAdapterCodeModule.HeaderFile, subSystemProductionCodeFolder, simulationFrameCodeFolder, FileIncIncludeKindEnum.NotSIL);
+                    this.AppendInclude(module.HFileIncludesNotSilList, cmAdapterCodeModule.HeaderFile, subSystemProductionCodeFolder, simulationFrameCodeFolder, FileIncIncludeKindEnum.Qualified);
                 }
 
                 if (module.CppFileIncludesNotSilList?.Count > 0)
