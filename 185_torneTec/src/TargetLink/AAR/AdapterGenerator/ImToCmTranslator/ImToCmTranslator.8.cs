@@ -102,9 +102,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 CreateAllFunctionCode(im_module, inputModel, cmModule);
                 // Create all file information for all module files
                 CreateFileInformation(im_module.HeaderFile, cmModule.HeaderFile);
-                // CreateFileInformation reads targetLinkSubsystemPath, which only the module loop
-                // sets, so later loops reuse the path of the last module processed, or no path at
-                // all if there were no modules.
+                // CreateFileInformation reads targetLinkSubsystemPath, so every loop sets it from
+                // its own subsystem info before calling it.
                 CreateFileInformation(im_module.SourceFile, cmModule.SourceFile);
 
                 // Create includes
@@ -120,6 +119,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 var imSubsystemInfo = imEnvironment.SubsystemInfoCol.ElementAt(imSkeletonImplClass.ImSubsystemInfoColIndex);
                 subsystemName = imSubsystemInfo.DdSubsystemName;
                 swcName = imSkeletonImplClass.SwcName;
+                targetLinkSubsystemPath = imSubsystemInfo.TargetLinkSubsystemPath;
 
                 var subsystemProductionCodeFolderString = imSubsystemInfo.SubsystemProductionCodeFolder;
                 var frameCodeFolderString = imSubsystemInfo.SimFrameCodeFolder;
@@ -154,6 +154,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 var imSubsystemInfo = imEnvironment.SubsystemInfoCol.ElementAt(imDiagDataIdentifierImplClass.ImSubsystemInfoColIndex);
                 subsystemName = imSubsystemInfo.DdSubsystemName;
                 swcName = imDiagDataIdentifierImplClass.SwcName;
+                targetLinkSubsystemPath = imSubsystemInfo.TargetLinkSubsystemPath;
 
                 var subsystemProductionCodeFolderString = imSubsystemInfo.SubsystemProductionCodeFolder;
                 var frameCodeFolderString = imSubsystemInfo.SimFrameCodeFolder;
@@ -183,6 +184,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 var imSubsystemInfo = imEnvironment.SubsystemInfoCol.ElementAt(imDiagRoutineInterfaceImplClass.ImSubsystemInfoColIndex);
                 subsystemName = imSubsystemInfo.DdSubsystemName;
                 swcName = imDiagRoutineInterfaceImplClass.SwcName;
+                targetLinkSubsystemPath = imSubsystemInfo.TargetLinkSubsystemPath;
 
                 var subsystemProductionCodeFolderString = imSubsystemInfo.SubsystemProductionCodeFolder;
                 var frameCodeFolderString = imSubsystemInfo.SimFrameCodeFolder;
@@ -211,6 +213,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 var imSubsystemInfo = imEnvironment.SubsystemInfoCol.ElementAt(imAdapterClass.ImSubsystemInfoColIndex);
                 subsystemName = imSubsystemInfo.DdSubsystemName;
                 swcName = imAdapterClass.SwcName;
+                targetLinkSubsystemPath = imSubsystemInfo.TargetLinkSubsystemPath;
 
                 var subsystemProductionCodeFolderString = imSubsystemInfo.SubsystemProductionCodeFolder;
                 var frameCodeFolderString = imSubsystemInfo.SimFrameCodeFolder;
@@ -247,6 +250,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 // The main file does not belong to a single software component, so the name is
                 // cleared to stop helpers from picking up the value from the previous loop.
                 swcName = string.Empty;
+                targetLinkSubsystemPath = imSubsystemInfo.TargetLinkSubsystemPath;
 
                 var subsystemProductionCodeFolderString = imSubsystemInfo.SubsystemProductionCodeFolder;
                 var frameCodeFolderString = imSubsystemInfo.SimFrameCodeFolder;
