@@ -21,6 +21,7 @@ public sealed class EvaluationService(ILogger<EvaluationService> logger) : IEval
     /// registration, so readers never see a half-built dictionary.
     /// </summary>
     private FrozenDictionary<Guid, IEvaluationCacheItem> frozen = FrozenDictionary<Guid, IEvaluationCacheItem>.Empty;
+    private readonly object frozenLock = new();
 
     /// <inheritdoc/>
     public bool RegisterForCaching(IEvaluationCacheItem evaluationCacheItem)
@@ -31,7 +32,10 @@ public sealed class EvaluationService(ILogger<EvaluationService> logger) : IEval
         {
             // Rebuilding copies every item, so each registration costs time in proportion to the
             // number of cached items.
-            frozen = cachedItems.ToFrozenDictionary();
+            lock (frozenLock)
+            {
+                frozen = cachedItems.ToFrozenDictionary();
+            }
             return true;
         }
         else
