@@ -63,9 +63,8 @@ namespace torneTec.Common.Container.VEcu.Implementation
             // "bundle.tgz".
             ContentTypeRepository.RegisterContentType(TargetResourceFileContainerPart.DefaultContentType, new Regex(@"(?i)\.(tar|tgz|tar\.gz|tar\.bz2)$"),
                 typeof(TargetResourceFileContainerPart), typeof(TargetResourceFileContentAccessor));
-            // This pattern has no end anchor, so ".ctlg" anywhere in the name matches, such as
-            // "a.ctlg.bak".
-            ContentTypeRepository.RegisterContentType(AsamCcContainerPart.DefaultContentType, new Regex(@"(?i)\.ctlg"),
+            // This pattern is anchored with $, so "a.ctlg" matches but "a.ctlg.bak" does not.
+            ContentTypeRepository.RegisterContentType(AsamCcContainerPart.DefaultContentType, new Regex(@"(?i)\.ctlg$"),
                 typeof(AsamCcContainerPart), typeof(AsamCcContentAccessor));
             ContentTypeRepository.RegisterContentType(SpecialFileContainerPart.DefaultContentType, new Regex(@"(?i)\.(specialfile)$"),
                 typeof(SpecialFileContainerPart), typeof(SpecialFileContentAccessor));
