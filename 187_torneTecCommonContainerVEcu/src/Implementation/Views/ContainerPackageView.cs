@@ -139,9 +139,8 @@ namespace torneTec.Common.Container.VEcu.Implementation.Views
             }).Any(packageDescription =>
             {
                 // HasSoftwareArchitecture is tested first so an unset field is not read as a
-                // default value. Unlike the model check below, a null description is not guarded
-                // here.
-                if(packageDescription.HasSoftwareArchitecture && packageDescription.SoftwareArchitecture == ContentTypes.PackageDescription.V1.SoftwareArchitectureEnum.AdaptiveAutosar)
+                // default value. As in the model check below, a null description is skipped.
+                if(packageDescription != null && packageDescription.HasSoftwareArchitecture && packageDescription.SoftwareArchitecture == ContentTypes.PackageDescription.V1.SoftwareArchitectureEnum.AdaptiveAutosar)
                 {
                     return true;
                 }
