@@ -48,11 +48,11 @@ namespace torneTec.Common.Container.VEcu.Messages
         /// <returns>An instance of <see cref="IMessageEventArgs"/>.</returns>
         public virtual IMessageEventArgs CreateCommandWrongContextElementEventArgs(string issue)
         {
-            // The exception's parameter name is the rejected value itself, so it carries null,
-            // empty or whitespace, not the name "issue".
+            // The exception's parameter name is "issue" when the value is null, empty or
+            // whitespace.
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             // Local ID 2 (full "2,340,202") is shared with the resolve-shared-parts message; Issue
@@ -79,12 +79,12 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(containerDocumentExternalPath))
             {
-                throw new ArgumentNullException(containerDocumentExternalPath);
+                throw new ArgumentNullException("containerDocumentExternalPath");
             }
 
             // Same message ID as the wrong-context message; the issue string and parameters tell
@@ -114,17 +114,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
             
             if (string.IsNullOrWhiteSpace(sharedFileName))
             {
-                throw new ArgumentNullException(sharedFileName);
+                throw new ArgumentNullException("sharedFileName");
             }
 
             if (string.IsNullOrWhiteSpace(platformName))
             {
-                throw new ArgumentNullException(platformName);
+                throw new ArgumentNullException("platformName");
             }
 
             // Local ID 3 ("2,340,203") with warning severity, since duplicates are reported rather
@@ -157,17 +157,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(ruleId))
             {
-                throw new ArgumentNullException(ruleId);
+                throw new ArgumentNullException("ruleId");
             }
 
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(invalidFolderInternalPath))
             {
-                throw new ArgumentNullException(invalidFolderInternalPath);
+                throw new ArgumentNullException("invalidFolderInternalPath");
             }
 
             // All rule messages share local ID 10 ("2,340,210"); RuleId and Issue identify the
@@ -195,17 +195,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(ruleId))
             {
-                throw new ArgumentNullException(ruleId);
+                throw new ArgumentNullException("ruleId");
             }
 
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(containerDocumentExternalPath))
             {
-                throw new ArgumentNullException(containerDocumentExternalPath);
+                throw new ArgumentNullException("containerDocumentExternalPath");
             }
 
             // Created as a warning, although the rule itself declares error severity.
@@ -236,17 +236,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(ruleId))
             {
-                throw new ArgumentNullException(ruleId);
+                throw new ArgumentNullException("ruleId");
             }
 
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(containerDocumentExternalPath))
             {
-                throw new ArgumentNullException(containerDocumentExternalPath);
+                throw new ArgumentNullException("containerDocumentExternalPath");
             }
 
             // Created as a warning, although the rule itself declares error severity.
@@ -277,17 +277,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(ruleId))
             {
-                throw new ArgumentNullException(ruleId);
+                throw new ArgumentNullException("ruleId");
             }
 
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(prohibitedBswModuleInternalPath))
             {
-                throw new ArgumentNullException(prohibitedBswModuleInternalPath);
+                throw new ArgumentNullException("prohibitedBswModuleInternalPath");
             }
 
             // Carries the path of the offending module rather than the container path.
@@ -313,17 +313,17 @@ namespace torneTec.Common.Container.VEcu.Messages
         {
             if (string.IsNullOrWhiteSpace(ruleId))
             {
-                throw new ArgumentNullException(ruleId);
+                throw new ArgumentNullException("ruleId");
             }
 
             if (string.IsNullOrWhiteSpace(issue))
             {
-                throw new ArgumentNullException(issue);
+                throw new ArgumentNullException("issue");
             }
 
             if (string.IsNullOrWhiteSpace(containerDocumentExternalPath))
             {
-                throw new ArgumentNullException(containerDocumentExternalPath);
+                throw new ArgumentNullException("containerDocumentExternalPath");
             }
 
             // Error severity, matching the R0108 rule's declared severity.
