@@ -71,10 +71,10 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Plugins.TrafficObjectManagerPl
 
                 // XmlSchemaSet.Add reads and compiles each schema as it is added, so an unreadable
                 // or invalid schema throws here and makes the file count as invalid.
-                schemaSet.Add(Resources.Namespace, XmlReader.Create(new StreamReader(pathToTrafficObjectXSDSchema)));
-                schemaSet.Add(Resources.NamespaceSerializationXSD, XmlReader.Create(new StreamReader(pathToSerializationXSDSchema)));
-                schemaSet.Add(Resources.NamespaceSerializationArraysXSD, XmlReader.Create(new StreamReader(pathToSerialization2XSDSchema)));
-                schemaSet.Add(Resources.NamespaceSerializationArraysXSD, XmlReader.Create(new StreamReader(pathToSerializationArraysXSDSchema)));
+                using (StreamReader trafficObjectReader = new StreamReader(pathToTrafficObjectXSDSchema)) schemaSet.Add(Resources.Namespace, XmlReader.Create(trafficObjectReader));
+                using (StreamReader serializationReader = new StreamReader(pathToSerializationXSDSchema)) schemaSet.Add(Resources.NamespaceSerializationXSD, XmlReader.Create(serializationReader));
+                using (StreamReader serialization2Reader = new StreamReader(pathToSerialization2XSDSchema)) schemaSet.Add(Resources.NamespaceSerializationArraysXSD, XmlReader.Create(serialization2Reader));
+                using (StreamReader serializationArraysReader = new StreamReader(pathToSerializationArraysXSDSchema)) schemaSet.Add(Resources.NamespaceSerializationArraysXSD, XmlReader.Create(serializationArraysReader));
 
                 // The target file is checked against every schema in the set together. The file
                 // wrapper is fetched from the factory manager on each access, so the validator
