@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
                 private List<uint> ddTypes = null;
                 private List<RawTypedef> rawTypes = null;
                 /// <summary>
-                /// Holds both dsCDD type names and raw typedef texts; it is the shared duplicate
+                /// Holds the type names of dsCDD and raw typedefs; it is the shared duplicate
                 /// check for both AddTypedefStatement overloads.
                 /// </summary>
                 private List<String> typedefs = null;
@@ -127,11 +127,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
 
                 public void AddTypedefStatement(string typeName, string typeDef)
                 {
-                    // The duplicate check is on the typedef text, not the type name, so the same
-                    // name with different text is added twice.
-                    if (!this.typedefs.Contains(typeDef))
+                    // The duplicate check is on the type name, so the same name is added only
+                    // once.
+                    if (!this.typedefs.Contains(typeName))
                     {
-                        this.typedefs.Add(typeDef);
+                        this.typedefs.Add(typeName);
                         RawTypedef raw = new RawTypedef(typeName, typeDef);
                         this.rawTypes.Add(raw);
                     }
@@ -204,10 +204,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
                         for (int i = 0; i < width.Length; i++)
                         {
                             higherDim.WriteString2DDK("dim-size", width[i].ToString());
-                            // The loop always leaves one trailing empty TL:dimension after the
-                            // last size; for widths {3,4} the chain is dimension(3) > dimension(4)
-                            // > empty dimension.
-                            higherDim = higherDim.AddGenericObject("TL:dimension", ref result, true);
+                            // A next TL:dimension is added only after sizes other than the last;
+                            // for widths {3,4} the chain is dimension(3) > dimension(4).
+                            if (i < width.Length - 1)
+                                higherDim = higherDim.AddGenericObject("TL:dimension", ref result, true);
                         }
                     }
                 }
