@@ -59,8 +59,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
                 public string Delimiter { get { return delimiter; } }
 
                 /// <summary>
-                /// Starts true and is only ever cleared by the validation handler, so a second Boot
-                /// on the same instance stays invalid once any run saw an error.
+                /// Set true at the start of each Boot and cleared by the validation handler when
+                /// that run sees an error.
                 /// </summary>
                 private bool configFileIsValid = true;
                 /// <summary>
@@ -91,6 +91,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
                     // trailing backslash or the path gets a double separator.
                     String schemaFileName = schemaDirctory + "\\TL_CConfig.xsd";
                     this.configXml = configXml;
+                    configFileIsValid = true;
 
                     // A missing configuration or schema file is reported and returns false without
                     // throwing, and all settings keep their defaults.
