@@ -181,9 +181,9 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
 
                 public override int GetHashCode()
                 {
-                    // Hashes only the path, which stays consistent with equality because equal
-                    // complete paths come from equal parts.
-                    return path.GetHashCode();
+                    // Hashes the complete path, which stays consistent with equality because
+                    // equality compares complete paths.
+                    return CompletePath.GetHashCode();
                 }
 
                 public override bool Equals(object obj)
