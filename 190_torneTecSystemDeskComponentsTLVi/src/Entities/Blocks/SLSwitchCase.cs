@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
 
         /// <summary>
         /// Creates one control input and one output per case. Case conditions are counted by
-        /// splitting on commas, plus one more output if a default case is shown.
+        /// the commas between cases, plus one more output if a default case is shown.
         /// </summary>
         private void blockInit(String caseConditions, bool enableZeroCrossingDetection, bool showDefaultCase)
         {
@@ -32,9 +32,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
             int conditionCount = 0;
             if (!string.IsNullOrEmpty(caseConditions))
             {
-                // A split on commas does not respect brackets, so "{1,2},{3}" counts as three
-                // outputs, not two.
-                conditionCount += caseConditions.Split(',').Length;
+                // Simulink writes the cases as one cell array, and commas inside brackets or inner
+                // braces group values of one case, so "{1,[7,9,4]}" and "{1,2},{3}" count as two
+                // outputs.
+                conditionCount += countCases(caseConditions);
             }
             if(showDefaultCase)
             {
@@ -46,6 +47,30 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
                 outputs.Add(new BlockOutput(this, 1, (uint)outputs.Count));
             }
 
+        }
+
+        private static int countCases(String conditions)
+        {
+            // Commas directly inside one pair of braces around the whole text separate its cases;
+            // otherwise the commas outside all braces and brackets do.
+            string text = conditions.Trim();
+            bool wrapped = text.StartsWith("{");
+            int outside = 0;
+            int inWrap = 0;
+            int depth = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '{' || c == '[') depth++;
+                else if (c == '}' || c == ']')
+                {
+                    depth--;
+                    if (depth == 0 && i < text.Length - 1) wrapped = false;
+                }
+                else if (c == ',' && depth == 0) outside++;
+                else if (c == ',' && depth == 1) inWrap++;
+            }
+            return 1 + (wrapped ? inWrap : outside);
         }
 
         public String CaseConditions
