@@ -54,8 +54,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
         {
             //Set default values for the attributes
             omitInitializations = false;
-            // Both constructors start with scaling inheritance switched on.
-            inheritscaling = true;
+            // Both constructors start with scaling inheritance switched off.
+            inheritscaling = false;
             zeroBaseIndexing = true;
             // Extern indices come from an input, which is why this constructor adds a third input.
             source = SourceOfElementIndices.EXTERN;
@@ -99,7 +99,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
             // indices.
             this.elements = new int[elements.Length];
             this.elements = elements;
-            inheritscaling = true;
+            inheritscaling = false;
             zeroBaseIndexing = true;
             // Intern indices need no index input, so this constructor adds only two inputs.
             source = SourceOfElementIndices.INTERN;
