@@ -50,7 +50,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
             this.Outputs.Add(new BlockOutput(this, dimension, (UInt32)Outputs.Count));
 
             //Create tlBlockOutputData
-            tlBlockData = new TLBlockOutputData(1);
+            tlBlockData = new TLBlockOutputData(dimension);
 
             //Set operator
             this.operationKind = operationKind;
