@@ -77,7 +77,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Blocks
             }
 
             //Create TLBlockData
-            tlBlockData = new TLBlockOutputData(1);
+            tlBlockData = new TLBlockOutputData(dimension);
         }
 
         /// <summary>
