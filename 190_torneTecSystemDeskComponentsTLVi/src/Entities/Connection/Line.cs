@@ -100,18 +100,19 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Connectio
             {
                 throw new Exception("Port dimension mismatch");
             }
-            // The ports are linked before the parent subsystem is resolved.
-            Line line = new Line();
-            line.SetLineInput(outport);
-            line.SetLineOutput(inport);
-
+            // The parent subsystem is resolved before the ports are linked.
             TLSubsystem parentSubsystem1 = outport.Owner.ParentSubsystem;
             TLSubsystem parentSubsystem2 = inport.Owner.ParentSubsystem;
 
             if (parentSubsystem1 != parentSubsystem2)
             {
                 parentSubsystem1 = null;
+                throw new torneTec.SystemDesk.Components.TLView.Exceptions.TlViewInternalException();
             }
+            Line line = new Line();
+            line.SetLineInput(outport);
+            line.SetLineOutput(inport);
+
             parentSubsystem1.Lines.Add(line);
             return line;
         }
@@ -140,6 +141,15 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Connectio
                 throw new torneTec.SystemDesk.Components.TLView.Exceptions.TlViewInternalException();
             }
 
+            // The subsystem check is done before anything is changed.
+            TLSubsystem parentSubsystem1 = outport.Owner.ParentSubsystem;
+            TLSubsystem parentSubsystem2 = inport.Owner.ParentSubsystem;
+            if (parentSubsystem1 != parentSubsystem2)
+            {
+                parentSubsystem1 = null;
+                throw new torneTec.SystemDesk.Components.TLView.Exceptions.TlViewInternalException();
+            }
+
             Line line = new Line();
             if (!string.IsNullOrEmpty(signalName))
             {
@@ -158,18 +168,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Connectio
                 }
             }
 
-            // Both ports are linked before the subsystem check, so a mismatch throws after the
-            // ports already refer to the line.
+            // Both ports are linked after the subsystem check.
             line.SetLineInput(outport);
             line.SetLineOutput(inport);
 
-            TLSubsystem parentSubsystem1 = outport.Owner.ParentSubsystem;
-            TLSubsystem parentSubsystem2 = inport.Owner.ParentSubsystem;
-            if (parentSubsystem1 != parentSubsystem2)
-            {
-                parentSubsystem1 = null;
-                throw new torneTec.SystemDesk.Components.TLView.Exceptions.TlViewInternalException();
-            }
             // The line is stored in the subsystem shared by both blocks.
             parentSubsystem1.Lines.Add(line);
             return line;
