@@ -21,8 +21,12 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         public static uint SetOptions(DSDataDictionary dd, TLSubsystem rootSubsystem, Dictionary<string, string> options)
         {
             string optionName = rootSubsystem.BlockName;
-            // A null list, returned after an error report, makes the AddProperty below throw.
+            // A null list is returned after an error report; no handle is available then.
             DSCDDPropertyValueList optionList = CreateCodegenOptionList(optionName, optionListName);
+            if (optionList == null)
+            {
+                return dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE;
+            }
 
             // Example: model "M", block "Sub" gives /Pool/Models/M/Blocks/Sub.
             string modelName = "/Pool/Models/" + rootSubsystem.Model.Name + "/Blocks/" + rootSubsystem.BlockName;
@@ -56,6 +60,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
             string optionName = rootSubsystem.BlockName;
             DSCDDPropertyValueList option = CreateCodegenOptionList(optionName, optionListName);
+            if (option == null)
+            {
+                return dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE;
+            }
 
             string modelName = "/Pool/Models/" + rootSubsystem.Model.Name + "/Blocks/" + rootSubsystem.BlockName;
 
