@@ -98,10 +98,20 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
                 // The action must be created before GetAction can return it.
                 returnCode |= alarmObj.CreateAction();
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
                 DSCDDAction actionObj = alarmObj.GetAction(ref returnCode);
                 returnCode |= actionObj.SetActionKind(ActionKindEnum.ACTION_ACTIVATE_TASK_WITH_EVENT);
                 returnCode |= actionObj.SetEventRef(eventId.DdHandle);
                 returnCode |= actionObj.SetTaskRef(taskId.DdHandle);
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
 
                 dd.Alarms.Add(id, alarmObj.Handle);
                 id.DdHandle = alarmObj.Handle;
@@ -327,6 +337,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 returnCode |= counterObj.SetMaxAllowedValue(maxAllowedValue);
                 returnCode |= counterObj.SetTicksPerBase(ticksPerBase);
                 returnCode |= counterObj.SetMinCycle(minCycle);
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
 
                 dd.Counters.Add(id, counterObj.Handle);
                 id.DdHandle = counterObj.Handle;
