@@ -84,6 +84,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             if (id.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
             {              
                 DSCDDFunctionClass fc = createNewFunctionClassObject(fcPath);
+                if (fc == null)
+                {
+                    return null;
+                }
                 fc.SetDescription("global function(s) (exported to other modules)");
                 fc.SetStorage(StorageClassEnum.STC_GLOBAL);
 
@@ -346,12 +350,16 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
             functionClass.GetDeclarationStatements(ref list);
             // Appends to the first entry of the same kind that does not already contain the text.
-            // If an entry of that kind already contains it, the loop moves on, and the text can be
-            // added as a new pair.
+            // If an entry of that kind already contains it, nothing is written.
             for (int i = 0; i < list.Count; i+= 2)
             {
                 string ls_kind = list[i];
                 string ls_stmt = list[i+1];
+                if (ls_kind == kind.ToString() && ls_stmt.Contains(statement))
+                {
+                    added = true;
+                    break;
+                }
                 if (ls_kind == kind.ToString() && ls_stmt.Contains(statement) == false)
                 {
                     // Appended with no separator, so the caller must include any newline or
