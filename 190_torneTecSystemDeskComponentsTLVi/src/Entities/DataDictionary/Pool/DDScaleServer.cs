@@ -292,11 +292,6 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             DDScalingID ddScalingID = new DDScalingID(dd, name.CompletePath);
             if (ddScalingID.DdHandle == DdCDDConstants._NOT_A_DDHANDLE)
             {
-                DSCDDScaling dDScaling = createNewScalingObject(name);
-                if (dDScaling == null)
-                {
-                    throw new TlViewInternalException();
-                }
                 UInt32 err = 0;
                 ConversionTypeEnum conversionType = ConversionTypeEnum.conversion_type_tabverb;
                 double[,] c2p = new double[conversionTable.Length, 2];
@@ -305,8 +300,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 {
                     torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteRange t = conversionTable[i];
                     // Ranges with any limit type other than None are rejected. The message is
-                    // submitted before the exception, and the scaling object already created is
-                    // left in place.
+                    // submitted before the exception, and no scaling object has been created yet.
                     if ((t.LowerLimit.LimitType != torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteLimitType.None) ||
                         (t.UpperLimit.LimitType != torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteLimitType.None))
                     {
@@ -322,6 +316,12 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     c2p[i, 0] = t.LowerLimit.LimitValue;
                     c2p[i, 1] = t.UpperLimit.LimitValue;
                     p2c[i] = t.LowerLimit.LimitValue;
+                }
+
+                DSCDDScaling dDScaling = createNewScalingObject(name);
+                if (dDScaling == null)
+                {
+                    throw new TlViewInternalException();
                 }
 
                 err |= dDScaling.SetLSB(1);
@@ -424,11 +424,9 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         {
             DSCDDScaling dDScaling = new DSCDDScaling(hDDScaling);
             double lsb = 1.0;
-            // A freshly constructed object is never null, so this branch is always taken and the
-            // group branch below is not reached.
-            if (dDScaling != null)
+            // A group handle makes the LSB read fail, so the group branch below is taken.
+            if (dDScaling.GetLSB(ref lsb) == 0)
             {
-                dDScaling.GetLSB(ref lsb);
 
             }
             else
@@ -436,7 +434,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 DSCDDScalingGroup scalingGroup = new DSCDDScalingGroup(hDDScaling);
                 UInt16 error = 0;
                 int i = 0;
-                // i is never incremented, so the same "ScalingRef0" is looked up on every pass.
+                // i advances after each pass, so each ScalingRef is looked up in turn.
                 // The loop ends only on an error or a linear match.
                 while (error == 0)
                 {
@@ -451,6 +449,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                             break;
                         }
                     }
+                    i++;
                 }
             }
             return lsb;
@@ -463,9 +462,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         {
             DSCDDScaling dDScaling = new DSCDDScaling(hDDScaling);
             double offset = 0.0;
-            if (dDScaling != null)
+            if (dDScaling.GetOffset(ref offset) == 0)
             {
-                dDScaling.GetOffset(ref offset);
             }
             else
             {
@@ -485,6 +483,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                             break;
                         }
                     }
+                    i++;
                 }
             }
             return offset;
