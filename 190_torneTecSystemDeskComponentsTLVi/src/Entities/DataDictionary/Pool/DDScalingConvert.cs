@@ -182,14 +182,14 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             {
                 if (useInterpolation)
                 {
-                    // At or above the last x, bottom is still null or left from an earlier point,
-                    // so this call can throw or extrapolate.
-                    value=top.Interpolate(bottom, x);
+                    // At or above the last x, bottom is the last point itself, or null for a
+                    // single-point table, in which case top.y is used.
+                    value = bottom != null ? top.Interpolate(bottom, x) : top.y;
                 }
                 else
                 {
-                    // Without interpolation this returns the next point's y, not top.y.
-                    value = bottom.y;
+                    // Without interpolation this returns the y of the last point at or below x.
+                    value = top.y;
                 }
             }
 
