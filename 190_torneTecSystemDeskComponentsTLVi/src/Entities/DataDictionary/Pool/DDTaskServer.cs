@@ -66,6 +66,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     err |= task.SetDescription(description);
                 }
 
+                if (err != 0) {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
+
                 dd.Tasks.Add(taskId, task.Handle);
                 taskId.DdHandle = task.Handle;
             }
