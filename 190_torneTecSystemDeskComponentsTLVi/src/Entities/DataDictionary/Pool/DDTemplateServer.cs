@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 			string codeFile, DDFunctionClassID functionClass, string functionName)
 		{
 			ushort errorCode = 0;
-            DDTemplateID tempID = new DDTemplateID(dd, name.CompletePath, DDTemplateKind.FUNCTION_CLASS_TEMPLATE);
+            DDTemplateID tempID = new DDTemplateID(dd, name.CompletePath, DDTemplateKind.FUNCTION_TEMPLATE);
 			if (tempID.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
 			{
 				LocalDSCDDFunctionTemplate template = createNewTemplateObject<LocalDSCDDFunctionTemplate>(name);
