@@ -508,10 +508,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                         DSCDDTypedefComponent component = structType.AddComponent(compDef.Name, ref ret, false);
                         if (ret != DdCDDConstants._DD_OK)
                         {
-                            // The message path appends the struct's own name rather than the
-                            // component name. The half-built struct is left in the dictionary but
+                            // The message path appends the failing component's name. The
+                            // half-built struct is left in the dictionary but
                             // not registered in dd.Typedefs.
-                            MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", structType.NormalizedPath + "/Components/" + name));
+                            MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", structType.NormalizedPath + "/Components/" + compDef.Name));
                             return null;
                         }
 
@@ -567,12 +567,12 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
                 foreach (DDTypedefComponent compDef in components)
                 {
-                    // After a failed add, the error is reported but the loop goes on and calls
-                    // setters on the returned component.
+                    // After a failed add, the error is reported and that component is skipped.
                     DSCDDTypedefComponent component = structType.AddComponent(compDef.Name, ref ret, false);
                     if (ret != DdCDDConstants._DD_OK)
                     {
                         MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", structType.NormalizedPath + "/Components/" + compDef.Name));
+                        continue;
                     }
 
                     ret |= component.SetConst(compDef.Const);
