@@ -230,8 +230,9 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         string vcName = this.GetShortName();
         // The text from the last '_' on is dropped, for example "GLOBAL_RAM" becomes "GLOBAL"; a
-        // short name with no '_' makes Substring throw ArgumentOutOfRangeException.
-        this.compilerAbsName = vcName.Substring(0, vcName.LastIndexOf('_'));
+        // short name with no '_' is used whole.
+        int lastUnderscore = vcName.LastIndexOf('_');
+        this.compilerAbsName = lastUnderscore < 0 ? vcName : vcName.Substring(0, lastUnderscore);
         // Names starting with AUTOMATIC, STATIC or INLINE (case-insensitive) are used as they are;
         // all others get the module name as a prefix.
         if (!this.compilerAbsName.ToUpper().StartsWith("AUTOMATIC") && !this.compilerAbsName.ToUpper().StartsWith("STATIC") && !this.compilerAbsName.ToUpper().StartsWith("INLINE"))
