@@ -62,6 +62,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass gLOBALgVar = createNewVariableClassObject(globalPath);
+        if (null == gLOBALgVar) { return null; }
 
         funcResult |= gLOBALgVar.SetDescription("global variables (RAM)");
 
@@ -116,9 +117,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //the variable class has non-empty declaration statements.
         bool existUserModel = false;
-        // Each entry is compared with the kind name, text entries included, so a text equal to a
-        // kind name could be matched too.
-        for (int i = 0; i < arraydeclStatement.Count; i++)
+        // Only the kind entries of each pair are compared with the kind name.
+        for (int i = 0; i + 1 < arraydeclStatement.Count; i += 2)
         {
           string state = arraydeclStatement[i];
 
@@ -145,6 +145,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
       //set back to variable class.
       funcResult = ddVarClass.SetDeclarationStatements(arraydeclStatement);
+      if (funcResult != DdCDDConstants.DDF_NO_ERROR) { throw new System.Exception("InternalError"); }
     }
 
     /// <summary>
@@ -163,6 +164,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass structVariableClassObject = createNewVariableClassObject(structVariablePath);
+        if (null == structVariableClassObject) { return null; }
 
         funcResult |= structVariableClassObject.SetDescription("sender-receiver variables(RAM)");
 
@@ -193,6 +195,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass structComponentVariableClassObject = createNewVariableClassObject(structComponentPath);
+        if (null == structComponentVariableClassObject) { return null; }
 
         funcResult |= structComponentVariableClassObject.SetDescription("sender-receiver variables(RAM)");
 
@@ -225,6 +228,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass structComponentVariableClassObject = createNewVariableClassObject(structComponentPath);
+        if (null == structComponentVariableClassObject) { return null; }
 
         funcResult |= structComponentVariableClassObject.SetDescription("sender-receiver variables(RAM)");
 
@@ -255,6 +259,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass fcnReturnVariableClassObject = createNewVariableClassObject(fcnReturnPath);
+        if (null == fcnReturnVariableClassObject) { return null; }
 
         funcResult |= fcnReturnVariableClassObject.SetDescription("function return value (STACK)");
         funcResult |= fcnReturnVariableClassObject.SetScope(ScopeEnum.FCN_RETURN);
@@ -284,6 +289,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass fcnArgumentVariableClassObject = createNewVariableClassObject(fcnArgumentPath);
+        if (null == fcnArgumentVariableClassObject) { return null; }
 
         funcResult |= fcnArgumentVariableClassObject.SetDescription("function arguments (non-constant, call-by-value, STACK)");
         funcResult |= fcnArgumentVariableClassObject.SetScope(ScopeEnum.VALUE_PARAM);
@@ -313,6 +319,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass fcnArgumentVariableClassObject = createNewVariableClassObject(fcnArgumentPath);
+        if (null == fcnArgumentVariableClassObject) { return null; }
 
         funcResult |= fcnArgumentVariableClassObject.SetDescription("function arguments (non-constant, call-by-reference, STACK)");
         funcResult |= fcnArgumentVariableClassObject.SetScope(ScopeEnum.REF_PARAM);
@@ -343,6 +350,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass externMacroVariableClassObject = createNewVariableClassObject(externMacroPath);
+        if (null == externMacroVariableClassObject) { return null; }
 
         funcResult |= externMacroVariableClassObject.SetDescription("external defined preprocessor macros");
 
@@ -392,6 +400,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         //create the variable class
         DSCDDVariableClass demandedVariableClassObject = createNewVariableClassObject(path);
+        if (null == demandedVariableClassObject) { return null; }
 
         //apply any field which is not null
         if (!string.IsNullOrEmpty(description))
@@ -747,6 +756,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       if (destinationVariableClass.DdHandle == DdCDDConstants._NOT_A_DDHANDLE)
       {
         DSCDDVariableClass gLOBALgVar = createNewVariableClassObject(destinationPathName);
+        if (null == gLOBALgVar) { return null; }
         for (int i = 0; i < sourceVariableClass.NumOfProperties; i++)
         {
           string propName = null;
