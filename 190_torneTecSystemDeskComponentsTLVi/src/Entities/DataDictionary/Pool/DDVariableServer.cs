@@ -1231,8 +1231,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     for (int x = 0; x < scalingLocal.NumOfProperties; x++)
                     {
                         string prop = null;
-                        ret = extScaling.GetPropertyName(ref prop, x);
-                        ret = extScaling.CopyProperty(externalVar, prop, false);
+                        ret = scalingLocal.GetPropertyName(ref prop, x);
+                        ret = scalingLocal.CopyProperty(extScaling, prop, false);
                     }
                 }
 
