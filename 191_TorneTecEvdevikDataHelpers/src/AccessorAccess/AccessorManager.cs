@@ -72,12 +72,11 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             Pair<string, Type> t = FTuple.Get(name, type);
             if (this.genProviders.ContainsKey(t))
             {
-                // The message reads t.Second.FullName, so a null type reaches this line only when
-                // a wildcard registration is repeated, and then the message itself throws a
-                // NullReferenceException.
+                // A null type reaches this line only when a wildcard registration is repeated,
+                // and then the message shows an empty type name.
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterGeneratorProvider<{1}> has already been called for Generator '{0}'.",
-                                  name, t.Second.FullName));
+                                  name, (t.Second != null ? t.Second.FullName : string.Empty)));
             }
 
             this.genProviders.Add(t, provider);
@@ -229,7 +228,8 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             if (this.dataMapProviders.ContainsKey(t)) {
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterDataMapperProvider<{1}, {2}> has already been called for DataMapper '{0}'.",
-                        name, t.Second.FullName, t.Third.FullName));
+                        name, (t.Second != null ? t.Second.FullName : string.Empty),
+                        (t.Third != null ? t.Third.FullName : string.Empty)));
             }
 
             this.dataMapProviders.Add(t, provider);
@@ -309,7 +309,7 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             IRelationAccessorDispatcher dispatcher;
             // An unknown name falls back to the relation accessor registered under the empty name,
             // and null is returned if there is none.
-            if (this.relAccProviders.TryGetValue(name, out dispatcher))
+            if (this.relAccProviders.TryGetValue(name ?? string.Empty, out dispatcher))
                 result = dispatcher.GetRelationAccessor(name, args);
             else if (this.relAccProviders.TryGetValue(string.Empty, out dispatcher))
                 result = dispatcher.GetRelationAccessor(name, args);
