@@ -77,11 +77,9 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
                                         {
                                             if (this.defaultProvider == null)
                                             {
-                                                // When no default is registered, a no-op provider is
-                                                // stored permanently; a later SetDefaultProvider
-                                                // call then throws, because the field is no longer
-                                                // null.
-                                                this.defaultProvider = new Functor<string, Type, IList, object>((pName, pType, pArgs) => { return NoOpDataAccessor<T>.Instance; });
+                                                // When no default is registered, a no-op accessor is
+                                                // returned without storing any provider.
+                                                return (IDataAccessor<T>)NoOpDataAccessor<T>.Instance;
                                             }
                                             return (IDataAccessor<T>)this.defaultProvider(name, typeof(T), args);
                                         }
