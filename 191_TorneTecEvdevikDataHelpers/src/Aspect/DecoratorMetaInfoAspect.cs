@@ -25,7 +25,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Aspect {
 				this.decorated.Changed +=  this.RaiseEvent;
 			};
 			ChangedWrapper.UnConnectFunctor = delegate(object a) {
-				this.decorated.Changed -=  this.RaiseEvent;
+				if (this.decorated != null)
+					this.decorated.Changed -=  this.RaiseEvent;
 			};
 		}
 		
@@ -122,7 +123,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Aspect {
 		{
 			if (disposing)
 			{
-				// Releases the reference-counted share taken in the constructor.
+				// Detaches from the decorated aspect, then releases the reference-counted share taken in the constructor.
+				if (this.decorated != null)
+					this.decorated.Changed -= this.RaiseEvent;
 				DisposableBase.ReplaceAndReferenceCount(ref this.decorated, null);
 			}
 			base.Dispose();
