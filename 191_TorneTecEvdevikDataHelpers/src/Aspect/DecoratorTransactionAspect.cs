@@ -178,12 +178,11 @@ namespace TorneTec.Evdevik.Data.Helpers.Aspect
 		{
 			get { return this.decorated; }
 			set {
-				// Only ChangedWrapper is cleared. IsInWriteTransactionChangedWrapper keeps its old
-				// functors until the SetConnectFunctors call below replaces them, which does not
-				// happen when the new value is null.
+				// Both wrappers are cleared while the old aspect is still current.
 				if (this.decorated != null)
 				{
 					this.ChangedWrapper.ClearConnectionFunctors();
+					this.IsInWriteTransactionChangedWrapper.ClearConnectionFunctors();
 				}
 
 				// Releases the old aspect's reference-counted share and takes one on the new
@@ -199,6 +198,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Aspect
 					                                       delegate(object a) { this.decorated.Changed -= this.RaiseEvent; });
 					this.IsInWriteTransactionChangedWrapper.SetConnectFunctors(delegate(object a) { this.decorated.IsInWriteTransactionChanged += this.RaiseIsInWriteTransactionEvent; },
 					                                                           delegate(object a) { this.decorated.IsInWriteTransactionChanged -= this.RaiseIsInWriteTransactionEvent; });
+					// Listeners that are already attached are relayed from the new aspect at once.
+					this.ChangedWrapper.EnsureConnected();
+					this.IsInWriteTransactionChangedWrapper.EnsureConnected();
 				}
 			}
 		}
