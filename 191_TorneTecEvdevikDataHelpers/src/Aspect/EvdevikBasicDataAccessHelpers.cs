@@ -655,7 +655,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Aspect {
 			// A missing handler list means no write transaction was started through this
 			// decorator; that is an error unless the meta-info aspect allows omitting transaction
 			// checks.
-			if ((transactionFinalizationHandlers == null) && (!Access.MetaInfoAspect.OmitTransactionChecks)) {
+			if ((transactionFinalizationHandlers == null) && ((Access.MetaInfoAspect == null) || (!Access.MetaInfoAspect.OmitTransactionChecks))) {
 				throw new AccessException();
 			}
 			// Leaves-writing-state handlers run before finalization handlers, so code waiting for
