@@ -81,7 +81,6 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 				}
 				dirty = false;
 				eventCollectionPhaseEnd?.Invoke(RaiseEvent);
-				imminentChangedEvent?.Invoke(RaiseEvent);
 			};
 			// The functors capture dependencies and dirty by reference, so it is enough that the
 			// list exists before the first handler connects.
