@@ -355,11 +355,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
             bool topNodesRelevant,
             Functor<IObjectBase, bool> isRelevantChildChange)
         {
-            // No child-change information: treat as relevant, so a missing args never suppresses
-            // the event.
+            // No child-change information: treat as relevant unless top nodes changed and are not
+            // relevant; a missing args never suppresses the event.
             if (args?.ChildrenChanged == null)
             {
-                return true;
+                return args == null || topNodesRelevant || !args.TopNodesChanged;
             }
 
             // With topNodesRelevant false, top-node changes are judged only through the children
