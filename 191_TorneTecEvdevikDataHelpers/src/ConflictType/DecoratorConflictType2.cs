@@ -5,6 +5,8 @@ using torneTec.Common.Foundation.BasicDataStructures.Property;
 using torneTec.Common.Foundation.FundamentalTypes;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 
 namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 {
@@ -45,6 +47,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 		private Bool3 hasConflict = Bool3.Unknown;
 
 		/// <summary>
+		/// Counts the changes of the decorated type.
+		/// </summary>
+		private int changeCount;
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="DecoratorConflictType2"/> class.
 		/// </summary>
 		/// <param name="decorated">The decorated conflict type.</param>
@@ -62,6 +69,7 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 
 		private void DecoratedOnChanged(object t1, ConflictTypeChangedEventArgs t2)
 		{
+			Interlocked.Increment(ref changeCount);
 			// Double check: the lock is taken only when a cached value has to be dropped.
 			if (!hasConflict.IsUnknown)
 			{
@@ -145,11 +153,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 			{
 				return hierarchy;
 			}
-			// The getter always returns false, so the inherited filter state comes from the
-			// InheritProperty rules, and changes to subset only trigger re-evaluation through the
-			// raised event.
+			// The getter reports whether an element associated with the node is in subset, the
+			// inherited filter state comes from the InheritProperty rules, and changes to subset
+			// trigger re-evaluation through the raised event.
 			var property = new SimpleProperty<object, bool>();
-			property.SetGetterFunction(obj => false);
+			property.SetGetterFunction(obj => decorated.GetAssociatedElements(obj).Any(subset.IsIn));
 			VoidFunctor<IReadSet<IObjectBase>, ReadSetChangedEventArgs<IObjectBase>> eH = (sender, eA) => property.RaiseEvent(null);
 			property.ChangedWrapper.SetConnectFunctors(a => subset.Changed += eH,a => subset.Changed -= eH);
 			var filterProp = new InheritProperty<object, bool, bool>(property,  (hE, state) => state,
@@ -195,10 +203,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 			// first stored result is kept until the next change resets it.
 			if (hasConflict.IsUnknown)
 			{
+				var version = Volatile.Read(ref changeCount);
 				var result = new Bool3(decorated.HasConflict());
 				lock (syncObj)
 				{
-					if (hasConflict.IsUnknown)
+					if (hasConflict.IsUnknown && version == Volatile.Read(ref changeCount))
 					{
 						hasConflict = result;
 					}
