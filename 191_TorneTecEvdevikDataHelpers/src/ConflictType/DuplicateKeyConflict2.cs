@@ -301,7 +301,7 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 
             return conflictHierarchy.TopNodes
                 .Any(topNode => conflictHierarchy.Children(topNode)
-                    .Any(obj => HasConflict(obj, value)));
+                    .Any(obj => HasConflict(obj, value) && ((Pair<T, ISet<IObjectBase>>)obj).Second.Contains(oB)));
         }
 
         private static bool HasConflict(object oB, T value)
@@ -387,6 +387,10 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
                             vTyped = (T)v;
                         }
                         catch (InvalidCastException)
+                        {
+                            return 1;
+                        }
+                        catch (NullReferenceException)
                         {
                             return 1;
                         }
