@@ -12,9 +12,8 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType {
 		public override bool Equals(object x, object y) {
 			if (x is IGrouping<TKey, IObjectBase> l && y is IGrouping<TKey, IObjectBase> r) {
 				// Groups match only if the keys are equal and, pairwise, the members are the same
-				// instances in the same order. Zip stops at the shorter group, so a group that
-				// extends the other still counts as equal.
-				return EqualityComparer<TKey>.Default.Equals(l.Key, r.Key) ? l.Zip(r, ReferenceEquals).All(same => same) : false;
+				// instances in the same order. Groups of different sizes are never equal.
+				return EqualityComparer<TKey>.Default.Equals(l.Key, r.Key) && l.Count() == r.Count() ? l.Zip(r, ReferenceEquals).All(same => same) : false;
 			}
 			if (x is Triple<IType, IFunctional, IObjectBase> placementL && y is Triple<IType, IFunctional, IObjectBase> placementR) {
 				// Placements are identified only by their third element, by reference.
@@ -26,8 +25,8 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType {
 		public override int GetHashCode(object obj) {
 			if (obj is IGrouping<TKey, IObjectBase> key) {
 				// The sum does not depend on member order, so reordered groups share a hash while
-				// Equals still tells them apart. A null key throws here.
-				return key.Aggregate(key.Key.GetHashCode(), (acc, next) => acc + next.GetHashCode()) * 11;
+				// Equals still tells them apart.
+				return key.Aggregate(EqualityComparer<TKey>.Default.GetHashCode(key.Key), (acc, next) => acc + next.GetHashCode()) * 11;
 			}
 
 			if (obj is Triple<IType, IFunctional, IObjectBase> placement) {
