@@ -219,9 +219,9 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
                             {
                                 if (EqualityComparer<TKey>.Default.Equals(asGrouping.Key, asGrouping2.Key))
                                 {
-                                    // Zip stops at the shorter sequence, so groupings with equal
-                                    // keys that differ only in length still compare equal.
-                                    return asGrouping.Zip(asGrouping2, entityEqualityComparer.Equals).All(equal => equal);
+                                    // Groupings with equal keys compare equal only if they hold the
+                                    // same members in the same order.
+                                    return asGrouping.SequenceEqual(asGrouping2, entityEqualityComparer);
                                 }
                                 return false;
                             }
