@@ -64,6 +64,8 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
                 PreSetFunctor = preset
             };
             setterFunction = new SimpleFunction<Pair<IObjectBase, T>, IResult>(p => SetValue(p.First, p.Second));
+            individualAdditionalInformationFunction = new SimpleFunction<Pair<IObjectBase, string>, object>(GetIndividualAdditionalInformation);
+            individualAdditionalInformationSetterFunction = new SimpleFunction<Pair<Pair<IObjectBase, string>, object>, bool>(SetIndividualAdditionalInformation);
             settableFunction = new SimpleFunction<IObjectBase, Bool3>(AreAllTargetsSettable)
             {
                 PreSetFunctor = preset
