@@ -111,7 +111,7 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
 			if (f_PostSet != null) {
 				// The hook gets the result of the write and its return value replaces it, so it
 				// can turn a failure into success or the other way round.
-				r = f_PostSet(obj, v, oldValue, r);
+				r = f_PostSet(obj, oldValue, v, r);
 			}
 			return r;
 		}
