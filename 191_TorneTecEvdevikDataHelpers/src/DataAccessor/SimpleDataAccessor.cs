@@ -12,6 +12,8 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
     public class SimpleDataAccessor<T> :SimpleDataMapper<IObjectBase,T>,IAdditionalInformation, IDataAccessor<T>
     {
 
+        private IProperty<IObjectBase, T> connectedProp;
+
         public SimpleDataAccessor()
         {
         }
@@ -45,10 +47,23 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
             ValueTypeFunction = prop.ValueTypeFunction;
             IndividualAdditionalInformationFunction = prop.IndividualAdditionalInformationFunction;
             IndividualAdditionalInformationSetterFunction = prop.IndividualAdditionalInformationSetterFunction;
+            if (connectedProp != null)
+            {
+                connectedProp.Changed -= RaiseEvent;
+                prop.Changed += RaiseEvent;
+                connectedProp = prop;
+            }
             // Subscribes to the property only while this accessor has its own listeners, so an
             // unobserved accessor keeps no handler on the property.
-            ChangedWrapper.ConnectFunctor = (object a) => { prop.Changed += RaiseEvent; };
-            ChangedWrapper.UnConnectFunctor = (object a) => { prop.Changed -= RaiseEvent; };
+            ChangedWrapper.ConnectFunctor = (object a) => { prop.Changed += RaiseEvent; connectedProp = prop; };
+            ChangedWrapper.UnConnectFunctor = (object a) =>
+            {
+                if (connectedProp != null)
+                {
+                    connectedProp.Changed -= RaiseEvent;
+                    connectedProp = null;
+                }
+            };
         }
     }
 }
