@@ -27,8 +27,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator
 		{
 			f_postGenerate = generated =>
 			{
-				// This enumerates the generated sequence; a lazy sequence is enumerated again when
-				// the caller iterates the result.
+				// This enumerates the generated sequence, which is materialized before the action runs.
 				foreach (var t in generated)
 				{
 					postGenerationAction(t); 
@@ -70,13 +69,13 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator
 				return new EmptyEnumerable<T>();
 			}
 
-			var generated = Decorated.GenerateMultiple1(n, args);
+			var generated = Decorated.GenerateMultiple1(n, args) is IEnumerable<T> produced ? new List<T>(produced) : null;
 
 			// perform operation
 			f_postGenerate(generated);
 
-			// The same instance that was passed to the action is returned, so a lazy sequence is
-			// produced again when the caller enumerates it.
+			// The same materialized instance that was passed to the action is returned, so the
+			// caller receives the items the action processed.
 			return generated;
 		}
 
