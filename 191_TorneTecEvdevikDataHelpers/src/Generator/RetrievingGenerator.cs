@@ -190,7 +190,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator {
             // or several relations, or no parent, produce nothing.
             if (nextGen == null) {
                 // take generator
-                var relation = relResult.SingleOrDefault();
+                var relation = relResult.Take(2).Count() == 1 ? relResult.First() : null;
                 if (relation == null) {
                     return Enumerable.Empty<IObjectBase>();
                 }
