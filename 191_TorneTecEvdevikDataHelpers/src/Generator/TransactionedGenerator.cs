@@ -67,11 +67,12 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator
     /// <returns>The generated sequence</returns>
     public override IEnumerable<T> GenerateMultiple1(int n, IList args)
     {
-      // The write transaction is disposed as soon as the wrapped generator's call returns, whether
-      // it returns normally or throws.
+      // The write transaction is disposed once the generated sequence has been fully enumerated,
+      // whether generation completes normally or throws.
       using (m_WriteTransactionFunctor())
       {
-        return m_Generator.GenerateMultiple1(n, args);
+        IEnumerable<T> generated = m_Generator.GenerateMultiple1(n, args);
+        return generated == null ? null : new List<T>(generated);
       }
     }
 
