@@ -40,10 +40,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers {
             if (type == null) return false;
             try {
                 if (type.IsSetType) {
-                    // Select is lazy, so each element is converted only when the caller enumerates
-                    // the result. Exceptions from that conversion surface there and are not caught
-                    // by this try block.
-                    IEnumerable<String> str = type.SetTypeElements(value).Select((o) => type.SetTypeElementType.ValueToString(o, staticEnv, dynEnv));
+                    // The elements are converted here, so exceptions from that conversion are
+                    // caught by this try block.
+                    IEnumerable<String> str = type.SetTypeElements(value).Select((o) => type.SetTypeElementType.ValueToString(o, staticEnv, dynEnv)).ToList();
                     value = str;
                 } else if (type.IsVectorType) {
                     int cnt = type.VectorTypeGetCount(value);
