@@ -35,7 +35,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
         {
             // The backslash comes first so that the backslashes added for later characters are not
             // escaped a second time.
-            const string allRegexChars = @"\()[]{}.*?+^$";
+            const string allRegexChars = @"\()[]{}.*?+^$|";
 
             foreach (char regexChar in allRegexChars)
             {
@@ -66,9 +66,13 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 
                         if (match.Success)
                         {
-                            // int.Parse throws OverflowException when the digits exceed
-                            // int.MaxValue.
-                            return int.Parse(match.Groups[1].Value);
+                            // Digits that exceed int.MaxValue fall through to -1, as such an
+                            // index is never generated.
+                            int parsed;
+                            if (int.TryParse(match.Groups[1].Value, out parsed))
+                            {
+                                return parsed;
+                            }
                         }
                     }
 
@@ -165,10 +169,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
                 }
                 else
                 {
-                    if (indexEnum.MoveNext())
-                    {
-                        intervals.Add(FTuple.Get(curBegin, indexEnum.Current - 1));
-                    }
+                    // An index below curBegin (such as 0) is outside the numbering and is skipped.
+                    continue;
                 }
             }
             // Example: used {1,2,4} gives [3,3] and then [5, int.MaxValue].
