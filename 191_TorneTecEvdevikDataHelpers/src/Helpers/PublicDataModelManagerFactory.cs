@@ -130,9 +130,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 					var propertyParamsInternal = new List<Pair<IDataAccessor<object>, object>>();
 					foreach (var identifyingProperty in identifyingProperties)
 					{
-						// Property display names are resolved against the localized primary role
-						// here, while the accessor lookup below uses the internal primary role.
-						var propertyName = viewConfiguration.DisplaynameToDataAccessorName(identifyingProperty.First, localizedPrimaryRole);
+						// Property display names are resolved against the internal primary role,
+						// as is the accessor lookup below.
+						var propertyName = viewConfiguration.DisplaynameToDataAccessorName(identifyingProperty.First, primaryRole);
 						var value = identifyingProperty.Second;
 
 						var dataAccessor = viewConfiguration.DecoratedDataAccessor(propertyName, primaryRole);
@@ -182,7 +182,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 				{
 					LocalizedName = localizedPropertyName,
 					IsIdentifyingFunctor = new Functor<bool>(() =>
-						!isCustomProperty && viewConfiguration.EntityToFunctionals(entity).Any(f => f.LocalizedName == name &&
+						!isCustomProperty && viewConfiguration.EntityToFunctionals(entity).Any(f => f.LocalizedName == localizedPropertyName &&
 							f.Type == PublicDataModelFunctionalAccessorType.Property &&
 							true.Equals(f.IsIdentifying))),
 					IsCustomProperty = customPropertyNames.Contains(name),
@@ -226,7 +226,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 				{
 					LocalizedName = localizedRelationName,
 					IsIdentifyingFunctor = new Functor<bool?>(() =>
-						viewConfiguration.EntityToFunctionals(entity).Any(f => f.LocalizedName == name &&
+						viewConfiguration.EntityToFunctionals(entity).Any(f => f.LocalizedName == localizedRelationName &&
 							f.Type == PublicDataModelFunctionalAccessorType.Relation &&
 							true.Equals(f.IsIdentifying))),
 					RelationAccessor = viewConfiguration.DecoratedRelationAccessor(name),
