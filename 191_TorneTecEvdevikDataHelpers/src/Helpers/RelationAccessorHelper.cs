@@ -345,7 +345,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 
             public override IResult CanSet(IObjectBase parent, IEnumerable<IObjectBase> children)
             {
-                return baseRelationAccessor.CanSet(parent, children);
+                return baseRelationAccessor.CanSet(parent, children.Where(IsNoGroupInstance));
             }
 
             // can be redirected as adapting for the top nodes and the children can be seen with the
