@@ -773,8 +773,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
 
 			public void Rollback()
 			{
-				// Calling this after the transaction has ended dereferences a null m_tA.
-				m_tA.RollbackWriteTranaction(m_tg);
+				// Calling this after the transaction has ended finds a null m_tA and does nothing.
+				m_tA?.RollbackWriteTranaction(m_tg);
 				m_tA = null;
 			}
 
