@@ -157,7 +157,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
                     {
                         // Prefix matching runs on candidates from ValuesFunctor, which contains
                         // the Empty entry when allowEmpty is set.
-                        var l = closureResult.ValuesFunctor(obj).OfType<Pair<T, bool>>().Select(x => x.First).Where(i 
+                        var l = closureResult.ValuesFunctor(obj).OfType<Pair<T, bool>>().Select(x => x.First).Where(i => !object.Equals(i, default(T))).Where(i 
                             => closureValueGetterFunc(i, stat, d).StartsWith(s, StringComparison.InvariantCulture)).ToList();
                         // Only a unique prefix match counts as success, but the list goes back
                         // either way so callers can offer the candidates.
