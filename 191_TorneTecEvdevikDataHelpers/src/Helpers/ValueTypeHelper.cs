@@ -290,7 +290,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Helpers
         IChangedEventPropagator prop = ChangedEventPropagatorHelper.CreateChangedEventPropagator(t);
         if (type != null)
         {
-          prop.AddDependency(baseType);
+          prop.AddDependency(type);
         }
         // Only a supplied default-value property is watched, because there is nothing to subscribe
         // to otherwise.
