@@ -188,7 +188,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Initialization
         }
         private static IType CreateUnfilteredTranslatedEnumType<T>(string name, T[] values)
         {
-            return CreateTranslatedEnumType(name, values);
+            return CreateTranslatedEnumType<T>(name, values, new T[0]);
         }
         private static IType CreateTranslatedEnumType<T>(string name, T[] values)
         {
