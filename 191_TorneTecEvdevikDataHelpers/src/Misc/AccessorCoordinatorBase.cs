@@ -77,7 +77,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc {
 			// again silently replaces the earlier provider.
 			try {
 				if (generatorProviders.ContainsKey(p)) {
-					throw new InitializationException("RegisterGeneratorProvider has already been called for Generator '" + name + "' of type '" + p.Second.FullName + "'.");
+					throw new InitializationException("RegisterGeneratorProvider has already been called for Generator '" + name + "' of type '" + p.Second?.FullName + "'.");
 				}
 			} catch (InitializationException) {}
 
