@@ -181,7 +181,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
                 string category = this.conflictCategoryNames[idx];
                 // Category cells are left null, not empty, when the conflict is not in that
                 // category.
-                if (this.conflictCategoriesMap.Apply(category).Contains(ct.Name))
+                if (ct != null && this.conflictCategoriesMap.Apply(category).Contains(ct.Name))
                 {
                     ret[idx] = "X";
                 }
