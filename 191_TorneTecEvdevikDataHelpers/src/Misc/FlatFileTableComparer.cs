@@ -143,7 +143,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc {
 									// A column that exists only in A is marked as missing in B.
 									outputRow[i] = MissingFunc( columnsA[i], rowA[keyIndexA], rowA[i], OriginatingFile.A );
 								}
-								else if ( Double.TryParse( rowA[i], NumberStyles.Float, CultureInfo.InvariantCulture, out var valueA ) &&
+								else if ( i != keyIndexA && Double.TryParse( rowA[i], NumberStyles.Float, CultureInfo.InvariantCulture, out var valueA ) &&
 										 Double.TryParse( rowB[mappingFunction( i )], NumberStyles.Float, CultureInfo.InvariantCulture, out var valueB ) ) {
 									outputRow[i] = NumericFunc( columnsA[i], rowA[keyIndexA], valueA, valueB ).ToString( NumericFormatSpecifier, CultureInfo.InvariantCulture );
 								}
