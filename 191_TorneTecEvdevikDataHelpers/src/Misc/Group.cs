@@ -108,9 +108,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc {
 				return true;
 			}
 			// Parents are compared structurally only when this group's parent is itself a group. A
-			// parent that is not a group and not the same reference counts as equal.
+			// parent that is not a group and not the same reference is compared with object.Equals.
 			var gg = Parent as IGroup;
-			return gg == null || gg.Equals1(g.Parent);
+			return gg == null ? object.Equals(Parent, g.Parent) : gg.Equals1(g.Parent);
 		}
 
 		public int GetHashCode1() {
