@@ -215,10 +215,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
                                         if (dispId >= accList.Count)
                                             accList.AddRange(Enumerable.Repeat<IDataAccessor<T>>(null, dispId - accList.Count + 1));
 
-                                        // Note that acc stays null on this path, so the slot is
-                                        // recomputed under the lock without rechecking
-                                        // accList[dispId].
-                                        if (acc == null) // multi thread support: avoid twice computations
+                                        // The slot is reread under the lock, so an accessor stored
+                                        // by another thread is reused.
+                                        if ((acc = accList[dispId]) == null) // multi thread support: avoid twice computations
                                         {
                                             BdsIF.Functor<string, System.Type, System.Collections.IList, object> prv = null;
                                             if (dispId < privBoundDispatchFunList.Count)
@@ -290,7 +289,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
                                                 if (dispId >= cachedRels.Count)
                                                     cachedRels.AddRange(Enumerable.Repeat<IRelationAccessor>(null, dispId - cachedRels.Count + 1));
 
-                                                if (acc == null) // multi thread support: avoid twice computations
+                                                if ((acc = cachedRels[dispId]) == null) // multi thread support: avoid twice computations
                                                 {
                                                     BdsIF.Functor<string, System.Collections.IList, IRelationAccessor> prv = null;
 
