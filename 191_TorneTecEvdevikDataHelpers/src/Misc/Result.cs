@@ -81,9 +81,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
         ///<returns>The new result</returns>
         public static IResult Get(bool succeeded)
         {
-            // Returns shared instances. Setting message information on them changes them for every
-            // caller.
-            return succeeded ? Success : Error;
+            // Returns a new instance so message information set on it stays with this caller.
+            return new Result(succeeded);
         }
 
         ///<summary>
