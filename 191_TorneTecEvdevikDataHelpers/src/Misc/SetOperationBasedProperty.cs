@@ -210,7 +210,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
             public bool HasCachedValue(out ISet<TValue> value)
             {
                 value = cached;
-                return cached != null;
+                return value != null;
             }
 
             public void Reset()
