@@ -135,6 +135,14 @@ namespace TorneTec.Evdevik.Data.Helpers.ProgramState
             {
                 lock (lockObject)
                 {
+                    foreach (var access in this.loadedAccessInstancesInfo.Keys)
+                    {
+                        var transactionAspect = access.TransactionAspect;
+                        if (transactionAspect != null)
+                        {
+                            transactionAspect.Changed -= AccessEventHandler;
+                        }
+                    }
                     this.loadedAccessInstancesInfo.Dispose();
                 }
                 this.currentAccessInstance = null;
