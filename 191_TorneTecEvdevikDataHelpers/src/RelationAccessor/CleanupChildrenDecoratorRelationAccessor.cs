@@ -62,9 +62,18 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             {
                 // Snapshot taken before base.Add; afterwards Children(parent) would only list the
                 // new child.
-                var formerChild = Children(parent).ToList();
+                // A former child that eN adds again stays, so it gets neither the remove action nor
+                // the orphan cleanup, as in Set.
+                var formerChild = Children(parent).Except(eN).ToList();
+                foreach (var objectBase in formerChild)
+                {
+                    removeAction(objectBase);
+                }
+
                 var r = base.Add(eN, parent, follower);
-                PostRelationChanged(formerChild);
+                if (!PostRelationChanged(formerChild))
+                    return Result.Error;
+
                 return r;
             }
 
