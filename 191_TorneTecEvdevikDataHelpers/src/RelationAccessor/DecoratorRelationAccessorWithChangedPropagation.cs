@@ -34,6 +34,11 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                 {
                     dependency.Changed += DependencyChangedEventHandler;
                 }
+                if ((this.f_registerEventsEnd != null)
+                    && (this.changeCollection != null))
+                {
+                    this.f_registerEventsEnd(this.TriggerEvent);
+                }
             };
             this.ChangedWrapper.UnConnectFunctor = delegate
             {
@@ -74,9 +79,12 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         {
             // The old decoratee is only subscribed while listeners exist, so unsubscribing is tied
             // to the same condition, but it leaves the dependency set either way.
-            if (this.decorated != null && this.ChangedWrapper.HasEventHandlers)
+            if (this.decorated != null)
             {
-                ((IForest<IObjectBase>)(this.decorated)).Changed -= DependencyChangedEventHandler;
+                if (this.ChangedWrapper.HasEventHandlers)
+                {
+                    ((IForest<IObjectBase>)(this.decorated)).Changed -= DependencyChangedEventHandler;
+                }
                 this.dependencies.Remove((IForest<IObjectBase>)this.decorated);
             }
             if (decoratee != null)
@@ -104,6 +112,12 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                     // batch.
                     access.TransactionAspect.OneShotTransactionLeavesWritingStateNotification += delegate(IDataAspectChangeCollection changes)
                     {
+                        // A reconnect registers again while the first handler stays subscribed;
+                        // the later one finds the batch already collected.
+                        if (this.changeCollection == null)
+                        {
+                            return;
+                        }
                         // Collecting empties the batch, so the same merged change is both recorded
                         // in the transaction's change set and raised to listeners.
                         ForestChangedEventArgs<IObjectBase> change = this.CollectChanges();
@@ -144,9 +158,16 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                     this.changeCollection = new Dictionary<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>();
                     this.f_registerEventsEnd(this.TriggerEvent);
                 }
-                // Dictionary.Add throws if the same forest reports twice before the batch is
-                // flushed, so each dependency may contribute at most one change per collection.
-                this.changeCollection.Add(t1, t2);
+                // If the same forest reports twice before the batch is flushed, its entry becomes
+                // null, which counts as "everything changed".
+                if (this.changeCollection.ContainsKey(t1))
+                {
+                    this.changeCollection[t1] = null;
+                }
+                else
+                {
+                    this.changeCollection.Add(t1, t2);
+                }
             }
             else
             {
@@ -159,6 +180,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         private ForestChangedEventArgs<IObjectBase> CollectChanges()
         {
             SimpleForestChangedEventArgs<IObjectBase> change = new SimpleForestChangedEventArgs<IObjectBase>();
+            Dictionary<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>> collected = this.changeCollection;
 
             foreach (ForestChangedEventArgs<IObjectBase> changes in this.changeCollection.Values)
             {
@@ -176,7 +198,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             change.SetChildrenChanged(new SimpleFunction<IObjectBase, bool>(
                 obj =>
                 {
-                    foreach (ForestChangedEventArgs<IObjectBase> changes in this.changeCollection.Values)
+                    foreach (ForestChangedEventArgs<IObjectBase> changes in collected.Values)
                     {
                         if (changes == null || changes.ChildrenChanged == null || changes.ChildrenChanged.Apply(obj))
                         {
@@ -190,7 +212,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             change.SetMetaDataChanged(new SimpleFunction<IObjectBase, bool>(
                 obj =>
                 {
-                    foreach (ForestChangedEventArgs<IObjectBase> changes in this.changeCollection.Values)
+                    foreach (ForestChangedEventArgs<IObjectBase> changes in collected.Values)
                     {
                         if (changes == null || changes.MetaDataChanged == null || changes.MetaDataChanged.Apply(obj))
                         {
@@ -202,8 +224,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                 }));
 
             // Resetting to null closes the batch, so the next dependency change opens a new one
-            // and registers again; the filter lambdas above read the field when invoked and must
-            // run before this reset.
+            // and registers again; the filter lambdas above read the batch captured at the start,
+            // not the field.
             this.changeCollection = null;
 
             return change;
