@@ -77,7 +77,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         public override IResult CanSet(IObjectBase parent, IEnumerable<IObjectBase> children)
             => !children.Any(obj => filter(parent, obj))
-                ? base.CanSet(parent, children)
+                ? base.CanSet(parent, children.Concat(base.Children(parent).Where(o => filter(parent, o)).ToList()))
                 : Result.Error;
 
         public override IEnumerable<IEnumerable<IObjectBase>> Children(IEnumerable<IObjectBase> eN)
@@ -155,9 +155,11 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         public override IResult Set(IObjectBase parent, IEnumerable<IObjectBase> children)
         {
-            // Hidden children in the new set are dropped before the base accessor sees them.
+            // Hidden children in the new set are dropped before the base accessor sees them; the
+            // parent's existing hidden children are kept.
             return !filter(parent, null)
-                ? base.Set(parent, children.Where(o => !filter(parent, o)))
+                ? base.Set(parent, children.Where(o => !filter(parent, o))
+                    .Concat(base.Children(parent).Where(o => filter(parent, o)).ToList()))
                 : Result.Error;
         }
     }
