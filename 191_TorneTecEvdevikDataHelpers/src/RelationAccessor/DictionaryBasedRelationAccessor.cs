@@ -318,8 +318,9 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         {
             // The existing list is refilled in place rather than replaced.
             List<IObjectBase> targetChildren = GetList(parent);
+            List<IObjectBase> newItems = new List<IObjectBase>(children);
             targetChildren.Clear();
-            targetChildren.AddRange(children);
+            targetChildren.AddRange(newItems);
             return Result.Success;
 
         }
