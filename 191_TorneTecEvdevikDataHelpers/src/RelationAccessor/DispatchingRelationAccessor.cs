@@ -362,11 +362,11 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         IRelationAccessor dispatched = (IRelationAccessor)t1;
 
-        // A second change from a relation already collected in this round is raised at once rather
-        // than merged, so only the first notice per relation waits for the transaction end.
+        // A second change from a relation already collected in this round is merged as an unknown
+        // change (null entry), so every notice per relation waits for the transaction end.
         if (changeCollection.ContainsKey(dispatched))
         {
-          RaiseEvent(t2);
+          changeCollection[dispatched] = null;
         }
         else
           changeCollection.Add(dispatched, t2);
