@@ -62,8 +62,9 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             // The exclusion is lifted first; for nodes already in relAll that alone makes them
             // visible again.
             relExcept.Remove(eN, parent);
-            // An empty selection counts as success without calling relAll.
-            return Result.Get(!eN.Any() || relAll.Add(eN, parent, follower).Succeeded);
+            var newNodes = eN.Except(parent != null ? relAll.Children(parent) : relAll.TopNodes).ToList();
+            // When no node is new to relAll this counts as success without calling relAll.
+            return Result.Get(!newNodes.Any() || relAll.Add(newNodes, parent, follower).Succeeded);
         }
 
         /// <summary>
