@@ -435,7 +435,9 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         public override IResult CanRemove(IEnumerable<IObjectBase> eN)
         {
-            return baseRelationAccessor.CanRemove(eN);
+            IEnumerable<IObjectBase> remaining = eN.Where(delegate(IObjectBase oB) { return isGroupInstanceFunctor(this, oB) == false; });
+
+            return baseRelationAccessor.CanRemove(remaining);
         }
 
         public override IResult CanRemove(IEnumerable<IObjectBase> eN, IObjectBase parent)
