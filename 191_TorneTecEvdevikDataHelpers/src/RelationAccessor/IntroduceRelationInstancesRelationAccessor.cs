@@ -152,7 +152,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             return groups;
         }
         /// <summary>
-        /// Node standing for one represented relation under one parent; its equality ignores which
+        /// Node standing for one represented relation under one parent; its equality also covers which
         /// relation it represents.
         /// </summary>
         public class RelationAccessorGroup : IGroup, IDispatchable, IObjectBase
@@ -188,8 +188,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             public int GetHashCode1() => 
                 ((this.Identifier.GetHashCode() + this.Parent.GetHashCode()) + this.OwningRelationAccessor.GetHashCode());
             /// <summary>
-            /// Equality covers owner, identifier and parent only, so two groups for different
-            /// relations under the same parent compare equal when the owner shares one identifier.
+            /// Equality covers owner, identifier, parent and represented relation, so two groups for
+            /// different relations under the same parent stay distinct.
             /// </summary>
             public override bool Equals(object obj)
             {
@@ -198,11 +198,11 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                     return false;
                 }
                 IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup group2 = obj as IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup;
-                return (object.Equals(this.OwningRelationAccessor, group2.OwningRelationAccessor) && (object.Equals(this.Identifier, group2.Identifier) && object.Equals(this.Parent, group2.Parent)));
+                return (object.Equals(this.OwningRelationAccessor, group2.OwningRelationAccessor) && (object.Equals(this.Identifier, group2.Identifier) && object.Equals(this.Parent, group2.Parent)) && object.Equals(this.RepresentedRelationAccessor, group2.RepresentedRelationAccessor));
             }
 
             /// <summary>
-            /// Combines the same three fields as Equals, using fixed constants for a null
+            /// Combines the same four fields as Equals, using fixed constants for a null
             /// Identifier or Parent, so root groups hash without throwing.
             /// </summary>
             public override int GetHashCode()
@@ -226,6 +226,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                 {
                     hashCode += this.Parent.GetHashCode();
                 }
+                hashCode *= 11;
+                hashCode += (this.RepresentedRelationAccessor?.GetHashCode() ?? 0);
                 return hashCode;
             }
             public override string ToString()
