@@ -37,9 +37,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             writer.Write("NamedDispatchingRelationAccessor(");
             writer.Write(this.name);
             IList args = this.Args;
-            // The argument list is printed only when there are two or more entries; a single
-            // argument is left out of the text.
-            if (((args != null) && (args.Count > 1)))
+            // The argument list is printed only when there is at least one entry.
+            if (((args != null) && (args.Count > 0)))
             {
                 writer.Write("(");
                 IEnumerator enumerator = args.GetEnumerator();
