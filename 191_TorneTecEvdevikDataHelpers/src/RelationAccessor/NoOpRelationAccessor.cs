@@ -39,11 +39,17 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             return Result.Success;
         }
         /// <summary>
-        /// Refused in both modes, even though RemoveRange itself reports success when changes are
-        /// allowed.
+        /// Refused only when no changes are allowed, matching what RemoveRange itself reports.
         /// </summary>
-        public override IResult CanRemoveRange (IObjectBase parent, long first, long count) => 
-            Result.Error;
+        public override IResult CanRemoveRange (IObjectBase parent, long first, long count)
+        {
+            bool flag = this.noChangesAllowed;
+            if (flag)
+            {
+                return Result.Error;
+            }
+            return Result.Success;
+        }
         public override IResult RemoveRange (IObjectBase parent, long first, long count)
         {
             bool flag = this.noChangesAllowed;
