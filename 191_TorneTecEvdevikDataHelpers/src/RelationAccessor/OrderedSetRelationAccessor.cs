@@ -57,9 +57,9 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         public override IEnumerable<IObjectBase> GetTopNodes(IFunction<IObjectBase, bool> filter)
         {
-            // With no set parent the filter is not applied.
+            // With no set parent the filter is applied to the universal set alone.
             return this.SetParent == null
-                ? this.universalSetFunctor()
+                ? this.universalSetFunctor().Where(filter.Apply)
                 : this.ordered.Children(this.SetParent).Where(filter.Apply)
                     .Concat(this.universalSetFunctor().Where(filter.Apply)).Distinct();
         }
@@ -97,16 +97,14 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 
         public override IResult Set(IObjectBase parent, IEnumerable<IObjectBase> children)
         {
-            var result = this.ordered.CanSet(parent, children);
+            var result = this.ordered.CanSet(this.SetParent, children);
             if (!result.Succeeded)
             {
                 return result;
             }
 
-            // The result of Set is not checked once CanSet has passed.
-            this.ordered.Set(parent, children);
-
-            return Result.Success;
+            // The result of Set is returned to the caller.
+            return this.ordered.Set(this.SetParent, children);
         }
 
         public override IResult CanAdd(IEnumerable<IObjectBase> eN, IObjectBase parent, IObjectBase follower)
@@ -120,13 +118,14 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         public override IResult CanSet(IObjectBase parent, IEnumerable<IObjectBase> children)
         {
             var topNodesSet = new HashSet<IObjectBase>(this.TopNodes);
+            var seen = new HashSet<IObjectBase>();
 
             var count = 0;
             var setValid = true;
 
             foreach (var objectBase in children)
             {
-                if (!topNodesSet.Contains(objectBase))
+                if (!topNodesSet.Contains(objectBase) || !seen.Add(objectBase))
                 {
                     setValid = false;
                     break;
@@ -136,8 +135,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             }
 
             // Valid only for a parentless set whose children are all top nodes and whose count
-            // equals the number of top nodes. A duplicated child raises the count, so it can stand
-            // in for a missing node.
+            // equals the number of top nodes. A duplicated child makes the set invalid.
             return Result.Get(parent == null && topNodesSet.Count == count && setValid);
         }
 
