@@ -76,12 +76,12 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         }
         public override bool IsLeaf (IObjectBase t)
         {
-            // Returns true on a null mapping even though Children then returns the decorated top
-            // nodes, so IsLeaf and Children can disagree.
+            // On a null mapping this is a leaf only when the decorated relation has no top nodes,
+            // matching Children.
             IObjectBase arg = this.realParentFcn.Apply(t);
             if ((arg == null))
             {
-                return true;
+                return !this.decorated.TopNodes.Any();
             }
             return this.decorated.IsLeaf(arg);
         }
