@@ -70,6 +70,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                         if (unregisterEventsEnd != null && changeCollection != null)
                         {
                             unregisterEventsEnd(RaiseEvent);
+                            changeCollection = null;
                         }
                     }
                 };
