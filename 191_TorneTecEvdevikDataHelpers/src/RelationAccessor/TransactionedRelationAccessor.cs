@@ -107,9 +107,9 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
         {
             using (m_ReadTransactionFunctor())
             {
-                // This result is not copied, so a lazy sequence from the inner accessor is
-                // enumerated outside the transaction.
-                return m_RelationAccessor.IsLeaf(eN);
+                // This result is copied, so a lazy sequence from the inner accessor is
+                // enumerated inside the transaction.
+                return new List<bool>(m_RelationAccessor.IsLeaf(eN));
             }
         }
 
