@@ -249,13 +249,11 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
 
         /// <summary>
         /// Unlike the two-argument overload, this one consults the "Access" entry of args when the
-        /// default functor yields null. It still returns null without trying args when no default
-        /// functor is set at all.
+        /// default functor yields null. Args are also tried when no default functor is set at all.
         /// </summary>
         public static Access GetDefaultAccess(torneTec.Common.Foundation.BasicDataStructures.SimpleInterpreter.SimpleInterpreter sI, XmlNode node, IFunction<string, object> args)
         {
-            if(DefaultAccessFunctor == null) return null;
-            Access access = DefaultAccessFunctor(sI, node);
+            Access access = DefaultAccessFunctor != null ? DefaultAccessFunctor(sI, node) : null;
             if (access != null) return access;
             // The direct cast throws if the "Access" entry holds something other than an Access.
             return args != null ? (Access) args.Apply("Access") : null;
