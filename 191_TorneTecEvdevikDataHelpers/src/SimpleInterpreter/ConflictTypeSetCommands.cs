@@ -320,10 +320,9 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                     // Move to the first child node that will be used to construct this element if any are present.
                     if (xmlChildNodeEnumerator == null || !xmlChildNodeEnumerator.MoveNext())
                     {
-                        // With no children this returns a bare sequence rather than a Tuple.
-                        // TryGetValue matches neither shape for it, so a parent DefineSet or
-                        // SetOperation throws on it.
-                        return Enumerable.Empty<IConflictType2>();
+                        // With no children this returns the shared empty Tuple, which a parent
+                        // DefineSet or SetOperation accepts through TryGetValue.
+                        return emptyTuple;
                     }
                     else
                     {
