@@ -381,7 +381,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                                                                               };
                                                           break;
                                                       case "Transactioned":
-                                                          transactioned = (bool) childRes;
+                                                          transactioned = sI.ConvertToBool(childRes);
                                                           break;
                                                       case "TransactionedShortDescription":
                                                           transactionShortDescription = sI.ConvertToString(childRes);
