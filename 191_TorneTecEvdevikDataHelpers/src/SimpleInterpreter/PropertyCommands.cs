@@ -222,7 +222,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                             accessFunctor = (a, b) => access1;
                             break;
                         case "Transactioned": transactioned = (bool)res; break;
-                        case "TransactionedShortDescription": sI.ConvertToString(res); break;
+                        case "TransactionedShortDescription": transactionShortDescription = sI.ConvertToString(res); break;
                         case "ReadOnly": readOnlyAttr = sI.ConvertToString(res); break;
                         case "ValueFunctionDispatcherName": valueFunctionDispatcherName = sI.ConvertToString(res); break;
                     }
@@ -255,9 +255,9 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
 
                 if (transactioned)
                 {
-                    // The short description is read again from the attribute, so only the
-                    // attribute value is used for transactions.
-                    string transactionShortDescription1 = sI.GetStringAttribute(node, "TransactionedShortDescription", null);
+                    // The short description comes from the attribute, or from a child node,
+                    // which replaces it.
+                    string transactionShortDescription1 = transactionShortDescription;
                     Functor<string> transactionShortDescFunctor = () => transactionShortDescription1;
 
                     var basicGetAccessorFunctor = getAccessorFunctor;
@@ -1033,6 +1033,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                     using (TransactionHelper.CreateReadTransactionSafe(qI.Access.TransactionAspect))
                     {
                         var da1 = qI.Access.DataAspect.GetDataAccessor<object>(propertyAdjusterDataAccessorString);
+                        if (da1 == null) return null;
                         {
                             var value = da1.GetValue(oBase);
                             var typeFunc = da1.ValueTypeFunction;
@@ -2110,6 +2111,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
             builder.CommandFunc = context =>
             {
                 Access currentAccess = null;
+                VoidFunctor<DisposableBase, EventArgs> invalidateEvent = null;
                 // The dictionary is used as a thread-safe set; the byte value carries no meaning.
                 // It is shared by the getter, the setter and the returned functor through the
                 // closure.
@@ -2170,10 +2172,11 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                     // well.
                     if (currentAccess != access)
                     {
+                        if (currentAccess != null && invalidateEvent != null) currentAccess.DisposeEvent -= invalidateEvent;
                         relevantConflictTypes.Clear();
                         currentAccess = access;
                         // When the tracked access is disposed, the relevance set is emptied.
-                        VoidFunctor<DisposableBase, EventArgs> invalidateEvent = (sender, args) => relevantConflictTypes.Clear();
+                        invalidateEvent = (sender, args) => relevantConflictTypes.Clear();
                         currentAccess.DisposeEvent += invalidateEvent;
                     }
 
@@ -2300,9 +2303,9 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                         // from a single consistent state.
                         using (TransactionHelper.CreateReadTransactionSafe(accessVar.TransactionAspect))
                         {
-                            IEnumerator<IObjectBase>
+                            using (IEnumerator<IObjectBase>
                                 enumerator1 = enum1.GetEnumerator(),
-                                enumerator2 = enum2.GetEnumerator();
+                                enumerator2 = enum2.GetEnumerator())
                             // Lexicographic comparison: the first unequal pair of values decides.
                             // If one sequence runs out first, it sorts lower, so [A] sorts before
                             // [A, B] and two equal sequences give 0.
