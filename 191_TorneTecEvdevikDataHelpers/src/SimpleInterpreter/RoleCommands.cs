@@ -159,8 +159,8 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
 							{
 								string prop = sI.GetStringAttribute(xn, "Prop", null);
 								// A child that does not interpret to the expected functor type
-								// stores null. The lookup in PrimaryRoleFunctor then calls it
-								// without a null check.
+								// stores null. The lookup in PrimaryRoleFunctor then skips it
+								// and falls back to the constant null property.
 								var f = sI.Interpret(xn) as Functor<IFunction<string, object>, IProperty<IObjectBase, object>>;
 
 								contextDefaultFunctors.Add(FTuple.Get(context, prop), f);
@@ -373,7 +373,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
 
 
 					// test whether a default functor for the primary role for this context has been defined
-					if (contextDefaultFunctors.TryGetValue(FTuple.Get(context, prop), out functor))
+					if (contextDefaultFunctors.TryGetValue(FTuple.Get(context, prop), out functor) && functor != null)
 					{
 						IProperty<IObjectBase, object> result = functor(vArgsInstance);
 						// "Unknown" objects are cached too, so all of them share the default
