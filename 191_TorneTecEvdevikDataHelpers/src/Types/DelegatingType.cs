@@ -453,16 +453,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
 		/// <returns>A hash code for this object.</returns>
 		public override int GetHashCode()
 		{
-			// The element is mixed into the hash but ignored by Equals, so equal wrappers with
-			// different elements can hash differently.
-			int result = parent.GetHashCode();
-			result *= 11;
-			// A default element adds nothing to the hash, so a null element is never dereferenced.
-			if ( !Object.Equals( element, default( T ) ) )
-			{
-				result += element.GetHashCode();
-			}
-			return result;
+			// The hash uses only the parent, as Equals does.
+			return parent.GetHashCode();
 		}
 	}
 }
