@@ -50,9 +50,15 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
 				};
 				StringToValueFunctor = ( T obj, string s, string e, string d ) =>
 				{
-					// Always reports success; a string the registered type cannot parse surfaces
-					// as whatever StringToValue throws, not as a false result.
-					return FTuple.Get<bool, TValue>( true, ( TValue )baseType.StringToValue( s ) );
+					// A string the registered type cannot parse yields a false result.
+					try
+					{
+						return FTuple.Get<bool, TValue>( true, ( TValue )baseType.StringToValue( s ) );
+					}
+					catch ( Exception )
+					{
+						return FTuple.Get<bool, TValue>( false, default( TValue ) );
+					}
 				};
 				FromArbitraryValueFunctor = ( T obj, object v, string stat, string dyn ) =>
 				{
@@ -67,9 +73,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
 				TryGetDefaultValueFunctor = ( T obj, string viewName ) =>
 				{
 					object defaultValue;
-					// The cast runs even when no default exists, so a null default is cast to
-					// TValue before the flag is checked.
-					return new Pair<bool, TValue>( baseType.TryGetDefaultValue( viewName, out defaultValue ), ( TValue )defaultValue );
+					// The cast runs only when a default exists.
+					bool found = baseType.TryGetDefaultValue( viewName, out defaultValue );
+					return new Pair<bool, TValue>( found, found ? ( TValue )defaultValue : default( TValue ) );
 				};
 				DefaultValueViewPointSetFunctor = ( T obj ) =>
 				{
