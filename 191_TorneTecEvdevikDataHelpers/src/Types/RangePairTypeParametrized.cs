@@ -241,7 +241,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
         {
             // Without LowerUpperBoundFunc both bounds are default(TValue). That is null for
             // reference types but, for example, 0 for int, which then reads as a real bound.
-            return LowerUpperBoundFunc == null ? default(TValue) : LowerUpperBoundFunc(obj).First;
+            var range = LowerUpperBoundFunc?.Invoke(obj);
+            return range == null ? default(TValue) : range.First;
         }
 
        /// <summary>
@@ -253,7 +254,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
        /// </returns>
         TValue ITypeRangeStaticParametrized<T, TValue>.UpperBound(T obj)
         {
-            return LowerUpperBoundFunc == null ? default(TValue) : LowerUpperBoundFunc(obj).Second; 
+            var range = LowerUpperBoundFunc?.Invoke(obj);
+            return range == null ? default(TValue) : range.Second; 
         }
     }
 }
