@@ -203,11 +203,11 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
                 default:
                     {
                         var converted = o;
-                        // A non-string value is converted as one element, and o then holds that
-                        // element rather than a set.
+                        // A non-string value is converted as one element, and o then holds a set
+                        // containing that element.
                         if (((ITypeParametrized<T>)elemType).FromArbitraryValue(obj, ref converted, string.Empty, null))
                         {
-                            o = converted;
+                            o = new List<TValue> { (TValue)converted };
                             return true;
                         }
                         break;
