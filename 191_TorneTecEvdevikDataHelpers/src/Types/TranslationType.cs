@@ -130,8 +130,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
             Functor<object, string> translateFunctor = obj =>
             {
                 var resKey = resKeyPrefix + suffixFunctor(obj);
-                // A missing resource is shown as the key itself. Translating back compares only
-                // resources that are found, so such key text is not matched back to its value.
+                // A missing resource is shown as the key itself. Translating back compares the
+                // same text, so such key text is matched back to its value.
                 return resMan.GetString(resKey) ?? resKey;
             };
             Functor<string, IEnumerable<object>> retranslateFunctor = str =>
@@ -141,7 +141,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
                 foreach ( var val in elemType.Values)
                 {
                     var resKey = resKeyPrefix + suffixFunctor(val);
-                    if (resMan.GetString(resKey) == str)
+                    if ((resMan.GetString(resKey) ?? resKey) == str)
                         return new[] {val};
                 }
                 return Enumerable.Empty<object>();
