@@ -615,11 +615,15 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
 
 			int c = 0;
 
-			// Counting stops at the first mismatch, so c falls short of count and the result is
-			// false. Counting also stops early once c passes count, so long inputs fail without
-			// reading the rest.
-			while (enumerator.MoveNext() && (matchFunc(enumerator.Current)))
+			// The first mismatch gives false at once. Counting also stops early once c passes
+			// count, so long inputs fail without reading the rest.
+			while (enumerator.MoveNext())
 			{
+				if (!matchFunc(enumerator.Current))
+				{
+					return false;
+				}
+
 				if (++c > count)
 				{
 					break;
