@@ -182,9 +182,15 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         public object Visit(IGroup blockGroup, int version = 0)
         {
             // Top-level groups sit under the root group, which is not shown, so their parent is
-            // the container part.
+            // the container part, or the container itself when it holds only that part.
             if (ReferenceEquals(blockGroup.ParentContainerPart.RootGroup, blockGroup.ParentGroup))
             {
+                var variableDescriptionContainer = blockGroup.ParentContainerPart.Model.Root as VariableDescriptionContainer;
+                if (variableDescriptionContainer != null
+                    && variableDescriptionContainer.VariableDescriptions.Count == 1)
+                {
+                    return variableDescriptionContainer;
+                }
                 return blockGroup.ParentContainerPart;
             }
             return blockGroup.ParentGroup;
