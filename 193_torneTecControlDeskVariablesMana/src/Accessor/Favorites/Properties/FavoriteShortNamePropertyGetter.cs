@@ -19,7 +19,12 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         public IComparable Visit(LanranexFavoriteInfo favoriteInfo)
         {
-            // Unlike the other getters, a null favoriteInfo is not handled here and would throw.
+            // As with the other getters, a null favoriteInfo yields an empty name.
+            if (favoriteInfo == null)
+            {
+                return string.Empty;
+            }
+
             if (favoriteInfo.VdVariable != null)
             {
                 switch (favoriteInfo.VdVariable)
