@@ -128,7 +128,18 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 {
                     // The nested info's XML becomes the only child of this element, which is the
                     // single Accessor child that InitFromXml expects.
-                    accRoot.InnerXml = this.nestedInfo.SerializationString;
+                    if (this.nestedInfo.identifierType == IdentifierType.Dictionary)
+                    {
+                        var nested = xmlDoc.CreateElement("Accessor");
+                        nested.SetAttribute("Version", this.nestedInfo.version.ToString());
+                        nested.SetAttribute("Identifier", this.nestedInfo.identifier);
+                        nested.SetAttribute("Type", this.nestedInfo.identifierType.ToString());
+                        accRoot.AppendChild(nested);
+                    }
+                    else
+                    {
+                        accRoot.InnerXml = this.nestedInfo.SerializationString;
+                    }
                 }
 
                 return accRoot.OuterXml;
