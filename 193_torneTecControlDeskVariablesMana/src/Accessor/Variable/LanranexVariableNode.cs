@@ -136,10 +136,11 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         {
             unchecked
             {
-                // One FNV-style step over the wrapped object's hash; throws if the node wraps
-                // null.
+                // One FNV-style step over the wrapped object's hash, or over the EntityId's hash
+                // for model entities; throws if the node wraps null.
+                var key = this.dataObject is IVariableDescriptionEntity entity ? (object)entity.EntityId : this.dataObject;
                 var hash = (int)2166136261;
-                hash = hash * 16777619 ^ this.dataObject.GetHashCode();
+                hash = hash * 16777619 ^ key.GetHashCode();
                 return hash;
             }
         }
