@@ -418,9 +418,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                             {
                                 this.ClearSelection();
                             }
-                            // The third argument is true only when the old selection is kept, so
+                            // The third argument is false only when the old selection is kept, so
                             // the root is added to it instead of replacing it.
-                            this.SetSelectedNode(rootNodeInfo, true, !clearSelection);
+                            this.SetSelectedNode(rootNodeInfo, true, clearSelection);
                             access.EndTransaction();
 
                             // the VIewSet will only get updated, if something was selected
