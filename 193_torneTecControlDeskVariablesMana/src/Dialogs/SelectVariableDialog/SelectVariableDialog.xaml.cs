@@ -105,15 +105,15 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             }
 
             // Calculated variables are not part of the platform containers, so they are added
-            // separately and only when the caller asked to see that type. This throws if
-            // VisibleVariableTypes is null, although the filter step below checks it for null.
-            if (this.selectVariableDialogConfiguration.VisibleVariableTypes.Any(c => c == VariableType.Calculated))
+            // separately and only when the caller asked to see that type. A null
+            // VisibleVariableTypes is treated as not asking for that type.
+            if (this.selectVariableDialogConfiguration.VisibleVariableTypes?.Any(c => c == VariableType.Calculated) == true)
             {
                 var variablesManagement = ServiceAccess.GetService<IVariablesManagement>();
                 this.variableSelectionControl.AddCalculatedVariableDescription(variablesManagement.ActiveExperiment.CalculatedVariables);
             }
 
-            if (this.selectVariableDialogConfiguration.CanUserEditFilter)
+            if (!this.selectVariableDialogConfiguration.CanUserEditFilter)
             {
                 this.variableSelectionControl.AllowChangeOfFilterConditions = false;
             }
@@ -305,7 +305,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
                 // This mirrors the condition used when adding, so calculated variables are removed
                 // only if they were added.
-                if (this.selectVariableDialogConfiguration.VisibleVariableTypes.Any(c => c == VariableType.Calculated))
+                if (this.selectVariableDialogConfiguration.VisibleVariableTypes?.Any(c => c == VariableType.Calculated) == true)
                 {
                     var variablesManagement = ServiceAccess.GetService<IVariablesManagement>();
                     this.variableSelectionControl.RemoveCalculatedVariableDescription(variablesManagement.ActiveExperiment.CalculatedVariables);
