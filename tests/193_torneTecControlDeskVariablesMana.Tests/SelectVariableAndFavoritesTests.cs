@@ -34,7 +34,11 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             viewModel.SelectedVariables.Add(gain);
             Assert.False(viewModel.CanExecuteConfirmCommand(null));
 
+            // Together with the parameter, the measurement does not make the selection acceptable.
             viewModel.SelectedVariables.Add(speed);
+            Assert.False(viewModel.CanExecuteConfirmCommand(null));
+
+            viewModel.SelectedVariables.Remove(gain);
             Assert.True(viewModel.CanExecuteConfirmCommand(null));
             viewModel.ConfirmDialogCommand.Execute(null);
             Assert.True(viewModel.DialogResult);

@@ -73,6 +73,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
                 dialog.SelectedVariables.Add(refused);
                 Assert.False(dialog.CanExecuteConfirmCommand(null));
                 dialog.SelectedVariables.Add(accepted);
+                Assert.False(dialog.CanExecuteConfirmCommand(null));
+                dialog.SelectedVariables.Remove(refused);
                 Assert.True(dialog.CanExecuteConfirmCommand(null));
             }
 

@@ -176,16 +176,16 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             if (this.SelectedVariables.Count > 0)
             {
                 var variableTypes = this.SelectedVariables.Select(this.GetVariableType);
-                // Confirmation is allowed if at least one selected variable has an acceptable
-                // type; with multiple selection, variables of types that are not accepted can
-                // still be returned together with it.
+                // Confirmation is allowed only if every selected variable has an acceptable
+                // type.
+                result = true;
                 foreach (var variableType in variableTypes)
                 {
                     // AcceptableVariableTypes is mapped for each selected variable; GetMappedType
                     // throws for any type that is not in its table.
-                    if (this.selectVariableDialogConfiguration.AcceptableVariableTypes.Any(c => this.GetMappedType(c) == variableType))
+                    if (!this.selectVariableDialogConfiguration.AcceptableVariableTypes.Any(c => this.GetMappedType(c) == variableType))
                     {
-                        result = true;
+                        result = false;
                         break;
                     }
                 }
