@@ -181,17 +181,19 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             {
                 // -1 marks "not yet resolved"; the index is counted up while walking the columns
                 // and stops on the match, so the condition's column at position 2 yields 2. If no
-                // column matches, the index ends on the last column.
+                // column matches, the index stays -1 and no column is selected.
                 if (this.selectedColumnIndex == -1 && this.LogicalExpression != null)
                 {
                     IVsVariableWildcardFilterCondition condition = this.WildCardFilterCondition;
                     if (condition != null)
                     {
+                        int index = -1;
                         foreach (WildCardColumViewModel column in Columns)
                         {
-                            this.selectedColumnIndex++;
+                            index++;
                             if (column.ColumnType == condition.Column)
                             {
+                                this.selectedColumnIndex = index;
                                 break;
                             }
                         }
@@ -259,9 +261,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 IVsVariableWildcardFilterCondition condition = this.WildCardFilterCondition;
                 if (condition != null)
                 {
-                    // SelectedColumnIndex must be within Columns here; an unresolved index of -1
-                    // makes the indexer throw.
-                    if (this.Columns[this.SelectedColumnIndex].ColumnType != (VsVariableWildcardFilterColumns) 0 &&
+                    // SelectedColumnIndex is -1 when no column is selected; then nothing is written.
+                    if (this.SelectedColumnIndex >= 0 &&
+                        this.Columns[this.SelectedColumnIndex].ColumnType != (VsVariableWildcardFilterColumns) 0 &&
                         !string.IsNullOrEmpty(this.WildCard))
                     {
                         condition.Column = this.Columns[this.SelectedColumnIndex].ColumnType;
