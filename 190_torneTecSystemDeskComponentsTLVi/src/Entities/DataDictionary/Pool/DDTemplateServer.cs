@@ -150,7 +150,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         public static DDTemplateID demandVariableTemplate(DSDataDictionary dd, DDPathName name, dsdddotnetapi.FilterConditionEnum filterCondition,
 							 string variableClassSpec, string nameTemplate, DDVariableClassID variableClass)
 		{
-            DDTemplateID tempID = new DDTemplateID(dd, name.CompletePath, DDTemplateKind.FUNCTION_TEMPLATE);
+            DDTemplateID tempID = new DDTemplateID(dd, name.CompletePath, DDTemplateKind.VARIABLE_TEMPLATE);
 			if (tempID.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
 			{
 				LocalDSCDDVariableTemplate template = createNewTemplateObject<LocalDSCDDVariableTemplate>(name);
