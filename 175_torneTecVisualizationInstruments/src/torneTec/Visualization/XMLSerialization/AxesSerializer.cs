@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.XPath;
@@ -162,9 +163,9 @@ namespace torneTec.Visualization.XMLSerialization
                     XElement minimumScrollingElement = xAxisElement.XPathSelectElement("./MinimumScrolling");
                     if (minimumScrollingElement != null)
                     {
-                        // int.Parse uses the current culture and throws on text that is not an
-                        // integer.
-                        xAxis.ScrollOffset = int.Parse(minimumScrollingElement.Value);
+                        // The offset is written with the invariant culture and read with it; text that
+                        // is not an integer throws.
+                        xAxis.ScrollOffset = int.Parse(minimumScrollingElement.Value, CultureInfo.InvariantCulture);
                     }
 
                     DeserializeAxisFromElement(xAxisElement, xAxis);
@@ -194,9 +195,9 @@ namespace torneTec.Visualization.XMLSerialization
             // keeps the current font.
             if (labelFontNameElement != null && labelFontSizeElement != null && labelFontStyleElement != null)
             {
-                // float.Parse uses the current culture, so a size written as "8.25" may fail or
-                // misread under a culture that uses a comma as decimal separator.
-                var labelFont = new System.Drawing.Font(labelFontNameElement.Value, float.Parse(labelFontSizeElement.Value), (System.Drawing.FontStyle)Enum.Parse(typeof(System.Drawing.FontStyle), labelFontStyleElement.Value));
+                // The size is written in XML form, so it is read with the invariant culture: "8.25"
+                // stays 8.25 under a culture that uses a comma as decimal separator.
+                var labelFont = new System.Drawing.Font(labelFontNameElement.Value, float.Parse(labelFontSizeElement.Value, CultureInfo.InvariantCulture), (System.Drawing.FontStyle)Enum.Parse(typeof(System.Drawing.FontStyle), labelFontStyleElement.Value));
                 axis.LabelFont = labelFont;
             }
 
@@ -205,7 +206,7 @@ namespace torneTec.Visualization.XMLSerialization
             XElement annotationFontStyleElement = axisElement.XPathSelectElement("./AnnotationFont/Style");
             if (annotationFontNameElement != null && annotationFontSizeElement != null && annotationFontStyleElement != null)
             {
-                axis.AnnotationFont = new System.Drawing.Font(annotationFontNameElement.Value, float.Parse(annotationFontSizeElement.Value), (System.Drawing.FontStyle)Enum.Parse(typeof(System.Drawing.FontStyle), annotationFontStyleElement.Value));
+                axis.AnnotationFont = new System.Drawing.Font(annotationFontNameElement.Value, float.Parse(annotationFontSizeElement.Value, CultureInfo.InvariantCulture), (System.Drawing.FontStyle)Enum.Parse(typeof(System.Drawing.FontStyle), annotationFontStyleElement.Value));
             }
 
             XElement backgroundColorElement = axisElement.XPathSelectElement("./BackgroundColor");
@@ -273,20 +274,20 @@ namespace torneTec.Visualization.XMLSerialization
                 if (minimumElement is not null)
                 {
                     // Min, Max and Length are set in that order; the values are parsed with the
-                    // current culture and throw on malformed text.
-                    xAxis.Min = double.Parse(minimumElement.Value);
+                    // invariant culture they are written with and throw on malformed text.
+                    xAxis.Min = double.Parse(minimumElement.Value, CultureInfo.InvariantCulture);
                 }
 
                 XElement maximumElement = xaxisElement.Element("Maximum");
                 if (maximumElement is not null)
                 {
-                    xAxis.Max = double.Parse(maximumElement.Value);
+                    xAxis.Max = double.Parse(maximumElement.Value, CultureInfo.InvariantCulture);
                 }
 
                 XElement lengthElement = xaxisElement.Element("Length");
                 if (lengthElement is not null)
                 {
-                    xAxis.Length = double.Parse(lengthElement.Value);
+                    xAxis.Length = double.Parse(lengthElement.Value, CultureInfo.InvariantCulture);
                 }
 
                 XElement synchronizationEnabledElement = xaxisElement.Element("SynchronizationEnabled");
@@ -331,19 +332,19 @@ namespace torneTec.Visualization.XMLSerialization
                             XElement minimumElement = yAxisElement.Element("Minimum");
                             if (minimumElement is not null)
                             {
-                                yAxis.Min = double.Parse(minimumElement.Value);
+                                yAxis.Min = double.Parse(minimumElement.Value, CultureInfo.InvariantCulture);
                             }
 
                             XElement maximumElement = yAxisElement.Element("Maximum");
                             if (maximumElement is not null)
                             {
-                                yAxis.Max = double.Parse(maximumElement.Value);
+                                yAxis.Max = double.Parse(maximumElement.Value, CultureInfo.InvariantCulture);
                             }
 
                             XElement lengthElement = yAxisElement.Element("Length");
                             if (lengthElement is not null)
                             {
-                                yAxis.Length = double.Parse(lengthElement.Value);
+                                yAxis.Length = double.Parse(lengthElement.Value, CultureInfo.InvariantCulture);
                             }
                         }
                     }
