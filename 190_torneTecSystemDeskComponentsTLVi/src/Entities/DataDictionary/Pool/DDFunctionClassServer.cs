@@ -114,6 +114,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             if (id.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
             {
                 DSCDDFunctionClass fc = createNewFunctionClassObject(fcPath);
+                if (fc == null)
+                {
+                    return null;
+                }
                 fc.SetDescription("Optimizable function(s)");
                 fc.SetStorage(StorageClassEnum.STC_GLOBAL);
                 // Together with FORCE_INLINE, this flag is what IsAutoInlineOrForceInline reports
@@ -141,6 +145,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             if (id.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
             {
                 DSCDDFunctionClass fc = createNewFunctionClassObject(fcPath);
+                if (fc == null)
+                {
+                    return null;
+                }
                 fc.SetDescription("Optimizable function(s)");
                 fc.SetStorage(StorageClassEnum.STC_GLOBAL);
                 fc.SetOptimization(FunctionClassOptimizationBitfield.FCPROP_CGSTC_FORCE_INLINE);
@@ -164,6 +172,10 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             if (id.DdHandle == dsdddotnetapi.DdCDDConstants._NOT_A_DDHANDLE)
             {
                 DSCDDFunctionClass fc = createNewFunctionClassObject(fcPath);
+                if (fc == null)
+                {
+                    return null;
+                }
                 fc.SetDescription("static function(s) (invisible for other module)");
                 fc.SetStorage(StorageClassEnum.STC_STATIC);
                 dd.FunctionClasses.Add(id, fc.Handle);
