@@ -141,7 +141,7 @@ namespace torneTec.Visualization.XMLSerialization
                     {
                         var font = new Font(
                             captionFontName.Value, 
-                            float.Parse((string)captionFontSize.Value), 
+                            float.Parse((string)captionFontSize.Value, CultureInfo.InvariantCulture), 
                             (FontStyle)Enum.Parse(typeof(FontStyle), captionFontStyle.Value)
                             );
 
