@@ -626,7 +626,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             int slope0=0;
             double value0 = yBuffer[0];
-            double extLo = 0;
+            double extLo = yBuffer[0];
             double maxEdge = 0;
             double triggerPoint1 = 0.0;
             for (int i = 1; i < yBuffer.Length; i++)
