@@ -118,6 +118,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     err |= task.SetDescription(description);
                 }
 
+                if (err != 0) {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
+
                 dd.Tasks.Add(taskId, task.Handle);
 
                 taskId.DdHandle = task.Handle;
@@ -173,6 +178,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     err |= task.AddEventRef(evt.Name, evt.Name);
                 }
 
+                if (err != 0) {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
+
                 dd.Tasks.Add(taskId, task.Handle);
                 taskId.DdHandle = task.Handle;
             }
@@ -220,6 +230,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 // events must not be null; an empty list adds no event references.
                 foreach (DDEventID evt in events) {
                     err |= task.AddEventRef(evt.Name, evt.Name);
+                }
+
+                if (err != 0) {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
                 }
 
                 dd.Tasks.Add(taskId, task.Handle);
