@@ -56,6 +56,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 // The reference is stored by name, while the action references below use handles.
                 returnCode |= alarmObj.SetCounterRef(counter.Name);
                 returnCode |= alarmObj.SetAutomaticActionAssignment(automaticActionAssignment);
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
 
                 dd.Alarms.Add(id, alarmObj.Handle);
                 id.DdHandle = alarmObj.Handle;
@@ -153,6 +158,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 DSCDDAction actionObj = alarmObj.GetAction(ref returnCode);
                 returnCode |= actionObj.SetActionKind(ActionKindEnum.ACTION_ACTIVATE_TASK);
                 returnCode |= actionObj.SetTaskRef(taskId.DdHandle);
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
 
                 dd.Alarms.Add(id, alarmObj.Handle);
                 id.DdHandle = alarmObj.Handle;
@@ -194,6 +204,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 DSCDDAction actionObj = alarmObj.GetAction(ref returnCode);
                 returnCode |= actionObj.SetActionKind(ActionKindEnum.ACTION_SET_CALLBACK);
                 returnCode |= actionObj.SetCallbackName(callBackFunction);
+                if (returnCode != 0)
+                {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
 
                 dd.Alarms.Add(id, alarmObj.Handle);
                 id.DdHandle = alarmObj.Handle;
