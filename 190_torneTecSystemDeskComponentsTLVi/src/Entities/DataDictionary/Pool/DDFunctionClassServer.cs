@@ -377,7 +377,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     // Appended with no separator, so the caller must include any newline or
                     // spacing in the statement.
                     list[i + 1] += statement;
-                    functionClass.SetDeclarationStatements(list);
+                    if (functionClass.SetDeclarationStatements(list) != dsdddotnetapi.DdCDDConstants.DDF_NO_ERROR)
+                        throw new Exception("InternalError");
                     added = true;
                     break;
                 }
@@ -388,7 +389,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             {
                 list.Add(kind.ToString());
                 list.Add(statement);
-                functionClass.SetDeclarationStatements(list);
+                if (functionClass.SetDeclarationStatements(list) != dsdddotnetapi.DdCDDConstants.DDF_NO_ERROR)
+                    throw new Exception("InternalError");
             }
         }
 
