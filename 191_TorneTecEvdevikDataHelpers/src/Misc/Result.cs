@@ -93,12 +93,12 @@ namespace TorneTec.Evdevik.Data.Helpers.Misc
         public static IResult Get(FundTypes.Bool3 success, bool treatUnknownAsError)
         {
             if (success.IsTrue)
-                return Success;
+                return Get(true);
             if (success.IsFalse)
-                return Error;
+                return Get(false);
 
             // An unknown value counts as success unless treatUnknownAsError is true.
-            return (!treatUnknownAsError) ? Success : Error;
+            return Get(!treatUnknownAsError);
         }
 
         ///<summary>
