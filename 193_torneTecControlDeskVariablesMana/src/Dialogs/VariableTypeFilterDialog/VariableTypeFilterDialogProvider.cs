@@ -97,6 +97,18 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             // A null result, as when the window is closed without a result, is treated the same as
             // an explicit cancel.
             bool? dialogResult = this.FilterDialog.ShowDialog();
+            // A closed window cannot be shown again, so carry its state into a new one.
+            var closedDialog = this.filterDialog;
+            this.filterDialog = new VariableTypeFilterDialog();
+            this.filterDialog.DialogTitle = closedDialog.DialogTitle;
+            this.filterDialog.DialogCallback = closedDialog.DialogCallback;
+            this.filterDialog.LogicalExpression = closedDialog.LogicalExpression;
+            // The new list starts with every type, so it is cleared first to keep removed types out.
+            this.filterDialog.VariableTypes.Clear();
+            foreach (VsVariableTypeConstants variableType in closedDialog.VariableTypes)
+            {
+                this.filterDialog.VariableTypes.Add(variableType);
+            }
             if (!dialogResult.HasValue || !dialogResult.Value)
             {
                 return FilterDialogResult.Cancel;
