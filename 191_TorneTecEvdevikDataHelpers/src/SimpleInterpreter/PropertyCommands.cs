@@ -221,7 +221,7 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
                             var access1 = res as Access;
                             accessFunctor = (a, b) => access1;
                             break;
-                        case "Transactioned": transactioned = (bool)res; break;
+                        case "Transactioned": transactioned = sI.ConvertToBool(res); break;
                         case "TransactionedShortDescription": transactionShortDescription = sI.ConvertToString(res); break;
                         case "ReadOnly": readOnlyAttr = sI.ConvertToString(res); break;
                         case "ValueFunctionDispatcherName": valueFunctionDispatcherName = sI.ConvertToString(res); break;
