@@ -202,7 +202,7 @@ namespace torneTec.Common.AssemblyLoader
             {
                 if (HasVersionProperty(attrib))
                 {
-                    latestAttribute = GetLatestAttribute(latestAttribute, attrib);
+                    latestAttribute = HasVersionProperty(latestAttribute) ? GetLatestAttribute(latestAttribute, attrib) : attrib;
                 }
             }
 
