@@ -113,12 +113,28 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Monito
                 var logFileSupport = CreateLogFileSupport(protocolType);
                 var monitoringClient = new MonitoringClient(monitor, logFileSupport, dataAcquisitionService);
 
-                // The entry is added before AddMonitoringClient, so it stays in the dictionary
-                // even when that call returns false. Dictionary.Add throws on a second add of the
-                // same monitor.
-                monitorDict.Add(monitor, new Tuple<Platform, MonitoringClient>(platform, monitoringClient));
-
-                success = dataAcquisitionService.AddMonitoringClient(platform, monitoringClient, platformObjectKey, monitor);
+                // The entry is added before AddMonitoringClient. When adding it or that call fails,
+                // the platform is disconnected and only an entry added here is removed again; an
+                // entry kept by a failed removal stays.
+                var added = false;
+                success = false;
+                try
+                {
+                    monitorDict.Add(monitor, new Tuple<Platform, MonitoringClient>(platform, monitoringClient));
+                    added = true;
+                    success = dataAcquisitionService.AddMonitoringClient(platform, monitoringClient, platformObjectKey, monitor);
+                }
+                finally
+                {
+                    if (!success)
+                    {
+                        if (added)
+                        {
+                            monitorDict.Remove(monitor);
+                        }
+                        platform.Disconnect();
+                    }
+                }
 
                 if (monitor.MonitorSetting.UseNewMonitoring)
                 {
@@ -148,8 +164,8 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Monito
         }
 
         /// <summary>
-        /// Removes the entry before tearing down the platform, so the monitor is forgotten even if
-        /// a later step throws.
+        /// Removes the entry only after tearing down the platform, so if a step throws, the platform
+        /// and client stay reachable through this service.
         /// </summary>
         public bool MonitorRemoved(IMonitor monitor)
         {
@@ -162,7 +178,6 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Monito
                 var platform = monitorDict[monitor].Item1;
                 var monitoringClient = monitorDict[monitor].Item2;
 
-                monitorDict.Remove(monitor);
                 platform.PrepareRemove();
                 platform.Disconnect();
 
@@ -171,6 +186,7 @@ namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.Monito
                 // The client is deinitialised only after it has been detached from the acquisition
                 // service.
                 monitoringClient.Deinit();
+                monitorDict.Remove(monitor);
             }
             catch (Exception ex)
             {
