@@ -31,6 +31,19 @@ namespace TorneTec.Evdevik.Data.Helpers.Tests
         }
 
         [Fact]
+        public void Evaluate_WithNumericKeys_KeepsTheKeyOfMatchedRows()
+        {
+            var a = Path.Combine(folder, "a.csv");
+            var b = Path.Combine(folder, "b.csv");
+            var output = Path.Combine(folder, "diff.csv");
+            File.WriteAllText(a, "Conflict ID;Count\n7;2\n");
+            File.WriteAllText(b, "Conflict ID;Count\n7;5\n");
+
+            Assert.True(new FlatFileTableComparer<object>().Evaluate(a, b, output).Succeeded);
+            Assert.Equal(new[] { "Conflict ID;Count", "7;3.00" }, File.ReadAllLines(output).Skip(1).ToArray());
+        }
+
+        [Fact]
         public void Evaluate_WithoutTheKeyColumnInBothFiles_Fails_AndWritesNothing()
         {
             var a = Path.Combine(folder, "a.csv");
