@@ -234,6 +234,21 @@ namespace TorneTec.Evdevik.Data.Helpers.Tests
             Assert.Empty(relation.Children(parent));
             Assert.Null(TransactionHelper.CreateWriteTransaction((Access)null, "none"));
         }
+
+        [Fact]
+        public void AutoRollbackTransaction_RolledBackByHand_EndsQuietlyAtTheEndOfItsBlock()
+        {
+            var (access, relation, _) = CreateModel();
+            var parent = new Element("p");
+
+            using (var t = TransactionHelper.CreateWriteTransaction(access, "add a", autoRollback: true))
+            {
+                Assert.True(relation.Add(new IObjectBase[] { new Element("a") }, parent, null).Succeeded);
+                t.Rollback();
+            }
+            Assert.Empty(relation.Children(parent));
+            Assert.False(TransactionHelper.IsInWriteTransaction(access));
+        }
     }
 }
 
@@ -259,6 +274,20 @@ namespace TorneTec.Evdevik.Data.Helpers.Tests
 
             Assert.Equal(2, generated.Count);
             Assert.Equal(generated, mirror.Children(parent).ToList());
+        }
+    }
+
+    public class NamingTests
+    {
+        [Fact]
+        public void IndexedNames_TakeOnlyFreeIndices_AlsoBesideASiblingWithIndexZero()
+        {
+            var siblings = new[] { new Element("Item (0)"), new Element("Item (1)"), new Element("Item (3)") };
+            var name = new FunctorDataAccessor<string>(o => ((Element)o).Name, null);
+
+            var names = NamingHelper.CreateUniqueIndexedNameEnumerable(name, siblings, "Item").Take(3).ToArray();
+
+            Assert.Equal(new[] { "Item (2)", "Item (4)", "Item (5)" }, names);
         }
     }
 }
