@@ -250,7 +250,7 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
                             // multiplied by 11; for example, a key hash of 2 with members hashing
                             // to 3 and 4 gives (2+3+4)*11 = 99. Overflow wraps, since the code is
                             // unchecked by default.
-                            return asGrouping.Aggregate(asGrouping.Key.GetHashCode(), (acc, next) => acc + next.GetHashCode()) * 11;
+                            return asGrouping.Aggregate(EqualityComparer<TKey>.Default.GetHashCode(asGrouping.Key), (acc, next) => acc + next.GetHashCode()) * 11;
                         }
                     }
                     {
