@@ -267,11 +267,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 			ForestChangedEventArgs<T> args, bool topNodesRelevant, 
 			Functor<T, bool> isRelevantChildChange)
 		{
-			// Null children info counts as relevant; with topNodesRelevant set, a top-node change
-			// is relevant without checking the filter.
+			// Null children info counts as relevant unless top nodes changed and are not relevant;
+			// with topNodesRelevant set, a top-node change is relevant without checking the filter.
 			if (args?.ChildrenChanged == null)
 			{
-				return true;
+				return args == null || topNodesRelevant || !args.TopNodesChanged;
 			}
 			if (topNodesRelevant && args.TopNodesChanged)
 			{
