@@ -96,7 +96,7 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             {
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterDataAccessorProvider<{1}> has already been called for DataAccessor '{0}'.",
-                                  name, t.Second.FullName));
+                                  name, (t.Second != null ? t.Second.FullName : string.Empty)));
             }
 
             // The dispatcher is created here with its dispatch key function, and providers are
