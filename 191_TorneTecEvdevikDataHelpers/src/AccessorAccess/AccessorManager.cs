@@ -205,9 +205,9 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
         /// <summary/>
         public void SetInverseRelationAccessorProvider(string name, Functor<string, IList, IRelationAccessor> inverseProvider)
         {
+            name = name ?? string.Empty;
             IRelationAccessorDispatcher dispatcher;
-            // Unlike the other relation methods, a null name is not mapped to the empty string
-            // here, so Dictionary lookup throws ArgumentNullException.
+            // As in the other relation methods, a null name is mapped to the empty string.
             if (!this.relAccProviders.TryGetValue(name, out dispatcher))
             {
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException();
