@@ -220,6 +220,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator {
             if (generated == null) {
                 generated = nextGen.GenerateMultiple1(n, args);
             }
+            // Materialized once, so values, relations and the caller all get the same objects.
+            generated = generated?.ToList();
 
             // Store values (needs to be done in an extra foreach as relations need to be created).
             if (dataResult != null) {
