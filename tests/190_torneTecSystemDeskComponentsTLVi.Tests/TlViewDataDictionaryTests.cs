@@ -98,6 +98,19 @@ namespace TlViewTests
             Assert.Equal(submitted.FindAll(m => m.Severity == Severity.Error).Count, MessageService.GetNumberOfErrorMessages());
         }
 
+        [Fact]
+        public void TableScaling_StepsToTheLastPointAtOrBelowTheInput_AndConvertsWithASinglePoint()
+        {
+            var stepped = new Table(new Dictionary<double, double> { { 0, 10 }, { 10, 20 }, { 20, 30 } }, false);
+            var single = new Table(new Dictionary<double, double> { { 0, 7 } }, true);
+
+            Assert.Equal(10, stepped.Calculate(5));
+            Assert.Equal(20, stepped.Calculate(10));
+            Assert.Equal(30, stepped.Calculate(25));
+            Assert.Null(stepped.Calculate(-1));
+            Assert.Equal(7, single.Calculate(3));
+        }
+
         [Theory]
         [InlineData("/Pool/Typedefs/Int8", "/Pool/Typedefs", "Int8")]
         [InlineData("Int8", "", "Int8")]
