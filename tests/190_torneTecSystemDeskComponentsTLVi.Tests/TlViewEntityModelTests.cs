@@ -56,5 +56,34 @@ namespace TlViewTests
             Assert.Single(submitted);
             Assert.Equal(Severity.Error, submitted[0].Severity);
         }
+
+        [Fact]
+        public void Connect_RefusesPortsOfDifferentSubsystems_AndLeavesTheInputFreeForALaterLine()
+        {
+            Block outer = root.AddChildBlock(new SLInport("In1", 1));
+            TLSubsystem inner = (TLSubsystem)root.AddChildBlock(new TLSubsystem("Inner"));
+            Block innerSource = inner.AddChildBlock(new SLInport("In1", 1));
+            Block innerSink = inner.AddChildBlock(new SLOutport("Out1", 1));
+
+            Assert.Throws<TlViewInternalException>(() => Line.Connect(outer.GetBlockOutput(0), innerSink.GetBlockInput(0), "a"));
+            Assert.Throws<TlViewInternalException>(() => Line.Connect(outer.GetBlockOutput(0), innerSink.GetBlockInput(0)));
+
+            Assert.Null(innerSink.GetBlockInput(0).Line);
+            Line line = Line.Connect(innerSource.GetBlockOutput(0), innerSink.GetBlockInput(0), "b");
+            Assert.Contains(line, inner.Lines);
+            Assert.Empty(root.Lines);
+        }
+
+        [Theory]
+        [InlineData("{1}", false, 1)]
+        [InlineData("{1,[7,9,4]}", false, 2)]
+        [InlineData("{1,2,3}", true, 4)]
+        public void SwitchCase_GetsOneOutputPerCaseOfTheCellArray_PlusTheDefaultCase(string caseConditions, bool showDefaultCase, int outputs)
+        {
+            var block = new SLSwitchCase(caseConditions, showDefaultCase);
+
+            Assert.Single(block.Inputs);
+            Assert.Equal(outputs, block.Outputs.Count);
+        }
     }
 }
