@@ -1,6 +1,7 @@
 using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.VariablesManagement.FilterFramework;
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Accessor;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Accessor.Variable.Properties;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Dialogs;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Dialogs.VariableTypeFilterDialog.ViewModel;
@@ -61,6 +62,25 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         }
 
         [Fact]
+        public void WildcardDialogSelectsNoColumnAndKeepsTheConditionsColumnWhenTheTypeDoesNotOfferIt()
+        {
+            var type = new VariableWildcardFilterConditionType();
+            type.SupportedColumns.Remove(VsVariableWildcardFilterColumns.VsVariableWildcardFilterColumnUnit);
+            var condition = (IVsVariableWildcardFilterCondition)type.CreateLogicalCondition();
+            condition.Column = VsVariableWildcardFilterColumns.VsVariableWildcardFilterColumnUnit;
+            condition.Wildcard = "rpm";
+            var expression = new FilterExpression { Name = "Wildcard Filter" };
+            expression.LogicalConditions.Add(condition);
+            var viewModel = new WildCardFilterViewModel { LogicalExpression = expression };
+
+            Assert.Equal(-1, viewModel.SelectedColumnIndex);
+            viewModel.ConfirmDialog();
+
+            Assert.False(viewModel.DialogResult);
+            Assert.Equal(VsVariableWildcardFilterColumns.VsVariableWildcardFilterColumnUnit, condition.Column);
+        }
+
+        [Fact]
         public void PathColumnShowsTheGroupPathOfTheBaseVariable()
         {
             var model = new VariableDescriptionModel();
@@ -80,6 +100,18 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             Assert.Equal("Engine/Control/", getter.Visit(table.Elements.Last()));
             Assert.Equal(control.GetFullPath(), getter.Visit(table));
             Assert.Equal(string.Empty, getter.Visit(top));
+        }
+
+        [Fact]
+        public void PathAccessorWithANestedDictionaryAccessorIsReadBackFromItsText()
+        {
+            var info = new SerialInfo("Engine/speed", IdentifierType.Path, new SerialInfo("platform=ds1006", IdentifierType.Dictionary));
+
+            var parsed = SerialInfo.Parse(info.SerializationString);
+
+            Assert.Equal((IdentifierType.Path, "Engine/speed"), (parsed.IdentifierType, parsed.Identifier));
+            Assert.Equal((IdentifierType.Dictionary, "platform=ds1006"), (parsed.NestedInfo.IdentifierType, parsed.NestedInfo.Identifier));
+            Assert.Equal(info, parsed);
         }
     }
 }
