@@ -100,6 +100,43 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void TimePlotterLoadedFromItsLayoutElementUnderACommaDecimalCulture_KeepsTheDecimalAxisRangesAndOverlayBoxPositions()
+        {
+            IServiceProvider services = LiveCurveTests.StartProgram();
+            // A layout saved with decimal axis values (written with the invariant culture, as the synchronizers write them).
+            var layout = XElement.Parse("<TimePlotter><Name>Ranges</Name><SizeAndPosition><X>0</X><Y>0</Y><Width>400</Width><Height>300</Height></SizeAndPosition>" +
+                "<Border><Enabled>true</Enabled></Border><Background><Color>#FFFFFFFF</Color><Picture /></Background><CaptionsAndOperatingElements />" +
+                "<Axes><XAxis><Minimum>0.5</Minimum><Maximum>2.5</Maximum></XAxis><YAxis><Minimum>-1.5</Minimum><Maximum>1.25</Maximum></YAxis></Axes>" +
+                "<OverlayElements><OverlayElement><YAxis>Axis 0</YAxis><SizeAndPosition><Axes><XAxisMinimumValue>1.5</XAxisMinimumValue>" +
+                "<XAxisMaximumValue>2.25</XAxisMaximumValue><YAxisMinimumValue>-0.5</YAxisMinimumValue><YAxisMaximumValue>0.75</YAxisMaximumValue></Axes>" +
+                "</SizeAndPosition></OverlayElement></OverlayElements></TimePlotter>");
+            var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer() };
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");   // loaded on a German system
+            try
+            {
+                services.GetServices<torneTec.Visualization.XMLSerialization.IVisualizationSerializer>().Single(s => s.ElementName == "TimePlotter").CreateFromElement(layout, plotter);
+                plotter.FinishCreating();
+                ((torneTec.Visualization.XMLSerialization.IOnEndCreatingSerializer)plotter.Synchronizer).CreateFromElementOnEndCreating();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+            Assert.Equal(0.5, plot.XAxes.Item(0).Min);
+            Assert.Equal(2.5, plot.XAxes.Item(0).Max);
+            Assert.Equal(-1.5, plot.YAxes.Item(0).Min);
+            Assert.Equal(1.25, plot.YAxes.Item(0).Max);
+            OverlayElementPosition box = plotter.ActivePlot.OverlayElementManager[0].Position;
+            Assert.Equal(1.5, box.AxisPositionLeft);
+            Assert.Equal(2.25, box.AxisPositionRight);
+            Assert.Equal(-0.5, box.AxisPositionBottom);
+            Assert.Equal(0.75, box.AxisPositionTop);
+        }
+
+        [Fact]
         public void ChoosingADataCursorModeWhileTheCursorIsOff_SwitchesItOnAndRefreshesItsRows()
         {
             LiveCurveTests.StartProgram();
