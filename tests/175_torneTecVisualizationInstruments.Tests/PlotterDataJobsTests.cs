@@ -212,6 +212,49 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void StartTriggerLevelUnderACommaDecimalCulture_IsWrittenIntoTheConditionWithAPointAndReadBack()
+        {
+            TriggeredTimerRaster raster = configuration.AddPlatform(platform.Id).AddTriggeredRaster("LowPrio", 1);
+            var start = (IPlatformTrigger)raster.StartTrigger;
+            start.Condition = "posedge ( speed,2 )";
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            using (var layoutWindow = new Form { ClientSize = new Size(600, 400) })
+            {
+                var triggered = new TimePlotterInstrument
+                {
+                    InstrumentContainer = new InstrumentContainer { ContainerWindow = layoutWindow },
+                    Position = new Rectangle(0, 0, 600, 400),
+                };
+                triggered.FinishCreating();
+                var speed = (TimeSignal)((IViPlotter2Instrument)triggered).ActivePlot.YAxes.Item(0).Signals.Add();
+                speed.Connect(platform.Measure("speed", "LowPrio"));
+                layoutWindow.Show();
+                Application.DoEvents();
+                Trigger trigger = triggered.Plot.DaqManager.LeadingRaster.StartTrigger;   // as the acquisition settings take it
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");   // a German system
+                try
+                {
+                    // The initial condition on the signal: a falling edge through 2.5.
+                    trigger.SetInitializeTriggerCondition(speed, false, 2.5);
+                    Assert.StartsWith("negedge (", start.Condition);
+                    Assert.EndsWith(",2.5 )", start.Condition);
+                    Assert.Equal(2.5, trigger.Level);
+
+                    // The level edited in the acquisition settings.
+                    var view = Assert.IsType<PlatformTriggerSimpleConditionView>(triggered.Plot.DaqManager.AcquisitionView.StartTrigger);
+                    view.Level = 3.5;
+                    Assert.EndsWith(", 3.5 )", start.Condition);
+                    Assert.Equal(3.5, view.Level);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+                triggered.Dispose();
+            }
+        }
+
+        [Fact]
         public void StopTriggerOfTheLeadingRasterReadyForUse_SwitchesThePlotterIntoTriggerMode()
         {
             IViPlotter2DAQ daq = plot.DAQ;
