@@ -115,6 +115,18 @@ public class SdfConverterTests : IDisposable
         Assert.False(result.ParseSucceeded);
     }
 
+    [Theory]
+    [InlineData("[System]\nVersion=1\nSystemType=SingleProcessor\nCYVANIX=cpu1\n[cpu1]\nTraceFile=model.trc\n", "SystemType")]
+    [InlineData("[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\nCYVANIX=cpu1\n[cpu1]\nTraceFile=model.trc\n", "Duplicate section name cpu1")]
+    [InlineData("[System]\nVersion=1\nSystemType=MultiProcessorSystem\nCYVANIX=cpu1\nCYVANIX=cpu2\n[cpu1]\nTraceFile=a.trc\nPort1=cpu2:x\n[cpu2]\nTraceFile=b.trc\n", "Invalid port syntax")]
+    public void SdfParser_UnknownSystemTypeDuplicateCyvanixOrPortNumber_ReportsAMessage(string sdf, string message)
+    {
+        var result = new SdfParser().Parse(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(sdf)));
+
+        Assert.False(result.ParseSucceeded);
+        Assert.Contains(result.Messages, m => m.Text.Contains(message));
+    }
+
     [Fact]
     public void SdfParser_ParsesSectionsPortsAndServices()
     {
