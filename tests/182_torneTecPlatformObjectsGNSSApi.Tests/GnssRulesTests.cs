@@ -133,6 +133,16 @@ namespace torneTec.PlatformObjects.GNSSApi.Tests
         }
 
         [Fact]
+        public void Decoder_RejectsAnUnknownHemisphereLetterAndSkipsATruncatedIdentifier()
+        {
+            var decoder = GNSSSentencesDecoderFactory.CreateDecoder();
+
+            var hemisphere = Assert.Throws<GNSSApiException>(() => decoder.Parse("$GPGGA,123519,4807.038,X,01131.000,E,1,08,0.9,545.4,M,46.9,M,,*47"));
+            Assert.Contains("'X' recived", hemisphere.Message);
+            Assert.Null(decoder.Parse("$G"));
+        }
+
+        [Fact]
         public void Capture_RefusesChangesWhileRunningAndStartsOnlyWithVariables()
         {
             using (var receiver = new GnssReceiver())
