@@ -144,6 +144,43 @@ namespace SystemAnalysisTests
         }
 
         [Fact]
+        public void AnElementOfATopLevelPortConnectedOnlyInsideHasTheInnerElementAsItsConnectionEndpoint()
+        {
+            // The root composition's P port "Ext" delegates to the P port "Out" of its component A; nothing connects Ext outside.
+            var store = new ModelStore();
+            var system = store.Create<ISystem>("Sys");
+            var top = store.Create<ICompositionSwComponentType>("Top");
+            var typeA = store.Create<IApplicationSwComponentType>("SwcTypeA");
+            var senderReceiver = store.Create<ISenderReceiverInterface>("If");
+            senderReceiver.DataElements.AddNew().ShortName.Set("E");
+            var outPort = typeA.Ports.AddNewPPortPrototype(false);
+            outPort.ShortName.Set("Out");
+            outPort.ProvidedInterfaceTref.Set(senderReceiver);
+            var a = top.Components.AddNew();
+            a.ShortName.Set("A");
+            a.TypeTref.Set(typeA);
+            var ext = top.Ports.AddNewPPortPrototype(false);
+            ext.ShortName.Set("Ext");
+            ext.ProvidedInterfaceTref.Set(senderReceiver);
+            var delegation = store.Create<IDelegationSwConnector>("Delegation", top);
+            top.Connectors.Add(delegation);
+            delegation.OuterPortRef.Set(ext);
+            store.CreatedTypes[(typeof(IDelegationSwConnector), typeof(IAnyInstanceRef))] = typeof(IPPortInCompositionInstanceRef);
+            var inner = (IPPortInCompositionInstanceRef)delegation.InnerPortIref.SetNew();
+            inner.ContextComponentRef.Set(a);
+            inner.TargetPPortRef.Set(outPort);
+            system.RootSoftwareCompositions.AddNew().SoftwareCompositionTref.Set(top);
+
+            var root = new SystemInstance(system).RootComposition;
+
+            var extElement = root.Ports[ext].Interface.ElementsByName["E"];
+            var outElement = root.Components[a].Ports[outPort].Interface.ElementsByName["E"];
+            var endpoints = Assert.Single(extElement.GetConnectionEndpoints());
+            Assert.Same(outElement, endpoints.Item1);
+            Assert.Same(extElement, endpoints.Item2);
+        }
+
+        [Fact]
         public void ASystemWithoutRootCompositionHasNoInstanceTree()
         {
             var store = new ModelStore();
