@@ -62,9 +62,8 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
 			result.Append("(");
 			result.Append(Name);
 			IList list = Args;
-			// The argument list is printed only with two or more entries, so a single argument
-			// never shows in the text.
-			if (list != null && list.Count > 1)
+			// The argument list is printed when it has at least one entry.
+			if (list != null && list.Count > 0)
 			{
 				result.Append("(");
 				bool first = true;
