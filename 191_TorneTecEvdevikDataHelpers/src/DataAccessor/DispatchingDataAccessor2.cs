@@ -606,9 +606,8 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
             manyArgsString.Append(this.Name);
 
             var args = this.Args;
-            // The argument list is printed only when there are at least two arguments. A single
-            // argument is left out.
-            if (args != null && args.Count > 1)
+            // The argument list is printed when there is at least one argument.
+            if (args != null && args.Count > 0)
             {
                 manyArgsString.Append("(");
                 var first = true;
