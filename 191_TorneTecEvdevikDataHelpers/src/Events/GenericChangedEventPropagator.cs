@@ -284,9 +284,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Events {
 		}
 		
 		private static bool IsRelevantRelationAccessorChange<T2>(ForestChangedEventArgs<T2> args, bool topNodesRelevant, Functor<T2, bool> fIsRelevantChildChange) {
-			// No child details available: treat the change as relevant.
+			// No child details available: treat the change as relevant unless top nodes changed and are not relevant.
 			if (((args == null) ? null : args.ChildrenChanged) == null) {
-				return true;
+				return args == null || topNodesRelevant || !args.TopNodesChanged;
 			}
 			if (topNodesRelevant && args.TopNodesChanged) {
 				return true;
