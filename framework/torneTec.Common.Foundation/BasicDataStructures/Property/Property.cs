@@ -221,6 +221,21 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
             get { return settable ?? base.SettableFunction; }
             set { settable = value; }
         }
+
+        private IFunction<Pair<T, string>, object> additionalInformation;
+        private IFunction<Pair<Pair<T, string>, object>, bool> additionalInformationSetter;
+
+        public override IFunction<Pair<T, string>, object> IndividualAdditionalInformationFunction
+        {
+            get { return additionalInformation ?? base.IndividualAdditionalInformationFunction; }
+            set { additionalInformation = value; }
+        }
+
+        public override IFunction<Pair<Pair<T, string>, object>, bool> IndividualAdditionalInformationSetterFunction
+        {
+            get { return additionalInformationSetter ?? base.IndividualAdditionalInformationSetterFunction; }
+            set { additionalInformationSetter = value; }
+        }
     }
 
     /// <summary>A property that passes everything to another (decorated) property, and its Changed events.</summary>
