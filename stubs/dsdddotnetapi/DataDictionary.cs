@@ -207,11 +207,11 @@ namespace dsdddotnetapi
             return DdCDDConstants._DD_OK;
         }
 
-        /// <summary>Copies one property of another object to this one.</summary>
-        public ushort CopyProperty(DSCDDObject source, string property, bool recursive)
+        /// <summary>Copies one property of this object to the given target object.</summary>
+        public ushort CopyProperty(DSCDDObject target, string property, bool recursive)
         {
             object value = null;
-            return source.Get(property, ref value) == DdCDDConstants._DD_OK ? Set(property, value) : DdCDDConstants.DDF_ERROR;
+            return Get(property, ref value) == DdCDDConstants._DD_OK ? target.Set(property, value) : DdCDDConstants.DDF_ERROR;
         }
 
         /// <summary>Creates this object as a new child of the given parent and binds it to it.</summary>
