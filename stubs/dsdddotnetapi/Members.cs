@@ -249,7 +249,12 @@ namespace dsdddotnetapi
 
     public partial class DSCDDTypedef
     {
-        public DSCDDTypedefComponent AddComponent(string name, ref ushort err, bool setSubItemsToDefault) => Add(name, ref err, h => new DSCDDTypedefComponent(h), "TypedefComponent");
+        public DSCDDTypedefComponent AddComponent(string name, ref ushort err, bool setSubItemsToDefault)
+        {
+            // The error code tells of this add alone.
+            err = DdCDDConstants._DD_OK;
+            return Add(name, ref err, h => new DSCDDTypedefComponent(h), "TypedefComponent");
+        }
 
         public ushort CreateComponents() => CreateChild("Components", "Components");
 
