@@ -553,7 +553,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             int isPosEdge = 0;
             double lastValue = yBuffer[0];
-            double lastExtremePos = 0;
+            double lastExtremePos = yBuffer[0];
             double extremeDeltaPos = 0;
             double extremePos = 0;
             for (int i = 1; i < yBuffer.Length; i++)
