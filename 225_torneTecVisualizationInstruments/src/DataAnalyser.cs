@@ -704,7 +704,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             double lastValue = yBuffer[0];
 
-            double xOldExtremeValue = 0;
+            double xOldExtremeValue = yBuffer[0];
             double yOldExtremeValue = 0;
 
             double relativeExtremeValue = 0;
