@@ -86,8 +86,12 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             InterfaceFactoryNewMonitoring interfaceFactory = new InterfaceFactoryNewMonitoring();
             IDataAquisition dataAcquisition = DataAquisitionFactory.GetAquisition(platform.DataAquisitionSupport, platform.BusType, identifier, interfaceFactory);
             var dataAquisitionStateHandler = new DataAquisitionStateHandler(dataAcquisition, platform);
-            // The indexer assignment replaces an existing handler for the same client without
-            // disposing it.
+            // A client added again without being removed is removed first, so its previous
+            // handler and detectors are disposed before they are replaced.
+            if (monitoringDataRegistry.ClientHandlerMapping.ContainsKey(monitoringClient))
+            {
+                RemoveMonitoringClient(monitoringClient);
+            }
             monitoringDataRegistry.ClientHandlerMapping[monitoringClient] = dataAquisitionStateHandler;
 
             // The cast throws InvalidCastException when the user object is not an IMonitor. By
