@@ -182,8 +182,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 foreach (var variableType in variableTypes)
                 {
                     // AcceptableVariableTypes is mapped for each selected variable; GetMappedType
-                    // throws for any type that is not in its table.
-                    if (!this.selectVariableDialogConfiguration.AcceptableVariableTypes.Any(c => this.GetMappedType(c) == variableType))
+                    // throws for any type that is not in its table. A configuration that names no
+                    // acceptable types (null) restricts none.
+                    if (this.selectVariableDialogConfiguration.AcceptableVariableTypes != null && !this.selectVariableDialogConfiguration.AcceptableVariableTypes.Any(c => this.GetMappedType(c) == variableType))
                     {
                         result = false;
                         break;
