@@ -9,7 +9,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
     {
         private void SelectVariable()
         {
-            var configuration = new SelectVariableDialogConfiguration { AllowMultiSelection = false };
+            var configuration = new SelectVariableDialogConfiguration { AllowMultiSelection = false, CanUserEditFilter = true };
             if (this.variableBrowser.ShowSelectVariableDialog(configuration, this.GetMappedVariable(), out var selected) && selected?.Length == 1)
             {
                 this.MappedVariableIdentifier = this.VariableIdentifierConverter.FromVariable(selected[0]);
