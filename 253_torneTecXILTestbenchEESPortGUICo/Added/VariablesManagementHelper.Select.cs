@@ -14,7 +14,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
             variableName = string.Empty;
             var browser = ServiceAccess.GetService<IVariablesManagement>()?.VariableBrowser;
             if (browser == null
-                || !browser.ShowSelectVariableDialog(new SelectVariableDialogConfiguration { AllowMultiSelection = false }, null, out IVariable[] selected)
+                || !browser.ShowSelectVariableDialog(new SelectVariableDialogConfiguration { AllowMultiSelection = false, CanUserEditFilter = true }, null, out IVariable[] selected)
                 || selected == null || selected.Length == 0 || selected[0] == null)
             {
                 return false;
