@@ -179,7 +179,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                     return false;
                 }
                 // Compares with reference equality, unlike Equals below.
-                return (((this.Identifier == obj2.Identifier) && (this.Parent == obj2.Parent)) && (this.OwningRelationAccessor == obj2.OwningRelationAccessor));
+                return (((this.Identifier == obj2.Identifier) && (this.Parent == obj2.Parent)) && (this.OwningRelationAccessor == obj2.OwningRelationAccessor)) && (this.RepresentedRelationAccessor == obj2.RepresentedRelationAccessor);
             }
 
             /// <summary>
