@@ -293,10 +293,10 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
             // down under each host.
             if (promoted)
             {
-                // This matches on key value only, across all groups, not on membership of oB in a
-                // group.
+                // oB must be a member of a group with its key value, as pooling leaves out the
+                // children of hosts without duplicates.
                 return conflictHierarchy.TopNodes
-                    .Any(obj => HasConflict(obj, value));
+                    .Any(obj => HasConflict(obj, value) && ((Pair<T, ISet<IObjectBase>>)obj).Second.Contains(oB));
             }
 
             return conflictHierarchy.TopNodes
