@@ -320,6 +320,11 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 }
                 err |= task.SetUseActivatingAlarm(useActivatingAlarm);
 
+                if (err != 0) {
+                    MessageService.Submit(new TLViewDDErrorMessage("Unable to create DD object: '%1'", "/Pool/RTOS/" + name));
+                    return null;
+                }
+
                 dd.Tasks.Add(taskId, task.Handle);
                 taskId.DdHandle = task.Handle;
             }
