@@ -24,6 +24,8 @@ namespace torneTec.Common.VariableSelectionControl.Tests
             Assert.False(model.CanExecuteConfirmCommand(null));
 
             model.SelectedVariables.Add(new LegacyVariable("in1", VDVariableTypeConstants.Input));
+            Assert.False(model.CanExecuteConfirmCommand(null));
+            model.SelectedVariables.RemoveAt(0);
             Assert.True(model.CanExecuteConfirmCommand(null));
 
             model.ConfirmDialog();

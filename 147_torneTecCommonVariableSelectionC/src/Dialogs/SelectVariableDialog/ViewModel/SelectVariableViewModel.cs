@@ -259,26 +259,30 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.SelectVariableDialog.
         }
 
         /// <summary>
-        /// Returns false when nothing is selected. The outer loop never resets the result, so one
-        /// selected variable of a valid type is enough to enable Confirm, even if the others have
-        /// invalid types.
+        /// Returns false when nothing is selected. Confirm is enabled only if every selected
+        /// variable has a valid type.
         /// </summary>
         public Boolean CanExecuteConfirmCommand(Object confirmParam)
         {
             Boolean result = false;
             if (this.SelectedVariables.Count > 0)
             {
+                result = true;
                 foreach (var variableItem in this.SelectedVariables)
                 {
+                    Boolean isValid = false;
                     foreach (VsVariableTypeConstants variableType in this.ValidVariableTypes)
                     {
                         if (variableItem.Type == this.GetVDVariableTypeConstant(variableType))
                         {
-                            result = true;
-                            // This break only leaves the type loop. The outer loop goes on, but
-                            // the result stays true.
+                            isValid = true;
                             break;
                         }
+                    }
+                    if (!isValid)
+                    {
+                        result = false;
+                        break;
                     }
                 }
             }
