@@ -21,8 +21,8 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.VariableTypeFilterDia
      #region Construction
 
      /// <summary>
-     /// The provider owns one dialog created with it, so the window and its view model persist
-     /// between calls.
+     /// The dialog of the provider; ShowDialog replaces it by a new one with the same state once it
+     /// has closed.
      /// </summary>
      private VariableTypeFilterDialog filterDialog = new VariableTypeFilterDialog();
 
@@ -109,6 +109,19 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.VariableTypeFilterDia
         }
 
         bool? dialogResult = FilterDialog.ShowDialog();
+
+        // A closed window cannot be shown again, so carry its state into a new one; the new list
+        // starts with every type, so it is cleared first to keep removed types out.
+        VariableTypeFilterDialog closedDialog = filterDialog;
+        filterDialog = new VariableTypeFilterDialog();
+        filterDialog.DialogTitle = closedDialog.DialogTitle;
+        filterDialog.DialogCallback = closedDialog.DialogCallback;
+        filterDialog.LogicalExpression = closedDialog.LogicalExpression;
+        filterDialog.VariableTypes.Clear();
+        foreach (VsVariableTypeConstants variableType in closedDialog.VariableTypes)
+        {
+           filterDialog.VariableTypes.Add(variableType);
+        }
 
         // A false or null result, such as closing the window, counts as Cancel.
         return (dialogResult.HasValue && dialogResult.Value) ? FilterDialogResult.OK : FilterDialogResult.Cancel;
