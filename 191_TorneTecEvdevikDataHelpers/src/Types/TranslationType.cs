@@ -140,8 +140,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
                 // text translates back only under the culture it was produced in.
                 foreach ( var val in elemType.Values)
                 {
-                    var resKey = resKeyPrefix + suffixFunctor(val);
-                    if ((resMan.GetString(resKey) ?? resKey) == str)
+                    if (translateFunctor(val) == str)
                         return new[] {val};
                 }
                 return Enumerable.Empty<object>();
