@@ -296,18 +296,18 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
                 // oB must be a member of a group with its key value, as pooling leaves out the
                 // children of hosts without duplicates.
                 return conflictHierarchy.TopNodes
-                    .Any(obj => HasConflict(obj, value) && ((Pair<T, ISet<IObjectBase>>)obj).Second.Contains(oB));
+                    .Any(obj => HasConflict(obj, value, oB));
             }
 
             return conflictHierarchy.TopNodes
                 .Any(topNode => conflictHierarchy.Children(topNode)
-                    .Any(obj => HasConflict(obj, value) && ((Pair<T, ISet<IObjectBase>>)obj).Second.Contains(oB)));
+                    .Any(obj => HasConflict(obj, value, oB)));
         }
 
-        private static bool HasConflict(object oB, T value)
+        private static bool HasConflict(object oB, T value, IObjectBase member)
         {
             if (oB is Pair<T, ISet<IObjectBase>> hostClosure)
-                return hostClosure.First.Equals(value);
+                return hostClosure.First.Equals(value) && hostClosure.Second.Contains(member);
 
             return false;
         }
