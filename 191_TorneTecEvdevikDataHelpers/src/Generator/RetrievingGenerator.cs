@@ -190,7 +190,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Generator {
             // or several relations, or no parent, produce nothing.
             if (nextGen == null) {
                 // take generator
-                var relation = relResult.Take(2).Count() == 1 ? relResult.First() : null;
+                var firstTwo = relResult.Take(2).ToList();
+                var relation = firstTwo.Count == 1 ? firstTwo[0] : null;
                 if (relation == null) {
                     return Enumerable.Empty<IObjectBase>();
                 }
