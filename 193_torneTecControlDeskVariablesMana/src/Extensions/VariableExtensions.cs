@@ -268,9 +268,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             switch (expressionType)
             {
                 case VsVariableFilterExpressionTypeConstants.VsVariableFilterExpressionTypeVariableType:
-                    // Only the first logical condition is checked. An empty condition list throws
-                    // here instead of returning false.
-                    var cond = expression.FilterExpression.LogicalConditions[0] as IVsVariableTypeFilterCondition;
+                    // Only the first logical condition is checked. An empty condition list gives
+                    // a null condition.
+                    var cond = expression.FilterExpression.LogicalConditions.FirstOrDefault() as IVsVariableTypeFilterCondition;
                     // A null condition, or one of the wrong type, gives a null count, and null > 0
                     // is false.
                     if (cond?.VariableTypes.Count > 0)
@@ -280,7 +280,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
                     break;
                 case VsVariableFilterExpressionTypeConstants.VsVariableFilterExpressionTypeWildcard:
-                    var cond2 = expression.FilterExpression.LogicalConditions[0] as IVsVariableWildcardFilterCondition;
+                    var cond2 = expression.FilterExpression.LogicalConditions.FirstOrDefault() as IVsVariableWildcardFilterCondition;
                     // The wildcard must be non-empty. A wildcard of only whitespace still counts
                     // as valid.
                     if (!string.IsNullOrEmpty(cond2?.Wildcard))
