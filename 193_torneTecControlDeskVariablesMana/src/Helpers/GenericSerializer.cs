@@ -194,6 +194,10 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     var nestedObject = Activator.CreateInstance(property.PropertyType);
                     var nestedSectionPath = sectionPath + "\\" + property.Name;
                     Deserialize(readSettings, nestedSectionPath, nestedObject);
+                    if (property.CanWrite)
+                    {
+                        property.SetValue(objectToDeserialize, nestedObject);
+                    }
                 }
             }
         }
@@ -407,8 +411,14 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         /// <returns>The converted value.</returns>
         private static object ConvertValueToColor(object @object)
         {
-            // This cast throws on a null or empty string or on text ColorConverter cannot parse.
-            var result = (Color?)ColorConverter.ConvertFromString(Convert.ToString(@object));
+            // A null or empty string yields black; this cast throws on text ColorConverter cannot parse.
+            var text = Convert.ToString(@object);
+            if (string.IsNullOrEmpty(text))
+            {
+                return Colors.Black;
+            }
+
+            var result = (Color?)ColorConverter.ConvertFromString(text);
             if (result != null)
             {
                 return (Color)result;
