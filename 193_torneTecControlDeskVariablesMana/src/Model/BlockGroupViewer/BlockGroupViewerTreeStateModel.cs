@@ -64,7 +64,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                                 // descendant would gather overlapping variables. So the new group
                                 // must neither lie on a selected group's path nor have a selected
                                 // group on its own path.
-                                toReturn = EnsureGroupIsNotInPathOfSelectedGroups(selectedGroups, blockGroup) &&
+                                toReturn = toReturn && EnsureGroupIsNotInPathOfSelectedGroups(selectedGroups, blockGroup) &&
                                            EnsureSelectedGroupsAreNotInPathOfGroup(selectedGroups, blockGroup);
                             }
                         }
