@@ -125,8 +125,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         public bool BlockGroupVisible
         {
             get => blockGroupVisible;
-            // Any exception thrown here, including one from a PropertyChanged handler, is
-            // swallowed, so the value may already be stored even though the notification failed.
+            // Any exception thrown here, including one from a PropertyChanged handler, reaches
+            // the caller; the value may already be stored even though the notification failed.
             set
             {
                 try
@@ -135,6 +135,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
