@@ -279,8 +279,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             {
                 // Needs exactly one selected row that holds exactly one variable, and that
                 // variable must be an IVariableReference.
-                if (LanranexVariableViewer.TreeMetaModel.TreeStateModel.SelectedCount == 1)
-                    canExecute = LanranexVariableViewer.GetSelectedVariables().Count==1 && LanranexVariableViewer.GetSelectedNodeInfos().Any(c => c.Tag.Variable is IVariableReference);
+                canExecute = LanranexVariableViewer.TreeMetaModel.TreeStateModel.SelectedCount == 1
+                    && LanranexVariableViewer.GetSelectedVariables().Count==1 && LanranexVariableViewer.GetSelectedNodeInfos().Any(c => c.Tag.Variable is IVariableReference);
             }
 
             else if (command == LanranexCommands.DeactivateFilter || command == LanranexCommands.StandardFilter || command == LanranexCommands.WildcardFilter)
