@@ -261,10 +261,10 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     // When breadcrumbSelectionEnabled is false, only the property is updated and
                     // the group tree selection is left as it is, so a selection coming from the
                     // tree can update the breadcrumb without being sent back to the tree.
-                    if (breadcrumbSelectionEnabled)
+                    if (breadcrumbSelectionEnabled && value != null)
                     {
-                        // value is dereferenced without a check, so setting this to null while
-                        // breadcrumb selection is enabled throws.
+                        // A null value only clears the property and leaves the group tree
+                        // selection as it is.
                         this.LanranexBlockGroupControl.Select(value.Object, true, false);
                     }
                 }
