@@ -112,7 +112,10 @@ using torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Commands;
                     }
                     foreach (ILanranexFavoriteNode node in selectedNodes)
                     {
-                        FavoriteAccessManager.FavoriteAccess.SetChecked(node.Object, false, this.FavoriteAccessManager);
+                        if (node != null)
+                        {
+                            FavoriteAccessManager.FavoriteAccess.SetChecked(node.Object, false, this.FavoriteAccessManager);
+                        }
                     }
                     MetaModel.FavoriteViewerMetaModel.FavoriteAccessManager.FavoriteAccess.EndTransaction();
 					return; // C# 'break' statement kludged as 'return'
