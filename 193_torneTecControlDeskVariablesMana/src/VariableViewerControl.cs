@@ -541,8 +541,9 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
             }
             finally
             {
