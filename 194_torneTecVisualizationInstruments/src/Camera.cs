@@ -54,7 +54,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             { CameraAngles.Left, new Angle(0, 90, 0) },
             { CameraAngles.Right, new Angle(0, 270, 0) },
             { CameraAngles.Top, new Angle(90, 0, 0) },
-            { CameraAngles.Bottom, new Angle(90, 0, 90) },
+            { CameraAngles.Bottom, new Angle(-90, 0, 0) },
         };
 
         private CameraAngles cameraAngle;
@@ -491,12 +491,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         [HelpID(503461077)]
         public bool Orthographic
         {
-            get => this.ViewInstance?.Camera != null
-                   ? this.ViewInstance.Camera.Projection == ProjectionType.Orthographic
-                   : this.orthographic;
+            get => this.orthographic;
             // Changing the projection rebuilds the camera, then sets a predefined angle again so
-            // the predefined view is applied for the new projection. The getter prefers the
-            // chart's actual projection once a view exists.
+            // the predefined view is applied for the new projection. The getter returns the
+            // stored setting, which also holds while the instrument is inactive.
             set
             {
                 if (this.orthographic == value)
@@ -655,7 +653,18 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             if (this.ViewInstance != null)
                 this.ViewInstance.CameraViewChanged -= this.ViewInstance_CameraViewChanged;
             if (this.Instrument?.Chart?.ChartInstance != null)
+            {
                 this.Instrument.Chart.ChartInstance.BeforeRendering -= this.OwnerChart_BeforeRendering;
+                this.Instrument.Chart.ChartInstance.MouseDown -= this.ChartInstance_MouseDown;
+                this.Instrument.Chart.ChartInstance.MouseCaptureChanged -= this.ChartInstance_MouseCaptureChanged;
+                this.Instrument.Chart.ChartInstance.MouseMove -= this.ChartInstance_MouseMove;
+                this.Instrument.Chart.ChartInstance.SizeChanged -= this.ChartInstance_SizeChanged;
+            }
+            if (this.Instrument?.Items != null)
+            {
+                this.Instrument.Items.Cuboids.CollectionChanged -= this.Items_CollectionChanged;
+                this.Instrument.Items.Rectangles.CollectionChanged -= this.Items_CollectionChanged;
+            }
             if (this.Instrument?.Chart?.Axes != null)
                 this.Instrument.Chart.Axes.PropertyChanged -= this.ChartAxes_PropertyChanged;
         }
