@@ -259,14 +259,13 @@ public class Chart3D : MarshalByRefObject, IViChart3D, IChart3DInternal, IIsVali
 	}
 
 	/// <summary>
-	/// Rebuilds the chart from the saved layout. The setter runs on ClipContent here while
-	/// Instrument is already set, so restoring it also marks the instrument modified when the saved
-	/// value is false.
+	/// Rebuilds the chart from the saved layout. ClipContent is restored straight into its field,
+	/// so loading does not mark the instrument modified.
 	/// </summary>
 	public Chart3D(SerializationInfo info, StreamingContext context)
 	{
 		Instrument = info.GetValue<Viewer3DInstrument>("Instrument");
-		ClipContent = info.GetBoolean("ClipContent");
+		clipContent = info.GetBoolean("ClipContent");
 		Title = info.GetValue<ChartTitle>("Title");
 		Camera = info.GetValue<Camera>("Camera");
 		Walls = info.GetValue<Walls>("Walls");
