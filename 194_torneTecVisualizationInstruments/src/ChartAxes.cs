@@ -261,14 +261,17 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         private Dictionary<AxesEnum, Axis3DBase> AxisInstances { get; set; }
         #region Methods
         /// <summary>
-        /// Only the PropertyChanged handlers are removed. DimensionChanged subscriptions stay
-        /// attached.
+        /// The PropertyChanged and DimensionChanged handlers are removed.
         /// </summary>
         public void Dispose()
         {
             this.XAxis.PropertyChanged -= XAxis_PropertyChanged;
             this.YAxis.PropertyChanged -= YAxis_PropertyChanged;
             this.ZAxis.PropertyChanged -= ZAxis_PropertyChanged;
+
+            this.XAxis.DimensionChanged -= XAxis_DimensionChanged;
+            this.YAxis.DimensionChanged -= YAxis_DimensionChanged;
+            this.ZAxis.DimensionChanged -= ZAxis_DimensionChanged;
         }
 
         public void GetObjectData(SerializationInfo info, StreamingContext context)
