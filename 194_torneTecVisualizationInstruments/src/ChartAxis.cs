@@ -963,8 +963,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             info.AddValue("Instrument", Instrument);
 
             info.AddValue("Visible", Visible);
-            info.AddValue("Color", Color);
-            info.AddValue("TicColor", TicColor);
+            info.AddValue("Color", color);
+            info.AddValue("TicColor", ticColor);
             info.AddValue("Title", Title);
 
             info.AddValue("Length", Length);
@@ -989,6 +989,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             fireDimensionChangedEvent = false;
 
             Title.Initialize();
+
+            UnregisterEvents();
 
             // The chart axis is detached while it is being configured. Property setters reached
             // during setup therefore do not push values to a half-built axis.
@@ -1056,8 +1058,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             AxisInstance = axis;
 
             // Events are registered again here because RangeChanged can only be subscribed once
-            // AxisInstance is set. Title, tick and instrument handlers are added again on every
-            // call.
+            // AxisInstance is set. Earlier subscriptions are removed above, so handlers are not
+            // doubled.
             RegisterEvents();
 
             fireDimensionChangedEvent = true;
@@ -1083,7 +1085,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 // sits. If the new minimum is below the current chart maximum, the minimum goes
                 // first. Otherwise the maximum is raised first, so the chart axis never holds a
                 // minimum above its maximum.
-                if (Minimum < axisInstance.Maximum)
+                if ((active ? Minimum : minIfInactive) < axisInstance.Maximum)
                 {
                     axisInstance.Minimum = active ? Minimum : minIfInactive;
                     axisInstance.Maximum = active ? Maximum : maxIfInactive;
