@@ -183,10 +183,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                     if (FillInstance != null)
                     {
                         // Writes the effective colour, not the value just set, so with custom
-                        // colours off the fill stays black. Colour and gradient colour are the
-                        // same, which gives a flat fill.
-                        FillInstance.Color = Color;
-                        FillInstance.GradientColor = Color;
+                        // colours off the fill stays black, and an inactive instrument keeps the
+                        // system control colour. Colour and gradient colour are the same, which
+                        // gives a flat fill.
+                        FillInstance.Color = Instrument.IsActive ? Color : SystemColors.Control;
+                        FillInstance.GradientColor = Instrument.IsActive ? Color : SystemColors.Control;
                     }
                 }
             }
@@ -255,9 +256,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             info.AddValue("ChartBackground_Version", 1);
             info.AddValue("Instrument", Instrument);
             info.AddValue("Picture", Picture);
-            // Saves the effective colour, so with custom colours off black is stored instead of
-            // the user's choice.
-            info.AddValue("Color", Color);
+            // Saves the stored colour, so the user's choice is kept even with custom colours off.
+            info.AddValue("Color", color);
         }
 
         /// <summary>
