@@ -240,9 +240,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
             set
             {
-                // Runs when no font is stored yet, even if value is null; it skips only when value
-                // equals the stored font.
-                if (!(font != null && font.Equals(value)))
+                // Runs when no font is set yet, even if value is null; it skips only when value
+                // equals the current font.
+                if (!(Font != null && Font.Equals(value)))
                 {
                     font = value;
                     SetModified();
@@ -356,8 +356,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             info.AddValue("ChartTitle_Version", 1);
             info.AddValue("Instrument", Instrument);
             info.AddValue("Text", Text);
-            // Saves the effective colour, so white is stored while custom colours are off.
-            info.AddValue("Color", Color);
+            // Saves the stored colour, so it is kept while custom colours are off.
+            info.AddValue("Color", color);
             info.AddValue("Font", Font);
         }
 
