@@ -399,10 +399,16 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         protected void OnValueChanged()
         {
             // Keeps the chart locked while ValueChanged handlers run so their updates apply as a
-            // batch. If a handler throws, UnlockChart is skipped.
+            // batch. UnlockChart still runs if a handler throws.
             LockChart();
-            ValueChanged?.Invoke(this, new ValueChangedEventArgs<T>(this.value));
-            UnlockChart();
+            try
+            {
+                ValueChanged?.Invoke(this, new ValueChangedEventArgs<T>(this.value));
+            }
+            finally
+            {
+                UnlockChart();
+            }
         }
 
         protected void SetModified()
