@@ -393,6 +393,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             timesItem.Click += TimesItem_Click;
             contextMenu.Items.Add(timesItem);
 
+            contextMenu.Closed += (sender, args) => contextMenu.BeginInvoke((Action)contextMenu.Dispose);
             contextMenu.Show(Cursor.Position);
         }
 
