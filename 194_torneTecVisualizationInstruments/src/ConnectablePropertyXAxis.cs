@@ -34,10 +34,14 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             {
                 return this.functionValues;
             }
-            // Each assignment adds another subscription; assigning the same map twice makes the
-            // handler run twice, and null throws.
+            // Each assignment moves the subscription from the previous map to the new one, and
+            // null throws.
             set
             {
+                if (this.functionValues != null)
+                {
+                    this.functionValues.ValueChanged -= this.FunctionValues_ValueChanged;
+                }
                 this.functionValues = value;
                 this.functionValues.ValueChanged += this.FunctionValues_ValueChanged;
             }
@@ -84,7 +88,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
                 // Any other array type, such as a 2D array, is rejected; non-array values are
                 // ignored.
-                if ((newValue == null) && (value is System.Array))
+                if ((newValue == null) && (objectArrayValue == null) && (value is System.Array))
                 {
                     throw new InvalidOperationException("The array has an unexpected dimension.");
                 }
