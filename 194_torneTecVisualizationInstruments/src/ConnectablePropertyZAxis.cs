@@ -74,10 +74,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                         doubleArray[i] = Convert.ToDouble(objectArrayValue[i]);
                     }
                     // An unchanged object array produces no assignment and no change event.
-                    if (this.Value == null || !this.Value.SequenceEqual(doubleArray))
+                    if (this.Value != null && this.Value.SequenceEqual(doubleArray))
                     {
-                        newValue = doubleArray;
+                        return;
                     }
+                    newValue = doubleArray;
                 }
 
                 // Other array types, such as 2D arrays, are rejected; non-array values are
