@@ -215,9 +215,12 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         public override void Dispose()
         {
             base.Dispose();
-            // This step assumes Instrument is non-null. Initialize tolerates a null Instrument,
-            // but this line does not.
-            Instrument.Chart.Axes.PropertyChanged -= ChartAxes_PropertyChanged;
+            // Initialize subscribes only when Instrument is non-null, so the handler is removed
+            // only in that case.
+            if (Instrument != null)
+            {
+                Instrument.Chart.Axes.PropertyChanged -= ChartAxes_PropertyChanged;
+            }
         }
 
         /// <summary>
