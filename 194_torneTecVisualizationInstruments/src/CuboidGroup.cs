@@ -183,9 +183,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         public override void Dispose()
         {
-            // Cleanup runs only when the view and series exist; otherwise the handlers were never
-            // fully attached and base.Dispose is skipped as well.
-            if (ViewInstance != null && cuboids != null)
+            // Handler cleanup runs only when the view exists, since the handlers are attached only
+            // then; base.Dispose runs in every case.
+            if (ViewInstance != null)
             {
                 if (cuboids != null && cuboids.Length > 0 && ViewInstance != null)
                 {
@@ -220,9 +220,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 Instrument.Chart.Axes.ZAxis.PropertyChanged -= Axis_PropertyChanged;
                 Instrument.Chart.PropertyChanged -= Chart_PropertyChanged;
                 ViewInstance.DimensionsChanged -= ViewInstance_DimensionsChanged;
-
-                base.Dispose();
             }
+
+            base.Dispose();
         }
 
         /// <summary>
@@ -464,9 +464,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         private void InitializeCuboids()
         {
-            // With count zero, or no view, nothing is rebuilt and any existing series are kept as
-            // they are.
-            if (count > 0 && ViewInstance != null)
+            // With no view nothing is rebuilt and any existing series are kept as they are; with
+            // count zero the old series are removed and the array becomes empty.
+            if (ViewInstance != null)
             {
                 // Old series are removed from the view and disposed before the array is replaced,
                 // so a rebuild never leaves orphaned series in the chart.
@@ -528,9 +528,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                                                                                                     values[AxesEnum.Y].Item2?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Y].Item2,
                                                                                                     values[AxesEnum.Z].Item2?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Z].Item2);
                     cuboids[index].PointStyle.Size3D.SetValues((float)size.X, (float)size.Y, (float)size.Z);
-                    var r0 = values[AxesEnum.X].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.X].Item3;
-                    var r1 = values[AxesEnum.Y].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Y].Item3;
-                    var r2 = values[AxesEnum.Z].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Z].Item3;
+                    var r0 = (values[AxesEnum.X].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.X].Item3) * AxisDefinition.Rotations[AxisDefinition.MappingReverse[AxesEnum.X]];
+                    var r1 = (values[AxesEnum.Y].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Y].Item3) * AxisDefinition.Rotations[AxisDefinition.MappingReverse[AxesEnum.Y]];
+                    var r2 = (values[AxesEnum.Z].Item3?.ElementAtOrDefault(index) ?? defaultValues[AxesEnum.Z].Item3) * AxisDefinition.Rotations[AxisDefinition.MappingReverse[AxesEnum.Z]];
                     // Rotations are converted only when the input and output orders differ, to
                     // avoid needless conversion work.
                     if (AxisDefinition.InputRotationOrder != AxisDefinition.OutputRotationOrder)
@@ -835,7 +835,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                     {
                         // Each rotation is scaled by the factor from AxisDefinition.Rotations for
                         // its mapped axis, for example a factor of -1 turns 30 into -30;
-                        // InitializeCuboids applies no such factor.
+                        // InitializeCuboids applies the same factor.
                         double rot0 = (values0 != null && values0.Length > index ? values0[index] : default2) * r0;
                         double rot1 = (values1 != null && values1.Length > index ? values1[index] : default1) * r1;
                         double rot2 = (values2 != null && values2.Length > index ? values2[index] : default3) * r2;
@@ -1120,8 +1120,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 // null array leaves the count unchanged.
                 if (cuboids == null || value.Length != cuboids.Length)
                 {
-                    // count is what InitializeCuboids reads; with a length of zero it returns
-                    // without touching the old series, so the previous cuboids stay on screen.
+                    // count is what InitializeCuboids reads; with a length of zero it removes the
+                    // old series and leaves an empty array.
                     count = value.Length;
                     InitializeCuboids();
                 }
