@@ -213,6 +213,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         bool ICuboidGroupTemplatesInternal.Remove(object index)
         {
+            if (index is int iIndex && (iIndex < 0 || iIndex >= this.Count))
+                return false;
             CuboidGroupTemplate template = ((ICuboidGroupTemplatesInternal)this).Item(index) as CuboidGroupTemplate;
             return template != null && this.Remove(template);
         }
