@@ -457,9 +457,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         public override void Dispose()
         {
             // Handlers were only attached when Initialize created Instance, so with no instance
-            // there is nothing to detach and base disposal is also skipped.
+            // there is nothing to detach and only base disposal runs.
             if (ViewInstance == null || Instance == null)
             {
+                base.Dispose();
                 return;
             }
 
