@@ -246,7 +246,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     {
       if (line == null)
         return;
-      View.OwnerChart.BeginUpdate();
+      View?.OwnerChart.BeginUpdate();
       View?.PointLineSeries3D.Remove(line);
       line = null;
       View?.OwnerChart.EndUpdate();
