@@ -411,16 +411,18 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         public bool Remove(DistanceTracking item)
         {
-            // Delete is called even on an item this collection does not hold.
+            // Delete is called only on an item this collection holds.
+            if (!distanceTrackingList.Contains(item))
+            {
+                return false;
+            }
             item?.Delete();
 
             CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, item));
 
             SetModified();
 
-            // The item is deleted and Remove is raised before the list is changed, and this runs
-            // even when the item was never in the list. The return value is the only sign that
-            // nothing was removed.
+            // The item is deleted and Remove is raised before the list is changed.
             return distanceTrackingList.Remove(item);
         }
 
@@ -478,9 +480,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             switch (eventArgs.Action)
             {
                 case NotifyCollectionChangedAction.Remove:
-                    // Only the first matching slot of each tracking is cleared. A tracking whose
-                    // FirstObject and SecondObject both point to the removed item keeps its
-                    // SecondObject link.
+                    // Every matching slot of each tracking is cleared, checking both slots.
                     foreach (var item in eventArgs.OldItems)
                     {
                         foreach (var dist in distanceTrackingList)
@@ -489,7 +489,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                             {
                                 dist.FirstObject = null;
                             }
-                            else if (dist.SecondObject == item)
+                            if (dist.SecondObject == item)
                             {
                                 dist.SecondObject = null;
                             }
