@@ -32,9 +32,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             base.OnPaint(e);
 
-            Rectangle validRectangle = e.ClipRectangle;
-            // The icon is drawn in a square on the left whose side is the clip height, then inset
-            // by 3 pixels on each side. Example: a 22 px high clip gives a 16x16 icon.
+            Rectangle validRectangle = new Rectangle(Point.Empty, this.Size);
+            // The icon is drawn in a square on the left whose side is the item height, then inset
+            // by 3 pixels on each side. Example: a 22 px high item gives a 16x16 icon.
             validRectangle.Width = validRectangle.Height;
             validRectangle.Inflate(-3, -3);
             this.contextMenuItemContext.PaintIcon(e.Graphics, validRectangle);
