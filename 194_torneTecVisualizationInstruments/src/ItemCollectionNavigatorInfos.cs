@@ -21,8 +21,8 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
         this.itemCollectionNavigatorInfoContext = itemCollectionNavigatorInfoContext;
         itemNavigatorInfos = new List<ItemNavigatorInfo>();
 
-        // The child nodes are built once here; later additions or removals in the context are not
-        // mirrored into this list, only announced through the notification sink.
+        // The child nodes are built here; the indexer rebuilds them when the number of items in
+        // the context changes.
         for (var i = 0; i < this.itemCollectionNavigatorInfoContext.Count; i++)
         {
             itemNavigatorInfos.Add(new ItemNavigatorInfo(this.itemCollectionNavigatorInfoContext[i]));
@@ -42,7 +42,33 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
     internal INavigatorInfosCallback NotificationSink { get; private set; }
 
     /// <inheritdoc/>
-    public INavigatorInfo this[int index] => itemNavigatorInfos is not null && index < itemNavigatorInfos.Count ? itemNavigatorInfos[index] : default;
+    public INavigatorInfo this[int index]
+    {
+        get
+        {
+            SyncItemNavigatorInfos();
+            return itemNavigatorInfos is not null && index < itemNavigatorInfos.Count ? itemNavigatorInfos[index] : default;
+        }
+    }
+
+    private void SyncItemNavigatorInfos()
+    {
+        if (itemNavigatorInfos.Count == this.itemCollectionNavigatorInfoContext.Count)
+        {
+            return;
+        }
+
+        foreach (var info in itemNavigatorInfos)
+        {
+            info?.Dispose();
+        }
+
+        itemNavigatorInfos.Clear();
+        for (var i = 0; i < this.itemCollectionNavigatorInfoContext.Count; i++)
+        {
+            itemNavigatorInfos.Add(new ItemNavigatorInfo(this.itemCollectionNavigatorInfoContext[i]));
+        }
+    }
 
     /// <inheritdoc/>
     public IEnumerator<INavigatorInfo> GetEnumerator() => new NavigatorInfoEnumerator(this);
