@@ -112,8 +112,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void AddValueChanged(object component, EventHandler handler)
         {
-            // Only one grid handler is held; a later AddValueChanged call replaces it.
-            callback = handler;
+            // Grid handlers are combined; the property event is subscribed only once.
+            callback += handler;
+            connectableProperty.PropertyChanged -= Value_PropertyChanged;
             connectableProperty.PropertyChanged += Value_PropertyChanged;
         }
 
@@ -132,9 +133,12 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void RemoveValueChanged(object component, EventHandler handler)
         {
-            connectableProperty.PropertyChanged -= Value_PropertyChanged;
-            // Dropping the handler stops events after the grid has unsubscribed.
-            callback = null;
+            // Dropping the handler stops events to it after it has unsubscribed.
+            callback -= handler;
+            if (callback == null)
+            {
+                connectableProperty.PropertyChanged -= Value_PropertyChanged;
+            }
         }
 
         /// <inheritdoc />
