@@ -149,13 +149,17 @@ public class ObservablePointsCollection : ISerializable, IList<PointXYZ>, IList,
     }
 
     /// <summary>
-    /// Arrays other than PointXYZ[] are ignored without copying.
+    /// Arrays other than PointXYZ[] are copied through the non-generic collection copy.
     /// </summary>
     public void CopyTo(Array array, int index)
     {
         if (array is PointXYZ[] pointXYZArr)
         {
             CopyTo(pointXYZArr, index);
+        }
+        else
+        {
+            ((ICollection)points).CopyTo(array, index);
         }
     }
 
@@ -258,25 +262,24 @@ public class ObservablePointsCollection : ISerializable, IList<PointXYZ>, IList,
 
     private void Points_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
     {
-        // Keeps point subscriptions in step with Add and Remove. Replace events are not handled
-        // here, so points swapped in through the indexer are not subscribed.
-        if (e.Action == NotifyCollectionChangedAction.Add)
-        {
-            if (e.NewItems?.Count > 0)
-            {
-                foreach (var point in e.NewItems.Cast<PointXYZ>())
-                {
-                    point.PropertyChanged += Point_PropertyChanged;
-                }
-            }
-        }
-        else if (e.Action == NotifyCollectionChangedAction.Remove)
+        // Keeps point subscriptions in step with Add, Remove and Replace.
+        if (e.Action == NotifyCollectionChangedAction.Remove || e.Action == NotifyCollectionChangedAction.Replace)
         {
             if (e.OldItems?.Count > 0)
             {
                 foreach (var point in e.OldItems.Cast<PointXYZ>())
                 {
                     point.PropertyChanged -= Point_PropertyChanged;
+                }
+            }
+        }
+        if (e.Action == NotifyCollectionChangedAction.Add || e.Action == NotifyCollectionChangedAction.Replace)
+        {
+            if (e.NewItems?.Count > 0)
+            {
+                foreach (var point in e.NewItems.Cast<PointXYZ>())
+                {
+                    point.PropertyChanged += Point_PropertyChanged;
                 }
             }
         }
