@@ -384,6 +384,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 		/// <inheritdoc/>
 		public override void Delete()
 		{
+			if (IsBaseTemplate)
+				return;
+
 			// Removal from the list also makes IsValid false for this template.
 			Instrument.Templates.PointLines.Remove(this);
 		}
