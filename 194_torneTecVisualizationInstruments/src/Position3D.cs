@@ -127,9 +127,9 @@ public class Position3D<T> : ItemPart
     {
         // The first argument seems to order the components; X gets 300, Y 200 and Z 100, so
         // changing these values changes the order in which they are listed.
-        this.X.SetPropertyGridAttributes(300, Resources.POSITIONX_DISPLAYNAME, Resources.POSITIONX_DESCRIPTION, Resources.POSITIONX_DISPLAYNAME, Resources.POSITIONX_DESCRIPTION, HelpID.GraphView_Axes_Orientation);
-        this.Y.SetPropertyGridAttributes(200, Resources.POSITIONY_DISPLAYNAME, Resources.POSITIONY_DESCRIPTION, Resources.POSITIONY_DISPLAYNAME, Resources.POSITIONY_DESCRIPTION, HelpID.GraphView_Axes_Orientation);
-        this.Z.SetPropertyGridAttributes(100, Resources.POSITIONZ_DISPLAYNAME, Resources.POSITIONZ_DESCRIPTION, Resources.POSITIONZ_DISPLAYNAME, Resources.POSITIONZ_DESCRIPTION, HelpID.GraphView_Axes_Orientation);
+        this.X.SetPropertyGridAttributes(300, Resources.POSITIONX_DISPLAYNAME, Resources.POSITIONX_DESCRIPTION, Resources.POSITIONX_DISPLAYNAME, Resources.POSITIONX_DESCRIPTION, HelpID.Surface3D_Position_x);
+        this.Y.SetPropertyGridAttributes(200, Resources.POSITIONY_DISPLAYNAME, Resources.POSITIONY_DESCRIPTION, Resources.POSITIONY_DISPLAYNAME, Resources.POSITIONY_DESCRIPTION, HelpID.Surface3D_Position_y);
+        this.Z.SetPropertyGridAttributes(100, Resources.POSITIONZ_DISPLAYNAME, Resources.POSITIONZ_DESCRIPTION, Resources.POSITIONZ_DISPLAYNAME, Resources.POSITIONZ_DESCRIPTION, HelpID.Surface3D_Position_z);
     }
     #endregion Privates
 }
