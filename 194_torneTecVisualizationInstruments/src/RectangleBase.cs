@@ -216,7 +216,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
             // This removes the handler that Initialize added, so the chart does not keep the
             // disposed item alive through its event.
-            this.Instrument.Chart.Axes.PropertyChanged -= this.ChartAxes_PropertyChanged;
+            if (this.Instrument != null)
+            {
+                this.Instrument.Chart.Axes.PropertyChanged -= this.ChartAxes_PropertyChanged;
+            }
         }
 
         /// <summary>
@@ -239,6 +242,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 // The current axis definition is cached before subscribing, so the icons can be
                 // set at once, before any change event arrives.
                 this.AxisDefinition = this.Instrument.Chart.Axes.AxisDefinition;
+                this.Instrument.Chart.Axes.PropertyChanged -= this.ChartAxes_PropertyChanged;
                 this.Instrument.Chart.Axes.PropertyChanged += this.ChartAxes_PropertyChanged;
             }
 
