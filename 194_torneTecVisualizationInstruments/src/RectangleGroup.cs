@@ -489,8 +489,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         public override void Dispose()
         {
-            // Returns early when no series were built in a view.
-            if (ViewInstance == null || rectangles == null)
+            // Returns early when there is no view.
+            if (ViewInstance == null)
             {
                 return;
             }
@@ -506,11 +506,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                         ViewInstance.SurfaceGridSeries3D.Remove(rectangle);
                         rectangle.Dispose();
                     }
-                    ViewInstance.XAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
-                    ViewInstance.YAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
-                    ViewInstance.ZAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
                 }
             }
+            ViewInstance.XAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
+            ViewInstance.YAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
+            ViewInstance.ZAxisPrimary3D.RangeChanged -= Axis_RangeChanged;
             Visible.ValueChanged -= Visible_ValueChanged;
             Color.ValueChanged -= Color_ValueChanged;
             Picture.PropertyChanged -= Image_PropertyChanged;
@@ -774,9 +774,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         private void InitializeRectangles()
         {
-            // With a count of zero nothing is rebuilt, and any existing series are left in the
-            // view.
-            if (count > 0 && ViewInstance != null)
+            // With a count of zero any existing series are removed and the array is left
+            // empty.
+            if (ViewInstance != null)
             {
                 if (rectangles != null && rectangles.Length > 0)
                 {
