@@ -246,6 +246,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// </summary>
         bool IRectangleGroupsInternal.Remove(object index)
         {
+            if (index is int position && (position < 0 || position >= Count))
+            {
+                return false;
+            }
             RectangleGroup gri = ((IRectangleGroupsInternal)this).Item(index) as RectangleGroup;
             return gri != null && Remove(gri);
         }
