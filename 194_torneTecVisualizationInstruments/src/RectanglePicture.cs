@@ -452,11 +452,17 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 			try
 			{
 				TempFile tmpFile = FileHelper.GetTempFile();
-				tmpFile.WriteImage(Image);
-				IClientComponentCollection clientComponentCollection = ((InstrumentRoot)Instrument)?.InstrumentContainer?.GetClient();
-				string res = FileHelper.GetPermanentFile(tmpFile.Path, embeddedName, clientComponentCollection);
-				tmpFile.Dispose();
-				return res;
+				try
+				{
+					tmpFile.WriteImage(Image);
+					IClientComponentCollection clientComponentCollection = ((InstrumentRoot)Instrument)?.InstrumentContainer?.GetClient();
+					string res = FileHelper.GetPermanentFile(tmpFile.Path, embeddedName, clientComponentCollection);
+					return res;
+				}
+				finally
+				{
+					tmpFile.Dispose();
+				}
 			}
 			catch (Exception) when (!AutomationFlag.IsAutomated)
 			{ }
