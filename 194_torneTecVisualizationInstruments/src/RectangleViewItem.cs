@@ -148,6 +148,16 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             Visible.ValueChanged -= Visible_ValueChanged;
             Color.ValueChanged -= Color_ValueChanged;
             Picture.PropertyChanged -= Image_PropertyChanged;
+            Position.X.ValueChanged -= Transform_ValueChanged;
+            Position.Y.ValueChanged -= Transform_ValueChanged;
+            Position.Z.ValueChanged -= Transform_ValueChanged;
+            Rotation.X.ValueChanged -= Transform_ValueChanged;
+            Rotation.Y.ValueChanged -= Transform_ValueChanged;
+            Rotation.Z.ValueChanged -= Transform_ValueChanged;
+            Size.X.ValueChanged -= Transform_ValueChanged;
+            Size.Y.ValueChanged -= Transform_ValueChanged;
+            Size.Z.ValueChanged -= Transform_ValueChanged;
+            Size.PropertyChanged -= Size_PropertyChanged;
             Instrument.Chart.Axes.XAxis.PropertyChanged -= Axis_PropertyChanged;
             Instrument.Chart.Axes.YAxis.PropertyChanged -= Axis_PropertyChanged;
             Instrument.Chart.Axes.ZAxis.PropertyChanged -= Axis_PropertyChanged;
@@ -157,6 +167,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             // renders a disposed series.
             ViewInstance.SurfaceGridSeries3D.Remove(Instance);
             Instance?.Dispose();
+            Instance = null;
             base.Dispose();
         }
 
@@ -323,18 +334,17 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             Color.ValueChanged += Color_ValueChanged;
             Label.PropertyChanged += Label_PropertyChanged;
             Label.Text.PropertyChanged += LabelText_PropertyChanged;
-            // These lambdas are never detached in Dispose, so changing position, rotation or size
-            // after disposal still calls SetPoints; that returns early only because GetVertices
-            // finds no valid instance.
-            Position.X.ValueChanged += (_, _) => { SetPoints(); };
-            Position.Y.ValueChanged += (_, _) => { SetPoints(); };
-            Position.Z.ValueChanged += (_, _) => { SetPoints(); };
-            Rotation.X.ValueChanged += (_, _) => { SetPoints(); };
-            Rotation.Y.ValueChanged += (_, _) => { SetPoints(); };
-            Rotation.Z.ValueChanged += (_, _) => { SetPoints(); };
-            Size.X.ValueChanged += (_, _) => { SetPoints(); };
-            Size.Y.ValueChanged += (_, _) => { SetPoints(); };
-            Size.Z.ValueChanged += (_, _) => { SetPoints(); };
+            // These handlers are detached in Dispose, so changing position, rotation or size
+            // after disposal no longer calls SetPoints.
+            Position.X.ValueChanged += Transform_ValueChanged;
+            Position.Y.ValueChanged += Transform_ValueChanged;
+            Position.Z.ValueChanged += Transform_ValueChanged;
+            Rotation.X.ValueChanged += Transform_ValueChanged;
+            Rotation.Y.ValueChanged += Transform_ValueChanged;
+            Rotation.Z.ValueChanged += Transform_ValueChanged;
+            Size.X.ValueChanged += Transform_ValueChanged;
+            Size.Y.ValueChanged += Transform_ValueChanged;
+            Size.Z.ValueChanged += Transform_ValueChanged;
             Size.PropertyChanged += Size_PropertyChanged;
             ViewInstance.XAxisPrimary3D.RangeChanged += Axis_RangeChanged;
             ViewInstance.YAxisPrimary3D.RangeChanged += Axis_RangeChanged;
@@ -512,6 +522,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             // The surface only redraws after InvalidateData, so this comes last, after all
             // coordinates are set.
             Instance.InvalidateData();
+        }
+
+        private void Transform_ValueChanged(object sender, ValueChangedEventArgs<double> e)
+        {
+            SetPoints();
         }
 
         private void Size_PropertyChanged(object sender, PropertyChangedEventArgs e)
