@@ -193,12 +193,17 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             // Point lines are generated only when the whole file parsed without error, so a failed
             // import adds no items; earlier imports are not removed.
+            RoadLaneVector previousLaneVector = this.laneVector;
             string result = this.AnalyzeMatFile(filePath);
 
             // Generate point lines for the lane boundary segments
             if (string.IsNullOrEmpty(result))
             {
                 this.GeneratePointLines();
+            }
+            else
+            {
+                this.laneVector = previousLaneVector;
             }
 
             return result;
@@ -231,8 +236,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 return AutomationErrorNoValidFile;
             }
 
-            // The previous lane vector is replaced before parsing, so a failed parse leaves a
-            // partly filled vector in place.
+            // The previous lane vector is replaced before parsing; ImportRoadLanes puts it back
+            // if the parse fails.
             this.laneVector = new RoadLaneVector();
 
             // Lane vector
@@ -272,7 +277,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 int numberOfGeneralSettings = (int)laneVectorHeader.NumberOfGeneralSettings;
                 // The boundary and lane counts are only checked against the buffer length, which
                 // rejects negative or oversized counts before the arrays below are allocated.
-                if (!IsRangeInBuffer(doubleBuffer, generalSettingsBuffer, numberOfGeneralSettings)
+                if ((generalSettingsBuffer == 0 && numberOfGeneralSettings > 0)
+                    || !IsRangeInBuffer(doubleBuffer, generalSettingsBuffer, numberOfGeneralSettings)
                     || !IsRangeInBuffer(doubleBuffer, 0, laneVectorHeader.NumberOfLaneBoundaries)
                     || !IsRangeInBuffer(doubleBuffer, 0, laneVectorHeader.NumberOfLanes))
                 {
@@ -295,7 +301,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 {
                     // Lane boundary
                     laneBoundaryIndex = Array.IndexOf(doubleBuffer, StartMarkerLaneBoundaryIdentifier, laneBoundaryIndex) + 1;
-                    if (!IsRangeInBuffer(doubleBuffer, laneBoundaryIndex, 4))
+                    if (laneBoundaryIndex == 0 || !IsRangeInBuffer(doubleBuffer, laneBoundaryIndex, 4))
                     {
                         return AutomationErrorNoValidRoad;
                     }
@@ -319,7 +325,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                     for (int j = 0; j < laneBoundary.NumberOfSegments; j++)
                     {
                         segmentIndex = Array.IndexOf(doubleBuffer, SegmentStartIdentifier, segmentIndex) + 1;
-                        if (!IsRangeInBuffer(doubleBuffer, segmentIndex, 4))
+                        if (segmentIndex == 0 || !IsRangeInBuffer(doubleBuffer, segmentIndex, 4))
                         {
                             return AutomationErrorNoValidRoad;
                         }
@@ -369,6 +375,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                         }
 
                         this.laneVector.LaneBoundaries[i].Segments[j].ZPositions = zpos;
+                    }
+                }
 
                         // Lanes
                         int laneBufferIndex = 0;
@@ -376,7 +384,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                         for (int laneIndex = 0; laneIndex < this.laneVector.Lanes.Length; laneIndex++)
                         {
                             laneBufferIndex = Array.IndexOf(doubleBuffer, StartMarkerLaneIdentifier, laneBufferIndex) + 1;
-                            if (!IsRangeInBuffer(doubleBuffer, laneBufferIndex, 14))
+                            if (laneBufferIndex == 0 || !IsRangeInBuffer(doubleBuffer, laneBufferIndex, 14))
                             {
                                 return AutomationErrorNoValidRoad;
                             }
@@ -440,7 +448,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                             for (var k = 0; k < lane.NumberOfLanePairings; k++)
                             {
                                 lane.LanePairingsVector[k].Predecessor = (int)doubleBuffer[laneBufferIndex];
-                                lane.LanePairingsVector[k].Predecessor = (int)doubleBuffer[laneBufferIndex + 1];
+                                lane.LanePairingsVector[k].Successor = (int)doubleBuffer[laneBufferIndex + 1];
                                 laneBufferIndex += 2;
                             }
 
@@ -467,8 +475,6 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
                             this.laneVector.Lanes[laneIndex] = lane;
                         }
-                    }
-                }
             }
 
             return string.Empty;

@@ -1,9 +1,10 @@
 namespace torneTec.Visualization.Instruments.Viewer3D;
 
 /// <summary>
-/// One lane pairing, referencing a predecessor.
+/// One lane pairing, referencing a predecessor and a successor.
 /// </summary>
 internal struct RoadLinePairingVector
 {
     internal int Predecessor;
+    internal int Successor;
 }
