@@ -114,8 +114,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             angle = Math.Acos(angle);
             Vector3 cross = v1.Cross(v2);
             // The sign comes from the cross product against v; if the cross product is
-            // perpendicular to v, Sign returns 0 and the angle collapses to 0.
-            angle *= Math.Sign(cross.Dot(v));
+            // perpendicular to v, the angle keeps a positive sign.
+            int sign = Math.Sign(cross.Dot(v));
+            angle *= sign == 0 ? 1 : sign;
 
             x = Vector3.Rad2Deg(x);
             y = Vector3.Rad2Deg(y);
