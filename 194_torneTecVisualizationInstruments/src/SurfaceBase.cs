@@ -201,7 +201,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         public override void Dispose()
         {
-            Instrument.Chart.Axes.PropertyChanged -= ChartAxes_PropertyChanged;
+            if (Instrument != null)
+            {
+                Instrument.Chart.Axes.PropertyChanged -= ChartAxes_PropertyChanged;
+            }
             base.Dispose();
         }
 
