@@ -489,6 +489,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             Visible.ValueChanged -= Visible_ValueChanged;
             Wireframe.PropertyChanged -= Wireframe_PropertyChanged;
             Color.ValueChanged -= Color_ValueChanged;
+            FunctionValues.ValueChanged -= Points_ValueChanged;
+            HorizontalAxis.ValueChanged -= Points_ValueChanged;
+            VerticalAxis.ValueChanged -= Points_ValueChanged;
 
             ViewInstance.SurfaceGridSeries3D.Remove(Instance);
             Instance?.Dispose();
@@ -544,18 +547,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
             // These handlers keep the grid in sync whenever the values or either axis array is
             // replaced.
-            FunctionValues.ValueChanged += delegate
-            {
-                SetPoints();
-            };
-            HorizontalAxis.ValueChanged += delegate
-            {
-                SetPoints();
-            };
-            VerticalAxis.ValueChanged += delegate
-            {
-                SetPoints();
-            };
+            FunctionValues.ValueChanged += Points_ValueChanged;
+            HorizontalAxis.ValueChanged += Points_ValueChanged;
+            VerticalAxis.ValueChanged += Points_ValueChanged;
 
             // The points are written before the series is added to the view, so the series never
             // appears with an empty grid.
@@ -632,6 +626,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         private void Instance_MouseClick(object sender, MouseEventArgs e)
         {
             Select();
+        }
+
+        private void Points_ValueChanged<T>(object sender, ValueChangedEventArgs<T> e)
+        {
+            SetPoints();
         }
 
         private void RegisterEvents()
