@@ -72,9 +72,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 long numberOfMeasuredItems = 0L;
                 if (SourceValue is IValueStore4 valueStore)
                 {
-                    // The item count is put together from the high and low fields as (high << 1) +
-                    // low, e.g. high 2 and low 5 give 9.
-                    numberOfMeasuredItems = (valueStore.NumberOfMeasuredItemsHigh << 1) + valueStore.NumberOfMeasuredItemsLow;
+                    // The item count is split into a high and a low part that add up to it, e.g.
+                    // high 2 and low 5 give 7.
+                    numberOfMeasuredItems = (long)valueStore.NumberOfMeasuredItemsHigh + valueStore.NumberOfMeasuredItemsLow;
                 }
 
                 return numberOfMeasuredItems;
