@@ -105,10 +105,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void AddValueChanged(object component, EventHandler handler)
         {
-            callback = handler;
             // Listens to the connectable property, not to parent, so changes to the linked
             // property refresh this row.
-            connectableProperty.PropertyChanged += ConnectableProperty_PropertyChanged;
+            if (callback == null)
+                connectableProperty.PropertyChanged += ConnectableProperty_PropertyChanged;
+            callback += handler;
         }
 
         /// <inheritdoc />
@@ -133,8 +134,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void RemoveValueChanged(object component, EventHandler handler)
         {
-            connectableProperty.PropertyChanged -= ConnectableProperty_PropertyChanged;
-            callback = null;
+            callback -= handler;
+            if (callback == null)
+                connectableProperty.PropertyChanged -= ConnectableProperty_PropertyChanged;
         }
 
         /// <inheritdoc />
