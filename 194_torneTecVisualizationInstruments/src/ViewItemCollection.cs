@@ -102,7 +102,29 @@ public abstract class ViewItemCollection<T> : MarshalByRefObject, IList<T>, ISer
     public T this[int index]
     {
         get { return this.viewItems[index]; }
-        set { this.viewItems[index] = value; }
+        set
+        {
+            var oldItem = this.viewItems[index];
+            Instrument?.LockChart();
+            if (oldItem != null)
+            {
+                if (Instrument?.ConnectionObjectInternal is Viewer3DInstrumentConnectionObject connectionObject)
+                {
+                    foreach (var connectableProperty in oldItem.ConnectableProperties)
+                    {
+                        connectionObject.Disconnect(connectableProperty);
+                    }
+                }
+                oldItem.Dispose();
+            }
+            if (value != null)
+            {
+                value.Initialize();
+            }
+            Instrument?.UnlockChart();
+            this.viewItems[index] = value;
+            SetModified();
+        }
     }
 
     IItemBase IItemCollectionNavigatorContext.this[int index] => this[index];
@@ -266,6 +288,13 @@ public abstract class ViewItemCollection<T> : MarshalByRefObject, IList<T>, ISer
                         this[i].Delete();
                     }
                 }
+            }
+        }
+        else if (Instrument != null && Instrument.IsInsideInternalChartLock)
+        {
+            for (var i = Count - 1; i >= 0; i--)
+            {
+                Remove(this[i]);
             }
         }
         else
