@@ -40,6 +40,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     #region defines
 
     bool lockNameValidation;
+    bool collectionHandlersAttached;
 
     #endregion
 
@@ -306,8 +307,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     }
 
     /// <summary>
-    /// The handlers are added on every call and never removed, so each call to Initialize
-    /// (including every activation) adds another set. One ObjectChanged is raised at the end.
+    /// The handlers are added on the first call only, so later calls to Initialize (including every
+    /// activation) do not add another set. One ObjectChanged is raised at the end.
     /// </summary>
     public void Initialize()
     {
@@ -318,12 +319,16 @@ namespace torneTec.Visualization.Instruments.Viewer3D
       RectangleGroups.Initialize();
       Surfaces.Initialize();
 
-      Cuboids.CollectionChanged += (_, _) => OnObjectChanged();
-      Rectangles.CollectionChanged += (_, _) => OnObjectChanged();
-      PointLines.CollectionChanged += (_, _) => OnObjectChanged();
-      CuboidGroups.CollectionChanged += (_, _) => OnObjectChanged();
-      RectangleGroups.CollectionChanged += (_, _) => OnObjectChanged();
-      Surfaces.CollectionChanged += (_, _) => OnObjectChanged();
+      if (!collectionHandlersAttached)
+      {
+        collectionHandlersAttached = true;
+        Cuboids.CollectionChanged += (_, _) => OnObjectChanged();
+        Rectangles.CollectionChanged += (_, _) => OnObjectChanged();
+        PointLines.CollectionChanged += (_, _) => OnObjectChanged();
+        CuboidGroups.CollectionChanged += (_, _) => OnObjectChanged();
+        RectangleGroups.CollectionChanged += (_, _) => OnObjectChanged();
+        Surfaces.CollectionChanged += (_, _) => OnObjectChanged();
+      }
 
       OnObjectChanged();
     }
@@ -483,6 +488,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
           newName = name + "_" + viewItemNames[name];
           viewItemNames[name]++;
         }
+        viewItemNames.Add(newName, 0);
         name = newName;
       }
       else
@@ -705,9 +711,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
       info.AddValue("Wall_Version", 1);
       info.AddValue("Instrument", Instrument);
       info.AddValue("Visible", Visible);
-      // This writes the effective colour, so when custom colours are off, white is saved in place
-      // of the stored value.
-      info.AddValue("Color", Color);
+      // This writes the stored colour, so it is kept even when custom colours are off.
+      info.AddValue("Color", color);
     }
 
 
