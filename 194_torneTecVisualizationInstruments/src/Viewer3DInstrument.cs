@@ -1397,7 +1397,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         private void ItemsContextMenu_Click(object sender, EventArgs e)
         {
-            PropertyGrid.Dialogs.ConfigurationDialog cd = new PropertyGrid.Dialogs.ConfigurationDialog(Properties.Resources.DISPLAYEDITEMS_DISPLAYNAME)
+            using PropertyGrid.Dialogs.ConfigurationDialog cd = new PropertyGrid.Dialogs.ConfigurationDialog(Properties.Resources.DISPLAYEDITEMS_DISPLAYNAME)
             {
                 Items = new ViewItemsConfigurationCollectionDescriptor(this.Items),
                 Caption = Properties.Resources.DISPLAYEDITEMS_DISPLAYNAME,
