@@ -650,6 +650,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             // Drop coordinates are turned into screen coordinates with the instrument's
             // GetScreenCoordinates before the menu is shown at that point.
             Point position = this.Instrument.GetScreenCoordinates(new Point(x, y));
+            contextMenu.Closed += (sender, e) => contextMenu.BeginInvoke(new Action(contextMenu.Dispose));
             contextMenu.Show(position);
         }
 
