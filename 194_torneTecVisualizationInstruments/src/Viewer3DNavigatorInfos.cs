@@ -27,6 +27,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             // The handler rebuilds the list on every change. It is never unsubscribed, so Items
             // keeps this object alive for as long as Items lives.
             this.instrument.Items.ObjectChanged += new torneTec.Visualization.PropertyGrid.ObjectChangedEventHandler(Items_ObjectChanged);
+            Items_ObjectChanged(this, EventArgs.Empty);
         }
 
         public int Count => navigatorInfos.Count;
