@@ -417,11 +417,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             // While inactive the floor is forced visible, even if the user hid it, and its diffuse
             // and emissive colours switch to the system dark control colour, so the inactive view
             // shows a grey floor instead of an empty scene. Returning to active restores
-            // Bottom.Visible and sets diffuse and emissive to Bottom.Color, not the black that
-            // Initialize and the colour handler use.
+            // Bottom.Visible and sets diffuse and emissive to black with the alpha of Bottom.Color,
+            // as the colour handler does.
             ViewInstance.WallOnBottom.Visible = (!active) || Bottom.Visible;
-            ViewInstance.WallOnBottom.Material.DiffuseColor = active ? Bottom.Color : System.Drawing.SystemColors.ControlDarkDark;
-            ViewInstance.WallOnBottom.Material.EmissiveColor = active ? Bottom.Color : System.Drawing.SystemColors.ControlDarkDark;
+            ViewInstance.WallOnBottom.Material.DiffuseColor = active ? Color.FromArgb(Bottom.Color.A, 0, 0, 0) : System.Drawing.SystemColors.ControlDarkDark;
+            ViewInstance.WallOnBottom.Material.EmissiveColor = active ? Color.FromArgb(Bottom.Color.A, 0, 0, 0) : System.Drawing.SystemColors.ControlDarkDark;
             ViewInstance.WallOnFront.Visible = active && Front.Visible;
             ViewInstance.WallOnBack.Visible = active && Back.Visible;
             ViewInstance.WallOnLeft.Visible = active && Left.Visible;
