@@ -973,7 +973,7 @@ namespace torneTec.PlatformManagement.Automation
                             exceptionString = TLSMessageWrapper.GetError(messageWrapperContext.ContextMessage);
                         }
 
-                        if (null != exceptionString)
+                        if (!String.IsNullOrEmpty(exceptionString))
                         {
                             throw new COMException(exceptionString);
                         }
