@@ -326,6 +326,8 @@ namespace torneTec.PlatformManagement.Configuration
                 // Read all supported features
                 //
                 nodeSupportedPlatforms = SearchXMLNode("Features", docLocalConfiguration.FirstChild);
+                if (nodeSupportedPlatforms == null)
+                    return;
 
                 // iterate over the supported features
                 foreach (XmlNode nodeSupportedFeature in nodeSupportedPlatforms.ChildNodes)
