@@ -127,10 +127,13 @@ namespace torneTec.PlatformManagement
             List<IPlatformObject> result = new List<IPlatformObject>();
             if (match != null)
             {
-                foreach (IPlatformObject platform in this.PlatformList)
+                lock (_syncRoot)
                 {
-                    if (match(platform))
-                        result.Add(platform);
+                    foreach (IPlatformObject platform in this.PlatformList)
+                    {
+                        if (match(platform))
+                            result.Add(platform);
+                    }
                 }
             }
 
@@ -154,7 +157,11 @@ namespace torneTec.PlatformManagement
                 return Invoker.Call<IEnumerator>(stra);
             }
 
-            GenericEnumeratorWrapper enumerator = new GenericEnumeratorWrapper(this.PlatformList.GetEnumerator());
+            GenericEnumeratorWrapper enumerator;
+            lock (_syncRoot)
+            {
+                enumerator = new GenericEnumeratorWrapper(this.PlatformList.ToList().GetEnumerator());
+            }
             enumerator.CurrentObjectGetter = e =>
             {
                 return e.Current;
