@@ -637,11 +637,12 @@ namespace torneTec.PlatformManagement
 			try
 			{
 				ok = true;
-				// The array is sized from Count before the lock is taken; if an event adds a
-				// platform in between, CopyTo throws because the array is too small.
-				IPlatformObject[] platformObjects = new IPlatformObject[this.platformList.Count];
+				// The array is sized and filled under the lock, so an event cannot add a
+				// platform in between.
+				IPlatformObject[] platformObjects;
 				lock (syncRoot)
 				{
+					platformObjects = new IPlatformObject[this.platformList.Count];
 					this.platformList.CopyTo(platformObjects);
 				}
 				// Iterating a snapshot lets RemovePlatformObject trigger removal events that
