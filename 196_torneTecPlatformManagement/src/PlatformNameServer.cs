@@ -152,9 +152,8 @@ namespace torneTec.PlatformManagement
         /// </summary>
         public IEnumerable<string> UsedSeekerNames
         {
-            // Returns the live key collection without taking the lock. Enumerating it while names
-            // are added or removed throws InvalidOperationException.
-            get { return uniqueSeekerNames.Keys; }
+            // Returns a copy of the keys taken under the lock.
+            get { lock (syncRoot) { return uniqueSeekerNames.Keys.ToList(); } }
         }
 
         /// <summary>
@@ -187,16 +186,19 @@ namespace torneTec.PlatformManagement
         }
 
         /// <summary>
-        /// Null and empty names are refused and return false. This path does not take syncRoot, so
-        /// it does not exclude a concurrent CreateName on the same dictionary.
+        /// Null and empty names are refused and return false. This path takes syncRoot, so
+        /// it excludes a concurrent CreateName on the same dictionary.
         /// </summary>
         private bool AddName(ref Dictionary<string, object> dic, string name, object tag)
         {
             bool isNameUnique = false;
-            if (!String.IsNullOrEmpty(name) && !dic.ContainsKey(name))
+            lock (syncRoot)
             {
-                isNameUnique = true;
-                dic.Add(name, tag);
+                if (!String.IsNullOrEmpty(name) && !dic.ContainsKey(name))
+                {
+                    isNameUnique = true;
+                    dic.Add(name, tag);
+                }
             }
             return isNameUnique;
         }
@@ -236,12 +238,15 @@ namespace torneTec.PlatformManagement
         {
             // Only replaces the info of an existing name and never adds one. Use AddName to
             // register a new name.
-            if (!dic.ContainsKey(name))
+            lock (syncRoot)
             {
-                return false;
+                if (!dic.ContainsKey(name))
+                {
+                    return false;
+                }
+                dic[name] = tag;
+                return true;
             }
-            dic[name] = tag;
-            return true;
         }
 
         /// <summary>
@@ -359,20 +364,23 @@ namespace torneTec.PlatformManagement
         public IEnumerable<string> GetPlatformNames(object info)
         {
             List<string> matchedNames = new List<string>();
-            // Iterates the live dictionary without the lock. A null info matches every name, so it
+            // Iterates the dictionary under the lock. A null info matches every name, so it
             // returns all platform names. Otherwise matching uses info.Equals against each stored
             // tag.
-            foreach (string key in uniquePlatformNames.Keys)
+            lock (syncRoot)
             {
-                if (info == null)
+                foreach (string key in uniquePlatformNames.Keys)
                 {
-                    matchedNames.Add(key);
-                }
-                else
-                {
-                    if (info.Equals(uniquePlatformNames[key]))
+                    if (info == null)
                     {
                         matchedNames.Add(key);
+                    }
+                    else
+                    {
+                        if (info.Equals(uniquePlatformNames[key]))
+                        {
+                            matchedNames.Add(key);
+                        }
                     }
                 }
             }
