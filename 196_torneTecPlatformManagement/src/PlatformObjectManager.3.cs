@@ -188,7 +188,7 @@ namespace torneTec.PlatformManagement
                                     // name server entry are brought in line with the new name.
                                     if (poName != seeker.PoName)
                                     {
-                                        if (seekers.Remove(seeker.PoName))
+                                        if (seekers.Remove(poName))
                                         {
                                             platformNameServer.RemoveSeekerNames(new[] { poName });
                                             // When the new name is already taken, a fresh unique
