@@ -41,11 +41,11 @@ namespace torneTec.PlatformManagement
 		/// </summary>
 		public bool Create(Object msgHandler, Object cfgReader, Object platformManagementCoordinator, Object featureManager)
 		{
-			// The cast result goes to the field, but the null check below tests the parameter, so
-			// a non-null reader of the wrong type passes the check and leaves the field null.
+			// The cast result goes to the field, and the null check below tests the field, so
+			// a missing reader or a reader of the wrong type makes Create return false.
 			this.cfgReader = cfgReader as Configuration.IConfigurationReader;
 
-			if (cfgReader == null)
+			if (this.cfgReader == null)
 			{
 				return false;
 			}
