@@ -369,6 +369,25 @@ namespace torneTec.PlatformManagement
 
                     }
 
+                    if (po != null)
+                    {
+                        bool added;
+                        lock (syncRoot)
+                        {
+                            added = platforms.ContainsValue(po);
+                        }
+                        if (!added)
+                        {
+                            RegisterPlatformEvents(po, false);
+                            po.Dispose();
+                            platformNameServer.RemovePlatformNames(new string[] { platformName });
+                        }
+                    }
+                    else
+                    {
+                        platformNameServer.RemovePlatformNames(new string[] { platformName });
+                    }
+
                     po = null;
                 }
             }
@@ -684,7 +703,11 @@ namespace torneTec.PlatformManagement
                             // The raw XML configuration node is passed here instead of the merged
                             // dictionary built by GetPlatformConfiguration, so user platform
                             // settings are not applied.
-                            po.Create(featureManager, configSupportedPlatform != null ? configSupportedPlatform.Configuration : null);
+                            if (!po.Create(featureManager, configSupportedPlatform != null ? configSupportedPlatform.Configuration : null))
+                            {
+                                po.Dispose();
+                                return null;
+                            }
                             po.PoExperimentName = "";
 
                             // check license
