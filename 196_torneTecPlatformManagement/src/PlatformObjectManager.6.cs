@@ -474,7 +474,7 @@ namespace torneTec.PlatformManagement
                 InternalRemove(availablePlatform.PoName);
                 AddHiddenPlatformObject(availablePlatform.PoName);
 
-                availablePlatform.PoActive = true;
+                availablePlatform.PoActive = false;
 
                 IPlatformRegister reg = availablePlatform as IPlatformRegister;
                 if (reg != null)
@@ -502,6 +502,7 @@ namespace torneTec.PlatformManagement
                 return false;
 
             RemoveHiddenPlatformObject(hiddenPlatform.PoName);
+            hiddenPlatform.PoActive = true;
             // The order matters. The platform is re-added, its events are re-registered, and then
             // it is finalized before its register info is republished.
             AddPlatformObject(hiddenPlatform);
@@ -584,19 +585,19 @@ namespace torneTec.PlatformManagement
             List<IPlatformObject> list = new List<IPlatformObject>();
 
             List<IPlatformObject> toSeek;
-            if (poType == PlatformObjectType.PlatformSeeker)
-            {
-                // The snapshot is taken outside the lock. The lock guards only the filtering over
-                // that copy.
-                toSeek = new List<IPlatformObject>(seekers.Values.Cast<IPlatformObject>());
-            }
-            else
-            {
-                toSeek = new List<IPlatformObject>(platforms.Values);
-            }
-
             lock (syncRoot)
             {
+                if (poType == PlatformObjectType.PlatformSeeker)
+                {
+                    // The snapshot is taken under the lock, together with the filtering over
+                    // that copy.
+                    toSeek = new List<IPlatformObject>(seekers.Values.Cast<IPlatformObject>());
+                }
+                else
+                {
+                    toSeek = new List<IPlatformObject>(platforms.Values);
+                }
+
                 for (int i = 0; i < toSeek.Count; ++i)
                 {
                     IPlatformObject poVal = toSeek[i];
