@@ -41,7 +41,7 @@ namespace torneTec.PlatformManagement
 			{
 				IPlatformObject platform = tempPlatforms[key];
 				// When removal is refused, the platform is still taken out of the manager below,
-				// and it is only disconnected and unregistered if its connection state reads
+				// and it is disconnected and unregistered unless its connection state reads
 				// DISCONNECTED.
 				bool ok = ConfirmRemovePlatform(platform, PlatformObjectEventArgs.EventReason.RefreshConnection);
 				if (ok)
@@ -59,7 +59,7 @@ namespace torneTec.PlatformManagement
 						{
 							// A null state skips the disconnect; the cast assumes the connection
 							// state object is a ConnectionState.
-							if ((ConnectionState)state == ConnectionState.DISCONNECTED)
+							if ((ConnectionState)state != ConnectionState.DISCONNECTED)
 							{
 								basePlatform.Disconnect();
 								IPlatformRegister platformRegister = platform as IPlatformRegister;
@@ -89,7 +89,10 @@ namespace torneTec.PlatformManagement
 			}
 			// Names, registrations, connections and both master bus objects are reset only after
 			// every platform has been removed, so no platform keeps a name or register entry.
-			platforms.Clear();
+			lock (syncRoot)
+			{
+				platforms.Clear();
+			}
 			List<string> platformNames = new List<string>(platformNameServer.UsedPlatformNames);
 			platformNameServer.RemovePlatformNames(platformNames);
 			List<IPlatformRegisterInfo> platformRegisterInfos = new List<IPlatformRegisterInfo>(registerInfoServer.RegisteredPlatforms);
