@@ -61,7 +61,7 @@ namespace torneTec.PlatformManagement
 
             /// <summary>
             /// TryGetValue sets the out value to 0 when a type is missing. So an unlisted type
-            /// ranks as 0, the same as MicroAutoBox2, and not as the 10 preset below.
+            /// is set back to 10 after the lookup and ranks with the lowest priority.
             /// </summary>
             public int Compare(PlatformType x, PlatformType y)
             {
@@ -72,8 +72,10 @@ namespace torneTec.PlatformManagement
                 int xPrio = 10;
                 int yPrio = 10;
 
-                priorities.TryGetValue(x, out xPrio);
-                priorities.TryGetValue(y, out yPrio);
+                if (!priorities.TryGetValue(x, out xPrio))
+                    xPrio = 10;
+                if (!priorities.TryGetValue(y, out yPrio))
+                    yPrio = 10;
 
                 retVal = xPrio.CompareTo(yPrio);
 
