@@ -73,7 +73,7 @@ namespace torneTec.PlatformManagement
                 }
 
                 // Add platform to internal list of platforms
-                string name = String.Copy(platform.PoName);
+                string name = String.Copy(platform.PoName ?? String.Empty);
                 // CreatePlatformName can hand back an empty or null name. In that case nothing is
                 // added and the method returns false.
                 if (!string.IsNullOrEmpty(name))
@@ -433,10 +433,12 @@ namespace torneTec.PlatformManagement
                         }
                     }
                     platformNameServer.RemovePlatformNames(namesToRemove);                    
-                    // First throws InvalidOperationException if no register info carries this
-                    // name. The name has already been removed from the list and the name server by
-                    // that point.
-                    registerInfoServer.RemoveRegisterInfo(new IPlatformRegisterInfo[] { registerInfoServer.RegisteredPlatforms.First(x => x.Name == platformName) }, false);
+                    // When no register info carries this name, there is nothing to unregister.
+                    IPlatformRegisterInfo regInfo = registerInfoServer.RegisteredPlatforms.FirstOrDefault(x => x.Name == platformName);
+                    if (regInfo != null)
+                    {
+                        registerInfoServer.RemoveRegisterInfo(new IPlatformRegisterInfo[] { regInfo }, false);
+                    }
 
                     success = true;
                 }
@@ -663,7 +665,7 @@ namespace torneTec.PlatformManagement
                 }
 
                 // If PrepareRemovePlatform refuses, the old platform stays in the list under
-                // objectName. The new platform is then added under the same name below.
+                // objectName. The new platform is then not added and false is returned.
                 if (PrepareRemovePlatform(oldPlatform))
                 {
                     InternalRemove(oldPlatform.PoName);
@@ -682,8 +684,12 @@ namespace torneTec.PlatformManagement
                         oldPlatform.PoName = string.Empty;
                     }
                 }
+                else
+                {
+                    return false;
+                }
 
-                // The new platform takes over the name even when the old one could not be removed.
+                // The new platform takes over the name once the old one has been removed.
                 newPlatform.PoName = objectName;
 
                 // Add the new platform
