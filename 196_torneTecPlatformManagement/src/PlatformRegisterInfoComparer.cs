@@ -65,8 +65,8 @@ namespace torneTec.PlatformManagement
 
                 // Clones are resolved so that the DNS lookup fills in the IP without changing the
                 // caller's entries.
-                IPlatformRegisterInfo xClone = (x as PlatformRegisterInfo).Clone() as IPlatformRegisterInfo;
-                IPlatformRegisterInfo yClone = (y as PlatformRegisterInfo).Clone() as IPlatformRegisterInfo;
+                IPlatformRegisterInfo xClone = x is PlatformRegisterInfo ? ((PlatformRegisterInfo)x).Clone() as IPlatformRegisterInfo : null;
+                IPlatformRegisterInfo yClone = y is PlatformRegisterInfo ? ((PlatformRegisterInfo)y).Clone() as IPlatformRegisterInfo : null;
 
                 SetIPAddressForAliasNameAndViceVersa(xClone);
                 SetIPAddressForAliasNameAndViceVersa(yClone);
