@@ -82,7 +82,10 @@ namespace torneTec.PlatformManagement
                 recentHW = recentHwManager as IRecentHardwareAccess;
                 IRecentHardwareEvents events = recentHW as IRecentHardwareEvents;
                 if (events != null)
+                {
+                    events.RecentHardwareChanged += recentHwEvents_RecentHardwareChanged;
                     events.Connect(true);
+                }
             }
         }
 
