@@ -120,6 +120,7 @@ namespace torneTec.PlatformManagement
                         msgHandler.SubmitMessage(new PlatformManagement.Messages.ErrorServiceAccess(errorMsg));
                     }
                     msgHandler.SubmitMessage(new PlatformManagement.Messages.ErrorNoService());
+                    this.recentHardwareAccess.Dispose();
                     this.recentHardwareAccess = null;
                 }
             }
@@ -357,11 +358,14 @@ namespace torneTec.PlatformManagement
         }
 
         /// <summary>
-        /// Clears only the local set, without taking syncRoot. The service list is not cleared.
+        /// Clears only the local set, under syncRoot. The service list is not cleared.
         /// </summary>
         public override void Clear()
         {
-            this.registeredPlatforms.Clear();
+            lock (this.syncRoot)
+            {
+                this.registeredPlatforms.Clear();
+            }
             this.OnCleared();
         }
 
