@@ -556,9 +556,8 @@ namespace torneTec.PlatformManagement
         /// <returns>Enmumerator to the list of recent platform configurations.</returns>
         public IEnumerator GetEnumerator()
         {
-            // This method runs without calling Initialize, so it lists whatever the last reload
-            // left in the cache. The items are wrapped in RecentPlatformConfigurationItem before
-            // they are returned.
+            // This method calls Initialize first, so it lists the current store content. The
+            // items are wrapped in RecentPlatformConfigurationItem before they are returned.
             IEnumerator enumerator = null;
 
             if (m_STAInvoker.InvokeRequired)
@@ -572,6 +571,8 @@ namespace torneTec.PlatformManagement
             }
             else
             {
+                Initialize();
+
                 System.Collections.Generic.List<RecentPlatformConfigurationItem> allRecentItems = new List<RecentPlatformConfigurationItem>();
 
                 recentHardwareContent.ForEach((regInfo) =>
