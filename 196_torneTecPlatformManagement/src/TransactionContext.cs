@@ -129,9 +129,10 @@ namespace torneTec.PlatformManagement
             // The emptiness check is taken before the push, because only the first push of a
             // nesting should raise the change event. After the push the stack is never empty, so
             // the check could not tell.
-            var altCtx = !this.IsOpen;
+            bool altCtx;
             lock (this.syncRoot)
             {
+                altCtx = !this.IsOpen;
                 this.ctx.Push(value);
             }
             // The event is raised outside the lock so that handlers never run while syncRoot is
