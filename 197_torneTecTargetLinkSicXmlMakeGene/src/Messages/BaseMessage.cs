@@ -77,10 +77,10 @@ namespace torneTec.TargetLink.SicXmlMakeGenerator.Messages
         {
             // Replace tags with C# placeholders
             string preparedMsgText = MessageText;
-            for (int i = 0; i < paramList.Count; i++)
+            for (int i = paramList.Count - 1; i >= 0; i--)
             {
-                // Turns "%1", "%2" into "{0}", "{1}" for string.Format. A tenth parameter would
-                // see "%1" inside "%10" replaced first, so codes above nine break.
+                // Turns "%1", "%2" into "{0}", "{1}" for string.Format. Higher tags are replaced
+                // first so that "%1" inside "%10" is left intact.
                 preparedMsgText = preparedMsgText.Replace('%' + (i + 1).ToString(CultureInfo.InvariantCulture), '{' + i.ToString(CultureInfo.InvariantCulture) + '}');
             }
 
