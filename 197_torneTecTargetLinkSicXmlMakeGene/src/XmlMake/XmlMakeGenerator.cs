@@ -139,7 +139,7 @@ namespace torneTec.TargetLink.SicXmlMakeGenerator.XmlMake
             }
 
             // the model includes the Plain C lib. headers, we need to do it here as well
-            if (curTlcLibDir.Contains(ARLIBRARIES))
+            if (tlCLibDirName.Contains(ARLIBRARIES))
             {
                 foreach (string tlCLibDirName1 in allTlCLibDirNames)
                 {
@@ -257,19 +257,25 @@ namespace torneTec.TargetLink.SicXmlMakeGenerator.XmlMake
         private string GetPathToPathAbove(string pathBelow, string pathAbove)
         {
             string parentsPathStr = string.Empty;
-            // Adds one ".." per parent level until pathAbove is reached, e.g. output
-            // "C:/in/../xmlmake/A" resolved to "C:/xmlmake/A" below "C:/" gives "../..". If
-            // pathAbove is never met, it climbs to the drive root.
-            for (DirectoryInfo directoryS3 = Directory.GetParent(pathBelow); directoryS3 != null; directoryS3 = directoryS3.Parent)
+            // Adds one ".." per parent level until pathAbove or one of its ancestors is reached, e.g. output
+            // "C:/in/../xmlmake/A" resolved to "C:/xmlmake/A" below "C:/" gives "../..". When an
+            // ancestor is reached, the remaining path down to pathAbove is appended.
+            string fullPathAbove = Path.GetFullPath(pathAbove).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+            for (DirectoryInfo directoryS3 = new DirectoryInfo(pathBelow); directoryS3 != null; directoryS3 = directoryS3.Parent)
             {
-
-                parentsPathStr = Path.Combine(parentsPathStr, "..");
-
-                // Comparison is an exact, case-sensitive string match on full paths.
-                if (directoryS3.FullName.Equals(pathAbove))
+                // Comparison is a case-insensitive match on full paths without trailing separators.
+                string currentPath = directoryS3.FullName.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                if (fullPathAbove.Equals(currentPath, StringComparison.OrdinalIgnoreCase))
                 {
                     break;
                 }
+                if (fullPathAbove.StartsWith(currentPath + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                {
+                    parentsPathStr = Path.Combine(parentsPathStr, fullPathAbove.Substring(currentPath.Length + 1));
+                    break;
+                }
+
+                parentsPathStr = Path.Combine(parentsPathStr, "..");
             }
             return parentsPathStr;
         }
