@@ -295,11 +295,11 @@ namespace torneTec.ModelCompare.Presentation
                 {
                     case "command":
                         this.textInfo.SelectionColor = Color.Blue;
-                        this.textInfo.SelectionFont = new Font(this.Font.SystemFontName, this.Font.Size, FontStyle.Italic);
+                        this.textInfo.SelectionFont = new Font(this.Font.FontFamily, this.Font.Size, FontStyle.Italic);
                         break;
                     case "warning":
                         this.textInfo.SelectionColor = Color.Black;
-                        this.textInfo.SelectionFont = new Font(this.Font.SystemFontName, this.Font.Size, FontStyle.Bold);
+                        this.textInfo.SelectionFont = new Font(this.Font.FontFamily, this.Font.Size, FontStyle.Bold);
                         break;
                 }
             }
