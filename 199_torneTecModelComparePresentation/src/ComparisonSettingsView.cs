@@ -128,7 +128,7 @@ namespace torneTec.ModelCompare.Presentation
             // ComparisonSettingsView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(551, 378);
             this.Controls.Add(this.buttonClose);
             this.Controls.Add(this.propertyGrid1);
