@@ -201,9 +201,11 @@ namespace torneTec.ModelCompare.Presentation
 
 		private void OnFiltersGotFocus(object? sender, EventArgs? e)
 		{
-			// This indexes row 0 directly, so the grid must hold at least one filter row when it
-			// gains focus.
-			dgrFilters[0, 0].Selected = true;
+			// This selects the first cell of row 0 when the grid holds at least one filter row.
+			if (dgrFilters.Rows.Count > 0)
+			{
+				dgrFilters[0, 0].Selected = true;
+			}
 		}
 
 		private void HandleSelectAllClick(object? sender, EventArgs? e)
