@@ -75,6 +75,8 @@ namespace torneTec.ModelCompare.Presentation
             this.commonAncestorSelection.Dock = DockStyle.Fill;
             this.commonAncestorSelection.EditValueChanged += this.HandleEditValueChanged;
             this.buttonOk.Click += this.OnOk;
+            // The handler closes the dialog with Retry.
+            this.buttonPreCompare.Click += (_, _) => { this.DialogResult = DialogResult.Retry; this.Close(); };
             this.comboBoxMatlabVersion.Visible = true;
             this.labelMatlabVersion.Visible = true;
             // The common ancestor stays disabled until both main files exist;
@@ -578,14 +580,10 @@ namespace torneTec.ModelCompare.Presentation
                 this.referenceSelection.EnableInitialWorkingDir = installed && existsReference;
                 this.comparisonSelection.EnableInitFile = installed && existsComparison;
                 this.comparisonSelection.EnableInitialWorkingDir = installed && existsComparison;
-                // The common-ancestor working directory is not changed in this branch. It keeps
-                // whatever enabled state it had before.
+                // The common-ancestor working directory follows its init field in this branch.
                 this.commonAncestorSelection.EnableInitFile = installed && existsCam;
+                this.commonAncestorSelection.EnableInitialWorkingDir = installed && existsCam;
             }
-            // This adds another Click handler on every call, and this method runs on every edit.
-            // The handler closes the dialog with Retry, so any extra copies run after Close and
-            // set the same result again.
-            this.buttonPreCompare.Click += (_, _) => { this.DialogResult = DialogResult.Retry; this.Close(); };
 
             // OK needs an existing reference file. It also needs every non-empty path to be valid,
             // and if either main file is a model file, at least one MATLAB release must be listed.
