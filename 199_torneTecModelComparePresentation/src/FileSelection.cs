@@ -176,6 +176,7 @@ namespace torneTec.ModelCompare.Presentation
             {
                 this.textModelDump.Text = dialog.FileName;
             }
+            dialog.Dispose();
         }
 
         private void OnInitializationButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -214,6 +215,7 @@ namespace torneTec.ModelCompare.Presentation
             {
                 this.textInitializationFile.Text = dialog.FileName;
             }
+            dialog.Dispose();
         }
 
         private void OnDumpKeyPress(object sender, KeyPressEventArgs e)
