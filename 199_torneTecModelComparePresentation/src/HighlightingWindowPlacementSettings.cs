@@ -78,6 +78,7 @@ namespace torneTec.ModelCompare.Presentation
         private void InitToolTips()
         {
             tooltip = PresentationUtils.CreateToolTip();
+            Disposed += (sender, e) => tooltip.Dispose();
             tooltip.SetToolTip(checkboxReuseSystemWindow, PresentationResources.HighlightingWindowPlacementSettings_InitToolTips_ReuseCurrentSimulinkSystemWindow);
             tooltip.SetToolTip(comboboxRelocateSystemWindows, PresentationResources.HighlightingWindowPlacementSettings_InitToolTips_RelocateSimulinkSystemWindow);
         }
