@@ -123,7 +123,7 @@ public partial class IRModelTreeViews : UserControl, IDifferenceViewInterface
     /// <param name="setFocus">Focus will be set on to the textbox of find panel. showPanel must be true.</param>
     public void ShowFindPanel(bool showPanel ,bool setFocus)
     {
-        var g = CreateGraphics();
+        using var g = CreateGraphics();
         var dpiy = g.DpiY;
 
         // The row height is scaled from 32 pixels at 96 DPI, so at 144 DPI it is 48. A height of 0
@@ -202,6 +202,10 @@ public partial class IRModelTreeViews : UserControl, IDifferenceViewInterface
             {
                 mergeSession.StartMultiMergeMode();
             }
+        }
+        else
+        {
+            ModelDiffSession.MergeSession.Reload -= ReloadSession;
         }
 
         return mergeSession;
