@@ -601,6 +601,7 @@ namespace torneTec.ModelCompare.Presentation
                 catch (Exception e)
                 {
                     MessageHandler.ErrorHandler(e, false);
+                    resulProps = false;
                 }
             }
             else if (tag != null && !tag.CanMerge)
