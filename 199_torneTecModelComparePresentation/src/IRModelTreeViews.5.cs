@@ -588,7 +588,7 @@ namespace torneTec.ModelCompare.Presentation
                 if (senderTree is { Focused: true })
                 {
                     e.Appearance.BackColor = SystemColors.Highlight;
-                    // A new brush is made on each selected-cell paint and is not disposed here.
+                    // A new brush is made on each selected-cell paint and is disposed after the fill.
                     myTextBrush = new SolidBrush(SystemColors.Highlight);
                 }
                 else
@@ -598,6 +598,7 @@ namespace torneTec.ModelCompare.Presentation
                 }
 
                 e.Graphics.FillRectangle(myTextBrush, e.Bounds);
+                myTextBrush.Dispose();
             }
 
             // Selected rows are filled before this check, so even rows without a tag get the
