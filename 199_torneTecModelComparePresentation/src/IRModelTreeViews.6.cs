@@ -34,7 +34,7 @@ namespace torneTec.ModelCompare.Presentation
         {
             // The cell background is filled first because the text is drawn by hand and the
             // default painting is suppressed.
-            Brush fillBrush = new SolidBrush(e.Appearance.BackColor);
+            using Brush fillBrush = new SolidBrush(e.Appearance.BackColor);
             e.Graphics.FillRectangle(fillBrush, e.Bounds);
 
             // Bold marks a node that has children and at least one modified, deleted, inserted or
@@ -52,6 +52,7 @@ namespace torneTec.ModelCompare.Presentation
                 if (basicNode.Merged || basicNode.PropertyMerged
                     || (basicNode.CorrespondingNodeMain is not null && basicNode.CorrespondingNodeMain.Merged))
                 {
+                    equalBlockFont.Dispose();
                     equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold | FontStyle.Italic);
                 }
 
@@ -59,12 +60,16 @@ namespace torneTec.ModelCompare.Presentation
                 // node always gets strikeout, whether or not it is also merged.
                 if (basicNode.IsDeleted)
                 {
+                    equalBlockFont.Dispose();
                     equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold | FontStyle.Italic | FontStyle.Strikeout);
                 }
 
                 e.Appearance.TextOptions.Trimming = Trimming.EllipsisCharacter;
+                Font originalFont = e.Appearance.Font;
                 e.Appearance.Font = equalBlockFont;
                 e.Appearance.DrawString(e.Cache, GetNameColumnText(e.Node), e.Bounds);
+                e.Appearance.Font = originalFont;
+                equalBlockFont.Dispose();
                 // Marking the event handled stops the tree list from drawing the cell text again
                 // over the text drawn here.
                 e.Handled = true;
@@ -82,12 +87,23 @@ namespace torneTec.ModelCompare.Presentation
 
                 if (basicNode.IsDeleted)
                 {
+                    if (noEqualBlockFont != e.Appearance.Font)
+                    {
+                        noEqualBlockFont.Dispose();
+                    }
+
                     noEqualBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Italic | FontStyle.Strikeout);
                 }
 
+                Font originalFont = e.Appearance.Font;
                 e.Appearance.Font = noEqualBlockFont;
                 e.Appearance.TextOptions.Trimming = Trimming.EllipsisCharacter;
                 e.Appearance.DrawString(e.Cache, GetNameColumnText(e.Node), e.Bounds);
+                e.Appearance.Font = originalFont;
+                if (noEqualBlockFont != originalFont)
+                {
+                    noEqualBlockFont.Dispose();
+                }
                 e.Handled = true;
             }
         }
@@ -104,7 +120,7 @@ namespace torneTec.ModelCompare.Presentation
                     return;
                 }
 
-                Brush background = new LinearGradientBrush(
+                using Brush background = new LinearGradientBrush(
                     e.Bounds,
                     e.Appearance.GetBackColor(),
                     e.Appearance.GetBackColor2(),
@@ -490,9 +506,11 @@ namespace torneTec.ModelCompare.Presentation
                     return;
                 }
 
-                // The wait cursor is reset only at the end of this block. An exception thrown in
-                // between leaves it as the wait cursor.
+                // The wait cursor is reset when this block ends, also when an exception is thrown
+                // in between.
                 parent.Cursor = Cursors.WaitCursor;
+                try
+                {
                 var isReference = treeList.IsReferenceTree.Value;
                 // The adapter for the tree that was clicked handles the selected nodes, and the
                 // adapter for the other model handles the corresponding nodes.
@@ -562,7 +580,11 @@ namespace torneTec.ModelCompare.Presentation
                     }
                 }
 
-                parent.Cursor = Cursors.Default;
+                }
+                finally
+                {
+                    parent.Cursor = Cursors.Default;
+                }
             }
         }
 
