@@ -329,6 +329,8 @@ namespace torneTec.ModelCompare.Presentation
                     break;
             }
 
+            highlightProvider.EndMultipleHighlighting();
+
             if (this.parent.SetProgressStatus(80))
             {
                 return true;
