@@ -283,18 +283,19 @@ namespace torneTec.ModelCompare.Presentation
         return;
       }
 
-      OpenFileDialog fileDialog = new OpenFileDialog()
+      using (OpenFileDialog fileDialog = new OpenFileDialog()
       {
         Filter = PresentationResources.MFileFilter,
         FilterIndex = 0,
         Title = PresentationResources.InitializationFilesSelectDialogTitle,
         InitialDirectory = button.Text
-      };
-
-      // On Cancel the box keeps its old text and no change is reported.
-      if (DialogResult.OK == fileDialog.ShowDialog())
+      })
       {
-        button.Text = fileDialog.FileName;
+        // On Cancel the box keeps its old text and no change is reported.
+        if (DialogResult.OK == fileDialog.ShowDialog())
+        {
+          button.Text = fileDialog.FileName;
+        }
       }
     }
 
