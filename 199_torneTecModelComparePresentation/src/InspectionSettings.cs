@@ -112,8 +112,10 @@ namespace torneTec.ModelCompare.Presentation
         {
             // SystemLogOn must be set before LogOnName, because the LogOnName setter keeps the
             // text only when the custom option is already checked.
-            SystemLogOn = guiPreferences.UseSystemLogOn;
-            LogOnName = guiPreferences.LogOnName;
+            var useSystemLogOn = guiPreferences.UseSystemLogOn;
+            var logOnName = guiPreferences.LogOnName;
+            SystemLogOn = useSystemLogOn;
+            LogOnName = logOnName;
         }
     }
 }
