@@ -721,7 +721,7 @@ namespace torneTec.ModelCompare.Presentation
                     {
                         ReferenceNode.IsCommented = false;
                     }
-                    if (ComparisonNode != null && this.annotationList.GetUserComments(this.secondNodePath).Count == 0)
+                    if (ComparisonNode != null && this.annotationList.GetUserComments(ReferenceNode != null && ReferenceNode.IsEmptyNode ? this.firstNodePath : this.secondNodePath).Count == 0)
                     {
                         ComparisonNode.IsCommented = false;
                     }
