@@ -147,9 +147,11 @@ namespace torneTec.ModelCompare.Presentation
     {
       if (session.SessionWindows.Count > 1 && session.AlertNeeded)
       {
-        MergeAlertDialog mergeAlertDialog = new MergeAlertDialog();
-        if (DialogResult.OK == mergeAlertDialog.ShowDialog())
-          session.AlertNeeded = mergeAlertDialog.AlertNeeded;
+        using (MergeAlertDialog mergeAlertDialog = new MergeAlertDialog())
+        {
+          if (DialogResult.OK == mergeAlertDialog.ShowDialog())
+            session.AlertNeeded = mergeAlertDialog.AlertNeeded;
+        }
       }
     }
 
