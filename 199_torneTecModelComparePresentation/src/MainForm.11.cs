@@ -283,15 +283,21 @@ namespace torneTec.ModelCompare.Presentation
                         // dump would report to a finished worker.
                         ServiceProvider.Instance.Service<IProgressManager>().DumpReporter[ModelType.ALL] = reporter;
                         this.SetProgressReporter(reporter);
-                        // If RedumpSession throws, the lines below that reset the reporter and
-                        // remove the registration are skipped.
-                        RedumpSession(subSystemArgs);
-                        if (reporter.CancelDesired || backgroundWorker.CancellationPending)
+                        // The lines in the finally block reset the reporter and remove the
+                        // registration even if RedumpSession throws.
+                        try
                         {
-                            operationArgs.OperationCanceled = true;
+                            RedumpSession(subSystemArgs);
+                            if (reporter.CancelDesired || backgroundWorker.CancellationPending)
+                            {
+                                operationArgs.OperationCanceled = true;
+                            }
                         }
-                        this.SetProgressReporter(null);
-                        ServiceProvider.Instance.Service<IProgressManager>().DumpReporter.Remove(ModelType.ALL);
+                        finally
+                        {
+                            this.SetProgressReporter(null);
+                            ServiceProvider.Instance.Service<IProgressManager>().DumpReporter.Remove(ModelType.ALL);
+                        }
                     }
 
                     break;
@@ -302,21 +308,27 @@ namespace torneTec.ModelCompare.Presentation
                     {
                         // Both event sources feed MergeSessionCurrentAction, which maps their
                         // progress events onto the phases set in ComfortCopy. The handlers are
-                        // detached after the copy so they do not pile up across runs. They are not
+                        // detached after the copy so they do not pile up across runs. They are also
                         // detached if ComfortCopy throws.
                         MergeSession.CurrentAction += MergeSessionCurrentAction;
                         MatlabAdapter.CurrentAction += MergeSessionCurrentAction;
-                        ProgressReporter reporter = new ProgressReporter(backgroundWorker, "Comfort Copy");
-                        SetProgressReporter(reporter);
-                        ComfortCopy(comfortCopyArgs);
-
-                        if (reporter.CancelDesired || backgroundWorker.CancellationPending)
+                        try
                         {
-                            operationArgs.OperationCanceled = true;
+                            ProgressReporter reporter = new ProgressReporter(backgroundWorker, "Comfort Copy");
+                            SetProgressReporter(reporter);
+                            ComfortCopy(comfortCopyArgs);
+
+                            if (reporter.CancelDesired || backgroundWorker.CancellationPending)
+                            {
+                                operationArgs.OperationCanceled = true;
+                            }
                         }
-                        MergeSession.CurrentAction -= MergeSessionCurrentAction;
-                        MatlabAdapter.CurrentAction -= MergeSessionCurrentAction;
-                        this.SetProgressReporter(null);
+                        finally
+                        {
+                            MergeSession.CurrentAction -= MergeSessionCurrentAction;
+                            MatlabAdapter.CurrentAction -= MergeSessionCurrentAction;
+                            this.SetProgressReporter(null);
+                        }
                     }
 
                     break;
@@ -716,6 +728,11 @@ namespace torneTec.ModelCompare.Presentation
             // failed or was cancelled.
             ServiceProvider.Instance.Service<ProgressManager>().Finish();
             ShowProgress(false);
+            if (e.Error != null)
+            {
+                ErrorLog.Instance.Write(e.Error);
+                MessageHandler.HandleMessages(StatusErrorMode.FATAL_ERROR, e.Error.Message, ApplicationMode.APPEND_ERRLOGFILE);
+            }
         }
     }
 }
