@@ -426,7 +426,7 @@ namespace torneTec.ModelCompare.Presentation
             //Make sure everything is painted before opening a Sessionproperties dialog for it to appear just above the inspection window
             Refresh();
 
-            var dialog = new BasicDialog
+            using var dialog = new BasicDialog
             {
                 Text = PresentationResources.DlgNameCustomize,
                 Owner = this,
@@ -488,7 +488,7 @@ namespace torneTec.ModelCompare.Presentation
             var settings = new UserSettings(ComparisonSession);
             settings.SetPage(page);
 
-            var dialog = new BasicDialog
+            using var dialog = new BasicDialog
             {
                 Text = PresentationResources.DlgNameOptions,
                 DialogInterface = settings,
@@ -515,7 +515,7 @@ namespace torneTec.ModelCompare.Presentation
                 return;
             }
 
-            var dialog = new BasicDialog
+            using var dialog = new BasicDialog
             {
                 IsApplyVisible = true,
                 IsHelpVisible = true,
@@ -677,9 +677,11 @@ namespace torneTec.ModelCompare.Presentation
 
         #region Management of NotificationHeader
 
+        private bool comfortCopyStatisticsHandlerAdded;
+
         /// <summary>
-        /// Each call adds another handler to EventNodeStatisticsChanged, and none is ever removed
-        /// here, so repeated comfort copies accumulate recomputations of the same counter.
+        /// The handler on EventNodeStatisticsChanged is added on the first call only, so repeated
+        /// comfort copies share one recomputation of the counter.
         /// </summary>
         public void OnComfortCopyPostAction(int conflictNodesCount)
         {
@@ -688,6 +690,11 @@ namespace torneTec.ModelCompare.Presentation
             // The flag records that the header has been shown, so later cleanup knows to hide it.
             notifiactionHeaderWasVisibleFirstComment = true;
             SetNotificationHeaderComfortCopyConflictCounter(conflictNodesCount);
+            if (comfortCopyStatisticsHandlerAdded)
+            {
+                return;
+            }
+            comfortCopyStatisticsHandlerAdded = true;
             ServiceProvider.Instance.Service<IStatisticOverview>().EventNodeStatisticsChanged += (_, _) => {
                 var statisticOverview = ServiceProvider.Instance.Service<IStatisticOverview>();
 
