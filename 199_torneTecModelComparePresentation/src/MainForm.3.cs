@@ -248,10 +248,10 @@ namespace torneTec.ModelCompare.Presentation
         {
           AlgorithmPreferences comparisonSettings = ServiceProvider.ServiceProvider.Instance.Service<IModelCompareEnvironment>().ComparisonSettings.Instance as AlgorithmPreferences;
           freshSession.AlgorithmParameters.InitializeFrom(comparisonSettings);
-          UpdateFilterDisplay(freshSession.AlgorithmParameters);
           // The fresh session is only installed when the current session has no unsaved changes.
           if (!ComparisonSession.IsDirty)
           {
+            UpdateFilterDisplay(freshSession.AlgorithmParameters);
             comparisonRunning = true;
             SetNewSession(freshSession, Path.GetFileNameWithoutExtension(dumpParameters.ReferenceDumpFile));     // set fresh new comparison session that is valid from now on
             UpdateFilterDisplay(ComparisonSession.AlgorithmParameters);
