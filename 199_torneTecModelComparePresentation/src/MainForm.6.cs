@@ -146,6 +146,7 @@ namespace torneTec.ModelCompare.Presentation
                   tmpTreeViews.CancelComparisonThread();
                 }
               }
+              tmpTreeViews.Dispose();
 
               // A reference to the page is kept because SelectedTabPage changes as soon as the
               // next page is selected.
@@ -179,8 +180,8 @@ namespace torneTec.ModelCompare.Presentation
                 }
               }
 
-              // The tree views are disposed only on this path; the path that asked about comments
-              // does not dispose them here.
+              // The tree views are disposed on this path as well as on the path that asked about
+              // comments.
               tmpTreeViews.Dispose();
             }
 
@@ -390,6 +391,7 @@ namespace torneTec.ModelCompare.Presentation
           //since the user has choses an alternative, the session must not be unloaded but instead it must provide the new files
           overWriteDump = true;
         }
+        dialog.Dispose();
       }
       else
       {
