@@ -362,7 +362,7 @@ public sealed partial class MainForm : Form, IGuiControl, IReloadAndRedumpRequir
         if (dialogReturn == DialogResult.OK)
         {
             // A failed copy is reported here for the reference model. The comparison-model
-            // counterpart below ignores the result.
+            // counterpart below reports it the same way.
             if (!CopyModelFile(saveFileDialog.FileName, originalFilePath, true))
             {
                 MessageHandler.HandleMessages(originalFilePath, StatusErrorMode.FileSavingError, ApplicationMode.Gui);
@@ -449,7 +449,10 @@ public sealed partial class MainForm : Form, IGuiControl, IReloadAndRedumpRequir
 
         if (dialogReturn == DialogResult.OK)
         {
-            CopyModelFile(saveFileDialog.FileName, originalFilePath, false);
+            if (!CopyModelFile(saveFileDialog.FileName, originalFilePath, false))
+            {
+                MessageHandler.HandleMessages(originalFilePath, StatusErrorMode.FileSavingError, ApplicationMode.Gui);
+            }
         }
     }
 
@@ -539,7 +542,7 @@ public sealed partial class MainForm : Form, IGuiControl, IReloadAndRedumpRequir
         {
             if (MergeSession.Instance != null && ComparisonSession.AlertNeeded)
             {
-                var dlg = new MergeAlertDialog();
+                using var dlg = new MergeAlertDialog();
 
                 if (DialogResult.OK == dlg.ShowDialog())
                 {
