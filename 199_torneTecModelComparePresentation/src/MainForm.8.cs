@@ -518,8 +518,8 @@ namespace torneTec.ModelCompare.Presentation
                         }
                     }
 
-                    // Holds the result of the last extraction that was attempted.
-                    extractedAny = DemoService.ExtractDemoToWorkingDir(name, targetFolder);
+                    // Becomes true once any attempted extraction has succeeded.
+                    extractedAny = DemoService.ExtractDemoToWorkingDir(name, targetFolder) || extractedAny;
                 }
             }
 
@@ -591,7 +591,7 @@ namespace torneTec.ModelCompare.Presentation
                 {
                     if (toolStripMenuItem.Text == this.mnuFavoritesAddNew.Text)
                     {
-                        var dlgAdd = new AddFavoriteDialog(ComparisonSession);
+                        using var dlgAdd = new AddFavoriteDialog(ComparisonSession);
                         if (dlgAdd.ShowDialog() == DialogResult.OK)
                         {
                             // the new item is moved to the first place in the Favorites menu and submenues
@@ -601,7 +601,7 @@ namespace torneTec.ModelCompare.Presentation
                     else if (toolStripMenuItem.Text == this.mnuFavoritesUpdate.Text)
                     {
                         // new dialog
-                        var dlgUpdate = new UpdateFavoriteDialog(ComparisonSession);
+                        using var dlgUpdate = new UpdateFavoriteDialog(ComparisonSession);
                         if (dlgUpdate.ShowDialog() == DialogResult.OK)
                         {
                             // the new item is moved to the first place in the Favorites menu and submenues
@@ -611,7 +611,7 @@ namespace torneTec.ModelCompare.Presentation
                     else if (toolStripMenuItem.Text == this.mnuFavoritesOrganize.Text)
                     {
                         // new dialog
-                        var dlgOrg = new OrganizeFavoritesDialog();
+                        using var dlgOrg = new OrganizeFavoritesDialog();
                         if (dlgOrg.ShowDialog() == DialogResult.OK)
                         {
                             // The Favorites menus are rebuilt after the dialog confirms, so they
