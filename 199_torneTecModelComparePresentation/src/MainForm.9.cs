@@ -702,6 +702,7 @@ namespace torneTec.ModelCompare.Presentation
                     dialog.ShowDialog(this);
 
                     result = (FileSaveReturnValue.NoSave != dialog.LastReturnValue);
+                    dialog.Dispose();
                 }
             }
 
