@@ -317,6 +317,14 @@ namespace torneTec.ModelCompare.Presentation
         {
             _guiPreferences = e.GuiPreferences;
             SetInitialPreferences();
+
+            if (SessionManager.Instance.ComparisonSessionInstance != null
+                && SessionManager.Instance.ComparisonSessionInstance.IsMergeSessionActive())
+            {
+                numAutoBackup.Enabled = false;
+                checkBoxBackupModel.Enabled = false;
+                checkBoxKeepBackup.Enabled = false;
+            }
         }
 
         /// <summary>
@@ -354,10 +362,13 @@ namespace torneTec.ModelCompare.Presentation
         {
             IsSmartLineMerge = _guiPreferences.SmartLineHandling;
             IsTargetPosition = _guiPreferences.ConsiderTargetPosition;
+            var storedBackupInterval = _guiPreferences.MergeBackupInterval;
+            var storedKeepBackupFiles = _guiPreferences.KeepBackupModelFiles;
+            var storedCreateLocalBackups = _guiPreferences.CreateLocalBackups;
             IsUndoRedoEnabled = _guiPreferences.MaxUndoSteps > 0;
-            MergeBackupInterval = _guiPreferences.MergeBackupInterval;
-            KeepBackupFiles = _guiPreferences.KeepBackupModelFiles;
-            IsBackupModelFilesSelected = _guiPreferences.CreateLocalBackups;
+            MergeBackupInterval = storedBackupInterval;
+            KeepBackupFiles = storedKeepBackupFiles;
+            IsBackupModelFilesSelected = storedCreateLocalBackups;
             ComfortCopyBehavior = _guiPreferences.ComfortCopyMergeBehavior;
         }
 
