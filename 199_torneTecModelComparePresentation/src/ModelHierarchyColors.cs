@@ -95,6 +95,7 @@ namespace torneTec.ModelCompare.Presentation
             this.tvwReference.ExpandAll();
             this.tvwComparison.ExpandAll();
             // Outside preference updates reload the colors and repaint both previews.
+            this.guiPreferencesChanges = guiPreferencesChanges;
             guiPreferencesChanges.GuiPreferencesChanged += this.GuiPreferencesChangesGuiPreferencesChanged;
 
             this.InitToolTips();
@@ -343,6 +344,10 @@ namespace torneTec.ModelCompare.Presentation
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.guiPreferencesChanges != null))
+            {
+                this.guiPreferencesChanges.GuiPreferencesChanged -= this.GuiPreferencesChangesGuiPreferencesChanged;
+            }
             base.Dispose(disposing);
         }
         #endregion
@@ -553,6 +558,7 @@ namespace torneTec.ModelCompare.Presentation
         #endregion
 
         private GuiPreferences guiPreferences;
+        private readonly IGuiPreferencesChanges guiPreferencesChanges;
         private ToolTip tooltip;
         private System.ComponentModel.IContainer components = null;
         private Label labelBackground;
