@@ -153,6 +153,7 @@ namespace torneTec.ModelCompare.Presentation
         private string modelColumnCaption = null;
         private Bitmap ReadOnlyImage;
         private bool? isReadOnly;
+        private readonly IEventBroker eventBroker;
 
         UiaTreeContainer uiaMainContainer = null;
 
@@ -237,28 +238,25 @@ namespace torneTec.ModelCompare.Presentation
             OptionsBehavior.EnableFiltering = false;
             PresentationUtils.PrepareTreeList(this);
             var ev = ServiceProvider.Instance.Service<IEventBroker>();
-            ev.CommentAdded += (_, _) =>
-            {
-                // Comment events that arrive from another thread are ignored rather than
-                // marshalled to the UI thread. Comments are reloaded only for calls made on the UI
-                // thread.
-                if (InvokeRequired) return;
-
-                ParentTreeViewContainer.LoadUserComments();
-                this.Refresh();
-            };
-            ev.CommentRemoved += (_, _) =>
-            {
-                if (InvokeRequired) return;
-
-                ParentTreeViewContainer.LoadUserComments();
-                this.Refresh();
-            }; 
+            eventBroker = ev;
+            ev.CommentAdded += OnCommentChanged;
+            ev.CommentRemoved += OnCommentChanged;
             // On window resize the columns are refitted only when automatic column width is
             // switched on in the user preferences.
             ev.ResizeEnd += TriggerBestfitIfEnabled;
 
             ReadOnlyImage = PresRes._091181_16_I2_A;
+        }
+
+        private void OnCommentChanged(object sender, EventArgs e)
+        {
+            // Comment events that arrive from another thread are ignored rather than
+            // marshalled to the UI thread. Comments are reloaded only for calls made on the UI
+            // thread.
+            if (InvokeRequired) return;
+
+            ParentTreeViewContainer.LoadUserComments();
+            this.Refresh();
         }
 
         private void TriggerBestfitIfEnabled(object sender, EventArgs e)
@@ -345,8 +343,7 @@ namespace torneTec.ModelCompare.Presentation
 
         /// <summary>
         /// Collapses the node and walks forward through its expanded descendants in display order.
-        /// The walk stops at the first node that is a sibling of the start node, meaning it has the
-        /// same parent.
+        /// The walk stops at the first node that lies outside the start node's subtree.
         /// </summary>
         private static void CollapseAllNodes(TreeListNode treeListNode)
         {
@@ -357,13 +354,13 @@ namespace torneTec.ModelCompare.Presentation
             {
                 nextNode.Expanded = false;
                 nextNode = GetNextNode(nextNode);
-                if ((nextNode?.ParentNode != null) && nextNode.ParentNode.Equals(firstNode.ParentNode))
+                if (nextNode != null && nextNode.Level <= firstNode.Level)
                 {
                     break;
                 }
             }
             // The start node is collapsed again at the end. This covers walks that ended at the
-            // tree's end rather than at a sibling.
+            // tree's end rather than at a node outside the subtree.
             firstNode.Expanded = false;
         }
 
@@ -980,12 +977,12 @@ namespace torneTec.ModelCompare.Presentation
 
                             if ((child.HasChildren) && (checkChild))
                             {
-                                // The result of the recursion replaces any path-only candidate
-                                // found so far. Any non-null result from below ends the search.
-                                selectedNode = FindNode(child, name, node, true);
-                                if (selectedNode != null)
+                                // Any non-null result from below ends the search. A null result
+                                // keeps any path-only candidate found so far.
+                                var childMatch = FindNode(child, name, node, true);
+                                if (childMatch != null)
                                 {
-                                    exactNode = selectedNode;
+                                    exactNode = childMatch;
                                     break;
                                 }
                             }
@@ -1752,12 +1749,14 @@ namespace torneTec.ModelCompare.Presentation
                     }
 
                     // Both the node's path and its pair's path are written into the comment.
-                    // CorrespondingNodeMain is dereferenced without a check, so a selected row is
-                    // expected to have a pair.
-                    comments.AddUserComment(node.NormalizedPath,
-                        new AnnotationEntry(session.GuiParameters.LogOnName,
-                            DateTime.Now, PresProp.ModelTreeListCommentEntrySetReviewStateApproved,
-                            node.CorrespondingNodeMain.NormalizedPath, string.Empty, "A"));
+                    // A row without a pair gets no comment of its own.
+                    if (node?.CorrespondingNodeMain != null)
+                    {
+                        comments.AddUserComment(node.NormalizedPath,
+                            new AnnotationEntry(session.GuiParameters.LogOnName,
+                                DateTime.Now, PresProp.ModelTreeListCommentEntrySetReviewStateApproved,
+                                node.CorrespondingNodeMain.NormalizedPath, string.Empty, "A"));
+                    }
 
 
                     foreach (TreeListNode childTreeNode in treeNode.Nodes)
@@ -1913,24 +1912,31 @@ namespace torneTec.ModelCompare.Presentation
             {
                 var startY = Height - (ReadOnlyWidth - 35);
 
-                var b1 = new SolidBrush(Color.FromArgb(0x18, Color.Black));
+                using var b1 = new SolidBrush(Color.FromArgb(0x18, Color.Black));
                 e.Graphics.FillRectangle(b1, 0, 0, Width, Height);
 
-                var b3 = new SolidBrush(Color.FromArgb(200, Color.White));
+                using var b3 = new SolidBrush(Color.FromArgb(200, Color.White));
                 // The strip is 90 wide by 25 high, starting at x 12. The 16-pixel icon sits at x
                 // 15 and the text at x 36, to the right of the icon.
                 e.Graphics.FillRectangle(b3, 12, startY - 3, ReadOnlyWidth, 25);
 
                 e.Graphics.DrawImage(ReadOnlyImage, 15, startY);
 
-                var f2 = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
-                e.Graphics.DrawString("Read-Only", f2, new SolidBrush(Color.Black), 36, startY+2);
+                using var f2 = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
+                e.Graphics.DrawString("Read-Only", f2, Brushes.Black, 36, startY+2);
             }
         }
         #endregion
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                eventBroker.CommentAdded -= OnCommentChanged;
+                eventBroker.CommentRemoved -= OnCommentChanged;
+                eventBroker.ResizeEnd -= TriggerBestfitIfEnabled;
+            }
+
             if (disposing && components != null)
             {
                 components.Dispose();
