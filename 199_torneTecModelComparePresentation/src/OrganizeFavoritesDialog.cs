@@ -129,8 +129,10 @@ public partial class OrganizeFavoritesDialog : System.Windows.Forms.Form
             var favoriteElement = selectedListItem.Tag as ComparisonSettingsFavoriteElement;
             CommonHelpers.Assert.MocTracer.Assert(favoriteElement != null, "`favoriteElement` should not be null");
             // If Tag holds no element, the view gets a null title and null settings.
-            ComparisonSettingsView dlg = new ComparisonSettingsView(favoriteElement?.FavoriteTitle, favoriteElement?.FavoriteSettings);
-            dlg.ShowDialog(this);
+            using (ComparisonSettingsView dlg = new ComparisonSettingsView(favoriteElement?.FavoriteTitle, favoriteElement?.FavoriteSettings))
+            {
+                dlg.ShowDialog(this);
+            }
         }
     }
 
