@@ -14,6 +14,8 @@ public partial class OutputWindow : UserControl
     /// </summary>
     private readonly ListBoxWriter listWriter;
 
+    private ContextMenuStrip activeContextMenu;
+
     public OutputWindow(bool isMergeMode)
     {
         this.InitializeComponent();
@@ -21,6 +23,7 @@ public partial class OutputWindow : UserControl
         // register events
         lstStatusMessage.MouseUp += this.OnWindowClick;
         lstStatusMessage.KeyUp += this.OnWindowKeyUp;
+        this.Disposed += (s, e) => this.activeContextMenu?.Dispose();
 
         // redirect console out
         this.listWriter = new ListBoxWriter(this.lstStatusMessage);
@@ -156,7 +159,9 @@ public partial class OutputWindow : UserControl
     private ContextMenuStrip GetContextMenu()
     {
         // A new menu is built on each request. With an empty list, it offers only Open Log File.
+        this.activeContextMenu?.Dispose();
         var ctxMenu = new ContextMenuStrip();
+        this.activeContextMenu = ctxMenu;
         ToolStripItem mnItem;
 
         if (lstStatusMessage.Items.Count > 0)
