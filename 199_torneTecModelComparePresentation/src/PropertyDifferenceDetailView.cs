@@ -168,6 +168,7 @@ namespace torneTec.ModelCompare.Presentation
                 // A new menu is built on each right click.
                 ContextMenuStrip menu = new ContextMenuStrip();
                 menu.Items.Add("Copy", null, this.CopyCompAction);
+                menu.Closed += (s, ev) => this.BeginInvoke(new Action(menu.Dispose));
 
                 menu.Show(Control.MousePosition);
             }
@@ -179,6 +180,7 @@ namespace torneTec.ModelCompare.Presentation
             {
                 ContextMenuStrip menu = new ContextMenuStrip();
                 menu.Items.Add("Copy", null, this.CopyRefAction);
+                menu.Closed += (s, ev) => this.BeginInvoke(new Action(menu.Dispose));
 
                 menu.Show(Control.MousePosition);
             }
