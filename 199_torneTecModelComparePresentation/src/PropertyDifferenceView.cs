@@ -68,6 +68,7 @@ namespace torneTec.ModelCompare.Presentation
         private bool eventsAdded;
         private Image diffImage;
         private Image commentImage;
+        private Font italicFont;
         private string propertyName = string.Empty;
         private readonly DXPopupMenu contextMenuStrip = new();
         private readonly MCToolStripDxMenuItem menuItemCopyToRight = new();
@@ -155,8 +156,8 @@ namespace torneTec.ModelCompare.Presentation
             menuItemAddFilter.BeginGroup = true;
             contextMenuStrip.Items.Add(menuItemAddFilter);
 
-            // Subscribes to the singleton MergeService for the life of the process. Nothing in
-            // this class unsubscribes, so every instance keeps reloading on every merge event.
+            // Subscribes to the singleton MergeService for the life of the process. The handler
+            // holds this instance only weakly and skips it once it is disposed.
             this.InitEvents();
             Assembly thisAssembly = Assembly.GetExecutingAssembly();
             this.diffImage = this.GetImageFromResource(thisAssembly, "Diff.png");
@@ -167,9 +168,13 @@ namespace torneTec.ModelCompare.Presentation
         {
             // The handler reloads the current pair. If no nodes are loaded, both are null and
             // LoadDifference only clears the view.
+            var weakView = new WeakReference<PropertyDifferenceView>(this);
             ServiceProvider.ServiceProvider.Instance.Service<MergeService>().EventPropertyMerged += (_, _) =>
             {
-                this.LoadDifference(ReferenceNode, ComparisonNode);
+                if (weakView.TryGetTarget(out var view) && !view.IsDisposed)
+                {
+                    view.LoadDifference(view.ReferenceNode, view.ComparisonNode);
+                }
             };
         }
 
@@ -747,6 +752,11 @@ namespace torneTec.ModelCompare.Presentation
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+
+            if (disposing)
+            {
+                italicFont?.Dispose();
             }
 
             base.Dispose(disposing);
@@ -1565,7 +1575,7 @@ namespace torneTec.ModelCompare.Presentation
             // Set String
             if (ReferenceNode.MergedProperties.Contains(info.PropertyName) || ComparisonNode.MergedProperties.Contains(info.PropertyName))
             {
-                e.Appearance.Font = new(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Italic);
+                e.Appearance.Font = italicFont ??= new(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Italic);
                 if (ReferenceNode.MergedProperties.Contains(info.PropertyName) && e.Row.GetRowProperties(e.CellIndex).FieldName == "ReferenceValue")
                 {
                     e.CellText = info.ReferenceDisplayValue + "*";
