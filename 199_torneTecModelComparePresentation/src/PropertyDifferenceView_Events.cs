@@ -233,8 +233,9 @@ namespace torneTec.ModelCompare.Presentation
             else if (this.menuItemSelectAllCategory == sender)
             {
                 // Only the focused category's rows end up selected, because the previous selection
-                // is cleared first.
+                // and its check boxes are cleared first.
                 this.SelectedRows.Clear();
+                this.SelectProperties(false);
                 this.SelectCategoryProperties();
                 this.tbuttonClearAll.Enabled = true;
                 this.tbuttonSelectAll.Enabled = this.EnableSelectAll();
@@ -538,6 +539,9 @@ namespace torneTec.ModelCompare.Presentation
                             }
                         }
 
+                        var preMergeNormalized = BasicNode.GetNormalizedPath(destination);
+                        var preMergeComments = this.comparisonSession.CurrentWindow.Annotations.GetUserComments(destination);
+
                         // Merge all selected properties in one go for each category
                         var mergedKeys = new List<string>();
 
@@ -673,7 +677,7 @@ namespace torneTec.ModelCompare.Presentation
                             if (row.Tag is PropertyDiffInfo info)
                             {
                                 var comments = new Collection<AnnotationEntry>();
-                                var normalized = BasicNode.GetNormalizedPath(destination);
+                                var normalized = preMergeNormalized;
 
                                 if (mergedKeys.Contains(info.PropertyName))
                                 {
@@ -681,7 +685,7 @@ namespace torneTec.ModelCompare.Presentation
                                     // the merge changes it.
                                     if (info.PropertyName.Equals("Name"))
                                     {
-                                        comments = this.comparisonSession.CurrentWindow.Annotations.GetUserComments(destination);
+                                        comments = preMergeComments;
                                     }
 
                                     if (info.MainCategory == CategoryType.Simulink)
@@ -700,9 +704,8 @@ namespace torneTec.ModelCompare.Presentation
                                         var tgtNormalized = BasicNode.GetNormalizedPath(destination);
                                         foreach (var comment in comments)
                                         {
-                                            // Removes and re-adds each comment. Both paths come
-                                            // from the same destination, so after a rename only
-                                            // the path format can differ.
+                                            // Removes each comment from the path before the merge
+                                            // and re-adds it at the destination's current path.
                                             this.comparisonSession.CurrentWindow.Annotations.RemoveUserComment(normalized, comment);
                                             this.comparisonSession.CurrentWindow.Annotations.AddUserComment(tgtNormalized, comment);
                                         }
