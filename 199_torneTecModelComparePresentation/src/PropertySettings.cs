@@ -21,6 +21,11 @@ namespace torneTec.ModelCompare.Presentation
         readonly AlgorithmPreferences algorithmPreferences;
 
         /// <summary>
+        /// Source of algorithm preference change events.
+        /// </summary>
+        readonly IAlgorithmPreferencesChanges algorithmPreferencesChanges;
+
+        /// <summary>
         /// Tool tip.
         /// </summary>
         ToolTip tooltip;
@@ -50,8 +55,9 @@ namespace torneTec.ModelCompare.Presentation
             this.InitializeGui();
 
             // Subscribing after the first InitializeGui means the panel starts from the current
-            // preferences and is then refreshed on every later change. The handler is never
-            // removed here, so the event source keeps this panel reachable.
+            // preferences and is then refreshed on every later change. The handler is removed
+            // in Dispose, so the event source does not keep this panel reachable.
+            this.algorithmPreferencesChanges = algorithmPreferencesChanges;
             algorithmPreferencesChanges.AlgorithmPreferencesChanged += AlgorithmPreferencesChanged;
 
             this.InitToolTips();
@@ -196,6 +202,10 @@ namespace torneTec.ModelCompare.Presentation
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                this.algorithmPreferencesChanges.AlgorithmPreferencesChanged -= AlgorithmPreferencesChanged;
             }
             base.Dispose(disposing);
         }
