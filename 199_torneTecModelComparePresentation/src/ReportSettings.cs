@@ -26,6 +26,11 @@ namespace torneTec.ModelCompare.Presentation
         private ToolTip tooltip;
 
         /// <summary>
+        /// True while the controls are reloaded from a replaced preferences instance
+        /// </summary>
+        private bool isLoadingPreferences;
+
+        /// <summary>
         /// Initializes a new instance of <see cref="ReportSettings"/>
         /// </summary>
         /// <param name="guiPreferences">an instance of <see cref="GuiPreferences"/></param>
@@ -52,8 +57,8 @@ namespace torneTec.ModelCompare.Presentation
             SetInitialPreferences();
 
             // Handlers are attached after loading. A later reload through
-            // GuiPreferencesChangesGuiPreferencesChanged does fire them and writes the shown
-            // values back.
+            // GuiPreferencesChangesGuiPreferencesChanged does fire them, but they do not write
+            // back into guiPreferences while the reload runs.
             guiPreferencesChanges.GuiPreferencesChanged += GuiPreferencesChangesGuiPreferencesChanged;
 
             txtBrowseCustomPdfStylesheet.ButtonClick += BrowseCustomPdfStylesheetOnButtonClick;
@@ -147,6 +152,11 @@ namespace torneTec.ModelCompare.Presentation
             txtBrowseCustomPdfStylesheet.Enabled = radioButtonCustomPdfStylesheet.Checked;
             txtBrowseCustomHtmlStylesheet.Enabled = radioButtonCustomHtmlStylesheet.Checked;
 
+            if (isLoadingPreferences)
+            {
+                return;
+            }
+
             // The getters return empty for the built-in choice, so choosing it clears the stored
             // custom path.
             guiPreferences.UserPdfStylesheetPath = PdfStyleSheetFileName;
@@ -157,25 +167,27 @@ namespace torneTec.ModelCompare.Presentation
         {
             // InitialDirectory takes the raw box text, which may be a file path or contain
             // unexpanded variables.
-            OpenFileDialog openFileDialog = new OpenFileDialog()
-                                            { InitialDirectory = txtBrowseCustomPdfStylesheet.Text, Filter = PresentationResources.StylesheetFileFilter, FilterIndex = 0 };
-
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog()
+                                            { InitialDirectory = txtBrowseCustomPdfStylesheet.Text, Filter = PresentationResources.StylesheetFileFilter, FilterIndex = 0 })
             {
-                // Going through the property also selects the custom radio button when the chosen
-                // name is not blank.
-                PdfStyleSheetFileName = openFileDialog.FileName;
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // Going through the property also selects the custom radio button when the chosen
+                    // name is not blank.
+                    PdfStyleSheetFileName = openFileDialog.FileName;
+                }
             }
         }
 
         private void BrowseCustomHtmlStylesheetOnButtonClick(object sender, ButtonPressedEventArgs buttonPressedEventArgs)
         {
             // SelectedPath takes the unexpanded box text.
-            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog { SelectedPath = txtBrowseCustomHtmlStylesheet.Text };
-
-            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog { SelectedPath = txtBrowseCustomHtmlStylesheet.Text })
             {
-                HtmlStyleSheetPath = folderBrowserDialog.SelectedPath;
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                {
+                    HtmlStyleSheetPath = folderBrowserDialog.SelectedPath;
+                }
             }
         }
 
@@ -227,6 +239,11 @@ namespace torneTec.ModelCompare.Presentation
         /// </summary>
         private void StyleSheetFileNameChange(object sender, EventArgs e)
         {
+            if (isLoadingPreferences)
+            {
+                return;
+            }
+
             guiPreferences.UserPdfStylesheetPath = PdfStyleSheetFileName;
             guiPreferences.UserHtmlStylesheetPath = HtmlStyleSheetPath;
         }
@@ -236,7 +253,15 @@ namespace torneTec.ModelCompare.Presentation
             // The preferences instance is replaced, not merged. The controls are then reloaded
             // from the new instance.
             this.guiPreferences = e.GuiPreferences;
-            SetInitialPreferences();
+            isLoadingPreferences = true;
+            try
+            {
+                SetInitialPreferences();
+            }
+            finally
+            {
+                isLoadingPreferences = false;
+            }
         }
 
         private void SetInitialPreferences()
