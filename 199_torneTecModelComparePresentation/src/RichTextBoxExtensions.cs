@@ -49,10 +49,12 @@ namespace torneTec.ModelCompare.Presentation
             {
                 case ComponentType.Deleted:
                     color = System.Drawing.Color.OrangeRed;
+                    font.Dispose();
                     font = new System.Drawing.Font(box.Font.FontFamily, box.Font.Size, System.Drawing.FontStyle.Strikeout);
                     break;
                 case ComponentType.Added:
                     color = System.Drawing.Color.ForestGreen;
+                    font.Dispose();
                     font = new System.Drawing.Font(box.Font.FontFamily, box.Font.Size, System.Drawing.FontStyle.Underline);
                     break;
             }
