@@ -143,6 +143,11 @@ namespace torneTec.ModelCompare.Presentation.Services
                 // Info, stderr as Warning.
                 process.OutputDataReceived += (_, args) => ProcessOnDataReceived(ErrorMode.Info, args);
                 process.ErrorDataReceived += (_, args) => ProcessOnDataReceived(ErrorMode.Warning, args);
+                process.Exited += (sender, e) =>
+                {
+                    process.WaitForExit();
+                    process.Dispose();
+                };
                 // The process is not awaited. Edits are only picked up by the next Clear or
                 // CheckForChanges, not when the tool exits.
                 _ = process.Start();
