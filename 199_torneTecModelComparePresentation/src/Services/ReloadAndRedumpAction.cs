@@ -57,20 +57,22 @@ namespace torneTec.ModelCompare.Presentation.Services
       {
         // Reference-only wins over comparison-only; otherwise the dialog is told whether the
         // common ancestor takes part.
-        var dialog = args.ReloadOnlyReference
+        using (var dialog = args.ReloadOnlyReference
                        ? new ReloadDialog(ModelType.Reference)
                        : args.ReloadOnlyComparison
                          ? new ReloadDialog(ModelType.Comparison)
-                         : new ReloadDialog(args.ReloadCommonAncestor);
-        if (dialog.ShowDialog() != DialogResult.OK)
+                         : new ReloadDialog(args.ReloadCommonAncestor))
         {
-          cancel = true;
-          return;
-        }
+          if (dialog.ShowDialog() != DialogResult.OK)
+          {
+            cancel = true;
+            return;
+          }
 
-        args.RedumpReference = dialog.RedumpReloadReference;
-        args.RedumpComparison = dialog.RedumpReloadComparison;
-        args.RedumpCommonAncestor = dialog.RedumpReloadCommonAncestor;
+          args.RedumpReference = dialog.RedumpReloadReference;
+          args.RedumpComparison = dialog.RedumpReloadComparison;
+          args.RedumpCommonAncestor = dialog.RedumpReloadCommonAncestor;
+        }
       }
     }
 
