@@ -213,8 +213,9 @@ namespace torneTec.ModelCompare.Presentation.Session
                 return;
             }
 
-            // A conversion that fails is reported and its dump stays null; the session is still
-            // opened with whatever dumps succeeded.
+            // A failed reference conversion is reported and no session is opened. A failed optional
+            // conversion is reported and its dump stays null; the session is still opened with
+            // whatever dumps succeeded.
             string referenceDump = null;
             string comparisonDump = null;
             string commonAncestorDump = null;
@@ -233,6 +234,7 @@ namespace torneTec.ModelCompare.Presentation.Session
                     ShowDialog = true,
                 });
                 ServiceProvider.Instance.Service<IMessageService>().Submit(exception);
+                return;
             }
 
             // The comparison and common ancestor models are optional, and each one is converted
