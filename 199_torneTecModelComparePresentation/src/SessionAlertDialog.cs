@@ -103,6 +103,10 @@ namespace torneTec.ModelCompare.Presentation
             {
                 this.components.Dispose();
             }
+            if (disposing)
+            {
+                this.tooltip?.Dispose();
+            }
             base.Dispose(disposing);
         }
 
