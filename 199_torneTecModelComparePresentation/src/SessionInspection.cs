@@ -230,6 +230,7 @@ public class SessionInspection : UserControl
             dgrUserComments.CurrentCell = dgrUserComments.Rows[0].Cells[2];
             dgrUserComments.ClearSelection();
             ConfigureControls(true);
+            this.toolbarButtonDeleteItem.Enabled = !dgrUserComments.CurrentCell.Style.Equals(SpecialCellStyle);
         }
     }
 
