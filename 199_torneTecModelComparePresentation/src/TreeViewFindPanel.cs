@@ -238,7 +238,10 @@ namespace torneTec.ModelCompare.Presentation
       // editor.
       if (e.KeyChar == 13)
       {
-        FindSearchString();
+        if (!string.IsNullOrWhiteSpace(textSearchString.Text))
+        {
+          FindSearchString();
+        }
         e.Handled = true;
       }
     }
