@@ -173,8 +173,8 @@ namespace torneTec.ModelCompare.Presentation.UIA
             // or several nodes the result is null.
             if (1 == Tree.Nodes.Count)
             {
-                // The array has two slots but only the first is filled, so the second stays null.
-                providers = new IRawElementProviderSimple[2];
+                // The array has one slot, filled with the single top-level node.
+                providers = new IRawElementProviderSimple[1];
                 providers[0] = new UiaTreeNode(Handle, Tree, this, Tree.Nodes[0]);
             }
 
