@@ -227,16 +227,13 @@ namespace torneTec.ModelCompare.Presentation.UIA
                     }
                     else
                     {
-                        // Cells of a leaf node are reached through FirstChild only. LastChild
-                        // returns a cell only when child nodes exist.
+                        // Cells of a leaf node are its only children. LastChild returns the
+                        // last cell in both cases.
                         result = new UiaTreeNodeCell(Handle, Tree, FragmentRoot, TreeNode, 0);
                     }
                     break;
                 case NavigateDirection.LastChild:
-                    if (this.TreeNode.LastNode != null)
-                    {
-                        result = new UiaTreeNodeCell(Handle, Tree, FragmentRoot, TreeNode, Tree.VisibleColumns.Count - 1);
-                    }
+                    result = new UiaTreeNodeCell(Handle, Tree, FragmentRoot, TreeNode, Tree.VisibleColumns.Count - 1);
                     break;
                 // After the last child node, navigation moves on to the parent's first cell. Child
                 // nodes and the parent's cells therefore form one sibling chain.
