@@ -90,6 +90,8 @@ namespace torneTec.ModelCompare.Presentation.UIA
         {
             get
             {
+                if (Tree.InvokeRequired)
+                    return (Rect)Tree.Invoke(new Func<Rect>(() => BoundingRectangle));
                 // A row that is not shown has no view info, and its cell then gets an empty
                 // rectangle.
                 var row = this.Tree.ViewInfo.RowsInfo[TreeNode];
@@ -147,7 +149,7 @@ namespace torneTec.ModelCompare.Presentation.UIA
                     }
                     break;
                 case NavigateDirection.PreviousSibling:
-                    // The first cell steps back to the parent's last child node, mirroring how
+                    // The first cell steps back to its node's last child node, mirroring how
                     // UiaTreeNode moves from its last child to the parent's cells.
                     if (Col > 0)
                     {
@@ -155,9 +157,9 @@ namespace torneTec.ModelCompare.Presentation.UIA
                     }
                     else
                     {
-                        if (TreeNode.ParentNode != null && TreeNode.ParentNode.LastNode != null)
+                        if (TreeNode.LastNode != null)
                         {
-                            result = new UiaTreeNode(Handle, Tree, FragmentRoot, TreeNode.ParentNode.LastNode);
+                            result = new UiaTreeNode(Handle, Tree, FragmentRoot, TreeNode.LastNode);
                         }
                     }
                     break;
