@@ -123,10 +123,14 @@ namespace torneTec.ModelCompare.Presentation.UIA
 
         public virtual int[] GetRuntimeId()
         {
-            // The id uses only the row index, so all cells of a row, and rows sharing an index
-            // under other parents, get the same runtime id.
-            int val = BaseRow.Index;
-            return new[] { 3, val };
+            // The id is built from the row indexes along the parent chain and the cell column. The
+            // column is stored as -2 - Col, which no row index takes, so a cell never gets the id of
+            // a child row of its own row.
+            var ids = new List<int> { -2 - Col };
+            for (BaseRow row = BaseRow; row != null; row = row.ParentRow)
+                ids.Insert(0, row.Index);
+            ids.Insert(0, 3);
+            return ids.ToArray();
         }
 
         public virtual IRawElementProviderFragment Navigate(NavigateDirection direction)
@@ -148,19 +152,11 @@ namespace torneTec.ModelCompare.Presentation.UIA
                     }
                     break;
                 case NavigateDirection.PreviousSibling:
+                    // The first cell has no previous sibling: the cells of a row are not siblings
+                    // of any row.
                     if (Col > 0)
                     {
                         result = new UiaVerticalGridCell(Handle, Grid, FragmentRoot, BaseRow, Col - 1);
-                    }
-                    else
-                    {
-                        // The first cell steps back to the last child row of the parent row and
-                        // not to a row before this one.
-                        if(BaseRow.ParentRow != null && BaseRow.ParentRow.ChildRows.Count > 0)
-                        {
-                            int i = BaseRow.ParentRow.ChildRows.Count - 1;
-                            result = new UiaVerticalGridRow(Handle, Grid, FragmentRoot, BaseRow.ParentRow.ChildRows[i]);
-                        }
                     }
                     break;
                 default:
@@ -198,9 +194,8 @@ namespace torneTec.ModelCompare.Presentation.UIA
 
         public string Value
         {
-            // The cast throws when the property value is not a string, and a null value gives
-            // null.
-            get => (string)this.BaseRow.GetRowProperties(Col).Value;
+            // The property value is returned as text, and a null value gives null.
+            get => this.BaseRow.GetRowProperties(Col).Value?.ToString();
         }
         #endregion
 
