@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Automation;
@@ -113,6 +114,10 @@ namespace torneTec.ModelCompare.Presentation.UIA
                 // RowRect comes from the grid's view info in grid client coordinates and is
                 // converted to screen coordinates because UI Automation expects screen positions.
                 BaseRowViewInfo info = this.Grid.ViewInfo[BaseRow];
+                if (info == null)
+                {
+                    return Rect.Empty;
+                }
                 Rectangle r = info.RowRect;
                 r = this.Grid.RectangleToScreen(r);
                 return new Rect(r.Left, r.Top, r.Width, r.Height);
@@ -143,10 +148,16 @@ namespace torneTec.ModelCompare.Presentation.UIA
 
         public virtual int[] GetRuntimeId()
         {
-            // The id pairs the fixed value 3 with the row's Index, so it depends only on Index and
-            // not on the wrapper instance.
+            // The id pairs the fixed value 3 with the Index of the row and of each of its parent
+            // rows, so it depends only on the row's position and not on the wrapper instance.
             int itemIndex = this.BaseRow.Index;
-            return new int[] { 3, itemIndex };
+            List<int> ids = new List<int> { itemIndex };
+            for (BaseRow row = this.BaseRow.ParentRow; row != null; row = row.ParentRow)
+            {
+                ids.Insert(0, row.Index);
+            }
+            ids.Insert(0, 3);
+            return ids.ToArray();
         }
 
         public virtual IRawElementProviderFragment Navigate(NavigateDirection direction)
@@ -292,7 +303,7 @@ namespace torneTec.ModelCompare.Presentation.UIA
             }
         }
 
-        public IRawElementProviderSimple SelectionContainer => this;
+        public IRawElementProviderSimple SelectionContainer => this.FragmentRoot;
         #endregion ISelectionItemProvider
         #region IExpandCollapseProvider
 
