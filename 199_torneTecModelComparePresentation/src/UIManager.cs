@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
@@ -69,7 +70,7 @@ namespace torneTec.ModelCompare.Presentation
         // search through a menu (means menustrip and sub items)
 		if (control is MenuStrip menu)
 		{
-		  foreach (ToolStripMenuItem menuItem in menu.Items)
+		  foreach (ToolStripMenuItem menuItem in menu.Items.OfType<ToolStripMenuItem>())
           {
             GetMenuItems(menuItem);
           }
