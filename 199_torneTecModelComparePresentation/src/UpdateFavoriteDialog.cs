@@ -162,7 +162,7 @@ namespace torneTec.ModelCompare.Presentation
             // buttonUpdate
             // 
             resources.ApplyResources(buttonUpdate, "buttonUpdate");
-            buttonUpdate.DialogResult = DialogResult.OK;
+            buttonUpdate.DialogResult = DialogResult.None;
             buttonUpdate.Name = "buttonUpdate";
             buttonUpdate.UseVisualStyleBackColor = true;
             buttonUpdate.Click += new EventHandler(ButtonUpdateClick);
