@@ -107,7 +107,7 @@ namespace torneTec.ModelCompare.Presentation.View.Common
       tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
       tableLayoutPanel1.Controls.Add(pictureBox1, 0, 0);
       tableLayoutPanel1.Controls.Add(labelHeader, 1, 0);
-      tableLayoutPanel1.Controls.Add(labelShortcut, 3, 0);
+      tableLayoutPanel1.Controls.Add(labelShortcut, 2, 0);
       tableLayoutPanel1.Dock = DockStyle.Fill;
       tableLayoutPanel1.Location = new Point(0, 0);
       tableLayoutPanel1.Margin = new Padding(0);
