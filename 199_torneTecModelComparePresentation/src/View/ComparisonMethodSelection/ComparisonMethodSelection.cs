@@ -145,6 +145,10 @@ public class ComparisonMethodSelection : UserControl
         {
             components.Dispose();
         }
+        if (disposing)
+        {
+            tooltip?.Dispose();
+        }
         base.Dispose(disposing);
     }
 
