@@ -30,6 +30,7 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
     private BindingList<BlockTypeFilter> filters;
     private readonly AlgorithmPreferences algorithmPreferences;
     private ToolTip tooltip;
+    private bool eventsInitialized;
 
     /// <summary>
     /// Initializes a new instance of the <see cref="FilterBlockTypes"/> class.
@@ -50,9 +51,8 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
       this.algorithmPreferences = algorithmPreferences ?? throw new ArgumentNullException(nameof(algorithmPreferences));
       this.InitializeGui();
 
-      // The handler rebuilds the GUI on each preferences change, and InitializeGui re-runs
-      // InitEvents, so button, grid and selection handlers are attached again on every change and
-      // each click then fires once per subscription.
+      // The handler rebuilds the GUI on each preferences change; button, grid and selection
+      // handlers are attached only once, so each click fires once.
       algorithmPreferencesChanges.AlgorithmPreferencesChanged += this.AlgorithmPreferencesChangesAlgorithmPreferencesChanged;
       this.InitToolTips();
     }
@@ -87,7 +87,11 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
     private void InitializeGui()
     {
       this.InitInputTable();
-      this.InitEvents();
+      if (!this.eventsInitialized)
+      {
+        this.InitEvents();
+        this.eventsInitialized = true;
+      }
       SortFirstColumn(this.inputTable);
       SortFirstColumn(this.filteredTable);
       SortFirstColumn(this.consideredTable);
@@ -104,6 +108,7 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
         this.filters.Add(new BlockTypeFilter { Filter = blockTypeFilter });
       }
 
+      this.filters.ListChanged += (_, _) => this.InternalUpdate();
       this.inputGrid.DataSource = this.filters;
     }
 
@@ -129,7 +134,6 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
       // Every add, remove, clear or edit of a filter row writes the whole list back to the
       // preferences and rebuilds both preview lists, so an Add All of n types triggers n rewrites
       // and n preview rebuilds.
-      this.filters.ListChanged += (_, _) => this.InternalUpdate();
       this.inputGrid.DataSourceChanged += (_, _) => this.InternalUpdate();
 
       this.inputTable.SelectionChanged += (_, _) => this.removeFilterButton.Enabled = this.inputTable.GetSelectedRows().Any();
