@@ -162,9 +162,9 @@ namespace torneTec.ModelCompare.Presentation.View.Legend
             if (this.Show3Way)
             {
                 this.tvwComparison.AppendNode(
-                    new object[] { this.dummyBlocksCmp[DifferenceColorType.AddedComponent].DisplayName },
+                    new object[] { this.dummyBlocksCmp[DifferenceColorType.ItemInThisAndCam].DisplayName },
                     0,
-                    this.dummyBlocksCmp[DifferenceColorType.AddedComponent]);
+                    this.dummyBlocksCmp[DifferenceColorType.ItemInThisAndCam]);
                 this.tvwComparison.AppendNode(
                     new object[] { this.dummyBlocksCmp[DifferenceColorType.MatchingButDiffToCam].DisplayName },
                     0,
