@@ -384,10 +384,11 @@ public class SlxPreview : Form
     {
         if (viewModel.IsPresent) {
             // Both trees are bound to flat lists and fully expanded. If a side is absent, its tree
-            // keeps its previous data source.
+            // is cleared.
             tree.DataSource = viewModel.Get.GetEnumerable().ToList();
             tree.ExpandAll();
-        }
+        } else
+            this.ClearTree(tree);
     }
 
     public void RefreshButtonStates()
@@ -615,12 +616,14 @@ public class SlxPreview : Form
 
         this.quickCompareManager = new QuickCompareManager();
         // Clears the manager when the model comparison is closed.
-        ServiceProvider.Instance.Service<IEventBroker>().ModelCompareClosed += (_, _) => this.quickCompareManager.Clear();
+        ServiceProvider.Instance.Service<IEventBroker>().ModelCompareClosed += this.OnModelCompareClosed;
         this.quickCompareManager.ComparisonFinished += (_, _) => this.LoadTree();
 
         this.treeListReference.CustomDrawEmptyArea += this.treeListReference_CustomDrawEmptyArea;
         this.treeListComparison.CustomDrawEmptyArea += this.treeListComparison_CustomDrawEmptyArea;
     }
+
+    private void OnModelCompareClosed(object sender, EventArgs e) => this.quickCompareManager.Clear();
 
     private void InitTreeAdvancedMenu()
     {
@@ -724,7 +727,7 @@ public class SlxPreview : Form
         // Bold marks nodes whose own content is unchanged but that have a changed node somewhere
         // below them.
         if (preview.DescendantChanged)
-            args.Appearance.Font = new Font(args.Appearance.Font, FontStyle.Bold);
+            args.Appearance.FontStyleDelta = FontStyle.Bold;
     }
 
     private void InitToolTips()
@@ -976,6 +979,9 @@ public class SlxPreview : Form
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing)
+            ServiceProvider.Instance.Service<IEventBroker>().ModelCompareClosed -= this.OnModelCompareClosed;
+
         if (disposing && (this.components != null))
         {
             this.components.Dispose();
