@@ -70,7 +70,12 @@ namespace torneTec.ModelCompare.Presentation.View.Startpage {
       var preferences = ServiceProvider.Instance.Service<ApplicationPreferencesService>()
         .Get();
 
+      var oldEntries = new Control[panelRecent.Controls.Count];
+      panelRecent.Controls.CopyTo(oldEntries, 0);
       panelRecent.Controls.Clear();
+      foreach (var oldEntry in oldEntries) {
+        oldEntry.Dispose();
+      }
       // Row styles are cleared along with the controls so the styles stay one per entry and do not
       // pile up across rebuilds.
       panelRecent.RowStyles.Clear();
