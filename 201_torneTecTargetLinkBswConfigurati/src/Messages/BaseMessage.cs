@@ -76,10 +76,10 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Messages
             // Parameters are 1-based placeholders %1, %2, ... turned into 0-based format items,
             // e.g. "%1 in %2" becomes "{0} in {1}".
             String tmpText = this.MessageText;
-            for (int i = 0; i < paramList.Count; i++)
+            for (int i = paramList.Count - 1; i >= 0; i--)
             {
-                // Plain text replacement: with ten or more parameters "%1" also matches the start
-                // of "%10".
+                // Plain text replacement, highest number first, so that "%1" cannot consume the
+                // start of "%10".
                 tmpText = tmpText.Replace("%" + (i + 1).ToString(CultureInfo.InvariantCulture), "{" + i.ToString(CultureInfo.InvariantCulture) + "}");
             }
             // Must run after all AddParameter calls and after MessageText is complete; literal
