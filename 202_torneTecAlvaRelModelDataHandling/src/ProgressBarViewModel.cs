@@ -437,9 +437,9 @@ namespace torneTec.AlvaRel.ModelDataHandling.Services
         /// </summary>
         private void DoEvents()
         {
-            // Invoking an empty action at Normal priority blocks until the queued work at that
-            // priority or higher has run.
-            this.progressBarWindow.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() => { }));
+            // Invoking an empty action at Background priority blocks until the queued work at that
+            // priority or higher, including render and input, has run.
+            this.progressBarWindow.Dispatcher.Invoke(DispatcherPriority.Background, new Action(() => { }));
         }
 
         /// <summary>
