@@ -160,15 +160,14 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Connect
             }
             else
             {
-                if (this.interfaceSelection.SelectedItem == null)
+                if (!(this.interfaceSelection.SelectedItem is IGNSSChannel))
                 {
                     throw new GNSSDeviceCoreException(
                         PlatformResources
                             .ConnectionHandler_Connect_Could_not_connect_because_no_channel_are_selected__Select_a_channel_first_);
                 }
 
-                // A selected item that is not an IGNSSChannel becomes null here and then fails in
-                // Connect when DisplayName is read.
+                // The check above guarantees that the selected item is an IGNSSChannel here.
                 selectedChannel = this.interfaceSelection.SelectedItem as IGNSSChannel;
             }
 
