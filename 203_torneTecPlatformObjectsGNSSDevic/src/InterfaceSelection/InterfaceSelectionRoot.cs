@@ -253,6 +253,8 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.InterfaceSelection
                         // is a Channel.
                         var selected = selectedItem as Channel;
                         selected.IsValid = true;
+                        selected.Manufacurer = availableComPort.Manufacurer;
+                        selected.Device = availableComPort.Device;
 
                         selectedVendor.AddChannel(selected);
                     }
