@@ -200,10 +200,11 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Measurement
             if (capture != null && (capture.CaptureState == CaptureState.Running))
                 throw new GNSSDeviceCoreException(Properties.Resources.Measurement_Initialize_Could_not_initialize_measurement_because_the_capture_is_allready_in_running_state_);
 
-            // The state is set and a new capture is created before records are cleared, so a
+            // A new capture is created and the state is set before records are cleared, so a
             // reconnect starts from an empty record set with a fresh capture.
-            measurementState = MeasurementState.Initialized;
+            measurementState = MeasurementState.Uninitialized;
             capture = api.CreateCapture();
+            measurementState = MeasurementState.Initialized;
 
             // Clear record list beause of new measurement after a reconnect
             records.Clear();
