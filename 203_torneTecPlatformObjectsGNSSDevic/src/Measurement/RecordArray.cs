@@ -62,6 +62,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Measurement
                     string.Format(
                         Resources
                             .Record_AppendData_Could_append_from_variable__0__to_the_record_because_the_variable_have_not_the_same_raster__Raster_name__1__,
+                        records.Raster.Name,
                         raster.Name));
             }
             if (initialized == false)
@@ -116,7 +117,6 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Measurement
             // The new signal's offset is the record length before adding its bytes, so signals sit
             // in creation order after the timestamp.
             var offset = recordLength;
-            recordLength += variable.ByteLength;
             if (signals.ContainsKey(signalName))
             {
                 throw new GNSSDeviceCoreException(
@@ -125,6 +125,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Measurement
                             .Record_CreateSignal_Could_not_create_signal__because_the_a_signal_with_the_following_name_exists___0__,
                         signalName));
             }
+            recordLength += variable.ByteLength;
             signals.Add(signalName, new SignalInfo(offset, variable));
         }
 
