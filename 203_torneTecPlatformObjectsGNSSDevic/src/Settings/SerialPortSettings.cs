@@ -45,8 +45,8 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Settings
       }
       set
       {
-        // Zero passes this check; only negative values are rejected.
-        if (value < 0)
+        // Zero and negative values are rejected.
+        if (value <= 0)
         {
           throw new GNSSDeviceCoreException(Resources.InterfaceSelectionRoot_BaudRate_Could_not_set_the_baudrate__The_value_must_be_positive_);
         }
