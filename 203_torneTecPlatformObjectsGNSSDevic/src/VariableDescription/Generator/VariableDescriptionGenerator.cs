@@ -13,8 +13,8 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.VariableDescription.Generator
     {
         private const string VariableDescriptionName = "GNSS Data";
         /// <summary>
-        /// Variable generators are cached per data type across Generate calls, yet each holds the
-        /// type generator and model from its first call.
+        /// Variable generators are cached per data type within one Generate call, since each holds the
+        /// type generator and model of that call.
         /// </summary>
         private readonly Dictionary<VariableDataType, VariableGenerator> variableGenerators = new Dictionary<VariableDataType, VariableGenerator>();
 
@@ -23,8 +23,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.VariableDescription.Generator
             if (variableDescription == null)
                 throw new GNSSDeviceCoreException(torneTec.PlatformObjects.GNSSDeviceCore.Properties.Resources.VariableDescriptionGenerator_Generate_Could_not_create_variable_description_because_the_object_is_null_);
 
-            // Each call builds a new model; nothing from earlier models is reused except the
-            // cached variable generators.
+            // Each call builds a new model; nothing from earlier models is reused.
             VariableDescriptionModel model = new VariableDescriptionModel();
 
             VariableDescriptionContainerPart containerPart = CreateContainerPart(model);
@@ -91,6 +90,7 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.VariableDescription.Generator
         /// </summary>
         private void CreateVariables(IVariableDescription variableDescription, VariableDescriptionModel model, Group rootGroup)
         {
+            variableGenerators.Clear();
             TypeDefGenerator typeDefGenerator = new TypeDefGenerator(model);
             BlockGroupGenerator blockGroupGenerator = new BlockGroupGenerator(model, rootGroup);
 
