@@ -35,7 +35,7 @@ namespace torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge
             DdRefBaseData ddRefData = dataCache.TryGetValue(key);
             if (ddRefData != null)
             {
-                string notUsed = key.DdRefPath.Substring(key.DdRefPath.Length - ddRefData.DdPath.Length);
+                string notUsed = key.DdRefPath.Substring(Math.Max(0, key.DdRefPath.Length - ddRefData.DdPath.Length));
                 return ddRefData;
             }
 
@@ -438,7 +438,7 @@ namespace torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge
 
         public int GetHashCode(DdRefDataKey key)
         {
-            return ((key.DdObjectKind != null ? key.DdObjectKind.GetHashCode() : 0) * 397 ^ (key.DdRefPath != null ? key.DdRefPath.GetHashCode() : 0)) * 397 ^ (int)key.DdContextObjectHandle;
+            return (key.DdObjectKind != null ? key.DdObjectKind.GetHashCode() : 0) * 397 ^ (key.DdRefPath != null ? key.DdRefPath.GetHashCode() : 0);
         }
 
         /// <summary>
