@@ -223,7 +223,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Cdfx
 
                                 case VariableType.STRUCTURE_Array:
                                     {
-                                        var ssa = (torneTec.XIL.Testbench.MAPort.CDFXAccess.Interfaces.IStructureArray)baseValue;
+                                        var ssa = (torneTec.XIL.Testbench.MAPort.CDFXAccess.Interfaces.IStructureArray)v;
 
                                         foreach (var sv in ssa.Values)
                                         {
@@ -958,7 +958,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Cdfx
 
                                 case VariableType.STRUCTURE_Array:
                                     {
-                                        var ssa = (IStructureArray)baseValue;
+                                        var ssa = (IStructureArray)structureMember;
 
                                         foreach (var sv in ssa.Values)
                                         {
