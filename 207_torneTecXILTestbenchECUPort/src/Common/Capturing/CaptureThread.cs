@@ -206,8 +206,11 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
             }
             finally
             {
+                if (_currentTask == null || _currentTask.IsCompleted)
+                {
+                    _cancellationTokenSource?.Dispose();
+                }
                 _currentTask = null;
-                _cancellationTokenSource?.Dispose();
             }
 
             Logger.End();
@@ -230,11 +233,13 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
         {
             Logger.Start();
 
+            var token = _cancellationTokenSource!.Token;
+
             State = CaptureThreadState.Running;
 
             try
             {
-                while (!_cancellationTokenSource!.Token.IsCancellationRequested)
+                while (!token.IsCancellationRequested)
                 {
                     lock (Lock)
                     {
@@ -270,6 +275,13 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
                                     _streamingThread.WriteFetchedData(streamData);
                                 }
                             }
+                            else
+                            {
+                                foreach (var result in fetchedData)
+                                {
+                                    result.Value.Dispose();
+                                }
+                            }
                         }
                         else
                         {
@@ -278,7 +290,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
                     }
 
 
-                    await Task.Delay(_sleepTimeSpan, _cancellationTokenSource.Token);
+                    await Task.Delay(_sleepTimeSpan, token);
                 }
 
             }
@@ -300,11 +312,13 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
         {
             Logger.Start();
 
+            var token = _cancellationTokenSource!.Token;
+
             State = CaptureThreadState.WaitingToRun;
 
             try
             {
-                while (!_cancellationTokenSource!.Token.IsCancellationRequested)
+                while (!token.IsCancellationRequested)
                 {
                     Logger.Debug($"SkipLatestSamples");
 
@@ -314,7 +328,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
                         variable.SignalStream.SkipLatestSamples(variable.ClientId);
                     }
 
-                    await Task.Delay(_sleepTimeSpan, _cancellationTokenSource.Token);
+                    await Task.Delay(_sleepTimeSpan, token);
                 }
 
             }
