@@ -24,6 +24,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Common.Capturing
             SignalStream = signalStream;
             Variable = variable;
             VariableInfo = variableInfo;
+            PreferredValueRepresentation = preferredValueRepresentation;
             (VariableInfo as torneTec.XIL.Testbench.Common.MetaInfo.VariableInfo)!.PreferredValueRepresentation = preferredValueRepresentation;
         }
 
