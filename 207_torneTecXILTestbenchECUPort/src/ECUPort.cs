@@ -913,6 +913,12 @@ public partial class ECUPort : IECUPort
         var startResult = Measurement.Controller.Start();
         if (startResult.Failed)
         {
+            foreach (var capture in captures)
+            {
+                capture.UnadviseVariables();
+            }
+
+            Measurement.Controller.CleanUp();
             throw new ECUPortException(null,
                 6ul,
                 Properties.Resources.CouldNotStartMeasurement,
