@@ -36,8 +36,7 @@ namespace torneTec.XIL.Testbench.ECUPort
                 throw new ArgumentNullException(nameof(variable));
             }
 
-            // hasScaling has to be set first, because GetPrimitiveDataTypeConverted and
-            // SetDataType read it.
+            // hasScaling has to be set first, because SetDataType reads it.
             this.hasScaling = variable.HasScaling();
             UnitInfo = this.SetUnitInfo(variable);
             this.SetScaling(variable);
@@ -552,7 +551,7 @@ namespace torneTec.XIL.Testbench.ECUPort
         private PrimitiveDataType GetPrimitiveDataTypeConverted(IVariable variable)
         {
             PrimitiveDataType returnValue = PrimitiveDataType.Float;
-            if (this.hasScaling)
+            if (variable.HasScaling())
             {
                 switch (variable.Scaling)
                 {
@@ -564,7 +563,7 @@ namespace torneTec.XIL.Testbench.ECUPort
                     case IVerbalTableRangeScaling:
                         returnValue = PrimitiveDataType.String;
                         break;
-                    // This case is reached only when hasScaling is true yet Scaling is null; the
+                    // This case is reached only when HasScaling is true yet Scaling is null; the
                     // type is then Float unless the raw type is String.
                     case null:
                         if (this.GetPrimitiveDataType(variable) == PrimitiveDataType.String)
