@@ -562,7 +562,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
         {
             return variable switch
             {
-                IScalarVariable scalarVariable => new UnstructuredVariableDataObject(scalarVariable, ConvertScalarValueContainerToVariant(value)),
+                IScalarVariable scalarVariable => new UnstructuredVariableDataObject(scalarVariable, value is IVectorValue ? ConvertArrayValueContainerToVariant(value) : ConvertScalarValueContainerToVariant(value)),
                 IStringVariable scalarStringVariable => new UnstructuredVariableDataObject(scalarStringVariable, ConvertStringValueContainerToVariant(value)),
                 IArrayVariable arrayVariable => new UnstructuredVariableDataObject(arrayVariable, ConvertArrayValueContainerToVariant(value)),
                 ILookupVariable lookupVariable => new StructuredVariableDataObject(lookupVariable, ConvertLookUpValueContainerToVariantDictionary(value)),
@@ -584,7 +584,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
         /// <returns></returns>
         public static IBaseValue ConvertVariableDataToVectorValue(IVariableDataObject value, ValueRepresentation valueRepresentation)
         {
-            return VariantToVector(((IUnstructuredVariableDataObject)value).Value, VariableHelper.GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS));
+            return VariantToVector(((IUnstructuredVariableDataObject)value).Value, VariableHelper.GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS && VariableHelper.HasScaling(value.Variable)));
         }
 
         /// <summary>
@@ -941,9 +941,9 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
                 case 2:
                     IBaseValue xValue = VariantToVector(values[new(ComponentType.XAxis, 0)], GetElementType(lv.Axes[0], convertPhysical));
                     IBaseValue yValue = VariantToVector(values[new(ComponentType.XAxis, 1)], GetElementType(lv.Axes[1], convertPhysical));
-                    // The map data is converted with the plain requested representation, not with
-                    // convertPhysical. Its element type comes from GetElementType on the lookup
-                    // variable itself.
+                    // The map data is converted with the requested representation, and the
+                    // physical type is used only when the variable has scaling. Its element type
+                    // comes from GetElementType on the lookup variable itself.
                     IBaseValue zValue = ConvertToMatrixValue(variableData, valueRepresentation);
 
                     // The axis-0 data becomes the map's Y vector and the axis-1 data its X vector;
@@ -968,7 +968,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
         {
             IBaseValue retVal;
 
-            var elementType = GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS);
+            var elementType = GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS && HasScaling(value.Variable));
 
             var rowCount = 0;
             var columnCount = 0;
