@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,11 @@ internal static class LoadHelper
     private const string DefaultSearchPattern = "*.dll";
 
     /// <summary>
+    /// Resolvers that already have a handler on the default context Resolving event.
+    /// </summary>
+    private static readonly HashSet<AssemblyDependencyResolver> RegisteredResolvers = new();
+
+    /// <summary>
     /// Loads an assembly and its depencencies into the default context.
     /// This enables sharing assemblies like out-of-process message queues etc.
     /// </summary>
@@ -25,18 +31,23 @@ internal static class LoadHelper
     /// <returns>Loaded <see cref="Assembly"/> instance or <c>null</c> on any error.</returns>
     public static Assembly? LoadIntoDefaultContext(AssemblyDependencyResolver resolver, AssemblyName name)
     {
-        // Each call adds another handler to the process-wide Resolving event and none is ever
-        // removed, so every resolver used so far gets a turn when the default context misses an
-        // assembly.
-        AssemblyLoadContext.Default.Resolving += (context, assemblyName) =>
+        // Each resolver adds one handler to the process-wide Resolving event, so every resolver
+        // used so far gets a turn when the default context misses an assembly.
+        lock (RegisteredResolvers)
         {
-            string? assemblyPath = resolver.ResolveAssemblyToPath(assemblyName);
-            if (assemblyPath != null)
+            if (RegisteredResolvers.Add(resolver))
             {
-                return context.LoadFromAssemblyPath(assemblyPath);
+                AssemblyLoadContext.Default.Resolving += (context, assemblyName) =>
+                {
+                    string? assemblyPath = resolver.ResolveAssemblyToPath(assemblyName);
+                    if (assemblyPath != null)
+                    {
+                        return context.LoadFromAssemblyPath(assemblyPath);
+                    }
+                    return null;
+                };
             }
-            return null;
-        };
+        }
 
         // A null path means the resolver cannot place the assembly, and the caller gets null
         // rather than an exception.

@@ -61,8 +61,8 @@ internal sealed class PluginLoadContext : AssemblyLoadContext
             // 'AssemblyLoadContext' does not support sharing assemblies between separate loadcontext instances.
             try
             {
-                // Loading into the default context here also adds another Resolving handler for
-                // this resolver.
+                // Loading into the default context here also adds a Resolving handler for this
+                // resolver, once.
                 return LoadHelper.LoadIntoDefaultContext(this.resolver, assemblyName);
             }
             catch (Exception ex) when (ex is ArgumentException or FileLoadException or FileNotFoundException or BadImageFormatException)
