@@ -291,10 +291,10 @@ internal class PluginAssemblyHelper
     {
         try
         {
-            // Abstract classes pass this filter as well, so they count toward the one-type rule.
+            // Abstract classes are skipped, so only concrete types count toward the one-type rule.
             implementingTypes = assembly
                 .GetTypes()
-                .Where(x => !x.IsInterface && typeof(IPlugin).IsAssignableFrom(x))
+                .Where(x => !x.IsInterface && !x.IsAbstract && typeof(IPlugin).IsAssignableFrom(x))
                 .ToList();
 
             return true;
