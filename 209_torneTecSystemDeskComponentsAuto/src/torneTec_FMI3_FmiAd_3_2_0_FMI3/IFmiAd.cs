@@ -474,7 +474,7 @@ namespace  torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Fmi
         /// </summary>
         void CopyToPackage([MarshalAs(UnmanagedType.Interface)]IARPackage pValue);
 
-        [return: MarshalAs(UnmanagedType.Interface)]
+        [return: MarshalAs(UnmanagedType.BStr)]
         #pragma warning disable CS1591
         string CreateNewDefaultName( [MarshalAs(UnmanagedType.BStr)]string iterationName, [MarshalAs(UnmanagedType.BStr)]string proposalName);
 
