@@ -51,11 +51,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Det_3
 		void Clear();
 
 		/// <summary>
-		/// Index is marshalled as a platform-sized integer while the C# type stays int, so values
-		/// beyond the int range cannot be passed from managed code.
+		/// Index is marshalled as a 32-bit integer matching the C# type, the same width that Add
+		/// and IndexOf return.
 		/// </summary>
 		[DispId(1534)]
-		void RemoveAt([MarshalAs(UnmanagedType.SysInt), In]int index);
+		void RemoveAt([MarshalAs(UnmanagedType.I4), In]int index);
 
 		/// <summary>
 		/// Result is marshalled as a single byte, so the boolean crosses the COM boundary as one
