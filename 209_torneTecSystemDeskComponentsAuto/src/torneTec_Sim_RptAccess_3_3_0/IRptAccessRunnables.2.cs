@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAc
 	[CodeDom.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[ComVisible(true)]
 	[Guid("42f285ce-bd12-57b9-8aea-0cab57abd997")]
-	public interface IRptAccessRunnables: IAutomationBase
+	public partial interface IRptAccessRunnables: IAutomationBase
 	{
 		/// <summary>
 		/// Adds an object.
