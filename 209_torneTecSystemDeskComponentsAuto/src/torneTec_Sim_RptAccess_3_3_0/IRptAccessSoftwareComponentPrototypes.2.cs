@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAc
 	[CodeDom.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[ComVisible(true)]
 	[Guid("3f22d7fb-f9b3-5fe9-b31d-449ff110ce4f")]
-	public interface IRptAccessSoftwareComponentPrototypes: IAutomationBase
+	public partial interface IRptAccessSoftwareComponentPrototypes: IAutomationBase
 	{
 		/// <summary>
 		/// Adds an object.
