@@ -224,6 +224,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter
             progress.Report(0);
 
             var importResult = new BusImportResult();
+            var succeeded = false;
 
             importResult.Messages.Add(new IDS_I_BUS_IMPORT_STARTED());
             
@@ -271,14 +272,17 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter
 
                     importResult.VariableDescriptionContainer = vdc;
                     model.Root = vdc;
+                    succeeded = true;
                 }
             }
 
             progress.Report(1.0);
 
-            // This message is added even when the bus or variable part failed. HasSucceeded still
-            // reports false because of the error messages gathered above.
-            importResult.Messages.Add(new IDS_I_BUS_IMPORT_SUCCEEDED());
+            // This message is added only when both the bus and the variable part succeeded.
+            if (succeeded)
+            {
+                importResult.Messages.Add(new IDS_I_BUS_IMPORT_SUCCEEDED());
+            }
 
             Logger.Log(LogLevel.Info, "BusImport finished for file ({0})", file);
 
