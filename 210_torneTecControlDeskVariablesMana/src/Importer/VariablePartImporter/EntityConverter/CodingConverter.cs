@@ -391,8 +391,8 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
                     if (scaling != ConverterFactory.VariableDescriptionContainerPart.Scalings["Identical"])
                     {
                         ConverterFactory.VariableDescriptionContainerPart.Scalings.Remove(scaling);
+                        scaling.Name = (string)$"{name}_{temp.LowerLimit}-{temp.UpperLimit}";
                     }
-                    scaling.Name = (string)$"{name}_{temp.LowerLimit}-{temp.UpperLimit}";
                     temp.Scaling = scaling;
                     scalings.Add(temp);
                 }
@@ -417,6 +417,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             {
                 if (constraint.ValidityType != null && constraint.ValidityType != EScaleConstraintValidityType.Valid)
                 {
+                    addedToExistingScaling = false;
                     ScalingWithLimits temp = new ScalingWithLimits()
                     {
                         LowerLimit = double.MaxValue,
@@ -484,8 +485,8 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
                     dblParamUpperLimit = upperLimit;
                     name = string.Format(IdentifierFormat, codingName, lowerLimit, upperLimit);
 
-                    // CheckRange records this range whether or not it is free. The scaling
-                    // appended at line 434 is therefore a second entry, without limits.
+                    // CheckRange records this range whether or not it is free. The new text
+                    // scaling is attached to that recorded entry.
                     if (CheckRange(verbalTableRangeScalings, lowerLimit, upperLimit, ref conflictedScaling))
                     {
                         NumericVariant lowerLimitNV = (NumericVariant)lowerLimit;
@@ -497,7 +498,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
                         VerbalTableRangeScaling generatedVerbalTableRangeScaling = new(ConverterFactory.Model, name, table);
 
                         verbalTableRangeScaling = generatedVerbalTableRangeScaling;
-                        verbalTableRangeScalings.Add(new ScalingWithLimits { Scaling = generatedVerbalTableRangeScaling });
+                        verbalTableRangeScalings[^1].Scaling = generatedVerbalTableRangeScaling;
                         conversionSuccess = true;
                     }
                     else if (conflictedScaling != null)
