@@ -325,11 +325,11 @@ namespace torneTec.ModelCompare.Presentation.UIA
         }
 
         /// <summary>
-        /// The node itself is reported as its own selection container.
+        /// The tree's container, the fragment root, is reported as the selection container.
         /// </summary>
         IRawElementProviderSimple ISelectionItemProvider.SelectionContainer
         {
-            get { return this; }
+            get { return FragmentRoot; }
         }
         #endregion
 
