@@ -196,6 +196,11 @@ namespace torneTec.ModelCompare.Presentation.UIA
                         int idx = this.BaseRow.ChildRows.Count - 1;
                         ret = new UiaVerticalGridRow(this.Handle, this.Grid, this.FragmentRoot, this.BaseRow.ChildRows[idx]);
                     }
+                    else
+                    {
+                        // A row without child rows exposes its last cell as its last child.
+                        ret = new UiaVerticalGridCell(this.Handle, this.Grid, this.FragmentRoot, this.BaseRow, this.BaseRow.RowPropertiesCount - 1);
+                    }
                     break;
                 case NavigateDirection.NextSibling:
                     // Siblings of a nested row are looked up in the parent's ChildRows, while
