@@ -172,6 +172,7 @@ namespace torneTec.ModelCompare.Presentation
         private void InitToolTips()
         {
             this.tooltip = PresentationUtils.CreateToolTip();
+            this.Disposed += (sender, e) => this.tooltip.Dispose();
 
             tooltip.SetToolTip(this.comboBoxVersionSelector, PresentationResources.AdapterSettings_InitToolTips_comboBoxVersionSelector);
             tooltip.SetToolTip(this.radioButtonPrivateSession, PresentationResources.AdapterSettings_InitToolTips_radioButtonPrivateSession);
