@@ -171,6 +171,7 @@ namespace torneTec.ModelCompare.Presentation
       private void InitToolTips()
       {
          tooltip = PresentationUtils.CreateToolTip();
+         Disposed += (sender, e) => tooltip.Dispose();
 
          tooltip.SetToolTip(comboBoxAlgorithmSettings,
              PresentationResources.AlgorithmSettings_InitToolTips_ComboBoxBlockMatchingAlgorithm);
