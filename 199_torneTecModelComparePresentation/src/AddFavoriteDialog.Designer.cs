@@ -92,7 +92,7 @@ namespace torneTec.ModelCompare.Presentation
          // buttonAdd
          // 
          resources.ApplyResources(this.buttonAdd, "buttonAdd");
-         this.buttonAdd.DialogResult = System.Windows.Forms.DialogResult.OK;
+         this.buttonAdd.DialogResult = System.Windows.Forms.DialogResult.None;
          this.buttonAdd.Name = "buttonAdd";
          this.buttonAdd.UseVisualStyleBackColor = true;
          this.buttonAdd.Click += new System.EventHandler(this.ButtonAddClick);

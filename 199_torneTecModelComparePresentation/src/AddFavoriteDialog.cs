@@ -166,8 +166,7 @@ namespace torneTec.ModelCompare.Presentation
             MessageHandler.ShowMessage(string.Format(
                   PresentationResources.AddFavoriteDialogFavoriteCouldNotBeAdded, ex.Message), true,
                ErrorMode.Error);
-            // On failure the dialog stays open. The Add button's DialogResult of OK is then
-            // overwritten by the designer binding only if Close is reached.
+            // On failure the dialog stays open: the Add button sets no DialogResult of its own.
             labelMessage.Text = PresentationResources.AddFavoriteDialogErrorReadingFavorites;
          }
       }
