@@ -286,7 +286,7 @@ namespace torneTec.PlatformManagement
         /// </summary>
         public IEnumerable<string> UsedPlatformNames
         {
-            get { return uniquePlatformNames.Keys; }
+            get { lock (syncRoot) { return uniquePlatformNames.Keys.ToList(); } }
         }
 
         /// <summary>

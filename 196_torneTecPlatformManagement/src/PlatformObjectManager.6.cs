@@ -266,8 +266,8 @@ namespace torneTec.PlatformManagement
                 // collection exists. The shared register info server below is cleared in every
                 // case.
                 registerInfoServer.Clear();
-                // Copies the names first, because RemovePlatformNames changes the collection that
-                // UsedPlatformNames returns.
+                // UsedPlatformNames returns a copy of the names, which RemovePlatformNames then
+                // takes out of the name server.
                 List<string> nameToRemove = new List<string>(platformNameServer.UsedPlatformNames);
                 platformNameServer.RemovePlatformNames(nameToRemove);
             }
