@@ -123,9 +123,10 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void AddValueChanged(object component, EventHandler handler)
         {
-            // One handler only; any change of the wrapped property refreshes the row.
-            callback = handler;
-            connectableProperty.PropertyChanged += Value_PropertyChanged;
+            // Handlers are combined; any change of the wrapped property refreshes the row.
+            if (callback == null)
+                connectableProperty.PropertyChanged += Value_PropertyChanged;
+            callback += handler;
         }
 
         /// <inheritdoc />
@@ -147,8 +148,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void RemoveValueChanged(object component, EventHandler handler)
         {
-            connectableProperty.PropertyChanged -= Value_PropertyChanged;
-            callback = null;
+            callback -= handler;
+            if (callback == null)
+                connectableProperty.PropertyChanged -= Value_PropertyChanged;
         }
 
         /// <inheritdoc />
