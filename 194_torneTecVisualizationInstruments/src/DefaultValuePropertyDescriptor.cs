@@ -21,8 +21,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         private readonly IConnectablePropertyWithDefault connectableProperty;
 
         /// <summary>
-        /// Holds a single grid handler, so a second AddValueChanged call replaces the first rather
-        /// than adding to it.
+        /// Holds the combined grid handlers; the property event is subscribed while at least one is attached.
         /// </summary>
         private EventHandler callback;
 
@@ -130,8 +129,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             // Every change of the wrapped property, not only of its default, makes the grid
             // refresh this row.
-            callback = handler;
-            connectableProperty.PropertyChanged += Value_PropertyChanged;
+            if (callback == null)
+                connectableProperty.PropertyChanged += Value_PropertyChanged;
+            callback += handler;
         }
 
         /// <inheritdoc />
@@ -153,10 +153,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         public override void RemoveValueChanged(object component, EventHandler handler)
         {
-            connectableProperty.PropertyChanged -= Value_PropertyChanged;
-            // Clearing the handler keeps a late event from reaching a grid that has let go of this
+            // Dropping the handler keeps a late event from reaching a grid that has let go of this
             // descriptor.
-            callback = null;
+            callback -= handler;
+            if (callback == null)
+                connectableProperty.PropertyChanged -= Value_PropertyChanged;
         }
 
         /// <inheritdoc />
