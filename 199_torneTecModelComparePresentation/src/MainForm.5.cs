@@ -347,7 +347,7 @@ namespace torneTec.ModelCompare.Presentation
                 }
                 else if (sender == this.mnuToolsFavoritesAddNew)
                 {
-                    AddFavoriteDialog dialog = new AddFavoriteDialog(this.ComparisonSession);
+                    using AddFavoriteDialog dialog = new AddFavoriteDialog(this.ComparisonSession);
                     // Favorites are reloaded only when the dialog is confirmed, so a cancelled
                     // dialog leaves the current settings untouched.
                     if (DialogResult.OK == dialog.ShowDialog())
@@ -357,7 +357,7 @@ namespace torneTec.ModelCompare.Presentation
                 }
                 else if (sender == this.mnuToolsFavoritesUpdate)
                 {
-                    UpdateFavoriteDialog dialog = new UpdateFavoriteDialog(this.ComparisonSession);
+                    using UpdateFavoriteDialog dialog = new UpdateFavoriteDialog(this.ComparisonSession);
                     if (DialogResult.OK == dialog.ShowDialog())
                     {
                         this.RestoreFavoriteSettings();
@@ -365,7 +365,7 @@ namespace torneTec.ModelCompare.Presentation
                 }
                 else if (sender == this.mnuToolsFavoritesOrganize)
                 {
-                    OrganizeFavoritesDialog dialog = new OrganizeFavoritesDialog();
+                    using OrganizeFavoritesDialog dialog = new OrganizeFavoritesDialog();
                     if (DialogResult.OK == dialog.ShowDialog())
                     {
                         this.RestoreFavoriteSettings();
