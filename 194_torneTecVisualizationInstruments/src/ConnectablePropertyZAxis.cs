@@ -34,10 +34,14 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             {
                 return this.functionValues;
             }
-            // Each assignment adds another subscription; assigning the same map twice duplicates
-            // the handler, and null throws.
+            // Each assignment moves the subscription from the previous map to the new one, and
+            // null throws.
             set
             {
+                if (this.functionValues != null)
+                {
+                    this.functionValues.ValueChanged -= this.FunctionValues_ValueChanged;
+                }
                 this.functionValues = value;
                 this.functionValues.ValueChanged += this.FunctionValues_ValueChanged;
             }
