@@ -229,6 +229,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         bool ICuboidGroupsInternal.Remove(object index)
         {
+            if (index is int position && (position < 0 || position >= Count))
+                return false;
             // Reuses Item so Remove accepts the same int or name forms; the "as" cast drops
             // anything that is not a CuboidGroup.
             CuboidGroup item = ((ICuboidGroupsInternal)this).Item(index) as CuboidGroup;
