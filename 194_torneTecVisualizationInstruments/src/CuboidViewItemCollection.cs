@@ -229,6 +229,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     /// </summary>
     bool ICuboidsInternal.Remove( object index )
     {
+      if (index is int position && (position < 0 || position >= Count))
+        return false;
       CuboidViewItem item = (this as ICuboidsInternal).Item(index) as CuboidViewItem;
       return item != null && this.Remove(item);
     }
