@@ -189,6 +189,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     /// </summary>
     bool ICuboidTemplatesInternal.Remove(object index)
     {
+      if (index is int position && (position < 0 || position >= Count))
+        return false;
       // Removal reuses the position-or-name lookup, so an unknown name or unsupported index type
       // returns false instead of throwing.
       var template = ((ICuboidTemplatesInternal)this).Item(index) as CuboidTemplate;
