@@ -220,6 +220,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         bool IPointLinesInternal.Remove(object index)
         {
+            if (index is int position && (position < 0 || position >= Count))
+                return false;
             // Remove resolves the argument exactly as Item does, so an index or a name both work.
             // An unmatched name or a non-int, non-string value returns false without changing
             // anything.
