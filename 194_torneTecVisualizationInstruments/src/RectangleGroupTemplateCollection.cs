@@ -125,6 +125,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
 		bool IRectangleGroupTemplatesInternal.Remove(object index)
 		{
+			if (index is int position && (position < 0 || position >= Count))
+				return false;
 			// The index is resolved with the same rules as Item, so an unknown name or an
 			// unsupported index type returns false without touching the list.
 			return (((IRectangleGroupTemplatesInternal)this).Item(index) is RectangleGroupTemplate rectangleGroupTemplate) && Remove(rectangleGroupTemplate);
