@@ -321,6 +321,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         bool IRectanglesInternal.Remove(object index)
         {
+            if (index is int position && (position < 0 || position >= Count))
+                return false;
             var e = ((IRectanglesInternal)this).Item(index) as RectangleViewItem;
             // Short-circuits so Remove is never called with null when the lookup fails.
             return e != null && this.Remove(e);
