@@ -239,6 +239,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     /// </summary>
     bool Automation.Internal.ISurfaceTemplatesInternal.Remove(object index)
     {
+      if (index is int position && (position < 0 || position >= Count))
+        return false;
       // Returns false when the lookup finds nothing; otherwise the result is whatever the
       // collection's Remove reports.
       return ((Automation.Internal.ISurfaceTemplatesInternal)this).Item(index) is SurfaceTemplate template && Remove(template);
