@@ -243,6 +243,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <inheritdoc />
         bool ISurfacesInternal.Remove(object index)
         {
+            if (index is int position && (position < 0 || position >= Count))
+                return false;
             // Remove uses the same lookup as Item, so an integer, a name or an unsupported type is
             // resolved the same way. It returns false when nothing matches or when the base
             // collection does not remove the item.
