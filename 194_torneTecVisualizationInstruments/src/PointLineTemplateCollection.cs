@@ -188,6 +188,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             // Remove reuses the Item lookup, so it accepts the same index forms; an unmatched
             // index or unsupported type returns false instead of throwing.
+            if (index is int position && (position < 0 || position >= Count))
+                return false;
             PointLineTemplate elem = ((IPointLineTemplatesInternal)this).Item(index) as PointLineTemplate;
             return elem != null && Remove(elem);
         }
