@@ -760,6 +760,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 		bool IRectangleTemplatesInternal.Remove(object index)
 		{
 			// Removal reuses the Item lookup, so it accepts the same int or string index forms.
+			if (index is int position && (position < 0 || position >= Count))
+				return false;
 			RectangleTemplate d = ((IRectangleTemplatesInternal)this).Item(index) as RectangleTemplate;
 			// This returns false when the index matches nothing, so no exception reaches the
 			// caller.
