@@ -488,8 +488,14 @@ namespace torneTec.PlatformManagement
 		public virtual IEnumerator GetEnumeratorInternal()
 		{
 			// Each element is wrapped in a new facade when read, so two reads of one element can
-			// give different facade instances.
-			return new GenericEnumeratorWrapper(this.platformList.GetEnumerator())
+			// give different facade instances. The elements are copied under the lock, so an event
+			// that adds or removes a platform does not invalidate the enumerator.
+			List<IPlatformObject> items;
+			lock (syncRoot)
+			{
+				items = new List<IPlatformObject>(this.platformList);
+			}
+			return new GenericEnumeratorWrapper(items.GetEnumerator())
 			{
 				CurrentObjectGetter = (e) =>
 				{
