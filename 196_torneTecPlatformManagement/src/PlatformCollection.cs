@@ -443,9 +443,12 @@ namespace torneTec.PlatformManagement
         /// <seealso cref="IPmPlatforms.GetEnumerator"/>
         public IEnumerator GetEnumerator()
         {
-            // The returned enumerator is live over platformList, not a copy, and is invalidated by
-            // any later add or remove.
-            return platformList.GetEnumerator();
+            // The returned enumerator runs over a copy taken under syncRoot, so a later add or
+            // remove does not invalidate it.
+            lock (syncRoot)
+            {
+                return new List<IPlatformObject>(platformList).GetEnumerator();
+            }
         }
 
         /// <since>2.0</since>
