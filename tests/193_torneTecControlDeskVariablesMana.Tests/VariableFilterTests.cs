@@ -158,6 +158,16 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             Assert.Single(viewModel.LogicalExpressionManager.CurrentLogicalExpression.LogicalConditions);
         }
 
+        [Theory]
+        [InlineData(VsVariableFilterExpressionTypeConstants.vsVariableFilterExpressionTypeStandard)]
+        [InlineData(VsVariableFilterExpressionTypeConstants.vsVariableFilterExpressionTypeWildcard)]
+        public void FilterExpressionWithoutConditionsIsNotValid(VsVariableFilterExpressionTypeConstants type)
+        {
+            var expression = new VariableFilterExpression { Type = type, FilterExpression = new FilterExpression { Name = "empty" } };
+
+            Assert.False(Extensions.VariableExtensions.IsFilterExpressionValid(expression));
+        }
+
         private static void Activate(VariableFilterManager manager, VsVariableFilterExpressionTypeConstants type, params torneTec.Common.LogicalExpressions.ILogicalCondition[] conditions)
         {
             var expression = new FilterExpression { Name = type.ToString() };
