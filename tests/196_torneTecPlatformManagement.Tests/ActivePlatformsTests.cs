@@ -27,6 +27,25 @@ namespace torneTec.PlatformManagement.Tests
             Assert.Same(active, this.manager.GetPlatformObjects(PlatformFilter.Active));
         }
 
+        // A platform the manager hides (TransformPlatforms, as the multiprocessor assignment does) is inactive; made available
+        // again, it is active and back in the collection of active platforms.
+        [Fact]
+        public void A_hidden_platform_is_inactive_until_it_is_made_available_again()
+        {
+            var lab = new GivenPlatform("Lab") { PoActive = true };
+            this.manager.AddPlatformObject(lab);
+            var active = Assert.IsAssignableFrom<PlatformCollectionBase>(this.manager.GetPlatformObjects(PlatformFilter.Active));
+
+            this.manager.TransformPlatforms(null, lab);
+
+            Assert.False(lab.PoActive);
+            Assert.Empty(Names(active));
+
+            this.manager.TransformPlatforms(lab, null);
+
+            Assert.Equal(new[] { "Lab" }, Names(active));
+        }
+
         private static List<string> Names(PlatformCollectionBase collection)
         {
             var names = new List<string>();

@@ -83,5 +83,24 @@ namespace torneTec.PlatformManagement.Tests
                 ConfigurationFileHelper.Register("ControlDesk", null);
             }
         }
+
+        [Fact]
+        public void A_product_configuration_without_features_is_read()
+        {
+            ConfigurationFileHelper.Register("ControlDesk", new GivenConfigurations(Global, "<PlatformManagement><Platforms /></PlatformManagement>"));
+            try
+            {
+                using (var licenses = new LicenseManager("ControlDesk 2026"))
+                using (var reader = new ConfigurationReader("ControlDesk 2026", MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management"), licenses))
+                {
+                    Assert.Single(reader.GlobalListOfProvidedPlatforms);
+                    Assert.Empty(reader.LocalProductConfiguration.SupportedFeatures);
+                }
+            }
+            finally
+            {
+                ConfigurationFileHelper.Register("ControlDesk", null);
+            }
+        }
     }
 }
