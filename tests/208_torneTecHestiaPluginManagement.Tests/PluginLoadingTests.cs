@@ -37,6 +37,18 @@ public class PluginLoadingTests
     }
 
     [Fact]
+    public void A_plugin_deriving_from_an_abstract_plugin_base_is_loaded()
+    {
+        var folder = PluginFiles.NewFolder();
+        var file = PluginFiles.Write(folder, Guid.NewGuid(), new Version(1, 0, 0, 0), abstractBase: true);
+        var factory = new PluginLoaderDefaultContextFactory(NullLoggerFactory.Instance, [], []);
+        var manager = new PluginManager(NullLogger<PluginManager>.Instance);
+
+        var loaded = Assert.Single(manager.Load(factory.Create(file)));
+        Assert.EndsWith(".Plugin", loaded.Instance.GetType().FullName);
+    }
+
+    [Fact]
     public void Loading_the_same_plugin_again_is_rejected_and_missing_paths_give_nothing()
     {
         var folder = PluginFiles.NewFolder();
