@@ -287,7 +287,7 @@ namespace torneTec.TargetLink.SicXmlMakeGenerator.XmlMake
             // "Lib/src"; paths outside pathAbove are returned unchanged.
             if (pathBelow.StartsWith(pathAbove))
             {
-                parentsPathStr = pathBelow.Substring(pathAbove.Length + 1); //"+1" is to get rid off the first "\" in the pach.
+                parentsPathStr = pathBelow.Substring(pathAbove.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); // drops the separator after pathAbove, also when pathAbove ends in one
             }
             return parentsPathStr;
         }
