@@ -57,6 +57,19 @@ public class SicXmlMakeGeneratorTests
         Assert.Empty(messages.Descendants().Where(e => e.Name.LocalName == "MessageList").Elements());
     }
 
+    // The make file in the input directory itself, and an input directory given with a trailing separator.
+    [Theory]
+    [InlineData("", "MyTidMake.xml", "ModelSrc")]
+    [InlineData("/", "xmlmake/SIC/MyTidMake.xml", "../../ModelSrc")]
+    public void GenerateXmlMake_SourceDirsAreRelativeToTheMakeFileFolder(string inputEnd, string makeFile, string modelDir)
+    {
+        var code = MakeCodeDir();
+        Assert.Equal(0, RunMain(code + inputEnd, makeFile, "5.2"));
+
+        var model = XDocument.Load(Path.Combine(code, makeFile)).Root.Elements("compile-unit").First();
+        Assert.Equal(new[] { modelDir, modelDir + "/sub" }, model.Descendants("source-dir").Select(e => e.Value));
+    }
+
     [Fact]
     public void ReportMessages_FailedGenerationIsWrittenToMessagesFileWithExitCode1()
     {
