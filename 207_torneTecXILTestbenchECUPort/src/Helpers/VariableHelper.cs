@@ -882,7 +882,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
                 throw new ArgumentNullException(nameof(value));
             }
 
-            var elementType = GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS);
+            var elementType = GetElementType(value.Variable, valueRepresentation == ValueRepresentation.PHYS && HasScaling(value.Variable));
 
             Variant axis = null;
 
