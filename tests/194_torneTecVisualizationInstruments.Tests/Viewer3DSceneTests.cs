@@ -230,6 +230,54 @@ public class Viewer3DSceneTests
         }
     }
 
+    // A road file whose lane boundary marker is missing is refused, not read from its header values.
+    [Fact]
+    public void ImportingARoadWithoutItsLaneBoundaryMarker_IsRefused()
+    {
+        Viewer3DInstrument viewer = NewViewer(new Variables());
+        var automation = (IViViewer3DInstrument)viewer;
+        string road = Path.Combine(Path.GetTempPath(), "road_" + Guid.NewGuid().ToString("N") + ".mat");
+        try
+        {
+            var lane = new List<double> { 1, 1, 1, 1, 1, -5, -5, 50, 5, 0, 111111, 7 };
+            lane.AddRange(new double[] { 222224, 0, 0.2, 4, 3, 0, 10, 20, 1.5, 1.5, 1.5, 0, 0, 0 });
+            lane.AddRange(new double[] { 333334, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0 });
+            WriteMatFile(road, "LaneVector", lane.ToArray());
+
+            Assert.Equal("The file has no valid Road.", Assert.Throws<ArgumentException>(() => automation.RoadImport.Import(road)).Message);
+            Assert.Empty(viewer.Items.PointLines);
+        }
+        finally
+        {
+            File.Delete(road);
+        }
+    }
+
+    // The navigator of a viewer that already holds items lists them at once.
+    [Fact]
+    public void TheNavigatorOfAViewerWithItems_ListsThemAtOnce()
+    {
+        Viewer3DInstrument viewer = NewViewer(new Variables());
+        var cuboid = (CuboidViewItem)((IViViewer3DInstrument)viewer).Items.Cuboids.Add("Cuboid");
+
+        Assert.NotNull(EntryOf(viewer, cuboid.Position.X));
+    }
+
+    // Items named while the viewer is locked keep unique names, also when one takes a name handed out in that lock.
+    [Fact]
+    public void CuboidsNamedWhileTheViewerIsLocked_KeepUniqueNames()
+    {
+        var automation = (IViViewer3DInstrument)NewViewer(new Variables());
+        automation.Lock();
+        IViCuboid first = automation.Items.Cuboids.Add("Cuboid");
+        IViCuboid second = automation.Items.Cuboids.Add("Cuboid");
+        IViCuboid third = automation.Items.Cuboids.Add("Cuboid");
+        third.Name = second.Name;
+        automation.Unlock();
+
+        Assert.Equal(3, new[] { first.Name, second.Name, third.Name }.Distinct().Count());
+    }
+
     // Distance tracking: a script tracks two cuboids (size 10) 30 apart on X; the shortest distance between them follows
     // the second cuboid when it moves.
     [Fact]
