@@ -278,9 +278,11 @@ namespace torneTec.Common.VariableSelectionControl.Helpers
         }
         private static object ConvertValueToColor(object myObject)
         {
-            // ConvertFromString throws on text it cannot parse, so the Black fallback covers only
-            // a null result.
-            var tmp = System.Windows.Media.ColorConverter.ConvertFromString(Convert.ToString(myObject));
+            // A null or empty string yields black; ConvertFromString throws on text it cannot parse.
+            var text = Convert.ToString(myObject);
+            if (string.IsNullOrEmpty(text))
+                return System.Windows.Media.Colors.Black;
+            var tmp = System.Windows.Media.ColorConverter.ConvertFromString(text);
             return tmp != null ? ((System.Windows.Media.Color)tmp) : System.Windows.Media.Colors.Black; //if not possible to convert -> default
         }
 
