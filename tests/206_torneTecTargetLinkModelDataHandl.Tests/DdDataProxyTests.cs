@@ -95,6 +95,33 @@ namespace DataDictionaryBridge.Tests
         }
 
         [Fact]
+        public void RelativeReference_IsServedFromTheCacheTheSecondTime()
+        {
+            var scaling = new DdRefDataScaling("/Pool/Scalings/lin") { DdHandle = 12, CurrentObjectKind = "Scaling", DdWorkSpace = 0 };
+            Offer(scaling, "Scaling", "lin");
+            var proxy = new DdDataProxy();
+
+            var first = proxy.GetDdRefData("lin", "Scaling", 0, false, out _);
+            var again = proxy.GetDdRefData("lin", "Scaling", 0, false, out _);
+
+            Assert.Equal("/Pool/Scalings/lin", first.DdPath);
+            Assert.Same(first, again);
+            Assert.Equal(1, Requests("GetDdObjectData"));
+        }
+
+        [Fact]
+        public void DynamicContextReference_IsServedFromTheCacheForAnotherContext()
+        {
+            var proxy = new DdDataProxy();
+
+            var first = proxy.GetDdRefData("/Pool/SWCs/c/Runnables/r", "Runnable", 5, true, out _);
+            var again = proxy.GetDdRefData("/Pool/SWCs/c/Runnables/r", "Runnable", 6, true, out _);
+
+            Assert.Same(first, again);
+            Assert.Equal(1, Requests("GetDdObjectData"));
+        }
+
+        [Fact]
         public void UnresolvedAnswer_IsCachedToo()
         {
             var proxy = new DdDataProxy();
