@@ -109,6 +109,22 @@ namespace torneTec.PlatformObjects.GNSSDeviceCore.Tests
         }
 
         [Fact]
+        public void VariableDescription_GeneratedAgainHoldsItsOwnTypesAndScalings()
+        {
+            using (var host = new ProgramPlatformManagement())
+            {
+                var creator = (torneTec.PlatformObjects.GNSSDeviceCore.Interfaces.IVariableDescriptionCreator)host.AddGnssPlatform().DeviceCore.VariableDescriptionManager;
+
+                var first = (VariableDescriptionContainerPart)((VariableDescriptionContainer)creator.Create()).VariableDescriptions.Single();
+                var second = (VariableDescriptionContainerPart)((VariableDescriptionContainer)creator.Create()).VariableDescriptions.Single();
+
+                Assert.NotEmpty(second.TypeInformation);
+                Assert.Equal(first.TypeInformation.Count(), second.TypeInformation.Count());
+                Assert.Equal(first.Scalings.Count(), second.Scalings.Count());
+            }
+        }
+
+        [Fact]
         public void SavedProject_GivesTheInterfaceSelectionBackToThePlatformOfThatNameWhenOpenedAgain()
         {
             using (var host = new ProgramPlatformManagement())
