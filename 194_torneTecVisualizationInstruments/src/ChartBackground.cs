@@ -238,12 +238,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         public ChartBackground(SerializationInfo info, StreamingContext context)
         {
-            // Instrument is read first so that Color, set below through its setter, already sees
-            // the right UseCustomColor. The setter also marks the instrument modified while
-            // loading.
+            // Color is restored straight into its field, so loading does not mark the instrument
+            // modified.
             Instrument = info.GetValue<Viewer3DInstrument>(nameof(Instrument));
             Picture = info.GetValue<Picture>(nameof(Picture));
-            Color = info.GetValue<Color>(nameof(Color));
+            color = info.GetValue<Color>(nameof(Color));
             if (Instrument != null)
             {
                 Instrument.PropertyChanged += Instrument_PropertyChanged;
