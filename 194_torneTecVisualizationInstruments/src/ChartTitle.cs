@@ -337,13 +337,12 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         protected ChartTitle(SerializationInfo info, StreamingContext context)
         {
-            // Instrument is read first so the setters below, which mark it modified, already have
-            // an owner. Font is set before any wrapper exists, so it only fills the field that
-            // Initialize uses.
+            // The stored values go straight into their fields, so loading does not mark the
+            // instrument modified. The font fills the field that Initialize uses.
             Instrument = info.GetValue<Viewer3DInstrument>(nameof(Instrument));
-            Text = info.GetString(nameof(Text));
-            Color = info.GetValue<Color>(nameof(Color));
-            Font = info.GetValue<Font>(nameof(Font));
+            text = info.GetString(nameof(Text));
+            color = info.GetValue<Color>(nameof(Color));
+            font = info.GetValue<Font>(nameof(Font));
             if (Instrument != null)
             {
                 Instrument.PropertyChanged += Instrument_PropertyChanged;
