@@ -80,9 +80,8 @@ namespace torneTec.TargetLink.StylesheetTransformer
             // replace %1, %2, %..., %# with {0}, {1}, {...}, {#-1} for formatting with string.format
             String formatSpecifiedMessage = MessageTextRaw;
 
-            // Replaces %1 before %2 and so on, so "%10" is already changed to "{0}0" by the %1
-            // step once ten or more parameters exist.
-            for (int parameterIndex = 0; parameterIndex < Parameters.Count; parameterIndex++)
+            // Replaces the highest number first, so that the %1 step cannot consume the start of "%10".
+            for (int parameterIndex = Parameters.Count - 1; parameterIndex >= 0; parameterIndex--)
             {
                 formatSpecifiedMessage = formatSpecifiedMessage.Replace("%" + (parameterIndex + 1).ToString(CultureInfo.InvariantCulture),
                         "{" + parameterIndex.ToString(CultureInfo.InvariantCulture) + "}");
