@@ -76,9 +76,10 @@ namespace torneTec.TargetLink.PrototypingCGImporter.Messages
         protected void Prepare()
         {
             string copy = this.MessageText;
-            for (int index = 0; index < paramList.Count; index++)
+            for (int index = paramList.Count - 1; index >= 0; index--)
             {
-                // Turns the one-based %n into the zero-based {n-1} placeholder. For example "%1 in
+                // Turns the one-based %n into the zero-based {n-1} placeholder, highest number
+                // first, so that "%1" cannot consume the start of "%10". For example "%1 in
                 // %2" with two parameters becomes "{0} in {1}". Braces already in the text would
                 // break string.Format.
                 copy = copy.Replace("%" + (index + 1).ToString(CultureInfo.InvariantCulture), "{" + index.ToString(CultureInfo.InvariantCulture) + "}");
