@@ -414,4 +414,70 @@ public class PresentationTests : IDisposable
         Assert.Equal(7, (int)DifferenceColorType.ItemInThisAndCam);
         Assert.Equal(6, (int)DifferenceColorType.MatchingButDiffToCam);
     }
+
+    private static System.Windows.Forms.Control Named(System.Windows.Forms.Control root, string name) =>
+        root.Controls.Find(name, true).Single();
+
+    private static void Click(System.Windows.Forms.Control button) =>
+        typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            .Invoke(button, new object[] { EventArgs.Empty });
+
+    /// <summary>The comparison settings as a page sees them change (UserSettings raises the change on Apply and on a reset).</summary>
+    private sealed class SettingsChanges : IAlgorithmPreferencesChanges
+    {
+        public event AlgorithmPreferencesChangedEventHandler AlgorithmPreferencesChanged;
+
+        public void Change(torneTec.ModelCompare.DiffCalcBasics.AlgorithmPreferences preferences) =>
+            AlgorithmPreferencesChanged?.Invoke(this, new AlgorithmPreferencesChangedEventArgs(preferences));
+    }
+
+    /// <summary>The block type filters of the comparison settings, after the settings changed: remove takes the selected filter only.</summary>
+    [Fact]
+    public void FilterBlockTypes_AfterASettingsChangeRemoveTakesOnlyTheSelectedFilter()
+    {
+        RegisterServices();
+        var preferences = torneTec.ModelCompare.DiffCalcBasics.AlgorithmPreferences.GetDefaultObject();
+        preferences.ModelBlockTypes = new System.Collections.Generic.List<string> { "Constant", "Gain", "Sum" };
+        preferences.SelectedBlockTypes = new System.Collections.ObjectModel.Collection<string> { "Constant", "Gain", "Sum" };
+        var changes = new SettingsChanges();
+
+        using (var page = new torneTec.ModelCompare.Presentation.View.ComparisonSettings.FilterBlockTypes(preferences, changes))
+        {
+            changes.Change(preferences);
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Named(page, "inputGrid")).MainView;
+
+            view.SelectRow(0);
+            Click(Named(page, "removeFilterButton"));
+
+            Assert.Equal(new[] { "Gain", "Sum" }, preferences.SelectedBlockTypes);
+        }
+    }
+
+    /// <summary>The colour legend of the model trees: the comparison tree shows each of its seven sample kinds once.</summary>
+    [Fact]
+    public void ColourLegend_TheComparisonTreeShowsEachSampleKindOnce()
+    {
+        using (var preview = new torneTec.ModelCompare.Presentation.View.Legend.ModelNavigatorPreview())
+        {
+            var samples = ((DevExpress.XtraTreeList.TreeList)Named(preview, "tvwComparison")).Nodes[0].Nodes.Select(n => n.Tag).ToList();
+
+            Assert.Equal(7, samples.Distinct().Count());
+            Assert.Equal(7, samples.Count);
+        }
+    }
+
+    /// <summary>UI automation on the property differences (a cell as hit testing finds it): a ticked merge check box is read as text.</summary>
+    [Fact]
+    public void PropertyGridAutomation_ATickedCheckBoxCellIsReadAsText()
+    {
+        var grid = new DevExpress.XtraVerticalGrid.VGridControl();
+        var row = new DevExpress.XtraVerticalGrid.Rows.MultiEditorRow();
+        row.PropertiesCollection.Add().Value = true;
+        row.PropertiesCollection.Add().Value = "Gain";
+        grid.Rows.Add(row);
+        var cell = new torneTec.ModelCompare.Presentation.UIA.UiaVerticalGridCell(IntPtr.Zero, grid, null, row, 0);
+
+        Assert.Equal("True", cell.Value);
+        grid.Dispose();
+    }
 }
