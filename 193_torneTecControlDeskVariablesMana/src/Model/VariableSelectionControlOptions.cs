@@ -127,17 +127,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
             get => blockGroupVisible;
             // Any exception thrown here, including one from a PropertyChanged handler, reaches
             // the caller; the value may already be stored even though the notification failed.
-            set
-            {
-                try
-                {
-                    ChangeProperty(ref blockGroupVisible, value);
-                }
-                catch
-                {
-                    throw;
-                }
-            }
+            set => ChangeProperty(ref blockGroupVisible, value);
         }
 
         public bool CollectVariablesFromSubgroups
