@@ -46,10 +46,7 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
     public class NewDataAcquisitionService : IDataAquisitionService
     {
         private readonly IMonitoringDataRegistry monitoringDataRegistry;
-        private IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>> canProtocolDetectors;
-        private IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>> canProtocolDetectorsLogFile;
         private readonly Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>> clientCanProtocolDetectors = new Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>>();
-        private readonly Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>> clientCanProtocolDetectorsLogFile = new Dictionary<IMonitoringClient, IEnumerable<Tuple<IBusProtocolSupport, IProtocolDetector>>>();
 
         public IDataSink<IDatagram> LogFileSink { get; set; }
 
@@ -120,14 +117,6 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
                     protocolDetector.Dispose();
                 }
             }
-            if (clientCanProtocolDetectorsLogFile.TryGetValue(c, out var clientDetectorsLogFile))
-            {
-                clientCanProtocolDetectorsLogFile.Remove(c);
-                foreach (var (busProtocolSupport, protocolDetector) in clientDetectorsLogFile)
-                {
-                    protocolDetector.Dispose();
-                }
-            }
             return true;
         }
 
@@ -179,8 +168,7 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             // wrapper and the PDU model builder.
             DataFlow.Flow.IdentityBlock<IDatagram> datagramBlockLogFileSink = new IdentityBlock<IDatagram>();
             var canFrameModelCreatorLogFileSink = new CanFrameModelCreator(canDecoderWrapper, pduModelBuilder);
-            canProtocolDetectorsLogFile = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
-            clientCanProtocolDetectorsLogFile[monitoringClient] = canProtocolDetectorsLogFile;
+            var canProtocolDetectorsLogFile = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
             var multipleProtocolPipelineforLogFile = new MultipleProtocolPipelineCreator(canProtocolDetectorsLogFile, canFrameModelCreatorLogFileSink);
             var canBusDataPipelineEndCreatorLogFileSink = new CanBusDataPipelineEndCreator(multipleProtocolPipelineforLogFile, outerLogFileSink);
             // Connects the protocol pipeline's end node to the outer log file sink. The identity
@@ -191,8 +179,9 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             var canFrameModelCreator = new CanFrameModelCreator(canDecoderWrapper, pduModelBuilder);
             // A second, separate detector set is made for live data. Reusing the log file set
             // would mix J1939 session state between the two sources.
-            canProtocolDetectors = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
-            clientCanProtocolDetectors[monitoringClient] = canProtocolDetectors;
+            var canProtocolDetectors = CreateCanProtocolSupportDetectorTuples(canDecoderWrapper, pduModelBuilder, monitor.HostMonitoringOptions, communicationMatrices);
+            // Both detector sets of this client are disposed when it is removed, the live set first.
+            clientCanProtocolDetectors[monitoringClient] = canProtocolDetectors.Concat(canProtocolDetectorsLogFile).ToList();
             var canBusDataPipelineEndCreator = new CanBusDataPipelineEndCreator(new MultipleProtocolPipelineCreator(canProtocolDetectors, canFrameModelCreator), outerDataSink);
             //Queue
             StatisticQueue statisticQueue = new StatisticQueue();
