@@ -76,7 +76,7 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
                 // and then the message shows an empty type name.
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterGeneratorProvider<{1}> has already been called for Generator '{0}'.",
-                                  name, (t.Second != null ? t.Second.FullName : string.Empty)));
+                                  name, t.Second?.FullName));
             }
 
             this.genProviders.Add(t, provider);
@@ -96,7 +96,7 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             {
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterDataAccessorProvider<{1}> has already been called for DataAccessor '{0}'.",
-                                  name, (t.Second != null ? t.Second.FullName : string.Empty)));
+                                  name, t.Second?.FullName));
             }
 
             // The dispatcher is created here with its dispatch key function, and providers are
@@ -228,8 +228,7 @@ namespace TorneTec.Evdevik.Data.Helpers.AccessorAccess
             if (this.dataMapProviders.ContainsKey(t)) {
                 throw new torneTec.Common.Foundation.BasicDataStructures.Misc.InitializationException(
                     string.Format("RegisterDataMapperProvider<{1}, {2}> has already been called for DataMapper '{0}'.",
-                        name, (t.Second != null ? t.Second.FullName : string.Empty),
-                        (t.Third != null ? t.Third.FullName : string.Empty)));
+                        name, t.Second?.FullName, t.Third?.FullName));
             }
 
             this.dataMapProviders.Add(t, provider);
