@@ -108,14 +108,7 @@ public abstract class ViewItemCollection<T> : MarshalByRefObject, IList<T>, ISer
             Instrument?.LockChart();
             if (oldItem != null)
             {
-                if (Instrument?.ConnectionObjectInternal is Viewer3DInstrumentConnectionObject connectionObject)
-                {
-                    foreach (var connectableProperty in oldItem.ConnectableProperties)
-                    {
-                        connectionObject.Disconnect(connectableProperty);
-                    }
-                }
-                oldItem.Dispose();
+                DisconnectAndDispose(oldItem);
             }
             if (value != null)
             {
@@ -160,14 +153,7 @@ public abstract class ViewItemCollection<T> : MarshalByRefObject, IList<T>, ISer
             // removal, so no connection outlives its item.
             while (this.viewItems.Count > 0)
             {
-                if (Instrument?.ConnectionObjectInternal is Viewer3DInstrumentConnectionObject connectionObject)
-                {
-                    foreach (var connectableProperty in this.viewItems[0].ConnectableProperties)
-                    {
-                        connectionObject.Disconnect(connectableProperty);
-                    }
-                }
-                this.viewItems[0].Dispose();
+                DisconnectAndDispose(this.viewItems[0]);
                 this.viewItems.Remove(this.viewItems[0]);
             }
             Instrument?.Unlock3DViewer();
@@ -535,19 +521,24 @@ public abstract class ViewItemCollection<T> : MarshalByRefObject, IList<T>, ISer
         if (item != null)
         {
             Instrument?.LockChart();
-            if (Instrument?.ConnectionObjectInternal is Viewer3DInstrumentConnectionObject connectionObject)
-            {
-                foreach (var connectableProperty in item.ConnectableProperties)
-                {
-                    connectionObject.Disconnect(connectableProperty);
-                }
-            }
-            item.Dispose();
+            DisconnectAndDispose(item);
             Instrument?.UnlockChart();
             SetModified();
             return this.viewItems.Remove(item);
         }
         return false;
+    }
+
+    private void DisconnectAndDispose(T item)
+    {
+        if (Instrument?.ConnectionObjectInternal is Viewer3DInstrumentConnectionObject connectionObject)
+        {
+            foreach (var connectableProperty in item.ConnectableProperties)
+            {
+                connectionObject.Disconnect(connectableProperty);
+            }
+        }
+        item.Dispose();
     }
 
     /// <inheritdoc/>
