@@ -369,9 +369,9 @@ namespace torneTec.PlatformManagement
 
                     }
 
+                    bool added = false;
                     if (po != null)
                     {
-                        bool added;
                         lock (syncRoot)
                         {
                             added = platforms.ContainsValue(po);
@@ -380,10 +380,9 @@ namespace torneTec.PlatformManagement
                         {
                             RegisterPlatformEvents(po, false);
                             po.Dispose();
-                            platformNameServer.RemovePlatformNames(new string[] { platformName });
                         }
                     }
-                    else
+                    if (!added)
                     {
                         platformNameServer.RemovePlatformNames(new string[] { platformName });
                     }
