@@ -425,11 +425,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
             DSCDDScaling dDScaling = new DSCDDScaling(hDDScaling);
             double lsb = 1.0;
             // A group handle makes the LSB read fail, so the group branch below is taken.
-            if (dDScaling.GetLSB(ref lsb) == 0)
-            {
-
-            }
-            else
+            if (dDScaling.GetLSB(ref lsb) != 0)
             {
                 DSCDDScalingGroup scalingGroup = new DSCDDScalingGroup(hDDScaling);
                 UInt16 error = 0;
@@ -462,10 +458,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         {
             DSCDDScaling dDScaling = new DSCDDScaling(hDDScaling);
             double offset = 0.0;
-            if (dDScaling.GetOffset(ref offset) == 0)
-            {
-            }
-            else
+            if (dDScaling.GetOffset(ref offset) != 0)
             {
                 DSCDDScalingGroup scalingGroup = new DSCDDScalingGroup(hDDScaling);
                 UInt16 error = 0;
