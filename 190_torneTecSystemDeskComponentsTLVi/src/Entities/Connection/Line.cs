@@ -106,7 +106,6 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.Connectio
 
             if (parentSubsystem1 != parentSubsystem2)
             {
-                parentSubsystem1 = null;
                 throw new torneTec.SystemDesk.Components.TLView.Exceptions.TlViewInternalException();
             }
             Line line = new Line();
