@@ -372,7 +372,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                     added = true;
                     break;
                 }
-                if (ls_kind == kind.ToString() && ls_stmt.Contains(statement) == false)
+                if (ls_kind == kind.ToString())
                 {
                     // Appended with no separator, so the caller must include any newline or
                     // spacing in the statement.
