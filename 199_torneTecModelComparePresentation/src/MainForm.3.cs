@@ -251,7 +251,6 @@ namespace torneTec.ModelCompare.Presentation
           // The fresh session is only installed when the current session has no unsaved changes.
           if (!ComparisonSession.IsDirty)
           {
-            UpdateFilterDisplay(freshSession.AlgorithmParameters);
             comparisonRunning = true;
             SetNewSession(freshSession, Path.GetFileNameWithoutExtension(dumpParameters.ReferenceDumpFile));     // set fresh new comparison session that is valid from now on
             UpdateFilterDisplay(ComparisonSession.AlgorithmParameters);
