@@ -23,10 +23,7 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
 
         // The child nodes are built here; the indexer rebuilds them when the number of items in
         // the context changes.
-        for (var i = 0; i < this.itemCollectionNavigatorInfoContext.Count; i++)
-        {
-            itemNavigatorInfos.Add(new ItemNavigatorInfo(this.itemCollectionNavigatorInfoContext[i]));
-        }
+        SyncItemNavigatorInfos();
     }
 
     /// <inheritdoc/>
@@ -47,7 +44,7 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
         get
         {
             SyncItemNavigatorInfos();
-            return itemNavigatorInfos is not null && index < itemNavigatorInfos.Count ? itemNavigatorInfos[index] : default;
+            return index < itemNavigatorInfos.Count ? itemNavigatorInfos[index] : default;
         }
     }
 
