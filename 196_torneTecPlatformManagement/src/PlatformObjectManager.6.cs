@@ -268,8 +268,7 @@ namespace torneTec.PlatformManagement
                 registerInfoServer.Clear();
                 // UsedPlatformNames returns a copy of the names, which RemovePlatformNames then
                 // takes out of the name server.
-                List<string> nameToRemove = new List<string>(platformNameServer.UsedPlatformNames);
-                platformNameServer.RemovePlatformNames(nameToRemove);
+                platformNameServer.RemovePlatformNames(platformNameServer.UsedPlatformNames);
             }
 
             // #26025, #16569, #16156

@@ -93,8 +93,7 @@ namespace torneTec.PlatformManagement
 			{
 				platforms.Clear();
 			}
-			List<string> platformNames = new List<string>(platformNameServer.UsedPlatformNames);
-			platformNameServer.RemovePlatformNames(platformNames);
+			platformNameServer.RemovePlatformNames(platformNameServer.UsedPlatformNames);
 			List<IPlatformRegisterInfo> platformRegisterInfos = new List<IPlatformRegisterInfo>(registerInfoServer.RegisteredPlatforms);
 			registerInfoServer.Clear();
 			ConnectionManager.Instance.Reset();
