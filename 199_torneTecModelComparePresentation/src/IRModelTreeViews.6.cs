@@ -45,25 +45,24 @@ namespace torneTec.ModelCompare.Presentation
                 && (!(basicNode.ModifiedNodes <= 0 && basicNode.DeletedNodes <= 0 && basicNode.InsertedNodes <= 0)
                     || basicNode.RenamedNodes > 0))
             {
-                Font equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                FontStyle style = FontStyle.Bold;
                 // Here the corresponding main node counts only through its Merged flag; the
                 // plain-weight branch below also accepts its PropertyMerged flag, so the two
                 // branches differ for a node whose partner is only property-merged.
                 if (basicNode.Merged || basicNode.PropertyMerged
                     || (basicNode.CorrespondingNodeMain is not null && basicNode.CorrespondingNodeMain.Merged))
                 {
-                    equalBlockFont.Dispose();
-                    equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold | FontStyle.Italic);
+                    style |= FontStyle.Italic;
                 }
 
-                // Deletion is checked after the merge test and replaces its font, so a deleted
+                // Deletion is checked after the merge test and replaces its style, so a deleted
                 // node always gets strikeout, whether or not it is also merged.
                 if (basicNode.IsDeleted)
                 {
-                    equalBlockFont.Dispose();
-                    equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold | FontStyle.Italic | FontStyle.Strikeout);
+                    style = FontStyle.Bold | FontStyle.Italic | FontStyle.Strikeout;
                 }
 
+                Font equalBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, style);
                 e.Appearance.TextOptions.Trimming = Trimming.EllipsisCharacter;
                 Font originalFont = e.Appearance.Font;
                 e.Appearance.Font = equalBlockFont;
@@ -78,32 +77,25 @@ namespace torneTec.ModelCompare.Presentation
             {
                 // Starts from the appearance font, so a node that is neither merged nor deleted is
                 // drawn in the cell's current style.
-                Font noEqualBlockFont = e.Appearance.Font;
+                FontStyle? style = null;
                 if (basicNode.Merged || basicNode.PropertyMerged
                     || (basicNode.CorrespondingNodeMain is not null && (basicNode.CorrespondingNodeMain.Merged || basicNode.CorrespondingNodeMain.PropertyMerged)))
                 {
-                    noEqualBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Italic);
+                    style = FontStyle.Italic;
                 }
 
                 if (basicNode.IsDeleted)
                 {
-                    if (noEqualBlockFont != e.Appearance.Font)
-                    {
-                        noEqualBlockFont.Dispose();
-                    }
-
-                    noEqualBlockFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Italic | FontStyle.Strikeout);
+                    style = FontStyle.Italic | FontStyle.Strikeout;
                 }
 
                 Font originalFont = e.Appearance.Font;
-                e.Appearance.Font = noEqualBlockFont;
+                Font noEqualBlockFont = style is null ? null : new Font(originalFont.FontFamily, originalFont.Size, style.Value);
+                e.Appearance.Font = noEqualBlockFont ?? originalFont;
                 e.Appearance.TextOptions.Trimming = Trimming.EllipsisCharacter;
                 e.Appearance.DrawString(e.Cache, GetNameColumnText(e.Node), e.Bounds);
                 e.Appearance.Font = originalFont;
-                if (noEqualBlockFont != originalFont)
-                {
-                    noEqualBlockFont.Dispose();
-                }
+                noEqualBlockFont?.Dispose();
                 e.Handled = true;
             }
         }
