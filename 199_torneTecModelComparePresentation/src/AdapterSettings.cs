@@ -171,8 +171,7 @@ namespace torneTec.ModelCompare.Presentation
         // Create a ToolTip and associate it with the controls.
         private void InitToolTips()
         {
-            this.tooltip = PresentationUtils.CreateToolTip();
-            this.Disposed += (sender, e) => this.tooltip.Dispose();
+            this.tooltip = PresentationUtils.CreateToolTip(this);
 
             tooltip.SetToolTip(this.comboBoxVersionSelector, PresentationResources.AdapterSettings_InitToolTips_comboBoxVersionSelector);
             tooltip.SetToolTip(this.radioButtonPrivateSession, PresentationResources.AdapterSettings_InitToolTips_radioButtonPrivateSession);

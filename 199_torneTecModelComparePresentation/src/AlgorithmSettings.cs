@@ -170,8 +170,7 @@ namespace torneTec.ModelCompare.Presentation
       /// </summary>
       private void InitToolTips()
       {
-         tooltip = PresentationUtils.CreateToolTip();
-         Disposed += (sender, e) => tooltip.Dispose();
+         tooltip = PresentationUtils.CreateToolTip(this);
 
          tooltip.SetToolTip(comboBoxAlgorithmSettings,
              PresentationResources.AlgorithmSettings_InitToolTips_ComboBoxBlockMatchingAlgorithm);

@@ -124,8 +124,7 @@ namespace torneTec.ModelCompare.Presentation
 
 		private void InitToolTips()
 		{
-			tooltip = Services.PresentationUtils.CreateToolTip();
-			Disposed += (sender, e) => tooltip.Dispose();
+			tooltip = Services.PresentationUtils.CreateToolTip(this);
 			tooltip.SetToolTip(this.buttonSelectAll, "Lets you select all the Predefined filters checkboxes at once.");
 			tooltip.SetToolTip(this.buttonClearAll, "Lets you clear all the Predefined filters checkboxes at once.");
 			tooltip.SetToolTip(this.buttonResetDefValues, "Lets you select/clear the Predefined filters checkboxes according to the unchangeable factory settings.");

@@ -100,8 +100,7 @@ namespace torneTec.ModelCompare.Presentation
 
         private void InitToolTips()
         {
-            tooltip = PresentationUtils.CreateToolTip();
-            Disposed += (sender, e) => tooltip.Dispose();
+            tooltip = PresentationUtils.CreateToolTip(this);
             tooltip.SetToolTip(comboBoxBlockFilterSettings, PresentationResources.FilterSettings_InitToolTips_comboBoxBlockFilterSettings);
             tooltip.SetToolTip(comboBoxLineFilterSettings, PresentationResources.FilterSettings_InitToolTips_comboBoxLineFilterSettings);
             tooltip.SetToolTip(comboBoxAnnotationFilterSettings, PresentationResources.FilterSettings_InitToolTips_comboBoxAnnotationFilterSettings);

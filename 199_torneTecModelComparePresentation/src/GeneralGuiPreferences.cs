@@ -236,8 +236,7 @@ namespace torneTec.ModelCompare.Presentation
 
         private void InitToolTips()
         {
-            tooltip = PresentationUtils.CreateToolTip();
-            Disposed += (sender, e) => tooltip.Dispose();
+            tooltip = PresentationUtils.CreateToolTip(this);
             tooltip.SetToolTip(radiobuttonLeftSideReference, PresentationResources.GeneralGuiPreferences_InitToolTips_The_reference_pane_is_placed_at_the_left_side);
             tooltip.SetToolTip(radiobuttonRightSideReference, PresentationResources.GeneralGuiPreferences_InitToolTips_The_reference_pane_is_placed_at_the_right_side);
             tooltip.SetToolTip(checkboxShowInspection, PresentationResources.GeneralGuiPreferences_InitToolTips_ShowCommentsColumn);

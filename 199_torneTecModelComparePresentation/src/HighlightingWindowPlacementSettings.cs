@@ -77,8 +77,7 @@ namespace torneTec.ModelCompare.Presentation
 
         private void InitToolTips()
         {
-            tooltip = PresentationUtils.CreateToolTip();
-            Disposed += (sender, e) => tooltip.Dispose();
+            tooltip = PresentationUtils.CreateToolTip(this);
             tooltip.SetToolTip(checkboxReuseSystemWindow, PresentationResources.HighlightingWindowPlacementSettings_InitToolTips_ReuseCurrentSimulinkSystemWindow);
             tooltip.SetToolTip(comboboxRelocateSystemWindows, PresentationResources.HighlightingWindowPlacementSettings_InitToolTips_RelocateSimulinkSystemWindow);
         }

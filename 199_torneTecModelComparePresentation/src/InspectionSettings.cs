@@ -72,8 +72,7 @@ namespace torneTec.ModelCompare.Presentation
 
         private void InitToolTips()
         {
-            tooltip = PresentationUtils.CreateToolTip();
-            Disposed += (sender, e) => tooltip.Dispose();
+            tooltip = PresentationUtils.CreateToolTip(this);
             tooltip.SetToolTip(radSystemLogOn, PresentationResources.InspectionSettings_InitToolTips_Use_the_system_login_as_author_for_comments_);
             tooltip.SetToolTip(radDifferentLogOn, PresentationResources.InspectionSettings_InitToolTips_Use_a_user_defined_name_as_author_for_comments_);
             tooltip.SetToolTip(txtDifferentLogOn, PresentationResources.InspectionSettings_InitToolTips_Specify_the_user_defined_name_that_will_be_used_as_author_for_comments_);

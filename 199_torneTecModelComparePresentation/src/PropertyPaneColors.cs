@@ -88,8 +88,7 @@ namespace torneTec.ModelCompare.Presentation
         private void InitToolTips()
         {
             // The tooltips explain each of the three selection controls.
-            this.tooltip = PresentationUtils.CreateToolTip();
-            this.Disposed += (sender, e) => this.tooltip.Dispose();
+            this.tooltip = PresentationUtils.CreateToolTip(this);
             this.tooltip.SetToolTip(this.cboItems, PresentationResources.PropertyPaneColors_InitToolTips_ChooseProperty);
             this.tooltip.SetToolTip(this.cboForeColor, PresentationResources.PropertyPaneColors_InitToolTips_ChooseForegroundColor);
             this.tooltip.SetToolTip(this.cboBackColor, PresentationResources.PropertyPaneColors_InitToolTips_ChooseBackgroundColor);

@@ -35,6 +35,17 @@ public static class PresentationUtils
         return new ToolTip {AutoPopDelay = 32767 };
     }
 
+    /// <summary>
+    /// Creates the tooltip like <see cref="CreateToolTip()"/> and disposes it when
+    /// <paramref name="owner"/> is disposed.
+    /// </summary>
+    public static ToolTip CreateToolTip(Control owner)
+    {
+        var tooltip = CreateToolTip();
+        owner.Disposed += (_, _) => tooltip.Dispose();
+        return tooltip;
+    }
+
     public static void PrepareTreeList(TreeList treeListUserControl)
     {
         treeListUserControl.BorderStyle = BorderStyles.Flat;

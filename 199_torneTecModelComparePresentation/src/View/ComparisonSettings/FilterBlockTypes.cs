@@ -59,8 +59,7 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
 
     private void InitToolTips()
     {
-      this.tooltip = PresentationUtils.CreateToolTip();
-      this.Disposed += (_, _) => this.tooltip.Dispose();
+      this.tooltip = PresentationUtils.CreateToolTip(this);
 
       this.tooltip.SetToolTip(this.previewLabel, Properties.PresentationResources.FilterBlockTypes_InitToolTips_AllTypes);
       this.tooltip.SetToolTip(this.consideredLabel, Properties.PresentationResources.FilterBlockTypes_InitToolTips_ConsideredTypes);

@@ -147,8 +147,7 @@ namespace torneTec.ModelCompare.Presentation.View.ComparisonSettings
 
         private void InitToolTips()
         {
-            this.tooltip = PresentationUtils.CreateToolTip();
-            this.Disposed += (_, _) => this.tooltip.Dispose();
+            this.tooltip = PresentationUtils.CreateToolTip(this);
             this.tooltip.SetToolTip(this.chkEnableFilter, PresentationResources.PropertyFilterEditor_InitToolTips_CheckBoxEnablePropertyFilter);
             this.tooltip.SetToolTip(this.labelProperties, PresentationResources.PropertyFilterEditor_InitToolTips_LabelConsideredProperties);
             this.tooltip.SetToolTip(this.cmbDomainType, PresentationResources.PropertyFilterEditor_InitToolTips_ComboBoxFilterConsideredProperties);
