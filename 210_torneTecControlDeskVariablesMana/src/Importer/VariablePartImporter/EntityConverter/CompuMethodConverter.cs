@@ -235,7 +235,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
                 MultiScaling multiScaling = new MultiScaling(this.ConverterFactory.Model, name, ordMultiScalingEntries);
                 if (unit != null)
                 {
-                    multiScaling.Unit = string.Empty;
+                    multiScaling.Unit = unit;
                 }
 
                 multiScaling.Description = description;
