@@ -262,9 +262,9 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             var firstIpduIdentifier = busStaticSocketConnection.SocketConnectionIpduIdentifiers.FirstOrDefault();
 
             // Only the first identifier is checked. The socket counts as discovery-based only if
-            // that header id equals 0xFFFF8000 and its PDU is an Ethernet IPDU. A socket with no
+            // that header id equals 0xFFFF8100 and its PDU is an Ethernet IPDU. A socket with no
             // identifiers is kept.
-            if (firstIpduIdentifier is { HeaderId: 0xFFFF8000 } && firstIpduIdentifier.IPDUTriggering?.IPDU?.PDUType == EPDUType.ID_E_PDUTYPE_ETH_IPDU)
+            if (firstIpduIdentifier is { HeaderId: 0xFFFF8100 } && firstIpduIdentifier.IPDUTriggering?.IPDU?.PDUType == EPDUType.ID_E_PDUTYPE_ETH_IPDU)
             {
                 return false;
             }
