@@ -119,7 +119,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             {
                 if (busApplicationRecordElement.Type is BusApplicationPrimitiveDataType primitiveDataType)
                 {
-                    isTypeSupported = CreateBasicStructFields(busSomeIpEvent, primitiveDataType, busApplicationRecordElement, ref offset, structureVariable);
+                    isTypeSupported &= CreateBasicStructFields(busSomeIpEvent, primitiveDataType, busApplicationRecordElement, ref offset, structureVariable);
                 }
                 else if (busApplicationRecordElement.Type is IBusApplicationRecordDataType dataType)
                 {
