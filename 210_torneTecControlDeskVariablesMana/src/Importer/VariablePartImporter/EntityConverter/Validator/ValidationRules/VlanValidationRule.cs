@@ -32,11 +32,11 @@ internal class VlanValidationRule : IValidationRule<IBusEthernetChannel>
     }
 
     /// <summary>
-    /// Accepts any identifier up to 0xFFFF, for example 65535 passes and 65536 fails.
+    /// Accepts any identifier up to 0xFFF, for example 4095 passes and 4096 fails.
     /// </summary>
     private static bool IsVlanValid(uint? vlanId)
     {
         // null means no vlan id
-        return vlanId is null || vlanId <= 0xFFFF;
+        return vlanId is null || vlanId <= 0xFFF;
     }
 }
