@@ -23,10 +23,10 @@ internal class MiscellaneousHelper : IMiscellaneousHelper
         if (signalInstances != null && signalInstances.Count == 1)
         {
             // Only the first transformer of the chain decides the protocol. An empty but non-null
-            // chain would throw on the index access.
+            // chain is not detected as SOME/IP.
             var transformerChain = signalInstances[0]?.Signal?.DataTransformation?.TransformerChain;
             if (transformerChain != null
-                && transformerChain[0].Protocol == "SOMEIP")
+                && transformerChain.FirstOrDefault()?.Protocol == "SOMEIP")
             {
                 result = true;
             }
