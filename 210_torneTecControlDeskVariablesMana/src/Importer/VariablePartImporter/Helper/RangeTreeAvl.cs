@@ -84,7 +84,10 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             // Check for lesser vertex node. If it is already greater than search interval then return false
             if (currentNode.LeftChild != null && currentNode.LeftChild.MaxEndValue.CompareTo(intervalRange.LowerBound) >= 0)
             {
-                return CheckIntersection(currentNode.LeftChild, intervalRange);
+                if (CheckIntersection(currentNode.LeftChild, intervalRange))
+                {
+                    return true;
+                }
             }
 
             // Process right node
