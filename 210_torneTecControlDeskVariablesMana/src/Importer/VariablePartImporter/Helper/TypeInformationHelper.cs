@@ -86,7 +86,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             };
             AddTypeInformation(scalarInt64, variableDescriptionContainerPart);
 
-            var scalarUint64 = new ScalarTypeInformation(model, "UInt64", NumberFormat.Unsigned, new Range<NumericVariant>((NumericVariant)uint.MinValue, (NumericVariant)uint.MaxValue, RangeClassification.None))
+            var scalarUint64 = new ScalarTypeInformation(model, "UInt64", NumberFormat.Unsigned, new Range<NumericVariant>((NumericVariant)ulong.MinValue, (NumericVariant)ulong.MaxValue, RangeClassification.None))
             {
                 SizeInBytes = sizeof(ulong),
                 AddressMode = AddressMode.Absolute
