@@ -36,7 +36,7 @@ internal class VariablePartImporter : IVariablePartImporter
     public VariablePartResult GenerateVariableDescriptionPart()
     {
         // Both start and finish messages pass the cluster short name as the only argument.
-        busConverterLogger.Log(LogLevel.Info,"GenerateVariableDescriptionPart called for (clusters: {1}):", busCluster.ShortName);
+        busConverterLogger.Log(LogLevel.Info,"GenerateVariableDescriptionPart called for (clusters: {0}):", busCluster.ShortName);
         // The container part is keyed by the cluster short name and carries the cluster's unique
         // identifier, so the resulting part can be matched back to its source cluster.
         var variableDescriptionContainerPart = new VariableDescriptionContainerPart(model, busCluster.ShortName)
@@ -76,7 +76,7 @@ internal class VariablePartImporter : IVariablePartImporter
             variablePartResult.VariableDescriptionContainerPart.RootGroup = (Group)groupToImport;
         }
         
-        busConverterLogger.Log(LogLevel.Info,"GenerateVariableDescriptionPart finished for (clusters: {1}):", busCluster.ShortName);
+        busConverterLogger.Log(LogLevel.Info,"GenerateVariableDescriptionPart finished for (clusters: {0}):", busCluster.ShortName);
         return variablePartResult;
     }
 
