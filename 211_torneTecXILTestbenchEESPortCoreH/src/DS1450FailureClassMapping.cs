@@ -108,9 +108,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
         /// </summary>
         internal static void SetAllowedErrorTypes(SignalBase signal)
         {
-            // Every error type that appears in the table is added, whatever the signal is. The
-            // distinct types are Cut, OncePlugging, Delay and OncePluggingWithDelay.
-            foreach (var errorType in ErrorToFailureClassMapping.Select(x => x.Key.Item1).Distinct().ToList())
+            // Every error type from the table whose failure class ID is allowed for the signal is
+            // added. The distinct types are Cut, OncePlugging, Delay and OncePluggingWithDelay.
+            foreach (var errorType in ErrorToFailureClassMapping.Where(x => signal.AllowedFailureClasses.Any(allowedFailureClass => Convert.ToInt32(allowedFailureClass) == x.Value)).Select(x => x.Key.Item1).Distinct().ToList())
             {
                 signal.AllowedFiuErrorTypes.Add(errorType);
             }
