@@ -213,7 +213,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
                 // Several hardware counters can share the smallest tick length; all of them are
                 // kept, and the first in configuration order wins.
-                IOsCounter[] allFastestCounters = hardwareCounters.Where(ctr => ctr.OsSecondsPerTick == fastTimer).ToArray();
+                IOsCounter[] allFastestCounters = hardwareCounters.Where(ctr => fastTimer.HasValue && ctr.OsSecondsPerTick == fastTimer).ToArray();
                 fastestCounter = allFastestCounters.FirstOrDefault();
                 // This branch is reached when the configuration has counters but none is a
                 // hardware counter with a matching tick length, so no system timer is returned.
