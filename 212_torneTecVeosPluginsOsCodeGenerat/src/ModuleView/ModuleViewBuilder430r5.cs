@@ -165,6 +165,9 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
 
         if (resource != null)
         {
+            // Resource ids follow name order, matching the sorted sequence from
+            // GetAllModuleContainers.
+            Configuration.OsResource.SortByName();
             itemId = Convert.ToUInt32(GetItemIndexSafe(Configuration, "OsResource", Configuration.OsResource,
                                                        (IOsResource)resource));
 
