@@ -173,6 +173,14 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         // position. The name comparison is exact and case-sensitive.
         if (Configuration.OsOS.OsUseResScheduler && string.Equals(resource.GetName(), "RES_SCHEDULER", StringComparison.InvariantCulture))
           itemId = 0; // according to specification 
+        else if (Configuration.OsOS.OsUseResScheduler)
+        {
+          // Resources placed before RES_SCHEDULER move up by one so that id 0 stays unique.
+          var resScheduler = Configuration.OsResource.FirstOrDefault(item => string.Equals(item.GetName(), "RES_SCHEDULER", StringComparison.InvariantCulture));
+          if (resScheduler != null &&
+              ((IList<IOsResource>)Configuration.OsResource).IndexOf(resScheduler) > itemId)
+            itemId++;
+        }
       }
       return GetModuleViewItem(resource, (builder) => new Resource((IOsResource)resource, itemId, builder));
     }
