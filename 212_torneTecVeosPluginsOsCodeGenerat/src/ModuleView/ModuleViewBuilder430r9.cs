@@ -241,6 +241,16 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 {
                     itemId = 0;
                 }
+                else if (Configuration.OsOS.OsUseResScheduler)
+                {
+                    // Resources placed before RES_SCHEDULER move up by one, because it has taken 0.
+                    IOsResource schedulerResource = Configuration.OsResource.FirstOrDefault(item => string.Equals(item.GetName(), "RES_SCHEDULER", StringComparison.InvariantCulture));
+
+                    if (schedulerResource != null && Configuration.OsResource.IndexOf(schedulerResource) > itemId)
+                    {
+                        itemId++;
+                    }
+                }
             }
 
             return this.GetModuleViewItem(
