@@ -330,9 +330,9 @@ internal class OperatingSystemModuleView430r3 : OperatingSystemModuleView
         // if so, assign application to core instance
         foreach (ICore core in cores)
         {
-          // This is a substring match, not an equality check, so the application core "Core1" is
-          // mapped to an existing core named "Core10".
-          if (core.Name.Contains(coreName))
+          // This is an exact name match, so the application core "Core1" is not mapped to an
+          // existing core named "Core10".
+          if (string.Equals(core.Name, coreName, System.StringComparison.Ordinal))
           {
             alreadyAdded = true;
             application.Core = core;
