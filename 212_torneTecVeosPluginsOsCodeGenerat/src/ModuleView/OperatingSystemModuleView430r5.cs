@@ -350,9 +350,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                     bool assigned = false;
                     foreach (ICore core in cores)
                     {
-                        // The first core whose name contains coreName is used, so a name that
-                        // contains another name can be matched to it.
-                        if (core.Name.Contains(coreName))
+                        // The first core whose name equals coreName is used.
+                        if (string.Equals(core.Name, coreName, StringComparison.InvariantCulture))
                         {
                             assigned = true;
                             application.Core = core;
