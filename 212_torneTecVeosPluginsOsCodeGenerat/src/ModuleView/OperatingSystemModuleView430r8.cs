@@ -327,7 +327,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                     bool isFound = false;
                     foreach (var core in cores)
                     {
-                        if (core.Name.Contains(idCs))
+                        if (string.Equals(core.Name, idCs, StringComparison.InvariantCulture))
                         {
                             isFound = true;
                             item.Core = core;
