@@ -378,9 +378,9 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                     bool isReferredCoreAlreadyCollected = false;
                     foreach (var core in cores)
                     {
-                        // An already collected core is reused when its name contains the
+                        // An already collected core is reused when its name equals the
                         // application's core name. Otherwise a new AUTOSAR core is added.
-                        if (core.Name.Contains(coreName))
+                        if (string.Equals(core.Name, coreName, StringComparison.Ordinal))
                         {
                             isReferredCoreAlreadyCollected = true;
                             application.Core = core;
