@@ -2,6 +2,7 @@ using torneTec.Common.CCodeDom.CCodeMembers;
 using torneTec.Veos.Plugins.OsCodeGenerator.Exceptions;
 using torneTec.Veos.Plugins.OsCodeGenerator.Messages;
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
@@ -553,14 +554,13 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                // Macros for hardware counters only
                if (counter.IsSoftwareCounter == false)
                {
-                  // The nanosecond value is formatted with the default double ToString, which
-                  // follows the current culture and may contain a decimal part. A resolution of
-                  // 0.000001 s gives 1000 and the literal "1000UL", but 2.5e-8 s gives 25 and
-                  // 0.25e-9 s gives "0.25UL", which is no valid C integer literal.
+                  // The nanosecond value is rounded to a whole number and formatted with the
+                  // invariant culture. A resolution of 0.000001 s gives 1000 and the literal
+                  // "1000UL", and 2.5e-8 s gives 25.
                   double timeResolutionNS = counter.TimeResolution * 1000000000.0;
                   string macroNs = "OS_NS_PER_TICK_" + counter.Name.ToString();
 
-                  multiDefine.Defines.Add(new CCodeDefineStatement(macroNs, timeResolutionNS.ToString() + "UL"));
+                  multiDefine.Defines.Add(new CCodeDefineStatement(macroNs, ((ulong)Math.Round(timeResolutionNS)).ToString(CultureInfo.InvariantCulture) + "UL"));
                   // Each conversion macro multiplies before dividing, so sub-unit precision is
                   // kept until the last step. The product of nanoseconds per tick and the tick
                   // argument is computed in the C type of that expression and can overflow for
