@@ -523,8 +523,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
             statement.Statements.Add(new CCodeEmptyStatement());
 
             // The mode check is emitted only when exactly one application mode exists. Autostart
-            // returns unless AppMode is that mode or DONOTCARE. With several modes no check is
-            // emitted, and all autostart entries run regardless of AppMode.
+            // returns unless AppMode is that mode or DONOTCARE. With several modes each autostart
+            // call is guarded by its own application mode instead.
             if (this.operatingSystem.ApplicationModes.Count() == 1)
             {
                 IApplicationMode mode = this.operatingSystem.ApplicationModes.FirstOrDefault();
@@ -559,11 +559,9 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
             if (this.operatingSystem.Applications.Any())
             {
                 // One if-block per application is emitted in enumeration order. The keys are the
-                // running offsets 0, 1, 2, ..., while the lookups below use application.ItemId.
+                // application item ids, which the lookups below use.
                 IDictionary<long, CCodeIfStatement> applicationSteps =
                     new Dictionary<long, CCodeIfStatement>();
-
-                uint applicationOffsetInIfStatement = 0;
 
                 foreach (IApplication application in this.operatingSystem.Applications)
                 {
@@ -571,10 +569,9 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                     ifApplicationMatches.Condition = new CCodeBinaryOperatorExpression(
                         application.Name.ToCodeExpression(), CCodeBinaryOperatorType.ValueEquality,
                         new CCodeVariableReferenceExpression(applicationIdParameter));
-                    applicationSteps.Add(applicationOffsetInIfStatement, ifApplicationMatches);
+                    applicationSteps.Add(application.ItemId, ifApplicationMatches);
                     statement.Statements.Add(
-                        applicationSteps[applicationOffsetInIfStatement]);
-                    applicationOffsetInIfStatement++;
+                        applicationSteps[application.ItemId]);
                 }
 
                 foreach (IAlarm alarm in this.operatingSystem.Alarms)
@@ -582,8 +579,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                     foreach (IAlarmAutostart autostart in alarm.Autostarts)
                     {
                         // One call is emitted per referenced application mode. An alarm
-                        // autostarted in two modes therefore gets two identical calls, and with
-                        // the mode check above both can run.
+                        // autostarted in two modes therefore gets two calls, each guarded by its
+                        // own mode when several modes exist.
                         foreach (IApplicationMode applicationMode in autostart.ReferencedApplicationModes)
                         {
                             // SetAbsAlarm is the default. SetRelAlarm is used when the autostart
@@ -612,7 +609,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                                 if (application.Alarms.Contains(alarm))
                                 {
                                     applicationSteps[application.ItemId].TrueStatements.Add(
-                                        new CCodeFunctionInvokeStatement(autostartFunction));
+                                        CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                                     alarmAlreadyStarted = true;
                                 }
                             }
@@ -620,7 +617,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                             if (!alarmAlreadyStarted)
                             {
                                 osApplicationAutostartIfStatement.TrueStatements.Add(
-                                                new CCodeFunctionInvokeStatement(autostartFunction));
+                                                CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                             }
                         }
                     }
@@ -671,7 +668,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                             if (application.ScheduleTables.Contains(table))
                             {
                                 applicationSteps[application.ItemId].TrueStatements.Add(
-                                                            startScheduleTableFunction);
+                                                            CreateModeGuardedStatement(startScheduleTableFunction, autostart.ReferencedApplicationModes, appModeParameter));
                                 tableAlreadyStarted = true;
                             }
                         }
@@ -679,7 +676,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                         if (!tableAlreadyStarted)
                         {
                             osApplicationAutostartIfStatement.TrueStatements.Add(
-                                                        startScheduleTableFunction);
+                                                        CreateModeGuardedStatement(startScheduleTableFunction, autostart.ReferencedApplicationModes, appModeParameter));
                         }
                     }
                 }
@@ -703,7 +700,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                             if (application.Tasks.Contains(task))
                             {
                                 applicationSteps[application.ItemId].TrueStatements.Add(
-                                    new CCodeFunctionInvokeStatement(autostartFunction));
+                                    CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                                 taskAlreadyStarted = true;
                             }
                         }
@@ -711,7 +708,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                         if (!taskAlreadyStarted)
                         {
                             osApplicationAutostartIfStatement.TrueStatements.Add(
-                                new CCodeFunctionInvokeStatement(autostartFunction));
+                                CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                         }
                     }
                 }
@@ -739,7 +736,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                                 $"Set Alarm {alarm.Name} automatically in application mode {applicationMode.Name}";
 
                             osApplicationAutostartIfStatement.TrueStatements.Add(
-                                        new CCodeFunctionInvokeStatement(autostartFunction));
+                                        CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                         }
                     }
                 }
@@ -778,7 +775,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                         }
 
                         osApplicationAutostartIfStatement.TrueStatements.Add(
-                                                    startScheduleTableFunction);
+                                                    CreateModeGuardedStatement(startScheduleTableFunction, autostart.ReferencedApplicationModes, appModeParameter));
                     }
                 }
 
@@ -793,7 +790,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                             $"Set task {task.Name} automatically ready in application mode {applicationMode.Name}";
 
                         osApplicationAutostartIfStatement.TrueStatements.Add(
-                                new CCodeFunctionInvokeStatement(autostartFunction));
+                                CreateModeGuardedCall(autostartFunction, applicationMode, appModeParameter));
                     }
                 }
             }
@@ -809,8 +806,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
             statement.Statements.Add(calledCoreApiRttSetStatement);
 
             // One set call per application mode is emitted inside the same block. With several
-            // modes all of them run in sequence, and the last one emitted is the last to take
-            // effect.
+            // modes each call is guarded by its mode, so only the call of the active AppMode runs.
             foreach(IApplicationMode mode in this.operatingSystem.ApplicationModes)
             {
                 CCodeFunctionInvokeExpression calledFunction;
@@ -826,13 +822,49 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits
                     calledFunction.Comment = $"Application mode {mode.Name} contains only asynchronous application tasks";
                 }
 
-                calledCoreApiRttSetStatement.TrueStatements.Add(new CCodeFunctionInvokeStatement(calledFunction));
+                calledCoreApiRttSetStatement.TrueStatements.Add(CreateModeGuardedCall(calledFunction, mode, appModeParameter));
 
                 calledCoreApiRttSetStatement.TrueStatements.Add(new CCodeAssignStatement(
                     new CCodeVariableReferenceExpression(calledDirective), new CCodePrimitiveExpression("OS_TRUE")));
             }
 
             GeneratedCodeFile.FunctionDefinitions.Add(statement);
+        }
+
+        /// <summary>
+        /// Returns the call as a statement. With several application modes the call is wrapped in
+        /// a check that AppMode equals the given mode.
+        /// </summary>
+        private CCodeStatement CreateModeGuardedCall(CCodeFunctionInvokeExpression call, IApplicationMode mode,
+            CCodeVariableDeclarationStatement appModeParameter)
+        {
+            return CreateModeGuardedStatement(new CCodeFunctionInvokeStatement(call), new[] { mode }, appModeParameter);
+        }
+
+        /// <summary>
+        /// Returns the statement as it is with one application mode, or when no mode is given. With
+        /// several application modes it is wrapped in a check that AppMode equals one of the modes.
+        /// </summary>
+        private CCodeStatement CreateModeGuardedStatement(CCodeStatement statement, IEnumerable<IApplicationMode> modes,
+            CCodeVariableDeclarationStatement appModeParameter)
+        {
+            if (this.operatingSystem.ApplicationModes.Count() == 1 || modes == null || !modes.Any())
+            {
+                return statement;
+            }
+
+            ICCodeExpression condition = null;
+            foreach (IApplicationMode mode in modes)
+            {
+                ICCodeExpression isMode = new CCodeBinaryOperatorExpression(OsConstants.GetAppModeDefinition(mode),
+                    CCodeBinaryOperatorType.ValueEquality, new CCodeVariableReferenceExpression(appModeParameter));
+                condition = condition == null ? isMode : new CCodeBinaryOperatorExpression(condition, CCodeBinaryOperatorType.LogicalOr, isMode);
+            }
+
+            CCodeIfStatement ifModeMatches = new CCodeIfStatement();
+            ifModeMatches.Condition = condition;
+            ifModeMatches.TrueStatements.Add(statement);
+            return ifModeMatches;
         }
 
         /// <summary>
