@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using torneTec.Common.CCodeDom;
 using torneTec.Common.CCodeDom.CCodeMembers;
@@ -172,10 +173,10 @@ internal class OsLocalCfgHeaderFileCompileUnit : GeneratedHeaderFile
         var simBaseTimeInNs = operatingSystem.SystemTimer.TimeResolution / operatingSystem.SystemTimer.MultipleOfSimTimeBase * 1e9;
 
         var defineBasicTimeInNs = new CCodeMultiDefineStatement();
-        // The value is emitted through double.ToString(), so it follows the current culture and
-        // may carry a decimal separator or exponent form into the C macro.
+        // The value is emitted as a decimal with the invariant culture, so the C macro always uses
+        // a dot separator and plain positional notation.
         defineBasicTimeInNs.Defines.Add(new CCodeDefineStatement(
-            "OS_LOWEST_COMMON_BASE_SAMPLE_TIMER_HW_COUNTER_NS", simBaseTimeInNs.ToString(), "The fastest V-ECU base time"));
+            "OS_LOWEST_COMMON_BASE_SAMPLE_TIMER_HW_COUNTER_NS", ((decimal)simBaseTimeInNs).ToString(CultureInfo.InvariantCulture), "The fastest V-ECU base time"));
         GeneratedCodeFile.Defines.Add(defineBasicTimeInNs);
 
         GeneratedCodeFile.Defines.Add(new CCodeEmptyStatement());
