@@ -276,6 +276,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.Validation
                         if (task == null)
                         {
                             new OsExpiryPointEventNoValidTaskMessage(expiryPoint.Name).Submit();
+                            taskIndex++;
                             continue;
                         }
                         if (!task.Events.Contains(eventToSet))
