@@ -313,10 +313,14 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuExecuter
                     // triggers raised from now on cut its dynamical waits short.
                     fiuCancelDynamicalTriggerAutoResetEvent.Reset();
 
-                    FiuErrorSet errorSetForActivate = GlobalFiuErrorSetForActivate;
+                    FiuErrorSet errorSetForActivate;
+                    lock (Lock)
+                    {
+                        errorSetForActivate = globalFiuErrorSetForActivate;
 
-                    //set's the global error set to null, for next call of update
-                    GlobalFiuErrorSetForActivate = null;
+                        //set's the global error set to null, for next call of update
+                        globalFiuErrorSetForActivate = null;
+                    }
 
                     // currentFiuTrigger keeps the last applied trigger across loop iterations. It
                     // is seeded only once, from the first error set, and is then moved forward
@@ -433,6 +437,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuExecuter
                                     break;
                                 }
                             }
+                            nextErrorSet.AsSoonAsMessagesSent = true;
                         }
                     }
 
@@ -663,10 +668,13 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuExecuter
                     // Interrupt software trigger thread
                     fiuCancelSoftwareTriggerAutoResetEvent.Reset();
 
-                    fiuSoftwareErrorSetForActivate = GlobalSoftwareFiuErrorSetForActivate;
+                    lock (Lock)
+                    {
+                        fiuSoftwareErrorSetForActivate = globalSoftwareFiuErrorSetForActivate;
 
-                    //set's the global error set to null, for next call of update
-                    GlobalSoftwareFiuErrorSetForActivate = null;
+                        //set's the global error set to null, for next call of update
+                        globalSoftwareFiuErrorSetForActivate = null;
+                    }
 
                     if (Logging.Enabled)
                     {
