@@ -22,7 +22,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration
             string[] formatArguments = new string[args.Length];
             for (int i = 0; i < args.Length; i++)
             {
-                formatArguments[i] = args[i].ToString();
+                formatArguments[i] = Convert.ToString(args[i]);
             }
             // The original args are formatted, so a null argument prints as empty. Resource texts
             // need placeholders that match the argument count, or String.Format throws
@@ -37,7 +37,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration
             string[] formatArguments = new string[args.Length];
             for (int i = 0; i < args.Length; i++)
             {
-                formatArguments[i] = args[i].ToString();
+                formatArguments[i] = Convert.ToString(args[i]);
             }
             string exceptionMessage = string.Format(message, args);
             // The inner exception's stack trace is traced on a separate line after the message.
