@@ -66,15 +66,15 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration
         #endregion
 
         /// <summary>
-        /// Uses IndexOf, so a name that appears twice gets the load type of its first occurrence,
-        /// e.g. signals A, B, A with loads WITH, WITHOUT, WITHOUT give A both times WITH_LOAD.
+        /// Uses each signal's own index, so a name that appears twice keeps the load type of each entry,
+        /// e.g. signals A, B, A with loads WITH, WITHOUT, WITHOUT give A first WITH_LOAD, then WITHOUT_LOAD.
         /// </summary>
         private List<IFiuSignal> ConvertToFiuSignals(IList<string> signals, List<FiuLoadType> fiuLoadTypes)
         {
-            return signals.Select(signal => new FiuSignal(this)
+            return signals.Select((signal, index) => new FiuSignal(this)
             {
                 MappingName = signal,
-                FiuLoadType = fiuLoadTypes[signals.IndexOf(signal)]
+                FiuLoadType = fiuLoadTypes[index]
 
             }).ToList<IFiuSignal>();
         }
