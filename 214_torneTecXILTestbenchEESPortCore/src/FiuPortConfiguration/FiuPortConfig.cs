@@ -508,9 +508,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
             this.SerializeMappings(lstsignalmapping, hardwareconfigelement);
             this.SerializeRealTimeConfiguration(eespconfigelement);
 
-            // Descendants().FirstOrDefault() under PortConfigurations picks its first element in
-            // document order. That is the EESPortConfig only if no other element comes before it.
-            var eesportconfigdocument = new XDocument(portConfigDocument.Descendants("PortConfigurations").Descendants().FirstOrDefault());
+            // Only the EESPortConfig element is validated, whatever other elements come before it
+            // under PortConfigurations.
+            var eesportconfigdocument = new XDocument(eespconfigelement);
             this.ValidatePortConfiguration(eesportconfigdocument, portConfigFilePath);
 
             // PortConfigXElement holds the whole PortConfigurations root. LoadXDocument later
@@ -618,7 +618,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                 // comparison here is case-sensitive, while GetConnections removes duplicates
                 // without regard to case. Two SCALEXIO configurations whose names differ only in
                 // case share one Driver, and the lookup for the second one throws.
-                driverid = Convert.ToInt32(lstconnections.Descendants(PlatformName).Single(x => x.Value == scalexioConfiguration.PlatformName).Parent.Attribute(FiuPortConfig.ID).Value);
+                driverid = Convert.ToInt32(lstconnections.Where(d => d.Attribute("DriverType").Value == "SCLX").Descendants(PlatformName).Single(x => x.Value == scalexioConfiguration.PlatformName).Parent.Attribute(FiuPortConfig.ID).Value);
 
                 hardwareConfig.Add(new XAttribute(FiuPortConfig.ID, configuration.Id),
                                    new XAttribute(FiuPortConfig.signalListPath, enumValue),
@@ -632,7 +632,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
             {
                 string enumValue = scalexiofsxConfiguration.SignalListFilePath;
                 string configurationName = scalexiofsxConfiguration.ConfigurationName;
-                driverid = Convert.ToInt32(lstconnections.Descendants(PlatformName).Single(x => x.Value == scalexiofsxConfiguration.PlatformName).Parent.Attribute(FiuPortConfig.ID).Value);
+                driverid = Convert.ToInt32(lstconnections.Where(d => d.Attribute("DriverType").Value == "SCLXFSX").Descendants(PlatformName).Single(x => x.Value == scalexiofsxConfiguration.PlatformName).Parent.Attribute(FiuPortConfig.ID).Value);
 
                 // The ConfigurationName attribute is written only when it is non-null.
                 // ReadConfiguration treats a missing attribute as "not set".
