@@ -69,32 +69,35 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                     break;
             }
             this.ConfigurationList.Add(newItem);
+            this.OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, newItem, this.ConfigurationList.Count - 1));
             return newItem;
         }
 
         public void RemoveAt(int index)
         {
             // Removing does not renumber; the Ids of the remaining setups stay as they are.
+            IDSConfigurationBase removedItem = this.ConfigurationList[index];
             this.ConfigurationList.RemoveAt(index);
+            this.OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, removedItem, index));
         }
 
         public void Clear()
         {
             this.ConfigurationList.Clear();
+            this.OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
         public IDSConfigurationBase this[int index] { get { return this.ConfigurationList[index]; } }
 
         public IEnumerator<IDSConfigurationBase> GetEnumerator()
         {
-            // TakeWhile stops at the first null, so entries after a null entry are not enumerated,
-            // while Count and the indexer still see them.
-            return this.ConfigurationList.TakeWhile(hc => hc != null).GetEnumerator();
+            // Null entries are skipped, while Count and the indexer still see them.
+            return this.ConfigurationList.Where(hc => hc != null).GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return this.ConfigurationList.TakeWhile(hc => hc != null).GetEnumerator();
+            return this.ConfigurationList.Where(hc => hc != null).GetEnumerator();
         }
         internal FiuPortConfigConfigurationBase GetConfigurationById(int id)
         {
