@@ -83,6 +83,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
         {
             FiuPortConfigPotential potential = new FiuPortConfigPotential("Potential 1", PotentialType.Generic, this, -1);
             PotentialsList.Add(potential);
+            OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, potential, PotentialsList.Count - 1));
             return potential;
         }
 
@@ -111,6 +112,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
             // The id -1 marks a potential that was not read with an id.
             FiuPortConfigPotential potential = new FiuPortConfigPotential(name, potentialType, this, -1);
             PotentialsList.Add(potential);
+            OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, potential, PotentialsList.Count - 1));
             return potential;
         }
 
@@ -121,7 +123,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
         public bool Remove(string name)
         {
             FiuPortConfigPotential potential = PotentialsList.SingleOrDefault(x => x.Name == name);
-            return PotentialsList.Remove(potential);
+            int index = PotentialsList.IndexOf(potential);
+            bool removed = PotentialsList.Remove(potential);
+            if (removed) OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, potential, index));
+            return removed;
         }
         #endregion
  
