@@ -26,7 +26,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
             {
                 // Assigning the current name returns early, so the duplicate check does not trip
                 // on the signal itself.
-                if (signalName== value)
+                if (signalName== value && !string.IsNullOrEmpty(value))
                 {
                     return;
                 }
@@ -46,6 +46,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                         $"Signal name '{value}' already exists.");
                 }
                 signalName = value;
+                OnPropertyChanged("SignalName");
             }
         }
 
@@ -61,6 +62,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                     EESPortConfigExceptionHandler.ThrowEESPortConfigException(Resource.ECU_NULL_OR_EMPTY); 
                 }
                 ecuName = value;
+                OnPropertyChanged("EcuName");
             }
         }
         public string PinName
@@ -73,6 +75,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                     EESPortConfigExceptionHandler.ThrowEESPortConfigException(Resource.PIN_NULL_OR_EMPTY);
                 }
                 pinName = value;
+                OnPropertyChanged("PinName");
             }
         }
 
