@@ -44,6 +44,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
             // throws before the signal is added.
             FiuPortConfigSignal signal = new FiuPortConfigSignal(signalName, ecuName, pinName, this);
             this.SignalsList.Add(signal);
+            OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, signal, this.SignalsList.Count - 1));
             return signal;
         }
 
@@ -53,7 +54,13 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
         public bool Remove(string mappingName)
         {
             var mapping = this.SignalsList.SingleOrDefault(x => x.SignalName == mappingName);
-            return this.SignalsList.Remove(mapping);
+            int index = this.SignalsList.IndexOf(mapping);
+            bool removed = this.SignalsList.Remove(mapping);
+            if (removed)
+            {
+                OnCollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, mapping, index));
+            }
+            return removed;
         }
        
         /// <summary>
