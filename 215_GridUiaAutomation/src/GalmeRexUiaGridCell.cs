@@ -94,9 +94,9 @@ public partial class GalmeRexUiaGridCell : IRawElementProviderFragment, IValuePr
     { 
         get
         {
-            // Only this element's host provider is built from the window handle; cells inside the
-            // fragment report it too.
-            var result =  AutomationInteropProvider.HostProviderFromHandle(m_Handle);
+            // Only the fragment root's host provider is built from the window handle; elements inside the
+            // fragment report none.
+            var result =  ReferenceEquals(FragmentRoot, this) ? AutomationInteropProvider.HostProviderFromHandle(m_Handle) : null;
             GC.KeepAlive(this);
             return result;
         }
