@@ -49,14 +49,15 @@ namespace GridUiaAutomation
         public override unsafe int[]? GetRuntimeId()
         {
             int[]? result = null;
-            // Uses the inherited column 0 and row, so the id matches that of its tree cell; UI
-            // Automation will see both as the same element unless the native cell differs.
+            // Uses the inherited column 0 and row, plus a trailing part so the id differs from
+            // that of its tree cell and UI Automation sees them as separate elements.
             var cell = Module1.GetCell(Grid, Col, Row);
 
             result = new int[]
             {
                 AutomationInteropProvider.AppendRuntimeId,
-                (int)Module1.GetNativeId(cell)
+                (int)Module1.GetNativeId(cell),
+                1
             };
             // Keeps the element alive until the native id has been read through its grid pointer.
             GC.KeepAlive(this);
