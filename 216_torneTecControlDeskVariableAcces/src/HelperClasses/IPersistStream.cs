@@ -17,16 +17,13 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
 		/// </summary>
 		/// <param name="classId">Returns the classId</param>
 		/// <returns>Returns an error code</returns>
+		[PreserveSig]
 		int GetClassID(out Guid classId);
-		/// <summary>
-		/// Returns the maximum amount of space neccessary to save the data
-		/// </summary>
-		/// <param name="pcbSize">Returns the maxsize</param>
-		void GetSizeMax(ulong[] pcbSize);
 		/// <summary>
 		/// Returns if the data was changed since the last save or load operation
 		/// </summary>
 		/// <returns>Returns an errorcode</returns>
+		[PreserveSig]
 		int IsDirty();
 		/// <summary>
 		/// Loads the data of the object from a Stream
@@ -39,5 +36,10 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
 		/// <param name="pstm">The data is put into this stream.</param>
 		/// <param name="clearDirty">If true, the object's changed flag (see ISDirty) is reset</param>
 		void Save(IStream pstm, int clearDirty);
+		/// <summary>
+		/// Returns the maximum amount of space neccessary to save the data
+		/// </summary>
+		/// <param name="pcbSize">Returns the maxsize</param>
+		void GetSizeMax(ulong[] pcbSize);
 	}
 }
