@@ -156,9 +156,9 @@ namespace torneTec.ControlDesk.VariableAccessManager
             IMDMeasurement result = null;
             string extension = Path.GetExtension(file);
 
-            // The comparison is case sensitive, so an upper case extension is not caught here.
+            // The comparison ignores case, so an upper case extension is caught here as well.
             var variables = new List<string> { ".idf", ".mdf", ".dat" };
-            if (variables.Contains(extension))
+            if (variables.Contains(extension, StringComparer.OrdinalIgnoreCase))
             {
                 MessageHandlerAccess.Instance.LogMessage(new IDS_MESSAGE(string.Format(Properties.Resources.ErrorMessageUnsupportedRecordingFile, extension)));
                 return null;
