@@ -422,28 +422,30 @@ namespace torneTec.ControlDesk.VariableAccessManager
                         {
                             uint seqSmallPhys = 1;
                             uint seqBigPhys = 10;
+                            uint seqSmallHex = 1;
                             uint seqBigHex = 10;
 
                             ProfileManager.Instance.GetDisplayOption("SmallIncrementIntegerPhys", seqSmallPhys, out seqSmallPhys);
                             ProfileManager.Instance.GetDisplayOption("BigIncrementIntegerPhys", seqBigPhys, out seqBigPhys);
-                            ProfileManager.Instance.GetDisplayOption("SmallIncrementIntegerHex", 1, out boundaryHex);
+                            ProfileManager.Instance.GetDisplayOption("SmallIncrementIntegerHex", seqSmallHex, out seqSmallHex);
                             ProfileManager.Instance.GetDisplayOption("BigIncrementIntegerHex", seqBigHex, out seqBigHex);
 
-                            InitializeDefaultIncrementsForInteger(seqSmallPhys, seqBigHex, seqSmallPhys, seqBigPhys, boundary);
+                            InitializeDefaultIncrementsForInteger(seqSmallHex, seqBigHex, seqSmallPhys, seqBigPhys, boundary);
                         }
                     }
                     else if (IsDataTypeFloat)
                     {
                         uint seqSmallPhys = 1;
                         uint seqBigPhys = 10;
+                        uint seqSmallHex = 1;
                         uint seqBigHex = 10;
 
                         ProfileManager.Instance.GetDisplayOption("SmallIncrementFloatPhys", seqSmallPhys, out seqSmallPhys);
                         ProfileManager.Instance.GetDisplayOption("BigIncrementFloatPhys", seqBigPhys, out seqBigPhys);
-                        ProfileManager.Instance.GetDisplayOption("SmallIncrementFloatHex", 1, out boundaryHex);
+                        ProfileManager.Instance.GetDisplayOption("SmallIncrementFloatHex", seqSmallHex, out seqSmallHex);
                         ProfileManager.Instance.GetDisplayOption("BigIncrementFloatHex", seqBigHex, out seqBigHex);
 
-                        InitializeDefaultIncrementsForFloat(seqSmallPhys, seqBigHex, seqSmallPhys, seqBigPhys, boundary);
+                        InitializeDefaultIncrementsForFloat(seqSmallHex, seqBigHex, seqSmallPhys, seqBigPhys, boundary);
                     }
                 }
             }
