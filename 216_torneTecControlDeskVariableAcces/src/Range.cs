@@ -36,9 +36,13 @@ namespace torneTec.ControlDesk.VariableAccessManager
                             switch (variableInfo.Variable.TypeInfo.GetBaseType())
                             {
                                 case BaseType.UInt8:
+                                    if (((double)varMax).CompareTo(byte.MaxValue) == 0)
+                                    {
+                                        result = defaultRangeMax;
+                                    }
+                                    break;
                                 case BaseType.SInt8:
-                                    // Compared against the signed limit, so only 127 matches, not
-                                    // 255.
+                                    // Compared against the signed limit, 127.
                                     if (((double)varMax).CompareTo(sbyte.MaxValue) == 0)
                                     {
                                         result = defaultRangeMax;
