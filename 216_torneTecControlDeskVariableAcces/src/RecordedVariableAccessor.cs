@@ -303,12 +303,13 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
         /// <summary>
         /// This rebinds an existing accessor to a recording, for example after its file changes. It
-        /// keeps the current AccessType, and it does not call UnadviseFromEvents or register with
-        /// the manager again. If VariableObject cannot be derived from the new provider, the
+        /// keeps the current AccessType, detaches the events of the previous provider first, and
+        /// does not register with the manager again. If VariableObject cannot be derived from the new provider, the
         /// previous VariableObject stays in place.
         /// </summary>
         internal void ReInit(VariableInfoBase variableInfo)
         {
+            UnadviseFromEvents();
             Measurement = MeasureDataManager.Instance.GetMeasurement(variableInfo.FileName, true);
             ValueProvider = MeasureDataManager.Instance.GetVariableValue(variableInfo, AccessType);
 
