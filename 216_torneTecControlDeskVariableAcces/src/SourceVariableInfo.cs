@@ -146,10 +146,10 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
 
         /// <summary>Gets the display unit string.</summary>
-        public override string Unit => ProfileManager.Instance.ReadSettings.ReadString(
+        public override string Unit => ProfileManager.Instance.ReadSettings?.ReadString(
                                                   ProfileManager.Instance.DsvaraccessRegkeyDisplayoptions,
                                                   "SourceUnit",
-                                                  string.Empty);
+                                                  string.Empty) ?? string.Empty;
 
         /// <summary>Gets value indicating whether the value can be written.</summary>
         public override bool WritePossible
