@@ -177,7 +177,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                     {
                         counter++;
 
-                        if (axis.EntityId == axisTmp.EntityId)
+                        if (axisTmp != null && axis.EntityId == axisTmp.EntityId)
                             axisUsed = counter;
                     }
                 }
