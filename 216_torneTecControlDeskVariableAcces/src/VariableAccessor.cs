@@ -873,7 +873,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
             var isAccessorReadonlyOld = vi.IsVariableAccessorReadonly;
             // NON_AVAILABLE and NOT_AVAILABLE are different constants. The first one counts as
             // read-only here but still leaves the accessor enabled below.
-            if(state is VOStates.VO_STATE_NON_AVAILABLE or VOStates.VO_STATE_OK)
+            if(state is VOStates.VO_STATE_NON_AVAILABLE)
             {
                vi.IsVariableAccessorReadonly = true;
                isStateChanged = !isAccessorReadonlyOld;
