@@ -561,9 +561,9 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
                 // Assume no travel of hex sign in string
                 case NumericDisplayType.Hex:
-                    // A width of 0 falls back to the decimal "%d" pattern instead of hex;
+                    // A width of 0 gives the plain "%x" pattern;
                     // otherwise the width is put in front of "x". Example: width 4 gives "%4x".
-                    return displayFormat.Width == 0 ? "%d" : $"%{displayFormat.Width}x";
+                    return displayFormat.Width == 0 ? "%x" : $"%{displayFormat.Width}x";
 
                 case NumericDisplayType.Int:
                     // A width of 0 gives the plain "%d" pattern; otherwise the width is put in
