@@ -137,15 +137,15 @@ namespace torneTec.ControlDesk.VariableAccessManager
                         var bitCount = scalarVariable.Bitmask.GetBitCount();
                         // The mask covers bitCount bits starting at bitOffset. For example, offset
                         // 1 and count 2 give (1 << 3) - (1 << 1) = 8 - 2 = 6, which is binary
-                        // 0110. When offset plus count exceeds 4, the fixed value 0x0FFFFFFF is
+                        // 0110. When offset plus count exceeds 32, the fixed value 0xFFFFFFFF is
                         // returned instead of a computed mask.
-                        if (4 >= bitOffset + bitCount)
+                        if (32 >= bitOffset + bitCount)
                         {
-                            variableBitMask = (1 << ((int)(bitOffset + bitCount))) - (1 << ((int)bitOffset.Value));
+                            variableBitMask = unchecked((int)((1L << ((int)(bitOffset + bitCount))) - (1L << ((int)bitOffset.Value))));
                         }
                         else
                         {
-                            variableBitMask = unchecked((int)0x0FFFFFFF);
+                            variableBitMask = unchecked((int)0xFFFFFFFF);
                         }
                     }
                 }
@@ -766,6 +766,12 @@ namespace torneTec.ControlDesk.VariableAccessManager
             get { return this.signal; }
             internal set
             {
+                var oldNotify = this.GetRasterFromSignal() as INotifyPropertyChangedEvents;
+                if (oldNotify != null)
+                {
+                    oldNotify.PropertyChangedCOM -= this.RasterChanged;
+                }
+
                 this.signal = value;
 
                 // Only rasters that raise COM property events are subscribed to. A null signal or
@@ -1326,6 +1332,11 @@ namespace torneTec.ControlDesk.VariableAccessManager
             {
                 if (disposing)
                 {
+                    var notify = this.GetRasterFromSignal() as INotifyPropertyChangedEvents;
+                    if (notify != null)
+                    {
+                        notify.PropertyChangedCOM -= this.RasterChanged;
+                    }
                     VariableHelpers.DisposeMember(this.conversionInfo);
                     VariableHelpers.DisposeMember(this.sourceVariableInfo);
                     VariableHelpers.DisposeMember(this.convertedVariableInfo);
@@ -1370,9 +1381,9 @@ namespace torneTec.ControlDesk.VariableAccessManager
             var unqN = uniqueName ?? this.UniqueName;
 
             // Without a variable object identifier, a lookup through the variable description
-            // happens only when a non-empty uniqueName argument is given. Calling this without an
-            // argument returns Invalid.
-            return string.IsNullOrEmpty(uniqueName)
+            // happens only when a non-empty unique name is given or stored. Otherwise Invalid is
+            // returned.
+            return string.IsNullOrEmpty(unqN)
                 ? VariableIdentifier.Invalid
                 : HelperClasses.VariableHelpers.GetVariableIdentifierFromVariableDescription(ref deviceName, ref deviceDisplayName, ref unqN);
         }
@@ -1442,22 +1453,6 @@ namespace torneTec.ControlDesk.VariableAccessManager
                         }
                     }
 
-                    // Flags are only computed for scalar variables that carry a bit mask. A
-                    // variable without a bit mask yields None here, so the Characteristic and
-                    // Measurement properties report false for it once a variable is attached.
-                    if ((bitmask & VariableInfoFlags.Characteristic) != 0 && (scalarVariable.Kind == VariableKind.Characteristic ||
-                        Variable is IArrayVariable arrayVariable && arrayVariable.Kind == VariableKind.Characteristic || Variable is ICalibratableAxis ||
-                        Variable is ILookupVariable))
-                    {
-                        ret |= VariableInfoFlags.Characteristic;
-                    }
-
-                    if ((bitmask & VariableInfoFlags.Measurement) != 0 && (scalarVariable != null && scalarVariable.Kind == VariableKind.Measurement) ||
-                        (Variable is IArrayVariable measurementArrayVariable && measurementArrayVariable.Kind == VariableKind.Measurement))
-                    {
-                        ret |= VariableInfoFlags.Measurement;
-                    }
-
                     if ((bitmask & VariableInfoFlags.Pointer) != 0)
                     {
                         if (Variable is IScalarVariable sVariable && sVariable.TypeInfo.AddressMode == AddressMode.Pointer)
@@ -1471,6 +1466,21 @@ namespace torneTec.ControlDesk.VariableAccessManager
                         ret |= VariableInfoFlags.Readonly;
                     }
                 }
+            }
+
+            // The Characteristic and Measurement flags are computed for every variable, with or
+            // without a bit mask.
+            if ((bitmask & VariableInfoFlags.Characteristic) != 0 && (scalarVariable != null && scalarVariable.Kind == VariableKind.Characteristic ||
+                Variable is IArrayVariable arrayVariable && arrayVariable.Kind == VariableKind.Characteristic || Variable is ICalibratableAxis ||
+                Variable is ILookupVariable))
+            {
+                ret |= VariableInfoFlags.Characteristic;
+            }
+
+            if ((bitmask & VariableInfoFlags.Measurement) != 0 && (scalarVariable != null && scalarVariable.Kind == VariableKind.Measurement) ||
+                (Variable is IArrayVariable measurementArrayVariable && measurementArrayVariable.Kind == VariableKind.Measurement))
+            {
+                ret |= VariableInfoFlags.Measurement;
             }
 
             return (uint)ret;
