@@ -1235,9 +1235,8 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 {
                     MessageHandlerAccess.Instance.LogMessage(new IDS_ERR_DEV_ERRORWHILECALLING_VARNAME("VariableInfoBase.GetVariableInfo", "IRaster.Name", UniqueName));
                 }
-                // Both unique name arguments take UniqueName, so the new info has no separate
-                // origin name.
-                info = VariableInfoFactory.CreateInstance(UniqueName, UniqueName, rasterName, DeviceName, DeviceDisplayName, null, FileName);
+                // The new info keeps both the unique name and the origin name of this instance.
+                info = VariableInfoFactory.CreateInstance(UniqueName, UniqueNameOrigin, rasterName, DeviceName, DeviceDisplayName, null, FileName);
             }
             return info;
         }
@@ -1259,10 +1258,10 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 case 4:
                 case 32:
                     {
-                        nameString = this.VariableName;
+                        nameString = this.VariableName ?? string.Empty;
                         // This keeps the text after the last '/'. A name that starts with '/' and
                         // has no other separator is returned unchanged, because the index must be
-                        // greater than 0. This branch does not guard against a null VariableName.
+                        // greater than 0. A null VariableName yields an empty string.
                         int index = nameString.LastIndexOf('/');
                         if (index > 0)
                         {
