@@ -516,11 +516,9 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
         public void Save(System.Runtime.InteropServices.ComTypes.IStream stream, int clearDirty)
         {
-            // Only the version number is written through this overload, no descriptor fields, and
-            // the writer is neither flushed nor disposed.
+            // The clear-dirty flag is not used; the full descriptor is written as by the other overloads.
             var tmpStream = new torneTec.ControlDesk.VariableAccessManager.HelperClasses.MultiAccessStream(stream);
-            var bf = new System.IO.BinaryWriter(tmpStream);
-            bf.Write(Version);
+            Save(tmpStream);
         }
 
         public void Save(System.IO.Stream stream)
