@@ -74,7 +74,7 @@ internal class VariableValueCalculator : IVaVariableValueCalculator
           }
           catch (Exception)
           {
-            return;
+            throw;
           }
         }
       }
@@ -92,6 +92,7 @@ internal class VariableValueCalculator : IVaVariableValueCalculator
       }
       catch (Exception)
       {
+        throw;
       }
     }
 
@@ -259,7 +260,7 @@ internal class VariableValueCalculator : IVaVariableValueCalculator
           }
           catch (Exception)
           {
-            return;
+            throw;
           }
         }
       }
@@ -277,6 +278,7 @@ internal class VariableValueCalculator : IVaVariableValueCalculator
       }
       catch (Exception)
       {
+        throw;
       }
     }
 
@@ -297,6 +299,7 @@ internal class VariableValueCalculator : IVaVariableValueCalculator
         }
         catch (Exception)
         {
+          throw;
         }
       }
     }
