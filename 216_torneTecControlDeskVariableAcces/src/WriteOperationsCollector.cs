@@ -97,7 +97,7 @@ internal class WriteOperationsCollector
           failedBitmask ||
           failedDataType)
       {
-        ExceededLimitsDialog exceededLimitsDialog = new ExceededLimitsDialog();
+        using ExceededLimitsDialog exceededLimitsDialog = new ExceededLimitsDialog();
         LimitMode limitMode = exceededLimitsDialog.LimitMode;
         if (!AutomationFlag.IsAutomated)
         {
