@@ -277,10 +277,19 @@ namespace torneTec.TargetLink.ModelDataHandling.MatlabBridge.PropertyManagerProc
 				};
 				data.Parameters.Add(new GrpcService1.CommandParameter() { Property = "ObjectType", PropertyValue = objectTypes });
 				data.TwoDimByteStream.AddRange(packets.ElementAt(packageIndex).Select(item => { return ByteString.CopyFrom(item); }));
-				// WriteAsync is neither awaited nor wrapped in a try here, so an exception thrown
-				// synchronously propagates to the caller instead of producing a false return. The
-				// method therefore always returns true when it returns at all.
-				ServiceProvider.Instance.Service<IIpcSender>().WriteAsync(data);
+				// WriteAsync is not awaited here; an exception thrown synchronously is reported
+				// and produces a false return.
+				try
+				{
+					ServiceProvider.Instance.Service<IIpcSender>().WriteAsync(data);
+				}
+				catch (Exception e)
+				{
+					var trace = ServiceProvider.Instance.Service<ITargetLinkTrace>();
+					IpcClientErrorHandler.Instance.PublishExceptionMessage("TransmitModelElementsIds", false, e, trace);
+
+					return false;
+				}
 			}
 
 			return true;
