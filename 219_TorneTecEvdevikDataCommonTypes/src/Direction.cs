@@ -27,10 +27,10 @@ namespace TorneTec.Evdevik.Data.CommonTypes
         [Obsolete]
         public static bool IsOfDirection(int direction, int value)
         {
-            // The result is true only when every bit of direction is also set in value. For
-            // example, direction 1 against value 3 gives 1&3=1, true. Direction 0 always gives
-            // true. Unspecified (-1) has all bits set, so every direction matches it as a value.
-            return ((direction & value) == direction);
+            // The result is true only when every bit of value is also set in direction. For
+            // example, direction 3 against value 1 gives 3&1=1, true. Value 0 always gives
+            // true. Unspecified (-1) has all bits set, so as a direction it matches every value.
+            return ((direction & value) == value);
         }
 
         /// <summary>Enumerated values in an array.</summary>

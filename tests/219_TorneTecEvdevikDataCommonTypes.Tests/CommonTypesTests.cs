@@ -73,11 +73,11 @@ namespace TorneTec.Evdevik.Data.CommonTypes.Tests
     public class ValueRuleTests
     {
         [Fact]
-        public void DirectionMatches_WhenAllItsBitsAreInTheValue()
+        public void DirectionMatches_WhenAllBitsOfTheValueAreInIt()
         {
-            Assert.True(Direction.IsOfDirection(Direction.In, Direction.In | Direction.Out));
-            Assert.False(Direction.IsOfDirection(Direction.In | Direction.Out, Direction.In));
-            Assert.True(Direction.IsOfDirection(Direction.Out, -1));
+            Assert.True(Direction.IsOfDirection(Direction.In | Direction.Out, Direction.In));
+            Assert.False(Direction.IsOfDirection(Direction.In, Direction.In | Direction.Out));
+            Assert.True(Direction.IsOfDirection(-1, Direction.Out));
         }
 
         [Fact]
