@@ -28,10 +28,10 @@ namespace TorneTec.Evdevik.Data.CommonTypes
         /// <returns>True if signal types field contains value, false otherwise.</returns>
         public static bool IsOfSignalType(int signalType, int value)
         {
-            // The result is true only when all bits of signalType are also set in value. For
-            // example, 2 against 10 gives 2&10=2, true. But 10 against 2 gives 10&2=2≠10, false.
-            // Undefined (0) as signalType always matches.
-            return ((signalType & value) == signalType);
+            // The result is true only when all bits of value are also set in signalType. For
+            // example, 10 against 2 gives 10&2=2, true. But 2 against 10 gives 2&10=2≠10, false.
+            // Undefined (0) as value always matches.
+            return ((signalType & value) == value);
         }
     }
 }
