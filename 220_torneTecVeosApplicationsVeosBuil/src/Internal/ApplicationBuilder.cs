@@ -239,7 +239,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
             }
             else
             {
-                executableApplication = CreateEmptyOsa(targetFilePath, osaAuthor, modelController);
+                executableApplication = CreateEmptyOsa(targetFilePath, osaAuthor, modelController, guid);
             }
 
             IExecutableApplicationBuilder executableApplicationBuilder = systemBuilder.CreateExecutableApplicationBuilder(executableApplication);
@@ -308,9 +308,10 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
             return result;
         }
 
-        private static IExecutableApplication CreateEmptyOsa(string filepath, string author, IModelController modelController)
+        private static IExecutableApplication CreateEmptyOsa(string filepath, string author, IModelController modelController, Guid guid)
         {
-            IExecutableApplication executableApplication = modelController.EntityFactory.CreateExecutableApplication(Guid.NewGuid());
+            // A caller without a GUID of its own passes Guid.Empty and gets a new one.
+            IExecutableApplication executableApplication = modelController.EntityFactory.CreateExecutableApplication(guid == Guid.Empty ? Guid.NewGuid() : guid);
             // The name is cleaned into a valid identifier, while SetName below keeps the raw file
             // name.
             string osaFsi = FileSystemHelper.ConvertToValidFileSystemIdentifier(Path.GetFileNameWithoutExtension(filepath));
@@ -365,7 +366,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
                 VeosBuildSspApplication.Logger.Log(e.PrivilegeEventDescription, Logger.Severity.Error);
                 // progress is set only while Build runs; a loss event outside a build finds it
                 // null.
-                this.progress.AbortBuild();
+                this.progress?.AbortBuild();
             }
         }
     }
