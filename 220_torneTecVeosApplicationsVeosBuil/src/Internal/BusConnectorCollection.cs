@@ -102,8 +102,9 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
             }
 
             // The uniqueness check runs before the Add loop, so duplicate communication cluster
-            // names are reported by the validator and not by a dictionary exception.
-            BusValidator.CommunicationClusterHaveUniqueNames(communicationClusters);
+            // names are reported by the validator and not by a dictionary exception. Nameless
+            // clusters are skipped by the loop, so they are left out of the check.
+            BusValidator.CommunicationClusterHaveUniqueNames(communicationClusters.Where(c => !string.IsNullOrEmpty(c.Name))).ThrowIfFailed();
             foreach (ICommunicationCluster cluster in communicationClusters)
             {
                 if (string.IsNullOrEmpty(cluster.Name))
@@ -530,8 +531,9 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
                 // steps, GetClusterAndChannel and cleanup, see it only if it really exists.
                 busClusters.Add(comCluster.Name, cluster);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                VeosBuildSspApplication.Logger.Log(string.Format(Resources.LogWarning_ClusterCouldNotBeCreated, comCluster.Name) + " " + e.Message, Logger.Severity.Warning, true);
                 return Result.Fail(string.Format(Resources.LogWarning_ClusterCouldNotBeCreated, comCluster.Name));
             }
 
