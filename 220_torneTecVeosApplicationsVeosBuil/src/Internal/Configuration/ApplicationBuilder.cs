@@ -179,7 +179,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
             }
             else
             {
-                osa = CreateEmptyOsa(filepath, osaAuthor, modelController);
+                osa = CreateEmptyOsa(filepath, osaAuthor, guid, modelController);
             }
 
             var builder = systemBuilder.CreateExecutableApplicationBuilder(osa);
@@ -226,9 +226,10 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
 
         #endregion
 
-        private static IExecutableApplication CreateEmptyOsa(string filepath, string author, IModelController modelController)
+        private static IExecutableApplication CreateEmptyOsa(string filepath, string author, Guid guid, IModelController modelController)
         {
-            var application = modelController.EntityFactory.CreateExecutableApplication(Guid.NewGuid());
+            // A caller without a GUID of its own passes Guid.Empty and gets a new one.
+            var application = modelController.EntityFactory.CreateExecutableApplication(guid == Guid.Empty ? Guid.NewGuid() : guid);
             // The file name is converted to a valid identifier, with "Application" passed to the
             // conversion alongside it.
             var identifier = FileSystemHelper.ConvertToValidFileSystemIdentifier(Path.GetFileNameWithoutExtension(filepath), "Application");
