@@ -69,6 +69,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
                 catch (Exception abort)
                 {
                     VeosBuildSspApplication.Logger.Log(abort.Message ?? "", Logger.Severity.Error);
+                    throw;
                 }
             }
 
