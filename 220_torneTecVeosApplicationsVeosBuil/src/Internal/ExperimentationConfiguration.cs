@@ -27,9 +27,9 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
                 if (value == vpuBuilder.Settings.XcpPort.TcpPort) return;
                 try
                 {
-                    // The cast to ushort does not check range, so a value outside 0 to 65535 is
-                    // wrapped to its low 16 bits instead of failing; for example 65536 becomes 0.
-                    vpuBuilder.Settings.XcpPort.TcpPort = (ushort)value;
+                    // The checked cast to ushort throws for a value outside 0 to 65535, which is
+                    // logged below instead of being wrapped to its low 16 bits.
+                    vpuBuilder.Settings.XcpPort.TcpPort = checked((ushort)value);
                 }
                 catch (Exception e)
                 {
