@@ -90,10 +90,10 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
 
                 try
                 {
-                    // The field is assigned before UseSimulationTarget, so after a failure the
-                    // getter still returns the rejected target.
+                    // The field is assigned only after UseSimulationTarget succeeds, so after a failure the
+                    // getter still returns the previous target.
+                    applicationProcessBuilder.UseSimulationTarget(value.TargetBoard, value.Compiler);
                     simulationTarget = value;
-                    applicationProcessBuilder.UseSimulationTarget(simulationTarget.TargetBoard, simulationTarget.Compiler);
                 }
                 catch (Exception e)
                 {
