@@ -39,13 +39,12 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Validation
         {
             if (!string.IsNullOrEmpty(additionalMessage))
             {
-                // Every message is written at Error severity; the severity parameter is not passed
-                // on.
-                VeosBuildSspApplication.Logger.Log(Message + " " + additionalMessage, Logger.Severity.Error);
+                // The message is written at the given severity.
+                VeosBuildSspApplication.Logger.Log(Message + " " + additionalMessage, severity);
             }
             else
             {
-                VeosBuildSspApplication.Logger.Log(Message, Logger.Severity.Error);
+                VeosBuildSspApplication.Logger.Log(Message, severity);
             }
 
             return this;
@@ -58,7 +57,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Validation
         {
             if (Failed)
             {
-                Log(additionalMessage, Logger.Severity.Error);
+                Log(additionalMessage, severity);
             }
 
             return this;
