@@ -187,7 +187,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Services
 
                 builder.SetResilientMode();
             }
-            catch (Exception e)
+            catch (Exception e) when (e is not ReturnCodeException)
             {
                 logger.Log(string.Format(Properties.Resources.LogError_BuildConfigurationFailedWithReason, e.Message), Logger.Severity.Error);
                 throw new ReturnCodeException(ReturnCode.BuildConfigurationError);
@@ -234,7 +234,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Services
                 folderPos < osaFilename.Length
                 && osaFilename.Substring(folderPos, osaFilename.Length - folderPos).Equals("osa"))
             {
-                osaFilename = osaFilename.Substring(0, folderPos - 1);
+                osaFilename = osaFilename.Substring(0, Math.Max(folderPos - 1, 0));
             }
         }
     }
