@@ -131,7 +131,7 @@ internal class DataService
     /// <exception cref="ReturnCodeException"></exception>
     internal ISystemStructureDescription ReadSsdFileAndGetSystemStructureDescription(string ssdFilePath)
     {
-        using var fileStream = File.Open(ssdFilePath, FileMode.Open);
+        using var fileStream = File.Open(ssdFilePath, FileMode.Open, FileAccess.Read);
         var readResult = ssdService.Read(fileStream);
         if (readResult.IsFailed || readResult.ResultElement?.MainSystem == null)
         {
