@@ -44,7 +44,7 @@ namespace torneTec.TargetLink.StylesheetTransformer
             // Written after the listener setup so that it lands in the log file when one was
             // opened.
             Trace.WriteLine("Logger 1.8");
-            // Registers a handler for the life of the app domain; Dispose does not remove it.
+            // Registers a handler on the app domain; Dispose removes it.
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CatchUnhandledException);
         }
 
@@ -241,11 +241,16 @@ namespace torneTec.TargetLink.StylesheetTransformer
         }
 
         /// <summary>
-        /// Disposes the listener before its writer; the listener stays registered in
-        /// Trace.Listeners.
+        /// Removes the listener from Trace.Listeners and the unhandled-exception handler, then
+        /// disposes the listener before its writer.
         /// </summary>
         public void Dispose()
         {
+            AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(CatchUnhandledException);
+            if (textWriterTrace != null)
+            {
+                Trace.Listeners.Remove(textWriterTrace);
+            }
             textWriterTrace?.Dispose();
             logfileWriter?.Dispose();
         }
