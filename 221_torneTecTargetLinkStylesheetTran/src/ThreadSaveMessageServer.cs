@@ -9,19 +9,22 @@ namespace torneTec.TargetLink.StylesheetTransformer
     public class ThreadSaveMessageServer: IMessageServer
     {
         static ThreadSaveMessageServer instance;
+        static readonly object instanceLock = new object();
         System.Collections.ArrayList threadSafeMessages;
 
         /// <summary>
-        /// Lazy creation without a lock: two threads calling at the same time can each create an
-        /// instance.
+        /// Lazy creation under a lock, so only one instance is ever created.
         /// </summary>
         public static ThreadSaveMessageServer getInstance()
         {
-            if (instance == null)
+            lock (instanceLock)
             {
-                instance = new ThreadSaveMessageServer();
+                if (instance == null)
+                {
+                    instance = new ThreadSaveMessageServer();
+                }
+                return instance;
             }
-            return instance;
         }
         private ThreadSaveMessageServer()
         {
@@ -37,7 +40,10 @@ namespace torneTec.TargetLink.StylesheetTransformer
         public IList<IMessage> GetMessages()
         {
             // Returns a snapshot copy, so later additions do not show up in the returned list.
-            return threadSafeMessages.Cast<IMessage>().ToList();
+            lock (threadSafeMessages.SyncRoot)
+            {
+                return threadSafeMessages.Cast<IMessage>().ToList();
+            }
         }
     }
 }
