@@ -271,14 +271,14 @@ namespace torneTec.TargetLink.StylesheetTransformer
                     {
                         token.StartLine = BreakAtPosition(indentOffset, candidateBreakPos, state, writer);
                         breakPos = candidateBreakPos;
-                        if (State.PREPROC == state)
+                        if (State.PREPROC == state || State.PREPROC_CONST_STRING == state)
                         {
                             indentOffset -= preprocTrailingSpaceCount;
                         }
                     }
                     else
                     {
-                        if (State.PREPROC == state)
+                        if (State.PREPROC == state || State.PREPROC_CONST_STRING == state)
                         {
                             indentOffset -= preprocTrailingSpaceCount;
                         }
@@ -457,7 +457,7 @@ namespace torneTec.TargetLink.StylesheetTransformer
                 nextNextChar = (char)0;
 
                 // within the string more than one character is needed, special condition for end of string
-                if (position + 3 < stringLength)
+                if (position + 2 < stringLength)
                 {
                     nextNextChar = sourceCodeChars[position + 2];
                 }
