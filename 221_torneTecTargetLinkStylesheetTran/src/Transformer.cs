@@ -366,6 +366,7 @@ namespace torneTec.TargetLink.StylesheetTransformer
                 // Reached only with an empty TLUri; CodeSchema and ConfigSchema keep their earlier
                 // values.
                 TLUri = "";
+                xmlSettings = null;
             }
             if (theLogger != null) theLogger.LogNote("SetSchemata", "end");
         }//end SetSchemata()
