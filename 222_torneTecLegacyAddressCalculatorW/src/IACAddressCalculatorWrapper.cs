@@ -204,8 +204,7 @@ namespace torneTec.LegacyAddressCalculatorWrapper
         }
 
         /// <summary>
-        /// Mirrors GetAddressMode, but string variables are not listed and reach the throwing
-        /// default arm.
+        /// Mirrors GetAddressMode; unlisted variable kinds reach the throwing default arm.
         /// </summary>
         private uint? GetPointerSize(IVariable variable)
         {
@@ -217,6 +216,7 @@ namespace torneTec.LegacyAddressCalculatorWrapper
                 ICalibratableAxis { TypeInfo.Components.Count: > 0 } axis => axis.TypeInfo.Components[0].PointerSize, // If the axis is based on a struct, components are given here
                 ICalibratableAxis axis => axis.LookupVariables.First().TypeInfo.Components.OfType<IAxisPointsComponent>().First(c => c.AxisIndex == axis.LookupVariables.First().Axes.IndexOf(axis)).PointerSize, // If the axis is not based on a struct components are given as components of the lookup variable this axis is connected to 
                 ILookupVariable lookupVariable => lookupVariable.TypeInfo.Components.OfType<IFunctionValuesComponent>().First().PointerSize,
+                IStringVariable stringVariable => stringVariable.TypeInfo.PointerSize,
                 _ => throw new NotImplementedException(variable.GetType().Name)
             };
         }
