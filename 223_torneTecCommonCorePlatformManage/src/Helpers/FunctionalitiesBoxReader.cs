@@ -106,11 +106,11 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Helpers
                             nestedReader.Apply(functionalitiesNode, p, commitAddress);
                         }
                     }
-                    // This break sits inside the element loop, so it stops after the first element
-                    // that yields values, and any remaining getters still run.
+                    // This return leaves both loops, so it stops after the first element that
+                    // yields values, and no remaining getters run.
                     if (this.useFirstParentThatWorks)
                     {
-                        break;
+                        return;
                     }
                 }
             }
