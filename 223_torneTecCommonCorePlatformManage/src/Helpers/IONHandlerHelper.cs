@@ -80,10 +80,10 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Helpers
                 var hwChannelGroupName = channelGroupName != null ? channelGroupName(originalName) : originalName;
                 // A name not found leaves the count at zero, which makes the offset 1 for a
                 // dividable set.
-                channelCountPerChannelSet.TryGetValue(hwChannelGroupName, out var channelCount);
+                channelCountPerChannelSet.TryGetValue(originalName, out var channelCount);
                 // Only sets whose channels span more than one bank get a "-bank" suffix; other
                 // sets keep the plain group name, so all their channels fall into one group.
-                if (channelSetDividable.Contains(hwChannelGroupName))
+                if (channelSetDividable.Contains(originalName))
                 {
                     var bankId = ValueHandler.ReadValue<uint>(channelElement, "HARDWARE/BANK/ID");
                     // Rebuilds the bank number relative to the set: one is added per 16 channels
