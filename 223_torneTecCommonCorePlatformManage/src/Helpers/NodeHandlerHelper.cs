@@ -49,11 +49,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Helpers
         {
             // read the shortest rack name
             string rackName = "<unknown rack>";
-            // Same upward search as for boxes; the nearest RACKNAME wins, and the default only
-            // survives if no failed read overwrites it.
-            while (element != null && !ValueHandler.TryReadValue<string>(element, "RACKNAME", out rackName)) 
+            // Same upward search as for boxes; the nearest RACKNAME wins, and the default is
+            // returned when no ancestor has one.
+            string foundRackName = null;
+            while (element != null && !ValueHandler.TryReadValue<string>(element, "RACKNAME", out foundRackName)) 
                 element = element.Parent;
-            return rackName;
+            return element != null ? foundRackName : rackName;
         }
 
         /// <summary>
