@@ -36,9 +36,9 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Helpers
                 var name = e.Name.LocalName;
                     var indexAttribute = e.Attribute("INDEX");
                 
-                // The root has no parent, so its segment is the bare name without a leading slash
-                // or brackets.
-                return index != -1 ? $"/{name}[{indexAttribute?.Value ?? index.ToString()}]" : name; };
+                // The root has no parent, so its segment is the name at position 1 with a leading
+                // slash.
+                return index != -1 ? $"/{name}[{indexAttribute?.Value ?? index.ToString()}]" : $"/{name}[1]"; };
 
             return string.Concat(element.Ancestors().Select(relativeXPath).Reverse().ToArray()) + relativeXPath(element);
         }
