@@ -31,7 +31,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedG
         {
             // The file name is the DS number followed by "_Inventory.ibin", and the converted
             // stream is disposed once the XML is loaded.
-            using (Stream stream = Platform.ConvertIBinFile(Path.Combine(GetIbinFilePath(), dsNumber + "_Inventory.ibin")))
+            string ibinFilePath = GetIbinFilePath();
+            if (ibinFilePath == null)
+            {
+                throw new InvalidOperationException("The generic information setting 'IBinFilePath' is not available.");
+            }
+            using (Stream stream = Platform.ConvertIBinFile(Path.Combine(ibinFilePath, dsNumber + "_Inventory.ibin")))
             {
                 return XDocument.Load(stream);
             }
