@@ -141,7 +141,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedG
             // The file name is the device number plus "_Inventory.ibin", e.g. DS0123 gives
             // DS0123_Inventory.ibin in the configured folder.
             string ibinFilePath = Path.Combine(GetIbinFilePath(), dsNumber + "_Inventory.ibin");
-            Stream str = Platform.ConvertIBinFile(ibinFilePath);
+            using (Stream str = Platform.ConvertIBinFile(ibinFilePath))
             return System.Xml.Linq.XDocument.Load(str);
             }
         #endregion
