@@ -66,9 +66,9 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedG
 
                             if (netcs.Any(x => !relToProvidedElements.Children(x).Any()))
                             {
-                                // The template name is taken from the first attribute, which need
-                                // not be the one that matched the pattern.
-                                var doc = torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment.ReadIBinFile((string)Attributes.First().Second);
+                                // The template name is taken from the attribute that matched the
+                                // pattern.
+                                var doc = torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment.ReadIBinFile(name);
 
                                 if (doc == null)
                                     return netcs;
