@@ -265,7 +265,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
                 return Result.Success;
             };
 
-            return AdoptInventory(access, streams, platform, type, setNetworkSettings);
+            var result = AdoptInventory(access, streams, platform, type, setNetworkSettings);
+            if (result.Succeeded)
+                foreach (var deviceHandle in handles)
+                    deviceHandle?.Dispose();
+
+            return result;
         }
 
         /// <summary>
@@ -330,7 +335,10 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
 
             var infosOfConnectedRtpcs = new Dictionary<string, List<Pair<string, int>>>();
             var entitiesOfAdoptedRtpcs = new List<IObjectBase>();
-            foreach (var stream in inventories)
+            var inventoryStreams = inventories.ToList();
+            try
+            {
+            foreach (var stream in inventoryStreams)
             {
                 using (stream)
                 {
@@ -379,6 +387,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
                         infosOfConnectedRtpcs[connectedSerialOfRtpc] = remoteRtpcInfo;
                     }
                 }
+            }
+            }
+            finally
+            {
+                foreach (var remaining in inventoryStreams)
+                    remaining?.Dispose();
             }
 
             if (upgradeRequired)
