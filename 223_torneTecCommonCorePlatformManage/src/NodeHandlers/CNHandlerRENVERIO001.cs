@@ -308,11 +308,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             // actually platform according to infra.
             foreach (var set in relToAttachedPorts.Children(cn)
                                                   .Where(set => accName.GetValue(set) == "EthernetAdapter"
+                                                             || accName.GetValue(set) == "EthernetOnboard"
                                                              || accName.GetValue(set) == "EthernetThirdParty")
                                                   .ToList())
             {
-                // Only sets named "EthernetAdapter" or "EthernetThirdParty" qualify, and the sets
-                // created above are named "EthernetOnboard" and "EthernetThirdParty". Each match
+                // Only sets named "EthernetAdapter", "EthernetOnboard" or "EthernetThirdParty"
+                // qualify, which includes the sets created above. Each match
                 // is registered as provided by the board, and each adapter as provided by its set.
                 // ToList takes a snapshot before the relations are modified.
                 relToProvidedElements.Add(set, cn);
