@@ -266,7 +266,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
 
                 //--- Finally: register the Ethernet sets and their children as provided elements ---
                 foreach (IObjectBase set in this.relToAttachedPorts.Children(entity)
-                    .Where(set => this.accName.GetValue(set) == "EthernetAdapter" || this.accName.GetValue(set) == "EthernetThirdParty")
+                    .Where(set => this.accName.GetValue(set) == "EthernetOnboard" || this.accName.GetValue(set) == "EthernetThirdParty")
                     .ToList())
                 {
                     this.relToProvidedElements.Add(set, entity);
