@@ -118,8 +118,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                         {
                             // The set removes duplicates, so a function listed twice adds its code
                             // once.
-                            supportedFunctionality.Add(enumValue);
-                            if (HardwareFunctionTypeMapSecondary.TryGetValue(enumValue, out Dictionary<string, int> functionalityMap))
+                            if (supportedFunctionality.Add(enumValue) && HardwareFunctionTypeMapSecondary.TryGetValue(enumValue, out Dictionary<string, int> functionalityMap))
                             {
                                 if (functionalityMapSecondary == null)
                                 {
@@ -128,8 +127,8 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                                 else
                                 {
                                     // ToDictionary throws on a duplicate key, so this only holds
-                                    // while the secondary maps share no names; e.g. listing
-                                    // ANALOG_OUT twice would merge its map with itself and throw.
+                                    // while the secondary maps share no names; a function listed
+                                    // twice merges its map only once.
                                     functionalityMapSecondary = functionalityMapSecondary.Concat(functionalityMap).ToDictionary(x => x.Key, x => x.Value);
                                 }
                             }
