@@ -63,8 +63,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
         /// <summary>
         /// Creates the board entity, links it to its provider, optionally adds a named FPGA node
         /// with a base channel, then reads product information and the board-level functionality.
-        /// The ToProvidedElements link to parentEntity is added before the DS1521 check and, on the
-        /// else branch, added again.
+        /// The ToProvidedElements link to parentEntity is added once, before the DS1521 check.
         /// </summary>
         internal override IObjectBase CreateBoard(XElement boardElement, IObjectBase parentEntity, IObjectBase platformEntity,
             string commitAddress, bool createProvided, IFunction<Pair<uint, uint>, IList<Pair<string, string>>> internalWiring)
@@ -158,10 +157,6 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                     ((IRelation)accessorHandler.RelationAccessor("ToProvidedElements")).Add(boardEntity, targetProviderEntity, null);
                 }
 
-            }
-            else
-            {
-                ((IRelation)accessorHandler.RelationAccessor("ToProvidedElements")).Add(boardEntity, parentEntity, null);
             }
 
             // Only boards with a user FPGA get the extra channel set named after the parent's DS
@@ -897,7 +892,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                     $"{"SEQUENCE_LENGTH/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.SequenceDuration<Tuple<double, double>>(access)),
-                    $"{"SEQUENCE_DURATION/MAX"}",
+                    $"{"SEQUENCE_DURATION/MIN"}",
                     $"{"SEQUENCE_DURATION/MAX"}"),
                 ((IGenerator<IObjectBase>)torneTec.Common.CorePlatformManagement.DataAccess.Generator.AnalogBurstIn(access)));
         }
@@ -950,9 +945,9 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                 valueHandler.GetValueSetter(((IDataAccessor<string>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.Name<string>(access)), _ =>
                 {
                     var l = terminationType.LastIndexOf('/');
-                    // The name keeps the trailing slash, so "CHANNELA/PARALLEL_TERMINATION" gives
-                    // "CHANNELA/".
-                    return Get(true, terminationType.Substring(0, l + 1));
+                    // The name is the part before the slash, so "CHANNELA/PARALLEL_TERMINATION"
+                    // gives "CHANNELA".
+                    return Get(true, terminationType.Substring(0, l));
                 }, false, true),
                 valueHandler.GetValueSetter(((IDataAccessor<string>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TypeInfo<string>(access)), $"{"TYPE_INFO"}"),
                 valueHandler.GetValueSetter(((IDataAccessor<string>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TerminationVersion<string>(access)), $"{"VERSION"}"),
