@@ -120,7 +120,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             this.accessorHandler.IsOfRole("Box").GetValue(parentEntity)
               ? this.accessorHandler.RelationAccessor("ToProvidedElements")
               : this.accessorHandler.RelationAccessor("ToAttachedPorts"),
-            new[] { actualParent });
+            new[] { parentEntity });
 
       string dsNumber = ValueHandler.ReadValue<string>(boardElement, "PRODUCT/BOARD_TYPE");
       int slot = ValueHandler.ReadValue<int>(boardElement, "SLOT");
