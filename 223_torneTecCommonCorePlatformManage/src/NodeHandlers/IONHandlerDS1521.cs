@@ -65,7 +65,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
           this.accessorHandler.IsOfRole("Box").GetValue(parentEntity)
             ? this.accessorHandler.RelationAccessor("ToProvidedElements")
             : this.accessorHandler.RelationAccessor("ToAttachedPorts"),
-          new[] { actualParent });
+          new[] { this.accessorHandler.IsOfRole("Box").GetValue(parentEntity) ? actualParent : parentEntity });
 
       string dsNumber = ValueHandler.ReadValue<string>(boardElement, "PRODUCT/BOARD_TYPE");
       int slot = ValueHandler.ReadValue<int>(boardElement, "SLOT");
