@@ -81,9 +81,12 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             else
             {
                 ioBoard = CreateAsDownlinkUser(boardElement, parentEntity, platformEntity, commitAddress, createProvided, dsNumber);
-                // This branch sets the inserted-device relation on the port found above, so a null
-                // port from GetPort reaches this call when the parent has neither role.
-                accessorHandler.RelationAccessor("ToInsertedDevice").Set(port, new[] { ioBoard });
+                // This branch sets the inserted-device relation on the port found above, when
+                // GetPort found one.
+                if (port != null)
+                {
+                    accessorHandler.RelationAccessor("ToInsertedDevice").Set(port, new[] { ioBoard });
+                }
             }
             // Product information is read after placement, so it is written onto the board entity
             // returned by either branch.
