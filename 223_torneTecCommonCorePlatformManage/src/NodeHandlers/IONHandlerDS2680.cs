@@ -506,7 +506,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             el => new Pair<bool, int>(true, 1)),
           valueHandler.GetValueSetter(
             DataAccessor.ParallelEnhancementFactor<double>(access),
-            "../../HARDWARE/BANK/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
+            "../../../BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
           valueHandler.GetValueSetter(
             DataAccessor.ElectricalInterfaceType<int>(access),
             Helpers.GetElectricalInterfaceType(),
