@@ -165,7 +165,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
         valueHandler.GetValueSetter(DataAccessor.MaximumVoltage(access),
           "../../IOHARDWARE/IOCHANNEL[@INDEX=3]/HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MAX"),
         valueHandler.GetValueSetter(DataAccessor.AdcMaximumVoltage(access),
-          "../../IOHARDWARE/IOCHANNEL[@INDEX=7]/HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_LIMIT"),
+          "../../IOHARDWARE/IOCHANNEL[@INDEX=7]/HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_INPUT_MAX"),
         valueHandler.GetValueSetter(DataAccessor.ProductVersion(access), "PRODUCT/PRODUCT_VERSION"),
         valueHandler.GetValueSetter(DataAccessor.SerialNumber(access), "PRODUCT/SERIAL_NUMBER"),
         valueHandler.GetValueSetter(DataAccessor.DSNumber(access), "PRODUCT/BOARD_TYPE"),
