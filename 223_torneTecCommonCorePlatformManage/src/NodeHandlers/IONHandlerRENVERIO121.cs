@@ -685,7 +685,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                         valueHandler.GetValueSetter(access.ClockFrequency2Default<double>(),
                             "CLOCK_FREQUENCY[2]/DEFAULT"),
                         valueHandler.GetValueSetter(access.ClockPause<Tuple<double, double>>(),
-                            "CLOCK_PAUSE/MAX", "CLOCK_PAUSE/MAX"),
+                            "CLOCK_PAUSE/MIN", "CLOCK_PAUSE/MAX"),
                         valueHandler.GetValueSetter(access.ClockPauseDefault<double>(),
                             "CLOCK_PAUSE/DEFAULT"),
                         valueHandler.GetValueSetter(access.IOResourceId<int>(),
