@@ -264,13 +264,13 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                         _ =>
                         {
                             // The captured terminationType is always of the form
-                            // "CHANNELx/PARALLEL_TERMINATION". Cutting at the last slash keeps the
-                            // trailing slash, so the name set is "CHANNELA/" or "CHANNELB/". The
+                            // "CHANNELx/PARALLEL_TERMINATION". Cutting at the last slash drops the
+                            // slash and what follows, so the name set is "CHANNELA" or "CHANNELB". The
                             // node argument is ignored, so the name comes only from the loop
                             // value.
                             var slashIndex = terminationType.LastIndexOf ('/');
 
-                            return FTuple.Get (true, terminationType.Substring (0, slashIndex + 1));
+                            return FTuple.Get (true, terminationType.Substring (0, slashIndex));
                         }, false, true),
                     valueHandler.GetValueSetter (DataAccessor.TypeInfo<string> (access), "TYPE_INFO"),
                     valueHandler.GetValueSetter (DataAccessor.TerminationVersion<string> (access), "VERSION"),
