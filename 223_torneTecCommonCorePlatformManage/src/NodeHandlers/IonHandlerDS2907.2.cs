@@ -159,7 +159,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
         access.BatterySimulation());
 
       // Runs only for channel 3 with a piggyback in slot 2; it reads IOCHANNEL nodes 10, 3 and 7
-      // and reads the slot from PSCPIGGYBACK/SLOT, not SLOT.
+      // and reads the slot from SLOT.
       yield return new FunctionalityBoxReader(
         checkIfChannel2AndPiggyBackIsAvailable,
         valueHandler.GetValueSetter(access.Interface<string>(), "../../IOHARDWARE/IOCHANNEL[@INDEX=10]/HARDWARE/INTERFACE/TYPE"),
@@ -168,7 +168,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
         valueHandler.GetValueSetter(access.ProductVersion<string>(), "PRODUCT/PRODUCT_VERSION"),
         valueHandler.GetValueSetter(access.SerialNumber<string>(), "PRODUCT/SERIAL_NUMBER"),
         valueHandler.GetValueSetter(access.DSNumber<string>(), "PRODUCT/BOARD_TYPE"),
-        valueHandler.GetValueSetter(access.Slot<uint>(), "PSCPIGGYBACK/SLOT"),
+        valueHandler.GetValueSetter(access.Slot<uint>(), "SLOT"),
         access.BatterySimulation());
 
       #endregion
