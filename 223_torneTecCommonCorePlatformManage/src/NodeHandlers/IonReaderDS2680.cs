@@ -591,7 +591,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                         el => FTuple.Get(true, 1)),
                     valueHandler.GetValueSetter(
                         DataAccess.DataAccessor.ParallelEnhancementFactor<double>(access),
-                        "../../HARDWARE/BANK/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
+                        "../../../BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
                     valueHandler.GetValueSetter(
                         DataAccess.DataAccessor.ElectricalInterfaceType<int>(access),
                         Helpers.GetElectricalInterfaceType(),
