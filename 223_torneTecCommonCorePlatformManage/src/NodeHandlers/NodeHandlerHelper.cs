@@ -69,12 +69,14 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             string rackName = "<unknown rack>";
             while (element != null)
             {
-                if (!ValueHandler.TryReadValue(element, "RACKNAME", out rackName))
+                string foundRackName;
+                if (!ValueHandler.TryReadValue(element, "RACKNAME", out foundRackName))
                 {
                     element = element.Parent;
                 }
                 else
                 {
+                    rackName = foundRackName;
                     break;
                 }
             }
