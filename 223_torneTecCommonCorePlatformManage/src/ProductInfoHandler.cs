@@ -190,8 +190,8 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
             // Runs before the FIRMWARE and FPGAFIRMWARE lookups because their fallbacks search the
             // update-element children of the product. With cleanup true, any children left from an
             // earlier read are flagged deleted first, so stale entries are not the only source.
-            // Flagged children are still returned by Children here, so a fallback could match a
-            // deleted entry if it comes first.
+            // Flagged children are still returned by Children here, so the fallbacks skip entries
+            // flagged deleted.
             ReadUpdateElements(element, productEntity, true);
 
             XElement firmwareElem = element.Element("FIRMWARE");
@@ -204,7 +204,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
             else
             {
                 // try get from update elements.
-                IObjectBase fwEntity = relToUpdateElements.Children(productEntity).FirstOrDefault(x => accUeName.GetValue(x) == "UserFirmware");
+                IObjectBase fwEntity = relToUpdateElements.Children(productEntity).FirstOrDefault(x => !accIsDeleted.GetValue(x) && accUeName.GetValue(x) == "UserFirmware");
 
                 if (fwEntity != null)
                 {
@@ -223,7 +223,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
             else
             {
                 // try from update element.
-                IObjectBase ueEntity = relToUpdateElements.Children(productEntity).FirstOrDefault(x => accUeName.GetValue(x) == "UserFpga");
+                IObjectBase ueEntity = relToUpdateElements.Children(productEntity).FirstOrDefault(x => !accIsDeleted.GetValue(x) && accUeName.GetValue(x) == "UserFpga");
 
                 if (ueEntity != null)
                 {
