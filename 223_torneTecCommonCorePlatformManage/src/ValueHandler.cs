@@ -504,7 +504,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
             {
                 this.valueElement = node.XPathSelectElement(this.xpathExp);
                 this.validValue = ValueHandler.TryReadValue(this.valueElement, this.valueModifier, out this.value);
-                Debug.Assert(this.validValue);
+                Debug.Assert(this.optionalValue || this.validValue);
                 return this.optionalValue || this.validValue;
             }
 
