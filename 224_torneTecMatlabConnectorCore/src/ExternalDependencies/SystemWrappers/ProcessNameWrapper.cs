@@ -6,7 +6,10 @@ internal class ProcessNameWrapper : IProcessNameWrapper
 {
   public string GetFileName()
   {
-    return Process.GetCurrentProcess().MainModule?.FileName;
+    using (var process = Process.GetCurrentProcess())
+    {
+      return process.MainModule?.FileName;
+    }
   }
 
   /// <summary>
