@@ -269,12 +269,12 @@ static public class AdapterCompatibilityChecker
         // yields a trailing empty entry; a null store is treated as empty so the split still
         // yields one empty entry instead of throwing.
         string[] logged = (StoredExcludedAdapterList ?? string.Empty).Split('\n');
-        // The store is rebuilt only when it is empty or holds fewer lines than the built-in list.
+        // The store is rebuilt only when it is empty or holds fewer names than the built-in list.
         // Example: with the built-in list of 152 names, a store of 153 lines (152 names plus the
         // trailing empty entry) is left alone, but a store written from a shorter built-in list is
-        // rebuilt. The comparison counts lines only, so a store with enough entries but different
+        // rebuilt. The comparison counts non-empty lines only, so a store with enough entries but different
         // names is not refreshed.
-        if (string.IsNullOrEmpty(StoredExcludedAdapterList) || logged.Length < ExcludedAdapterList.Length)
+        if (string.IsNullOrEmpty(StoredExcludedAdapterList) || logged.Count(entry => !string.IsNullOrEmpty(entry)) < ExcludedAdapterList.Length)
         {
             // The built-in names always come first, each terminated by "\n", so the store keeps
             // the line format that the split above and AdapterIsInExcludedList expect.
