@@ -453,6 +453,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             if (newElement == null)
             {
+                if (left == null && width == null && right == null)
+                {
+                    leftResizable = true;
+                    rightResizable = true;
+                    HorizontalMovable = true;
+                }
+
                 return;
             }
 
@@ -544,13 +551,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (left != null)
             {
-                // When a relative or own handling left edge has a width set, leftResizable keeps
-                // its previous value.
+                // When a relative or own handling left edge has a width set, leftResizable is
+                // cleared.
                 if (left.Type == AlignmentType.OwnHandlingLeft || left.Type == AlignmentType.ParentRelativeLeft)
                 {
                     if (width == null)
                     {
                         leftResizable = true;
+                    }
+                    else
+                    {
+                        leftResizable = false;
                     }
                 }
                 else if (left.Type == AlignmentType.ParentLeft || left.Type == AlignmentType.ElementRight)
@@ -611,6 +622,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             if (newElement == null)
             {
+                if (top == null && height == null && bottom == null)
+                {
+                    topResizable = true;
+                    bottomResizable = true;
+                    VerticalMovable = true;
+                }
+
                 return;
             }
 
@@ -690,8 +708,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (top != null)
             {
-                // Unlike left, a relative top edge with height set clears topResizable, and any
-                // other type clears it too.
+                // A relative top edge with height set clears topResizable, and any other type
+                // clears it too.
                 if (top.Type == AlignmentType.OwnHandlingTop || top.Type == AlignmentType.ParentRelativeTop)
                 {
                     if (height == null)
