@@ -386,6 +386,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
       foreach (BaseElement element in modifiedElements)
       {
         SetOwnPositionHandlingFlag(element);
+        if (element != null)
+        {
+          element.PositionModifier = null;
+        }
+      }
+      if (configurationElement != null)
+      {
+        configurationElement.PositionModifier = null;
+        configurationElement = null;
       }
       modifiedElements.Clear();
       RemoveChildrenElements();
@@ -863,7 +872,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
       bool hasDocked = false;
       bool adopted = false;
-      // Proximity is tested with the element's current left edge, not the proposed rectangle.
+      // Container proximity is tested with the proposed left edge, sibling proximity with the
+      // element's current left edge.
       int left = configurationElement.Position.Left;
 
       // Resizing a horizontal edge turns AutoWidth into Absolute with the current width, so the
@@ -879,7 +889,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       // Within 20 px of the container left, the rectangle is pulled to x 0 while its right edge is
       // kept. Example: left 12, width 100 gives x 0, width 112. Y and height are taken from the
       // stored container rectangle.
-      if (left < dockLimitInside)
+      if (positionToModify.Left < dockLimitInside)
       {
         positionToModify = new Rectangle(0, containerPosition.Top, positionToModify.Width + positionToModify.Left, containerPosition.Height);
       }
@@ -975,9 +985,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
       }
       // Near the container's right side, measured as container width minus 20.
-      if (right > currentContainerPosition.Width - dockLimitInside)
+      if (positionToModify.Right > currentContainerPosition.Width - dockLimitInside)
       {
-        positionToModify = new Rectangle(0, containerPosition.Top, positionToModify.Width + positionToModify.Left, containerPosition.Height);
+        positionToModify = new Rectangle(positionToModify.Left, containerPosition.Top, currentContainerPosition.Width - positionToModify.Left, containerPosition.Height);
       }
       else if (AllowChildDocking)
       {
@@ -1026,7 +1036,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
           {
             // Stored as a negative distance from the container's right. Example: container width
             // 400 and element right 380 give -20.
-            configurationElement.Alignment.Right.Offset = -(currentContainerPosition.Width - configurationElement.Position.Right);
+            configurationElement.Alignment.Right.Offset = -(currentContainerPosition.Width - positionToModify.Right);
             adopted = true;
           }
           else if (configurationElement.Alignment.Right.Type == AlignmentType.ParentRelativeRight)
@@ -1038,23 +1048,22 @@ namespace torneTec.Visualization.Instruments.PlotChart
           }
           else
           {
-            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, positionToModify.Right);
+            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, -(currentContainerPosition.Width - positionToModify.Right));
           }
         }
       }
       AlignmentDataElement widthAlignmentElement = configurationElement.Alignment.Width;
       if ((widthAlignmentElement != null) && (widthAlignmentElement.Type == AlignmentType.Absolute))
       {
-        // The width here is taken from the current element position, while the left check uses the
-        // proposed rectangle.
-        configurationElement.Alignment.Width.Offset = configurationElement.Position.Width;
+        // The width here is taken from the proposed rectangle, as in the left check.
+        configurationElement.Alignment.Width.Offset = positionToModify.Width;
         adopted = true;
       }
       AlignmentDataElement leftAlignmentElement = configurationElement.Alignment.Left;
       if ((leftAlignmentElement != null) && (leftAlignmentElement.Type == AlignmentType.ParentLeft))
       {
         //Left-alignment should be kept
-        configurationElement.Alignment.Left.Offset = configurationElement.Position.Left;
+        configurationElement.Alignment.Left.Offset = positionToModify.Left;
       }
       storedAlignmentRight = null;
       return adopted;
@@ -1075,7 +1084,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       }
       // Within 20 px of the container top, the rectangle is pulled to y 0 while its bottom edge is
       // kept. X and width come from the stored container rectangle.
-      if (top < dockLimitInside)
+      if (positionToModify.Top < dockLimitInside)
       {
         positionToModify = new Rectangle(containerPosition.Left, 0, containerPosition.Width, positionToModify.Height + positionToModify.Top);
       }
@@ -1127,7 +1136,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
           if (configurationElement.Alignment.Top.Type == AlignmentType.ParentTop)
           {
-            configurationElement.Alignment.Top.Offset = configurationElement.Position.Top;
+            configurationElement.Alignment.Top.Offset = positionToModify.Top;
             adopted = true;
           }
           else if (configurationElement.Alignment.Top.Type == AlignmentType.ParentRelativeTop)
@@ -1144,7 +1153,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       AlignmentDataElement heightAlignmentElement = configurationElement.Alignment.Height;
       if ((heightAlignmentElement != null) && (heightAlignmentElement.Type == AlignmentType.Absolute))
       {
-        configurationElement.Alignment.Height.Offset = configurationElement.Position.Height;
+        configurationElement.Alignment.Height.Offset = positionToModify.Height;
         adopted = true;
       }
       storedAlignmentTop = null;
@@ -1165,9 +1174,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
       }
       // Near the container's bottom, measured as container height minus 20.
-      if (bottom > currentContainerPosition.Height - dockLimitInside)
+      if (positionToModify.Bottom > currentContainerPosition.Height - dockLimitInside)
       {
-        positionToModify = new Rectangle(containerPosition.Left, 0, containerPosition.Width, positionToModify.Height + positionToModify.Top);
+        positionToModify = new Rectangle(containerPosition.Left, positionToModify.Top, containerPosition.Width, currentContainerPosition.Height - positionToModify.Top);
       }
       else if (AllowChildDocking)
       {
@@ -1214,7 +1223,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
           {
             // Negative distance from the container bottom. Example: height 300 and bottom 290 give
             // -10.
-            configurationElement.Alignment.Bottom.Offset = -(currentContainerPosition.Height - configurationElement.Position.Bottom);
+            configurationElement.Alignment.Bottom.Offset = -(currentContainerPosition.Height - positionToModify.Bottom);
             adopted = true;
           }
           else if (configurationElement.Alignment.Bottom.Type == AlignmentType.ParentRelativeBottom)
@@ -1224,21 +1233,21 @@ namespace torneTec.Visualization.Instruments.PlotChart
           }
           else
           {
-            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, positionToModify.Bottom);
+            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, -(currentContainerPosition.Height - positionToModify.Bottom));
           }
         }
       }
       AlignmentDataElement heightAlignmentElement = configurationElement.Alignment.Height;
       if ((heightAlignmentElement != null) && (heightAlignmentElement.Type == AlignmentType.Absolute))
       {
-        configurationElement.Alignment.Height.Offset = configurationElement.Position.Height;
+        configurationElement.Alignment.Height.Offset = positionToModify.Height;
         adopted = true;
       }
       AlignmentDataElement topAlignmentElement = configurationElement.Alignment.Top;
       if ((topAlignmentElement != null) && (topAlignmentElement.Type == AlignmentType.ParentTop))
       {
         //Top-alignment should be kept
-        configurationElement.Alignment.Top.Offset = configurationElement.Position.Top;
+        configurationElement.Alignment.Top.Offset = positionToModify.Top;
       }
       storedAlignmentBottom = null;
       return adopted;
@@ -1345,12 +1354,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
           if (configurationElement.Alignment.Right == null)
           {
-            // A new right constraint takes the current right coordinate as its offset.
-            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, configurationElement.Position.Right);
+            // A new right constraint takes the current distance to the container's right side,
+            // stored as a negative offset.
+            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, -(((IPosition)configurationElement.ChartContainer).Position.Width - configurationElement.Position.Right));
           }
           else if (configurationElement.Alignment.Right.Type == AlignmentType.ParentRelativeRight)
           {
-            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, configurationElement.Position.Right);
+            configurationElement.Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight, -(((IPosition)configurationElement.ChartContainer).Position.Width - configurationElement.Position.Right));
           }
           else
           {
@@ -1429,11 +1439,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
           if (configurationElement.Alignment.Bottom == null)
           {
-            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, configurationElement.Position.Bottom);
+            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, -(((IPosition)configurationElement.ChartContainer).Position.Height - configurationElement.Position.Bottom));
           }
           else if (configurationElement.Alignment.Bottom.Type == AlignmentType.ParentRelativeBottom)
           {
-            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, configurationElement.Position.Bottom);
+            configurationElement.Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom, -(((IPosition)configurationElement.ChartContainer).Position.Height - configurationElement.Position.Bottom));
           }
           else
           {
@@ -1454,6 +1464,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
       foreach (BaseElement element in modifiedElements)
       {
         SetOwnPositionHandlingFlag(element);
+        if (element != null)
+        {
+          element.PositionModifier = null;
+        }
       }
       modifiedElements.Clear();
       RemoveChildrenElements();
