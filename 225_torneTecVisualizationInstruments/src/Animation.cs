@@ -99,8 +99,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
          Rectangle rectFrom = AnimationPoints[animationStep].Position;
          Rectangle rectTo = AnimationPoints[animationStep + 1].Position;
-         // Times are differences between points; equal times give a zero duration and infinite or
-         // undefined velocities.
+         // Times are differences between points; equal times give a zero duration and zero
+         // velocities.
          double newDuration = AnimationPoints[animationStep + 1].Time - AnimationPoints[animationStep].Time;
 
          AnimatePosition2DInternal(rectFrom, rectTo, newDuration);
@@ -112,10 +112,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
          startPosition = startPos;
          endPositon = endPos;
          // Pixels per second; example: X from 0 to 100 over 2 seconds gives 50.
-         velocityX = (endPos.X - startPos.X) / newDuration;
-         velocityY = (endPos.Y - startPos.Y) / newDuration;
-         velocityWidth = (endPos.Width - startPos.Width) / newDuration;
-         velocityHeight = (endPos.Height - startPos.Height) / newDuration;
+         double divisor = newDuration == 0 ? double.PositiveInfinity : newDuration;
+         velocityX = (endPos.X - startPos.X) / divisor;
+         velocityY = (endPos.Y - startPos.Y) / divisor;
+         velocityWidth = (endPos.Width - startPos.Width) / divisor;
+         velocityHeight = (endPos.Height - startPos.Height) / divisor;
 
          // Step time is measured from the manager's clock at the moment the step starts.
          startTimeOffset = chartContainer.AnimationManager.StartTimeOffset;
@@ -147,7 +148,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       {
          // Time since the step started, in seconds.
          double time = (absoluteTime - startTimeOffset);
-         SetPosition2D(time);
+         SetPosition2D(Math.Min(time, duration));
 
          // Once time passes the step duration the next step starts; after the last, the exact end
          // position is set so truncation leaves no offset.
