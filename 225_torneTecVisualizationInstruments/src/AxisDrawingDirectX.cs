@@ -47,7 +47,9 @@ public class AxisDrawingDirectX : DrawingDirectX
 
     private void FontManager_OnFontChanged()
     {
+        DirectXAccess.FontManager.UnregisterFont(_labelTextFormat);
         _labelTextFormat = DirectXAccess.FontManager.RegisterFont(Axis.AxisStyle.LabelFont);
+        DirectXAccess.FontManager.UnregisterFont(_annotationTextFormat);
         _annotationTextFormat = DirectXAccess.FontManager.RegisterFont(Axis.AxisStyle.AnnotationFont);
         Axis.Invalidate();
     }
@@ -93,8 +95,9 @@ public class AxisDrawingDirectX : DrawingDirectX
             _vertexBufferAxis = ((ID3D11Device)DirectXAccess.Device).CreateBuffer(_vertexBufferSize * DirectXAccess.SizeofColoredVertex, BindFlags.VertexBuffer, ResourceUsage.Dynamic, CpuAccessFlags.Write);
             _vertexBufferAxis.DebugName = "AxisDrawingDirectX.CreateVertexBufferAxis.vertexBufferAxis";
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            Log.Resources.Debug($"{nameof(CreateVertexBufferAxis)}: Vertex buffer could not be created: {ex}");
         }
     }
 
