@@ -339,7 +339,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public AxisElementClippingMode ClippingMode
         {
             get { return clippingMode; }
-            set { clippingMode = value; }
+            set
+            {
+                clippingMode = value;
+                RecalculateClipRectangle();
+            }
         }
 
         /// <summary>
@@ -1197,7 +1201,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         timer.Enabled = true;
                         // Auto scaling is switched off so it does not fight the manual scrolling;
                         // it is never switched back on here.
-                        xAxis.AutoScalingModeEnabled = false;
+                        if (xAxis != null)
+                        {
+                            xAxis.AutoScalingModeEnabled = false;
+                        }
+                        if (yAxis != null && yAxisScrollDirection != YAxisScrollDirection.None)
+                        {
+                            yAxis.AutoScalingModeEnabled = false;
+                        }
                         timer.Tick += Timer_Tick;
                         chartTimer = new ChartTimer();
                         // The timer starts at zero time, so the first tick gets a small, sensible
@@ -1265,6 +1276,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             xAxisPosition = xAxis.PixelPositionToAxisPosition(pixelPosX);
                         }
                     }
+                    else
+                    {
+                        xAxisPosition = pixelPosX;
+                    }
 
                     double actualMouseYAxisPos = double.NaN;
                     double pixelPosY = newPosition.Y + (double)newPosition.Height / 2;
@@ -1290,8 +1305,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     else
                     {
                         // With no y-axis the pixel center becomes the stored value, matching how
-                        // UpdateElementPixelPosition reads it back. There is no matching branch
-                        // for x.
+                        // UpdateElementPixelPosition reads it back. The x branch above does the
+                        // same.
                         yAxisPosition = pixelPosY;
                     }
                     // Checked values apply to one move only.
