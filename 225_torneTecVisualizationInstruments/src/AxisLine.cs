@@ -44,12 +44,21 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         protected AxisLine(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            foreach (SerializationEntry entry in info)
+            {
+                if (entry.Name == "AxisLineMargin")
+                    this.margin = info.GetSingle("AxisLineMargin");
+                else if (entry.Name == "AxisLineDrawInvertedBackground")
+                    this.drawInvertedBackground = info.GetBoolean("AxisLineDrawInvertedBackground");
+            }
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
             info.AddValue("AxisLineVersion", 1);
+            info.AddValue("AxisLineMargin", this.margin);
+            info.AddValue("AxisLineDrawInvertedBackground", this.drawInvertedBackground);
         }
 
         public bool DrawInvertedBackground
