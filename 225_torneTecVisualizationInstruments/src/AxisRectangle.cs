@@ -225,10 +225,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             set
             {
                 // A change to an edge re-places the element at once; the centre used by Center
-                // docking is not recalculated here.
+                // docking is recalculated first.
                 if (this.leftAxisPosition != value)
                 {
                     this.leftAxisPosition = value;
+                    this.centerXAxisPosition = (this.leftAxisPosition + this.rightAxisPosition) / 2.0;
                     this.UpdateElementPixelPosition();
                 }
             }
@@ -241,6 +242,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (this.rightAxisPosition != value)
                 {
                     this.rightAxisPosition = value;
+                    this.centerXAxisPosition = (this.leftAxisPosition + this.rightAxisPosition) / 2.0;
                     this.UpdateElementPixelPosition();
                 }
             }
@@ -253,6 +255,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (this.topAxisPosition != value)
                 {
                     this.topAxisPosition = value;
+                    this.centerYAxisPosition = (this.topAxisPosition + this.bottomAxisPosition) / 2.0;
                     this.UpdateElementPixelPosition();
                 }
             }
@@ -265,6 +268,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (this.bottomAxisPosition != value)
                 {
                     this.bottomAxisPosition = value;
+                    this.centerYAxisPosition = (this.topAxisPosition + this.bottomAxisPosition) / 2.0;
                     this.UpdateElementPixelPosition();
                 }
             }
