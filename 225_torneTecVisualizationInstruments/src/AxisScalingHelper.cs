@@ -302,7 +302,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // Pixels per axis unit, e.g. length 400 over range 0..200 gives 2.
             Axis.AxisToPixelFactor = (Axis.AxisStyle.Length / (Axis.MaxValue - Axis.MinValue));
 
-            double clippingEndValue = 0.0;
+            double clippingEndValue = double.PositiveInfinity;
             bool finiteScale = true;
             bool labelComparisonIsComplete = false;
             DrawingList.Clear();
@@ -436,7 +436,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             firstDrawing = true;
                             // Identical consecutive label text is the signal that the labels can
                             // no longer be told apart at this precision.
-                            if (item.Label != null && item.Label == previousLabelText)
+                            if (!label.IsCustomLabel && item.Label != null && item.Label == previousLabelText)
                             {
                                 labelComparisonIsComplete = true;
                                 break;
@@ -450,7 +450,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                     //  have to stop early due to clipping
                     if (Axis.ScaleClippingCheckNecessary)
-                        if (clippingEndValue != 0 && actualTick > clippingEndValue)
+                        if (actualTick > clippingEndValue)
                             break;
 
                     //	Cut to zero if lower than minimum tick threshold
