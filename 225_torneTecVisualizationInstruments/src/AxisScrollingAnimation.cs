@@ -37,6 +37,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       /// </summary>
       public void Start()
       {
+         animationOptions.StopAnimation = false;
          double currTime = timer.AbsoluteTime;
          nextAnimationTime = currTime + AnimationPeriod;
          lastTime = currTime;
