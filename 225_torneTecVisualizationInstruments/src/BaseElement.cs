@@ -277,7 +277,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     ChartContainer.VisualElements.Add(this);
                 }
-                else if(listOrderIndex >= 0 && listOrderIndex <= chartContainer.VisualElements.Count)
+                else if(listOrderIndex >= 0 && listOrderIndex <= ChartContainer.VisualElements.Count)
                 {
                     ChartContainer.VisualElements.Insert(listOrderIndex, this);
                 }
@@ -1893,6 +1893,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 animation.Dispose();
                 animation = null;
+            }
+            if (D3DData != null)
+            {
+                D3DData.Dispose();
+                D3DData = null;
             }
             // All references are dropped last, since Invalidate above still needs the container.
             ChartContainer = null;
