@@ -70,11 +70,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
         if (this.XAxis.LogarithmicScale)
         {
-          // On a logarithmic axis the shift is applied as a power of ten. For example, with
-          // position 0.5 and a shift of 1, MinValue is multiplied by about 3.16 and MaxValue is
-          // divided by the same factor.
-          double newMin = this.XAxis.MinValue * Math.Pow(10, rangeShift * position);
-          double newMax = this.XAxis.MaxValue / Math.Pow(10, rangeShift * (1 - position));
+          // On a logarithmic axis the position and the shift are measured in decades, and the
+          // shift is applied as a power of ten. For example, with position 0.5 and a shift of 1,
+          // MinValue is multiplied by about 3.16 and MaxValue is divided by the same factor.
+          double decades = Math.Log10(this.XAxis.MaxValue / this.XAxis.MinValue);
+          double logShift = rangeShift / this.XAxis.AxisRange * decades;
+          double logPosition = Math.Log10(this.XAxisPosition / this.XAxis.MinValue) / decades;
+          double newMin = this.XAxis.MinValue * Math.Pow(10, logShift * logPosition);
+          double newMax = this.XAxis.MaxValue / Math.Pow(10, logShift * (1 - logPosition));
           // The new range is applied only if the bookmark still falls inside it, which stops a
           // zoom from pushing the marker off the axis.
           if (XAxisPosition >= newMin && XAxisPosition <= newMax)
