@@ -260,7 +260,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <param name="addToVisualElements">if set to <c>true</c> [add to visual elements].</param>
         /// <param name="listOrderIndex"></param>
         protected ChartAxis(ChartAxes parent, IChartContainer container, Rectangle position, bool addToVisualElements, int listOrderIndex = Int32.MaxValue) :
-            base(container, position, addToVisualElements, Int32.MaxValue)
+            base(container, position, addToVisualElements, listOrderIndex)
         {
             Axes = parent;
             ColorProfileElementType = ColorProfileElementType.Axis;
