@@ -183,7 +183,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     // A DisplayPosition of exactly 0 is treated as "not set" and falls back to
                     // OriginalPosition. A bookmark really placed at 0 therefore uses
                     // OriginalPosition.
-                    double xPosition = (this.DisplayPosition == 0) ? this.OriginalPosition : this.DisplayPosition;
+                    double xPosition = (this.DisplayPosition == 0) ? (this.UseXAxisTranslation ? this.OriginalPosition - this.BookmarkManager.XAxisOffset : this.OriginalPosition) : this.DisplayPosition;
                     this.AxisElement = new BookmarkAxisElement(this, this.BookmarkManager.ChartContainer, new Size(bookmarkSize, bookmarkSize), (ChartAxis)this.BookmarkManager.XAxis, null, xPosition, this.BookmarkManager.YPixelBookmarkPosition);
                     // Kept hidden while size, style and image are configured, then shown once all
                     // are applied.
