@@ -422,8 +422,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 // The bookmark is removed from the list before it is disposed, so later checks and
                 // snapshots no longer include it.
-                Bookmarks.Remove(chartBookmark);
-                chartBookmark.Dispose();
+                lock (thisLock)
+                {
+                    Bookmarks.Remove(chartBookmark);
+                    chartBookmark.Dispose();
+                }
             }
         }
 
