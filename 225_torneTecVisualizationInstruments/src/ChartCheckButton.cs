@@ -103,9 +103,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             base.InitializeInternalControl();
 
-            // The handler is already attached in CreateInternalControl, so restoring a checked
-            // state here raises ValueChanged each time the live control is shown.
+            // The handler is already attached in CreateInternalControl, so it is detached while
+            // the stored state is restored, and ValueChanged is not raised when the control is shown.
+            InternalCheckButton.CheckStateChanged -= InteralCheckBox_CheckStateChanged;
             InternalCheckButton.Checked = this.check;
+            InternalCheckButton.CheckStateChanged += InteralCheckBox_CheckStateChanged;
             InternalCheckButton.Padding = new Padding(2, 0, 0, 0);
         }
 
