@@ -560,7 +560,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (xBuffer != null && yBuffer != null) {
                 // The scan runs backwards with a strict "<". On equal distances the point with the
                 // higher index wins.
-                for (long bufferIndex = yBuffer.Length - 1; bufferIndex >= 0; bufferIndex--) {
+                for (long bufferIndex = Math.Min(workingDownSamplingBuffer.IndexOfLastItem, yBuffer.Length - 1); bufferIndex >= 0; bufferIndex--) {
                     // The x distance is divided by axisRatio so that both axes count in comparable
                     // units. Squared distances are enough to compare, so no square root is taken.
                     double xPixelDistance = (xSource - (double)(xBuffer[bufferIndex] * conversionInfo.XFactor + conversionInfo.XOffset)) * pixelToAxisValueRatioX / axisRatio;
@@ -1325,8 +1325,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
                     tempDownSamplingBuffer.XData = xDownsampledBuffer;
                     tempDownSamplingBuffer.YData = yDownsampledBuffer;
+                    newTempDownsamplingBufferExists = true;
                 }
-                newTempDownsamplingBufferExists = true;
             }
 
             return result;
@@ -1757,10 +1757,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     tempDownSamplingBuffer.FirstBlockIndex = 0;
                     tempDownSamplingBuffer.LastBlockIndex = downsampledBlockData.Count - 1;
                     tempDownSamplingBuffer.BlockData = downsampledBlockData.ToArray();
+                    newTempDownsamplingBufferExists = true;
                 }
-                // The flag is set even when no output was made. The async path then promotes the
-                // cleared temp buffer.
-                newTempDownsamplingBufferExists = true;
             }
 
             return result;
@@ -1928,8 +1926,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     tempDownSamplingBuffer.FirstBlockIndex = 0;
                     tempDownSamplingBuffer.LastBlockIndex = downsampledBlockData.Count - 1;
                     tempDownSamplingBuffer.BlockData = downsampledBlockData.ToArray();
+                    newTempDownsamplingBufferExists = true;
                 }
-                newTempDownsamplingBufferExists = true;
             }
 
             return result;
@@ -2076,6 +2074,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
                         if (blockMember.BlockKeyMaxValue > blockMember.BlockKeyPreviousIntervalValue) {
                             downsampledBlockData.Add(indexCounter - 1);
+                            previousYValue = double.MinValue;
                         }
                         double timeValue = (xMaxValue + xMinValue) / 2;
                         if (stairCaseEnabled && previousYValue != double.MinValue) {
@@ -2111,8 +2110,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     tempDownSamplingBuffer.FirstBlockIndex = 0;
                     tempDownSamplingBuffer.LastBlockIndex = downsampledBlockData.Count - 1;
                     tempDownSamplingBuffer.BlockData = downsampledBlockData.ToArray();
+                    newTempDownsamplingBufferExists = true;
                 }
-                newTempDownsamplingBufferExists = true;
             }
 
             return result;
@@ -2298,6 +2297,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             if (blockMember.BlockKeyMinValue > blockMember.BlockKeyPreviousIntervalValue && !blockMember.ConnectMinMaxInsideInterval) {
                                 // minimum is later which is not supported for connected blocks
                                 downsampledBlockData.Add(indexCounter - 1);
+                                previousYValue = double.MinValue;
                             }
                             if (stairCaseEnabled && previousYValue != double.MinValue) {
                                 xDownsampledBuffer[indexCounter] = xMinValue;
@@ -2512,8 +2512,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     tempDownSamplingBuffer.FirstBlockIndex = 0;
                     tempDownSamplingBuffer.LastBlockIndex = downsampledBlockData.Count - 1;
                     tempDownSamplingBuffer.BlockData = downsampledBlockData.ToArray();
+                    newTempDownsamplingBufferExists = true;
                 }
-                newTempDownsamplingBufferExists = true;
             }
 
             return result;
