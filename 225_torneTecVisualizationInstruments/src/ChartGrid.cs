@@ -462,13 +462,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <param name="action">The action.</param>
         void YAxis_AxisScalingChanged(ChartAxis axis, AxisScalingChangedAction action)
         {
-            // Other scaling actions are ignored. The y handler does not recalculate Position,
-            // unlike the x handler.
+            // Other scaling actions are ignored. The y handler recalculates Position like the
+            // x handler.
             switch (action)
             {
                 case AxisScalingChangedAction.Rescale_AxisRangeChanged:
                 case AxisScalingChangedAction.Rescale_VisibleRectangleChanged:
                 case AxisScalingChangedAction.Rescale_PositionChanged:
+                    CalculatePosition();
                     this.Render(Rectangle.Empty, UpdateReason.Action_AxisScalingChanged);
                     this.Invalidate();
                     break;
@@ -487,7 +488,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 case AxisScalingChangedAction.Rescale_AxisRangeChanged:
                 case AxisScalingChangedAction.Rescale_VisibleRectangleChanged:
                 case AxisScalingChangedAction.Rescale_PositionChanged:
-                    // Position depends on both axes but is only recalculated here and in
+                    // Position depends on both axes and is recalculated in both axis handlers and in
                     // UpdateVisibleRectangle, so it must be refreshed before Invalidate uses it.
                     CalculatePosition();
                     this.Render(Rectangle.Empty, UpdateReason.Action_AxisScalingChanged);
