@@ -102,24 +102,25 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // the decimal range. NumericUpDown also throws if Value lies outside Minimum..Maximum.
             // The handler is attached first, so value changes caused by these assignments already
             // reach InternalControlValueChanged.
+            double initialValue = this.value;
             numericUpDown.Minimum = (decimal)this.MinValue;
             numericUpDown.Maximum = (decimal)this.MaxValue;
             numericUpDown.Increment = (decimal)this.Increment;
             numericUpDown.DecimalPlaces = DecimalPlaces;
-            numericUpDown.Value = (decimal)this.value;
+            numericUpDown.Value = (decimal)initialValue;
             return numericUpDown;
         }
 
         private void InternalControlValueChanged(object sender, System.EventArgs e)
         {
-            // value and Text are updated only while ValueChanged has at least one subscriber.
+            // value and Text are always updated; the event is raised only when subscribed.
+            this.value = (double)((NumericUpDown)sender).Value;
+            // G15 drops trailing zeros regardless of DecimalPlaces and uses the current
+            // culture: 12.5 gives "12.5", not "12.50".
+            this.Text = this.value.ToString("G15");
+
             if (this.ValueChanged != null)
             {
-                this.value = (double)((NumericUpDown)sender).Value;
-                // G15 drops trailing zeros regardless of DecimalPlaces and uses the current
-                // culture: 12.5 gives "12.5", not "12.50".
-                this.Text = this.value.ToString("G15");
-
                 this.ValueChanged.Invoke(this, new SimpleValueEventArgs<double>(this.value));
             }
         }
