@@ -49,9 +49,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 updateRateSynchronizationEnabled = info.GetBoolean("UpdateRateSynchronizationEnabled");
                 touchInputEnabled = info.GetBoolean("TouchInputEnabled");
             }
-            // Version 3 adds UseOrthogonalProjection and ProjectionAngle. It must stay in step
-            // with the keys written by GetObjectData.
-            if (num == 3)
+            // Version 3 adds UseOrthogonalProjection and ProjectionAngle. Version 4 reads them too.
+            if (num == 3 || num == 4)
             {
                 chartContainer = info.GetValue<IChartContainer>("ChartContainer");
                 geomtryClippingEnabled = info.GetBoolean("GeomtryClippingEnabled");
@@ -61,15 +60,21 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 useOrthogonalProjection = info.GetBoolean("UseOrthogonalProjection");
                 projectionAngle = info.GetDouble("ProjectionAngle");
             }
+            // Version 4 adds ForceDrawingByDataTransmission. It must stay in step
+            // with the keys written by GetObjectData.
+            if (num == 4)
+            {
+                forceDrawingByDataTransmission = info.GetBoolean("ForceDrawingByDataTransmission");
+            }
         }
 
         /// <summary>
-        /// Writes version 3. A new key needs a higher version number here and a matching branch in
+        /// Writes version 4. A new key needs a higher version number here and a matching branch in
         /// the deserialization constructor. Otherwise older streams would throw on the missing key.
         /// </summary>
         public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            info.AddValue("ChartSettingsVersion", 3, typeof(int));
+            info.AddValue("ChartSettingsVersion", 4, typeof(int));
             info.AddValue("ChartContainer", chartContainer, typeof(IChartContainer));
             info.AddValue("GeomtryClippingEnabled", geomtryClippingEnabled, typeof(bool));
             info.AddValue("UpdateRateSynchronizationUnlockTime", updateRateSynchronizationUnlockTime, typeof(double));
@@ -77,6 +82,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             info.AddValue("TouchInputEnabled", touchInputEnabled, typeof(bool));
             info.AddValue("UseOrthogonalProjection", useOrthogonalProjection);
             info.AddValue("ProjectionAngle", projectionAngle);
+            info.AddValue("ForceDrawingByDataTransmission", forceDrawingByDataTransmission, typeof(bool));
         }
 
         // Properties:
