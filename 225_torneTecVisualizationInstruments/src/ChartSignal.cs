@@ -672,7 +672,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 return SetDataResult.BreakOnNotInitialized;
             }
 
+            var fullUpdateStepPending = forceFullUpdateStep;
             DownsamplingResult downsampleResult = ExecuteDownsamplingIfNecessary(ref xBuffer, ref yBuffer, ref indexOfFirstItem, ref indexOfLastItem, ref blockData, ref firstBlockIndex, ref lastBlockIndex, changedReason);
+            if (fullUpdateStepPending && !forceFullUpdateStep)
+                changedReason = SignalUpdateMode.FullUpdate;
             // NoNewData stops only an append. Other reasons still redraw with the current buffer.
             if (downsampleResult == DownsamplingResult.NoNewData)
             {
@@ -1166,6 +1169,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         Statistics.ResetRange();
                         if (downsampling != null)
                             downsampling.AnimationModeEnabled = true;
+                    }
+                    else if (downsampling != null)
+                    {
+                        downsampling.AnimationModeEnabled = false;
                     }
 
                 }
@@ -1948,7 +1955,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     case SignalDataCharacteristics.XY_DataBuffer:
                         if (LineStyle == SignalLineStyle.Area || LineStyle == SignalLineStyle.Area_Staircase)
                         {
-                            if (signalDrawingObjectType != SignalDrawingObjectType.DirectX_ArrayLine || forceUpdate)
+                            if (signalDrawingObjectType != SignalDrawingObjectType.DirectX_ArrayLine || signalDrawing?.GetType() != typeof(SignalDrawingDirectXTriangleBar) || forceUpdate)
                             {
                                 signalDrawing?.Dispose();
                                 signalDrawing = new SignalDrawingDirectXTriangleBar(this);
@@ -1975,7 +1982,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         }
                         break;
                     case SignalDataCharacteristics.XYZ_DataBuffer_AxisValues_FunctionValues:
-                        if (signalDrawingObjectType != SignalDrawingObjectType.DirectX_ArrayLine || forceUpdate)
+                        if (signalDrawingObjectType != SignalDrawingObjectType.DirectX_ArrayLine || signalDrawing?.GetType() != typeof(SignalDrawingDirectXArrayLine) || forceUpdate)
                         {
                             signalDrawing?.Dispose();
                             signalDrawing = new SignalDrawingDirectXArrayLine(this);
@@ -1987,7 +1994,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             else
             {
                 if (dataCharacteristics == SignalDataCharacteristics.XY_DataBuffer &&
-                    signalDrawingObjectType != SignalDrawingObjectType.GDI)
+                    (signalDrawingObjectType != SignalDrawingObjectType.GDI || forceUpdate))
                 {
                     signalDrawing?.Dispose();
                     signalDrawing = new SignalDrawingGDI(this);
