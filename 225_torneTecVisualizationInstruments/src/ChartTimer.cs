@@ -33,6 +33,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
          if (QueryPerformanceFrequency(out frequenz))
          {
             ResetAbsoluteTime();
+            ResetElapsedTime();
          }
       }
 
