@@ -63,9 +63,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             // A TrackBar with AutoSize on keeps its own fixed height, so AutoSize is turned off
             // first for the Height assignment to hold. This runs after ShowInternalControl sets
-            // Bounds, so the live trackbar is 20 pixels high whatever Position.Height is.
+            // Bounds, so the live trackbar takes Position.Height, the height its image is rendered with.
             InternalTrackbar.AutoSize = false;
-            InternalTrackbar.Height = 20;
+            InternalTrackbar.Height = this.Position.Height;
         }
 
         /// <inheritdoc />
