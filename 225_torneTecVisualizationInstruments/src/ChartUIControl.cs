@@ -236,6 +236,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 this.InternalControl = null;
             }
 
+            if (activeControl == this)
+            {
+                activeControl = null;
+            }
+
             // This element owns the font: a font assigned through Font is disposed here too, so it
             // must not be shared with objects still in use.
             if (this.font != null)
@@ -341,7 +346,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             // lParam carries the packed point, with X in the low word and Y in the high word, as
             // WM_LBUTTONDOWN expects.
-            SendMessage(control.Handle, WM_LBUTTONDOWN, makeWORD(point), makeWORD(point));
+            SendMessage(control.Handle, WM_LBUTTONDOWN, 0x0001 /* MK_LBUTTON */, makeWORD(point));
         }
         /// <summary>
         /// Runs once per live control. After the first mouse up, the chart's captured element is
