@@ -386,8 +386,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             set
             {
-                // The value is not stored in a field, so elements created later use the
-                // useProfileColor field instead.
+                // The value is stored in a field, so elements created later use it as well.
+                useProfileColor = value;
                 if (signalInfoElements != null)
                 {
                     foreach (TimeCursorSignalInfo element in signalInfoElements)
@@ -605,7 +605,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         if (XAxisInfoTextElement != null && CursorElement != null)
                         {
                             Rectangle textElementRect = XAxisInfoTextElement.Position;
-                            textElementRect.X = CursorElement.Position.Left - CursorElement.Position.Width / 2 - XAxisInfoTextElement.Position.Width / 2;
+                            textElementRect.X = CursorElement.Position.Left + CursorElement.Position.Width / 2 - XAxisInfoTextElement.Position.Width / 2;
                             this.SetTextElementPosition(XAxisInfoTextElement, textElementRect);
 
                             int currentPrecision = this.useCustomPrecision ? this.customPrecision : 2;
@@ -1046,7 +1046,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     this.CursorElement.BaseStyle.Image.ImageDrawingEnabled = true;
                     this.CursorElement.LineImageResource = cursorLineResourceIdentifier;
-                    this.CursorElement.LineImageTransparency = this.imageTransparency;
+                    this.CursorElement.LineImageTransparency = this.cursorLineImageTransparency;
                 }
             }
         }
@@ -1181,7 +1181,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     // A NaN result hides the info box. The box is also hidden when the cursor lies
                     // outside the current axis limits.
-                    double yValue = info.SignalInfo.GetYValueFromXValue(0);
+                    double yValue = info.SignalInfo != null ? info.SignalInfo.GetYValueFromXValue(xAxisValue) : Double.NaN;
                     // The bounds are inclusive, so a cursor exactly on MinValue or MaxValue still
                     // shows its signal values.
                     if ((xAxisValue >= xAxis.MinValue) && (xAxisValue <= xAxis.MaxValue) && !Double.IsNaN(yValue))
@@ -1460,8 +1460,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             if (xAxis != null)
             {
-                // Scrolling is turned off during the adjustment and then set back to Scrolling.
-                // The value set back is always Scrolling, whatever AxisScrollingMode holds.
+                // Scrolling is turned off during the adjustment and then set back to the
+                // configured AxisScrollingMode.
                 if (this.CursorElement != null)
                     this.CursorElement.XAxisScrollingMode = AxisElementScrollingMode.None;
                 // Update position of time cursor 
@@ -1489,7 +1489,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     }
                 }
                 if (CursorElement != null)
-                    CursorElement.XAxisScrollingMode = AxisElementScrollingMode.Scrolling;
+                    CursorElement.XAxisScrollingMode = axisScrollingMode;
             }
         }
 
@@ -1537,7 +1537,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (XAxisInfoTextElement != null)
                 {
                     Rectangle textElementRect = XAxisInfoTextElement.Position;
-                    textElementRect.X = CursorElement.Position.Left - CursorElement.Position.Width / 2 - XAxisInfoTextElement.Position.Width / 2;
+                    textElementRect.X = CursorElement.Position.Left + CursorElement.Position.Width / 2 - XAxisInfoTextElement.Position.Width / 2;
                     this.SetTextElementPosition(XAxisInfoTextElement, textElementRect);
 
                     int currentPrecision = this.useCustomPrecision ? this.customPrecision : 2;
