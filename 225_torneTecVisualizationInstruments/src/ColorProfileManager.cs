@@ -176,9 +176,8 @@ public class ColorProfileManager : ISerializable
         colorProfileType = info.GetValue<ColorProfileType>("ColorProfileType");
         foreGroundColor = info.GetValue<Color>("ForeGroundColor");
         backgroundColor = info.GetValue<Color>("BackgroundColor");
-        // SetColor overwrites the colors that were just read with black and white, so the
-        // serialized foreground and background colors do not survive deserialization.
-        SetColor(Color.Black, Color.White, false);
+        // SetColor rebuilds the profile from the colors that were just read.
+        SetColor(backgroundColor, foreGroundColor, false);
     }
     #endregion
 
@@ -324,8 +323,7 @@ public class ColorProfileManager : ISerializable
     /// <returns>Foreground color.</returns>
     public Color GetForegroundColor(ColorProfileElementType type)
     {
-        // Cursor has no case here and returns Color.Empty, even though the profile sets
-        // CursorForegroundColor.
+        // Cursor returns the profile's CursorForegroundColor.
         Color result = Color.Empty;
         switch (type)
         {
@@ -339,6 +337,10 @@ public class ColorProfileManager : ISerializable
 
             case ColorProfileElementType.Grid:
                 result = currentProfile.GridForegroundColor;
+                break;
+
+            case ColorProfileElementType.Cursor:
+                result = currentProfile.CursorForegroundColor;
                 break;
 
             case ColorProfileElementType.Signal:
