@@ -227,20 +227,24 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public List<IVisualElement> DetachVisualElements<T>(T type)
         {
             List<IVisualElement> detachedVisualElements = new List<IVisualElement>();
+            List<IVisualElement> remainingVisualElements = new List<IVisualElement>();
 
             foreach (IVisualElement visualElement in visualElements)
             {
                 // Only children whose runtime type equals the argument are returned and detached.
-                // The whole list is still cleared, so children that don't match are dropped
-                // without being detached.
+                // Children that don't match are kept in this container.
                 if (visualElement.GetType().Equals(type))
                 {
                     detachedVisualElements.Add(visualElement);
                     if(visualElement is IChangeParentContainer)
                          ((IChangeParentContainer)visualElement).DetachContainer();
                 }                     
+                else
+                    remainingVisualElements.Add(visualElement);
             }
             visualElements.Clear();
+            foreach (IVisualElement visualElement in remainingVisualElements)
+                visualElements.Add(visualElement);
             return detachedVisualElements;
         }       
 
