@@ -93,10 +93,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // rotation target.
                 if ((rotationElement != value) && (value != rotationPoint))
                 {
-                    // The old marker is disposed but the field is not cleared, so
-                    // InitBoundingRectangleAndRotationPoint still finds it not null and will not
-                    // create a new one.
+                    // The old marker is disposed and the field cleared, so
+                    // InitBoundingRectangleAndRotationPoint creates a new one in the new container.
                     rotationPoint?.Dispose();
+                    rotationPoint = null;
                     rotationElement = value;
                     // The markers are created in the target's container, which can differ from the
                     // helper's own chartContainer.
@@ -168,8 +168,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
             int y = rotationElement.D3DData.Y + (int)(rotationElement.D3DData.Height * rotationElement.D3DData.RelativeRotationPointY) - rotationPointSize / 2;
             rotationPoint.Position = new Rectangle(x, y, rotationPointSize, rotationPointSize);
 
-            // A new outline is created every time the target changes; the previous one is not
+            // A new outline is created every time the target changes; the previous one is
             // disposed here.
+            boundingRectangle?.Dispose();
             boundingRectangle = new BaseElement(rotationElementContainer);
             boundingRectangle.BaseStyle.BorderDrawingEnabled = true;
             boundingRectangle.BaseStyle.BorderColor = Color.FromArgb(50, Color.Yellow);
