@@ -80,7 +80,6 @@ namespace torneTec.Visualization.Instruments.PlotChart
 				uint byteCount = mappedSubresource.RowPitch * cpuTexture.Description.Height;
 				byte[] data = new byte[byteCount];
 				Marshal.Copy(mappedSubresource.DataPointer, data, 0, (int)byteCount);
-				directXAccess.DeviceContext.Unmap(cpuTexture, 0u);
 				Bitmap bitmap = new Bitmap((int)description.Width, (int)description.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 				Rectangle rectangle = new Rectangle(0, 0, (int)description.Width, (int)description.Height);
 				System.Drawing.Imaging.BitmapData bitmapData = bitmap.LockBits(rectangle, System.Drawing.Imaging.ImageLockMode.WriteOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
@@ -108,6 +107,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 						Marshal.WriteByte(targetRow, offset + 3, fourth);
 					}
 				}
+				directXAccess.DeviceContext.Unmap(cpuTexture, 0u);
 				bitmap.UnlockBits(bitmapData);
 				return bitmap;
 			}
@@ -462,13 +462,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
 				uint bitsPerPixel = 0u;
 				if (format == Format.Unknown)
 				{
-					// A 96-bit fixed-point RGB source is kept as-is and mapped to R32G32B32_Float;
-					// this may be widened to 128 bits below.
+					// A 96-bit fixed-point RGB source is converted to 128-bit RGBA float and
+					// mapped to R32G32B32A32_Float.
 					if (sourceFormat == PixelFormat.Format96bppRGBFixedPoint)
 					{
-						targetFormat = PixelFormat.Format96bppRGBFixedPoint;
-						format = Format.R32G32B32_Float;
-						bitsPerPixel = 96u;
+						targetFormat = PixelFormat.Format128bppRGBAFloat;
+						format = Format.R32G32B32A32_Float;
+						bitsPerPixel = 128u;
 					}
 					else
 					{
