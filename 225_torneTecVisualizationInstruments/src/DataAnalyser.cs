@@ -413,13 +413,16 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // extremes on one side stops the search.
             double[] relativPoints = {0.05, 0.1, 0.15};
 
-            // Not reset per band, so once a band has scanned the whole buffer the wider bands add
-            // no points.
+            // Reset at the start of each band, so every band scans the whole buffer.
             int bufferIndex = 0;
 
             foreach(double relativePoint in relativPoints)
             {
                 
+                bufferIndex = 0;
+                maxExtremPoints.Clear();
+                minExtremPoints.Clear();
+
                 double relativeDeviationOfTheExtremum = rangeY * relativePoint;
 
                 double relativeHighLevel = maxValue - relativeDeviationOfTheExtremum;
