@@ -221,7 +221,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 			for (int i = 0; i < blockData.Length; i++)
 			{
 				long blockEnd = blockData[i];
-				if (blockEnd > 0 && blockEnd < indexOfFirstItem)
+				if (blockEnd >= 0 && blockEnd < indexOfFirstItem)
 				{
 					blockEnd += sourceBufferSize;
 				}
