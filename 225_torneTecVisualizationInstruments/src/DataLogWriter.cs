@@ -118,6 +118,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public void DeleteLogFolder()
         {
             counter = 0;
+            Dispose();
 
             if (Directory.Exists(logPath))
             {
