@@ -197,8 +197,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 }
             }
 
-            // This passes the current Position to the bar, not the clamped positionToModify.
-            DataNavigationBar.MainThumbPosChanged(Position.Left, Position.Right, resizeBorderPosition);
+            // This passes the clamped positionToModify to the bar.
+            DataNavigationBar.MainThumbPosChanged(positionToModify.Left, positionToModify.Right, resizeBorderPosition);
 
             // A width of 2 pixels is enforced last, after the bar has been told about the change.
             if (positionToModify.Width < 2)
