@@ -702,9 +702,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         if(xMin+detailIncrement < xMax)
                         {
                             this.xMin += detailIncrement;
-                            // This check and the one in the else branch both set the window to
-                            // exactly minViewRange whenever the main axis span exceeds it.
-                            if (((sourceAxis.MaxValue - sourceAxis.MinValue) > minViewRange) && ((xMax - xMin) > minViewRange))
+                            // The minimum view range is enforced only when the main axis spans
+                            // more than that range, as for the right edge.
+                            if (((sourceAxis.MaxValue - sourceAxis.MinValue) > minViewRange) && ((xMax - xMin) < minViewRange))
                             {
                                 xMin = xMax - minViewRange;
                             }
