@@ -168,9 +168,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
       ChartAxis pa = null;
 
-      // Index 0 is excluded, so the first axis can never be returned here. The axis is
-      // removed from the list and returned.
-      if (index > 0 && index < this.axesList.Count)
+      // The axis at the given position is removed from the list and returned.
+      if (index >= 0 && index < this.axesList.Count)
       {
         pa = this.axesList[index];
         this.axesList.RemoveAt(index);
@@ -218,8 +217,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// <param name="index"></param>
     public void DeleteAxis(int index)
     {
-      // Index 0 is excluded. The axis is removed from the list and disposed.
-      if (index > 0 && index < this.axesList.Count)
+      // The axis at the given position is removed from the list and disposed.
+      if (index >= 0 && index < this.axesList.Count)
       {
         ChartAxis axis = this.axesList[index];
         this.axesList.RemoveAt(index);
