@@ -375,7 +375,7 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
             double? fastTimer = hardwareCounters.Min(item => item.OsSecondsPerTick);
 
             // Get all counters with avtivates the minimum value
-            IOsCounter[] lowestHwCounters = [.. hardwareCounters.Where(ctr => ctr.OsSecondsPerTick == fastTimer)];
+            IOsCounter[] lowestHwCounters = [.. hardwareCounters.Where(ctr => fastTimer.HasValue && ctr.OsSecondsPerTick == fastTimer)];
 
             // Retrieve the non-software counter with the lowest value
             IOsCounter lowestHwCounter = lowestHwCounters.FirstOrDefault();
