@@ -313,13 +313,12 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
             var hardwareTimers = Configuration.OsCounter.Where(ctr => ctr.OsCounterType == EnumOsCounterType.HARDWARE).ToArray();
             
             // Min over nullable values skips nulls. It returns null when there are no hardware
-            // counters or none has a tick length. In the second case the comparison below matches
-            // the counters without a tick length.
+            // counters or none has a tick length. In both cases no counter is chosen below.
             double? fastTimer = hardwareTimers.Min(item => item.OsSecondsPerTick);
             
             // Several counters can share the smallest tick length. The first of them in
             // configuration order is chosen.
-            var fastestTimers = hardwareTimers.Where(ctr => ctr.OsSecondsPerTick == fastTimer).ToArray();
+            var fastestTimers = hardwareTimers.Where(ctr => fastTimer.HasValue && ctr.OsSecondsPerTick == fastTimer).ToArray();
             
             var first = fastestTimers.FirstOrDefault();
 
