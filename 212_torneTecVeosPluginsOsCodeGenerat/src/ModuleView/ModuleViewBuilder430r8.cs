@@ -306,7 +306,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         var fastTimer = osCounters.Min(item => item.OsSecondsPerTick);
         // If several counters share the smallest OsSecondsPerTick, the first one in configuration
         // order wins.
-        var knownOsCounters = osCounters.Where(ctr => ctr.OsSecondsPerTick == fastTimer).ToArray();
+        var knownOsCounters = osCounters.Where(ctr => fastTimer.HasValue && ctr.OsSecondsPerTick == fastTimer).ToArray();
         sysTimer = knownOsCounters.FirstOrDefault();
         
         // No software-driven candidate was found, so an issue is reported and no timer is
