@@ -404,7 +404,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             var fastTimer = hw.Min(item => item.OsSecondsPerTick);
             // All counters tied at the minimum are kept. The first of them in configuration order
             // is chosen, so list order decides between equally fast counters.
-            var fastest = hw.Where(ctr => ctr.OsSecondsPerTick == fastTimer).ToArray();
+            var fastest = hw.Where(ctr => fastTimer.HasValue && ctr.OsSecondsPerTick == fastTimer).ToArray();
 
             var systemCounter = fastest.FirstOrDefault();
 
