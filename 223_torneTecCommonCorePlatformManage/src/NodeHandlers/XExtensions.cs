@@ -38,10 +38,10 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                 var indexPosition = e.IndexPosition();
                 var name = e.Name.LocalName;
                 var indexAttribute = e.Attribute("INDEX");
-                // Only a root element lacks a position, so only its segment has no leading slash.
+                // Only a root element lacks a position; its segment is the name after a leading slash.
                 return indexPosition != -1
                     ? $"/{name}[{indexAttribute?.Value ?? indexPosition.ToString()}]"
-                    : name;
+                    : "/" + name;
             }
 
             // Ancestors run from nearest to root, so they are reversed to build the path from the
