@@ -181,6 +181,16 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
                 // option off, a resource with that name keeps its list position.
                 itemId = 0;
             }
+            else if (Configuration.OsOS.OsUseResScheduler)
+            {
+                // Resources placed before RES_SCHEDULER move up by one, because it has taken 0.
+                IOsResource schedulerResource = Configuration.OsResource.FirstOrDefault(item => string.Equals(item.GetName(), "RES_SCHEDULER", StringComparison.InvariantCulture));
+
+                if (schedulerResource != null && Configuration.OsResource.IndexOf(schedulerResource) > itemId)
+                {
+                    itemId++;
+                }
+            }
         }
 
         // GetModuleViewItem may return a cached item, in which case the computed id is not used.
