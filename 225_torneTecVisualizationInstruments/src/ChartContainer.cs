@@ -296,7 +296,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // by all containers.
             if (dpiValue == 0)
             {
-                Graphics g = control.CreateGraphics();
+                using Graphics g = control.CreateGraphics();
                 if (g != null)
                 {
                     dpiValue = g.DpiX;
@@ -603,6 +603,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     // The visibility before the switch is saved so that the later hide/show cycle
                     // can release and restore resources for the new renderer.
                     bool visible = Visible;
+                    int drawingLockCount = internalDrawingLockCount;
                     // Drawing and layout are both locked during the swap so no frame renders with
                     // half-built graphics.
                     this.LockDrawing();
@@ -627,8 +628,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         if (!InitializeDirectXGraphics(this.supportMultiSampling))
                         {
                             // If DirectX fails, the setter recurses into the GDI branch, which
-                            // locks and unlocks on its own. It then ends by forcing
-                            // internalDrawingLockCount to 0.
+                            // locks and unlocks on its own. It then ends by restoring
+                            // internalDrawingLockCount.
                             DrawingMode = DrawingModeConstants.GDIPlus;
                         }
 
@@ -646,9 +647,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     updateReasonInternal = UpdateReason.Draw_Invalide;
                     this.Unlock(true);
                     this.UnlockDrawing(true);
-                    // The lock count is forced to zero after the unlock, so locks taken elsewhere
-                    // before the mode change no longer count.
-                    internalDrawingLockCount = 0;
+                    // The lock count is set back to its value from before the mode change; the
+                    // unbuffered GDI path counts no locks, so it is zero there.
+                    internalDrawingLockCount = (GDIAccess != null && !GDIAccess.UseBufferContext) ? 0 : drawingLockCount;
                 }
             }
         }
@@ -1872,11 +1873,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public List<IVisualElement> DetachVisualElements<T>(T type)
         {
             List<IVisualElement> elements = new List<IVisualElement>();
+            List<IVisualElement> remainingElements = new List<IVisualElement>();
             foreach (IVisualElement element in VisualElements)
             {
                 // The element's runtime type is compared with the argument itself. Only elements
-                // for which that comparison holds are collected, but VisualElements.Clear still
-                // removes all of them.
+                // for which that comparison holds are collected; all others are added back
+                // after VisualElements.Clear.
                 if (element.GetType().Equals(type))
                 {
                     elements.Add(element);
@@ -1886,9 +1888,18 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         containerAccess.DetachContainer();
                     }
                 }
+                else
+                {
+                    remainingElements.Add(element);
+                }
             }
 
             VisualElements.Clear();
+
+            foreach (IVisualElement element in remainingElements)
+            {
+                VisualElements.Add(element);
+            }
 
             return elements;
         }
@@ -2299,7 +2310,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 foreach (ChartContainer container in chartContainerCollection)
                 {
-                    container?.Control.Invalidate();
+                    container?.Control?.Invalidate();
                 }
             }
         }
@@ -2317,21 +2328,25 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     foreach (ChartContainer container in chartContainerCollection)
                     {
-                        if (container != null)
+                        if ((container != null) && (container.Control != null))
                         {
                             container.LockDrawing();
                             container.Lock();
-                            container.DirectXAccess.Dispose();
+                            container.DirectXAccess?.Dispose();
                             container.DirectXAccess = null;
                         }
                     }
 
                     foreach (ChartContainer container in chartContainerCollection)
                     {
-                        if (container != null)
+                        if ((container != null) && (container.Control != null))
                         {
                             bool visible = container.Visible;
-                            container.InitializeDirectXGraphics(container.supportMultiSampling);
+                            if (!container.InitializeDirectXGraphics(container.supportMultiSampling))
+                            {
+                                SetRenderModeState(HardwareRenderingState.CreatingDeviceFailed_SoftwareRenderingEnabled);
+                                container.DrawingMode = DrawingModeConstants.GDIPlus;
+                            }
                             container.VisualElements.InitializeElements(InitializeReason.DrawingModeChanged);
                             // Unlock lays out and draws under the still-held drawing lock; the
                             // final UnlockDrawing releases the lock taken in the first loop.
@@ -2423,7 +2438,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             // The subclass is removed before the control is detached, because removing it needs
             // the handle and the stored previous procedure.
-            if (SupportsTouch && UserInputManager != null)
+            if (UserInputManager != null && SupportsTouch)
             {
                 if (IntPtr.Size == 4)
                 {
@@ -2514,9 +2529,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 rescaleAxes = null;
             }
 
-            // The selection bitmap is static and shared, yet it is disposed when any one container
-            // is disposed.
-            selectionBitmap?.Dispose();
+            // The selection bitmap is static and shared, so it is disposed only when the last
+            // container is disposed.
+            if (chartContainerCollection.Count == 0)
+            {
+                selectionBitmap?.Dispose();
+                selectionBitmap = null;
+            }
 
             Control = null;
             if (this.graphics != null && disposeGraphics)
