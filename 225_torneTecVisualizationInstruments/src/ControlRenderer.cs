@@ -125,10 +125,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         private static TextBox GetTextBox()
         {
-            if (refTextBox == null || !refTextBox.IsAlive)
-                refTextBox = new WeakReference(new TextBox());
+            TextBox c = refTextBox?.Target as TextBox;
+            if (c == null)
+                refTextBox = new WeakReference(c = new TextBox());
 
-            return refTextBox.Target as TextBox;
+            return c;
         }
 
         public static Bitmap RenderButtonToBitmap(string text, Font font, int width,
@@ -173,10 +174,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static Button GetButton()
         {
-            if (refButton == null || !refButton.IsAlive)
-                refButton = new WeakReference(new Button());
+            Button c = refButton?.Target as Button;
+            if (c == null)
+                refButton = new WeakReference(c = new Button());
 
-            return refButton.Target as Button;
+            return c;
         }
 
         public static Bitmap RenderCheckButtonToBitmap(string text, Font font, int width,
@@ -221,10 +223,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static CheckBox GetCheckButton()
         {
-            if (refCheckButton == null || !refCheckButton.IsAlive)
-                refCheckButton = new WeakReference(new CheckBox());
+            CheckBox c = refCheckButton?.Target as CheckBox;
+            if (c == null)
+                refCheckButton = new WeakReference(c = new CheckBox());
 
-            return refCheckButton.Target as CheckBox;
+            return c;
         }
 
         public static Bitmap RenderComboBoxToBitmap(string text, Font font, int width,
@@ -266,10 +269,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static ComboBox GetComboBox()
         {
-            if (refComboBox == null || !refComboBox.IsAlive)
-                refComboBox = new WeakReference(new ComboBox());
+            ComboBox c = refComboBox?.Target as ComboBox;
+            if (c == null)
+                refComboBox = new WeakReference(c = new ComboBox());
 
-            return refComboBox.Target as ComboBox;
+            return c;
         }
 
         /// <summary>
@@ -292,6 +296,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
             nud.BackColor = Color.FromArgb(255, backColor);
             nud.ForeColor = textColor;
             CheckBitmap(width, height);
+            Graphics g = Graphics.FromImage(bitmap);
+            g.Clear(Color.Transparent);
+            g.Dispose();
             nud.DrawToBitmap(bitmap, new Rectangle(0, 0, nud.Width, nud.Height));
 
             return bitmap;
@@ -314,10 +321,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static NumericUpDown GetNumericUpDown()
         {
-            if (refNumericDown == null || !refNumericDown.IsAlive)
-                refNumericDown = new WeakReference(new NumericUpDown());
+            NumericUpDown c = refNumericDown?.Target as NumericUpDown;
+            if (c == null)
+                refNumericDown = new WeakReference(c = new NumericUpDown());
 
-            return refNumericDown.Target as NumericUpDown;
+            return c;
         }
 
         public static Bitmap RenderLabelToBitmap(string text, Font font, int width,
@@ -362,10 +370,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static Label GetLabel()
         {
-            if (refLabel == null || !refLabel.IsAlive)
-                refLabel = new WeakReference(new Label());
+            Label c = refLabel?.Target as Label;
+            if (c == null)
+                refLabel = new WeakReference(c = new Label());
 
-            return refLabel.Target as Label;
+            return c;
         }
 
         public static Bitmap RenderTrackbarToBitmap(string text, Font font, int width,
@@ -408,10 +417,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private static TrackBar GetTrackbar()
         {
-            if (refTrackbar == null || !refTrackbar.IsAlive)
-                refTrackbar = new WeakReference(new TrackBar());
+            TrackBar c = refTrackbar?.Target as TrackBar;
+            if (c == null)
+                refTrackbar = new WeakReference(c = new TrackBar());
 
-            return refTrackbar.Target as TrackBar;
+            return c;
         }
 
         /// <summary>
