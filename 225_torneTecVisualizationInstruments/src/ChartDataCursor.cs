@@ -250,6 +250,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
       private Font textFont = new Font("Consolas", 9f);
 
       /// <summary>
+      /// Defines whether the text font was created by this cursor
+      /// </summary>
+      private bool ownsTextFont = true;
+
+      /// <summary>
       /// The current minimal distance between the tooltip element and the cursor element
       /// </summary>
       private int minimalToolTipDistance = -28;
@@ -532,6 +537,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (!this.textFont.Equals(value))
             {
                textFont = value;
+               ownsTextFont = false;
                UpdateTextElementsStyle();
             }
          }
@@ -835,6 +841,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       {
          set
          {
+            this.useProfileColor = value;
             if (this.FirstCursorElement != null)
             {
                this.FirstCursorElement.UseProfileColor = value;
@@ -1683,11 +1690,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
       /// <param name="yAxisValue">The y-axis value of the cursor or NaN if yline.</param>
       void PixelPositionCheck(AxisElement sender, ref double xPos, ref double yPos, ref double xAxisValue, ref double yAxisValue, double xyaxisRatioFactor)
       {
-         // Both axis values start at 0. Without a data provider the caller receives 0/0 rather
-         // than the values it passed in.
-         xAxisValue = 0;
-         yAxisValue = 0;
-
+         // Without a data provider the caller keeps the axis values it passed in.
          if (cursorDataProvider != null)
          {
             long dataPointIndex;
@@ -2744,7 +2747,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                   Rectangle p1 = firstXAxisTextElement.Position;
                   p1.X = FirstCursorElement.Position.X + (FirstCursorElement.Position.Width / 2) - (firstXAxisTextElement.Position.Width / 2);
                   Rectangle p2 = secondXAxisTextElement.Position;
-                  p2.X = xPixelPosition - (firstXAxisTextElement.Position.Width / 2);
+                  p2.X = xPixelPosition - (secondXAxisTextElement.Position.Width / 2);
                   if (xPixelPosition < FirstCursorElement.Position.Left - (FirstCursorElement.Position.Width / 2))
                   {
                      SetInfoElementPositionX(secondXAxisTextElement, p2, firstXAxisTextElement, p1);
@@ -2934,8 +2937,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (FirstCursorElement != null)
             {
                // Scrolling is turned off while positions are clamped, so moving an element does
-               // not move the axis with it. Afterwards scrolling is set back to Scrolling, not to
-               // the configured xAxisScrollingMode.
+               // not move the axis with it. Afterwards the configured xAxisScrollingMode is
+               // restored.
                FirstCursorElement.XAxisScrollingMode = AxisElementScrollingMode.None;
             }
             if (SecondCursorElement != null)
@@ -3022,11 +3025,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
             if (FirstCursorElement != null)
             {
-               FirstCursorElement.XAxisScrollingMode = AxisElementScrollingMode.Scrolling;
+               FirstCursorElement.XAxisScrollingMode = xAxisScrollingMode;
             }
             if (SecondCursorElement != null)
             {
-               SecondCursorElement.XAxisScrollingMode = AxisElementScrollingMode.Scrolling;
+               SecondCursorElement.XAxisScrollingMode = xAxisScrollingMode;
             }
          }
       }
@@ -3197,15 +3200,21 @@ namespace torneTec.Visualization.Instruments.PlotChart
       /// </summary>
       private void UpdateLineCursorElementStyle()
       {
-         // The texture is chosen by cursor type every time, and overrides any value assigned
-         // through CursorLineResourceIdentifier.
+         // The built-in texture is chosen by cursor type. A value assigned through
+         // CursorLineResourceIdentifier is kept.
          if (dataCursorType == DataCursorType.XLine)
          {
-            this.cursorLineResourceIdentifier =  "PlotChart.Properties.Resources.TimeCursorTexture";
+            if (this.cursorLineResourceIdentifier == "PlotChart.Properties.Resources.TimeCursorTextureHorizontal")
+            {
+               this.cursorLineResourceIdentifier =  "PlotChart.Properties.Resources.TimeCursorTexture";
+            }
          }
          else
          {
-            this.cursorLineResourceIdentifier = "PlotChart.Properties.Resources.TimeCursorTextureHorizontal";
+            if (this.cursorLineResourceIdentifier == "PlotChart.Properties.Resources.TimeCursorTexture")
+            {
+               this.cursorLineResourceIdentifier = "PlotChart.Properties.Resources.TimeCursorTextureHorizontal";
+            }
          }
 
          ISupportsCursorLineStyle firstLineCursorElement = (this.FirstCursorElement as ISupportsCursorLineStyle);
@@ -3390,10 +3399,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
          this.DisposeCursorElements();
          this.DisposeTextElements();
 
-         if (textFont != null)
+         if (textFont != null && ownsTextFont)
          {
             // The font belongs to this cursor and is disposed here. A font passed in through
-            // TextFont is disposed too.
+            // TextFont belongs to the caller and is left alone.
             this.textFont.Dispose();
             this.textFont = null;
          }
