@@ -65,9 +65,12 @@ public class ChartToolTip : ISerializable, IDisposable
 
     /// <summary>
     /// This is static, like the ToolTip itself, so every ChartToolTip shares one last-shown
-    /// position. Show is skipped whenever any instance has already shown at this client point.
+    /// position. Show is skipped while the same instance's text is still shown at this client point.
     /// </summary>
     private static System.Drawing.Point currentPosition;
+    private static ChartToolTip? shownBy;
+    private static string? shownText;
+    private static DateTime shownUntil;
 
     /// <summary>
     /// Displays the tooltip.
@@ -80,9 +83,12 @@ public class ChartToolTip : ISerializable, IDisposable
         pos.Offset(textOffset);
         // Show is called repeatedly while the mouse moves. Re-showing at an unchanged point would
         // restart the tooltip and make it flicker, and would reset its timeout.
-        if (currentPosition != pos)
+        if (currentPosition != pos || shownBy != this || shownText != this.text || DateTime.Now >= shownUntil)
         {
             currentPosition = pos;
+            shownBy = this;
+            shownText = this.text;
+            shownUntil = DateTime.Now.AddMilliseconds(this.duration);
             toolTip.Show(this.text, baseElement.ChartContainer.Control, currentPosition, this.duration);
         }
     }
@@ -98,6 +104,7 @@ public class ChartToolTip : ISerializable, IDisposable
             // is currently shown on that control, including one shown by another instance.
             toolTip.Hide(baseElement.ChartContainer.Control);
             currentPosition = new Point(int.MinValue, int.MinValue);
+            shownBy = null;
         }
     }
 
