@@ -256,7 +256,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                new[]
                {
                   valueHandler.GetValueSetter(access.Name<string>(),           node =>
-                     { var additionalChars = terminationType.LastIndexOf('/'); return FTuple.Get(true, terminationType.Substring(0, additionalChars + 1)); },
+                     { var additionalChars = terminationType.LastIndexOf('/'); return FTuple.Get(true, terminationType.Substring(0, additionalChars)); },
                      false, true),
                   valueHandler.GetValueSetter(access.TypeInfo<string>(),         "TYPE_INFO"),
                   valueHandler.GetValueSetter(access.TerminationVersion<string>(),      "VERSION"),
