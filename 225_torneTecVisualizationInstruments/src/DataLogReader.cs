@@ -124,11 +124,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     string numberString = filePath.Substring(underscorePosition + 1, filePath.Length - underscorePosition - 1);
                     // Pictures written beside the logs are named like logs but carry an extension,
-                    // so they are skipped. Any other suffix must be a plain integer, otherwise
-                    // Convert.ToInt32 throws out of the scan.
+                    // so they are skipped. Any other suffix that is not a plain integer is
+                    // skipped as well.
                     if (!numberString.EndsWith(".jpg") && !numberString.EndsWith(".png"))
                     {
-                        int logNumber = Convert.ToInt32(numberString);
+                        if (!int.TryParse(numberString, out int logNumber))
+                        {
+                            continue;
+                        }
                         MinFileNumber = Math.Min(MinFileNumber, logNumber);
                         MaxFileNumber = Math.Max(MaxFileNumber, logNumber);
                         // Only the first log fixes the prefix. Logs with a different base name
@@ -342,12 +345,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                     columns = GetAlignmentCount(alignmentString);
                                     matrixContainer.ColumnCount = columns;
                                     matrixContainer.RowCount = rows;
-                                    // Row sizes are set inside the column loop, so only the first
-                                    // `columns` rows are configured. A row index at or beyond the
-                                    // column count is also passed when rows < columns.
+                                    // Every column and every row gets the default size.
                                     for (int i = 0; i < columns; i++)
                                     {
                                         matrixContainer.SetColumnSize(i, CellSizeSettings.Default, AlignmentConstants.Stretch);
+                                    }
+                                    for (int i = 0; i < rows; i++)
+                                    {
                                         matrixContainer.SetRowSize(i, CellSizeSettings.Default);
                                     }
                                 }
