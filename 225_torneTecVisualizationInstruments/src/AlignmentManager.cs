@@ -1127,9 +1127,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         private int GetListIndex(IPosition element)
         {
-            // An element not in positionElements yields index 0, so it reads and writes the first
-            // slot rather than failing.
-            int index = 0;
+            // An element not in positionElements yields index -1, so no other element's slot is
+            // read or written for it.
+            int index = -1;
             for (int i = 0; i < positionElements.Count; i++)
             {
                 if (positionElements[i] == element)
@@ -1258,7 +1258,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 index = GetListIndex(sourceElement);
                 // The first correction recorded for an element wins. Later limits in the same run
                 // do not overwrite a non-zero offset.
-                if (tempCorrectionList[index].YOffset == 0)
+                if (index >= 0 && tempCorrectionList[index].YOffset == 0)
                 {
                     tempCorrectionList[index].YOffset = yOffset;
                     tempCorrectionList[index].Direction = AlignmentDirection.Bottom;
@@ -1290,7 +1290,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                     tempCorrectionList[index].YOffset = yOffset;
                                     tempCorrectionList[index].Direction = AlignmentDirection.Bottom;
                                 }
-                                SetCorrectionOffsetForRightDependencies(element, yOffset, true);
+                                SetCorrectionOffsetForBottomDependencies(element, yOffset, true);
                             }
                         }
                     }
@@ -1308,7 +1308,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 sourceElement = limitElement.Alignment.Top.SharedElement;
                 index = GetListIndex(sourceElement);
-                if (tempCorrectionList[index].YOffset == 0)
+                if (index >= 0 && tempCorrectionList[index].YOffset == 0)
                 {
                     // Elements hanging above (attached by their bottom) receive the negated offset
                     // and direction Top, so in the apply step they move the opposite way from
@@ -1341,7 +1341,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                     tempCorrectionList[index].YOffset = -yOffset;
                                     tempCorrectionList[index].Direction = AlignmentDirection.Top;
                                 }
-                                SetCorrectionOffsetForLeftDependencies(element, yOffset, true);
+                                SetCorrectionOffsetForTopDependencies(element, yOffset, true);
                             }
                         }
                     }
@@ -1359,7 +1359,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 sourceElement = limitElement.Alignment.Right.SharedElement;
                 index = GetListIndex(sourceElement);
-                if (tempCorrectionList[index].XOffset == 0)
+                if (index >= 0 && tempCorrectionList[index].XOffset == 0)
                 {
                     tempCorrectionList[index].XOffset = xOffset;
                     tempCorrectionList[index].Direction = AlignmentDirection.Right;
@@ -1407,7 +1407,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 sourceElement = limitElement.Alignment.Left.SharedElement;
                 index = GetListIndex(sourceElement);
-                if (tempCorrectionList[index].XOffset == 0)
+                if (index >= 0 && tempCorrectionList[index].XOffset == 0)
                 {
                     // Elements to the left receive the negated offset with direction Left. An
                     // enlargement of -20 becomes +20, and the apply step then subtracts it from X
@@ -1689,6 +1689,12 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 positionElements.Clear();
                 positionElements = null;
             }
+            if (aligmentDataConfigurator != null)
+            {
+                aligmentDataConfigurator.Dispose();
+                aligmentDataConfigurator = null;
+            }
+            alignmentEditModeEnabled = false;
             chartContainer = null;
             tempPositionList = null;
             tempCorrectionList = null;
