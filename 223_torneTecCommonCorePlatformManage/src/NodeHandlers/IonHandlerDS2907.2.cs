@@ -164,7 +164,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
         checkIfChannel2AndPiggyBackIsAvailable,
         valueHandler.GetValueSetter(access.Interface<string>(), "../../IOHARDWARE/IOCHANNEL[@INDEX=10]/HARDWARE/INTERFACE/TYPE"),
         valueHandler.GetValueSetter(access.MaximumVoltage<double>(), "../../IOHARDWARE/IOCHANNEL[@INDEX=3]/HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MAX"),
-        valueHandler.GetValueSetter(access.AdcMaximumVoltage<double>(), "../../IOHARDWARE/IOCHANNEL[@INDEX=7]/HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_LIMIT"),
+        valueHandler.GetValueSetter(access.AdcMaximumVoltage<double>(), "../../IOHARDWARE/IOCHANNEL[@INDEX=7]/HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_INPUT_MAX"),
         valueHandler.GetValueSetter(access.ProductVersion<string>(), "PRODUCT/PRODUCT_VERSION"),
         valueHandler.GetValueSetter(access.SerialNumber<string>(), "PRODUCT/SERIAL_NUMBER"),
         valueHandler.GetValueSetter(access.DSNumber<string>(), "PRODUCT/BOARD_TYPE"),
