@@ -27,9 +27,9 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
                 {
                     try
                     {
-                        // The cast to ushort does not check range: outside 0 to 65535 it wraps,
-                        // e.g. 65536 becomes 0 and -1 becomes 65535.
-                        vpuBuilder.Settings.XcpPort.TcpPort = (ushort) value;
+                        // The checked cast throws outside 0 to 65535, which is logged below
+                        // instead of being wrapped to the low 16 bits.
+                        vpuBuilder.Settings.XcpPort.TcpPort = checked((ushort) value);
                     }
                     catch (Exception abort)
                     {
