@@ -100,12 +100,12 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
                 {
                     try
                     {
-                        // The field is set before the builder call, so if UseSimulationTarget
-                        // throws it still holds the new target while the error is logged and
+                        // The field is set after the builder call, so if UseSimulationTarget
+                        // throws it still holds the previous target while the error is logged and
                         // rethrown.
+                        applicationProcessBuilder.UseSimulationTarget(value.TargetBoard,
+                                                                      value.Compiler);
                         simulationTarget = value;
-                        applicationProcessBuilder.UseSimulationTarget(simulationTarget.TargetBoard,
-                                                                      simulationTarget.Compiler);
                     }
                     catch (Exception abort)
                     {
