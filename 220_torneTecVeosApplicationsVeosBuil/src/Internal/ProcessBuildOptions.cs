@@ -69,6 +69,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal
                 catch (Exception e)
                 {
                     VeosBuildSspApplication.Logger.Log(e.Message ?? "", Logging.Logger.Severity.Error, true);
+                    throw;
                 }
             }
         }
