@@ -114,6 +114,23 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         }
 
         [Fact]
+        public void ReadInventory_TakesAFunctionThatAChannelListsTwiceOnce()
+        {
+            var access = Platform(out var model, out var platform, out var unit);
+            var inventory = XDocument.Parse(Board("DS2601",
+                "<HARDWARE><CHANNELTYPE><NAME><VALUE>Analog Out</VALUE></NAME></CHANNELTYPE><VOLTAGE_OUTPUT/></HARDWARE>" +
+                "<IOFUNCTIONS><ANALOG_OUT/><ANALOG_OUT/></IOFUNCTIONS>" + Pin("SIGNAL_NAME", 1)));
+
+            var board = InventoryReader.GetInventoryReader(access).ReadInventory(inventory, unit, platform);
+
+            var channelSet = model.Children("ToAttachedPorts", board).Single(e => ((Element)e).Role == "IOChannelSet");
+            var functionalities = model.Children(InventoryModel.GeneratedUnder, channelSet).Where(e => ((Element)e).Role == "SupportedFunctionality").ToList();
+            // The analog output (24) with its voltage output (21), each once.
+            Assert.NotEmpty(functionalities);
+            Assert.All(functionalities, f => Assert.Equal(new[] { 24, 21 }, ((IList<int>)model.Get(f, "Functionality")).OrderByDescending(n => n)));
+        }
+
+        [Fact]
         public void ReadInventory_HandsAnUnknownBoardTypeToTheSkipPredicateAndCreatesNoBoard()
         {
             var access = Platform(out var model, out var platform, out var unit);
