@@ -131,6 +131,17 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         }
 
         [Fact]
+        public void ReadInventory_PutsARouterWhoseInventoryNamesNoRackIntoTheUnknownRack()
+        {
+            var access = Platform(out var model, out var platform, out _);
+            var inventory = XDocument.Parse("<ROOT><ION INDEX='1'><PRODUCT><BOARD_TYPE><VALUE>DS2551</VALUE></BOARD_TYPE></PRODUCT></ION></ROOT>");
+
+            InventoryReader.GetInventoryReader(access).ReadInventory(inventory, null, platform);
+
+            Assert.Equal("<unknown rack>", model.Get(model.OfRole("Rack").Single(), "Name"));
+        }
+
+        [Fact]
         public void ReadInventory_HandsAnUnknownBoardTypeToTheSkipPredicateAndCreatesNoBoard()
         {
             var access = Platform(out var model, out var platform, out var unit);
