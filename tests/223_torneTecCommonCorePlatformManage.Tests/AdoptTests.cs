@@ -48,6 +48,18 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
             Assert.False(result.Succeeded);
         }
 
+        [Fact]
+        public void AdoptInventory_ThatFailsClosesTheInventoriesItDidNotReach()
+        {
+            var access = InventoryModel.NewAccess(out _);
+            var notReached = Inventory(ProcessingUnit("PU 2", 102));
+
+            var result = InventoryReader.AdoptInventory(access, new[] { Inventory("<ROOT><CN INDEX='1'/></ROOT>"), notReached }, new InventoryModel.Element("Platform"), ProductFamily.None);
+
+            Assert.False(result.Succeeded);
+            Assert.False(notReached.CanRead);
+        }
+
         // The device as the host's device list hands it out; the host's inventory manager scans it by its connection handle.
         [Fact]
         public void AddingAPlatformWithItsInventory_AdoptsTheDevicesProcessingUnitIntoTheCoreModel()
