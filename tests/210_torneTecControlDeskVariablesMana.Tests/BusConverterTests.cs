@@ -96,6 +96,17 @@ namespace BusConverter.Tests
             Assert.False(tree.Intersects(new Range(211, 300)));
             Assert.False(tree.Intersects(new Range(-10, 0, Range.RangeClassification.LeftClosedRightOpen)));
         }
+
+        [Fact]
+        public void RangeTree_FindsAnIntersectionRightOfALeftRangeThatEndsOpenAtTheSearchedLowerBound()
+        {
+            var tree = new RangeTreeAvl();
+            tree.Insert(new Range(5.1, 5.2));
+            tree.Insert(new Range(0, 5.5, Range.RangeClassification.LeftClosedRightOpen));
+            tree.Insert(new Range(6, 7));
+
+            Assert.True(tree.Intersects(new Range(5.5, 8)));
+        }
     }
 
     public class MessageCompactionTests
