@@ -189,7 +189,24 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             var adopt = (Func<Access, IEnumerable<Pair<IDisposable, Stream>>, IObjectBase, Platform.ProductFamily, Action<IHimDeviceHandle, IObjectBase>, IResult>)
                 Delegate.CreateDelegate(typeof(Func<Access, IEnumerable<Pair<IDisposable, Stream>>, IObjectBase, Platform.ProductFamily, Action<IHimDeviceHandle, IObjectBase>, IResult>),
                     Type.GetType(InventoryReaderType, true), "AdoptInventory");
-            return adopt(access, new[] { new Pair<IDisposable, Stream>(device, stream) }, platform, Platform.ProductFamily.None, null);
+            // the reader closes the handles it is given; the platform keeps its own, so it lends one over the same device
+            return adopt(access, new[] { new Pair<IDisposable, Stream>(new LentDeviceHandle(device), stream) }, platform, Platform.ProductFamily.None, null);
+        }
+
+        /// <summary>A handle over the device of another: closing it leaves the other open.</summary>
+        private sealed class LentDeviceHandle : IHimDeviceHandle
+        {
+            private readonly IHimDeviceHandle device;
+
+            public LentDeviceHandle(IHimDeviceHandle device) => this.device = device;
+
+            public object LinkInfo => this.device.LinkInfo;
+
+            public IntPtr ConnectionHandle => this.device.ConnectionHandle;
+
+            public void Dispose()
+            {
+            }
         }
 
         private static PlatformSynchronizer Of(IDisposable synchronizer)
