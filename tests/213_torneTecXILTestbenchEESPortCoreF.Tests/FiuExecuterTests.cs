@@ -31,7 +31,7 @@ public class FiuExecuterTests
         public void Dispose() { }
     }
 
-    private static void AddLayerMessages(FiuData fiuData, FiuErrorConfiguration configuration, TransferRecorder transfer)
+    private static void AddLayerMessages(FiuData fiuData, FiuErrorConfiguration configuration, TransferRecorder transfer, MessageSendTimePoint sendTimePoint = MessageSendTimePoint.Default)
     {
         var driver = (torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Driver)fiuData.HardwareConfigurations.Drivers.DriverList[0];
         driver.HardwareTransferInterface = transfer;
@@ -41,6 +41,7 @@ public class FiuExecuterTests
             var messages = new torneTec.XIL.Testbench.EESPort.Core.FiuData.Messages(set);
             var message = driver.CreateMessage();
             message.SendData = 0x40 + index;
+            message.SendTimePoint = sendTimePoint;
             messages.MessageList.Add(message);
             var byPreviousTrigger = new Dictionary<FiuTrigger, IMessages> { [set.FiuTrigger] = messages };
             if (index > 0)
@@ -169,6 +170,34 @@ public class FiuExecuterTests
         lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));
         executer.Deactivate();
         fiuData.Deactivate();
+        executer.Dispose();
+    }
+
+    [Fact]
+    public void Executer_ActivatesTheNextSetWhenAllItsMessagesAreSentAsSoonAsPossible()
+    {
+        using var bench = new FiuBench();
+        var system = new SystemRecorder();
+        var fiuData = new FiuData();
+        fiuData.Initialize(bench.LoadPortConfig(), system);
+        FiuErrorConfiguration configuration = ThreeManualSets();
+        fiuData.Download(configuration);
+        var transfer = new TransferRecorder();
+        AddLayerMessages(fiuData, configuration, transfer, MessageSendTimePoint.ASAPossible);
+        var executer = new FiuExecuter();
+        executer.Initialize(fiuData);
+        executer.Download();
+
+        executer.Activate();
+        executer.Trigger();
+        executer.Trigger();
+
+        // Each set's messages go out ahead of its trigger (the first on Activate, the next when the one before is
+        // active), so each trigger only switches to its set.
+        Assert.Equal(1, configuration.ActiveErrorSetIndex);
+        lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41, 0x42 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));
+        Assert.Empty(system.Errors);
+        executer.Deactivate();
         executer.Dispose();
     }
 
