@@ -50,6 +50,28 @@ public class PortConfigTests : IDisposable
     }
 
     [Fact]
+    public void FiuPortConfig_SavesAScalexioAndAScalexioFsxConfigurationOfOnePlatform()
+    {
+        var portConfig = new FiuPortConfig(new FileOperations());
+        var scalexio = (IDSScalexioConfiguration)portConfig.Configurations.Add(ConfigurationType.SCALEXIO);
+        scalexio.PlatformName = "Bench";
+        scalexio.RTAFilePath = Path.Combine(dir, "bench.rta");
+        var fsx = (IDSScalexioFSXConfiguration)portConfig.Configurations.Add(ConfigurationType.SCALEXIOFSX);
+        fsx.PlatformName = "Bench";
+        fsx.SignalListFilePath = Path.Combine(dir, "fsx.xml");
+        portConfig.Signals.Add("Sig1", "Ecu1", "Pin1");
+        string path = Path.Combine(dir, "port.portconfig");
+        portConfig.Save(path, "2.0");
+
+        // Each configuration is saved with the driver of its own type, so both load back as they were.
+        var loaded = new FiuPortConfig(new FileOperations());
+        loaded.Load(path);
+        Assert.Equal(new[] { ConfigurationType.SCALEXIO, ConfigurationType.SCALEXIOFSX }, loaded.Configurations.Select(c => c.Type).ToArray());
+        Assert.Equal(Path.Combine(dir, "bench.rta"), loaded.Configurations.OfType<IDSScalexioConfiguration>().Single().RTAFilePath);
+        Assert.Equal(Path.Combine(dir, "fsx.xml"), loaded.Configurations.OfType<IDSScalexioFSXConfiguration>().Single().SignalListFilePath);
+    }
+
+    [Fact]
     public void FiuPortConfigWCF_LoadsThroughTheFacade()
     {
         string path = SaveExample();
