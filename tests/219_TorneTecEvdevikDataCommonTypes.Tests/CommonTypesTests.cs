@@ -81,6 +81,14 @@ namespace TorneTec.Evdevik.Data.CommonTypes.Tests
         }
 
         [Fact]
+        public void SignalTypeMatches_WhenTheCombinedFieldHoldsTheValue()
+        {
+            Assert.True(SignalType.IsOfSignalType(SignalType.Voltage | SignalType.Bus, SignalType.Voltage));
+            Assert.False(SignalType.IsOfSignalType(SignalType.Voltage, SignalType.Voltage | SignalType.Bus));
+            Assert.False(SignalType.IsOfSignalType(SignalType.Undefined, SignalType.Current));
+        }
+
+        [Fact]
         public void DataTransferType_IsPlainEquality()
         {
             Assert.True(DataTransferType.IsOfType(2, 2));
