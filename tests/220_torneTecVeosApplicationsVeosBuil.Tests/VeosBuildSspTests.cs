@@ -129,6 +129,15 @@ public class VeosBuildSspTests : IDisposable
     }
 
     [Fact]
+    public void Build_OfAComponentWhoseContainerIsNoArchive_ReturnsInvalidInputFileFormat()
+    {
+        Write("broken.fmu", "not an archive");
+        var ssd = Write("broken.ssd", Ssd(Component("Broken", "application/x-fmu-sharedlibrary", "broken.fmu", Connector("torque", "output"))));
+
+        Assert.Equal(ReturnCode.InvalidInputFileFormat, Run(Args(ssd, Path.Combine(root, "broken.osa"))).ReturnCode);
+    }
+
+    [Fact]
     public void Build_OfAnFmuComponent_StopsAtTheRefusedLicence()
     {
         Write("fmu/modelDescription.xml", "<fmiModelDescription fmiVersion=\"2.0\" modelName=\"Engine\"/>");
