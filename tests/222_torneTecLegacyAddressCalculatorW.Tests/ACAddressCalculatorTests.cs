@@ -168,4 +168,13 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
         Assert.Equal(VDAddressModeConstants.V_ADDRESSING_LINEAR_QWORD, this.calculator.GetAddressingType(Legacy(axis)));
         Assert.Equal(VDAddressModeConstants.V_ADDRESSING_LINEAR_WORD, this.calculator.GetAddressingType(Legacy(curve)));
     }
+
+    [Fact]
+    public void GetAddressingType_OfAStringVariable_FollowsItsPointerSize()
+    {
+        var type = new StringTypeInformation(this.model, "text", Encoding.Ascii) { SizeInBytes = 16, AddressMode = AddressMode.Direct, PointerSize = 2 };
+        var text = new StringVariable(this.model, "t", type) { AddressInfo = At(0x10), ParentContainerPart = this.part };
+
+        Assert.Equal(VDAddressModeConstants.V_ADDRESSING_LINEAR_WORD, this.calculator.GetAddressingType(Legacy(text)));
+    }
 }
