@@ -132,5 +132,22 @@ int main(void)
             Assert.False(generator.Validate(new Platform()));
             Assert.Contains(MessageHandler.SubmittedMessages, m => m.MessageCode == 54 && m.Parameters.SequenceEqual(new[] { "Task10ms", "-1" }));
         }
+
+        [Fact]
+        public void OsAutostartOfTwoApplicationModesStartsATaskOnlyInItsMode()
+        {
+            IOs os = CreateOs(1024);
+            IOsAppMode diagnosis = os.OsAppMode.AddNew("DIAGNOSIS");
+            os.OsTask.GetContainerByName("Task20ms").OsTaskAutostart.AddNew("Autostart").OsTaskAppModeRef.Add(diagnosis.ToString());
+            var generator = LoadGenerator(os);
+            generator.CreateModuleView();
+            Assert.True(generator.Validate(new Platform()), string.Join("\n", MessageHandler.SubmittedMessages.Select(m => m.ToString())));
+
+            generator.StartCodeGeneration(new Platform(), this.directory);
+
+            // Os_Autostart makes the task ready only when it is called for the mode the task is autostarted in.
+            var frame = File.ReadAllText(Path.Combine(this.directory, "Os_Frm.c"));
+            Assert.Matches(@"if \(\(OS_APPMODE_DIAGNOSIS == AppMode\)\)\s*\{\s*Os_SetTaskReady\(Task20ms\);", frame);
+        }
     }
 }
