@@ -168,6 +168,9 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
       var itemId = (uint)0;
       if (resource != null)
       {
+        // Resource ids follow name order, matching the sorted sequence from
+        // GetAllModuleContainers.
+        Configuration.OsResource.SortByName();
         itemId = Convert.ToUInt32(GetItemIndexSafe(Configuration, "OsResource", Configuration.OsResource, (IOsResource)resource));
         // When the resource scheduler is used, RES_SCHEDULER always takes id 0, whatever its list
         // position. The name comparison is exact and case-sensitive.
