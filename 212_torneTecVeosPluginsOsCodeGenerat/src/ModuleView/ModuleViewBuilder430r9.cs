@@ -232,6 +232,9 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             if (resource != null)
             {
+                // Resource ids follow name order, matching the sorted sequence from
+                // GetAllModuleContainers.
+                Configuration.OsResource.SortByName();
                 itemId = Convert.ToUInt32(this.GetItemIndexSafe<IOsResource>(Configuration, "OsResource", Configuration.OsResource, (IOsResource)resource, uint.MaxValue));
 
                 // When the scheduler resource is in use, RES_SCHEDULER is always given ID 0,
