@@ -203,5 +203,23 @@ namespace PlotChart.Tests
                 Assert.Equal(text.NeededSize, text.Position.Size);
             }
         }
+
+        [Fact]
+        public void DeletingTheFirstAxisByIndex_TakesItOutOfTheAxesList()
+        {
+            using (var chart = new ChartFixture())
+            {
+                var axes = new HorizontalAxes(chart.Container);
+                ChartAxis first = axes.AddAxis(chart.Container, false);
+                axes.AddAxis(chart.Container, false);
+                ChartAxis third = axes.AddAxis(chart.Container, false);
+
+                Assert.Same(first, axes.RemoveAxis(0));
+                axes.DeleteAxis(0);
+
+                Assert.Same(third, axes[0]);
+            }
+        }
+
     }
 }
