@@ -221,5 +221,19 @@ namespace PlotChart.Tests
             }
         }
 
+        [Fact]
+        public void DetachingTheElementsOfOneType_LeavesTheOtherElementsOnTheChart()
+        {
+            using (var chart = new ChartFixture())
+            {
+                var text = new TextElement(chart.Container) { Text = "moved" };
+
+                List<IVisualElement> detached = chart.Container.DetachVisualElements(typeof(TextElement));
+
+                Assert.Equal(new IVisualElement[] { text }, detached);
+                Assert.DoesNotContain(text, chart.Container.VisualElements);
+                Assert.Contains(chart.Plot.Container, chart.Container.VisualElements);
+            }
+        }
     }
 }
