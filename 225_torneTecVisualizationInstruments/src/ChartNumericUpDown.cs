@@ -147,7 +147,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 m_Handle = control.Controls[1].Handle;
             }
 
-            SendMessage(m_Handle, WM_LBUTTONDOWN, makeWORD(point), makeWORD(point));
+            SendMessage(m_Handle, WM_LBUTTONDOWN, 0x0001 /* MK_LBUTTON */, makeWORD(point));
         }
 
         private NumericUpDown InternalNumericUpDown => this.InternalControl as NumericUpDown;
