@@ -430,13 +430,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuExecuter
                                     message.ParentDriver.HardwareTransferInterface.SendMessage(message, true);
                                 else
                                 {
-                                    // Marks the next set so that its handover skips the
-                                    // ASAPossible pass and goes straight to the AfterTriggerRaised
-                                    // messages.
-                                    nextErrorSet.AsSoonAsMessagesSent = true;
                                     break;
                                 }
                             }
+                            // Marks the next set so that its handover skips the
+                            // ASAPossible pass and goes straight to the AfterTriggerRaised
+                            // messages.
                             nextErrorSet.AsSoonAsMessagesSent = true;
                         }
                     }
