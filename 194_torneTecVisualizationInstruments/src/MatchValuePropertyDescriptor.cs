@@ -113,9 +113,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         public override void AddValueChanged(object component, EventHandler handler)
         {
             // Grid handlers are combined; the property event is subscribed only once.
+            if (callback == null)
+                connectableProperty.PropertyChanged += Value_PropertyChanged;
             callback += handler;
-            connectableProperty.PropertyChanged -= Value_PropertyChanged;
-            connectableProperty.PropertyChanged += Value_PropertyChanged;
         }
 
         /// <inheritdoc />
