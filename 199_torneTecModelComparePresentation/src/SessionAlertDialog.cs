@@ -89,7 +89,7 @@ namespace torneTec.ModelCompare.Presentation
 
         private void InitToolTips()
         {
-            this.tooltip = PresentationUtils.CreateToolTip();
+            this.tooltip = PresentationUtils.CreateToolTip(this);
 
             this.tooltip.SetToolTip(this.buttonUseDumpFiles, PresentationResources.SessionAlertDialog_InitToolTips_ReloadExistingDumpFile);
             this.tooltip.SetToolTip(this.buttonRedump, PresentationResources.SessionAlertDialog_InitToolTips_RedumpModel);
@@ -102,10 +102,6 @@ namespace torneTec.ModelCompare.Presentation
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
-            }
-            if (disposing)
-            {
-                this.tooltip?.Dispose();
             }
             base.Dispose(disposing);
         }

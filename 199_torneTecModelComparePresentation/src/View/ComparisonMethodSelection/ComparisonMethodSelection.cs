@@ -117,7 +117,7 @@ public class ComparisonMethodSelection : UserControl
     {
         // One tooltip instance serves every control here, which is also why the icon click handler
         // can look up its text.
-        tooltip = PresentationUtils.CreateToolTip();
+        tooltip = PresentationUtils.CreateToolTip(this);
         tooltip.SetToolTip(helpImage             , Resources.ToolTip_OpensHelp);
 
         // The checkbox and its info icon share one text so hovering either explains the same
@@ -144,10 +144,6 @@ public class ComparisonMethodSelection : UserControl
         if (disposing && (components != null))
         {
             components.Dispose();
-        }
-        if (disposing)
-        {
-            tooltip?.Dispose();
         }
         base.Dispose(disposing);
     }
