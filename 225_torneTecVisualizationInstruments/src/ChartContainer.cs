@@ -1873,12 +1873,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public List<IVisualElement> DetachVisualElements<T>(T type)
         {
             List<IVisualElement> elements = new List<IVisualElement>();
-            List<IVisualElement> remainingElements = new List<IVisualElement>();
             foreach (IVisualElement element in VisualElements)
             {
                 // The element's runtime type is compared with the argument itself. Only elements
-                // for which that comparison holds are collected; all others are added back
-                // after VisualElements.Clear.
+                // for which that comparison holds are collected and removed; all others stay.
                 if (element.GetType().Equals(type))
                 {
                     elements.Add(element);
@@ -1888,18 +1886,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
                         containerAccess.DetachContainer();
                     }
                 }
-                else
-                {
-                    remainingElements.Add(element);
-                }
             }
 
-            VisualElements.Clear();
-
-            foreach (IVisualElement element in remainingElements)
-            {
-                VisualElements.Add(element);
-            }
+            VisualElements.RemoveAll(element => element.GetType().Equals(type));
 
             return elements;
         }

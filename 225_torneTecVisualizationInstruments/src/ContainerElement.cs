@@ -227,7 +227,6 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public List<IVisualElement> DetachVisualElements<T>(T type)
         {
             List<IVisualElement> detachedVisualElements = new List<IVisualElement>();
-            List<IVisualElement> remainingVisualElements = new List<IVisualElement>();
 
             foreach (IVisualElement visualElement in visualElements)
             {
@@ -239,12 +238,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     if(visualElement is IChangeParentContainer)
                          ((IChangeParentContainer)visualElement).DetachContainer();
                 }                     
-                else
-                    remainingVisualElements.Add(visualElement);
             }
-            visualElements.Clear();
-            foreach (IVisualElement visualElement in remainingVisualElements)
-                visualElements.Add(visualElement);
+            visualElements.RemoveAll(visualElement => visualElement.GetType().Equals(type));
             return detachedVisualElements;
         }       
 
