@@ -62,11 +62,11 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             logger.Configure("Logger 1", BusType.CAN, TimeSpan.FromMinutes(1), false, file, Tuple.Create(DateTime.Now, 0L), false,
                 validators.CanFd, validators.Ethernet, false, null);
 
-            // The first run is cancelled once its writer runs, and has ended before the logger starts again.
+            // The first run is cancelled once its writer runs; Stop waits until it has ended before the logger starts again.
             Assert.True(logger.Start());
             System.Threading.Thread.Sleep(500);
             logger.CancelLoggerTask();
-            System.Threading.Thread.Sleep(2000);
+            logger.Stop();
 
             Assert.True(logger.Start());
             IDataSink<DatagramOrEvent> sink = logger.GetSink();
