@@ -1,4 +1,4 @@
-// The part of ManeuverControlResetCommand that the folder lacks (it declares the class partial, without LegalStates).
+// LegalStates of ManeuverControlResetCommand: the maneuver states in which a reset is sent.
 using System.Collections.Generic;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces;
 

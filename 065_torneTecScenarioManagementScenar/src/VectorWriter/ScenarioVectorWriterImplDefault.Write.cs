@@ -1,5 +1,5 @@
-// The part of ScenarioVectorWriterImplDefault that the folder lacks (WriteAll calls WriteRoad, WriteManeuver and
-// WriteTraffic, which the class, declared partial, does not hold): the vectors of each part as the environment addresses name them.
+// WriteRoad, WriteManeuver and WriteTraffic of ScenarioVectorWriterImplDefault, which WriteAll calls: the vectors of
+// each part as the environment addresses name them.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-// The part of WriteAccessCommand that the folder lacks (it declares the class partial, without ExecuteInternal).
+// ExecuteInternal of WriteAccessCommand: writes the initial and then the target value, with the configured waits.
 namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
 {
     internal partial class WriteAccessCommand
