@@ -1,5 +1,0 @@
-namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper;
-
-internal partial class Converter
-{
-}
