@@ -1,3 +1,0 @@
-namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
-{
-}
