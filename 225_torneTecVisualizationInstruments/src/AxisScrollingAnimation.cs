@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace torneTec.Visualization.Instruments.PlotChart
 {
-#if PLOTCHART_REPEATS // OnClientUpdateAxisAnimationOptionsDelegate stands in NativeMethods.2.cs too, which is built.
+#if PLOTCHART_REPEATS // OnClientUpdateAxisAnimationOptionsDelegate stands in PlotChartEnumsAndDelegates.cs too, which is built.
    /// <summary>
    /// Lets a client change speed or stop scrolling between ticks.
    /// </summary>

@@ -27,7 +27,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     using BlendOperation = Vortice.Direct3D11.BlendOperation;
     using BlendDescription = Vortice.Direct3D11.BlendDescription;
 
-#if PLOTCHART_REPEATS // UpdateReason, RenderResult and the two initialization delegates stand in NativeMethods.2.cs too (UpdateReason there in its fuller flags version), which is built.
+#if PLOTCHART_REPEATS // UpdateReason, RenderResult and the two initialization delegates stand in PlotChartEnumsAndDelegates.cs too (UpdateReason there in its fuller flags version), which is built.
     /// <summary>
     /// Reason for an update of the chart window.
     /// </summary>
