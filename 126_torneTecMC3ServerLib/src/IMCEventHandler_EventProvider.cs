@@ -49,7 +49,7 @@ namespace torneTec.MC3ServerLib
       m_aEventSinkHelpers = new ArrayList();
     }
 
-    public void add_OnCollectorError(IMCEventHandler_OnCollectorErrorEventHandler A_1)
+    public void add_OnCollectorError(IMCEventHandler_OnCollectorErrorEventHandler handler)
     {
       // One lock covers every add and remove on this provider, so the shared list, the connection
       // point and Init never race between event types. Advise and Unadvise also run while the lock
@@ -72,7 +72,7 @@ namespace torneTec.MC3ServerLib
         tmpSink.m_dwCookie = tmp;
         // Adding the same handler twice makes two sinks and two connections. It then runs twice
         // per event and needs two removes.
-        tmpSink.m_OnCollectorErrorDelegate = A_1;
+        tmpSink.m_OnCollectorErrorDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
@@ -81,7 +81,7 @@ namespace torneTec.MC3ServerLib
     /// Removing a handler that was never added, or passing null, changes nothing, because Equals
     /// against null is false and the loop just ends.
     /// </summary>
-    public void remove_OnCollectorError(IMCEventHandler_OnCollectorErrorEventHandler A_1)
+    public void remove_OnCollectorError(IMCEventHandler_OnCollectorErrorEventHandler handler)
     {
       lock (this)
       {
@@ -100,7 +100,7 @@ namespace torneTec.MC3ServerLib
           // The null check skips sinks that belong to other events, since each sink carries only
           // one delegate. Delegate Equals compares target and method, so a distinct but equal
           // delegate instance also matches.
-          if ((tmpSink.m_OnCollectorErrorDelegate != null) && tmpSink.m_OnCollectorErrorDelegate.Equals(A_1))
+          if ((tmpSink.m_OnCollectorErrorDelegate != null) && tmpSink.m_OnCollectorErrorDelegate.Equals(handler))
           {
             // Only the first match is removed, undoing exactly one earlier add.
             m_aEventSinkHelpers.RemoveAt(i);
@@ -123,10 +123,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnCollectorResultReadyDelegate on a new sink, following
+    /// Registers handler as m_OnCollectorResultReadyDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnCollectorResultReady(IMCEventHandler_OnCollectorResultReadyEventHandler A_1)
+    public void add_OnCollectorResultReady(IMCEventHandler_OnCollectorResultReadyEventHandler handler)
     {
       lock (this)
       {
@@ -139,16 +139,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnCollectorResultReadyDelegate = A_1;
+        tmpSink.m_OnCollectorResultReadyDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnCollectorResultReadyDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnCollectorResultReadyDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnCollectorResultReady(IMCEventHandler_OnCollectorResultReadyEventHandler A_1)
+    public void remove_OnCollectorResultReady(IMCEventHandler_OnCollectorResultReadyEventHandler handler)
     {
       lock (this)
       {
@@ -160,7 +160,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnCollectorResultReadyDelegate != null) && tmpSink.m_OnCollectorResultReadyDelegate.Equals(A_1))
+          if ((tmpSink.m_OnCollectorResultReadyDelegate != null) && tmpSink.m_OnCollectorResultReadyDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -178,9 +178,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnFirstEventDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnFirstEventDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnFirstEvent(IMCEventHandler_OnFirstEventEventHandler A_1)
+    public void add_OnFirstEvent(IMCEventHandler_OnFirstEventEventHandler handler)
     {
       lock (this)
       {
@@ -193,16 +193,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnFirstEventDelegate = A_1;
+        tmpSink.m_OnFirstEventDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnFirstEventDelegate equals A_1, as remove_OnCollectorError
+    /// Unadvises the first sink whose m_OnFirstEventDelegate equals handler, as remove_OnCollectorError
     /// does.
     /// </summary>
-    public void remove_OnFirstEvent(IMCEventHandler_OnFirstEventEventHandler A_1)
+    public void remove_OnFirstEvent(IMCEventHandler_OnFirstEventEventHandler handler)
     {
       lock (this)
       {
@@ -214,7 +214,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnFirstEventDelegate != null) && tmpSink.m_OnFirstEventDelegate.Equals(A_1))
+          if ((tmpSink.m_OnFirstEventDelegate != null) && tmpSink.m_OnFirstEventDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -232,10 +232,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjActivatedDelegate on a new sink, following
+    /// Registers handler as m_OnGlobalObjActivatedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjActivated(IMCEventHandler_OnGlobalObjActivatedEventHandler A_1)
+    public void add_OnGlobalObjActivated(IMCEventHandler_OnGlobalObjActivatedEventHandler handler)
     {
       lock (this)
       {
@@ -248,16 +248,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjActivatedDelegate = A_1;
+        tmpSink.m_OnGlobalObjActivatedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjActivatedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjActivatedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjActivated(IMCEventHandler_OnGlobalObjActivatedEventHandler A_1)
+    public void remove_OnGlobalObjActivated(IMCEventHandler_OnGlobalObjActivatedEventHandler handler)
     {
       lock (this)
       {
@@ -269,7 +269,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjActivatedDelegate != null) && tmpSink.m_OnGlobalObjActivatedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjActivatedDelegate != null) && tmpSink.m_OnGlobalObjActivatedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -287,9 +287,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjChangedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnGlobalObjChangedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjChanged(IMCEventHandler_OnGlobalObjChangedEventHandler A_1)
+    public void add_OnGlobalObjChanged(IMCEventHandler_OnGlobalObjChangedEventHandler handler)
     {
       lock (this)
       {
@@ -302,16 +302,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjChangedDelegate = A_1;
+        tmpSink.m_OnGlobalObjChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjChangedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjChangedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjChanged(IMCEventHandler_OnGlobalObjChangedEventHandler A_1)
+    public void remove_OnGlobalObjChanged(IMCEventHandler_OnGlobalObjChangedEventHandler handler)
     {
       lock (this)
       {
@@ -323,7 +323,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjChangedDelegate != null) && tmpSink.m_OnGlobalObjChangedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjChangedDelegate != null) && tmpSink.m_OnGlobalObjChangedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -341,10 +341,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjConfiguredDelegate on a new sink, following
+    /// Registers handler as m_OnGlobalObjConfiguredDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjConfigured(IMCEventHandler_OnGlobalObjConfiguredEventHandler A_1)
+    public void add_OnGlobalObjConfigured(IMCEventHandler_OnGlobalObjConfiguredEventHandler handler)
     {
       lock (this)
       {
@@ -357,16 +357,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjConfiguredDelegate = A_1;
+        tmpSink.m_OnGlobalObjConfiguredDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjConfiguredDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjConfiguredDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjConfigured(IMCEventHandler_OnGlobalObjConfiguredEventHandler A_1)
+    public void remove_OnGlobalObjConfigured(IMCEventHandler_OnGlobalObjConfiguredEventHandler handler)
     {
       lock (this)
       {
@@ -378,7 +378,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjConfiguredDelegate != null) && tmpSink.m_OnGlobalObjConfiguredDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjConfiguredDelegate != null) && tmpSink.m_OnGlobalObjConfiguredDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -396,10 +396,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjDeactivatedDelegate on a new sink, following
+    /// Registers handler as m_OnGlobalObjDeactivatedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjDeactivated(IMCEventHandler_OnGlobalObjDeactivatedEventHandler A_1)
+    public void add_OnGlobalObjDeactivated(IMCEventHandler_OnGlobalObjDeactivatedEventHandler handler)
     {
       lock (this)
       {
@@ -412,16 +412,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjDeactivatedDelegate = A_1;
+        tmpSink.m_OnGlobalObjDeactivatedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjDeactivatedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjDeactivatedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjDeactivated(IMCEventHandler_OnGlobalObjDeactivatedEventHandler A_1)
+    public void remove_OnGlobalObjDeactivated(IMCEventHandler_OnGlobalObjDeactivatedEventHandler handler)
     {
       lock (this)
       {
@@ -433,7 +433,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjDeactivatedDelegate != null) && tmpSink.m_OnGlobalObjDeactivatedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjDeactivatedDelegate != null) && tmpSink.m_OnGlobalObjDeactivatedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -451,9 +451,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjStartedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnGlobalObjStartedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjStarted(IMCEventHandler_OnGlobalObjStartedEventHandler A_1)
+    public void add_OnGlobalObjStarted(IMCEventHandler_OnGlobalObjStartedEventHandler handler)
     {
       lock (this)
       {
@@ -466,16 +466,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjStartedDelegate = A_1;
+        tmpSink.m_OnGlobalObjStartedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjStartedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjStartedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjStarted(IMCEventHandler_OnGlobalObjStartedEventHandler A_1)
+    public void remove_OnGlobalObjStarted(IMCEventHandler_OnGlobalObjStartedEventHandler handler)
     {
       lock (this)
       {
@@ -487,7 +487,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjStartedDelegate != null) && tmpSink.m_OnGlobalObjStartedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjStartedDelegate != null) && tmpSink.m_OnGlobalObjStartedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -505,9 +505,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnGlobalObjStoppedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnGlobalObjStoppedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnGlobalObjStopped(IMCEventHandler_OnGlobalObjStoppedEventHandler A_1)
+    public void add_OnGlobalObjStopped(IMCEventHandler_OnGlobalObjStoppedEventHandler handler)
     {
       lock (this)
       {
@@ -520,16 +520,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnGlobalObjStoppedDelegate = A_1;
+        tmpSink.m_OnGlobalObjStoppedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnGlobalObjStoppedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnGlobalObjStoppedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnGlobalObjStopped(IMCEventHandler_OnGlobalObjStoppedEventHandler A_1)
+    public void remove_OnGlobalObjStopped(IMCEventHandler_OnGlobalObjStoppedEventHandler handler)
     {
       lock (this)
       {
@@ -541,7 +541,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnGlobalObjStoppedDelegate != null) && tmpSink.m_OnGlobalObjStoppedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnGlobalObjStoppedDelegate != null) && tmpSink.m_OnGlobalObjStoppedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -559,9 +559,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnLastEventDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnLastEventDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnLastEvent(IMCEventHandler_OnLastEventEventHandler A_1)
+    public void add_OnLastEvent(IMCEventHandler_OnLastEventEventHandler handler)
     {
       lock (this)
       {
@@ -574,16 +574,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnLastEventDelegate = A_1;
+        tmpSink.m_OnLastEventDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnLastEventDelegate equals A_1, as remove_OnCollectorError
+    /// Unadvises the first sink whose m_OnLastEventDelegate equals handler, as remove_OnCollectorError
     /// does.
     /// </summary>
-    public void remove_OnLastEvent(IMCEventHandler_OnLastEventEventHandler A_1)
+    public void remove_OnLastEvent(IMCEventHandler_OnLastEventEventHandler handler)
     {
       lock (this)
       {
@@ -595,7 +595,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnLastEventDelegate != null) && tmpSink.m_OnLastEventDelegate.Equals(A_1))
+          if ((tmpSink.m_OnLastEventDelegate != null) && tmpSink.m_OnLastEventDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -613,9 +613,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnLinkErrorDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnLinkErrorDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnLinkError(IMCEventHandler_OnLinkErrorEventHandler A_1)
+    public void add_OnLinkError(IMCEventHandler_OnLinkErrorEventHandler handler)
     {
       lock (this)
       {
@@ -628,16 +628,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnLinkErrorDelegate = A_1;
+        tmpSink.m_OnLinkErrorDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnLinkErrorDelegate equals A_1, as remove_OnCollectorError
+    /// Unadvises the first sink whose m_OnLinkErrorDelegate equals handler, as remove_OnCollectorError
     /// does.
     /// </summary>
-    public void remove_OnLinkError(IMCEventHandler_OnLinkErrorEventHandler A_1)
+    public void remove_OnLinkError(IMCEventHandler_OnLinkErrorEventHandler handler)
     {
       lock (this)
       {
@@ -649,7 +649,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnLinkErrorDelegate != null) && tmpSink.m_OnLinkErrorDelegate.Equals(A_1))
+          if ((tmpSink.m_OnLinkErrorDelegate != null) && tmpSink.m_OnLinkErrorDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -667,9 +667,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnLinkLockedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnLinkLockedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnLinkLocked(IMCEventHandler_OnLinkLockedEventHandler A_1)
+    public void add_OnLinkLocked(IMCEventHandler_OnLinkLockedEventHandler handler)
     {
       lock (this)
       {
@@ -682,16 +682,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnLinkLockedDelegate = A_1;
+        tmpSink.m_OnLinkLockedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnLinkLockedDelegate equals A_1, as remove_OnCollectorError
+    /// Unadvises the first sink whose m_OnLinkLockedDelegate equals handler, as remove_OnCollectorError
     /// does.
     /// </summary>
-    public void remove_OnLinkLocked(IMCEventHandler_OnLinkLockedEventHandler A_1)
+    public void remove_OnLinkLocked(IMCEventHandler_OnLinkLockedEventHandler handler)
     {
       lock (this)
       {
@@ -703,7 +703,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnLinkLockedDelegate != null) && tmpSink.m_OnLinkLockedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnLinkLockedDelegate != null) && tmpSink.m_OnLinkLockedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -721,9 +721,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnLinkUnlockedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnLinkUnlockedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnLinkUnlocked(IMCEventHandler_OnLinkUnlockedEventHandler A_1)
+    public void add_OnLinkUnlocked(IMCEventHandler_OnLinkUnlockedEventHandler handler)
     {
       lock (this)
       {
@@ -736,16 +736,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnLinkUnlockedDelegate = A_1;
+        tmpSink.m_OnLinkUnlockedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnLinkUnlockedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnLinkUnlockedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnLinkUnlocked(IMCEventHandler_OnLinkUnlockedEventHandler A_1)
+    public void remove_OnLinkUnlocked(IMCEventHandler_OnLinkUnlockedEventHandler handler)
     {
       lock (this)
       {
@@ -757,7 +757,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnLinkUnlockedDelegate != null) && tmpSink.m_OnLinkUnlockedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnLinkUnlockedDelegate != null) && tmpSink.m_OnLinkUnlockedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -775,10 +775,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemConfigurationClosedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemConfigurationClosedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemConfigurationClosed(IMCEventHandler_OnSystemConfigurationClosedEventHandler A_1)
+    public void add_OnSystemConfigurationClosed(IMCEventHandler_OnSystemConfigurationClosedEventHandler handler)
     {
       lock (this)
       {
@@ -791,16 +791,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemConfigurationClosedDelegate = A_1;
+        tmpSink.m_OnSystemConfigurationClosedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemConfigurationClosedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemConfigurationClosedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemConfigurationClosed(IMCEventHandler_OnSystemConfigurationClosedEventHandler A_1)
+    public void remove_OnSystemConfigurationClosed(IMCEventHandler_OnSystemConfigurationClosedEventHandler handler)
     {
       lock (this)
       {
@@ -812,7 +812,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemConfigurationClosedDelegate != null) && tmpSink.m_OnSystemConfigurationClosedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemConfigurationClosedDelegate != null) && tmpSink.m_OnSystemConfigurationClosedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -830,10 +830,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemConfigurationOpenedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemConfigurationOpenedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemConfigurationOpened(IMCEventHandler_OnSystemConfigurationOpenedEventHandler A_1)
+    public void add_OnSystemConfigurationOpened(IMCEventHandler_OnSystemConfigurationOpenedEventHandler handler)
     {
       lock (this)
       {
@@ -846,16 +846,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemConfigurationOpenedDelegate = A_1;
+        tmpSink.m_OnSystemConfigurationOpenedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemConfigurationOpenedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemConfigurationOpenedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemConfigurationOpened(IMCEventHandler_OnSystemConfigurationOpenedEventHandler A_1)
+    public void remove_OnSystemConfigurationOpened(IMCEventHandler_OnSystemConfigurationOpenedEventHandler handler)
     {
       lock (this)
       {
@@ -867,7 +867,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemConfigurationOpenedDelegate != null) && tmpSink.m_OnSystemConfigurationOpenedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemConfigurationOpenedDelegate != null) && tmpSink.m_OnSystemConfigurationOpenedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -885,9 +885,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemErrorDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnSystemErrorDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemError(IMCEventHandler_OnSystemErrorEventHandler A_1)
+    public void add_OnSystemError(IMCEventHandler_OnSystemErrorEventHandler handler)
     {
       lock (this)
       {
@@ -900,16 +900,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemErrorDelegate = A_1;
+        tmpSink.m_OnSystemErrorDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemErrorDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemErrorDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemError(IMCEventHandler_OnSystemErrorEventHandler A_1)
+    public void remove_OnSystemError(IMCEventHandler_OnSystemErrorEventHandler handler)
     {
       lock (this)
       {
@@ -921,7 +921,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemErrorDelegate != null) && tmpSink.m_OnSystemErrorDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemErrorDelegate != null) && tmpSink.m_OnSystemErrorDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -939,9 +939,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemLockedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnSystemLockedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemLocked(IMCEventHandler_OnSystemLockedEventHandler A_1)
+    public void add_OnSystemLocked(IMCEventHandler_OnSystemLockedEventHandler handler)
     {
       lock (this)
       {
@@ -954,16 +954,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemLockedDelegate = A_1;
+        tmpSink.m_OnSystemLockedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemLockedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemLockedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemLocked(IMCEventHandler_OnSystemLockedEventHandler A_1)
+    public void remove_OnSystemLocked(IMCEventHandler_OnSystemLockedEventHandler handler)
     {
       lock (this)
       {
@@ -975,7 +975,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemLockedDelegate != null) && tmpSink.m_OnSystemLockedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemLockedDelegate != null) && tmpSink.m_OnSystemLockedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -993,10 +993,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemLogicallyConnectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemLogicallyConnectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemLogicallyConnected(IMCEventHandler_OnSystemLogicallyConnectedEventHandler A_1)
+    public void add_OnSystemLogicallyConnected(IMCEventHandler_OnSystemLogicallyConnectedEventHandler handler)
     {
       lock (this)
       {
@@ -1009,16 +1009,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemLogicallyConnectedDelegate = A_1;
+        tmpSink.m_OnSystemLogicallyConnectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemLogicallyConnectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemLogicallyConnectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemLogicallyConnected(IMCEventHandler_OnSystemLogicallyConnectedEventHandler A_1)
+    public void remove_OnSystemLogicallyConnected(IMCEventHandler_OnSystemLogicallyConnectedEventHandler handler)
     {
       lock (this)
       {
@@ -1030,7 +1030,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemLogicallyConnectedDelegate != null) && tmpSink.m_OnSystemLogicallyConnectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemLogicallyConnectedDelegate != null) && tmpSink.m_OnSystemLogicallyConnectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1048,10 +1048,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemLogicallyDisconnectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemLogicallyDisconnectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemLogicallyDisconnected(IMCEventHandler_OnSystemLogicallyDisconnectedEventHandler A_1)
+    public void add_OnSystemLogicallyDisconnected(IMCEventHandler_OnSystemLogicallyDisconnectedEventHandler handler)
     {
       lock (this)
       {
@@ -1064,16 +1064,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemLogicallyDisconnectedDelegate = A_1;
+        tmpSink.m_OnSystemLogicallyDisconnectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemLogicallyDisconnectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemLogicallyDisconnectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemLogicallyDisconnected(IMCEventHandler_OnSystemLogicallyDisconnectedEventHandler A_1)
+    public void remove_OnSystemLogicallyDisconnected(IMCEventHandler_OnSystemLogicallyDisconnectedEventHandler handler)
     {
       lock (this)
       {
@@ -1085,7 +1085,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemLogicallyDisconnectedDelegate != null) && tmpSink.m_OnSystemLogicallyDisconnectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemLogicallyDisconnectedDelegate != null) && tmpSink.m_OnSystemLogicallyDisconnectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1103,10 +1103,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemProjectDeselectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemProjectDeselectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemProjectDeselected(IMCEventHandler_OnSystemProjectDeselectedEventHandler A_1)
+    public void add_OnSystemProjectDeselected(IMCEventHandler_OnSystemProjectDeselectedEventHandler handler)
     {
       lock (this)
       {
@@ -1119,16 +1119,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemProjectDeselectedDelegate = A_1;
+        tmpSink.m_OnSystemProjectDeselectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemProjectDeselectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemProjectDeselectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemProjectDeselected(IMCEventHandler_OnSystemProjectDeselectedEventHandler A_1)
+    public void remove_OnSystemProjectDeselected(IMCEventHandler_OnSystemProjectDeselectedEventHandler handler)
     {
       lock (this)
       {
@@ -1140,7 +1140,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemProjectDeselectedDelegate != null) && tmpSink.m_OnSystemProjectDeselectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemProjectDeselectedDelegate != null) && tmpSink.m_OnSystemProjectDeselectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1158,10 +1158,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemProjectSelectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemProjectSelectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemProjectSelected(IMCEventHandler_OnSystemProjectSelectedEventHandler A_1)
+    public void add_OnSystemProjectSelected(IMCEventHandler_OnSystemProjectSelectedEventHandler handler)
     {
       lock (this)
       {
@@ -1174,16 +1174,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemProjectSelectedDelegate = A_1;
+        tmpSink.m_OnSystemProjectSelectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemProjectSelectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemProjectSelectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemProjectSelected(IMCEventHandler_OnSystemProjectSelectedEventHandler A_1)
+    public void remove_OnSystemProjectSelected(IMCEventHandler_OnSystemProjectSelectedEventHandler handler)
     {
       lock (this)
       {
@@ -1195,7 +1195,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemProjectSelectedDelegate != null) && tmpSink.m_OnSystemProjectSelectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemProjectSelectedDelegate != null) && tmpSink.m_OnSystemProjectSelectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1213,9 +1213,9 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemUnlockedDelegate on a new sink, following add_OnCollectorError.
+    /// Registers handler as m_OnSystemUnlockedDelegate on a new sink, following add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemUnlocked(IMCEventHandler_OnSystemUnlockedEventHandler A_1)
+    public void add_OnSystemUnlocked(IMCEventHandler_OnSystemUnlockedEventHandler handler)
     {
       lock (this)
       {
@@ -1228,16 +1228,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemUnlockedDelegate = A_1;
+        tmpSink.m_OnSystemUnlockedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemUnlockedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemUnlockedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemUnlocked(IMCEventHandler_OnSystemUnlockedEventHandler A_1)
+    public void remove_OnSystemUnlocked(IMCEventHandler_OnSystemUnlockedEventHandler handler)
     {
       lock (this)
       {
@@ -1249,7 +1249,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemUnlockedDelegate != null) && tmpSink.m_OnSystemUnlockedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemUnlockedDelegate != null) && tmpSink.m_OnSystemUnlockedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1267,10 +1267,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemVehicleInfoDeselectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemVehicleInfoDeselectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemVehicleInfoDeselected(IMCEventHandler_OnSystemVehicleInfoDeselectedEventHandler A_1)
+    public void add_OnSystemVehicleInfoDeselected(IMCEventHandler_OnSystemVehicleInfoDeselectedEventHandler handler)
     {
       lock (this)
       {
@@ -1283,16 +1283,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemVehicleInfoDeselectedDelegate = A_1;
+        tmpSink.m_OnSystemVehicleInfoDeselectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemVehicleInfoDeselectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemVehicleInfoDeselectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemVehicleInfoDeselected(IMCEventHandler_OnSystemVehicleInfoDeselectedEventHandler A_1)
+    public void remove_OnSystemVehicleInfoDeselected(IMCEventHandler_OnSystemVehicleInfoDeselectedEventHandler handler)
     {
       lock (this)
       {
@@ -1304,7 +1304,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemVehicleInfoDeselectedDelegate != null) && tmpSink.m_OnSystemVehicleInfoDeselectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemVehicleInfoDeselectedDelegate != null) && tmpSink.m_OnSystemVehicleInfoDeselectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1322,10 +1322,10 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// Registers A_1 as m_OnSystemVehicleInfoSelectedDelegate on a new sink, following
+    /// Registers handler as m_OnSystemVehicleInfoSelectedDelegate on a new sink, following
     /// add_OnCollectorError.
     /// </summary>
-    public void add_OnSystemVehicleInfoSelected(IMCEventHandler_OnSystemVehicleInfoSelectedEventHandler A_1)
+    public void add_OnSystemVehicleInfoSelected(IMCEventHandler_OnSystemVehicleInfoSelectedEventHandler handler)
     {
       lock (this)
       {
@@ -1338,16 +1338,16 @@ namespace torneTec.MC3ServerLib
         tmp = 0;
         m_ConnectionPoint.Advise(tmpSink, out tmp);
         tmpSink.m_dwCookie = tmp;
-        tmpSink.m_OnSystemVehicleInfoSelectedDelegate = A_1;
+        tmpSink.m_OnSystemVehicleInfoSelectedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tmpSink);
       }
     }
 
     /// <summary>
-    /// Unadvises the first sink whose m_OnSystemVehicleInfoSelectedDelegate equals A_1, as
+    /// Unadvises the first sink whose m_OnSystemVehicleInfoSelectedDelegate equals handler, as
     /// remove_OnCollectorError does.
     /// </summary>
-    public void remove_OnSystemVehicleInfoSelected(IMCEventHandler_OnSystemVehicleInfoSelectedEventHandler A_1)
+    public void remove_OnSystemVehicleInfoSelected(IMCEventHandler_OnSystemVehicleInfoSelectedEventHandler handler)
     {
       lock (this)
       {
@@ -1359,7 +1359,7 @@ namespace torneTec.MC3ServerLib
         for (i = 0; i < tmpCount; i++)
         {
           IMCEventHandler_SinkHelper tmpSink = (IMCEventHandler_SinkHelper)m_aEventSinkHelpers[i];
-          if ((tmpSink.m_OnSystemVehicleInfoSelectedDelegate != null) && tmpSink.m_OnSystemVehicleInfoSelectedDelegate.Equals(A_1))
+          if ((tmpSink.m_OnSystemVehicleInfoSelectedDelegate != null) && tmpSink.m_OnSystemVehicleInfoSelectedDelegate.Equals(handler))
           {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1377,14 +1377,14 @@ namespace torneTec.MC3ServerLib
     }
 
     /// <summary>
-    /// A_1 must implement IConnectionPointContainer, or the cast throws InvalidCastException.
+    /// connectionPointContainer must implement IConnectionPointContainer, or the cast throws InvalidCastException.
     /// Nothing is looked up here; the connection point is found only on the first add.
     /// </summary>
-    public IMCEventHandler_EventProvider(Object A_1)
+    public IMCEventHandler_EventProvider(Object connectionPointContainer)
     {
       // Only a weak reference is kept, without resurrection tracking, so the source can be
       // collected while handlers are still registered. Init needs the source to be alive.
-      m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)A_1,false);
+      m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)connectionPointContainer,false);
     }
 
     public void Dispose()
