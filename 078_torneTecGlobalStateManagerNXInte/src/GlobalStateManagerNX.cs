@@ -52,12 +52,12 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public _GlobalStateManagerEvents_EventProvider(object A_1)
+        public _GlobalStateManagerEvents_EventProvider(object connectionPointContainer)
         {
             // The container is held through a weak reference, so this provider does not keep the
             // COM object alive. Init casts the Target, which becomes null once the object has been
             // collected.
-            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
             return;
         }
 
@@ -155,7 +155,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void add_AdviseForNotification(IGlobalNotifyCCPoint_AdviseForNotificationEventHandler A_1)
+        public void add_AdviseForNotification(IGlobalNotifyCCPoint_AdviseForNotificationEventHandler handler)
         {
             IGlobalNotifyCCPoint_SinkHelper aSinkHelper;
             int dwCookie;
@@ -182,7 +182,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                 // block.
                 this.m_ConnectionPoint.Advise(aSinkHelper, out dwCookie);
                 aSinkHelper.m_dwCookie = dwCookie;
-                aSinkHelper.m_AdviseForNotificationDelegate = A_1;
+                aSinkHelper.m_AdviseForNotificationDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aSinkHelper);
             }
             finally
@@ -195,7 +195,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void remove_AdviseForNotification(IGlobalNotifyCCPoint_AdviseForNotificationEventHandler A_1)
+        public void remove_AdviseForNotification(IGlobalNotifyCCPoint_AdviseForNotificationEventHandler handler)
         {
             int aItemsCount;
             int i;
@@ -215,11 +215,11 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                         do
                         {
                             aTmpSinkHelper = (IGlobalNotifyCCPoint_SinkHelper)this.m_aEventSinkHelpers[i];
-                            // Only the first helper whose delegate equals A_1 is removed, so a
+                            // Only the first helper whose delegate equals handler is removed, so a
                             // handler added twice needs two remove calls. Helpers registered for
                             // the other event on this connection point carry a null delegate here
                             // and are skipped.
-                            if (aTmpSinkHelper.m_AdviseForNotificationDelegate != null && aTmpSinkHelper.m_AdviseForNotificationDelegate.Equals(A_1))
+                            if (aTmpSinkHelper.m_AdviseForNotificationDelegate != null && aTmpSinkHelper.m_AdviseForNotificationDelegate.Equals(handler))
                             {
                                 // RemoveAt shifts the later items down, but the loop breaks right
                                 // after, so the stale index and the count captured before removal
@@ -262,7 +262,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void add_UnadviseNotification(IGlobalNotifyCCPoint_UnadviseNotificationEventHandler A_1)
+        public void add_UnadviseNotification(IGlobalNotifyCCPoint_UnadviseNotificationEventHandler handler)
         {
             IGlobalNotifyCCPoint_SinkHelper aSinkHelper;
             int dwCookie;
@@ -279,7 +279,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                 dwCookie = 0;
                 this.m_ConnectionPoint.Advise(aSinkHelper, out dwCookie);
                 aSinkHelper.m_dwCookie = dwCookie;
-                aSinkHelper.m_UnadviseNotificationDelegate = A_1;
+                aSinkHelper.m_UnadviseNotificationDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aSinkHelper);
             }
             finally
@@ -292,7 +292,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void remove_UnadviseNotification(IGlobalNotifyCCPoint_UnadviseNotificationEventHandler A_1)
+        public void remove_UnadviseNotification(IGlobalNotifyCCPoint_UnadviseNotificationEventHandler handler)
         {
             int aItemsCount;
             int i;
@@ -310,7 +310,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                         do
                         {
                             aTmpSinkHelper = (IGlobalNotifyCCPoint_SinkHelper)this.m_aEventSinkHelpers[i];
-                            if (aTmpSinkHelper.m_UnadviseNotificationDelegate != null && aTmpSinkHelper.m_UnadviseNotificationDelegate.Equals(A_1))
+                            if (aTmpSinkHelper.m_UnadviseNotificationDelegate != null && aTmpSinkHelper.m_UnadviseNotificationDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(aTmpSinkHelper.m_dwCookie);
@@ -342,11 +342,11 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public IGlobalNotifyCCPoint_EventProvider(object A_1)
+        public IGlobalNotifyCCPoint_EventProvider(object connectionPointContainer)
         {
-            // The cast throws at once if A_1 is not a connection point container, before any
+            // The cast throws at once if connectionPointContainer is not a connection point container, before any
             // subscription is tried.
-            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
             return;
         }
 
@@ -433,7 +433,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void add_AdviseForState(IGlobalStateCCPoint_AdviseForStateEventHandler A_1)
+        public void add_AdviseForState(IGlobalStateCCPoint_AdviseForStateEventHandler handler)
         {
             IGlobalStateCCPoint_SinkHelper aSinkHelper;
             int dwCookie;
@@ -452,7 +452,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                 dwCookie = 0;
                 this.m_ConnectionPoint.Advise(aSinkHelper, out dwCookie);
                 aSinkHelper.m_dwCookie = dwCookie;
-                aSinkHelper.m_AdviseForStateDelegate = A_1;
+                aSinkHelper.m_AdviseForStateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aSinkHelper);
             }
             finally
@@ -465,7 +465,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void remove_AdviseForState(IGlobalStateCCPoint_AdviseForStateEventHandler A_1)
+        public void remove_AdviseForState(IGlobalStateCCPoint_AdviseForStateEventHandler handler)
         {
             int aItemsCount;
             int i;
@@ -483,7 +483,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                         do
                         {
                             aTmpSinkHelper = (IGlobalStateCCPoint_SinkHelper)this.m_aEventSinkHelpers[i];
-                            if (aTmpSinkHelper.m_AdviseForStateDelegate != null && aTmpSinkHelper.m_AdviseForStateDelegate.Equals(A_1))
+                            if (aTmpSinkHelper.m_AdviseForStateDelegate != null && aTmpSinkHelper.m_AdviseForStateDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(aTmpSinkHelper.m_dwCookie);
@@ -517,7 +517,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void add_UnadviseState(IGlobalStateCCPoint_UnadviseStateEventHandler A_1)
+        public void add_UnadviseState(IGlobalStateCCPoint_UnadviseStateEventHandler handler)
         {
             IGlobalStateCCPoint_SinkHelper aSinkHelper;
             int dwCookie;
@@ -534,7 +534,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                 dwCookie = 0;
                 this.m_ConnectionPoint.Advise(aSinkHelper, out dwCookie);
                 aSinkHelper.m_dwCookie = dwCookie;
-                aSinkHelper.m_UnadviseStateDelegate = A_1;
+                aSinkHelper.m_UnadviseStateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aSinkHelper);
             }
             finally
@@ -547,7 +547,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public void remove_UnadviseState(IGlobalStateCCPoint_UnadviseStateEventHandler A_1)
+        public void remove_UnadviseState(IGlobalStateCCPoint_UnadviseStateEventHandler handler)
         {
             int aItemsCount;
             int i;
@@ -565,7 +565,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
                         do
                         {
                             aTmpSinkHelper = (IGlobalStateCCPoint_SinkHelper)this.m_aEventSinkHelpers[i];
-                            if (aTmpSinkHelper.m_UnadviseStateDelegate != null && aTmpSinkHelper.m_UnadviseStateDelegate.Equals(A_1))
+                            if (aTmpSinkHelper.m_UnadviseStateDelegate != null && aTmpSinkHelper.m_UnadviseStateDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(aTmpSinkHelper.m_dwCookie);
@@ -597,9 +597,9 @@ namespace torneTec.GlobalStateManagerNXInternalLib
             return;
         }
 
-        public IGlobalStateCCPoint_EventProvider(object A_1)
+        public IGlobalStateCCPoint_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
             return;
         }
 
