@@ -1,4 +1,4 @@
-// The control declares IStyleConnector (VariableSelectionControl.4.cs); its xaml (written plain,
+// The control declares IStyleConnector (VariableSelectionControl.EventHandlers.cs); its xaml (written plain,
 // src/VariableSelectionControl.xaml) connects no styles, so the markup compiler does not generate this member.
 using System.ComponentModel;
 using System.Windows.Markup;

@@ -581,7 +581,7 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationEditor.Core.ExportedTyp
     }
 }
 
-// Imported by Internal/RunnableCreator.4.cs and Internal/SwcCreator.cs (global namespaces of the other version's helpers).
+// Imported by Internal/RunnableCreator.SwcTriggerEventsAndDataAccesses.cs and Internal/SwcCreator.cs (global namespaces of the other version's helpers).
 namespace LiteralModel
 {
     internal static class NamespaceMarker

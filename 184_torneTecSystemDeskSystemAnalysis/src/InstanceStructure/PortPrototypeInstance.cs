@@ -1,4 +1,4 @@
-// The members EcuSystemGenerator.5.cs reads on a connection strategy and its start port that no file of this folder
+// The members EcuSystemGenerator.Mappings.cs reads on a connection strategy and its start port that no file of this folder
 // holds: the start port under the name PortInstance, the port prototype in its instance context (PortPrototype) and the
 // search up that context (FindParentFromIref).
 namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure

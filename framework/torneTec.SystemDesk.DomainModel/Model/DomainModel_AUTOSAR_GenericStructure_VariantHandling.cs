@@ -58,12 +58,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandli
     {
     }
 
-    /// <summary>The entity class of a data variation point; named by an alias in 184 (EcuSystemGenerator.10.cs).</summary>
+    /// <summary>The entity class of a data variation point; named by an alias in 184 (EcuSystemGenerator.VariationPoints.cs).</summary>
     public partial class DataVariationPoint
     {
     }
 
-    /// <summary>The entity class of the variant of an implementation data type; named by an alias in 184 (EcuSystemGenerator.10.cs).</summary>
+    /// <summary>The entity class of the variant of an implementation data type; named by an alias in 184 (EcuSystemGenerator.VariationPoints.cs).</summary>
     public partial class VariantImplementationDataType
     {
     }

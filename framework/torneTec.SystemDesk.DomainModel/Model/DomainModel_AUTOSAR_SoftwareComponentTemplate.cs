@@ -54,7 +54,7 @@ using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.Imple
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate
 {
-    /// <summary>The entity class of an implementation data type; named by an alias in 184 (EcuSystemGenerator.10.cs).</summary>
+    /// <summary>The entity class of an implementation data type; named by an alias in 184 (EcuSystemGenerator.VariationPoints.cs).</summary>
     public partial class ImplementationDataType
     {
     }

@@ -1,6 +1,6 @@
 lexer grammar A2LLexer;
 
-// ASAM MCD-2 MC (ASAP2) lexer, written from the token constants, modes and actions of A2LLexer.cs / A2LLexer.2.cs.
+// ASAM MCD-2 MC (ASAP2) lexer, written from the token constants, modes and actions of A2LLexer.cs / A2LLexer.Actions.cs.
 
 // The token order fixes the token numbers; the fragment and rule order fixes the rule indexes the actions use.
 

@@ -27,7 +27,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
 namespace torneTec.Common.BusData.Importer.Importer.Autosar
 {
     /// <summary>
-    /// The separator of an element path, which AutosarImporter_19_03.7.cs reads as `IBusEntity.ElementPathSeparator` (a static member of
+    /// The separator of an element path, which AutosarImporter_19_03.AdaptiveImportPostProcessing.cs reads as `IBusEntity.ElementPathSeparator` (a static member of
     /// the model's interface, which .NET Framework interfaces cannot hold; the file names this class under that name).
     /// </summary>
     internal static class BusEntityPath

@@ -1,5 +1,5 @@
 // The interfaces of the wildcard and variable-type filter dialog providers, which the control
-// creates (VariableSelectionControl.3.xaml.cs, .4.cs) and no file declares; written from the providers' public members,
+// creates (VariableSelectionControl.MenuStateAndViewLayout.cs, .EventHandlers.cs) and no file declares; written from the providers' public members,
 // beside IVbFilterEditDialogProvider.
 using System.Runtime.InteropServices;
 using torneTec.ControlDesk.VariablesManagement.FilterFramework;

@@ -2,7 +2,7 @@ using torneTec.Common.BusData.Model.Interfaces;
 
 namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper
 {
-    // The defining declarations of the LIN mapping parts (Converter.18.cs implements them; their generated declarations are not in the folder).
+    // The defining declarations of the LIN mapping parts (Converter.FillLinElements.cs implements them; their generated declarations are not in the folder).
     internal partial class Converter
     {
         partial void ConnectAndFillElement(ILINECUConnector element);

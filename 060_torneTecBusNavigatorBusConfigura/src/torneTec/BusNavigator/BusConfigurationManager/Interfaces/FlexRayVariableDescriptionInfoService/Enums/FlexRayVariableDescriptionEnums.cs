@@ -1,6 +1,6 @@
 // Parts of this assembly that ConverterHelper names and no folder holds: the byte orders and data types of a FlexRay variable
 // description (the Fx constants of the FlexRay variable description info service); the transformation node of a mux switch,
-// MuxSignal, stands with the other nodes in TransformationModel.Added.cs.
+// MuxSignal, stands with the other nodes in TransformationNodes.cs.
 namespace torneTec.BusNavigator.BusConfigurationManager.Interfaces.FlexRayVariableDescriptionInfoService.Enums
 {
     public enum FxByteOrderConstants { vdbocUnspecified, vdbocIntel, vdbocPritatro }
