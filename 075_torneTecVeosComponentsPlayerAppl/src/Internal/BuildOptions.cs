@@ -49,46 +49,46 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal
             // The whole section is rewritten, so removed containers or imported files must not
             // survive as stale indexed keys.
             this.WriteSettings.ClearSection(UserSettingsConstants.Section_BuildOptionSettings);
-            var num1 = 0;
-            foreach (var str1 in osaFiles)
+            var osaFileIndex = 0;
+            foreach (var osaFile in osaFiles)
             {
                 var customFiles = new Dictionary<string, string>();
-                var str3 = str1.osaFilePath;
-                this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_" + num1, str3);
-                var num4 = 0;
-                foreach (var importFile in str1.importFiles)
+                var osaFilePath = osaFile.osaFilePath;
+                this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_" + osaFileIndex, osaFilePath);
+                var importFileIndex = 0;
+                foreach (var importFile in osaFile.importFiles)
                 {
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_" + num1 + "_" + num4, importFile.importFilePath);
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_BuildDirectory_" + num1 + "_" + num4, importFile.buildOption?.BuildDirectory);
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_ApplicationProcessName_" + num1 + "_" + num4, importFile.buildOption?.ApplicationProcessName);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_" + osaFileIndex + "_" + importFileIndex, importFile.importFilePath);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_BuildDirectory_" + osaFileIndex + "_" + importFileIndex, importFile.buildOption?.BuildDirectory);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_ApplicationProcessName_" + osaFileIndex + "_" + importFileIndex, importFile.buildOption?.ApplicationProcessName);
                     // A missing build option is stored as "False" so the reader always finds a
                     // parseable flag.
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_StrictContainerVersionCheck_" + num1 + "_" + num4, (importFile.buildOption != null && importFile.buildOption.StrictContainerVersionCheck).ToString());
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_CCompilerOptions_" + num1 + "_" + num4, importFile.buildOption?.CCompilerOptions);
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_CppCompilerOptions_" + num1 + "_" + num4, importFile.buildOption?.CppCompilerOptions);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_StrictContainerVersionCheck_" + osaFileIndex + "_" + importFileIndex, (importFile.buildOption != null && importFile.buildOption.StrictContainerVersionCheck).ToString());
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_CCompilerOptions_" + osaFileIndex + "_" + importFileIndex, importFile.buildOption?.CCompilerOptions);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_CppCompilerOptions_" + osaFileIndex + "_" + importFileIndex, importFile.buildOption?.CppCompilerOptions);
                     IWriteSettings writeSettings1 = this.WriteSettings;
                     var buildOptionSettings1 = UserSettingsConstants.Section_BuildOptionSettings;
-                    var str4 = "OsaFilePath_AssignPortsAutomatically_" + num1 + "_" + num4;
+                    var assignPortsKey = "OsaFilePath_AssignPortsAutomatically_" + osaFileIndex + "_" + importFileIndex;
                     var option = importFile.buildOption;
                     // With no build option this writes an empty string, not "False", because the
                     // nullable bool formats as empty.
-                    var str5 = (option?.AssignPortsAutomatically).ToString();
-                    writeSettings1.WriteString(buildOptionSettings1, str4, str5);
+                    var assignPortsValue = (option?.AssignPortsAutomatically).ToString();
+                    writeSettings1.WriteString(buildOptionSettings1, assignPortsKey, assignPortsValue);
                     // The step size key is written only when a value exists, so readers must treat
                     // a missing key as no step size.
                     if (importFile.buildOption?.StepSize != null)
                     {
                         IWriteSettings writeSettings2 = this.WriteSettings;
                         var buildOptionSettings2 = UserSettingsConstants.Section_BuildOptionSettings;
-                        var str6 = "OsaFilePath_StepSize_" + num1 + "_" + num4;
+                        var stepSizeKey = "OsaFilePath_StepSize_" + osaFileIndex + "_" + importFileIndex;
                         var nullable1 = importFile.buildOption?.StepSize;
-                        var num6 = nullable1.Value;
-                        writeSettings2.WriteFloat64(buildOptionSettings2, str6, num6);
+                        var stepSize = nullable1.Value;
+                        writeSettings2.WriteFloat64(buildOptionSettings2, stepSizeKey, stepSize);
                     }
                     if (importFile.buildOption?.FmiLayeredStandardXcpSettings != null)
-                        this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_LayeredStandard_" + num1 + "_" + num4, importFile.buildOption?.FmiLayeredStandardXcpSettings.LayeredStandardString);
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_EnableTestAccess_" + num1 + "_" + num4, (importFile.buildOption != null && importFile.buildOption.EnableTestAccess).ToString());
-                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_OsiWrapper_" + num1 + "_" + num4, (importFile.buildOption != null && importFile.buildOption.OsiWrapper).ToString());
+                        this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_LayeredStandard_" + osaFileIndex + "_" + importFileIndex, importFile.buildOption?.FmiLayeredStandardXcpSettings.LayeredStandardString);
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_EnableTestAccess_" + osaFileIndex + "_" + importFileIndex, (importFile.buildOption != null && importFile.buildOption.EnableTestAccess).ToString());
+                    this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, "OsaFilePath_OsiWrapper_" + osaFileIndex + "_" + importFileIndex, (importFile.buildOption != null && importFile.buildOption.OsiWrapper).ToString());
                     // Additional files are collected only for imported files that have a build
                     // option, keyed as container, import and file index, for example
                     // AdditionalFile_2_0_3.
@@ -99,16 +99,16 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal
                             filePath = filePath,
                             index = index
                         }))
-                            customFiles["AdditionalFile_" + num1 + "_" + num4 + "_" + valueTuple.index] = valueTuple.filePath;
+                            customFiles["AdditionalFile_" + osaFileIndex + "_" + importFileIndex + "_" + valueTuple.index] = valueTuple.filePath;
                     }
-                    ++num4;
+                    ++importFileIndex;
                 }
                 // The additional files of each container go to their own store, whose path is
                 // recorded under the container index.
-                var str7 = AdditionalFilesReaderWriter.GetPathForAdditionalFilesPath(num1);
-                this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, BuildOptions.GetKeyForAdditionalFiles(num1), str7);
-                AdditionalFilesReaderWriter.WriteAdditionalFiles(str7, customFiles);
-                ++num1;
+                var additionalFilesPath = AdditionalFilesReaderWriter.GetPathForAdditionalFilesPath(osaFileIndex);
+                this.WriteSettings.WriteString(UserSettingsConstants.Section_BuildOptionSettings, BuildOptions.GetKeyForAdditionalFiles(osaFileIndex), additionalFilesPath);
+                AdditionalFilesReaderWriter.WriteAdditionalFiles(additionalFilesPath, customFiles);
+                ++osaFileIndex;
             }
             // Settings are saved right away, so each call to this method writes to storage.
             PlayerApplicationControllerPart.PlayerApplicationController.SaveSettings.Save();
