@@ -570,18 +570,18 @@ internal class GlobalSearchAdapter : IGlobalSearchAdapter
             return array[0];
         }
         DrawingGroup drawingGroup = new DrawingGroup();
-        double num = 16.0;
-        double num2 = 16.0;
+        double height = 16.0;
+        double width = 16.0;
         BitmapSource bitmapSource = array[0];
         if (bitmapSource != null)
         {
-            num = bitmapSource.PixelHeight;
-            num2 = bitmapSource.PixelWidth;
-            drawingGroup.Children.Add(new ImageDrawing(bitmapSource, new System.Windows.Rect(0.0, 0.0, num2, num)));
+            height = bitmapSource.PixelHeight;
+            width = bitmapSource.PixelWidth;
+            drawingGroup.Children.Add(new ImageDrawing(bitmapSource, new System.Windows.Rect(0.0, 0.0, width, height)));
         }
         foreach (BitmapSource item in array.Skip(1))
         {
-            drawingGroup.Children.Add(new ImageDrawing(item, new System.Windows.Rect(0.0, 0.0, num2, num)));
+            drawingGroup.Children.Add(new ImageDrawing(item, new System.Windows.Rect(0.0, 0.0, width, height)));
         }
         return new DrawingImage(drawingGroup);
     }

@@ -16,26 +16,26 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
 
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            bool flag = false;
-            foreach (object item in values.Take(NumberOfHasChangesProperties))
+            bool hasChanges = false;
+            foreach (object hasChangesValue in values.Take(NumberOfHasChangesProperties))
             {
                 // Unset values come from unresolved bindings and count as false.
-                if (item != DependencyProperty.UnsetValue)
+                if (hasChangesValue != DependencyProperty.UnsetValue)
                 {
-                    flag |= System.Convert.ToBoolean(item);
+                    hasChanges |= System.Convert.ToBoolean(hasChangesValue);
                 }
             }
 
-            bool flag2 = false;
-            foreach (object item2 in values.Skip(NumberOfHasChangesProperties))
+            bool hasErrors = false;
+            foreach (object errorValue in values.Skip(NumberOfHasChangesProperties))
             {
-                if (item2 != DependencyProperty.UnsetValue)
+                if (errorValue != DependencyProperty.UnsetValue)
                 {
-                    flag2 |= System.Convert.ToBoolean(item2);
+                    hasErrors |= System.Convert.ToBoolean(errorValue);
                 }
             }
 
-            return flag && !flag2;
+            return hasChanges && !hasErrors;
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)

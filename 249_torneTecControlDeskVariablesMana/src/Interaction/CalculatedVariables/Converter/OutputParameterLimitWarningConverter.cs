@@ -16,24 +16,24 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             CalculatedVariableViewModel viewModel = (CalculatedVariableViewModel)values[0];
-            string text = (string)values[2];
-            string text2 = (string)values[3];
-            double num = System.Convert.ToDouble(values[4]);
-            double num2 = System.Convert.ToDouble(values[5]);
+            string weakMinText = (string)values[2];
+            string weakMaxText = (string)values[3];
+            double fallbackMin = System.Convert.ToDouble(values[4]);
+            double fallbackMax = System.Convert.ToDouble(values[5]);
             // Empty or non-numeric weak text falls back, e.g. text "" with fallback -10 gives -10.
-            double num3 = num;
-            if (!string.IsNullOrEmpty(text) && double.TryParse(text, out var result))
+            double minimum = fallbackMin;
+            if (!string.IsNullOrEmpty(weakMinText) && double.TryParse(weakMinText, out var parsedMin))
             {
-                num3 = result;
+                minimum = parsedMin;
             }
 
-            double num4 = num2;
-            if (!string.IsNullOrEmpty(text2) && double.TryParse(text2, out var result2))
+            double maximum = fallbackMax;
+            if (!string.IsNullOrEmpty(weakMaxText) && double.TryParse(weakMaxText, out var parsedMax))
             {
-                num4 = result2;
+                maximum = parsedMax;
             }
 
-            Range<NumericVariant> calculatedVariableRange = new Range<NumericVariant>((NumericVariant)num3, (NumericVariant)num4);
+            Range<NumericVariant> calculatedVariableRange = new Range<NumericVariant>((NumericVariant)minimum, (NumericVariant)maximum);
             // The warning stays hidden while every valid output's weak limits (hard limits if it
             // has no weak limits) lie inside the calculated variable's range. Outputs without
             // limits pass.

@@ -13,50 +13,50 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
 
         private protected override ValidationResult Validate(CalculatedVariableViewModel viewModel)
         {
-            (double num, double num2) hardLimits = GetHardLimits(viewModel.TypeDefinition);
-            double item = hardLimits.num;
-            double item2 = hardLimits.num2;
-            string? text = (IsMinimum ? viewModel.MinWeak : viewModel.MaxWeak);
-            string? text2 = (IsMinimum ? viewModel.MaxWeak : viewModel.MinWeak);
+            (double lowerHardLimit, double upperHardLimit) hardLimits = GetHardLimits(viewModel.TypeDefinition);
+            double lowerHardLimit = hardLimits.lowerHardLimit;
+            double upperHardLimit = hardLimits.upperHardLimit;
+            string? limitText = (IsMinimum ? viewModel.MinWeak : viewModel.MaxWeak);
+            string? oppositeLimitText = (IsMinimum ? viewModel.MaxWeak : viewModel.MinWeak);
             // Having no weak limits at all is valid, but once one is set, both must be set.
-            if (text == null && text2 == null)
+            if (limitText == null && oppositeLimitText == null)
             {
                 return ValidationResult.ValidResult;
             }
 
-            if (text == null)
+            if (limitText == null)
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsEmpty);
             }
 
-            if (!double.TryParse(text, out var result))
+            if (!double.TryParse(limitText, out var limit))
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsNotANumber);
             }
 
-            if (result < item)
+            if (limit < lowerHardLimit)
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsWeakGreaterMinHard);
             }
 
-            if (result > item2)
+            if (limit > upperHardLimit)
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsWeakLesserMaxHard);
             }
 
             // An opposite limit that does not parse is reported by its own rule, so it is not
             // compared here.
-            if (text2 == null || !double.TryParse(text2, out var result2))
+            if (oppositeLimitText == null || !double.TryParse(oppositeLimitText, out var oppositeLimit))
             {
                 return ValidationResult.ValidResult;
             }
 
-            if (IsMinimum && result > result2)
+            if (IsMinimum && limit > oppositeLimit)
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsMinLesserMax);
             }
 
-            if (!IsMinimum && result < result2)
+            if (!IsMinimum && limit < oppositeLimit)
             {
                 return new ValidationResult(isValid: false, DialogStrings.ValidationLimitsMaxGreaterMin);
             }
