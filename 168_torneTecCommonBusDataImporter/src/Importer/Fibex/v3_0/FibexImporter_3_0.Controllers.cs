@@ -475,9 +475,9 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                                             // The startup and sync flags are set even when the
                                             // slot id does not parse. In that case PKeySlotId
                                             // keeps its previous value.
-                                            if (BusDataImporterNumbers.TryParseInt32(childNode.FirstChild.InnerText, out int num1))
+                                            if (BusDataImporterNumbers.TryParseInt32(childNode.FirstChild.InnerText, out int startupSyncSlotId))
                                             {
-                                                p.PKeySlotId = num1;
+                                                p.PKeySlotId = startupSyncSlotId;
                                             }
                                             p.PKeySlotUsedForStartup = true;
                                             p.PKeySlotUsedForSync = true;
@@ -501,15 +501,15 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                                 }
                                 break;
                             case "MAX-DYNAMIC-PAYLOAD-LENGTH":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num2))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int payloadLengthDynMax))
                                 {
-                                    p.PPayloadLengthDynMax = num2;
+                                    p.PPayloadLengthDynMax = payloadLengthDynMax;
                                 }
                                 break;
                             case "CLUSTER-DRIFT-DAMPING":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num3))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int clusterDriftDamping))
                                 {
-                                    p.PClusterDriftDamping = num3;
+                                    p.PClusterDriftDamping = clusterDriftDamping;
                                 }
                                 break;
                             case "ALLOW-HALT-DUE-TO-CLOCK":
@@ -521,69 +521,69 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                                 }
                                 break;
                             case "ALLOW-PASSIVE-TO-ACTIVE":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num4))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int allowPassiveToActive))
                                 {
-                                    p.PAllowPassiveToActive = num4;
+                                    p.PAllowPassiveToActive = allowPassiveToActive;
                                 }
                                 break;
                             case "MAX-DRIFT":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num5))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int maxDrift))
                                 {
-                                    p.PdMaxDrift = num5;
+                                    p.PdMaxDrift = maxDrift;
                                 }
                                 break;
                             case "EXTERN-OFFSET-CORRECTION":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num6))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int externOffsetCorrection))
                                 {
-                                    p.PExternOffsetCorrection = num6;
+                                    p.PExternOffsetCorrection = externOffsetCorrection;
                                 }
                                 break;
                             case "EXTERN-RATE-CORRECTION":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num7))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int externRateCorrection))
                                 {
-                                    p.PExternRateCorrection = num7;
+                                    p.PExternRateCorrection = externRateCorrection;
                                 }
                                 break;
                             case "LATEST-TX":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num8))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int latestTx))
                                 {
-                                    p.PLatestTx = num8;
+                                    p.PLatestTx = latestTx;
                                 }
                                 break;
                             case "MICRO-PER-CYCLE":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num9))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int microPerCycle))
                                 {
-                                    p.PMicroPerCycle = num9;
+                                    p.PMicroPerCycle = microPerCycle;
                                 }
                                 break;
                             case "OFFSET-CORRECTION-OUT":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num10))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int offsetCorrectionOut))
                                 {
-                                    p.POffsetCorrectionOut = num10;
+                                    p.POffsetCorrectionOut = offsetCorrectionOut;
                                 }
                                 break;
                             case "RATE-CORRECTION-OUT":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num11))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int rateCorrectionOut))
                                 {
-                                    p.PRateCorrectionOut = num11;
+                                    p.PRateCorrectionOut = rateCorrectionOut;
                                 }
                                 break;
                             case "DELAY-COMPENSATION-A":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num12))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int delayCompensationA))
                                 {
-                                    p.PDelayCompensationA = num12;
+                                    p.PDelayCompensationA = delayCompensationA;
                                 }
                                 break;
                             case "DELAY-COMPENSATION-B":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num13))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int delayCompensationB))
                                 {
-                                    p.PDelayCompensationB = num13;
+                                    p.PDelayCompensationB = delayCompensationB;
                                 }
                                 break;
                             case "WAKE-UP-PATTERN":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num14))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int wakeupPattern))
                                 {
-                                    p.PWakeupPattern = num14;
+                                    p.PWakeupPattern = wakeupPattern;
                                 }
                                 break;
                             case "MICRO-PER-MACRO-NOM":
@@ -606,51 +606,51 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                                 }
                                 break;
                             case "LISTEN-TIMEOUT":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num15))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int listenTimeout))
                                 {
-                                    p.PdListenTimeout = num15;
+                                    p.PdListenTimeout = listenTimeout;
                                 }
                                 break;
                             case "MACRO-INITIAL-OFFSET-A":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num16))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int macroInitialOffsetA))
                                 {
-                                    p.PMacroInitialOffsetA = num16;
+                                    p.PMacroInitialOffsetA = macroInitialOffsetA;
                                 }
                                 break;
                             case "MACRO-INITIAL-OFFSET-B":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num17))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int macroInitialOffsetB))
                                 {
-                                    p.PMacroInitialOffsetB = num17;
+                                    p.PMacroInitialOffsetB = macroInitialOffsetB;
                                 }
                                 break;
                             case "MICRO-INITIAL-OFFSET-A":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num18))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int microInitialOffsetA))
                                 {
-                                    p.PMicroInitialOffsetA = num18;
+                                    p.PMicroInitialOffsetA = microInitialOffsetA;
                                 }
                                 break;
                             case "MICRO-INITIAL-OFFSET-B":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num19))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int microInitialOffsetB))
                                 {
-                                    p.PMicroInitialOffsetB = num19;
+                                    p.PMicroInitialOffsetB = microInitialOffsetB;
                                 }
                                 break;
                             case "ACCEPTED-STARTUP-RANGE":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num20))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int acceptedStartupRange))
                                 {
-                                    p.PdAcceptedStartupRange = num20;
+                                    p.PdAcceptedStartupRange = acceptedStartupRange;
                                 }
                                 break;
                             case "DECODING-CORRECTION":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num21))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int decodingCorrection))
                                 {
-                                    p.PDecodingCorrection = num21;
+                                    p.PDecodingCorrection = decodingCorrection;
                                 }
                                 break;
                             case "SAMPLES-PER-MICROTICK":
-                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int num22))
+                                if (BusDataImporterNumbers.TryParseInt32(childNode.InnerText, out int samplesPerMicrotick))
                                 {
-                                    p.PSamplesPerMicrotick = num22;
+                                    p.PSamplesPerMicrotick = samplesPerMicrotick;
                                 }
                                 break;
                             case "SINGLE-SLOT-ENABLED":
