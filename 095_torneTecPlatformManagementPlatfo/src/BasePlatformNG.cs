@@ -273,54 +273,54 @@ namespace torneTec.PlatformManagement.PlatformObjects
 		protected virtual object GetPlatformInformationInternal(
 		  PlatformInformation poInformation)
 		{
-			object obj1;
+			object information;
 			switch (poInformation)
 			{
 				case PlatformInformation.Name:
-					obj1 = PlatformNameInternal;
+					information = PlatformNameInternal;
 					break;
 				case PlatformInformation.PlatformType:
-					obj1 = PlatformTypeInternal;
+					information = PlatformTypeInternal;
 					break;
 				case PlatformInformation.BootstatusExtended:
 				case PlatformInformation.RealTimeApplicationSupport:
 					// Both queries default to 0 unless the extension can answer them.
-					obj1 = 0;
+					information = 0;
 					IPlatformInformation associatedExtension = this.AssociatedExtension as IPlatformInformation;
 					if (associatedExtension != null && associatedExtension.HasPlatformInformation(poInformation))
 					{
-						obj1 = associatedExtension.GetPlatformInformation(poInformation);
+						information = associatedExtension.GetPlatformInformation(poInformation);
 						break;
 					}
 					break;
 				case PlatformInformation.ExperimentName:
-					obj1 = string.Empty;
+					information = string.Empty;
 					if (AssociatedExtension != null)
 					{
-						obj1 = AssociatedExtension.PoExperimentName;
+						information = AssociatedExtension.PoExperimentName;
 						break;
 					}
 					break;
 				case PlatformInformation.PlugState:
 					// This is true for any PlugState whose integer value is nonzero.
-					obj1 = Convert.ToBoolean((int)PlugStateInternal);
+					information = Convert.ToBoolean((int)PlugStateInternal);
 					break;
 				case PlatformInformation.SerialNumber:
-					obj1 = SerialNumberInternal;
+					information = SerialNumberInternal;
 					break;
 				case PlatformInformation.DisplayName:
-					obj1 = string.Empty;
+					information = string.Empty;
 					if (AssociatedExtension != null)
 					{
-						obj1 = AssociatedExtension.PoDisplayName;
+						information = AssociatedExtension.PoDisplayName;
 						break;
 					}
 					break;
 				default:
-					obj1 = null;
+					information = null;
 					break;
 			}
-			return obj1;
+			return information;
 		}
 
 		protected virtual bool HasPlatformInformationInternal(
@@ -1643,12 +1643,12 @@ namespace torneTec.PlatformManagement.PlatformObjects
 							IHardwareProperty hardwareProperty = HardwarePropertyFactory.GetNew(property.Value, null, null);
 							XmlNode node = parentNode.OwnerDocument.CreateNode(XmlNodeType.Element, supportInfoProperty.Name, null);
 							XGridFormatProvider formatProvider = new XGridFormatProvider();
-							string str1 = string.Format(formatProvider, supportInfoProperty.Format, hardwareProperty);
+							string formattedValue = string.Format(formatProvider, supportInfoProperty.Format, hardwareProperty);
 							string sInnertext = "";
 							// Properties with a text mapping use the mapped text; all others use
 							// the formatted value.
 							if (!ConvertInnerText(supportInfoProperty.Name, property.Value, out sInnertext))
-								node.InnerText = str1.Trim();
+								node.InnerText = formattedValue.Trim();
 							else
 								node.InnerText = sInnertext.Trim();
 							parentNode.AppendChild(node);
@@ -1782,9 +1782,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
 					}
 					// Command 19 gives no options, 20 keeps existing applications, 21 overwrites
 					// existing ones, and 22 does both.
-					bool flag = commandId == 21 || commandId == 22;
-					bool flag2 = commandId == 20 || commandId == 22;
-					InteractiveDownloadSteerer2 downloadSteerer2 = new InteractiveDownloadSteerer2(MessageWrapper, (flag ? LoadOption.OverwriteExistingApplications : LoadOption.None) | (flag2 ? LoadOption.RetainExistingApplication : LoadOption.None));
+					bool overwriteExisting = commandId == 21 || commandId == 22;
+					bool retainExisting = commandId == 20 || commandId == 22;
+					InteractiveDownloadSteerer2 downloadSteerer2 = new InteractiveDownloadSteerer2(MessageWrapper, (overwriteExisting ? LoadOption.OverwriteExistingApplications : LoadOption.None) | (retainExisting ? LoadOption.RetainExistingApplication : LoadOption.None));
 					downloadSteerer2.PlatformName = PoName;
 					downloadSteerer2.PlatformObjectGetterFunctor = (name => this);
 					IRealTimeApplication application2 = null;
@@ -1795,9 +1795,9 @@ namespace torneTec.PlatformManagement.PlatformObjects
 					catch (NotImplementedException)
 					{
 						LoadOption options = LoadOption.None;
-						if (flag)
+						if (overwriteExisting)
 							options |= LoadOption.OverwriteExistingApplications;
-						if (flag2)
+						if (retainExisting)
 							options |= LoadOption.RetainExistingApplication;
 						application2 = LoadRTApplication(dropped, options);
 					}

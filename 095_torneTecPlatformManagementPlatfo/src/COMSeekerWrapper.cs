@@ -153,10 +153,10 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 if (obj is Object)
                 {
                     object names = obj;
-                    object obj2 = new torneTec.Common.ComBase.UnknownsClass();
-                    if (obj2 is Object)
+                    object unknowns = new torneTec.Common.ComBase.UnknownsClass();
+                    if (unknowns is Object)
                     {
-                        object configuration = obj2;
+                        object configuration = unknowns;
                         try
                         {
                             m_Seeker.GetConnectedDevicesList(deviceType, ref names, ref configuration);
