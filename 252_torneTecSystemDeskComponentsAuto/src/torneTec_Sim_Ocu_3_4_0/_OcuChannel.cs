@@ -303,14 +303,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         {
             get
             {
-                _OcuChannelEcucPartitionRefs obj = ___OcuChannelEcucPartitionRefs;
-                if (obj == null)
+                _OcuChannelEcucPartitionRefs partitionRefs = ___OcuChannelEcucPartitionRefs;
+                if (partitionRefs == null)
                 {
-                    _OcuChannelEcucPartitionRefs obj2 = new _OcuChannelEcucPartitionRefs(this);
-                    obj = obj2;
-                    ___OcuChannelEcucPartitionRefs = obj2;
+                    _OcuChannelEcucPartitionRefs newPartitionRefs = new _OcuChannelEcucPartitionRefs(this);
+                    partitionRefs = newPartitionRefs;
+                    ___OcuChannelEcucPartitionRefs = newPartitionRefs;
                 }
-                return obj;
+                return partitionRefs;
             }
         }
 
