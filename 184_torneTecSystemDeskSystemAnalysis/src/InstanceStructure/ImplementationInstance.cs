@@ -751,26 +751,26 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
       strArray[5] = ",parent=";
       string[] strArray1 = strArray;
       int index1 = 6;
-      string str1 = this.ModuleConfiguration?.Name;
-      if (str1 == null)
-        str1 = this.ComponentInstance?.Name ?? this.EcuConfiguration?.Name;
-      strArray1[index1] = str1;
+      string parentName = this.ModuleConfiguration?.Name;
+      if (parentName == null)
+        parentName = this.ComponentInstance?.Name ?? this.EcuConfiguration?.Name;
+      strArray1[index1] = parentName;
       strArray[7] = ",mappedIB=";
       string[] strArray2 = strArray;
       int index2 = 8;
       InternalBehaviorInstance behaviorInstance1 = this.MappedBswInternalBehavior ?? this.MappedSwcInternalBehavior;
-      string str2;
+      string mappedBehaviorName;
       if (behaviorInstance1 == null)
-        str2 = (string) null;
+        mappedBehaviorName = (string) null;
       else
-        str2 = behaviorInstance1.Name;
-      strArray2[index2] = str2;
+        mappedBehaviorName = behaviorInstance1.Name;
+      strArray2[index2] = mappedBehaviorName;
       strArray[9] = ",mappedImpl=";
       string[] strArray3 = strArray;
       int index3 = 10;
       InternalBehaviorInstance behaviorInstance2 = this.MappedBswInternalBehavior ?? this.MappedSwcInternalBehavior;
-      string str3 = behaviorInstance2?.Implementation?.Name;
-      strArray3[index3] = str3;
+      string mappedImplementationName = behaviorInstance2?.Implementation?.Name;
+      strArray3[index3] = mappedImplementationName;
       strArray[11] = "]";
       return string.Concat(strArray);
     }

@@ -33,9 +33,9 @@ namespace torneTec.SystemDesk.SystemAnalysis.Messages
 			string parentPathString = port.Component.GetParentPathString();
 			PortInstance port2 = endPortElem.Interface.Port;
 			IPortPrototype prototype2 = port2.Prototype;
-			IIdentifiable obj2 = port2.Component.Prototype ?? ((IIdentifiable)port2.Component.RootPrototype);
+			IIdentifiable endComponent = port2.Component.Prototype ?? ((IIdentifiable)port2.Component.RootPrototype);
 			string parentPathString2 = port2.Component.GetParentPathString();
-			return ComSpecNotPropagatedSubMessage(comSpec, comSpecElem.Element, parentPathString, obj, prototype, endPortElem.Element, parentPathString2, obj2, prototype2);
+			return ComSpecNotPropagatedSubMessage(comSpec, comSpecElem.Element, parentPathString, obj, prototype, endPortElem.Element, parentPathString2, endComponent, prototype2);
 		}
 
 		/// <summary>
@@ -86,9 +86,9 @@ namespace torneTec.SystemDesk.SystemAnalysis.Messages
 			IIdentifiable obj = startPort.Component.Prototype ?? ((IIdentifiable)startPort.Component.RootPrototype);
 			string parentPathString = startPort.Component.GetParentPathString();
 			IPortPrototype prototype2 = endPort.Prototype;
-			IIdentifiable obj2 = endPort.Component.Prototype ?? ((IIdentifiable)endPort.Component.RootPrototype);
+			IIdentifiable endComponent = endPort.Component.Prototype ?? ((IIdentifiable)endPort.Component.RootPrototype);
 			string parentPathString2 = endPort.Component.GetParentPathString();
-			return InterEcuServiceConnection1(parentPathString, obj, prototype, parentPathString2, obj2, prototype2, interf);
+			return InterEcuServiceConnection1(parentPathString, obj, prototype, parentPathString2, endComponent, prototype2, interf);
 		}
 
 		/// <summary>
@@ -114,9 +114,9 @@ namespace torneTec.SystemDesk.SystemAnalysis.Messages
 			IIdentifiable obj = composition.Prototype ?? ((IIdentifiable)composition.RootPrototype);
 			string parentPathString = composition.GetParentPathString();
 			ISwComponentType type = ancestor.Type;
-			IIdentifiable obj2 = ancestor.Prototype ?? ((IIdentifiable)ancestor.RootPrototype);
+			IIdentifiable ancestorComponent = ancestor.Prototype ?? ((IIdentifiable)ancestor.RootPrototype);
 			string parentPathString2 = ancestor.GetParentPathString();
-			return CircularComposition(parentPathString, obj, circularPrototype, type, parentPathString2, obj2);
+			return CircularComposition(parentPathString, obj, circularPrototype, type, parentPathString2, ancestorComponent);
 		}
 
 		internal static RawMessage ClientServerInterfaceMappingWithArgumentMappingsMessage(ConnectorInstance connector)
