@@ -173,13 +173,13 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
                 this.identifier;
             public bool Equals1(object group)
             {
-                IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup obj2 = group as IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup;
-                if ((obj2 == null))
+                IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup otherGroup = group as IntroduceRelationInstancesRelationAccessor.RelationAccessorGroup;
+                if ((otherGroup == null))
                 {
                     return false;
                 }
                 // Compares with reference equality, unlike Equals below.
-                return (((this.Identifier == obj2.Identifier) && (this.Parent == obj2.Parent)) && (this.OwningRelationAccessor == obj2.OwningRelationAccessor)) && (this.RepresentedRelationAccessor == obj2.RepresentedRelationAccessor);
+                return (((this.Identifier == otherGroup.Identifier) && (this.Parent == otherGroup.Parent)) && (this.OwningRelationAccessor == otherGroup.OwningRelationAccessor)) && (this.RepresentedRelationAccessor == otherGroup.RepresentedRelationAccessor);
             }
 
             /// <summary>

@@ -86,8 +86,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             }
             // Setting an empty child list matches the permanent empty state, so only that counts
             // as success; any real child is refused.
-            bool flag2 = !children.Any<IObjectBase>();
-            if (flag2)
+            bool noChildren = !children.Any<IObjectBase>();
+            if (noChildren)
             {
                 return Result.Success;
             }
@@ -100,8 +100,8 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             {
                 return Result.Error;
             }
-            bool flag2 = !children.Any<IObjectBase>();
-            if (flag2)
+            bool noChildren = !children.Any<IObjectBase>();
+            if (noChildren)
             {
                 return Result.Success;
             }

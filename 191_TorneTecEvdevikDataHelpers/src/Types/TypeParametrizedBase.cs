@@ -126,7 +126,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
 				// At most 20 values are joined with "; ", and the list is cut off with "..." when
 				// there are more.
 				s.Append(CompareEnumerables.ToStringMax(
-					values.Select(obj1 => me.ValueToString(obj, obj1, staticEnv, dynEnv)), "; ", 20, "..."));
+					values.Select(value => me.ValueToString(obj, value, staticEnv, dynEnv)), "; ", 20, "..."));
 			}
 
 			return s.ToString();
