@@ -144,17 +144,17 @@ public class FavoriteViewerControl : TreeListControl<ILanranexFavoriteNode>
 				else
 				{
 					string arg = lanranexFavoriteInfo.PlatformDisplayName;
-					string text2 = lanranexFavoriteInfo.VariableDescriptionName;
+					string descriptionName = lanranexFavoriteInfo.VariableDescriptionName;
 					// Only the part before the first dot is kept. For example, "Desc.v2" becomes
 					// "Desc/", which is then put between the platform name with its delimiter and
 					// the unique name.
-					int num = text2.IndexOf('.');
+					int num = descriptionName.IndexOf('.');
 					if (num > -1)
 					{
-						text2 = text2.Substring(0, num);
+						descriptionName = descriptionName.Substring(0, num);
 					}
-					string text3 = text2 + "/";
-					text = arg + Properties.Resources.VariableViewerControl_DragAndDrop_PathDelimiter + text3 + lanranexFavoriteInfo.VariableUniqueName;
+					string descriptionPath = descriptionName + "/";
+					text = arg + Properties.Resources.VariableViewerControl_DragAndDrop_PathDelimiter + descriptionPath + lanranexFavoriteInfo.VariableUniqueName;
 				}
 				return text;
 			}
