@@ -195,8 +195,8 @@ namespace torneTec.PlatformManagement
                 try
                 {
                     int num = (int)iDSSerialize.OpenSection(ref text);
-                    string text2 = string.Empty;
-                    // text2 doubles as the loop flag. Setting it to null ends the scan when no
+                    string valueName = string.Empty;
+                    // valueName doubles as the loop flag. Setting it to null ends the scan when no
                     // subsection remains or one cannot be opened.
                     if (num == 0)
                     {
@@ -208,7 +208,7 @@ namespace torneTec.PlatformManagement
                             num = (int)iDSSerialize.GetSubsection(ref text);
                             if (num != 0)
                             {
-                                text2 = null;
+                                valueName = null;
                                 continue;
                             }
                             if (text != null && filter(text))
@@ -216,11 +216,11 @@ namespace torneTec.PlatformManagement
                                 num = (int)iDSSerialize.OpenSection(ref text);
                                 if (num != 0)
                                 {
-                                    text2 = null;
+                                    valueName = null;
                                     continue;
                                 }
-                                text2 = "PropertyValue";
-                                if (iDSSerialize.ReadData(ref text2, out object deserializedData) == 0)
+                                valueName = "PropertyValue";
+                                if (iDSSerialize.ReadData(ref valueName, out object deserializedData) == 0)
                                 {
                                     dictionary[text] = deserializedData;
                                 }
@@ -229,7 +229,7 @@ namespace torneTec.PlatformManagement
                                 iDSSerialize.CloseSection();
                             }
                         }
-                        while (text2 != null);
+                        while (valueName != null);
                     }
                 }
                 finally
@@ -308,8 +308,8 @@ namespace torneTec.PlatformManagement
                 stream.CloseSection();
                 return false;
             }
-            string text2 = "DeviceType";
-            if (stream.ReadData(ref text2, out object deserializedData) == 0)
+            string valueName = "DeviceType";
+            if (stream.ReadData(ref valueName, out object deserializedData) == 0)
             {
                 try
                 {
