@@ -275,8 +275,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     // Axis units (decades on a log scale) between the grab point and the pointer.
                     // A rightward drag gives a negative delta, so the visible range shifts down
                     // and the data follows the pointer.
-                    double num2 = this.StartPositionInteractiveMoving - num;
-                    if (num2 != 0.0)
+                    double moveDelta = this.StartPositionInteractiveMoving - num;
+                    if (moveDelta != 0.0)
                     {
                         this.AxisScalingChangedInternal = true;
                         if (Control.ModifierKeys == Keys.Shift)
@@ -284,7 +284,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                             // scale/stretch
                             if (!this.stretchZoomStarted)
                             {
-                                if (num2 < 0)
+                                if (moveDelta < 0)
                                 {
                                     this.stretchZoomDirectionHorizontal = StretchZoomDirectionHorizontal.Right;
                                 }
@@ -303,22 +303,22 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                         // On a log scale the delta is in decades, so the bound is
                                         // multiplied by 10^delta rather than shifted by it. A
                                         // delta of -1 divides MaxValue by 10.
-                                        this.MaxValue = this.MaxValue * Math.Pow(10, num2);
+                                        this.MaxValue = this.MaxValue * Math.Pow(10, moveDelta);
                                     }
                                     else
                                     {
-                                        this.MaxValue = this.MaxValue + num2;
+                                        this.MaxValue = this.MaxValue + moveDelta;
                                     }
                                 }
                                 else if (this.stretchZoomDirectionHorizontal == StretchZoomDirectionHorizontal.Left)
                                 {
                                     if (LogarithmicScale)
                                     {
-                                        this.MinValue = this.MinValue * Math.Pow(10, num2);
+                                        this.MinValue = this.MinValue * Math.Pow(10, moveDelta);
                                     }
                                     else
                                     {
-                                        this.MinValue = this.MinValue + num2;
+                                        this.MinValue = this.MinValue + moveDelta;
                                     }
                                 }
                             }
@@ -332,13 +332,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
                                 // applies them together. Multiplying both by the same power of ten
                                 // pans by a fixed number of decades and keeps their ratio.
                                 this.Lock();
-                                this.MinValue *= Math.Pow(10, num2);
-                                this.MaxValue *= Math.Pow(10, num2);
+                                this.MinValue *= Math.Pow(10, moveDelta);
+                                this.MaxValue *= Math.Pow(10, moveDelta);
                                 this.Unlock(true);
                             }
                             else
                             {
-                                MoveValue = num2;
+                                MoveValue = moveDelta;
                             }
                         }
                         this.AutoScalingModeEnabled = false;
@@ -386,7 +386,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             double num = (((double)point.X) - base.Position.X) / ((double)(base.Position.Width - 1));
             // The wheel step is a percentage of the axis width, converted to axis units. For
             // example, speed 10 on a 500 px axis with XFactor 50 gives 10*0.01*500/50 = 1 unit.
-            double num2 = ((speed * 0.01) * base.Position.Width) / this.XFactor;
+            double zoomStep = ((speed * 0.01) * base.Position.Width) / this.XFactor;
             if (this.DeaktivateAxisAutoScalingByMouseWheelActions)
             {
                 this.AutoScalingModeEnabled = false;
@@ -397,8 +397,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // On a log scale the step is applied in decades: MinValue is multiplied and
                 // MaxValue divided by powers of ten. A positive speed narrows the range and a
                 // negative one widens it.
-                this.MinValue *= Math.Pow(10.0, num2 * num);
-                this.MaxValue /= Math.Pow(10.0, num2 * (1.0 - num));
+                this.MinValue *= Math.Pow(10.0, zoomStep * num);
+                this.MaxValue /= Math.Pow(10.0, zoomStep * (1.0 - num));
                 this.Unlock(true);
                 this.PushZoomStack(ZoomTypes.ScrollWheelZoom);
                 return true;
@@ -406,8 +406,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
             else
             {
                 this.Lock();
-                this.MinValue += num2 * num;
-                this.MaxValue -= num2 * (1 - num);
+                this.MinValue += zoomStep * num;
+                this.MaxValue -= zoomStep * (1 - num);
                 this.Unlock(true);
                 this.PushZoomStack(ZoomTypes.ScrollWheelZoom);
                 return true;
@@ -478,13 +478,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 if (this.CompleteVisible)
                 {
-                    bool flag2 = (newPosition.Location != oldPosition.Location);
+                    bool positionMoved = (newPosition.Location != oldPosition.Location);
                     // The scale is recalculated only when the width changes or the previous width
                     // differs from the visible width. A pure move only raises the change events.
-                    bool flag3 = (newPosition.Size.Width != oldPosition.Size.Width) || (oldPosition.Size.Width != oldVisRect.Size.Width);
-                    if (flag3 || flag2)
+                    bool widthChanged = (newPosition.Size.Width != oldPosition.Size.Width) || (oldPosition.Size.Width != oldVisRect.Size.Width);
+                    if (widthChanged || positionMoved)
                     {
-                        if (flag3)
+                        if (widthChanged)
                         {
                             this.RecalculateScale();
                         }
@@ -559,30 +559,30 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // Signed distance of the pointer beyond the axis edge it left, corrected by the
             // control's X location. It is negative past the left edge and positive past the right
             // edge.
-            int num3 = (xAxisScrollDirection == XAxisScrollDirection.Left)
+            int edgeDistance = (xAxisScrollDirection == XAxisScrollDirection.Left)
                 ? ((relativeMouseCursorPosition.X - base.Position.Left) + deltaX)
                 : ((relativeMouseCursorPosition.X - base.Position.Right) + deltaX);
-            if (num3 != 0)
+            if (edgeDistance != 0)
             {
                 double absoluteTime = this.ChartTimer.AbsoluteTime;
-                double num6 = absoluteTime - this.LastTime;
+                double elapsedSeconds = absoluteTime - this.LastTime;
                 this.LastTime = absoluteTime;
                 // Scroll speed grows with that distance and with the time since the last tick. The
                 // result is converted from pixels to axis units (decades on a log scale) by
                 // XFactor. For example, 30 px beyond the edge, a 0.02 s tick and XFactor 6 give
                 // 30*10*0.02/6 = 1 unit.
-                double num5 = ((num3 * 10) * num6) / this.XFactor;
+                double scrollDelta = ((edgeDistance * 10) * elapsedSeconds) / this.XFactor;
                 this.ChartContainer.LockDrawing();
                 if (LogarithmicScale)
                 {
                     this.Lock();
-                    this.MinValue /= Math.Pow(10, num5);
-                    this.MaxValue /= Math.Pow(10, num5);
+                    this.MinValue /= Math.Pow(10, scrollDelta);
+                    this.MaxValue /= Math.Pow(10, scrollDelta);
                     this.Unlock(true);
                 }
                 else
                 {
-                    MoveValue = -num5;
+                    MoveValue = -scrollDelta;
                 }
                 this.ChartContainer.UnlockDrawing(false);
                 this.PushZoomStack(ZoomTypes.AutoScroll);
