@@ -270,7 +270,7 @@ namespace torneTec.Common.PropertyTreeView
             }
 
             return
-                (T obj1, IProperty<T, object> prop1) =>
+                (T selectedObject, IProperty<T, object> prop1) =>
                 {
                     return f(prop1);
                 };
@@ -540,7 +540,7 @@ namespace torneTec.Common.PropertyTreeView
         {
             if (helpIDFunctor == null)
             {
-                helpIDFunctor = (T obj1, IProperty<T, object> prop1) => "";
+                helpIDFunctor = (T selectedObject, IProperty<T, object> prop1) => "";
             }
 
             this.m_HelpIDFunctor = helpIDFunctor;

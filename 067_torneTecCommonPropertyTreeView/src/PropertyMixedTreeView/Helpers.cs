@@ -480,8 +480,8 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     while (char.IsDigit(ch2) == char.IsDigit(space2[0]));
 
                     // Convert collected char arrays to strings.
-                    var str1 = new string(space1);
-                    var str2 = new string(space2);
+                    var thisChunk = new string(space1);
+                    var thatChunk = new string(space2);
 
                     int result;
                     // The comparison is numeric only when both chunks start with a digit. A digit
@@ -499,7 +499,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
                     {
                         // If we have collected chars not digits ...
                         // ... we compare strings using conventional string comparison technique
-                        result = str1.CompareTo(str2);
+                        result = thisChunk.CompareTo(thatChunk);
                     }
 
                     if (result != 0)

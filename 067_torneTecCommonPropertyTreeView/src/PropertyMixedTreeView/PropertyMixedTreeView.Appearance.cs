@@ -642,7 +642,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
             {
                 // A null functor is replaced by one that returns an empty id, so later calls never
                 // need a null check.
-                helpIDFunctor = delegate (T obj1, IProperty<T, object> prop1)
+                helpIDFunctor = delegate (T selectedObject, IProperty<T, object> prop1)
                 {
                     return String.Empty;
                 };
