@@ -80,19 +80,19 @@ namespace torneTec.AutomationDesk.UserInterface
         this.dispatcher.BeginInvoke((Delegate) new Action<object, AddElementEventArgs>(this.OnAddElement), sender, (object) e);
       else if (e.TAMChildId > -1)
       {
-        bool flag1 = false;
-        bool flag2 = false;
+        bool isCustomLibraryRoot = false;
+        bool isProject = false;
         string filepath = (string) null;
         // Every call into a Python object must hold the GIL. ReleaseGIL sits in finally so an
         // exception from the engine cannot leave the lock held and stall the interpreter.
         DorvoRoHelper.GetGIL();
         try
         {
-          flag1 = e.TAMChild.IsTAMInstanceOf("tam.core.base.tam_standard.DSLibRootCustom");
-          flag2 = e.TAMChild.IsTAMInstanceOf("tam.core.base.tam_standard.DSProject");
+          isCustomLibraryRoot = e.TAMChild.IsTAMInstanceOf("tam.core.base.tam_standard.DSLibRootCustom");
+          isProject = e.TAMChild.IsTAMInstanceOf("tam.core.base.tam_standard.DSProject");
           // Only custom library roots and projects count as recent items. Any other child added to
           // the tree leaves filepath null and returns below.
-          if (flag1 | flag2)
+          if (isCustomLibraryRoot | isProject)
           {
             dynamic projectDir = DorvoRoHelper.BuiltIn.getattr(e.TAMChild, "ProjectDir");
             // An empty ProjectDir marks an element that has not been saved yet. Asking it for its
@@ -116,11 +116,11 @@ namespace torneTec.AutomationDesk.UserInterface
         // that arrives late then returns here and never touches it.
         if (string.IsNullOrEmpty(filepath) || this.backstageModel == null)
           return;
-        // flag1 is tested first, so an element that reports both types is filed as a library and
+        // isCustomLibraryRoot is tested first, so an element that reports both types is filed as a library and
         // does not close the start page.
-        if (flag1)
+        if (isCustomLibraryRoot)
           this.backstageModel.AddRecentItem(filepath, typeof (RecentCustomLibrary));
-        else if (flag2)
+        else if (isProject)
         {
           if (this.startPage.StartpageModel.ClosePageAfterProjectLoad)
             this.startPage.CloseStartPage();
