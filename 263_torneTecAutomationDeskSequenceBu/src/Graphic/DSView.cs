@@ -267,13 +267,13 @@ public class DSView : GoView
         {
             // For WM_MOUSEWHEEL the low word of WParam holds the key state and the high word the
             // wheel delta; LParam holds the screen X and Y.
-            short num = LOWORD(m.WParam.ToInt64());
-            int num2 = HIWORD(m.WParam.ToInt64());
-            int num3 = LOWORD(m.LParam.ToInt64());
-            int num4 = HIWORD(m.LParam.ToInt64());
+            short keyState = LOWORD(m.WParam.ToInt64());
+            int wheelDelta = HIWORD(m.WParam.ToInt64());
+            int screenX = LOWORD(m.LParam.ToInt64());
+            int screenY = HIWORD(m.LParam.ToInt64());
             // If the tooltip consumes the wheel, the message is marked handled and the view does
             // not scroll.
-            if (Tooltip.OnWheel(num, num2, num3, num4))
+            if (Tooltip.OnWheel(keyState, wheelDelta, screenX, screenY))
             {
                 m.Result = IntPtr.Zero;
                 return;
@@ -365,9 +365,9 @@ public class DSView : GoView
         // Converts a view point to document coordinates: (view + DocPosition*scale)/scale, which
         // equals view/scale + DocPosition. Example: view X 200, DocPosition X 50, scale 2 gives
         // 150. The result is truncated to whole units.
-        int num = (int)((p.X + (float)DocPosition.X * DocScale) / DocScale);
-        int num2 = (int)((p.Y + (float)DocPosition.Y * DocScale) / DocScale);
-        return new PointF(num, num2);
+        int docX = (int)((p.X + (float)DocPosition.X * DocScale) / DocScale);
+        int docY = (int)((p.Y + (float)DocPosition.Y * DocScale) / DocScale);
+        return new PointF(docX, docY);
     }
 
     protected override void OnMouseDown(MouseEventArgs evt)
@@ -1449,29 +1449,29 @@ public class DSView : GoView
         // Page size is converted from view units to document units, so zooming in (larger
         // DocScale) makes each page cover less of the document. Example: pageWidth 800 at DocScale
         // 2 gives 400 document units per page.
-        float num = pageWidth / DocScale;
-        float num2 = pageHeight / DocScale;
+        float docPageWidth = pageWidth / DocScale;
+        float docPageHeight = pageHeight / DocScale;
         RectangleF rectangleF = base.Document.ComputeBounds();
         // Page count is columns times rows, each rounded up by truncating size/page plus one.
         // Example: bounds 1000x1500 with page 400x600 at scale 1 gives (2+1)*(2+1) = 9 slots; the
         // loops below fill at most that many because they step from X to X+Width inclusive.
-        int num3 = (int)(rectangleF.Width / num + 1f) * (int)(rectangleF.Height / num2 + 1f);
-        pageRectagles = new Rectangle[num3];
-        int num4 = 0;
-        float num5 = rectangleF.X;
-        while (num5 <= rectangleF.X + rectangleF.Width)
+        int pageSlotCount = (int)(rectangleF.Width / docPageWidth + 1f) * (int)(rectangleF.Height / docPageHeight + 1f);
+        pageRectagles = new Rectangle[pageSlotCount];
+        int pageIndex = 0;
+        float pageX = rectangleF.X;
+        while (pageX <= rectangleF.X + rectangleF.Width)
         {
-            float num6 = rectangleF.Y;
-            while (num6 <= rectangleF.Y + rectangleF.Height)
+            float pageY = rectangleF.Y;
+            while (pageY <= rectangleF.Y + rectangleF.Height)
             {
                 // Rectangles are truncated to int, so page borders may drift by under a unit per
                 // page from the float step positions.
-                Rectangle rectangle = new Rectangle((int)num5, (int)num6, (int)num, (int)num2);
-                pageRectagles[num4] = rectangle;
-                num4++;
-                num6 += num2;
+                Rectangle rectangle = new Rectangle((int)pageX, (int)pageY, (int)docPageWidth, (int)docPageHeight);
+                pageRectagles[pageIndex] = rectangle;
+                pageIndex++;
+                pageY += docPageHeight;
             }
-            num5 += num;
+            pageX += docPageWidth;
         }
         UpdateView();
     }
