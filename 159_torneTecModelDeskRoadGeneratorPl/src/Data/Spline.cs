@@ -263,17 +263,17 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data
         /// </summary>
         public void CalculateSplineLength()
         {
-            int num1 = 2500;
+            int stepCount = 2500;
             double length = this.Length;
             this.m_Length = 0.0;
-            double num2 = 1.0 / num1;
+            double stepSize = 1.0 / stepCount;
             double T = 0.0;
-            for (int index = 0; index < num1; ++index)
+            for (int index = 0; index < stepCount; ++index)
             {
-                double num3 = this.CalculateRelativeX(T) - this.CalculateRelativeX(T + num2);
-                double num4 = this.CalculateRelativeY(T) - this.CalculateRelativeY(T + num2);
-                this.m_Length += Math.Sqrt(num3 * num3 + num4 * num4);
-                T += num2;
+                double deltaX = this.CalculateRelativeX(T) - this.CalculateRelativeX(T + stepSize);
+                double deltaY = this.CalculateRelativeY(T) - this.CalculateRelativeY(T + stepSize);
+                this.m_Length += Math.Sqrt(deltaX * deltaX + deltaY * deltaY);
+                T += stepSize;
             }
         }
 
