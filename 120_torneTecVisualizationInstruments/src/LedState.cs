@@ -1200,23 +1200,23 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 				return false;
 			}
 			bool result = false;
-			double num = ((mode == ValueConversionMode.Converted) ? RangeMaxConverted : RangeMaxSource);
-			double num2 = ((mode == ValueConversionMode.Converted) ? RangeMinConverted : RangeMinSource);
+			double rangeMax = ((mode == ValueConversionMode.Converted) ? RangeMaxConverted : RangeMaxSource);
+			double rangeMin = ((mode == ValueConversionMode.Converted) ? RangeMinConverted : RangeMinSource);
 			// Strict interior test for the normal order. With min 0 and max 1, the value 0.5
 			// matches here, but 0 and 1 fall through to the endpoint checks below.
-			if (num2 <= num && value < num && value > num2)
+			if (rangeMin <= rangeMax && value < rangeMax && value > rangeMin)
 			{
 				result = true;
 			}
-			else if (num2 > num && value < num2 && value > num)
+			else if (rangeMin > rangeMax && value < rangeMin && value > rangeMax)
 			{
 				result = true;
 			}
-			else if (includeMax && Math.Abs(num - value) < double.Epsilon)
+			else if (includeMax && Math.Abs(rangeMax - value) < double.Epsilon)
 			{
 				result = true;
 			}
-			else if (includeMin && Math.Abs(num2 - value) < double.Epsilon)
+			else if (includeMin && Math.Abs(rangeMin - value) < double.Epsilon)
 			{
 				result = true;
 			}

@@ -1264,10 +1264,10 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                                     {
                                         obj = valuePairListItem?.ConvertedItem?.Value;
                                     }
-                                    object obj2 = obj;
-                                    if (obj2 != null)
+                                    object measuredValue = obj;
+                                    if (measuredValue != null)
                                     {
-                                        Size size3 = TextRenderer.MeasureText(graphics, obj2.ToStringOverride(), variableVisualization.Font);
+                                        Size size3 = TextRenderer.MeasureText(graphics, measuredValue.ToStringOverride(), variableVisualization.Font);
                                         maxStringWidth = Math.Max(maxStringWidth, size3.Width);
                                     }
                                 }
