@@ -755,10 +755,11 @@ namespace torneTec.TargetLink.DDAPI
     }
 
     /// <summary>
-    /// No StructLayout attribute is given, so a struct uses sequential layout by default. The bool
-    /// field is marshaled as a 4-byte Win32 BOOL unless stated otherwise.
+    /// A class with sequential layout, so the caller's object is marshaled [In, Out] and receives
+    /// what native code writes into it. The bool field is marshaled as a 4-byte Win32 BOOL.
     /// </summary>
-    public struct GalmeRexObjectProcessedInfo
+    [StructLayout(LayoutKind.Sequential)]
+    public class GalmeRexObjectProcessedInfo
     {
         public UInt32 m_uNumOfObjectsProcessed;
         public UInt32 m_uNumOfObjectsCreated;

@@ -2793,11 +2793,11 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern UInt16 VariableSyncTypeWrapper(colnIntPtr pDob,
-            ref GalmeRexObjectProcessedInfo pResult,
+            [In, Out] GalmeRexObjectProcessedInfo pResult,
             UInt16 wVariant);
         public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult, UInt16 wVariant)
         {
-            return VariableSyncTypeWrapper(handle, ref pResult, wVariant);
+            return VariableSyncTypeWrapper(handle, pResult, wVariant);
         }
 
         /// <summary>
