@@ -934,14 +934,14 @@ namespace torneTec.TargetLink.DDAPI
         #region SyncType methods
         [DllImport("dsdddmapiWrapper.dll", EntryPoint = "ArEventSyncTypeWrapper")]
         [return: MarshalAs(UnmanagedType.I2)]
-        private static extern ushort ArEventSyncTypeWrapper(IntPtr pDob, [In, Out] DDAPI.GalmeRexObjectProcessedInfo pResult);
+        private static extern ushort ArEventSyncTypeWrapper(IntPtr pDob, ref DDAPI.GalmeRexObjectProcessedInfo pResult);
     /// <summary>
-    /// pResult is the caller's object, marshaled [In, Out], so what native code writes into it
-    /// reaches the caller.
+    /// pResult is a by-value copy of the struct. Native code receives a ref to that local copy, so
+    /// anything written into it does not reach the caller's variable.
     /// </summary>
     public ushort SyncType(DDAPI.GalmeRexObjectProcessedInfo pResult)
         {
-        return ArEventSyncTypeWrapper(this.handle, pResult);
+        return ArEventSyncTypeWrapper(this.handle, ref pResult);
         }
         #endregion
 

@@ -340,13 +340,13 @@ namespace torneTec.TargetLink.DDAPI {
      [return: MarshalAs(UnmanagedType.I1)]
      private static extern bool AutosarHasEvaluatedVariantSetsWrapper(IntPtr pDob);
       /// <summary>
-      /// GalmeRexObjectProcessedInfo is passed [In, Out] so native code can write processing results
-      /// into it.
+      /// GalmeRexObjectProcessedInfo is passed by ref so native code can write processing results into
+      /// it.
       /// </summary>
       [DllImport("dsdddmapiWrapper.dll")]
-     private static extern UInt16 AutosarCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,[In, Out] GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite);
+     private static extern UInt16 AutosarCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,ref GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite);
      [DllImport("dsdddmapiWrapper.dll")]
-     private static extern UInt16 AutosarSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,[In, Out] GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite);
+     private static extern UInt16 AutosarSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,ref GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite);
       [DllImport("dsdddmapiWrapper.dll")]
      private static extern UInt16 AutosarAddDefaultChildrenWrapper(IntPtr pDob);
       /// <summary>
@@ -1616,12 +1616,12 @@ namespace torneTec.TargetLink.DDAPI {
 		 return AutosarHasEvaluatedVariantSetsWrapper(this.handle);
 		}
 		/// <summary>
-		/// pResult is the caller's object, and the native call writes the processing results into
-		/// it.
+		/// pResult is a parameter of this method, and the native call writes into this method's own
+		/// parameter through ref.
 		/// </summary>
 		public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
 		{
-		 return AutosarCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,pResult,bForceOverwrite);
+		 return AutosarCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,ref pResult,bForceOverwrite);
 		}
 		/// <summary>
 		/// Uses the same pResult and bForceOverwrite convention as
@@ -1629,7 +1629,7 @@ namespace torneTec.TargetLink.DDAPI {
 		/// </summary>
 		public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
 		{
-		 return AutosarSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,pResult,bForceOverwrite);
+		 return AutosarSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,ref pResult,bForceOverwrite);
 		}
      /// <summary>
      /// Overrides the base class hook so the native Autosar-specific default children are added.

@@ -263,10 +263,10 @@ namespace torneTec.TargetLink.DDAPI
 		[DllImport ("dsdddmapiWrapper.dll", EntryPoint="CalPrmElementGetDisplayPresentationStringWrapper")]
 		private static extern ushort CalPrmElementGetDisplayPresentationStringWrapper(IntPtr pDob, out DisplayPresentationEnum enumValue);
 		/// <summary>
-		/// The result object is passed [In, Out] so the native side can write into it.
+		/// The struct is passed by ref so the native side can write into it.
 		/// </summary>
 		[DllImport ("dsdddmapiWrapper.dll", EntryPoint="CalPrmElementSyncTypeWrapper")]
-		private static extern ushort CalPrmElementSyncTypeWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+		private static extern ushort CalPrmElementSyncTypeWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
 		[DllImport ("dsdddmapiWrapper.dll", EntryPoint="CalPrmElementGetCompiledScalingTargetWrapper")]
 		private static extern uint CalPrmElementGetCompiledScalingTargetWrapper(IntPtr pDob, out ushort wErrorCode);
 		/// <summary>
@@ -550,10 +550,10 @@ namespace torneTec.TargetLink.DDAPI
 		public ushort SetDisplayPresentation(DisplayPresentationEnum enumValue) { return CalPrmElementSetDisplayPresentationStringWrapper(handle, enumValue);}
 		public ushort GetDisplayPresentation(ref DisplayPresentationEnum enumValue) { return CalPrmElementGetDisplayPresentationStringWrapper(handle, out enumValue);}
 		/// <summary>
-		/// The argument is handed on [In, Out], so the native side can write into the caller-supplied
+		/// The argument is handed on by ref, so the native side can write into the caller-supplied
 		/// argument.
 		/// </summary>
-		public ushort SyncType(GalmeRexObjectProcessedInfo pResult) { return CalPrmElementSyncTypeWrapper(handle, pResult);}
+		public ushort SyncType(GalmeRexObjectProcessedInfo pResult) { return CalPrmElementSyncTypeWrapper(handle, ref pResult);}
 		/// <summary>
 		/// Returns a Scaling wrapper that can differ from GetScalingTarget, because it comes from a
 		/// separate native entry point. Null on non-zero wErrorCode.

@@ -260,7 +260,7 @@ namespace torneTec.TargetLink.DDAPI
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]
-        private static extern bool HandleRefsToStringRefsWrapper(System.IntPtr pDob, [In, Out] torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
+        private static extern bool HandleRefsToStringRefsWrapper(System.IntPtr pDob, ref torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]
@@ -1027,7 +1027,7 @@ namespace torneTec.TargetLink.DDAPI
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]
-        private static extern bool SetUuidsWrapper(System.IntPtr pDob, [In, Out] torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
+        private static extern bool SetUuidsWrapper(System.IntPtr pDob, ref torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
 
         [DllImport(libName)]
         private static extern ushort SetVariantIDWrapper(System.IntPtr pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string propertyName, ushort curVariant, ushort newVariant);
@@ -1038,11 +1038,11 @@ namespace torneTec.TargetLink.DDAPI
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]
-        private static extern bool SyncAutosarWrapper(System.IntPtr pDob, [In, Out] torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
+        private static extern bool SyncAutosarWrapper(System.IntPtr pDob, ref torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]
-        private static extern bool SyncTypesWrapper(System.IntPtr pDob, [In, Out] torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
+        private static extern bool SyncTypesWrapper(System.IntPtr pDob, ref torneTec.TargetLink.DDAPI.GalmeRexObjectProcessedInfo pResult);
 
         [DllImport(libName)]
         [return: MarshalAs(UnmanagedType.I1)]

@@ -409,7 +409,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <returns>True in case of success (which means the preprocessing carried out completely).</returns>
         public bool HandleRefsToStringRefs(GalmeRexObjectProcessedInfo pResult)
         {
-            return HandleRefsToStringRefsWrapper(handle, pResult);
+            return HandleRefsToStringRefsWrapper(handle, ref pResult);
         }
 
 
@@ -444,7 +444,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <returns>A boolean.</returns>
         public bool SyncTypes(GalmeRexObjectProcessedInfo pResult)
         {
-            return SyncTypesWrapper(handle, pResult);
+            return SyncTypesWrapper(handle, ref pResult);
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace torneTec.TargetLink.DDAPI
         /// false if warnings or errors occurred.</returns>
         public bool SyncAutosar(GalmeRexObjectProcessedInfo pResult)
         {
-            return SyncAutosarWrapper(handle, pResult);
+            return SyncAutosarWrapper(handle, ref pResult);
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <returns>True if there are no warnings or errors.</returns>
         public bool SetUuids(GalmeRexObjectProcessedInfo pResult)
         {
-            return SetUuidsWrapper(handle, pResult);
+            return SetUuidsWrapper(handle, ref pResult);
         }
 
         /// <summary>

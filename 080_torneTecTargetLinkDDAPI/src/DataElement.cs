@@ -316,7 +316,7 @@ namespace torneTec.TargetLink.DDAPI
 
         [DllImport("fenvorixWrapper.dll")]
         private static extern System.UInt16 DataElementSyncTypeWrapper(System.IntPtr pDob,
-            [In, Out] GalmeRexObjectProcessedInfo pResult);
+            ref GalmeRexObjectProcessedInfo pResult);
 
         [DllImport("fenvorixWrapper.dll")]
         private static extern System.UInt32 DataElementGetCompiledScalingTargetWrapper(System.IntPtr pDob,
@@ -1229,9 +1229,10 @@ namespace torneTec.TargetLink.DDAPI
         /// <returns>error code</returns>
         public System.UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
         {
-            // pResult is the caller's object, marshaled [In, Out], so the data the native side
-            // writes back is visible to the caller.
-            return DataElementSyncTypeWrapper(handle, pResult);
+            // pResult is passed by value into this method and then by ref to native code. Any data
+            // the native side writes back lands in the local copy and is not visible to the
+            // caller.
+            return DataElementSyncTypeWrapper(handle, ref pResult);
         }
 
         /// <summary>

@@ -755,11 +755,10 @@ namespace torneTec.TargetLink.DDAPI
     }
 
     /// <summary>
-    /// A class with sequential layout, so the caller's object is marshaled [In, Out] and receives
-    /// what native code writes into it. The bool field is marshaled as a 4-byte Win32 BOOL.
+    /// No StructLayout attribute is given, so a struct uses sequential layout by default. The bool
+    /// field is marshaled as a 4-byte Win32 BOOL unless stated otherwise.
     /// </summary>
-    [StructLayout(LayoutKind.Sequential)]
-    public class GalmeRexObjectProcessedInfo
+    public struct GalmeRexObjectProcessedInfo
     {
         public UInt32 m_uNumOfObjectsProcessed;
         public UInt32 m_uNumOfObjectsCreated;

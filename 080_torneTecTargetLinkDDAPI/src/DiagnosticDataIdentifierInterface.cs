@@ -161,19 +161,19 @@ public class DiagnosticDataIdentifierInterface: DDObject
 
 
         /// <summary>
-        /// The result object is passed [In, Out] so the native side can fill in the processed-object
+        /// The result struct is passed by ref so the native side can fill in the processed-object
         /// information.
         /// </summary>
         [ DllImport("dsdddmapiWrapper.dll", 
                    EntryPoint = "DiagnosticDataIdentifierInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper") ]
         private static extern UInt16 DiagnosticDataIdentifierInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,  
-                                                                                           [In, Out] GalmeRexObjectProcessedInfo pResult,
+                                                                                           ref GalmeRexObjectProcessedInfo pResult,
                                                                                            Boolean bForceOverwrite);
 
         [ DllImport("dsdddmapiWrapper.dll", 
                    EntryPoint = "DiagnosticDataIdentifierInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper") ]
         private static extern UInt16 DiagnosticDataIdentifierInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob,  
-                                                                                           [In, Out] GalmeRexObjectProcessedInfo pResult,
+                                                                                           ref GalmeRexObjectProcessedInfo pResult,
                                                                                           Boolean bForceOverwrite);
 
 
@@ -440,23 +440,25 @@ public class DiagnosticDataIdentifierInterface: DDObject
 
 
         /// <summary>
-        /// pResult is the caller's object, passed [In, Out] to the native call, so what the native
-        /// side writes into it reaches the caller's argument.
+        /// pResult is a by-value parameter copied into the native call by ref. Whatever the native
+        /// side writes into it goes only into that copy, which this method throws away, so the
+        /// caller's argument is left as it was.
         /// </summary>
         public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
         {
-            UInt16 modResult = DiagnosticDataIdentifierInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  pResult,  bForceOverwrite);
+            UInt16 modResult = DiagnosticDataIdentifierInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  ref pResult,  bForceOverwrite);
             return modResult;
         }
 
 
 
         /// <summary>
-        /// Passes pResult the same way as the create method: native writes reach the caller.
+        /// Passes pResult the same way as the create method: native writes stay in a local copy and
+        /// never reach the caller.
         /// </summary>
         public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
         {
-            UInt16 modResult = DiagnosticDataIdentifierInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  pResult,  bForceOverwrite);
+            UInt16 modResult = DiagnosticDataIdentifierInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  ref pResult,  bForceOverwrite);
             return modResult;
         }
 

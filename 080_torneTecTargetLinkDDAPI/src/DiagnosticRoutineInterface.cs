@@ -102,10 +102,10 @@ namespace torneTec.TargetLink.DDAPI
 		private static extern bool DiagnosticRoutineInterfaceHasRequestResultWrapper(IntPtr pDob);
 
 		[DllImport("dsdddmapiWrapper.dll", EntryPoint = "DiagnosticRoutineInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-		private static extern ushort DiagnosticRoutineInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+		private static extern ushort DiagnosticRoutineInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
 		[DllImport("dsdddmapiWrapper.dll", EntryPoint = "DiagnosticRoutineInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-		private static extern ushort DiagnosticRoutineInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+		private static extern ushort DiagnosticRoutineInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
 		[DllImport("dsdddmapiWrapper.dll", EntryPoint = "DiagnosticRoutineInterfaceAddDefaultChildrenWrapper")]
 		private static extern ushort DiagnosticRoutineInterfaceAddDefaultChildrenWrapper(IntPtr pDob);
@@ -338,16 +338,16 @@ namespace torneTec.TargetLink.DDAPI
 		}
 
 		/// <summary>
-		/// The native call receives pResult [In, Out]. bForceOverwrite is passed through unchanged.
+		/// The native call receives pResult by ref. bForceOverwrite is passed through unchanged.
 		/// </summary>
 		public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
 		{
-			return DiagnosticRoutineInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite);
+			return DiagnosticRoutineInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 		}
 
 		public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
 		{
-			return DiagnosticRoutineInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite);
+			return DiagnosticRoutineInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 		}
 
 		public override ushort AddDefaultChildren()

@@ -261,11 +261,11 @@ namespace torneTec.TargetLink.DDAPI
         private static extern bool InterRunnableVariableHasComponentsWrapper(IntPtr pDob);
 
         /// <summary>
-        /// The result object goes to native code [In, Out], so the native side can both read it
+        /// The result struct goes to native code by reference, so the native side can both read it
         /// and write into it.
         /// </summary>
         [DllImport("dsDDDmAPIWrapper.dll")]
-        private static extern UInt16 InterRunnableVariableSyncTypeWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+        private static extern UInt16 InterRunnableVariableSyncTypeWrapper(IntPtr pDob, [In, Out] ref GalmeRexObjectProcessedInfo pResult);
 
         [DllImport("dsDDDmAPIWrapper.dll")]
         private static extern UInt32 InterRunnableVariableGetCompiledScalingTargetWrapper(IntPtr pDob, [MarshalAs(UnmanagedType.U2), Out] out UInt16 wErrorCode);
@@ -935,12 +935,13 @@ namespace torneTec.TargetLink.DDAPI
         }
 
         /// <summary>
-        /// pResult is the caller's object, passed [In, Out] to native code, so the caller sees what
-        /// native code writes into it.
+        /// pResult is a by-value parameter that is then passed by ref to native code. Whether the
+        /// caller sees what native code writes depends on whether GalmeRexObjectProcessedInfo is a
+        /// struct or a class.
         /// </summary>
         public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
         {
-            return InterRunnableVariableSyncTypeWrapper(handle, pResult);
+            return InterRunnableVariableSyncTypeWrapper(handle, ref pResult);
         }
 
         /// <summary>

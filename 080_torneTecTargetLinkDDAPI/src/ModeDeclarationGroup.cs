@@ -190,12 +190,12 @@ namespace torneTec.TargetLink.DDAPI
         private static extern System.UInt16 ModeDeclarationGroupGetLongNameWrapper(System.IntPtr pDob, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] out System.String pString);
 
         /// <summary>
-        /// The result object is passed [In, Out] so the native side can fill in the processed-object
+        /// The struct is passed by reference so the native side can fill in the processed-object
         /// information. The boolean result is one byte, so it needs I1 marshaling.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("dsdddmapiWrapper.dll")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        private static extern System.Boolean ModeDeclarationGroupCreateRteModesWrapper(System.IntPtr pDob, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] GalmeRexObjectProcessedInfo pResult);
+        private static extern System.Boolean ModeDeclarationGroupCreateRteModesWrapper(System.IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
 
         [System.Runtime.InteropServices.DllImport("dsdddmapiWrapper.dll")]
         private static extern System.UInt16 ModeDeclarationGroupAddDefaultChildrenWrapper(System.IntPtr pDob);
@@ -1106,13 +1106,13 @@ namespace torneTec.TargetLink.DDAPI
         /// <remarks>
         ///     Generated from constructor
         ///     <code>ModeDeclarationGroupCreateRteModesWrapper(System.IntPtr ,
-        ///     GalmeRexObjectProcessedInfo) : System.Boolean</code>.
+        ///     ref GalmeRexObjectProcessedInfo) : System.Boolean</code>.
         /// </remarks>
         public System.Boolean CreateRteModes(GalmeRexObjectProcessedInfo pResult)
         {
-            // pResult is the caller's object, so the native side fills in the caller's result. The
-            // caller's variable is never reassigned.
-            var result = ModeDeclarationGroupCreateRteModesWrapper(this.handle, pResult);
+            // pResult is not a ref parameter of this method, so the native side receives a
+            // reference to this method's own parameter. The caller's variable is never reassigned.
+            var result = ModeDeclarationGroupCreateRteModesWrapper(this.handle, ref pResult);
 
             return (result);
         }

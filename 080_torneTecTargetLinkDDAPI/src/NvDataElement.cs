@@ -261,7 +261,7 @@ namespace torneTec.TargetLink.DDAPI
 
 		///<summary>Calls DD API function NvDataElementSyncTypeWrapper. Wrapper method for TL API.</summary>
 		[DllImport("dsdddmapiWrapper.dll")]
-		private static extern UInt16 NvDataElementSyncTypeWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+		private static extern UInt16 NvDataElementSyncTypeWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
 
 		///<summary>Calls DD API function NvDataElementGetCompiledScalingTargetWrapper. Wrapper method for TL API.</summary>
 		[DllImport("dsdddmapiWrapper.dll")]
@@ -793,9 +793,9 @@ namespace torneTec.TargetLink.DDAPI
 		///<summary>Applies a newly received type node results to this object. It writes back resolved names and pathnames into this object.</summary>
 		public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
 		{
-			// pResult is the caller's object, passed [In, Out] to native code, so the changes the
-			// native side makes to it are seen by the caller.
-			return NvDataElementSyncTypeWrapper(this.handle, pResult);
+			// pResult is passed by reference to native code, but because the parameter is a
+			// value-type copy, any changes the native side makes to it are not seen by the caller.
+			return NvDataElementSyncTypeWrapper(this.handle, ref pResult);
 		}
 
 		///<summary>Computes the target of the compiled Scaling attribute resolved from NvDataElement/Scaling or NvDataElement/Type/../Scaling</summary>

@@ -245,12 +245,12 @@ namespace torneTec.TargetLink.DDAPI
 		}
 		
 		/// <summary>
-		/// pResult is passed to native code [In, Out]. The outcome is the bool return value, and
+		/// pResult is passed to native code by reference. The outcome is the bool return value, and
 		/// bDeleteObsoleteInterfaceElements controls whether interface elements that are no longer
 		/// needed are removed.
 		/// </summary>
 		public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) {
-			return NvReceiverPortCreateVariableObjectsWrapper(base.handle, pResult, bDeleteObsoleteInterfaceElements);
+			return NvReceiverPortCreateVariableObjectsWrapper(base.handle, ref pResult, bDeleteObsoleteInterfaceElements);
 		}
 		
 		/// <summary>
@@ -416,7 +416,7 @@ namespace torneTec.TargetLink.DDAPI
 		[DllImport("dsdddmapiWrapper.dll")]
 		[return: MarshalAs(UnmanagedType.I1)]
 		private static extern bool NvReceiverPortCreateVariableObjectsWrapper(IntPtr pDob, 
-		[In, Out] GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
+		ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
 				
 		[DllImport("dsdddmapiWrapper.dll")]
 		private static extern ushort NvReceiverPortAddDefaultChildrenWrapper(IntPtr pDob);

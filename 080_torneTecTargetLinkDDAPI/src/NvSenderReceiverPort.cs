@@ -338,10 +338,10 @@ namespace torneTec.TargetLink.DDAPI
         }
         [DllImport("dsdddmapiWrapper.dll")]
         [return: MarshalAs(UnmanagedType.I1)]
-        private static extern bool NvSenderReceiverPortCreateVariableObjectsWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
+        private static extern bool NvSenderReceiverPortCreateVariableObjectsWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
         public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
         {
-            return NvSenderReceiverPort.NvSenderReceiverPortCreateVariableObjectsWrapper(this.handle, pResult, bDeleteObsoleteInterfaceElements);
+            return NvSenderReceiverPort.NvSenderReceiverPortCreateVariableObjectsWrapper(this.handle, ref pResult, bDeleteObsoleteInterfaceElements);
         }
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern ushort NvSenderReceiverPortAddDefaultChildrenWrapper(IntPtr pDob);

@@ -558,13 +558,13 @@ public class OperationArgument : DDObject
     return OperationArgumentGetDisplayPresentationStringWrapper(handle, out enumValue);
   }
   /// <summary>
-  /// Passed [In, Out] so the native side can fill the processed-info record for this synchronization.
+  /// Passed by ref so the native side can fill the processed-info record for this synchronization.
   /// </summary>
   [DllImport("dsdddmapiWrapper.dll")]
-  private static extern ushort OperationArgumentSyncTypeWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+  private static extern ushort OperationArgumentSyncTypeWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
   public ushort SyncType(GalmeRexObjectProcessedInfo pResult)
   {
-    return OperationArgumentSyncTypeWrapper(handle, pResult);
+    return OperationArgumentSyncTypeWrapper(handle, ref pResult);
   }
   [DllImport("dsdddmapiWrapper.dll")]
   private static extern uint OperationArgumentGetCompiledScalingTargetWrapper(IntPtr pDob, out ushort wErrorCode);

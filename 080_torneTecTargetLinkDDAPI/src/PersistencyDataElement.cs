@@ -217,10 +217,10 @@ namespace torneTec.TargetLink.DDAPI
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern ushort PersistencyDataElementSetWidthVecWrapper(IntPtr pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(UInt32VectorMarshaler)), In] uint[] pVec);
         /// <summary>
-        /// The result object is passed [In, Out] so the native side can write into it.
+        /// The result structure is passed by reference so the native side can write into it.
         /// </summary>
         [DllImport("dsdddmapiWrapper.dll")]
-        private static extern ushort PersistencyDataElementSyncTypeWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+        private static extern ushort PersistencyDataElementSyncTypeWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
 
         /// <summary>
         /// The native call decides which default children to add. Its status code is returned
@@ -817,11 +817,11 @@ namespace torneTec.TargetLink.DDAPI
         }
 
         /// <summary>
-        /// `pResult` is passed to the native call [In, Out].
+        /// `pResult` is passed to the native call by reference.
         /// </summary>
         public ushort SyncType(GalmeRexObjectProcessedInfo pResult)
         {
-            return PersistencyDataElementSyncTypeWrapper(handle, pResult);
+            return PersistencyDataElementSyncTypeWrapper(handle, ref pResult);
         }
 
         /// <summary>

@@ -655,7 +655,7 @@ namespace torneTec.TargetLink.DDAPI
 		#region CreateModulesForAdaptiveAutosarInterfaceTypes 
 
         [DllImport("dsdddmapiWrapper.dll")]
-        private static extern ushort PersistencyKeyValueDatabaseInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(System.IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern ushort PersistencyKeyValueDatabaseInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(System.IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
         /// <summary>
         /// Element type: ElemOperation
@@ -663,9 +663,10 @@ namespace torneTec.TargetLink.DDAPI
         public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
         {
 #pragma warning disable CS0618 // Der Typ oder das Element ist veraltet.
-            // pResult is the caller's object, passed [In, Out] to the native call, so what the
-            // native side writes into it reaches the caller.
-            return PersistencyKeyValueDatabaseInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite);
+            // pResult is a struct passed by value here and by ref to the native call, so anything
+            // the native side writes into it stays in this local copy and never reaches the
+            // caller.
+            return PersistencyKeyValueDatabaseInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 #pragma warning restore CS0618 // Der Typ oder das Element ist veraltet.
         }
 
@@ -675,7 +676,7 @@ namespace torneTec.TargetLink.DDAPI
 		#region SynchronizeModulesForAdaptiveAutosarInterfaceTypes 
 
         [DllImport("dsdddmapiWrapper.dll")]
-        private static extern ushort PersistencyKeyValueDatabaseInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(System.IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern ushort PersistencyKeyValueDatabaseInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(System.IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
         /// <summary>
         /// Element type: ElemOperation
@@ -683,8 +684,9 @@ namespace torneTec.TargetLink.DDAPI
         public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
         {
 #pragma warning disable CS0618 // Der Typ oder das Element ist veraltet.
-            // As with the create operation, the native side writes into the caller's pResult.
-            return PersistencyKeyValueDatabaseInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite);
+            // As with the create operation, the native side sees pResult by ref, but the caller's
+            // struct is not updated because the public parameter is passed by value.
+            return PersistencyKeyValueDatabaseInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 #pragma warning restore CS0618 // Der Typ oder das Element ist veraltet.
         }
 

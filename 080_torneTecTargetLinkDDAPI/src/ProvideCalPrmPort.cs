@@ -196,7 +196,7 @@ public class ProvideCalPrmPort : DDObject {
     [return: MarshalAs(UnmanagedType.I1)]
     private static extern bool ProvideCalPrmPortCreateVariableObjectsWrapper(
         IntPtr pDob
-		, [In, Out] GalmeRexObjectProcessedInfo pResult
+		, ref GalmeRexObjectProcessedInfo pResult
 		, bool bDeleteObsoleteInterfaceElements);
     // FFI of TL!ProvideCalPrmPortInstanceAddDefaultChildren via wrapper
     [DllImport("dsdddmapiWrapper.dll")]
@@ -341,10 +341,11 @@ public class ProvideCalPrmPort : DDObject {
     public UInt16 SetLongName(String pString) { return ProvideCalPrmPortSetLongNameWrapper(handle, pString); }
     public UInt16 GetLongName(ref String pString) { return ProvideCalPrmPortGetLongNameWrapper(handle, out pString); }
     /// <summary>
-    /// pResult is the caller's object, passed [In, Out] to the native call, so what the native
-    /// side writes into it reaches the caller, together with the bool result.
+    /// pResult is passed by value into this method and only then by ref to the native call.
+    /// Whatever the native side writes into it stays in the local copy and never reaches the
+    /// caller. Only the bool result comes back.
     /// </summary>
-    public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) { return ProvideCalPrmPortCreateVariableObjectsWrapper(handle, pResult, bDeleteObsoleteInterfaceElements); }
+    public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) { return ProvideCalPrmPortCreateVariableObjectsWrapper(handle, ref pResult, bDeleteObsoleteInterfaceElements); }
 
     public override UInt16 AddDefaultChildren() { return ProvideCalPrmPortAddDefaultChildrenWrapper(handle); }
     /// <summary>

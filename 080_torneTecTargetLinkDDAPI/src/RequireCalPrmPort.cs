@@ -784,9 +784,10 @@ namespace torneTec.TargetLink.DDAPI
         /// </param>
         public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
         {
-            // pResult is the caller's object, passed [In, Out] to the native call, so callers read
-            // the processing results through this argument.
-            return RequireCalPrmPortCreateVariableObjectsWrapper(handle, pResult, bDeleteObsoleteInterfaceElements);
+            // pResult is a value passed by ref to the native call, but it is a parameter of this
+            // method, so anything the native side writes into it is lost once this method returns.
+            // Callers cannot read processing results through this argument.
+            return RequireCalPrmPortCreateVariableObjectsWrapper(handle, ref pResult, bDeleteObsoleteInterfaceElements);
         }
 
         /// <summary>
@@ -795,7 +796,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         [DllImport("dsdddmapiWrapper.dll", CharSet=CharSet.Unicode)]
-        private static extern bool RequireCalPrmPortCreateVariableObjectsWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
+        private static extern bool RequireCalPrmPortCreateVariableObjectsWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
         /// <summary>
         /// Asks the native side to add this object's default children, returning its status code.
         /// </summary>

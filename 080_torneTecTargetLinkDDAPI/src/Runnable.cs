@@ -1037,13 +1037,13 @@ public class Runnable : DDObject
 	}
 
 	/// <summary>
-	/// pResult is the caller's object, passed [In, Out] to the native call, so the changes the
-	/// native side makes to it reach the caller. The bool result is
+	/// pResult is passed by ref to the native call. Because this method takes it by value, any
+	/// change the native side makes to a struct value does not reach the caller. The bool result is
 	/// the native one-byte I1 return, and there is no error code.
 	/// </summary>
 	public bool CreateActivationReasonCodeElements(GalmeRexObjectProcessedInfo pResult)
 	{
-		return Convert.ToBoolean(RunnableCreateActivationReasonCodeElementsWrapper(this.handle, pResult));
+		return Convert.ToBoolean(RunnableCreateActivationReasonCodeElementsWrapper(this.handle, ref pResult));
 	}
 
 	/// <summary>
@@ -1487,11 +1487,11 @@ public class Runnable : DDObject
 	[DllImport("dsdddmapiWrapper.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
 	private static extern UInt16 RunnableGetActivationReasonBaseTypeWrapper(System.IntPtr pDob, out BaseTypeEnum eBaseType);
 	/// <summary>
-	/// The bool result is read as one byte, and pResult is passed [In, Out].
+	/// The bool result is read as one byte, and pResult is passed by reference.
 	/// </summary>
 	[DllImport("dsdddmapiWrapper.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
 	[return: MarshalAs(UnmanagedType.I1)]
-	private static extern bool RunnableCreateActivationReasonCodeElementsWrapper(System.IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+	private static extern bool RunnableCreateActivationReasonCodeElementsWrapper(System.IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
 	[DllImport("dsdddmapiWrapper.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
 	private static extern UInt16 RunnableAddDefaultChildrenWrapper(System.IntPtr pDob);
 	/// <summary>

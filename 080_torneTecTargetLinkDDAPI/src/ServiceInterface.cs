@@ -174,14 +174,14 @@ namespace torneTec.TargetLink.DDAPI {
         private static extern ushort ServiceInterfaceGetLongNameWrapper(nint pDob, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = WcharMarshaler)] out string pString);
 
         /// <summary>
-        /// The result info is passed [In, Out] so the native side can fill it in. Create and
+        /// The result info is passed by reference so the native side can fill it in. Create and
         /// Synchronize share the same signature.
         /// </summary>
         [DllImport(WrapperDll, EntryPoint = "ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-        private static extern ushort ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(nint pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern ushort ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(nint pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
         [DllImport(WrapperDll, EntryPoint = "ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-        private static extern ushort ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(nint pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern ushort ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(nint pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
 
         /// <summary>
         /// No error code is returned here, so an empty or absent result can only show through the
@@ -665,9 +665,9 @@ namespace torneTec.TargetLink.DDAPI {
         /// <param name="bForceOverwrite">True, to overwrite existing modules.</param>
         /// <returns>Error code</returns>
         public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
-            // pResult is passed on [In, Out] to the native call. With bForceOverwrite false,
+            // pResult is passed on by reference to the native call. With bForceOverwrite false,
             // existing modules are left for the native side to keep.
-            return ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, pResult, bForceOverwrite);
+            return ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, ref pResult, bForceOverwrite);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace torneTec.TargetLink.DDAPI {
         public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
             // Same call shape as the create method. It syncs existing modules instead of creating
             // new ones.
-            return ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, pResult, bForceOverwrite);
+            return ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, ref pResult, bForceOverwrite);
         }
 
         /// <summary>

@@ -651,13 +651,13 @@ namespace torneTec.TargetLink.DDAPI
         [return: MarshalAs(UnmanagedType.I1)]
         private static extern bool SoftwareComponentHasSchedulerConfigsWrapper(IntPtr pDob);
         /// <summary>
-        /// pResult is passed [In, Out], so the native side receives the argument given here and
-        /// writes back into it. bForceOverwrite is a 4-byte default bool.
+        /// pResult is passed by ref, so the native side receives the address of the argument given
+        /// here. bForceOverwrite is a 4-byte default bool.
         /// </summary>
         [DllImport("dsdddmapiWrapper.dll", EntryPoint = "SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-        private static extern UInt16 SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern UInt16 SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
         [DllImport("dsdddmapiWrapper.dll", EntryPoint = "SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper")]
-        private static extern UInt16 SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
+        private static extern UInt16 SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite);
         /// <summary>
         /// Element-list exports take no error code out parameter. The whole result comes back as a
         /// UInt32 array from UInt32VectorMarshaler.
@@ -702,11 +702,11 @@ namespace torneTec.TargetLink.DDAPI
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(UInt32VectorMarshaler))]
         private static extern UInt32[] SoftwareComponentGetPersistencyDataElementsWrapper(IntPtr pDob);
         /// <summary>
-        /// Writes the conformance result into the pResult argument and returns the error
+        /// Writes the conformance result through the ref pResult argument and returns the error
         /// code.
         /// </summary>
         [DllImport("dsdddmapiWrapper.dll", EntryPoint = "SoftwareComponentCheckConformanceForCodeGenerationWrapper")]
-        private static extern UInt16 SoftwareComponentCheckConformanceForCodeGenerationWrapper(IntPtr pDob, [In, Out] GalmeRexObjectProcessedInfo pResult);
+        private static extern UInt16 SoftwareComponentCheckConformanceForCodeGenerationWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
         [DllImport("dsdddmapiWrapper.dll", EntryPoint = "SoftwareComponentAddDefaultChildrenWrapper")]
         private static extern UInt16 SoftwareComponentAddDefaultChildrenWrapper(IntPtr pDob);
         /// <summary>
@@ -1151,15 +1151,15 @@ namespace torneTec.TargetLink.DDAPI
         public ArSchedulerConfigGroup GetSchedulerConfigs(ref UInt16 wErrorCode) { UInt32 hDDObject; hDDObject = SoftwareComponentGetSchedulerConfigsHandleWrapper(handle, out wErrorCode); return (wErrorCode!=((UInt16)0)) ? null : new ArSchedulerConfigGroup(hDDObject); }
         public bool HasSchedulerConfigs() { return SoftwareComponentHasSchedulerConfigsWrapper(handle); }
         /// <summary>
-        /// The pResult parameter is handed to the native side [In, Out], together with
+        /// The pResult parameter is handed to the native side by ref, together with
         /// bForceOverwrite.
         /// </summary>
-        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite); }
+        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
         /// <summary>
         /// Same argument handling as CreateModulesForAdaptiveAutosarInterfaceTypes, but calls the
         /// synchronize export.
         /// </summary>
-        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, pResult, bForceOverwrite); }
+        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
         /// <summary>
         /// There is no error code here. Failure can only surface as an empty or null array. A null
         /// array makes the List constructor throw ArgumentNullException rather than return an empty
@@ -1186,7 +1186,7 @@ namespace torneTec.TargetLink.DDAPI
         /// The result is written through the ref argument of the native call. Only the error code
         /// is returned.
         /// </summary>
-        public UInt16 CheckConformanceForCodeGeneration(GalmeRexObjectProcessedInfo pResult) { return SoftwareComponentCheckConformanceForCodeGenerationWrapper(handle, pResult); }
+        public UInt16 CheckConformanceForCodeGeneration(GalmeRexObjectProcessedInfo pResult) { return SoftwareComponentCheckConformanceForCodeGenerationWrapper(handle, ref pResult); }
 
         /// <summary>
         /// Overrides the base so that default children are created by the component-specific

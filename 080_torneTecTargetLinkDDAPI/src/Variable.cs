@@ -2793,11 +2793,11 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern UInt16 VariableSyncTypeWrapper(colnIntPtr pDob,
-            [In, Out] GalmeRexObjectProcessedInfo pResult,
+            ref GalmeRexObjectProcessedInfo pResult,
             UInt16 wVariant);
         public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult, UInt16 wVariant)
         {
-            return VariableSyncTypeWrapper(handle, pResult, wVariant);
+            return VariableSyncTypeWrapper(handle, ref pResult, wVariant);
         }
 
         /// <summary>
