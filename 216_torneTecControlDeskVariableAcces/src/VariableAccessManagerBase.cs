@@ -224,7 +224,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
         {
             var multiAccessStream = new HelperClasses.MultiAccessStream(stream);
 
-            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new VariableInfoBinder() };
 
             return formatter.Deserialize(multiAccessStream) as IVaVariableInfo;
         }
@@ -634,6 +634,21 @@ namespace torneTec.ControlDesk.VariableAccessManager
                     return VariableType.Calculated;
                 default:
                     throw new ArgumentException(nameof(vavariableCharacteristicsConstants));
+            }
+        }
+
+        /// <summary>
+        /// Lets the binary reader build only what a serialized variable info holds: the info itself
+        /// (VariableInfoBase or a type derived from it) and its characteristics; any other type is refused.
+        /// </summary>
+        private sealed class VariableInfoBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = Type.GetType(typeName + ", " + assemblyName);
+                if (type != null && (typeof(VariableInfoBase).IsAssignableFrom(type) || type == typeof(VaVariableCharacteristicsConstants)))
+                    return type;
+                throw new System.Runtime.Serialization.SerializationException("Type not allowed in serialized variable information: " + typeName);
             }
         }
     }

@@ -12,7 +12,7 @@ using torneTec.ControlDesk.VariableAccessManager.HelperClasses;
 using torneTec.VOCoordinator;
 using Xunit;
 
-// A descriptor saved through the COM persist overload, the display range of a full-range UInt8, and the writability of a
+// A descriptor saved through the COM persist and the binary stream overloads, the display range of a full-range UInt8, and the writability of a
 // variable whose platform reports it available.
 public partial class VariableAccessHelpersTests
 {
@@ -28,6 +28,23 @@ public partial class VariableAccessHelpersTests
 
         Assert.Equal("Model/x", loaded.UniqueName);
         Assert.Equal("Dev", loaded.DeviceName);
+    }
+
+    [Fact]
+    public void Descriptor_BinarySerialized_LoadsBackThroughTheManager_AStreamOfAnotherTypeIsRefused()
+    {
+        var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+        var memory = new MemoryStream();
+        formatter.Serialize(memory, VariableInfoFactory.CreateDummyInstance("Model/x", "Model/x", string.Empty, "Dev", "Dev", string.Empty));
+        var other = new MemoryStream();
+        formatter.Serialize(other, new System.Version(1, 2));
+        memory.Position = other.Position = 0;
+        var manager = new VariableAccessManagerBase();
+
+        var loaded = (VariableInfoBase)manager.CreateInstance(memory);
+
+        Assert.Equal(("Model/x", "Dev"), (loaded.UniqueName, loaded.DeviceName));
+        Assert.Throws<System.Runtime.Serialization.SerializationException>(() => manager.CreateInstance(other));
     }
 
     [Fact]
