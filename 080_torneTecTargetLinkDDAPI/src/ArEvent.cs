@@ -936,10 +936,10 @@ namespace torneTec.TargetLink.DDAPI
         [return: MarshalAs(UnmanagedType.I2)]
         private static extern ushort ArEventSyncTypeWrapper(IntPtr pDob, ref DDAPI.GalmeRexObjectProcessedInfo pResult);
     /// <summary>
-    /// pResult is a by-value copy of the struct. Native code receives a ref to that local copy, so
-    /// anything written into it does not reach the caller's variable.
+    /// pResult is the caller's variable, passed on by ref, so what native code writes into it
+    /// reaches the caller.
     /// </summary>
-    public ushort SyncType(DDAPI.GalmeRexObjectProcessedInfo pResult)
+    public ushort SyncType(ref DDAPI.GalmeRexObjectProcessedInfo pResult)
         {
         return ArEventSyncTypeWrapper(this.handle, ref pResult);
         }

@@ -664,11 +664,10 @@ namespace torneTec.TargetLink.DDAPI
 		static extern System.UInt16 ArFieldSyncTypeWrapper(System.IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult); 
 		/// <summary>
 		/// Declared with new, so it hides the base SyncType instead of overriding it. A call made
-		/// through a DDObject reference runs the base version. pResult is passed by value into this
-		/// method and then by ref to native code, so whatever the native side writes into it never
-		/// reaches the caller.
+		/// through a DDObject reference runs the base version. pResult is passed by ref to native code,
+		/// so what the native side writes into it reaches the caller.
 		/// </summary>
-		new public System.UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
+		new public System.UInt16 SyncType(ref GalmeRexObjectProcessedInfo pResult)
 		{
 			return ArFieldSyncTypeWrapper(handle, ref pResult);
 		}

@@ -1616,10 +1616,9 @@ namespace torneTec.TargetLink.DDAPI {
 		 return AutosarHasEvaluatedVariantSetsWrapper(this.handle);
 		}
 		/// <summary>
-		/// pResult is a parameter of this method, and the native call writes into this method's own
-		/// parameter through ref.
+		/// pResult is the caller's variable, and the native call writes into it through ref.
 		/// </summary>
-		public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
+		public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
 		{
 		 return AutosarCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,ref pResult,bForceOverwrite);
 		}
@@ -1627,7 +1626,7 @@ namespace torneTec.TargetLink.DDAPI {
 		/// Uses the same pResult and bForceOverwrite convention as
 		/// CreateModulesForAdaptiveAutosarInterfaceTypes.
 		/// </summary>
-		public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
+		public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult,bool bForceOverwrite)
 		{
 		 return AutosarSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle,ref pResult,bForceOverwrite);
 		}

@@ -553,7 +553,7 @@ namespace torneTec.TargetLink.DDAPI
 		/// The argument is handed on by ref, so the native side can write into the caller-supplied
 		/// argument.
 		/// </summary>
-		public ushort SyncType(GalmeRexObjectProcessedInfo pResult) { return CalPrmElementSyncTypeWrapper(handle, ref pResult);}
+		public ushort SyncType(ref GalmeRexObjectProcessedInfo pResult) { return CalPrmElementSyncTypeWrapper(handle, ref pResult);}
 		/// <summary>
 		/// Returns a Scaling wrapper that can differ from GetScalingTarget, because it comes from a
 		/// separate native entry point. Null on non-zero wErrorCode.

@@ -407,7 +407,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         /// <param name="pResult">Structure taking the result of the preprocessing.</param>
         /// <returns>True in case of success (which means the preprocessing carried out completely).</returns>
-        public bool HandleRefsToStringRefs(GalmeRexObjectProcessedInfo pResult)
+        public bool HandleRefsToStringRefs(ref GalmeRexObjectProcessedInfo pResult)
         {
             return HandleRefsToStringRefsWrapper(handle, ref pResult);
         }
@@ -442,7 +442,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         /// <param name="pResult">Structure taking the currently human readable and width synchronized type information.</param>
         /// <returns>A boolean.</returns>
-        public bool SyncTypes(GalmeRexObjectProcessedInfo pResult)
+        public bool SyncTypes(ref GalmeRexObjectProcessedInfo pResult)
         {
             return SyncTypesWrapper(handle, ref pResult);
         }
@@ -456,7 +456,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <param name="pResult">Structure taking the information about the synchronization process.</param>
         /// <returns>True if there are no warnings or errors related to updating the switches,
         /// false if warnings or errors occurred.</returns>
-        public bool SyncAutosar(GalmeRexObjectProcessedInfo pResult)
+        public bool SyncAutosar(ref GalmeRexObjectProcessedInfo pResult)
         {
             return SyncAutosarWrapper(handle, ref pResult);
         }
@@ -466,7 +466,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         /// <param name="pResult">Structure taking the information about the synchronization process.</param>
         /// <returns>True if there are no warnings or errors.</returns>
-        public bool SetUuids(GalmeRexObjectProcessedInfo pResult)
+        public bool SetUuids(ref GalmeRexObjectProcessedInfo pResult)
         {
             return SetUuidsWrapper(handle, ref pResult);
         }

@@ -1227,11 +1227,8 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         /// <param name="pResult">character string structure</param>
         /// <returns>error code</returns>
-        public System.UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
+        public System.UInt16 SyncType(ref GalmeRexObjectProcessedInfo pResult)
         {
-            // pResult is passed by value into this method and then by ref to native code. Any data
-            // the native side writes back lands in the local copy and is not visible to the
-            // caller.
             return DataElementSyncTypeWrapper(handle, ref pResult);
         }
 

@@ -440,11 +440,10 @@ public class DiagnosticDataIdentifierInterface: DDObject
 
 
         /// <summary>
-        /// pResult is a by-value parameter copied into the native call by ref. Whatever the native
-        /// side writes into it goes only into that copy, which this method throws away, so the
-        /// caller's argument is left as it was.
+        /// pResult is the caller's variable, passed on to the native call by ref, so what the native
+        /// side writes into it reaches the caller.
         /// </summary>
-        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
+        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
         {
             UInt16 modResult = DiagnosticDataIdentifierInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  ref pResult,  bForceOverwrite);
             return modResult;
@@ -453,10 +452,9 @@ public class DiagnosticDataIdentifierInterface: DDObject
 
 
         /// <summary>
-        /// Passes pResult the same way as the create method: native writes stay in a local copy and
-        /// never reach the caller.
+        /// Passes pResult the same way as the create method.
         /// </summary>
-        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
+        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult,  Boolean bForceOverwrite)
         {
             UInt16 modResult = DiagnosticDataIdentifierInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper (handle,  ref pResult,  bForceOverwrite);
             return modResult;

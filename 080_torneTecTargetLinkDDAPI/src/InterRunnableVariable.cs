@@ -935,11 +935,9 @@ namespace torneTec.TargetLink.DDAPI
         }
 
         /// <summary>
-        /// pResult is a by-value parameter that is then passed by ref to native code. Whether the
-        /// caller sees what native code writes depends on whether GalmeRexObjectProcessedInfo is a
-        /// struct or a class.
+        /// pResult is passed by ref to native code, so the caller sees what native code writes.
         /// </summary>
-        public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
+        public UInt16 SyncType(ref GalmeRexObjectProcessedInfo pResult)
         {
             return InterRunnableVariableSyncTypeWrapper(handle, ref pResult);
         }

@@ -1108,10 +1108,8 @@ namespace torneTec.TargetLink.DDAPI
         ///     <code>ModeDeclarationGroupCreateRteModesWrapper(System.IntPtr ,
         ///     ref GalmeRexObjectProcessedInfo) : System.Boolean</code>.
         /// </remarks>
-        public System.Boolean CreateRteModes(GalmeRexObjectProcessedInfo pResult)
+        public System.Boolean CreateRteModes(ref GalmeRexObjectProcessedInfo pResult)
         {
-            // pResult is not a ref parameter of this method, so the native side receives a
-            // reference to this method's own parameter. The caller's variable is never reassigned.
             var result = ModeDeclarationGroupCreateRteModesWrapper(this.handle, ref pResult);
 
             return (result);

@@ -791,10 +791,8 @@ namespace torneTec.TargetLink.DDAPI
 		}
 
 		///<summary>Applies a newly received type node results to this object. It writes back resolved names and pathnames into this object.</summary>
-		public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult)
+		public UInt16 SyncType(ref GalmeRexObjectProcessedInfo pResult)
 		{
-			// pResult is passed by reference to native code, but because the parameter is a
-			// value-type copy, any changes the native side makes to it are not seen by the caller.
 			return NvDataElementSyncTypeWrapper(this.handle, ref pResult);
 		}
 

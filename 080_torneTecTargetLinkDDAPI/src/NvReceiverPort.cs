@@ -249,7 +249,7 @@ namespace torneTec.TargetLink.DDAPI
 		/// bDeleteObsoleteInterfaceElements controls whether interface elements that are no longer
 		/// needed are removed.
 		/// </summary>
-		public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) {
+		public bool CreateVariableObjects(ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) {
 			return NvReceiverPortCreateVariableObjectsWrapper(base.handle, ref pResult, bDeleteObsoleteInterfaceElements);
 		}
 		

@@ -339,7 +339,7 @@ namespace torneTec.TargetLink.DDAPI
         [DllImport("dsdddmapiWrapper.dll")]
         [return: MarshalAs(UnmanagedType.I1)]
         private static extern bool NvSenderReceiverPortCreateVariableObjectsWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements);
-        public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
+        public bool CreateVariableObjects(ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
         {
             return NvSenderReceiverPort.NvSenderReceiverPortCreateVariableObjectsWrapper(this.handle, ref pResult, bDeleteObsoleteInterfaceElements);
         }

@@ -562,7 +562,7 @@ public class OperationArgument : DDObject
   /// </summary>
   [DllImport("dsdddmapiWrapper.dll")]
   private static extern ushort OperationArgumentSyncTypeWrapper(IntPtr pDob, ref GalmeRexObjectProcessedInfo pResult);
-  public ushort SyncType(GalmeRexObjectProcessedInfo pResult)
+  public ushort SyncType(ref GalmeRexObjectProcessedInfo pResult)
   {
     return OperationArgumentSyncTypeWrapper(handle, ref pResult);
   }

@@ -819,7 +819,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <summary>
         /// `pResult` is passed to the native call by reference.
         /// </summary>
-        public ushort SyncType(GalmeRexObjectProcessedInfo pResult)
+        public ushort SyncType(ref GalmeRexObjectProcessedInfo pResult)
         {
             return PersistencyDataElementSyncTypeWrapper(handle, ref pResult);
         }

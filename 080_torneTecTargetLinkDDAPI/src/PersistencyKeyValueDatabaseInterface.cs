@@ -660,12 +660,9 @@ namespace torneTec.TargetLink.DDAPI
         /// <summary>
         /// Element type: ElemOperation
         /// </summary>
-        public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
+        public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
         {
 #pragma warning disable CS0618 // Der Typ oder das Element ist veraltet.
-            // pResult is a struct passed by value here and by ref to the native call, so anything
-            // the native side writes into it stays in this local copy and never reaches the
-            // caller.
             return PersistencyKeyValueDatabaseInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 #pragma warning restore CS0618 // Der Typ oder das Element ist veraltet.
         }
@@ -681,11 +678,9 @@ namespace torneTec.TargetLink.DDAPI
         /// <summary>
         /// Element type: ElemOperation
         /// </summary>
-        public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
+        public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite)
         {
 #pragma warning disable CS0618 // Der Typ oder das Element ist veraltet.
-            // As with the create operation, the native side sees pResult by ref, but the caller's
-            // struct is not updated because the public parameter is passed by value.
             return PersistencyKeyValueDatabaseInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite);
 #pragma warning restore CS0618 // Der Typ oder das Element ist veraltet.
         }

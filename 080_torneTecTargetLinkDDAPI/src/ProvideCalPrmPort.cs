@@ -341,11 +341,10 @@ public class ProvideCalPrmPort : DDObject {
     public UInt16 SetLongName(String pString) { return ProvideCalPrmPortSetLongNameWrapper(handle, pString); }
     public UInt16 GetLongName(ref String pString) { return ProvideCalPrmPortGetLongNameWrapper(handle, out pString); }
     /// <summary>
-    /// pResult is passed by value into this method and only then by ref to the native call.
-    /// Whatever the native side writes into it stays in the local copy and never reaches the
-    /// caller. Only the bool result comes back.
+    /// pResult is passed by ref to the native call, so what the native side writes into it
+    /// reaches the caller.
     /// </summary>
-    public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) { return ProvideCalPrmPortCreateVariableObjectsWrapper(handle, ref pResult, bDeleteObsoleteInterfaceElements); }
+    public bool CreateVariableObjects(ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements) { return ProvideCalPrmPortCreateVariableObjectsWrapper(handle, ref pResult, bDeleteObsoleteInterfaceElements); }
 
     public override UInt16 AddDefaultChildren() { return ProvideCalPrmPortAddDefaultChildrenWrapper(handle); }
     /// <summary>

@@ -782,11 +782,8 @@ namespace torneTec.TargetLink.DDAPI
         /// <param name="pResult"><para>
         /// <see cref="GalmeRexObjectProcessedInfo " />pResult A bit number describing what errors and warning were detected during processing of child variable objects</para>
         /// </param>
-        public bool CreateVariableObjects(GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
+        public bool CreateVariableObjects(ref GalmeRexObjectProcessedInfo pResult, bool bDeleteObsoleteInterfaceElements)
         {
-            // pResult is a value passed by ref to the native call, but it is a parameter of this
-            // method, so anything the native side writes into it is lost once this method returns.
-            // Callers cannot read processing results through this argument.
             return RequireCalPrmPortCreateVariableObjectsWrapper(handle, ref pResult, bDeleteObsoleteInterfaceElements);
         }
 

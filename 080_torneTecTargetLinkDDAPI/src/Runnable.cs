@@ -1037,11 +1037,11 @@ public class Runnable : DDObject
 	}
 
 	/// <summary>
-	/// pResult is passed by ref to the native call. Because this method takes it by value, any
-	/// change the native side makes to a struct value does not reach the caller. The bool result is
+	/// pResult is passed by ref to the native call, so what the native side writes into it reaches
+	/// the caller. The bool result is
 	/// the native one-byte I1 return, and there is no error code.
 	/// </summary>
-	public bool CreateActivationReasonCodeElements(GalmeRexObjectProcessedInfo pResult)
+	public bool CreateActivationReasonCodeElements(ref GalmeRexObjectProcessedInfo pResult)
 	{
 		return Convert.ToBoolean(RunnableCreateActivationReasonCodeElementsWrapper(this.handle, ref pResult));
 	}

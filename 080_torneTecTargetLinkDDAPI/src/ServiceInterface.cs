@@ -664,7 +664,7 @@ namespace torneTec.TargetLink.DDAPI {
         /// <param name="pResult">Result info class pointer.</param>
         /// <param name="bForceOverwrite">True, to overwrite existing modules.</param>
         /// <returns>Error code</returns>
-        public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
+        public ushort CreateModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
             // pResult is passed on by reference to the native call. With bForceOverwrite false,
             // existing modules are left for the native side to keep.
             return ServiceInterfaceCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, ref pResult, bForceOverwrite);
@@ -676,7 +676,7 @@ namespace torneTec.TargetLink.DDAPI {
         /// <param name="pResult">Result info class pointer.</param>
         /// <param name="bForceOverwrite">True, to overwrite existing files.</param>
         /// <returns>Error code</returns>
-        public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
+        public ushort SynchronizeModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) {
             // Same call shape as the create method. It syncs existing modules instead of creating
             // new ones.
             return ServiceInterfaceSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(this.handle, ref pResult, bForceOverwrite);

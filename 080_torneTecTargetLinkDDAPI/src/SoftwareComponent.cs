@@ -1154,12 +1154,12 @@ namespace torneTec.TargetLink.DDAPI
         /// The pResult parameter is handed to the native side by ref, together with
         /// bForceOverwrite.
         /// </summary>
-        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
+        public UInt16 CreateModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentCreateModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
         /// <summary>
         /// Same argument handling as CreateModulesForAdaptiveAutosarInterfaceTypes, but calls the
         /// synchronize export.
         /// </summary>
-        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
+        public UInt16 SynchronizeModulesForAdaptiveAutosarInterfaceTypes(ref GalmeRexObjectProcessedInfo pResult, bool bForceOverwrite) { return SoftwareComponentSynchronizeModulesForAdaptiveAutosarInterfaceTypesWrapper(handle, ref pResult, bForceOverwrite); }
         /// <summary>
         /// There is no error code here. Failure can only surface as an empty or null array. A null
         /// array makes the List constructor throw ArgumentNullException rather than return an empty
@@ -1186,7 +1186,7 @@ namespace torneTec.TargetLink.DDAPI
         /// The result is written through the ref argument of the native call. Only the error code
         /// is returned.
         /// </summary>
-        public UInt16 CheckConformanceForCodeGeneration(GalmeRexObjectProcessedInfo pResult) { return SoftwareComponentCheckConformanceForCodeGenerationWrapper(handle, ref pResult); }
+        public UInt16 CheckConformanceForCodeGeneration(ref GalmeRexObjectProcessedInfo pResult) { return SoftwareComponentCheckConformanceForCodeGenerationWrapper(handle, ref pResult); }
 
         /// <summary>
         /// Overrides the base so that default children are created by the component-specific

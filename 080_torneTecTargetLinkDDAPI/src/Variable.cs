@@ -2795,7 +2795,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSyncTypeWrapper(colnIntPtr pDob,
             ref GalmeRexObjectProcessedInfo pResult,
             UInt16 wVariant);
-        public UInt16 SyncType(GalmeRexObjectProcessedInfo pResult, UInt16 wVariant)
+        public UInt16 SyncType(ref GalmeRexObjectProcessedInfo pResult, UInt16 wVariant)
         {
             return VariableSyncTypeWrapper(handle, ref pResult, wVariant);
         }
