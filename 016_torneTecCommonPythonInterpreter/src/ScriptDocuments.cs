@@ -236,19 +236,19 @@ namespace torneTec.Common.PythonInterpreter
       foreach (var fileName in fileNames)
       {
         var windowInfo = new DocumentWindowInfo();
+        var settings = new DocumentWindowSettings();
 
         var item = GetScriptProjectItem(fileName);
         if (item != null)
         {
-          var settings = new DocumentWindowSettings();
           settings.DocumentKey = item.DocumentKey;
           settings.Placement = item.DocumentPlacement;
-
-          windowInfo.FileName = fileName;
-          windowInfo.Settings = settings;
-
-          windowInfos.Add(windowInfo);
         }
+
+        windowInfo.FileName = fileName;
+        windowInfo.Settings = settings;
+
+        windowInfos.Add(windowInfo);
       }
 
       lastReadScriptFileError = null;

@@ -89,6 +89,20 @@ public class ScriptDocumentTests : IDisposable
     }
 
     [Fact]
+    public void OpeningSeveralScriptsWithoutAProjectOpensEachOfThem()
+    {
+        string[] files = { Path.Combine(this.folder, "a.py"), Path.Combine(this.folder, "b.py") };
+        foreach (string file in files)
+        {
+            File.WriteAllText(file, "x = 1\n");
+        }
+
+        this.host.Documents.OpenScriptDocuments(files, false);
+
+        Assert.Equal(files, this.frame.DocumentWindows.Select(w => w.FileName));
+    }
+
+    [Fact]
     public void OpeningAMissingScriptFailsWithTheReadErrorAndLeavesNoWindow()
     {
         string missing = Path.Combine(this.folder, "missing.py");
