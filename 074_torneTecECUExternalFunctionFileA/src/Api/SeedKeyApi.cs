@@ -161,6 +161,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
         {
           // After a fatal failure the helper may be unusable, so it is shut down before the
           // exception is rethrown.
+          libraryLoaded = false;
           connection!.Dispose();
         }
 
@@ -187,6 +188,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
 
         if (exception is FatalInvocationException)
         {
+          libraryLoaded = false;
           connection!.Dispose();
         }
 
@@ -216,6 +218,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
 
         if (exception is FatalInvocationException)
         {
+          libraryLoaded = false;
           connection!.Dispose();
 
           throw exception;
@@ -301,6 +304,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
 
         if (exception is FatalInvocationException)
         {
+          libraryLoaded = false;
           connection!.Dispose();
         }
 
@@ -340,6 +344,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
 
         if (exception is FatalInvocationException)
         {
+          libraryLoaded = false;
           connection!.Dispose();
           
           throw exception;
