@@ -129,6 +129,32 @@ public sealed class PlayerApplicationControllerTests : IDisposable
     }
 
     [Fact]
+    public void EthernetConnectorWithStackSettingsShowsTheOperationModeOfItsModel()
+    {
+        var path = Path.Combine(root, "Demo.osa");
+        persistence.SaveArchive(path, persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
+        var player = Start();
+        player.OsaFileController.Open(path);
+        var extension = modelController.EntityFactory.CreateSimulatorExtension(Guid.NewGuid());
+        var connector = modelController.EntityFactory.CreateBusConnector(Guid.NewGuid());
+        using (var transaction = modelController.ServiceFactory.GetTransaction(((torneTec.Veos.Components.PlayerApplicationController.Internal.Application.ExecutableApplication)player.OsaFileController.ExecutableApplication).DataModelEntity))
+        {
+            transaction.ServiceProvider.GetExecutableApplicationServices().AddSimulatorExtension(extension);
+            var sim = transaction.ServiceProvider.GetSimExtServices(extension);
+            sim.SetSourceContainer(modelController.ImmutableFactory.CreateSourceContainer("Ext", null, DateTime.UtcNow, null, null));
+            sim.AddBusConnector(connector);
+            var services = transaction.ServiceProvider.GetBusConnectorServices(connector);
+            services.SetName("Eth");
+            services.SetBusProtocol(torneTec.Veos.Libraries.DataModel.BusProtocol.Ethernet);
+            services.SetBusConnectorSettings(modelController.ImmutableFactory.CreateEthStackConnectorSettings(100000000, new[] { "eth0" }, torneTec.Veos.Libraries.DataModel.EthOperationMode.Promiscuous));
+            transaction.Commit();
+        }
+
+        var eth = (torneTec.Veos.Components.PlayerApplicationController.Application.IEthBusConnector)Assert.Single(Assert.Single(player.OsaFileController.ExecutableApplication.ApplicationProcesses).BusConnectors);
+        Assert.Equal(torneTec.Veos.Components.PlayerApplicationController.Application.EthOperationMode.Promiscuous, eth.EthBusConnectorSettings.EthOperationMode);
+    }
+
+    [Fact]
     public void AutoConnectOptionsAndBusTypesAreOfferedOnceEach()
     {
         var files = Start().OsaFileController;

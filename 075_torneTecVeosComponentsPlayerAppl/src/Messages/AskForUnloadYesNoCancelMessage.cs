@@ -15,12 +15,12 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Messages
             : base(Severity.Question)
         {
             // Message code 12 is also set in XcpPortIsAlreadyInUseMessage; the two differ only by
-            // class, not by code. This message uses OK and Cancel buttons despite its name.
+            // class, not by code.
             ModuleName = "PlayerApplicationController";
             MainModuleNumber = 99;
             SubModuleNumber = 530;
             MessageCode = 12;
-            DialogFormat = DialogFormat.WarnOkCancel;
+            DialogFormat = DialogFormat.YesNoCancel;
         }
     }
 }

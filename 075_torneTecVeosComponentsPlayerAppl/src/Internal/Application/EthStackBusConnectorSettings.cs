@@ -15,6 +15,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         {
             // The executable application and connector arguments are not kept.
             this.DataModelEntity = busConnectorSettings;
+            this.EthOperationMode = (EthOperationMode)busConnectorSettings.OperationMode;
         }
 
         /// <summary>
@@ -27,7 +28,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         }
 
         /// <summary>
-        /// This is never assigned, so it always holds the default value of the enum.
+        /// Copied from the entity's operation mode at construction.
         /// </summary>
         public EthOperationMode EthOperationMode { get; }
     }

@@ -164,66 +164,66 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
 
                         this.ImportController.InvokeImportStarted(isSourceImport: false);
 
-                        foreach (IImportApplicationProcessBase item in this.applicationProcesses.Where(
-                                     ap => ap.Import))
-                        {
-                            // Each item is exactly one of the three wrapper kinds. The process
-                            // branch assigns the list, and the other two branches append to the
-                            // still empty list.
-                            List<IBusConnector> connects = new List<IBusConnector>();
-                            if (item is ImportApplicationProcess)
-                            {
-                                ImportApplicationProcess appProc = item as ImportApplicationProcess;
-                                // The process's XCP port is checked against the open application's
-                                // port pool before anything is changed.
-                                application.TcpPortPool.CheckTcpPort(appProc.XcpPort, appProc.Name);
-                                withProcesses.Add(appProc.DataModelEntity);
-                                // Only connectors that reference a channel matter, because only
-                                // their connections have to be restored after the import.
-                                connects = appProc.DataModelEntity.BusConnectors.Where(b => b.ChannelReference.HasValue)
-                                    .ToList();
-                            }
-
-                            if (item is ImportApplicationTargetMachine)
-                            {
-                                ImportApplicationTargetMachine targetMachine = item as ImportApplicationTargetMachine;
-                                withTargetMachines.Add(targetMachine.DataModelEntity);
-                                connects.AddRange(targetMachine.DataModelEntity.BusConnectors
-                                    .Where(b => b.ChannelReference.HasValue).ToList());
-                            }
-
-                            if (item is ImportApplicationSimulatorExtension)
-                            {
-                                ImportApplicationSimulatorExtension simulatorExtension =
-                                    item as ImportApplicationSimulatorExtension;
-                                withSimulatorExtensions.Add(simulatorExtension.DataModelEntity);
-                                connects.AddRange(simulatorExtension.DataModelEntity.BusConnectors
-                                    .Where(b => b.ChannelReference.HasValue).ToList());
-                            }
-
-                            foreach (IBusConnector connect in connects)
-                            {
-                                IBusCluster cluster = connect.ChannelReference.Value.Parent;
-                                // Clusters are matched to the open application by name. When a
-                                // cluster of that name already exists, it is not moved over, and
-                                // the connector is not added to busConnections, so that connection
-                                // is not restored.
-                                if (application.BusClusters.Select(b => ((BusCluster)b).DataModelEntity.Name).Contains(cluster.Name) == false)
-                                {
-                                    // Several connectors can share one cluster, and each cluster
-                                    // must be moved only once.
-                                    if (busCluster.Contains(cluster) == false)
-                                    {
-                                        busCluster.Add(cluster);
-                                    }
-
-                                    busConnections.Add(connect, connect.ChannelReference.Value);
-                                }
-                            }
-                        }
-
                         try
                         {
+                            foreach (IImportApplicationProcessBase item in this.applicationProcesses.Where(
+                                         ap => ap.Import))
+                            {
+                                // Each item is exactly one of the three wrapper kinds. The process
+                                // branch assigns the list, and the other two branches append to the
+                                // still empty list.
+                                List<IBusConnector> connects = new List<IBusConnector>();
+                                if (item is ImportApplicationProcess)
+                                {
+                                    ImportApplicationProcess appProc = item as ImportApplicationProcess;
+                                    // The process's XCP port is checked against the open application's
+                                    // port pool before anything is changed.
+                                    application.TcpPortPool.CheckTcpPort(appProc.XcpPort, appProc.Name);
+                                    withProcesses.Add(appProc.DataModelEntity);
+                                    // Only connectors that reference a channel matter, because only
+                                    // their connections have to be restored after the import.
+                                    connects = appProc.DataModelEntity.BusConnectors.Where(b => b.ChannelReference.HasValue)
+                                        .ToList();
+                                }
+
+                                if (item is ImportApplicationTargetMachine)
+                                {
+                                    ImportApplicationTargetMachine targetMachine = item as ImportApplicationTargetMachine;
+                                    withTargetMachines.Add(targetMachine.DataModelEntity);
+                                    connects.AddRange(targetMachine.DataModelEntity.BusConnectors
+                                        .Where(b => b.ChannelReference.HasValue).ToList());
+                                }
+
+                                if (item is ImportApplicationSimulatorExtension)
+                                {
+                                    ImportApplicationSimulatorExtension simulatorExtension =
+                                        item as ImportApplicationSimulatorExtension;
+                                    withSimulatorExtensions.Add(simulatorExtension.DataModelEntity);
+                                    connects.AddRange(simulatorExtension.DataModelEntity.BusConnectors
+                                        .Where(b => b.ChannelReference.HasValue).ToList());
+                                }
+
+                                foreach (IBusConnector connect in connects)
+                                {
+                                    IBusCluster cluster = connect.ChannelReference.Value.Parent;
+                                    // Clusters are matched to the open application by name. When a
+                                    // cluster of that name already exists, it is not moved over, and
+                                    // the connector is not added to busConnections, so that connection
+                                    // is not restored.
+                                    if (application.BusClusters.Select(b => ((BusCluster)b).DataModelEntity.Name).Contains(cluster.Name) == false)
+                                    {
+                                        // Several connectors can share one cluster, and each cluster
+                                        // must be moved only once.
+                                        if (busCluster.Contains(cluster) == false)
+                                        {
+                                            busCluster.Add(cluster);
+                                        }
+
+                                        busConnections.Add(connect, connect.ChannelReference.Value);
+                                    }
+                                }
+                            }
+
                             // The first transaction works on the archive's application and
                             // detaches the selected clusters from it. It commits before the second
                             // transaction adds them to the open application.
