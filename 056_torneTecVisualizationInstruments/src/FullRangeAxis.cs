@@ -46,19 +46,19 @@ namespace torneTec.Visualization.Instruments.SteeringController
             get
             {
                 // NaN is returned whenever no single representation applies, for example in
-                // best-suited mode or in source-only mode. Callers such as UpdateState then
+                // best-suited mode. Callers such as UpdateState then
                 // compute NaN.
                 var currentCenter = double.NaN;
                 if (VariableManager != null)
                 {
                     switch (VariableManager.ValueConversionMode)
                     {
-                        case ValueConversionMode.UseSourceValuesWithoutConversion:
                         case ValueConversionMode.UseBothValuesBestSuitedConversion:
                             break;
                         case ValueConversionMode.UseConvertedValuesWithInverseConversion:
                             currentCenter = Center.ConvertedValue;
                             break;
+                        case ValueConversionMode.UseSourceValuesWithoutConversion:
                         case ValueConversionMode.UseSourceValuesWithConversion:
                             currentCenter = Center.SourceValue;
                             break;

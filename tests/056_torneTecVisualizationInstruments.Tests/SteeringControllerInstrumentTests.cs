@@ -473,6 +473,39 @@ namespace SteeringControllerTests
             Assert.True(PumpUntil(() => writes.Last() == 90));
         }
 
+        // The hat switch's picture: its arrow points the way the switch is pushed (screen Y grows downward).
+        [Theory]
+        [InlineData(torneTec.Common.Automation.Enums.PointOfViewDirectionConstants.Down, 0, 1)]
+        [InlineData(torneTec.Common.Automation.Enums.PointOfViewDirectionConstants.Right, 1, 0)]
+        [InlineData(torneTec.Common.Automation.Enums.PointOfViewDirectionConstants.Left, -1, 0)]
+        [InlineData(torneTec.Common.Automation.Enums.PointOfViewDirectionConstants.Up, 0, -1)]
+        public void TheHatSwitchsArrow_PointsTheWayTheSwitchIsPushed(torneTec.Common.Automation.Enums.PointOfViewDirectionConstants direction, int x, int y)
+        {
+            using var bitmap = new System.Drawing.Bitmap(100, 100);
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+            {
+                torneTec.Visualization.Instruments.SteeringController.UI.Designer.Renderer.DrawPointOfViewSwitch(graphics, new System.Drawing.Rectangle(0, 0, 100, 100),
+                    System.Drawing.Color.DarkGray, System.Drawing.Color.White, direction, direction, true);
+            }
+
+            Assert.Equal(System.Drawing.Color.Blue.ToArgb(), bitmap.GetPixel(50 + (30 * x), 50 + (30 * y)).ToArgb());
+        }
+
+        // With its variable manager in source mode the full range axis scales over the source values: the wheel at rest
+        // gives the source centre.
+        [Fact]
+        public void TheWheelAtRestInSourceMode_GivesTheSourceCentreOfTheFullRangeAxis()
+        {
+            Start();
+            FullRangeAxis axis = Assert.Single(instrument.Devices).Axes.Cast<AxisGroup>().First().FullRangeAxis;
+            axis.VariableManager.ValueConversionMode = torneTec.Visualization.Instruments.ValueConversionMode.Source;
+            axis.Center.SourceValue = 5;
+
+            wheel.State.X = 32767;
+
+            Assert.True(PumpUntil(() => axis.Value == 5, 2000));
+        }
+
         // A write that fails (the variable's connection lost) does not block the writes after it.
         [Fact]
         public void AFailedWrite_LeavesTheNextWritesGoingOut()

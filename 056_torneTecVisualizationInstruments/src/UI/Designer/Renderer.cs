@@ -169,8 +169,8 @@ namespace torneTec.Visualization.Instruments.SteeringController.UI.Designer
             }
 
             var index = 0;
-            // Index k means an angle of k times 45 degrees with the same axes as the spokes: 0
-            // points right and 2 points down. Off gives -1, and no arrow is drawn. A direction
+            // Index k means an angle of k times 45 degrees, with X from sin and Y from cos: 0
+            // points down and 2 points right. Off gives -1, and no arrow is drawn. A direction
             // that matches no case keeps index 0.
             switch (direction)
             {
@@ -211,10 +211,10 @@ namespace torneTec.Visualization.Instruments.SteeringController.UI.Designer
                 var radius = bounds.Height / 2f;
                 var smallRadius = bounds.Height / 4f;
                 var angle = (float)index / 4f * (float)Math.PI;
-                var yw1 = radius * (float)Math.Sin(angle);
-                var xw1 = radius * (float)Math.Cos(angle);
-                var yw2 = smallRadius * (float)Math.Sin(angle);
-                var xw2 = smallRadius * (float)Math.Cos(angle);
+                var xw1 = radius * (float)Math.Sin(angle);
+                var yw1 = radius * (float)Math.Cos(angle);
+                var xw2 = smallRadius * (float)Math.Sin(angle);
+                var yw2 = smallRadius * (float)Math.Cos(angle);
                 var center = new Point(bounds.X + (bounds.Width / 2), bounds.Y + (bounds.Height / 2));
                 var point1 = new PointF(xw1 + center.X, yw1 + center.Y);
                 var point2 = new PointF(xw2 + center.X, yw2 + center.Y);
