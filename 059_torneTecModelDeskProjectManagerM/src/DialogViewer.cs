@@ -45,10 +45,12 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             // paths until the dialog closes.
             ExternalProjectsSettings_View externalProjectsSettings_View = new ExternalProjectsSettings_View(externalProjects);
             BaseDialogViewer.ShowDialog(externalProjectsSettings_View);
-            // Both paths are written back whatever the dialog result, so a cancel still overwrites
-            // the caller's values with whatever was in the text boxes.
-            externalProjects.AURELIONManagerPath = externalProjectsSettings_View.ExternalProjectsSettingsVM.AURELIONManagerPath;
-            externalProjects.ControlDeskProjectPath = externalProjectsSettings_View.ExternalProjectsSettingsVM.ControlDeskPath;
+            // Both paths are written back only on OK, so a cancel keeps the caller's values.
+            if (externalProjectsSettings_View.DialogResult == true)
+            {
+                externalProjects.AURELIONManagerPath = externalProjectsSettings_View.ExternalProjectsSettingsVM.AURELIONManagerPath;
+                externalProjects.ControlDeskProjectPath = externalProjectsSettings_View.ExternalProjectsSettingsVM.ControlDeskPath;
+            }
             return externalProjectsSettings_View.DialogResult;
         }
     }
