@@ -440,8 +440,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                     infoFile.Write("</ModulePath>\n");
                     infoFile.Write("<DumpFile>");
                     infoFile.Write(this.QuoteXml(dumpFilePath));
-                    infoFile.Write(this.QuoteXml(crashStackTrace ?? string.Empty));
                     infoFile.Write("</DumpFile>\n");
+                    infoFile.Write(this.QuoteXml(crashStackTrace ?? string.Empty));
                     infoFile.Write(xmlLastProgramFault);
 
                     success = true;
