@@ -1733,8 +1733,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
 		{
 			get
 			{
-				// This is true only when the extension exposes QuietMode and that value is false.
-				if (AssociatedExtension != null && AssociatedExtension is IPlatformInformation && ((IPlatformInformation)AssociatedExtension).HasPlatformInformation(PlatformInformation.QuietMode) && !(bool)((IPlatformInformation)AssociatedExtension).GetPlatformInformation(PlatformInformation.QuietMode))
+				// This is true only when the extension exposes QuietMode and that value is true.
+				if (AssociatedExtension != null && AssociatedExtension is IPlatformInformation && ((IPlatformInformation)AssociatedExtension).HasPlatformInformation(PlatformInformation.QuietMode) && (bool)((IPlatformInformation)AssociatedExtension).GetPlatformInformation(PlatformInformation.QuietMode))
 					return true;
 				return false;
 			}

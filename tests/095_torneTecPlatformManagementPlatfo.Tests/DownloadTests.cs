@@ -127,5 +127,17 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.Equal(ApplicationState.Running, application.State);
             Assert.Equal(ApplicationState.Running, ((IControllableRealTimeApplication)manager.GetLoadedApplications().Single()).State);
         }
+
+        [Fact]
+        public void Application_loaded_without_start_runs_after_Start()
+        {
+            var owner = new CoreAdapterPlatform(null, "DS2655", 0);
+            var manager = new SmartDownloadManager2(new PlatformHandle(), owner, new MessageWrapper(6, 1802, "Platform Management"), null);
+            manager.LoadRealTimeApplication(this.Application("Engine"), new AutomationDownloadSteerer2(null, LoadOption.Default), out IRealTimeApplication loaded);
+            var application = (IControllableRealTimeApplication)loaded;
+
+            Assert.True(application.Start());
+            Assert.Equal(ApplicationState.Running, application.State);
+        }
     }
 }

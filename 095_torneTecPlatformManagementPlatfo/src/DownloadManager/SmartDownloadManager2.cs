@@ -509,9 +509,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 
             app.StartFunctor = delegate()
 			{
-                // Start returns success when the application's state is Loaded or LoadedInFlash,
+                // Start returns success when the application's state is Running or RunningInFlash,
                 // without sending any request to the platform.
-                if (app.State == ApplicationState.Loaded || app.State == ApplicationState.LoadedInFlash)
+                if (app.State == ApplicationState.Running || app.State == ApplicationState.RunningInFlash)
                 {
                     return true;
                 }
