@@ -92,10 +92,12 @@ public class FileGeneratorControlTests
         Assert.Contains("#define DSFXP_FLOAT64_NMIN (-DBL_MAX)", header);
     }
 
-    [Fact]
-    public void GenerateTypedefHeader_MixedByteOrderIsReportedAndNoHeaderWritten()
+    [Theory]
+    [InlineData("")]
+    [InlineData("<Object name='Void' Kind='DSDDEmbeddedObject'><Property Name='CodedType'>void</Property></Object>")]
+    public void GenerateTypedefHeader_MixedByteOrderIsReportedAndNoHeaderWritten(string entryBetween)
     {
-        var dir = Setup("base", Entry("Int8", "signed char", "MSB_FIRST") + Entry("Int16", "short", "MSB_LAST"));
+        var dir = Setup("base", Entry("Int8", "signed char", "MSB_FIRST") + entryBetween + Entry("Int16", "short", "MSB_LAST"));
         var output = Generate(dir);
 
         var msg = output.Descendants(XName.Get("Message", Ns)).Single();

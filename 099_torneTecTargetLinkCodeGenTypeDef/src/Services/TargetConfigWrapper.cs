@@ -150,8 +150,8 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
                                         // ConvertByteOrder compares against the ByteOrder left by
                                         // earlier entries, so entries are checked in document
                                         // order. For example, MSB_FIRST followed by MSB_LAST gives
-                                        // Unknown. An entry with an empty or MSW_FIRST_MSB_LAST
-                                        // byte order sets ByteOrder back to None.
+                                        // Unknown. An entry with an empty byte order keeps
+                                        // ByteOrder; MSW_FIRST_MSB_LAST sets it back to None.
                                         ByteOrder = ConvertByteOrder(byteOrder, out message);
                                         if (ByteOrder == Endianness.Unknown)
                                         {
@@ -377,10 +377,10 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control.Servic
         /// </summary>
         private Endianness ConvertByteOrder(string byteOrder, out string message)
         {
-            Endianness result = Endianness.None;
+            Endianness result = byteOrder.Length == 0 ? ByteOrder : Endianness.None;
             message = string.Empty;
 
-            // An empty value returns None and sets no message.
+            // An empty value keeps the current ByteOrder and sets no message.
             if (byteOrder.Length > 0)
             {
                 switch (byteOrder)
