@@ -29,7 +29,7 @@ namespace torneTec.ControlDesk.BusDecoder.TSharkDecoder
         private string pipeName;
         private NamedPipeServerStream wiresharkPipe;
         private Process wiresharkProc;
-        private readonly CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
+        private CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
         private readonly object eventLock = new object();
         private bool isFirstPacket = true;
 
@@ -227,10 +227,11 @@ namespace torneTec.ControlDesk.BusDecoder.TSharkDecoder
                             // To avoid problems, it is required to cancel the thread
                             if (!(threadContext.IsResultComplete || cancellationTokenSource.IsCancellationRequested))
                             {
-                                // Cancelling and stopping leaves a null result; since the token
-                                // source is never replaced, later readers start already cancelled.
+                                // Cancelling and stopping leaves a null result; a new token
+                                // source lets later readers start uncancelled.
                                 this.cancellationTokenSource.Cancel();
                                 this.Stop();
+                                this.cancellationTokenSource = new CancellationTokenSource();
                             }
                         }
                         else
