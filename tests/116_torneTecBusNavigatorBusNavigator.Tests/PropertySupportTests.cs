@@ -66,6 +66,17 @@ namespace PropertySupport.Tests
             Assert.Equal("LIN", property.GetValue(monitor));
         }
 
+        [Fact]
+        public void MonitorShowsWhetherItMonitorsAsItsActiveState()
+        {
+            var monitor = new torneTec.BusNavigator.BusConfigurationManager.UserObjects.Monitor(null, "Monitor 1") { IsMonitoring = true };
+
+            var property = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(monitor).SupportedProperties
+                .Single(p => p.Name == BusProperties.MonitorIsActive_Name);
+
+            Assert.Equal(true, property.GetValue(monitor));
+        }
+
         [Theory]
         [InlineData(AddressFamily.Ip4, "NetworkMask_Name", "IpAddressPrefixLength_Name")]
         [InlineData(AddressFamily.Ip6, "IpAddressPrefixLength_Name", "NetworkMask_Name")]

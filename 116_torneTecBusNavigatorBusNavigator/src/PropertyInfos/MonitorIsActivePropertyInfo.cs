@@ -24,10 +24,9 @@ internal class MonitorIsActivePropertyInfo : PropertyInfoBase<IBnNamedObject>
         
     public override object GetValue(IBnNamedObject namedObject)
     {
-        // The boolean shown is SyncMonitoringWithParent, so "active" here means following the
-        // parent's monitoring setting.
+        // The boolean shown is whether the monitor monitors now.
         if (namedObject is IMonitor monitor)
-            return monitor.HostMonitoringOptions.SyncMonitoringWithParent;
+            return monitor.IsMonitoring;
 
         // Non-monitors get an empty string instead of false, so the cell stays blank.
         return string.Empty;
