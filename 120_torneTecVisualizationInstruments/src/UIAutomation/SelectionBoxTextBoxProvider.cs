@@ -32,14 +32,14 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         }
 
         /// <summary>
-        /// Only the tab origin is added here, with no scroll offset, unlike the drop-down button
+        /// The tab origin is added and its scroll offset taken off, as for the drop-down button
         /// beside it.
         /// </summary>
         internal Rect GetBounds()
         {
             var boundingRectangle = parentProvider.Cell.TextBoxRectangle.ToRect();
-            boundingRectangle.X += parentProvider.RowProvider.ActiveTabProvider.BoundingRectangle.X;
-            boundingRectangle.Y += parentProvider.RowProvider.ActiveTabProvider.BoundingRectangle.Y;
+            boundingRectangle.X += (parentProvider.RowProvider.ActiveTabProvider.BoundingRectangle.X - parentProvider.RowProvider.ActiveTabProvider.HorizontalScrollValue);
+            boundingRectangle.Y += (parentProvider.RowProvider.ActiveTabProvider.BoundingRectangle.Y - parentProvider.RowProvider.ActiveTabProvider.VerticalScrollValue);
 
             return boundingRectangle;
         }
