@@ -111,6 +111,17 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.Equal(new[] { "Third", "Second" }, Names(small));
         }
 
+        [Fact]
+        public void ColumnOrderingOfCanFrames_TimeFollowsTheTimestampAndTheIdentifierTheCanId()
+        {
+            ICanFrameModel[] frames = { new CanFrame(0x200, 0.001), new CanFrame(0x100, 0.002) };
+
+            var supports = new Views.VerticalColumnOrderSupport().CreateVerticalSupport(frames);
+
+            Assert.Equal(new[] { 0.001, 0.002 }, (double[])supports[Property.TIMESTAMP].Generator.CreateIndex(2, 2));
+            Assert.Equal(new[] { 512.0, 256.0 }, (double[])supports[Property.IDENTIFIER].Generator.CreateIndex(2, 2));
+        }
+
         private string[] Names() => Names(controller);
 
         private static string[] Names(MonitorController shown) =>
@@ -136,6 +147,26 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public double ApplicationTimestamp { get; }
             public double RawSyncTimeStamp { get; }
             public IReadOnlyList<IPduModel> Pdus { get; }
+        }
+
+        private sealed class CanFrame(uint canId, double time) : ICanFrameModel
+        {
+            public uint CanId => canId;
+            public ushort DataLength => 0;
+            public byte DataLengthCode => 0;
+            public torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN.Enum.IdFormat CanIdFormat => default;
+            public torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN.Enum.BitRateSwitch BitRateSwitch => default;
+            public torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN.Enum.CanFrameType CanFrameType => default;
+            public torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN.Data.IBusStatusInformation BusStatusInformation => null;
+            public byte ControllerId => 1;
+            public string Name => "Frame";
+            public byte[] RawBytes => new byte[0];
+            public bool IsAssembledFrame => false;
+            public Direction Direction => Direction.Rx;
+            public string FrameSummary => Name;
+            public double ApplicationTimestamp => time;
+            public double RawSyncTimeStamp => time;
+            public IReadOnlyList<IPduModel> Pdus => new IPduModel[0];
         }
 
         private sealed class Pdu : IPduModel, IPduInformation

@@ -49,9 +49,8 @@ internal class VerticalColumnOrderSupport : IVerticalColumnOrderSupport
             IArrayGenerator canIdGenerator =
                 new GenericArrayValueGenerator<double>(frameModels, f => ((ICanFrameModel)f).CanId);
             IIndirectComparer canIdComparer = IndirectComparerSelector.Select<double>();
-            // This writes to the TIMESTAMP key, replacing the timestamp support set above with CAN
-            // id ordering.
-            result[Property.TIMESTAMP] = new NewVerticalSupport(canIdComparer, canIdGenerator);
+            // The CAN id ordering goes to the identifier column.
+            result[Property.IDENTIFIER] = new NewVerticalSupport(canIdComparer, canIdGenerator);
         }
 
         return result;
