@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.ProcessingMD.Messages;
 using torneTec.Common.ServiceProvider;
@@ -122,6 +123,38 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
             }
             finally
             {
+                MessageDialogService.Clear();
+            }
+        }
+
+        [Theory]
+        [InlineData(DialogResultCode.No, 2)]
+        [InlineData(DialogResultCode.No_to_all, 1)]
+        public void TheMigrationQuestionIsAskedAgainForTheNextOlderFileOnlyAfterAPlainNo(DialogResultCode answer, int questions)
+        {
+            string archive = Path.Combine(this.root, "Archive");
+            Directory.CreateDirectory(Path.Combine(archive, "Processing"));
+            foreach (string name in new[] { "Old1.xml", "Old2.xml" })
+            {
+                string file = Path.Combine(archive, "Processing", name);
+                Assert.True(MType.SerializeMType(Type("rpm"), file, true));
+                File.WriteAllText(file, File.ReadAllText(file).Replace(">2</", ">1</"));
+            }
+            IParameterSetImportExportSupport processing = new ProcessingMD();
+            EventHandler<AnswerRequestedEventArgs> user = (sender, e) => e.Answer = e.Message is MIGRATION_MIGRATE_ON_IMMPORT_QUESTION ? answer : e.Answer;
+            MessageDialogService.Clear();
+            MessageDialogService.AnswerRequested += user;
+            try
+            {
+                processing.StartImport(archive);
+                processing.AddImportWizardStep();
+                processing.EndImport(false);
+
+                Assert.Equal(questions, MessageDialogService.Messages.Count(m => m is MIGRATION_MIGRATE_ON_IMMPORT_QUESTION));
+            }
+            finally
+            {
+                MessageDialogService.AnswerRequested -= user;
                 MessageDialogService.Clear();
             }
         }

@@ -516,17 +516,17 @@ namespace torneTec.ModelDesk.ProcessingMD
 					// state.
 					switch (MessageManagerAdapter.Instance.Submit(new MIGRATION_MIGRATE_ON_IMMPORT_QUESTION(tempSourceFile!.Name), DialogResultCode.Yes_to_all))
 					{
-						// Plain No stops migration for the rest of the import run (AlwaysAsk),
-						// while No_to_all goes back to Ask, so the question is repeated for the
-						// next file.
+						// Plain No keeps Ask, so the question is repeated for the next file,
+						// while No_to_all stops migration for the rest of the import run
+						// (AlwaysAsk).
 						case DialogResultCode.No:
 							migrate = false;
-							migrateOnImport = ImportState.AlwaysAsk;
+							migrateOnImport = ImportState.Ask;
 							break;
 
 						case DialogResultCode.No_to_all:
 							migrate = false;
-							migrateOnImport = ImportState.Ask;
+							migrateOnImport = ImportState.AlwaysAsk;
 							break;
 
 						case DialogResultCode.Yes_to_all:
