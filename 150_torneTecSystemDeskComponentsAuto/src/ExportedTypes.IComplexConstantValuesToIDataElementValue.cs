@@ -16,10 +16,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         void RemoveAt(int index);
         int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
         /// <summary>
-        /// This collection's Elements are typed as the collection interface itself rather than as a
-        /// single value interface, and callers receive items through that type.
+        /// Members are scalar, array or nested complex values, so Elements and Item hand them out
+        /// as plain objects that callers cast to IConstantValue, IArrayConstantValues or
+        /// IComplexConstantValues.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.IComplexConstantValues[] Elements {
+        object[] Elements {
             // The SafeArray of VT_DISPATCH marshalling hands scripts an array of IDispatch
             // pointers they can enumerate late-bound; dropping the attribute changes the exported
             // array type that clients read.
@@ -53,7 +54,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Lookup is by name only; there is no indexed item accessor, so positional access goes
         /// through Elements.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.IComplexConstantValues Item(string name);
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Item(string name);
     }
     [Guid("E8441EBD-AAA3-4330-BCEC-D775DF20FA8C")]
     [ComVisible(true)]

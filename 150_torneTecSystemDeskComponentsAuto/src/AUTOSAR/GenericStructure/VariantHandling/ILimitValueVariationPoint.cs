@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
 
     /// <summary>Sets the value of this variation point.</summary>
     /// <param name="pValue">Value of this variation point.</param>
-    void SetValue(int pValue);
+    void SetValue(double pValue);
     #endregion
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
