@@ -242,23 +242,23 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
                             }
                         }
 
-                        // The input mark is modified in place: mixed solid/broken types are
-                        // swapped because the order is seen from the other side. Converting the
-                        // same object twice swaps them back.
+                        // Mixed solid/broken types are swapped because the order is seen from the
+                        // other side. The input mark stays as it is, so it converts alike each time.
+                        e_roadMarkType type1 = lr.type1;
                         switch (lr.type1)
                         {
                             case e_roadMarkType.solid_broken:
-                                lr.type1 = e_roadMarkType.broken_solid;
+                                type1 = e_roadMarkType.broken_solid;
                                 break;
                             case e_roadMarkType.broken_solid:
-                                lr.type1 = e_roadMarkType.solid_broken;
+                                type1 = e_roadMarkType.solid_broken;
                                 break;
                         }
 
                         t_road_lanes_laneSection_lcr_lane_roadMark reLaneRoadMark = new t_road_lanes_laneSection_lcr_lane_roadMark()
                         {
                             color = lr.color,
-                            type1 = lr.type1,
+                            type1 = type1,
                             include = lr.include,
                             laneChange = lr.laneChange,
                             sOffset = lr.sOffset,

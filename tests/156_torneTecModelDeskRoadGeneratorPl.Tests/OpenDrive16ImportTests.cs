@@ -205,6 +205,16 @@ namespace OpenDrive16ImportTests
         }
 
         [Fact]
+        public void ConvertCenterRoadMarks_SwapsAMixedMarkAlikeForEachSectionThatShowsIt()
+        {
+            // one source section spans two generated sections, so its centre mark is converted twice
+            var marks = new[] { new t_road_lanes_laneSection_lcr_lane_roadMark { type1 = e_roadMarkType.solid_broken } };
+
+            Assert.Equal(e_roadMarkType.broken_solid, LaneSectionCalculator.ConvertCenterRoadMarks(marks).Single().type1);
+            Assert.Equal(e_roadMarkType.broken_solid, LaneSectionCalculator.ConvertCenterRoadMarks(marks).Single().type1);
+        }
+
+        [Fact]
         public void ConvertFile_MalformedXodr_IsReportedAsInvalidXmlAndNothingIsWritten()
         {
             var plugin = new IPluginConverterImpl();
