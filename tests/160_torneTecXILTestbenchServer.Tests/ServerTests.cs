@@ -349,7 +349,7 @@ public class MockTestbenchTests
         capture.Dispose();
 
         Assert.NotNull(torque);
-        Assert.True(torque.Length > 0 && torque.Length % 100 == 0, $"{torque.Length} samples");   // whole blocks of 100, one or more by the first fetch
+        Assert.Equal(100, torque.Length);   // a fetch holds the last block of 100
         Assert.All(((ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IFloatVectorValue)torque.FcnValues).Value, v => Assert.InRange(v, 0.0, 1.0));
         Assert.Equal(ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum.CaptureState.Stopped, capture.State);
     }
@@ -440,7 +440,7 @@ public class MethodLookupTests
     }
 }
 
-/// <summary>The time vector of the mock capture.</summary>
+/// <summary>The time vector and the fetched blocks of the mock capture.</summary>
 public class MockCaptureTimeTests
 {
     [Fact]
@@ -461,5 +461,33 @@ public class MockCaptureTimeTests
 
         Assert.True(time.Count >= 200, $"{time.Count} samples");
         Assert.Equal(0.100, time[100], 9);
+    }
+
+    [Fact]
+    public void MockCapture_FetchedFirstBlockStaysOneBlockWhileMoreArrive()
+    {
+        using var port = new TestbenchMock.MAPort.MAPort("Mock");
+        var capture = (TestbenchMock.Common.Capturing.Capture)port.CreateCapture("Task10ms");
+        capture.Variables = new System.Collections.Generic.List<string> { "Speed" };
+        capture.MinBufferSize = 200;
+
+        capture.Start(null);
+        var first = (TestbenchMock.Common.CaptureResult.CaptureResult)capture.Fetch(false);
+        var until = DateTime.UtcNow.AddSeconds(5);
+        while (!first.SignalGroupNames.Contains("Task10ms") && DateTime.UtcNow < until)
+        {
+            System.Threading.Thread.Sleep(1);
+            first = (TestbenchMock.Common.CaptureResult.CaptureResult)capture.Fetch(false);
+        }
+
+        System.Threading.Thread.Sleep(500);
+        capture.Stop();
+        var total = ((TestbenchMock.Common.CaptureResult.CaptureResult)capture.CaptureResult).ExtractSignalValue("Task10ms", "Speed").Length;
+        var kept = first.ExtractSignalValue("Task10ms", "Speed");
+        capture.Dispose();
+
+        Assert.True(total >= 200, $"{total} samples");
+        Assert.Equal(100, kept.Length);
+        Assert.Equal(0.099, ((ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IFloatVectorValue)kept.XVector).Value.Last(), 9);
     }
 }

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using ASAM.XIL.Implementation.Testbench.Common.ValueContainer;
 using ASAM.XIL.Interfaces.Testbench;
 using ASAM.XIL.Interfaces.Testbench.Common.Capturing;
 using ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum;
 using ASAM.XIL.Interfaces.Testbench.Common.CaptureResult;
 using ASAM.XIL.Interfaces.Testbench.Common.Duration;
+using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer;
 using ASAM.XIL.Interfaces.Testbench.Common.VariableRef;
 using ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling;
 using torneTec.XIL.Testbench.DSCommon.Interfaces;
@@ -108,9 +110,19 @@ public class Capture : ICapture, IDSCapture
     {
         if (_completeCaptureResult == null)
         {
+            // The complete result starts from copies of the first block's vectors, since it appends
+            // into them in place and the fetch result below keeps that block's own vectors.
             _completeCaptureResult = new TestbenchMock.Common.CaptureResult.CaptureResult(
                 [_taskName],
-                e.SignalGroupValue
+                new SignalGroupValue(
+                    new FloatVectorValue(((IFloatVectorValue)e.SignalGroupValue.XVector).Value),
+                    e.SignalGroupValue.YVectors
+                        .Select(y => (IVectorValue)new FloatVectorValue(((IFloatVectorValue)y).Value))
+                        .ToArray()
+                )
+                {
+                    VariableNames = e.SignalGroupValue.VariableNames,
+                }
             );
         }
         else
