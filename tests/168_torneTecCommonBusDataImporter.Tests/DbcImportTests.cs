@@ -179,6 +179,28 @@ VAL_ 200 Status 0 ""Off"" 1 ""On"" ;
             Assert.Equal(87, limits.UpperLimit);
         }
 
+        // the send type is an ENUM attribute; BA_ gives the index of the value name
+        [Theory]
+        [InlineData(1, ETransferProperty.TriggeredWithoutRepetition)]
+        [InlineData(2, ETransferProperty.Triggered)]
+        [InlineData(3, ETransferProperty.TriggeredOnChangeWithoutRepetition)]
+        [InlineData(4, ETransferProperty.TriggeredOnChange)]
+        [InlineData(5, ETransferProperty.TriggeredOnChangeWithoutRepetition)]
+        [InlineData(6, ETransferProperty.TriggeredOnChange)]
+        public void ImportBusInformation_SignalSendType_GivesTheMatchingTransferProperty(int sendType, ETransferProperty expected)
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            string dbc = "VERSION \"\"\n\nBU_: A B\n\nBO_ 100 M: 8 A\n SG_ S : 0|8@1+ (1,0) [0|255] \"\" B\n\n" +
+                "BA_DEF_ SG_ \"GenSigSendType\" ENUM \"Cyclic\",\"OnWrite\",\"OnWriteWithRepetition\",\"OnChange\",\"OnChangeWithRepetition\"," +
+                "\"OnChangeAndIfActive\",\"OnChangeAndIfActiveWithRepetition\";\nBA_DEF_DEF_ \"GenSigSendType\" \"Cyclic\";\n" +
+                "BA_ \"GenSigSendType\" SG_ 100 S " + sendType + ";\n";
+
+            importer.ImportBusInformation(Write("sendtype.dbc", dbc));
+
+            Assert.Equal(expected, Assert.Single(model.GetSignalInstances()).TransferProperty);
+        }
+
         [Fact]
         public void ImportBusInformation_DbcUnclosedUnitString_ReportsLineColumnAndFails()
         {

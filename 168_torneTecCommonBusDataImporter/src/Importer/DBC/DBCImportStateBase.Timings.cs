@@ -616,17 +616,17 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
                             {
                                 case "OnChange":
                                 case "OnChangeAndIfActive":
-                                    transferProperty = ETransferProperty.Triggered;
+                                    transferProperty = ETransferProperty.TriggeredOnChangeWithoutRepetition;
                                     break;
                                 case "OnChangeWithRepetition":
                                 case "OnChangeAndIfActiveWithRepetition":
-                                    transferProperty = ETransferProperty.TriggeredWithoutRepetition;
-                                    break;
-                                case "OnWrite":
                                     transferProperty = ETransferProperty.TriggeredOnChange;
                                     break;
+                                case "OnWrite":
+                                    transferProperty = ETransferProperty.TriggeredWithoutRepetition;
+                                    break;
                                 case "OnWriteWithRepetition":
-                                    transferProperty = ETransferProperty.TriggeredOnChangeWithoutRepetition;
+                                    transferProperty = ETransferProperty.Triggered;
                                     break;
                                 case "Cyclic":
                                     transferProperty = ETransferProperty.Cyclic;
