@@ -10,7 +10,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
     public class WorkingPoint2D : IWorkingPoint2D
     {
         private readonly ChartGroup chartGroup;
-        private readonly int index;
+        private int index;
         private readonly PointStyle pointStyle;
         private readonly ChartDataSeries series;
 
@@ -20,7 +20,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
             this.chartGroup = chartGroup;
             this.index = index;
             // The style is keyed to the series position and point index as they are at
-            // construction, and is not updated when earlier points are removed.
+            // construction; ShiftDown moves the point index when an earlier point is removed.
             pointStyle = new PointStyle
             {
                 SeriesIndex = this.chartGroup.ChartData.SeriesList.IndexOf(series),
@@ -111,6 +111,15 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
             {
                 series.Y[index] = value;
             }
+        }
+
+        /// <summary>
+        /// Moves this point and its style one place down after an earlier point was removed.
+        /// </summary>
+        internal void ShiftDown()
+        {
+            index--;
+            pointStyle.PointIndex = index;
         }
 
         /// <summary>

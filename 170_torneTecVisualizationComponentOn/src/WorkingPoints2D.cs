@@ -81,10 +81,14 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
             if (Contains(item))
             {
                 int id = IndexOf(item);
-                // Later points shift down one place while their wrappers and styles keep their old
-                // indexes.
+                // Later points shift down one place, so their wrappers and styles move with them.
                 series.PointData.RemoveAt(id);
                 ((WorkingPoint2D)item).RemovePointStyle();
+                for (int i = id + 1; i < Count; i++)
+                {
+                    (workingPoints[i] as WorkingPoint2D)?.ShiftDown();
+                }
+
                 return workingPoints.Remove(item);
             }
 

@@ -141,6 +141,28 @@ namespace ComponentOneWrapper.Tests
         }
 
         [Fact]
+        public void WorkingPoints_RemovingAnEarlierPointKeepsTheLaterPointsOnTheirOwnValues()
+        {
+            using var chart = NewChart(0, 5, 0, 5);
+            IWorkingPoint2D p = chart.WorkingPoints.Add();
+            p.XValue = 1; p.YValue = 1;
+            IWorkingPoint2D q = chart.WorkingPoints.Add();
+            q.XValue = 2; q.YValue = 3;
+            IWorkingPoint2D r = chart.WorkingPoints.Add();
+            r.XValue = 4; r.YValue = 5;
+
+            Assert.True(chart.WorkingPoints.RemoveAt(0));
+            Assert.Equal(2d, q.XValue);
+            Assert.Equal(3d, q.YValue);
+            Assert.Equal(4d, r.XValue);
+            Assert.Equal(5d, r.YValue);
+
+            r.YValue = 2;
+            Assert.Equal(3d, q.YValue);
+            Assert.Equal(2d, chart.WorkingPoints[1].YValue);
+        }
+
+        [Fact]
         public void PointShape_ReadsBackAsSet()
         {
             using var chart = NewChart(0, 5, 0, 5);
