@@ -5,8 +5,8 @@ using torneTec.BusNavigator.DataFlow.Flow;
 namespace torneTec.BusNavigator.DataFlow;
 
 /// <summary>
-/// Public entry point: events pass through EventFilterBlock before merging, while datagrams flow
-/// only after Start links their dock.
+/// Public entry point: events pass through EventFilterBlock before merging, while datagrams and
+/// log-file datagrams flow only after Start links their docks.
 /// </summary>
 public class OuterLoggerAdapter<T> : IDataSource<DatagramOrEvent>, IOuterLoggerAdapter
 {
@@ -33,16 +33,18 @@ public class OuterLoggerAdapter<T> : IDataSource<DatagramOrEvent>, IOuterLoggerA
 
     public void Start()
     {
-        // Datagrams offered to the dock before this link are not forwarded to the inner adapter.
+        // Datagrams offered to the docks before this link are not forwarded to the inner adapter.
         datagramDock.Accept(innerAdapter.GetDatagramSink<T>());
+        logFileDock.Accept(innerAdapter.GetDatagramSink<T>());
 
     }
 
     public void Stop()
     {
         innerAdapter.Flush();
-        // Sealing the dock ends datagram input; the event path stays linked.
+        // Sealing the docks ends datagram input; the event path stays linked.
         datagramDock.Seal();
+        logFileDock.Seal();
     }
     public bool Equals(IMonitoringClient other)
     {
@@ -56,7 +58,7 @@ public class OuterLoggerAdapter<T> : IDataSource<DatagramOrEvent>, IOuterLoggerA
 
     public IDataSink<T2> GetLogFileSink<T2>()
     {
-        // This dock is never linked onward here, so items posted to it do not reach outDock.
+        // Start links this dock to the inner adapter like the datagram dock, so items reach outDock.
         return (IDataSink<T2>)logFileDock;
     }
 

@@ -45,6 +45,24 @@ namespace torneTec.BusNavigator.DataFlow.Tests
                 log.Select(i => i.Type == DatagramOrEvent.DataType.Event ? (object)i.Event.EventType : i.Datagram));
         }
 
+        [Fact]
+        public void Logger_WritesLogFileDatagramsBetweenStartAndStop()
+        {
+            var logger = new OuterLoggerAdapter<CANDatagram>();
+            var log = new List<DatagramOrEvent>();
+            logger.Accept(new ActionBlock<DatagramOrEvent>(log.Add));
+            var logFile = logger.GetLogFileSink<CANDatagram>();
+            var frames = new[] { new CANDatagram(), new CANDatagram(), new CANDatagram() };
+
+            logFile.Give(frames[0]);
+            logger.Start();
+            logFile.Give(frames[1]);
+            logger.Stop();
+            logFile.Give(frames[2]);
+
+            Assert.Equal(new object[] { frames[1] }, log.Select(i => (object)i.Datagram));
+        }
+
         /// <summary>What 180's logging client hands the service: the sinks of its logger adapter.</summary>
         private sealed class LoggerClient(OuterLoggerAdapter<CANDatagram> adapter) : IMonitoringClient
         {
