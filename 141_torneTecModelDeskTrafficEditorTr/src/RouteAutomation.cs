@@ -82,9 +82,8 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
         /// </summary>
         public bool Valid
         {
-            // This reports the validity of the wrapped route itself, not whether this wrapper has
-            // been disabled.
-            get { return encapsulatedObject.IsValid; }
+            // A disabled wrapper reports false; otherwise this is the validity of the wrapped route.
+            get { return IsValid && encapsulatedObject.IsValid; }
         }
 
         #endregion
@@ -96,8 +95,8 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
         /// </summary>
         protected override void DisableElement()
         {
-            // After this the properties dereference null and throw NullReferenceException; the
-            // route object itself is left unchanged.
+            // After this the properties other than Valid dereference null and throw
+            // NullReferenceException; the route object itself is left unchanged.
             encapsulatedObject = null;
         }
 

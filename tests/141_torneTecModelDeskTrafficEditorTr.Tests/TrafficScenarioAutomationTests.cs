@@ -239,7 +239,7 @@ namespace TrafficEditorAutomation.Tests
         }
 
         [Fact]
-        public void ReloadRoadOffersTheRoutesOfTheRoadToTheSequences()
+        public void ReloadRoadOffersTheRoutesOfTheRoadToTheSequencesAndARemovedRouteReportsInvalid()
         {
             Environment.SetEnvironmentVariable("TORNETEC_PROJECT_POOL", folder);
             Directory.CreateDirectory(Path.Combine(folder, "RoadGenerator"));
@@ -259,7 +259,13 @@ namespace TrafficEditorAutomation.Tests
             Assert.Equal(new[] { "R3", "R7" }, before.Route.AvailableElements);
             var route = (IMARouteSelection)((IMAFellowSequence)active.Fellows.Add().Sequences.Add()).Route;
             Assert.Equal(new[] { "R3", "R7" }, route.AvailableElements);
-            Assert.Equal("Exit", ((IMAActiveRoute)route.Activate("R7")).Name);
+            var exit = (IMAActiveRoute)route.Activate("R7");
+            Assert.Equal("Exit", exit.Name);
+            Assert.True(exit.Valid);
+
+            Assert.True(active.Fellows.Remove(0));
+
+            Assert.False(exit.Valid);
         }
 
         [Fact]
