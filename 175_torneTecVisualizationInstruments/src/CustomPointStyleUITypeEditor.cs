@@ -20,9 +20,9 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// <returns></returns>
     public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
     {
-      // Stays null unless the drop-down was shown, so a missing selection or editor service leaves
-      // the property unchanged.
-      object returnValue = null;
+      // Keeps the given value unless the drop-down was shown, so a missing selection or editor
+      // service leaves the property unchanged.
+      object returnValue = value;
       // Retrieves the selected signal.
       if (context.Instance is object[] selectedElements && selectedElements.Length > 0)
       {
@@ -39,7 +39,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
           // Uses the service to show a list.
           var editorService = (IWindowsFormsEditorServiceEx)provider.GetService(typeof(IWindowsFormsEditorService));
-          // Without the editor service no drop-down can be shown, so null is returned.
+          // Without the editor service no drop-down can be shown, so the value is returned as given.
           if (editorService is not null)
           {
             // update user key values

@@ -717,16 +717,16 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (signalColorNew != null)
                 {
                     signalColorNew.ColoringPoints.Clear();
-                    // The colouring points are copied by reference and their Color is changed in
-                    // place. This may also change the points of the active signal's colouring.
+                    // The preview gets its own copies of the colouring points, so the active
+                    // signal's colouring stays as it is.
                     foreach (var point in signalColorOriginal.ColoringPoints)
                     {
                         // The alpha is capped at 180 so that the preview never draws more opaque
                         // than the translucent signal colour set above.
-                        point.Color = isActive
+                        var color = isActive
                             ? Color.FromArgb(Math.Min(point.Color.A, (byte)180), point.Color)
                             : Color.Transparent;
-                        signalColorNew.ColoringPoints.Add(point);
+                        signalColorNew.ColoringPoints.Add(new SignalColoringPoint(signalColorNew, point.Value, color));
                     }
                 }
 

@@ -71,8 +71,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 
     public override void MoveDown(ConfigurationDescriptor descriptor)
     {
-      // The base move and the manager move run in opposite directions; the Y axis list is
-      // presented in reverse of the manager order.
+      // The Y axis list is presented in manager order, and the manager's MoveUp raises the
+      // axis's index, which moves it one row down in the list.
       base.MoveDown(descriptor);
       if (descriptor.Instance is YAxis axis)
       {

@@ -13,8 +13,8 @@ namespace torneTec.Visualization.Instruments.Plotter
     public class SettingsBarOpenCloseButton : BaseElement
     {
         /// <summary>
-        /// Not serialized by GetObjectData, so after deserialization this field is null until the
-        /// owner sets it up again.
+        /// Not serialized by GetObjectData, so after deserialization this field is null and the
+        /// button shows the open icon and leaves clicks unanswered.
         /// </summary>
         private readonly AppView settingsBar;
 
@@ -76,7 +76,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             base.OnMouseClick(point, mouseButton, clickType);
             if (mouseButton == MouseButtons.Left && clickType == MouseClickType.Up)
             {
-                settingsBar.OnOpenCloseButtonClicked();
+                settingsBar?.OnOpenCloseButtonClicked();
             }
         }
         #endregion
@@ -85,7 +85,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             // Shows the open icon while the settings control is hidden and the close icon while it
             // is shown.
-            if (!settingsBar.SettingsControlVisible)
+            if (settingsBar?.SettingsControlVisible != true)
             {
                 BaseStyle.Image.ResourceIdentifier = "PlotChart.Properties.Resources.SettingsbarOpen";
             }

@@ -110,15 +110,15 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <returns>The selected unconnected signal or the new created signal</returns>
         internal override Signal ConnectSignal(YAxis yAxis, IVaVariableInfo variable)
         {
-            // An existing unconnected signal is returned without connecting the variable; only a
-            // newly created signal gets connected.
+            // An existing unconnected signal takes the variable; only without one is a signal
+            // created.
             Signal signal = yAxis.GetNextUnconnectedSignal();
             if (signal == null)
             {
                 Axis axis = PlotComponents.Plot.ActiveXAxis;
                 signal = CreateAndInitSignal(axis, yAxis);
-                signal.DefaultVariable.Connect(variable);
             }
+            signal.DefaultVariable.Connect(variable);
             return signal;
         }
 

@@ -638,10 +638,10 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (leftViewType != YAxesManager.LeftYAxesViewType)
                 {
                     SetModified();
-                    // Listeners are notified before the manager receives the new mode, so a
-                    // handler that reads YAxesViewMode at this point still gets the old value.
-                    OnPropertyChanged("YAxesViewMode");
+                    // Listeners are notified once the manager holds the new mode, so a handler
+                    // that reads the plot's view mode gets the new value.
                     YAxesManager.LeftYAxesViewType = leftViewType;
+                    OnPropertyChanged("YAxesViewMode");
                 }
             }
         }

@@ -81,6 +81,18 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Assert.True(signal.DefaultVariable.IsConnected);
         }
 
+        [Fact]
+        public void VariableDroppedOnAPlotWithAnUnconnectedSignal_ConnectsThatSignal()
+        {
+            Signal signal = PlacedSignal();
+
+            ((BasePlot)signal.PlotComponents.Plot).ConnectWithVariable(Manager.GetVariableInfo(platform.Id + "()://pressure"));
+
+            Assert.Equal("pressure", signal.DefaultVariable.UniqueName);
+            Assert.True(signal.DefaultVariable.IsConnected);
+            Assert.Equal(1, signal.YAxis.SignalsSubCollection.Count);   // the dropped variable took the waiting signal, no new one
+        }
+
         // Select in Variable Browser hands the connected variable to the variable access manager's selection, which has the
         // browser select it: the browser's group view (its block groups, a control of the module's own) shows the variable's
         // description selected, where it showed the root before.

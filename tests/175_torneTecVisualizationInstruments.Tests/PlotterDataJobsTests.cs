@@ -291,6 +291,26 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             Assert.True(stopTrigger.Enabled);                    // the measurement configuration's stop trigger of HighPrio
             Assert.Equal(PlotterMode.Trigger, daq.Mode);
         }
+        [Fact]
+        public void ScrollbarPreviewOfAGradientColouredSignal_TakesItsColoursWithoutChangingTheSignals()
+        {
+            signal.SignalColorStyle = Plotter2SignalColorStyle.GradientInterpolation;
+            SignalColoringPoint point = signal.ChartSignal.SignalColor.ColoringPoints.Single();
+            Color colour = point.Color;
+            MeasureSamples();
+
+            plot.Scrollbar.Enabled = true;
+            Application.DoEvents();
+            DataNavigationbarPlotter scrollbar = plotter.Plot.DataNavigationbarPlotter;
+            scrollbar.UpdateActiveState();
+
+            Assert.Equal(colour, point.Color);
+            Assert.Same(point, signal.ChartSignal.SignalColor.ColoringPoints.Single());
+            SignalColoringPoint preview = scrollbar.PreviewWrapperSignal.ChartSignal.SignalColor.ColoringPoints.Single();
+            Assert.NotSame(point, preview);
+            Assert.Equal(point.Value, preview.Value);
+        }
+
             [Fact]
         public void Scrollbar_CoversTheMeasuredRange_ItsThumbMovesTheTimeAxis_AndClosesWithThePlotter()
         {
