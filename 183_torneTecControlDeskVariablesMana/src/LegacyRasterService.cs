@@ -134,12 +134,14 @@ public class LegacyRasterService : ILegacyRasterService, ILegacyRasterServiceCon
     }
 
     /// <summary>
-    /// The event handlers are attached on every Add, so one raster service shared by several
-    /// descriptions delivers each event once per Add; Remove does not detach them.
+    /// The event handlers are detached before they are attached, so one raster service shared by
+    /// several descriptions delivers each event once; Remove does not detach them.
     /// </summary>
     public void Add(IVDVariableDescription variableDescriptionWrapper, IRasterService rasterService)
     {
+        rasterService.RasterAdded -= RasterAdded;
         rasterService.RasterAdded += RasterAdded;
+        rasterService.RasterRemoved -= RasterRemoved;
         rasterService.RasterRemoved += RasterRemoved;
         _variableDescriptionMapping.Add(GetUniqueIdentifier(variableDescriptionWrapper),
             new RasterInfoMapping(rasterService, variableDescriptionWrapper));

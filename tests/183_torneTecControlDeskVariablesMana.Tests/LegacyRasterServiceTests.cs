@@ -127,6 +127,21 @@ public class LegacyRasterServiceTests : IDisposable
     }
 
     [Fact]
+    public void RasterEvents_OfASharedRasterService_ReachSinksOncePerDescription()
+    {
+        var sink = new Sink();
+        var second = new Platform.Description("ecu2");
+        this.service.Add(this.description, this.platform.Rasters);
+        this.service.Add(second, this.platform.Rasters);
+        this.service.AdviceRasterEvents(sink);
+
+        this.platform.Removed(this.platform.Add(Raster("10ms", this.ecu)));
+
+        Assert.Equal(new[] { "+10ms", "+10ms", "-10ms", "-10ms" }, sink.Calls);
+        Assert.Equal(new[] { this.description, second }, sink.Added.Select(i => i.VariableDescription));
+    }
+
+    [Fact]
     public void GetRasterInfoFromVirtualVariable_TakesTheRasterOfItsRasterSourcePlatform()
     {
         var calculated = new CalculatedVariable(this.model, "sum", new ScalarTypeInformation(this.model, "f", NumberFormat.Float)) { RasterSource = "Platform 1" };
