@@ -32,5 +32,25 @@ namespace TlViewTests
             Assert.Equal(new uint[] { 4 }, DDVariableServer.GetWidth(buffer));
             Assert.Equal(4u, new TLDataStore(buffer).Dimension);
         }
+
+        [Fact]
+        public void Dimensions_SetOnAVariableInTheDD_IsWrittenThereAndReadBack()
+        {
+            var dd = new DSDataDictionary("Width.dd");
+            DDVariableID buffer = DDVariableServer.DemandVector(dd, new DDPathName("/Pool/Variables/Rte/resized"), new DDVariableClassID(dd, "/Pool/VariableClasses/default"),
+                DDTypedefServer.DemandUInt16(dd), new DDScalingID(1, 0, "", "%g"), "$N", null, 4, null, null);
+
+            buffer.Dimensions = new uint[] { 8 };
+
+            Assert.Equal(new uint[] { 8 }, buffer.Dimensions);
+            Assert.Equal(new uint[] { 8 }, DDVariableServer.GetWidth(buffer));
+        }
+
+        [Fact]
+        public void DDObjectFailedMessages_WithAPlainElementName_ShowAnOkDialog()
+        {
+            Assert.Equal(DialogFormat.OK, new CreationDDObjectFailedErrMessage("Rte/buffer").DialogFormat);
+            Assert.Equal(DialogFormat.OK, new GetDDObjectFailedErrMessage("Rte/buffer").DialogFormat);
+        }
     }
 }

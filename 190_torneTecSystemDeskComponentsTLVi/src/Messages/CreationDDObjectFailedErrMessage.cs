@@ -9,9 +9,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Messages
             MainModuleNumber = 96;
             SubModuleNumber = 400;
             MessageCode = 1001;
-            // LogFile sends this message to the log instead of the OK dialog used by most other
-            // messages.
-            DialogFormat = DialogFormat.LogFile;
+            // The only parameter is a plain element name, no file link, so an OK dialog shows it.
+            DialogFormat = DialogFormat.OK;
             AddParameter(element);
             
         }

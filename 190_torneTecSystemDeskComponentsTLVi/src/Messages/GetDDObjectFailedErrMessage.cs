@@ -9,8 +9,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Messages
             MainModuleNumber = 96;
             SubModuleNumber = 400;
             MessageCode = 1002;
-            // This also uses the LogFile format, unlike most other messages.
-            DialogFormat = DialogFormat.LogFile;
+            // The only parameter is a plain element name, no file link, so an OK dialog shows it.
+            DialogFormat = DialogFormat.OK;
             AddParameter(element);
             
         }

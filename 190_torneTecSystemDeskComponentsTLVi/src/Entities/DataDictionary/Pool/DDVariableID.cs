@@ -25,8 +25,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
     {
       get
       {
-        // With a valid handle the DD value is always read back, so a value set here is replaced on
-        // the next get.
+        // With a valid handle the DD value is always read back; the setter writes it there first.
         if (ddHandle != DdCDDConstants._NOT_A_DDHANDLE)
         {
           dimensions = DDVariableServer.GetWidth(ddHandle);
@@ -37,9 +36,8 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       {
         if (ddHandle != DdCDDConstants._NOT_A_DDHANDLE)
         {
-          // This read is immediately overwritten by the assigned value and the value is never
-          // written to the DD.
-          dimensions = DDVariableServer.GetWidth(ddHandle);
+          // With a valid handle the new width is written to the DD, which the next get reads back.
+          DDVariableServer.SetWidth(ddHandle, value);
         }
         dimensions = value;
       }
