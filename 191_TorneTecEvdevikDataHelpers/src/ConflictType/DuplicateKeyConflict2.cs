@@ -42,6 +42,11 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
         /// Kept so CreateForAccess can rebuild the same conflict against another Access.
         /// </summary>
         private readonly Functor<Access, IForest<IObjectBase>> dependencyInstances;
+        /// <summary>
+        /// The custom presentation, kept for CreateForAccess; null for the default presentation.
+        /// </summary>
+        private readonly IFunctional shownFunctional;
+        private readonly string duplicateText;
         private readonly IForest<object> conflictHierarchy;
         private readonly IProperty<object, object> conflictHierarchyNameProperty;
 
@@ -164,6 +169,8 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
             this.id = id;
             this.keyPropertyName = keyPropertyName;
             this.dependencyInstances = dependencyInstancesFunctor;
+            this.shownFunctional = shownFunctional;
+            this.duplicateText = duplicateText;
             this.promoted = promoted;
             this.allowMakeWritable = allowMakeWritable;
 
@@ -232,9 +239,10 @@ namespace TorneTec.Evdevik.Data.Helpers.ConflictType
 
         public override IConflictType2 CreateForAccess(Access access)
         {
-            // Always uses the default-presentation constructor with allowMakeWritable false, so a
-            // custom type, text or writable setting is not carried over.
-            return new DuplicateKeyConflict2<T>(access, id, keyPropertyName, dependencyInstances, promoted);
+            // Rebuilds with the same presentation and writable setting as this instance.
+            return shownFunctional != null
+                ? new DuplicateKeyConflict2<T>(access, id, keyPropertyName, dependencyInstances, shownFunctional, duplicateText, promoted, allowMakeWritable)
+                : new DuplicateKeyConflict2<T>(access, id, keyPropertyName, dependencyInstances, promoted, allowMakeWritable);
         }
 
         public override IForest<object> GetConflictHierarchy()

@@ -217,10 +217,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
         }
 
         /// <summary>
-        /// This getter-only auto property is never assigned in this class, so it stays null unless
-        /// set elsewhere.
+        /// Compares values by the default equality of TValue.
         /// </summary>
-        IEqualityComparer<object> ITypeParametrized<T>.EqualityComparer { get; }
+        IEqualityComparer<object> ITypeParametrized<T>.EqualityComparer { get; } = new MyEqualityComparer(EqualityComparer<TValue>.Default);
 
         /// <summary>
         /// Conversion works on a copy so that v is only replaced when both conversion and rating

@@ -13,10 +13,9 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
                                                   ITypeStaticParametrized<T, TValue>, ITypeBase
     {
         /// <summary>
-        /// Has no setter and is never assigned here, so it stays null unless set by some other
-        /// means.
+        /// The type registered for TValue; null while none is registered.
         /// </summary>
-        IType ITypeBase.BaseType { get; }
+        IType ITypeBase.BaseType => ITypeServicePoint.TypeForType(typeof(TValue));
 
         IEnumerable<TValue> ITypeStaticParametrized<T, TValue>.Values(T obj)
         {
@@ -162,9 +161,8 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
         }
 
         /// <summary>
-        /// Has no setter and is never assigned here, so it stays null unless set by some other
-        /// means.
+        /// Compares values by the default equality of TValue.
         /// </summary>
-        IEqualityComparer<object> ITypeParametrized<T>.EqualityComparer { get; }
+        IEqualityComparer<object> ITypeParametrized<T>.EqualityComparer { get; } = new MyEqualityComparer(EqualityComparer<TValue>.Default);
     }
 }
