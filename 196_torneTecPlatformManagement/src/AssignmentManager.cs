@@ -192,9 +192,14 @@ namespace torneTec.PlatformManagement
                 }
                 Dictionary<string, object> dictionary = new Dictionary<string, object>();
                 string text = "DeviceConfiguration";
+                // Without a DeviceConfiguration section nothing is opened, so nothing is read or closed.
+                if (iDSSerialize.OpenSection(ref text) != 0)
+                {
+                    return dictionary;
+                }
                 try
                 {
-                    int num = (int)iDSSerialize.OpenSection(ref text);
+                    int num = 0;
                     string valueName = string.Empty;
                     // valueName doubles as the loop flag. Setting it to null ends the scan when no
                     // subsection remains or one cannot be opened.
@@ -328,6 +333,11 @@ namespace torneTec.PlatformManagement
                     stream.CloseSection();
                     stream.CloseSection();
                 }
+            }
+            else
+            {
+                stream.CloseSection();
+                stream.CloseSection();
             }
             return false;
         }

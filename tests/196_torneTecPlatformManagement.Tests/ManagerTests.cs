@@ -249,5 +249,31 @@ namespace torneTec.PlatformManagement.Tests
             Assert.Equal("4711", assignment.SerialNumber);
             Assert.True(stream.AllClosed);
         }
+
+        // A multiprocessor platform whose stored member device has no device type: no members are read, and the
+        // DeviceFactory and Device sections opened to look for the type are closed again.
+        [Fact]
+        public void A_platform_group_without_a_member_device_type_leaves_the_stream_as_it_was()
+        {
+            var stream = new StreamSection("Experiment", new StreamSection("DeviceConfiguration", StreamSection.Value("AssignmentMode", "2")),
+                new StreamSection("DeviceFactory", new StreamSection("Device")));
+
+            IAssignmentInfo assignment = this.manager.AssignmentManager.CreateAssignmentInfoFromSource(PlatformType.MP, stream);
+
+            Assert.Equal((AssignmentMode)2, assignment.Mode);
+            Assert.True(stream.AllClosed);
+        }
+
+        // A stored device without a device configuration gives the prototype's defaults and closes no section it did not open.
+        [Fact]
+        public void An_assignment_without_a_device_configuration_leaves_the_stream_as_it_was()
+        {
+            var stream = new StreamSection("Experiment");
+
+            IAssignmentInfo assignment = this.manager.AssignmentManager.CreateAssignmentInfoFromSource(PlatformType.PlatformDS2655, stream);
+
+            Assert.Equal(default(AssignmentMode), assignment.Mode);
+            Assert.True(stream.AllClosed);
+        }
     }
 }
