@@ -77,6 +77,7 @@ namespace torneTec.ModelCompare.Presentation
 		public SplashDialog()
 		{
 			InitializeComponent();
+			int delta = 500;
 			if (Screen.PrimaryScreen != null)
 			{
 				int heightDesktop = Screen.PrimaryScreen.Bounds.Height;
@@ -84,7 +85,6 @@ namespace torneTec.ModelCompare.Presentation
 				// Set the X and Y coordinates for the top left corner of the splash screen       
 				int x = (widthDesktop - Width) / 2;
 				int y = (heightDesktop - Height) / 2;
-				int delta = 500;
 
 				SuspendLayout();
 
@@ -111,12 +111,12 @@ namespace torneTec.ModelCompare.Presentation
 				TopMost = true;
 				BringToFront();
 				Activate();
-
-				// The timer is created only when a primary screen exists; without one, the Tick
-				// subscription below meets a null timer. The interval is the requested duration
-				// plus 500 ms, for example 2000 + 500 = 2500 ms.
-				timer = new Timer { Interval = splashScreenDisplayDuration + delta };
 			}
+
+			// The timer is created whether or not a primary screen exists, so the splash always
+			// closes. The interval is the requested duration plus 500 ms, for example
+			// 2000 + 500 = 2500 ms.
+			timer = new Timer { Interval = splashScreenDisplayDuration + delta };
 			timer.Tick += OnTimerTick;
 			timer.Start();
 		}
