@@ -247,9 +247,9 @@ internal class StreamingThread : IDisposable
                         double[] numCoeff = null!;
                         double[] denCoeff = null!;
 
-                        // One or two coefficients are padded to three with leading zeros, and for
-                        // two their order is reversed. For example, [a, b] becomes [0, b, a].
-                        // Three or more are copied unchanged.
+                        // The coefficients come lowest power first and MDF takes them highest first, so
+                        // their order is reversed, and one or two are padded to three with leading zeros.
+                        // For example, [a, b] becomes [0, b, a] and [a, b, c] becomes [c, b, a].
                         switch (rationalFunctionCompuMethod.NumeratorCoefficients.Count)
                         {
                             case 1:
@@ -263,7 +263,7 @@ internal class StreamingThread : IDisposable
                                 ];
                                 break;
                             default:
-                                numCoeff = rationalFunctionCompuMethod.NumeratorCoefficients.ToArray();
+                                numCoeff = rationalFunctionCompuMethod.NumeratorCoefficients.Reverse().ToArray();
                                 break;
                         }
 
@@ -280,7 +280,7 @@ internal class StreamingThread : IDisposable
                                 ];
                                 break;
                             default:
-                                denCoeff = rationalFunctionCompuMethod.DenominatorCoefficients.ToArray();
+                                denCoeff = rationalFunctionCompuMethod.DenominatorCoefficients.Reverse().ToArray();
                                 break;
                         }
 
