@@ -10,7 +10,7 @@ internal static class PluginFiles
     public static DirectoryInfo NewFolder()
         => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "hestia-plugins-" + Guid.NewGuid().ToString("N")));
 
-    public static FileInfo Write(DirectoryInfo folder, Guid pluginId, Version version, string? minimumHostVersion = null, bool abstractBase = false)
+    public static FileInfo Write(DirectoryInfo folder, Guid pluginId, Version version, string? minimumHostVersion = null, bool abstractBase = false, byte[]? extraMetadataBlob = null)
     {
         var name = "TestPlugin_" + Guid.NewGuid().ToString("N");
         var builder = new PersistedAssemblyBuilder(new AssemblyName(name) { Version = version }, typeof(object).Assembly);
@@ -20,6 +20,12 @@ internal static class PluginFiles
         if (minimumHostVersion is not null)
         {
             builder.SetCustomAttribute(new CustomAttributeBuilder(metadata, ["MinimumHostVersion", minimumHostVersion]));
+        }
+
+        if (extraMetadataBlob is not null)
+        {
+            // An AssemblyMetadata attribute written from raw bytes, after the ones above.
+            builder.SetCustomAttribute(metadata, extraMetadataBlob);
         }
 
         var module = builder.DefineDynamicModule(name);

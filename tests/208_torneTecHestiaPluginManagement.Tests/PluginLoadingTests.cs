@@ -37,6 +37,19 @@ public class PluginLoadingTests
     }
 
     [Fact]
+    public void A_plugin_with_malformed_metadata_is_loaded_into_a_custom_context_without_a_contract()
+    {
+        var folder = PluginFiles.NewFolder();
+        // The key claims 127 bytes, but the blob ends after the length.
+        var file = PluginFiles.Write(folder, Guid.NewGuid(), new Version(1, 0, 0, 0), minimumHostVersion: "1.0", extraMetadataBlob: [0x01, 0x00, 0x7F]);
+        var factory = new PluginLoaderCustomContextFactory(NullLoggerFactory.Instance, [], []);
+        var manager = new PluginManager(NullLogger<PluginManager>.Instance);
+
+        var loaded = Assert.Single(manager.Load(factory.Create(file)));
+        Assert.IsAssignableFrom<IPlugin>(loaded.Instance);
+    }
+
+    [Fact]
     public void A_plugin_deriving_from_an_abstract_plugin_base_is_loaded()
     {
         var folder = PluginFiles.NewFolder();

@@ -34,7 +34,7 @@ internal static class ContractAssemblyHelper
             var metadataReader = AssemblyInfoHelper.GetMetaDataReader(peReader, assemblyPath);
             return GetContractAttributeValue(metadataReader, assemblyPath, logger);
         }
-        catch (Exception ex) when (ex is ArgumentException or UnauthorizedAccessException or NotSupportedException or SecurityException or InvalidOperationException or IOException)
+        catch (Exception ex) when (ex is ArgumentException or UnauthorizedAccessException or NotSupportedException or SecurityException or InvalidOperationException or IOException or BadImageFormatException)
         {
             return Contract.None;
         }

@@ -5,7 +5,7 @@ using Microsoft.Extensions.Logging;
 namespace torneTec.Hestia.PluginManagement.Loader.Rules;
 
 /// <summary>
-/// Allows a plugin only when the admission manager returns None for its ID and version.
+/// Allows a plugin only when the admission manager returns Allowed for its ID and version.
 /// </summary>
 internal sealed class PluginAdmissionFilter : IPluginLoadFilter<IAssemblyFileInformation>
 {
