@@ -141,7 +141,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetPortPinIORefInfo();
 
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_3_0.IDefinitionInfoAtPortPin DefinitionInfo { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_2_0.IDefinitionInfoAtPortPin DefinitionInfo { get; }
 
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
