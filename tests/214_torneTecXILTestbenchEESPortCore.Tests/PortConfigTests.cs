@@ -83,6 +83,16 @@ public class PortConfigTests : IDisposable
     }
 
     [Fact]
+    public void FiuPortConfigSignals_RejectsASecondSignalOnTheSameEcuAndPin()
+    {
+        var portConfig = new FiuPortConfig(new FileOperations());
+        portConfig.Signals.Add("Sig1", "Ecu1", "Pin1");
+        Exception duplicate = Assert.ThrowsAny<Exception>(() => portConfig.Signals.Add("Sig2", "Ecu1", "Pin1"));
+        Assert.Equal("EESPortConfigException", duplicate.GetType().Name);
+        Assert.Equal(1, portConfig.Signals.Count);
+    }
+
+    [Fact]
     public void FiuPortConfig_ReportsBadFilesAsConfigExceptions()
     {
         var portConfig = new FiuPortConfig(new FileOperations());

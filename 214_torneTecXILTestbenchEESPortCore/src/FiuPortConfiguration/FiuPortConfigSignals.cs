@@ -29,13 +29,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
              
         public IDSSignal Add(string signalName, string ecuName, string pinName)
         {
-            // The name must be unique. The combined ECU/pin/name check below can never fire after
-            // this one, and the same ECU and pin may appear under different names.
+            // The name must be unique, and so must the combination of ECU and pin.
             if (SignalsList.Any(x=>x.SignalName==signalName))
             {
                 EESPortConfigExceptionHandler.ThrowEESPortConfigException(Resource.SIGNAL_ADD_ERROR_1, signalName);
             }
-            if (SignalsList.Any(x => x.EcuName ==ecuName && x.PinName==pinName && x.SignalName == signalName))
+            if (SignalsList.Any(x => x.EcuName ==ecuName && x.PinName==pinName))
             {
                 EESPortConfigExceptionHandler.ThrowEESPortConfigException(Resource.SIGNAL_ADD_ERROR_2, signalName, ecuName, pinName);
             }
@@ -100,8 +99,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
         }
 
         /// <summary>
-        /// Returns null when no match exists. It throws InvalidOperationException when several
-        /// signals share the same ECU and pin, which Add allows.
+        /// Returns null when no match exists. Add keeps the ECU and pin unique, so at most one
+        /// signal matches.
         /// </summary>
         internal FiuPortConfigSignal GetSignalByEcuPinName(string ecuName, string pinName)
         {
