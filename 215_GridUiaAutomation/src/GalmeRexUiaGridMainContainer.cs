@@ -94,8 +94,7 @@ namespace GridUiaAutomation
         {
             int[]? result = null;
 
-            // Fixed -1 id appended to the host window's id; it is the same value the two roots
-            // return.
+            // Fixed -1 id appended to the host window's id; the grid and tree roots take -2 and -3.
             result = [
                 AutomationInteropProvider.AppendRuntimeId,
                 -1

@@ -48,12 +48,11 @@ namespace GridUiaAutomation
         {
             int[]? result = null;
 
-            // The root has no native cell at row -1, col -1, so a fixed -1 is used; it is the same
-            // id as the tree root and the main container, so UI Automation cannot tell them apart
-            // by runtime id.
+            // The root has no native cell at row -1, col -1, so a fixed -2 is used, apart from the
+            // main container (-1) and the tree root (-3).
             result = [
                 AutomationInteropProvider.AppendRuntimeId,
-                -1
+                -2
             ];
             return result;
         }

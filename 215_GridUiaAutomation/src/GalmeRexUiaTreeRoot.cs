@@ -74,8 +74,8 @@ namespace GridUiaAutomation
         }
 
         /// <summary>
-        /// Fixed -1 id, the same as the grid root and container, since row and col are both -1 and
-        /// there is no native cell to ask.
+        /// Fixed -3 id, apart from the main container (-1) and the grid root (-2), since row and col
+        /// are both -1 and there is no native cell to ask.
         /// </summary>
         public override int[]? GetRuntimeId()
         {
@@ -83,7 +83,7 @@ namespace GridUiaAutomation
 
             result = [
                 AutomationInteropProvider.AppendRuntimeId,
-                -1
+                -3
             ];
             return result;
         }
