@@ -247,7 +247,7 @@ public class VeosBuildSspTests : IDisposable
 
         Assert.Equal(0, code);
         Assert.Contains("bad.json' cannot be imported", output);
-        Assert.Contains("[Error] Simulator Extension Import MissingSimulatorExtensionType", output);
+        Assert.Contains("[Error] Simulator Extension Import #99.1840.1 (Error): bad.json", output);
         Assert.DoesNotContain(ReadOsa(Path.Combine(root, "bad.osa")).Elements("SimulatorExtension"), e => (string)e.Attribute("Name") == "Bad");
     }
 

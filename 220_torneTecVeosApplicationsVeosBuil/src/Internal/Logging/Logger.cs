@@ -160,7 +160,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Logging
                     break;
             }
 
-            Log(message.ModuleName + " " + message.GetType().Name, consoleSeverity);
+            Log(message.ToString(), consoleSeverity);
             foreach (var childMessage in message.Children)
             {
                 // Child messages are written after their parent, depth first, each with its own
