@@ -36,8 +36,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         private void Draw2D(Rectangle rect, UpdateReason updateReason)
         {
             var containerElement = (ContainerElement)this.BaseElement;
-            // An empty rectangle is kept when clipping is not applied; it is then written back
-            // unchanged in the restore step further down.
+            // The scissor rectangle is stored and restored only when a clip is set, that is when
+            // clipping is enabled and the visible rectangle is not empty.
             RawRect backupScissorRect = new RawRect();
             if (containerElement.ClippingEnabled)
             {
@@ -79,7 +79,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // The matrix is restored before the scissor so later siblings draw with the parent
             // transform.
             this.DirectXAccess.SetTransform(currentWorldMatrix);
-            if (containerElement.ClippingEnabled)
+            if (containerElement.ClippingEnabled && !containerElement.VisibleRectangleInternal.IsEmpty)
             {
                 this.DirectXAccess.SetScissorRect(backupScissorRect);
             }

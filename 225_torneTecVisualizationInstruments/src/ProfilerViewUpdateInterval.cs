@@ -39,16 +39,16 @@ namespace torneTec.Visualization.Instruments.PlotChart
         }
 
         /// <summary>
-        /// Every UpdateView resets all rows to "0.0 ms" with an empty bar. Values set through the
-        /// Set* methods last only until the next refresh.
+        /// Every UpdateView shows the values last set through the Set* methods again; a row never
+        /// set shows "0.0 ms" with an empty bar.
         /// </summary>
         protected override void UpdateProfilingElements()
         {
-            definedUpdateTime.SetValue(0.0, 0.0);
-            realUpdateTime.SetValue(0.0, 0.0);
-            processTime.SetValue(0.0, 0.0);
-            timerMessageDelta.SetValue(0.0, 0.0);
-            scrollSpeed.SetValue(0.0, 0.0);
+            definedUpdateTime.SetValue(definedUpdateTimeValue.value, definedUpdateTimeValue.barValue);
+            realUpdateTime.SetValue(realUpdateTimeValue.value, realUpdateTimeValue.barValue);
+            processTime.SetValue(processTimeValue.value, processTimeValue.barValue);
+            timerMessageDelta.SetValue(timerMessageDeltaValue.value, timerMessageDeltaValue.barValue);
+            scrollSpeed.SetValue(scrollSpeedValue.value, scrollSpeedValue.barValue);
         }
 
         /// <summary>
@@ -57,26 +57,31 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public void SetDefinedUpdateTime(double value, double barValue)
         {
+            definedUpdateTimeValue = (value, barValue);
             definedUpdateTime.SetValue(value, barValue);
         }
 
         public void SetRealUpdateTime(double value, double barValue)
         {
+            realUpdateTimeValue = (value, barValue);
             realUpdateTime.SetValue(value, barValue);
         }
 
         public void SetProcessTime(double value, double barValue)
         {
+            processTimeValue = (value, barValue);
             processTime.SetValue(value, barValue);
         }
 
         public void SetTimerMessageDelta(double value, double barValue)
         {
+            timerMessageDeltaValue = (value, barValue);
             timerMessageDelta.SetValue(value, barValue);
         }
 
         public void SetScrollSpeed(double value, double barValue)
         {
+            scrollSpeedValue = (value, barValue);
             scrollSpeed.SetValue(value, barValue);
         }
 
@@ -85,5 +90,10 @@ namespace torneTec.Visualization.Instruments.PlotChart
         private ProfilerRow processTime;
         private ProfilerRow timerMessageDelta;
         private ProfilerRow scrollSpeed;
+        private (double value, double barValue) definedUpdateTimeValue;
+        private (double value, double barValue) realUpdateTimeValue;
+        private (double value, double barValue) processTimeValue;
+        private (double value, double barValue) timerMessageDeltaValue;
+        private (double value, double barValue) scrollSpeedValue;
     }
 }

@@ -235,5 +235,23 @@ namespace PlotChart.Tests
                 Assert.Contains(chart.Plot.Container, chart.Container.VisualElements);
             }
         }
+
+        [Fact]
+        public void RefreshingTheUpdateIntervalProfiler_KeepsTheIntervalsSetFromOutside()
+        {
+            using (var chart = new ChartFixture())
+            {
+                // Built between Lock and Unlock, as an instrument builds its chart.
+                chart.Container.Lock();
+                var view = new ProfilerViewUpdateInterval(chart.Container);
+                chart.Container.Unlock();
+                view.SetRealUpdateTime(12.5, 0.5);
+
+                view.UpdateView();
+
+                Assert.Equal($"{12.5:f1} ms", ((TextElement)view.MatrixContainer.GetItem(1, 2)).Text);
+                view.Dispose();
+            }
+        }
     }
 }
