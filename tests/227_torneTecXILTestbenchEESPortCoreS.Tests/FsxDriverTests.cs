@@ -209,4 +209,15 @@ public class FsxDriverTests
         Assert.Contains("x > 1", watcher);
         Assert.Contains(2.0, watcher);
     }
+
+    [Fact]
+    public void LegacySignalInfoConverter_ListsASignalWithoutMappingNamesUnderItsIdentifier()
+    {
+        var signal = new ScalexioFSXSignal("Ecu1", "Pins\\S1", new List<string>());
+
+        var infos = new torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.LegacyInterface.LegacySignalInfoConverter()
+            .ConvertToSignalInfos(new Dictionary<string, ScalexioFSXSignal> { { signal.Identifier, signal } });
+
+        Assert.Equal("Ecu1\\Pins\\S1", Assert.Single(infos).Name);
+    }
 }

@@ -11,17 +11,18 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.LegacyInterface
     internal class LegacySignalInfoConverter : ILegacySignalInfoConverter
     {
         /// <summary>
-        /// Produces one entry per distinct mapping name of each signal, sorted by name.
+        /// Produces one entry per distinct mapping name of each signal (its identifier when it has
+        /// none), sorted by name.
         /// </summary>
         public List<FiuSignalInfo> ConvertToSignalInfos(IReadOnlyDictionary<string, ScalexioFSXSignal> scalexioFSXSignal)
         {
             var result = new List<FiuSignalInfo>();
             foreach (var signal in scalexioFSXSignal.Values)
             {
-                // A signal without mapping names contributes no entry at all; duplicates within
-                // one signal are collapsed, but equal names across signals still yield separate
-                // entries.
-                foreach (string signalMappingName in ((signal.SignalMappingNames != null) && (signal.SignalMappingNames.Count > 0) ? signal.SignalMappingNames : new List<string>()).Distinct())
+                // A signal without mapping names contributes one entry under its own identifier;
+                // duplicates within one signal are collapsed, but equal names across signals still
+                // yield separate entries.
+                foreach (string signalMappingName in ((signal.SignalMappingNames != null) && (signal.SignalMappingNames.Count > 0) ? signal.SignalMappingNames : new List<string> { signal.Identifier }).Distinct())
                 {
                     var info = new FiuSignalInfo()
                     {
