@@ -70,6 +70,22 @@ namespace torneTec.CommonOperationsImplementations.Tests
             Assert.Equal(new[] { "p1", "p2" }, target.GetRelation("Ports", imported).RelationAccessor.Children(imported).Select(p => Name(target, p)).ToArray());
         }
 
+        // An entity the model has no functionals for fails alone: its element is closed, and the next entity stays beside it.
+        [Fact]
+        public void Export_AnEntityWithoutFunctionals_FailsWithoutNestingTheNextEntityInIt()
+        {
+            var model = new DataModelHost(Path.Combine(folder, "bare"), new[] { "Note" }, new string[0], new string[0]).PublicDataModelManager;
+            var exporter = new Exporter("2.0", model);
+            var stream = new MemoryStream();
+            Assert.True(exporter.Open(stream).Succeeded);
+
+            Assert.False(exporter.Export(new IObjectBase[] { new ModelEntity("Note"), new ModelEntity("Note") }).Succeeded);
+            Assert.True(exporter.Close().Succeeded);
+
+            var root = XDocument.Parse(System.Text.Encoding.UTF8.GetString(stream.ToArray()).TrimStart('\uFEFF')).Root;
+            Assert.Equal(new[] { "0", "1" }, root.Elements("Entity").Select(e => (string)e.Attribute("id")).ToArray());
+        }
+
         private static byte[] Export(IPublicDataModelManager model, IObjectBase entity)
         {
             var exporter = new Exporter("2.0", model);

@@ -167,6 +167,21 @@ namespace torneTec.CommonOperationsImplementations.Tests
             Assert.Equal(new[] { copy }, access.DataAspect.GetRelationAccessor("ToReferencedElementsInternalDefault2", "Any").Children(artifact));
         }
 
+        // The artifact's location accessor on the host's model reports itself settable, and setting it stores both forms.
+        [Fact]
+        public void ArtifactUrl_OnTheHostsModel_IsSettable_AndStoresTheAbsoluteAndRelativeLocation()
+        {
+            var host = new DataModelHost(Path.Combine(folder, "project"), new string[0], new string[0], new string[0]);
+            var artifact = new ModelEntity("ExternalArtifact");
+            var url = host.Access.DataAspect.GetDataAccessor<string>("Url");
+            var file = Path.Combine(folder, "project", "in", "data.csv");
+
+            Assert.True(url.SettableFunction.Apply(artifact).IsTrue);
+            Assert.True(url.SetValue(artifact, file).Succeeded);
+            Assert.Equal(file, host.Store.GetDataAccessor1<object>("Url", null).GetValue(artifact));
+            Assert.Equal(Path.Combine(".", "in", "data.csv"), host.Store.GetDataAccessor1<object>("RelativeUrl", null).GetValue(artifact));
+        }
+
         // A custom property that 235 declares on the host's data model (stubs/DataModelHost) is listed with its name and type,
         // and its deletion marks it; a name that no property has is refused.
         [Fact]

@@ -147,8 +147,8 @@ namespace torneTec.CommonOperationsImplementations.ApplicationData
                     }
 
                     // A failing entity only marks the overall result as an error. Elements it
-                    // already started are not closed here, so the output may be malformed after
-                    // such a failure.
+                    // already started are closed as the exception leaves them, so the following
+                    // entities are still written at the group level.
                     try
                     {
                         this.ExportEntity(entity, null, ExportLevel.Complete);
@@ -228,104 +228,111 @@ namespace torneTec.CommonOperationsImplementations.ApplicationData
                 this.idOfEntity.Add(entity, entityID);
             }
 
-            // A previously seen entity becomes a reference when it was already written completely,
-            // or when only identifying data is wanted now. Otherwise it is written again in full
-            // with the same id, so a minimal first mention can later be completed.
-            if (exportedBefore && (isCompletedExport || ExportLevel.Identifying == level))
+            // The element is closed even when writing the entity throws, so the following output
+            // keeps its nesting.
+            try
             {
-                this.xmlWriter.WriteStartElement(XmlNames.ExchangeEntityref);
-                this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityrefId, Convert.ToString(entityID));
-            }
-            else
-            {
-                this.xmlWriter.WriteStartElement(XmlNames.ExchangeEntity);
-                string entityType = this.publicDataModelManager.GetPrimaryRole(entity);
-                if (!string.IsNullOrEmpty(entityType))
+                // A previously seen entity becomes a reference when it was already written completely,
+                // or when only identifying data is wanted now. Otherwise it is written again in full
+                // with the same id, so a minimal first mention can later be completed.
+                if (exportedBefore && (isCompletedExport || ExportLevel.Identifying == level))
                 {
-                    this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityType, entityType);
-                }
-
-                this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityId, Convert.ToString(entityID));
-
-                var pdmt4Eprinc = new List<IPublicDataModelFunctional>();
-                int identifierCount = 0;
-                // Counting stops at 2 because the skip rule below only needs to know whether there
-                // is exactly one identifying relation.
-                foreach (var functional in this.publicDataModelManager.GetFunctionals(entity))
-                {
-                    pdmt4Eprinc.Add(functional);
-                    if (identifierCount < 2 && PublicDataModelFunctionalAccessorType.Relation.Equals(functional.Type) && true.Equals(functional.IsIdentifying))
-                    {
-                        identifierCount++;
-                    }
-                }
-
-                // An entity without any functionals cannot be described; the exception is caught
-                // per entity in Export, which then reports an error but continues with the next
-                // entity.
-                if (!pdmt4Eprinc.Any())
-                {
-                    throw new Exception();
-                }
-
-                foreach (var functional in pdmt4Eprinc)
-                {
-                    switch (functional.Type)
-                    {
-                        case PublicDataModelFunctionalAccessorType.Property:
-                            if (true.Equals(functional.IsIdentifying) || ExportLevel.Complete.Equals(level))
-                            {
-                                this.ExportProperty(functional.Property, entity);
-                            }
-
-                            break;
-                        case PublicDataModelFunctionalAccessorType.Relation:
-                            if (true.Equals(functional.IsIdentifying))
-                            {
-                                var relation = functional.Relation;
-                                var forest = relation.RelationAccessor;
-                                var children = forest.Children(entity).ToArray();
-                                // An identifying relation is skipped only when it is the entity's
-                                // sole identifying relation and either its single child is the
-                                // parent being exported through, or it has no children while the
-                                // relation has no top nodes. With two or more identifying
-                                // relations, each is always written so the entity stays
-                                // distinguishable.
-                                if (identifierCount != 1 || (children.Length != 1 || !Equals(children[0], parent)) && (children.Length != 0 || forest.TopNodes.Any()))
-                                {
-                                    this.ExportRelation(relation, entity);
-                                }
-                            }
-                            else if (ExportLevel.Complete.Equals(level) || ExportLevel.AllRelations.Equals(level))
-                            {
-                                this.ExportRelation(functional.Relation, entity);
-                            }
-
-                            break;
-                        case PublicDataModelFunctionalAccessorType.Argument:
-                            this.ExportArgument(functional.Argument, entity);
-                            break;
-                        default:
-                            throw new Exception("The exporter supports only Argument, Property and Relation Functionals.");
-                    }
-                }
-
-                // Only a Complete export clears the uncompleted mark; any other level marks the
-                // entity so a later Complete request rewrites it instead of emitting a reference.
-                if (ExportLevel.Complete.Equals(level))
-                {
-                    if (exportedBefore)
-                    {
-                        this.uncompletedEntities.Remove(entity);
-                    }
+                    this.xmlWriter.WriteStartElement(XmlNames.ExchangeEntityref);
+                    this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityrefId, Convert.ToString(entityID));
                 }
                 else
                 {
-                    this.uncompletedEntities.Add(entity);
+                    this.xmlWriter.WriteStartElement(XmlNames.ExchangeEntity);
+                    string entityType = this.publicDataModelManager.GetPrimaryRole(entity);
+                    if (!string.IsNullOrEmpty(entityType))
+                    {
+                        this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityType, entityType);
+                    }
+
+                    this.xmlWriter.WriteAttributeString(XmlNames.ExchangeEntityId, Convert.ToString(entityID));
+
+                    var pdmt4Eprinc = new List<IPublicDataModelFunctional>();
+                    int identifierCount = 0;
+                    // Counting stops at 2 because the skip rule below only needs to know whether there
+                    // is exactly one identifying relation.
+                    foreach (var functional in this.publicDataModelManager.GetFunctionals(entity))
+                    {
+                        pdmt4Eprinc.Add(functional);
+                        if (identifierCount < 2 && PublicDataModelFunctionalAccessorType.Relation.Equals(functional.Type) && true.Equals(functional.IsIdentifying))
+                        {
+                            identifierCount++;
+                        }
+                    }
+
+                    // An entity without any functionals cannot be described; the exception is caught
+                    // per entity in Export, which then reports an error but continues with the next
+                    // entity.
+                    if (!pdmt4Eprinc.Any())
+                    {
+                        throw new Exception();
+                    }
+
+                    foreach (var functional in pdmt4Eprinc)
+                    {
+                        switch (functional.Type)
+                        {
+                            case PublicDataModelFunctionalAccessorType.Property:
+                                if (true.Equals(functional.IsIdentifying) || ExportLevel.Complete.Equals(level))
+                                {
+                                    this.ExportProperty(functional.Property, entity);
+                                }
+
+                                break;
+                            case PublicDataModelFunctionalAccessorType.Relation:
+                                if (true.Equals(functional.IsIdentifying))
+                                {
+                                    var relation = functional.Relation;
+                                    var forest = relation.RelationAccessor;
+                                    var children = forest.Children(entity).ToArray();
+                                    // An identifying relation is skipped only when it is the entity's
+                                    // sole identifying relation and either its single child is the
+                                    // parent being exported through, or it has no children while the
+                                    // relation has no top nodes. With two or more identifying
+                                    // relations, each is always written so the entity stays
+                                    // distinguishable.
+                                    if (identifierCount != 1 || (children.Length != 1 || !Equals(children[0], parent)) && (children.Length != 0 || forest.TopNodes.Any()))
+                                    {
+                                        this.ExportRelation(relation, entity);
+                                    }
+                                }
+                                else if (ExportLevel.Complete.Equals(level) || ExportLevel.AllRelations.Equals(level))
+                                {
+                                    this.ExportRelation(functional.Relation, entity);
+                                }
+
+                                break;
+                            case PublicDataModelFunctionalAccessorType.Argument:
+                                this.ExportArgument(functional.Argument, entity);
+                                break;
+                            default:
+                                throw new Exception("The exporter supports only Argument, Property and Relation Functionals.");
+                        }
+                    }
+
+                    // Only a Complete export clears the uncompleted mark; any other level marks the
+                    // entity so a later Complete request rewrites it instead of emitting a reference.
+                    if (ExportLevel.Complete.Equals(level))
+                    {
+                        if (exportedBefore)
+                        {
+                            this.uncompletedEntities.Remove(entity);
+                        }
+                    }
+                    else
+                    {
+                        this.uncompletedEntities.Add(entity);
+                    }
                 }
             }
-
-            this.xmlWriter.WriteEndElement();
+            finally
+            {
+                this.xmlWriter.WriteEndElement();
+            }
         }
 
         private void ExportProperty(IPublicDataModelProperty property, IObjectBase parent)
@@ -428,43 +435,53 @@ namespace torneTec.CommonOperationsImplementations.ApplicationData
 
             var relationXmlStartElementExported = false;
             // The relation element is opened lazily on the first child, so relations without
-            // children produce no element.
-            foreach (var child in relation.RelationAccessor.Children(parent))
+            // children produce no element. It is closed even when a child fails.
+            try
             {
-                if (!relationXmlStartElementExported)
+                foreach (var child in relation.RelationAccessor.Children(parent))
                 {
-                    initRelationProcess();
-                    relationXmlStartElementExported = true;
+                    if (!relationXmlStartElementExported)
+                    {
+                        initRelationProcess();
+                        relationXmlStartElementExported = true;
+                    }
+
+                    // The parent is passed on so the child can omit the identifying relation that
+                    // points back to it.
+                    this.ExportEntity(child, parent, level);
                 }
-
-                // The parent is passed on so the child can omit the identifying relation that
-                // points back to it.
-                this.ExportEntity(child, parent, level);
             }
-
-            if (relationXmlStartElementExported)
+            finally
             {
-                this.xmlWriter.WriteEndElement();
+                if (relationXmlStartElementExported)
+                {
+                    this.xmlWriter.WriteEndElement();
+                }
             }
         }
 
         private void ExportArgument(IPublicDataModelArgument argument, IObjectBase parent)
         {
             this.xmlWriter.WriteStartElement(XmlNames.ExchangeArgument);
-            this.xmlWriter.WriteAttributeString(XmlNames.ExchangeArgumentType, argument.Type.ToString());
-            var value = argument.DataAccessor.GetValue(parent);
-            if (value != null)
+            try
             {
-                // Arguments are converted with the current thread culture, which Export has set to
-                // the import/export culture.
-                var convertedValue = (string)Convert.ChangeType(value, TypeCode.String);
-                if (convertedValue != null)
+                this.xmlWriter.WriteAttributeString(XmlNames.ExchangeArgumentType, argument.Type.ToString());
+                var value = argument.DataAccessor.GetValue(parent);
+                if (value != null)
                 {
-                    this.xmlWriter.WriteString(convertedValue);
+                    // Arguments are converted with the current thread culture, which Export has set to
+                    // the import/export culture.
+                    var convertedValue = (string)Convert.ChangeType(value, TypeCode.String);
+                    if (convertedValue != null)
+                    {
+                        this.xmlWriter.WriteString(convertedValue);
+                    }
                 }
             }
-
-            this.xmlWriter.WriteEndElement();
+            finally
+            {
+                this.xmlWriter.WriteEndElement();
+            }
         }
     }
 }

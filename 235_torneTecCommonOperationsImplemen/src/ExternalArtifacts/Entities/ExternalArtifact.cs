@@ -111,8 +111,8 @@ namespace torneTec.CommonOperationsImplementations.ExternalArtifacts.Entities
                     return Result.Get(urlSet && this.dacRelativeUrl.SetValue(sibling, relativeUrl).Succeeded);
                 });
 
-            // The setter is defined, but the accessor still reports itself as not settable.
-            accessor.SettableFunction = SettableFunctions.ReadOnly;
+            // The accessor reports itself as settable, so callers reach the setter above.
+            accessor.SettableFunction = SettableFunctions.Writable;
             return accessor;
         }
 
