@@ -325,7 +325,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             ScalarTypeInformation raw_data_can_length_type_information = new ScalarTypeInformation(
                 ConverterFactory.Model,
                 "RawDataCanLengthTypeInformation",
-                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Boolean,
+                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Unsigned,
                 new Range<NumericVariant>((NumericVariant)0,
                     (NumericVariant)8,
                     RangeClassification.InRange))
@@ -338,7 +338,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             ScalarTypeInformation raw_data_can_fd_length_type_information = new ScalarTypeInformation(
                 ConverterFactory.Model,
                 "RawDataCanFdLengthTypeInformation",
-                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Boolean,
+                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Unsigned,
                 new Range<NumericVariant>((NumericVariant)0,
                     (NumericVariant)64,
                     RangeClassification.InRange))
@@ -352,7 +352,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             ScalarTypeInformation raw_data_byte_type_information = new ScalarTypeInformation(
                 ConverterFactory.Model,
                 "RawDataByteTypeInformation",
-                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Boolean,
+                torneTec.Common.VariableFramework.VariableDescriptionModel.NumberFormat.Unsigned,
                 new Range<NumericVariant>((NumericVariant)0,
                     (NumericVariant)255,
                     RangeClassification.InRange))
