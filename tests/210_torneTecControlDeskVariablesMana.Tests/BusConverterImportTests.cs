@@ -82,6 +82,28 @@ namespace BusConverter.Tests
         }
 
         [Fact]
+        public void Import_GivesRawByteAndLengthVariablesAnUnsignedTypeAndKeepsTheSwitchesBoolean()
+        {
+            string file = Path.Combine(folder, "car.dbc");
+            File.WriteAllText(file, Dbc);
+
+            var result = new torneTec.ControlDesk.VariablesManagement.BusConverter.BusConverter()
+                .Import(file, "car", new Progress<double>(), new torneTec.ControlDesk.VariablesManagement.BusConverter.BusConverterOptions(true, "en", true));
+
+            Assert.True(result.HasSucceeded);
+            var cluster = Assert.Single(result.VariableDescriptionContainer.VariableDescriptions).RootGroup;
+            var frame = cluster.SubGroups.Single(g => g.Name == "Engine").SubGroups.Single().SubGroups.Single().SubGroups.Single(g => g.Name == "EngineData");
+            NumberFormat Format(string group, string postfix) =>
+                ((IScalarTypeInformation)((ScalarVariable)frame.SubGroups.Single(g => g.Name == group).Variables.Single(v => v.Name.EndsWith(postfix))).TypeInfo).NumberFormat;
+
+            // a byte holds 0..255 and a classic CAN length 0..8: unsigned numbers, not booleans
+            Assert.Equal(NumberFormat.Unsigned, Format("TX", "Raw_Data_1"));
+            Assert.Equal(NumberFormat.Unsigned, Format("RX", "Raw_Data_8"));
+            Assert.Equal(NumberFormat.Unsigned, Format("TX", "Length"));
+            Assert.Equal(NumberFormat.Boolean, Format("TX", "Cyclic"));
+        }
+
+        [Fact]
         public void Import_ConvertsLdfClusterThroughMasterAndSlaveControllers()
         {
             string file = Path.Combine(folder, "door.ldf");

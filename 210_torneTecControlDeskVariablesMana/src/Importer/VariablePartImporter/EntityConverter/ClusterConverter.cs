@@ -26,9 +26,9 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
             variableDescriptionCluster.FormatSpecificData = CreateFormatSpecificGroupData(cluster, GroupSemantic.Cluster);
             variableDescriptionCluster.Description = ConverterFactory.MiscellaneousHelper.GetDescription(ConverterFactory.VariablePartOptions.LanguageCode, cluster);
 
-            // Raw byte preparation runs only for LIN clusters with the option set, and must happen
+            // Raw byte preparation runs only for CAN clusters with the option set, and must happen
             // before the ECUs are converted.
-            if (ConverterFactory.VariablePartOptions.EnableRawByteGeneration && (cluster.BusProtocol == EProtocol.eProtocolLIN))
+            if (ConverterFactory.VariablePartOptions.EnableRawByteGeneration && (cluster.BusProtocol == EProtocol.ID_E_PROTOCOL_CAN))
             {
                 var rawByteConverter = ConverterFactory.CreateRawByteConverter(VariablePartResult, Progress);
                 rawByteConverter.PrepareForRawByteGeneration();
